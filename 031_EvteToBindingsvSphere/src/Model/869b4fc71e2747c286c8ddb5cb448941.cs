@@ -98,7 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Data.GetHashCode();
 
                 if (Messages != null)
-                    hashCode = hashCode * 59 + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -257,10 +257,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.MaxDaysBetweenPasswordChange.GetHashCode();
                 hashCode = hashCode * 59 + this.DaysAfterPasswordExpiration.GetHashCode();
-                // Roles contributes its reference hash, not a hash of its items, so two lists that
-                // Equals treats as equal by SequenceEqual can still give different hash codes.
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.PasswordExpiresAt.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 hashCode = hashCode * 59 + this.PasswordExpires.GetHashCode();

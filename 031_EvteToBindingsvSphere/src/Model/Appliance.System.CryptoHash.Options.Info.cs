@@ -162,7 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // no extras, the result stays 41.
                 int hashCode = 41;
                 if (this.HashAlgorithms != null) {
-                    hashCode = (hashCode * 59) + this.HashAlgorithms.GetHashCode();
+                    foreach (var item in this.HashAlgorithms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.HashMode != null) {
                     hashCode = (hashCode * 59) + this.HashMode.GetHashCode();

@@ -131,8 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Modes != null) {
-                    // This uses the list's own GetHashCode, not a hash built from its items.
-                    hashCode = (hashCode * 59) + this.Modes.GetHashCode();
+                    foreach (var item in this.Modes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -148,10 +148,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list contributes its reference hash, not a hash of its items, so two specs
-                // equal under SequenceEqual usually hash differently.
                 if (this.Profiles != null)
-                    hashCode = hashCode * 59 + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EncryptionKey != null)
                     hashCode = hashCode * 59 + this.EncryptionKey.GetHashCode();
                 if (this.Description != null)

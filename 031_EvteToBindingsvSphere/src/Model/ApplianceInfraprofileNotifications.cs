@@ -138,11 +138,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null member is skipped rather than hashed, so it leaves the running value
                 // unchanged.
                 if (this.Info != null)
-                    hashCode = hashCode * 59 + this.Info.GetHashCode();
+                    foreach (var item in this.Info)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Warnings != null)
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

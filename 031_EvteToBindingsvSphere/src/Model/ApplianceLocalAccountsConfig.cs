@@ -247,7 +247,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.MaxDaysBetweenPasswordChange.GetHashCode();
                 hashCode = (hashCode * 59) + this.DaysAfterPasswordExpiration.GetHashCode();
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PasswordExpiresAt.GetHashCode();
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 hashCode = (hashCode * 59) + this.PasswordExpires.GetHashCode();

@@ -208,10 +208,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.HasPassword.GetHashCode();
                 if (this.Email != null)
                     hashCode = (hashCode * 59) + this.Email.GetHashCode();
-                // List hashes by reference, so two lists with equal content usually give different
-                // hashes even though Equals compares them element by element.
                 if (this.Roles != null)
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.PasswordExpiresAt.GetHashCode();
                 // ExpandoObject also hashes by reference, and Equals above compares it by
                 // reference too.

@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 
-				// This uses the list's own reference hash, not its contents. Two lists that
-				// SequenceEqual treats as equal will usually hash differently.
 				if (this.CfgList != null)
-					hashCode = hashCode * 59 + this.CfgList.GetHashCode();
+					foreach (var item in this.CfgList)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                 if (Configurations != null)
                 {
-                    // Uses the list's reference hash, not its contents. Equal lists held in
-                    // separate instances can therefore hash differently.
-                    hashCode = (hashCode * 59) + Configurations.GetHashCode();
+                    foreach (var item in Configurations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

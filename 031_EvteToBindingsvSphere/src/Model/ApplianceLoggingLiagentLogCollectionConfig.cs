@@ -256,9 +256,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     }
                     if (Certificates != null)
                     {
-                        // The list's reference hash is used, so equal certificate lists held in
-                        // separate instances can hash differently.
-                        hashCode = (hashCode * 59) + Certificates.GetHashCode();
+                        foreach (var item in Certificates)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (Loglevel != null)
                     {

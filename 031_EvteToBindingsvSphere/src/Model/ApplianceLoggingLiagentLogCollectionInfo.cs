@@ -108,14 +108,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash mixes the list reference, not its items. Two equal instances with separate
-            // but matching lists can therefore hash differently. Example: with both parts null the
-            // hash stays 41.
+            // Example: with both parts null the hash stays 41.
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
                     if (this.Configurations != null)
-                    hashCode = hashCode * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

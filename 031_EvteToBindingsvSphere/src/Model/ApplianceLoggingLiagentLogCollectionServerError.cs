@@ -103,13 +103,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list contributes its reference hash, not its contents, so equal lists held in
-            // separate instances may hash differently.
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
                     if (this.Configurations != null)
-                    hashCode = hashCode * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

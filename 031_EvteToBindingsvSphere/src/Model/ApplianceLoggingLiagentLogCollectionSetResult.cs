@@ -127,14 +127,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 are combined with wrapping arithmetic. The list's own
-            // GetHashCode is reference-based, so lists that compare equal element by element can
-            // still hash differently.
+            // Seed 41 and multiplier 59 are combined with wrapping arithmetic.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Configurations != null)
-                    hashCode = hashCode * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

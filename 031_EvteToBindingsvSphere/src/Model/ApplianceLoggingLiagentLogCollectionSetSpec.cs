@@ -123,13 +123,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // The list hash is by reference, so two equal specs may yield different hashes.
             // Wrap-around on overflow is intended.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Configurations != null)
-                    hashCode = hashCode * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

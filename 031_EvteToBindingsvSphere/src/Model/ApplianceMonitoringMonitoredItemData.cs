@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Interval != null)
                     hashCode = (hashCode * 59) + this.Interval.GetHashCode();
                 if (this.Data != null)
-                    hashCode = (hashCode * 59) + this.Data.GetHashCode();
+                    foreach (var item in this.Data)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Function != null)
                     hashCode = (hashCode * 59) + this.Function.GetHashCode();
                 if (this.Name != null)

@@ -114,10 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.Domains != null)
                 {
-                    // This uses the list's reference hash while Equals compares contents. Two
-                    // instances with separate lists holding the same items are equal but usually
-                    // hash differently.
-                    hashCode = (hashCode * 59) + this.Domains.GetHashCode();
+                    foreach (var item in this.Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -121,7 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hash = 41;
                 
                 if (Servers != null)
-                    hash = hash * 59 + Servers.GetHashCode();
+                    foreach (var item in Servers)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (AdditionalProperties != null)
                     hash = hash * 59 + AdditionalProperties.GetHashCode();

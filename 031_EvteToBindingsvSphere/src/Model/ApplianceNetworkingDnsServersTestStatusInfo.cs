@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-            // Messages is hashed by list reference, so equal lists with different instances give
-            // different hashes and break the rule that equal objects hash alike.
             int hashCode = 41;
 
             
@@ -136,7 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
              // Messages != null
             if (this.Messages != null)
-                hashCode = hashCode * 59 + this.Messages.GetHashCode();  
+                foreach (var item in this.Messages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());  
 
             // AdditionalProperties != null
             if (this.AdditionalProperties != null)

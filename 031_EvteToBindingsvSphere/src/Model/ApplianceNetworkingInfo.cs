@@ -123,7 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 				if (this.Dns != null)
 					hashCode = hashCode * 59 + this.Dns.GetHashCode();
 				if (this.Interfaces != null)
-					hashCode = hashCode * 59 + this.Interfaces.GetHashCode();
+					foreach (var item in this.Interfaces)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -160,10 +160,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // This is the list's reference hash while Equals compares contents, so two equal
-                // configs with separate lists usually hash differently.
                 if (this.Addresses != null)
-                    hashCode = hashCode * 59 + this.Addresses.GetHashCode();
+                    foreach (var item in this.Addresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Booleans always add a term, so for example flipping Dhcp alone changes the hash.
                 hashCode = hashCode * 59 + this.Autoconf.GetHashCode();
                 hashCode = hashCode * 59 + this.Dhcp.GetHashCode();

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.Addresses != null)
-                    hashCode = hashCode * 59 + this.Addresses.GetHashCode();
+                    foreach (var item in this.Addresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Autoconf.GetHashCode();
                 hashCode = hashCode * 59 + this.Configurable.GetHashCode();
                 hashCode = hashCode * 59 + this.Dhcp.GetHashCode();

@@ -173,17 +173,18 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Info != null)
             {
-                // This uses the list's reference hash, not its contents. Two instances that Equals
-                // treats as equal can still hash differently.
-                hashCode = (hashCode * 59) + this.Info.GetHashCode();
+                foreach (var item in this.Info)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Errors != null)
             {
-                hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Warnings != null)
             {
-                hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                foreach (var item in this.Warnings)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -170,9 +170,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Args != null)
             {
-                // This uses the list's reference hash, not its contents. Two instances that Equals
-                // treats as equal can still hash differently.
-                hashCode = (hashCode * 59) + this.Args.GetHashCode();
+                foreach (var item in this.Args)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.DefaultMessage != null)
             {

@@ -140,9 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Servers != null)
             {
-                // This uses the list's reference hash, not its contents. Two instances that Equals
-                // treats as equal can still hash differently.
-                hashCode = (hashCode * 59) + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

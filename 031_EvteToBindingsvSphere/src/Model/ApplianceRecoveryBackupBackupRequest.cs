@@ -170,10 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Location != null)
                     hashCode = hashCode * 59 + this.Location.GetHashCode();
                 
-                // Reference hash of the list, so equal contents in separate lists may not give
-                // equal hashes.
                 if (this.Parts != null)
-                    hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                    foreach (var item in this.Parts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -281,9 +281,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                     hashCode = hashCode * 59 + this.Progress.GetHashCode();
-                    // The list contributes its reference hash, not a hash of its contents.
                     if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A nullable with no value hashes to 0, so it is added without a null check.
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                     if (this.State != null)

@@ -326,10 +326,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.BackupPassword.GetHashCode();
                     if (this.Location != null)
                     hashCode = hashCode * 59 + this.Location.GetHashCode();
-                    // Adds the list's reference hash, so two lists with equal contents usually
-                    // hash differently.
                     if (this.Parts != null)
-                    hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                    foreach (var item in this.Parts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

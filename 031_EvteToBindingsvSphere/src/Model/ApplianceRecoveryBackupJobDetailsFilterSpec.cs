@@ -144,9 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Jobs != null)
                 {
-                    // Uses the list's reference hash, not its contents, so two filters with equal
-                    // job lists that Equals accepts will usually hash differently.
-                    hashCode = (hashCode * 59) + Jobs.GetHashCode();
+                    foreach (var item in Jobs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

@@ -356,9 +356,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + Size.GetHashCode();
                 if (Messages != null)
                 {
-                    // List hashing is by reference, so two lists with the same messages give
-                    // different hashes even though Equals compares their contents.
-                    hashCode = hashCode * 59 + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Operation != null)
                 {

@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Args != null)
                 {
-                    // Uses the list's reference hash, not its contents, while Equals compares the
-                    // contents.
-                    hashCode = hashCode * 59 + Args.GetHashCode();
+                    foreach (var item in Args)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (DefaultMessage != null)
                 {

@@ -127,9 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // on overflow. With only Id set to a string hashing to 3, the result is 41 * 59 +
                 // 3 = 2422.
                 int hashCode = 41;
-                // List hash is by reference, unlike the element comparison in Equals.
                 if (this.Args != null)
-                    hashCode = hashCode * 59 + this.Args.GetHashCode();
+                    foreach (var item in this.Args)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultMessage != null)
                     hashCode = hashCode * 59 + this.DefaultMessage.GetHashCode();
                 if (this.Id != null)

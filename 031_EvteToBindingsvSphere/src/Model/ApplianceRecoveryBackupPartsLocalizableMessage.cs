@@ -155,11 +155,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             // hash * 59 + field hash, starting from 41.
             unchecked {
                 int hashCode = 41;
-                // Args contributes its list reference hash, not a hash of its contents. Two
-                // messages that are equal by content, with separate lists, almost always get
-                // different hash codes. That makes them unreliable as dictionary or set keys.
                 if (this.Args != null)
-                    hashCode = (hashCode * 59) + this.Args.GetHashCode();
+                    foreach (var item in this.Args)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultMessage != null)
                     hashCode = (hashCode * 59) + this.DefaultMessage.GetHashCode();
                 if (this.Id != null)

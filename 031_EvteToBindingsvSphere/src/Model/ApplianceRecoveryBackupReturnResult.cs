@@ -129,11 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (Status != null)
                     hashCode = (hashCode * 59) + Status.GetHashCode();
 
-                    // The list's own GetHashCode is by reference, so two lists with the same
-                    // messages usually give different hashes even though Equals compares them by
-                    // element.
                     if (Messages != null)
-                    hashCode = (hashCode * 59) + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -235,10 +235,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + BackupPassword.GetHashCode();
             if (Location != null)
                 hashCode = hashCode * 59 + Location.GetHashCode();
-            // Parts uses its reference hash, while Equals compares its contents. Two equal
-            // instances with different list objects can therefore hash differently.
             if (Parts != null)
-                hashCode = hashCode * 59 + Parts.GetHashCode();
+                foreach (var item in Parts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -200,10 +200,9 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + FastBackup.GetHashCode();
             if (Location != null)
                 hashCode = hashCode * 59 + Location.GetHashCode();
-            // Hashes the list reference, not its items, so equal instances with separate lists can
-            // hash differently.
             if (Parts != null)
-                hashCode = hashCode * 59 + Parts.GetHashCode();
+                foreach (var item in Parts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

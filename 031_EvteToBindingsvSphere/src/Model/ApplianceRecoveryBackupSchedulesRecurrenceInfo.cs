@@ -173,7 +173,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // and the extra properties.
                 if (this.Days != null)
                 {
-                    hashCode = (hashCode * 59) + this.Days.GetHashCode();
+                    foreach (var item in this.Days)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -207,10 +207,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     resultlt = resultlt * 59 + BackupPassword.GetHashCode();
                 if (Location != null)
                     resultlt = resultlt * 59 + Location.GetHashCode();
-                // List hash is by reference, so two instances with equal Parts contents can still
-                // hash differently even though Equals treats them as equal.
                 if (Parts != null)
-                    resultlt = resultlt * 59 + Parts.GetHashCode();
+                    foreach (var item in Parts)
+                        resultlt = resultlt * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     resultlt = resultlt * 59 + AdditionalProperties.GetHashCode();
                 return resultlt;

@@ -211,10 +211,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Location != null)
                     hashCode = hashCode * 59 + this.Location.GetHashCode();
                 
-                // The list's own hash is reference-based, so two instances that Equals treats as
-                // equal through SequenceEqual can still hash differently.
                 if (this.Parts != null)
-                    hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                    foreach (var item in this.Parts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // instance hashes to 41.
                 int hashCode = 41;
                 if (this.Args != null)
-                    hashCode = hashCode * 59 + this.Args.GetHashCode();
+                    foreach (var item in this.Args)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultMessage != null)
                     hashCode = hashCode * 59 + this.DefaultMessage.GetHashCode();
                 if (this.Id != null)

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     int hashCode = 41;
                     if (this.Messages != null)
-                        hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                        foreach (var item in this.Messages)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                     // Progress is a value type, so it always contributes, even at zero.
                     hashCode = hashCode * 59 + this.Progress.GetHashCode();
@@ -159,7 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + this.State.GetHashCode();
 
                     if (this.Parts != null)
-                        hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                        foreach (var item in this.Parts)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -228,7 +228,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + this.Location.GetHashCode();
 
                     if (this.Parts != null)
-                        hashCode = hashCode * 59 + this.Parts.GetHashCode();
+                        foreach (var item in this.Parts)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -223,10 +223,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Location != null)
 					hashCode = hashCode * 59 + this.Location.GetHashCode();
 
-				// Uses the list's reference hash, so equal lists with the same items can still
-				// give different hash codes.
 				if (this.Parts != null)
-					hashCode = hashCode * 59 + this.Parts.GetHashCode();
+					foreach (var item in this.Parts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				// Also a reference hash, consistent with the reference comparison in Equals.
 				if (this.AdditionalProperties != null)

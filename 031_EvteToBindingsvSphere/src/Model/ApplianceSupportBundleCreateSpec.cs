@@ -150,10 +150,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The dictionary hashes by reference, so specs whose Components compare equal can
-                // still hash apart.
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Partition != null)
                     hashCode = hashCode * 59 + this.Partition.GetHashCode();
                 if (this.ContentType != null)

@@ -131,10 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (SupportbundleOperations != null)
             {
-                // Uses the list's reference hash, not its contents. Two instances that Equals
-                // finds equal can therefore hash differently, which matters when they are used as
-                // dictionary keys.
-                hashCode = (hashCode * 59) + SupportbundleOperations.GetHashCode();
+                foreach (var item in SupportbundleOperations)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

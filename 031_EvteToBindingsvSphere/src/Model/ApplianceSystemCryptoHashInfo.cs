@@ -201,9 +201,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (HashAlgorithms != null)
             {
-                // The list adds its reference hash, so equal contents held in different list
-                // objects give different hashes.
-                hashCode = (hashCode * 59) + HashAlgorithms.GetHashCode();
+                foreach (var item in HashAlgorithms)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null member is skipped rather than mixed in as zero, so different null patterns
             // can produce the same hash.

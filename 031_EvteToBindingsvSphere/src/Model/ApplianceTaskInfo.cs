@@ -333,10 +333,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // Starts at 41 and multiplies by 59 before adding each field hash. Cancelable,
             // StartTime and EndTime are always folded in, and a null nullable hashes as 0.
             int hashCode = 41;
-            // Subtasks and SubtaskOrder add the collection's reference hash, not a hash of their
-            // contents.
             if (this.Subtasks != null)
-                hashCode = hashCode * 59 + this.Subtasks.GetHashCode();
+                foreach (var item in this.Subtasks)
+                    hashCode = hashCode * 59 + item.GetHashCode();
 
             if (this.Parent != null)
                 hashCode = hashCode * 59 + this.Parent.GetHashCode();
@@ -351,7 +350,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // alone this gives 41 * 59 + 1 = 2420 when true.
                 hashCode = hashCode * 59 + this.Cancelable.GetHashCode();
             if (this.SubtaskOrder != null)
-                hashCode = hashCode * 59 + this.SubtaskOrder.GetHashCode();
+                foreach (var item in this.SubtaskOrder)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.Progress != null)
                 hashCode = hashCode * 59 + this.Progress.GetHashCode();

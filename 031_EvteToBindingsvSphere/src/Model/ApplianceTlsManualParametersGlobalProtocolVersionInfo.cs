@@ -120,13 +120,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the list's own hash, which is by reference, so equal cipher lists held
-            // in separate instances can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Ciphers != null)
-                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -140,11 +140,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Curves != null)
-                    hashCode = hashCode * 59 + this.Curves.GetHashCode();
-                // List hashes are by reference, so equal lists held in separate instances can hash
-                // differently.
+                    foreach (var item in this.Curves)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtocolVersions != null)
-                    hashCode = hashCode * 59 + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.FipsEnforced.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

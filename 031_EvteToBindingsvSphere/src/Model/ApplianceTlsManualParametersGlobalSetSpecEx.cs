@@ -123,12 +123,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes are by reference, so equal lists held in separate instances can hash
-                // differently.
                 if (this.ProtocolVersions != null)
-                    hashCode = hashCode * 59 + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Curves != null)
-                    hashCode = hashCode * 59 + this.Curves.GetHashCode();
+                    foreach (var item in this.Curves)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

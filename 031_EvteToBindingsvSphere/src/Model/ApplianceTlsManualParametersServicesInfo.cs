@@ -138,9 +138,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Curves != null)
-                    hashCode = hashCode * 59 + this.Curves.GetHashCode();
+                    foreach (var item in this.Curves)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtocolVersions != null)
-                    hashCode = hashCode * 59 + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A bool hash is 1 for true and 0 for false. From the seed alone, this gives 41 *
                 // 59 + 1 = 2420 or 41 * 59 = 2419.
                 hashCode = hashCode * 59 + this.FipsEnforced.GetHashCode();

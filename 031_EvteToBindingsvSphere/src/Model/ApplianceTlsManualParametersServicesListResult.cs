@@ -105,10 +105,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // List and ExpandoObject hash by reference. Objects that Equals treats as equal
-                // can therefore hash differently.
+                // ExpandoObject hashes by reference. Objects that Equals treats as equal can therefore
+                // hash differently.
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -110,10 +110,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // List and ExpandoObject hash by reference, so equal objects may hash differently.
+                // ExpandoObject hashes by reference, so equal objects may hash differently.
                 // Version hashes by content.
                 if (this.Ciphers != null)
-                    hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Example with both set: ((41 * 59 + c) * 59) + v, with unchecked wraparound.
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();

@@ -112,12 +112,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // Lists hash by reference, so two equal specs built separately usually hash
-                // differently.
                 if (this.ProtocolVersions != null)
-                    hashCode = (hashCode * 59) + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Curves != null)
-                    hashCode = (hashCode * 59) + this.Curves.GetHashCode();
+                    foreach (var item in this.Curves)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -141,9 +141,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             // * 59 + 3 = 2422.
             int hashCode = 41;
             if (this.Curves != null)
-                hashCode = hashCode * 59 + this.Curves.GetHashCode();
+                foreach (var item in this.Curves)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ProtocolVersions != null)
-                hashCode = hashCode * 59 + this.ProtocolVersions.GetHashCode();
+                foreach (var item in this.ProtocolVersions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.FipsEnforced.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -109,11 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeds 41 and multiplies by 59 per part; the list hash is reference-based, so
-            // sequence-equal lists can hash differently.
             int hashCode = 41;
             if (this.Profiles != null)
-                hashCode = hashCode * 59 + this.Profiles.GetHashCode();
+                foreach (var item in this.Profiles)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

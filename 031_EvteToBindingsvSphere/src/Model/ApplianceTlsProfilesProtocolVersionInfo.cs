@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Ciphers (List<string>)
                 if (this.Ciphers != null)
                 {
-                    // This uses the list's reference hash, not its contents. Equal instances with
-                    // separate lists can therefore hash differently.
-                    hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Version (string)
                 if (this.Version != null)

@@ -305,11 +305,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Seed 41 and factor 59 fold members in declaration order. A null member adds
                 // nothing and is not folded as zero.
                 int hashCode = 41;
-                // This uses the List reference hash, while Equals compares the list contents. Two
-                // equal instances holding separate lists with the same items usually hash
-                // differently.
                 if (this.ServicesWillBeStopped != null)
-                    hashCode = hashCode * 59 + this.ServicesWillBeStopped.GetHashCode();
+                    foreach (var item in this.ServicesWillBeStopped)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.KnowledgeBase != null)
                     hashCode = hashCode * 59 + this.KnowledgeBase.GetHashCode();
                 if (this.Severity != null)
@@ -322,18 +320,16 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Staged.GetHashCode();
 
                 hashCode = hashCode * 59 + this.RebootRequired.GetHashCode();
-                // Same reference hash as for ServicesWillBeStopped, set against the SequenceEqual
-                // used in Equals.
                 if (this.Contents != null)
-                    hashCode = hashCode * 59 + this.Contents.GetHashCode();
+                    foreach (var item in this.Contents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // A null estimate adds 0 after the multiply, so it hashes the same as an estimate
                 // of 0.
                 hashCode = hashCode * 59 + this.EstimatedTimeToInstall.GetHashCode();
-                // Same reference hash as for ServicesWillBeStopped, set against the SequenceEqual
-                // used in Equals.
                 if (this.Eulas != null)
-                    hashCode = hashCode * 59 + this.Eulas.GetHashCode();
+                    foreach (var item in this.Eulas)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // DateTime is a value type, so ReleaseDate always adds to the hash. An unset value
                 // hashes as DateTime.MinValue.

@@ -128,7 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.UserData != null)
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    foreach (var item in this.UserData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Component != null)
                     hashCode = (hashCode * 59) + this.Component.GetHashCode();
                 if (this.AdditionalProperties != null)

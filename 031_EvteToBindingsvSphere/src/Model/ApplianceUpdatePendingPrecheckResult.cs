@@ -187,9 +187,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.CheckTime.GetHashCode();
                 if (this.Questions != null)
                 {
-                    // List hash is by reference while Equals compares elements, so equal results
-                    // with separate lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.Questions.GetHashCode();
+                    foreach (var item in this.Questions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Virtual property hash code, no null check as virtual property may have null value.
                 hashCode = (hashCode * 59) + this.EstimatedTimeToInstall.GetHashCode();

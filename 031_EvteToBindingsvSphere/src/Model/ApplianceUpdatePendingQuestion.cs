@@ -206,9 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AllowedValues != null)
                 {
-                    // Reference hash of the list, while Equals compares elements, so equal
-                    // questions may hash differently.
-                    hashCode = (hashCode * 59) + this.AllowedValues.GetHashCode();
+                    foreach (var item in this.AllowedValues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Description != null)
                 {

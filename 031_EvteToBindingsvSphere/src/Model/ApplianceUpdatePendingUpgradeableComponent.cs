@@ -260,9 +260,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AffectedServices != null)
                 {
-                    // Uses the list's reference hash, so equal lists held in separate instances
-                    // usually produce different codes.
-                    hashCode = (hashCode * 59) + this.AffectedServices.GetHashCode();
+                    foreach (var item in this.AffectedServices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null)
                 {

@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (UserData != null)
                 {
-                    hashCode = (hashCode * 59) + UserData.GetHashCode();
+                    foreach (var item in UserData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (Component != null)
                 {

@@ -197,7 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (CheckSchedule != null)
                 {
-                    hashCode = (hashCode * 59) + CheckSchedule.GetHashCode();
+                    foreach (var item in CheckSchedule)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // CertificateCheck is folded in even when null. A null Nullable hashes to 0, so no
                 // null guard is needed.

@@ -188,11 +188,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CustomURL != null)
                     hashCode = hashCode * 59 + this.CustomURL.GetHashCode();
                 hashCode = hashCode * 59 + this.ManualControl.GetHashCode();
-                // List<T>.GetHashCode is reference based, so two policies that are equal through
-                // SequenceEqual can still produce different hash codes when their schedules are
-                // separate lists.
                 if (this.CheckSchedule != null)
-                    hashCode = hashCode * 59 + this.CheckSchedule.GetHashCode();
+                    foreach (var item in this.CheckSchedule)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.CertificateCheck.GetHashCode();
                 if (this.DefaultURL != null)
                     hashCode = hashCode * 59 + this.DefaultURL.GetHashCode();

@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.CategoryId.GetHashCode();
                 // The list's hash here comes from List<T>, which does not look at the elements.
                 if (this.AssociableTypes != null)
-                    hashCode = hashCode * 59 + this.AssociableTypes.GetHashCode();
+                    foreach (var item in this.AssociableTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cardinality != null)
                     hashCode = hashCode * 59 + this.Cardinality.GetHashCode();
                 if (this.Name != null)

@@ -173,13 +173,15 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 // Each null field is skipped, so all-null fields give 41.
                 if (this.UsedBy != null)
-                    hashCode = hashCode * 59 + this.UsedBy.GetHashCode();
+                    foreach (var item in this.UsedBy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AssociableTypes != null)
-                    hashCode = hashCode * 59 + this.AssociableTypes.GetHashCode();
+                    foreach (var item in this.AssociableTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cardinality != null)
                     hashCode = hashCode * 59 + this.Cardinality.GetHashCode();
                 if (this.Description != null)

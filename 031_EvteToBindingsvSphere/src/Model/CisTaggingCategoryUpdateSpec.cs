@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.AssociableTypes != null)
                 {
-                    // The list hash comes from the list reference, not its items, so two specs
-                    // that are equal by SequenceEqual usually hash differently.
-                    hashCode = hashCode * 59 + this.AssociableTypes.GetHashCode();
+                    foreach (var item in this.AssociableTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Cardinality != null)
                 {

@@ -133,9 +133,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.ObjectId != null)
                     hashCode = (hashCode * 59) + this.ObjectId.GetHashCode();
-                // Uses the list's own GetHashCode, not a hash of its elements.
                 if (this.TagIds != null)
-                    hashCode = (hashCode * 59) + this.TagIds.GetHashCode();
+                    foreach (var item in this.TagIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -124,7 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.ObjectIds != null) {
                     // This uses the list's own hash code, not one built from its elements.
-                    hashCode = (hashCode * 59) + this.ObjectIds.GetHashCode();
+                    foreach (var item in this.ObjectIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Success.GetHashCode();
                 if (this.ErrorMessages != null) {
                     // This uses the list's own hash code, not one built from its elements.
-                    hashCode = (hashCode * 59) + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

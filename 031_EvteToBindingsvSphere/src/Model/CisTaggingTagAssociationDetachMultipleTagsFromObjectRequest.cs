@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.TagIds != null) {
                     // This uses the list's own hash code, not one built from the tag strings.
-                    hashCode = (hashCode * 59) + this.TagIds.GetHashCode();
+                    foreach (var item in this.TagIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

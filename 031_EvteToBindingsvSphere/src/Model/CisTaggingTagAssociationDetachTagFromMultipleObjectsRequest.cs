@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked {
                 int hashCode = 41;
                 if (this.ObjectIds != null) {
-                    // The list's own hash depends on the reference, not its contents, so requests
-                    // that Equals accepts can still hash differently.
-                    hashCode = hashCode * 59 + this.ObjectIds.GetHashCode();
+                    foreach (var item in this.ObjectIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
          int hashCode = 41;
 
          if (this.ObjectIds != null) {
-            hashCode = (hashCode * 59) + this.ObjectIds.GetHashCode();
+            foreach (var item in this.ObjectIds)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          }
 
          if (this.AdditionalProperties != null) {

@@ -150,9 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.TagIds != null)
                 {
-                    // List<T> does not override GetHashCode, so this adds the hash of the list
-                    // instance rather than of its contents.
-                    hashCode = hashCode * 59 + this.TagIds.GetHashCode();
+                    foreach (var item in this.TagIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

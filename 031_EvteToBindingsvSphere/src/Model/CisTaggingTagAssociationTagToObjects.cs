@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.ObjectIds != null)
                 {
-                    // List<T> does not override GetHashCode, so this adds the hash of the list
-                    // instance rather than of its contents.
-                    hashCode = hashCode * 59 + this.ObjectIds.GetHashCode();
+                    foreach (var item in this.ObjectIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

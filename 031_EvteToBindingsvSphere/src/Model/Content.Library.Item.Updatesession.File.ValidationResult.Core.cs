@@ -141,14 +141,13 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = (hashCode * 59) + this.HasErrors.GetHashCode();
 				if (this.InvalidFiles != null)
 				{
-					// List hash codes come from the list reference, not its items, so two lists
-					// with equal items usually hash differently even though Equals treats them as
-					// equal.
-					hashCode = (hashCode * 59) + this.InvalidFiles.GetHashCode();
+					foreach (var item in this.InvalidFiles)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.MissingFiles != null)
 				{
-					hashCode = (hashCode * 59) + this.MissingFiles.GetHashCode();
+					foreach (var item in this.MissingFiles)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

@@ -155,13 +155,13 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.CertChain != null)
 				{
-					// Lists add their reference hash, so objects Equals calls equal can still hash
-					// differently.
-					hashCode = (hashCode * 59) + this.CertChain.GetHashCode();
+					foreach (var item in this.CertChain)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.Warnings != null)
 				{
-					hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+					foreach (var item in this.Warnings)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.CertificateInfo != null)
 				{

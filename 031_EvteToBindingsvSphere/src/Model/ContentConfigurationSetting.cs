@@ -107,7 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.Constraints != null)
-					hashCode = hashCode * 59 + this.Constraints.GetHashCode();
+					foreach (var item in this.Constraints)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				hashCode = hashCode * 59 + this.RebootRequired.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two instances that
-                // Equals treats as equal through SequenceEqual usually hash differently.
                 if (this.CertChain != null)
-                    hashCode = hashCode * 59 + this.CertChain.GetHashCode();
+                    foreach (var item in this.CertChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.StorageUris != null)
-                    hashCode = (hashCode * 59) + this.StorageUris.GetHashCode();
+                    foreach (var item in this.StorageUris)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FileDownloadEndpoint != null)
                     hashCode = (hashCode * 59) + this.FileDownloadEndpoint.GetHashCode();
                 // Size and Cached are value types, so they always contribute even at their

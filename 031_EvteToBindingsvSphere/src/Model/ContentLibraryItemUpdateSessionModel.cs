@@ -208,7 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // products wrap instead of throwing.
                 int hashCode = 41;
                 if (this.WarningBehavior != null)
-                    hashCode = (hashCode * 59) + this.WarningBehavior.GetHashCode();
+                    foreach (var item in this.WarningBehavior)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.LibraryItemContentVersion != null)

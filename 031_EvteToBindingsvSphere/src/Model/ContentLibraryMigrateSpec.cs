@@ -83,10 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // This uses List.GetHashCode, which hashes by reference, while Equals compares
-            // contents. Two lists with the same items can therefore produce different hashes.
             if (StorageBackings != null)
-                hashCode = hashCode * 59 + StorageBackings.GetHashCode();
+                foreach (var item in StorageBackings)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

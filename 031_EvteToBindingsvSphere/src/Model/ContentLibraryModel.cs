@@ -204,10 +204,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + Type.GetHashCode();
             if (StateInfo != null)
                 hashCode = hashCode * 59 + StateInfo.GetHashCode();
-            // This is a reference hash of the list, so models with equal backing lists can still
-            // hash differently.
             if (StorageBackings != null)
-                hashCode = hashCode * 59 + StorageBackings.GetHashCode();
+                foreach (var item in StorageBackings)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + LastSyncTime.GetHashCode();
             if (Id != null)
                 hashCode = hashCode * 59 + Id.GetHashCode();

@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.OnDemand.GetHashCode();
                     hashCode = hashCode * 59 + this.AutomaticSyncEnabled.GetHashCode();
                 if (this.StorageBackings != null) {
-                    // List<T> hashes by reference, so two lists Equals treats as equal through
-                    // SequenceEqual usually hash differently.
-                    hashCode = hashCode * 59 + this.StorageBackings.GetHashCode();
+                    foreach (var item in this.StorageBackings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null) {
                     hashCode = hashCode * 59 + this.Name.GetHashCode();

@@ -107,10 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             int hashCode = 41;
-            // The hash uses the list reference, not its contents, so two lists that are equal
-            // element by element still give different hashes.
             if (this.LibraryUsageList != null)
-                hashCode = hashCode * 59 + this.LibraryUsageList.GetHashCode();
+                foreach (var item in this.LibraryUsageList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

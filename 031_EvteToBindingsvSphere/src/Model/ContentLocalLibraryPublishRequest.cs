@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Subscriptions != null)
                 {
-                    hashCode = (hashCode * 59) + this.Subscriptions.GetHashCode();
+                    foreach (var item in this.Subscriptions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

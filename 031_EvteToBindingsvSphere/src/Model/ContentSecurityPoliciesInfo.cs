@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Null members are skipped, so an instance with every member null hashes to 41.
                 int result = 41;
                 if (this.ItemTypeRules != null)
-                    result = result * 59 + this.ItemTypeRules.GetHashCode();
+                    foreach (var item in this.ItemTypeRules)
+                        result = result * 59 + item.GetHashCode();
                 if (this.Name != null)
                     result = result * 59 + this.Name.GetHashCode();
                 if (this.Policy != null)

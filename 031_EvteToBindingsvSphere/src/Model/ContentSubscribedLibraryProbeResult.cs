@@ -154,10 +154,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int result = 41;
                 if (this.SslThumbprint != null)
                     result = result * 59 + this.SslThumbprint.GetHashCode();
-                // List uses reference hashing, so lists equal by SequenceEqual can still give
-                // different hashes.
                 if (this.ErrorMessages != null)
-                    result = result * 59 + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SslCertificate != null)
                     result = result * 59 + this.SslCertificate.GetHashCode();
                 if (this.Status != null)

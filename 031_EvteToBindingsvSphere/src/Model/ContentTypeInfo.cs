@@ -174,11 +174,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
-                // The list's own GetHashCode is reference based, so two lists with the same items
-                // but different instances hash differently even though Equals treats them as equal
-                // by sequence.
                 if (this.SupportedRules != null)
-                    hashCode = hashCode * 59 + this.SupportedRules.GetHashCode();
+                    foreach (var item in this.SupportedRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)

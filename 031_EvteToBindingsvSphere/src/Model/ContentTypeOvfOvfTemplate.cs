@@ -225,13 +225,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Networks != null)
                  {
-                    // List hashes are reference-based while Equals compares contents, so equal
-                    // objects holding different list instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.StoragePolicyGroups != null)
                  {
-                    hashCode = (hashCode * 59) + this.StoragePolicyGroups.GetHashCode();
+                    foreach (var item in this.StoragePolicyGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.VmCount.GetHashCode();
                 if (this.VmTemplate != null)

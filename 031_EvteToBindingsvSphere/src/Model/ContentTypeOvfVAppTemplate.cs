@@ -154,15 +154,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.VappName.GetHashCode();
                 }
-                // List hash codes are per instance, not per content, so two templates that Equals
-                // finds equal through SequenceEqual can still hash differently.
                 if (this.StoragePolicies != null)
                 {
-                    hashCode = (hashCode * 59) + this.StoragePolicies.GetHashCode();
+                    foreach (var item in this.StoragePolicies)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VmTemplates != null)
                 {
-                    hashCode = (hashCode * 59) + this.VmTemplates.GetHashCode();
+                    foreach (var item in this.VmTemplates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -259,29 +259,37 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Floppies != null)
-                    hashCode = hashCode * 59 + this.Floppies.GetHashCode();
+                    foreach (var item in this.Floppies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OsType != null)
                     hashCode = hashCode * 59 + this.OsType.GetHashCode();
                 if (this.Cpu != null)
                     hashCode = hashCode * 59 + this.Cpu.GetHashCode();
                 if (this.DiskControllers != null)
-                    hashCode = hashCode * 59 + this.DiskControllers.GetHashCode();
+                    foreach (var item in this.DiskControllers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UsbControllers != null)
-                    hashCode = hashCode * 59 + this.UsbControllers.GetHashCode();
+                    foreach (var item in this.UsbControllers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Drives != null)
-                    hashCode = hashCode * 59 + this.Drives.GetHashCode();
+                    foreach (var item in this.Drives)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OsDescription != null)
                     hashCode = hashCode * 59 + this.OsDescription.GetHashCode();
                 if (this.Memory != null)
                     hashCode = hashCode * 59 + this.Memory.GetHashCode();
                 if (this.Nics != null)
-                    hashCode = hashCode * 59 + this.Nics.GetHashCode();
+                    foreach (var item in this.Nics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VideoCards != null)
-                    hashCode = hashCode * 59 + this.VideoCards.GetHashCode();
+                    foreach (var item in this.VideoCards)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StoragePolicies != null)
-                    hashCode = hashCode * 59 + this.StoragePolicies.GetHashCode();
+                    foreach (var item in this.StoragePolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmName != null)
                     hashCode = hashCode * 59 + this.VmName.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // contributes its own GetHashCode rather than its elements.
                 var hashCode = 41;
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Compliance != null)
                     hashCode = (hashCode * 59) + this.Compliance.GetHashCode();
                 if (this.Status != null)

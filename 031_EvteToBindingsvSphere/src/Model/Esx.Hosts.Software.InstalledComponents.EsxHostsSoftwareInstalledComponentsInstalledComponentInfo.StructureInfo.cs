@@ -158,10 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
     
                 if (this.Platforms != null)
                 {
-                    // The List hash is its reference identity, while Equals compares contents.
-                    // Equal objects holding different list instances will usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Platforms.GetHashCode();
+                    foreach (var item in this.Platforms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DisplayName != null)
                 {

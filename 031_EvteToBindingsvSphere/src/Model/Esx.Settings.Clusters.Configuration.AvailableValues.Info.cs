@@ -136,15 +136,15 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Dictionaries hash by reference, so two instances equal under SequenceEqual
-                // usually give different hash codes; these objects do not behave consistently as
-                // hash keys.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.BiosUuidToHostIdMap != null)
-                    hashCode = hashCode * 59 + this.BiosUuidToHostIdMap.GetHashCode();
+                    foreach (var item in this.BiosUuidToHostIdMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

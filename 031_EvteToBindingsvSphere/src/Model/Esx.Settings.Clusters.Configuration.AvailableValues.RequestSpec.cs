@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
 
                 if (this.PathSpecs != null)
-                    hashCode = hashCode * 59 + this.PathSpecs.GetHashCode();
+                    foreach (var item in this.PathSpecs)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

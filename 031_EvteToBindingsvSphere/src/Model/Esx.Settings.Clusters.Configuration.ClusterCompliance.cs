@@ -356,16 +356,18 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Hosts set to hash h, the result is 2419 + h.
                 var hashCode = 41;
 
-                // List and Dictionary hashes come from the collection object itself, not from its
-                // contents.
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FailedHosts != null)
-                    hashCode = hashCode * 59 + this.FailedHosts.GetHashCode();
+                    foreach (var item in this.FailedHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SkippedHosts != null)
-                    hashCode = hashCode * 59 + this.SkippedHosts.GetHashCode();
+                    foreach (var item in this.SkippedHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Summary != null)
                     hashCode = hashCode * 59 + this.Summary.GetHashCode();
                 if (this.SoftwareCommit != null)
@@ -373,18 +375,22 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Commit != null)
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
                 if (this.CompliantHosts != null)
-                    hashCode = hashCode * 59 + this.CompliantHosts.GetHashCode();
+                    foreach (var item in this.CompliantHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NonCompliantHosts != null)
-                    hashCode = hashCode * 59 + this.NonCompliantHosts.GetHashCode();
+                    foreach (var item in this.NonCompliantHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClusterSolutionsResult != null)
-                    hashCode = hashCode * 59 + this.ClusterSolutionsResult.GetHashCode();
+                    foreach (var item in this.ClusterSolutionsResult)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ClusterStatus != null)
                     hashCode = hashCode * 59 + this.ClusterStatus.GetHashCode();
                 // This test never fails for a DateTime, so EndTime always contributes to the hash.
                 if (this.EndTime != null)
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.HostInfo != null)
-                    hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

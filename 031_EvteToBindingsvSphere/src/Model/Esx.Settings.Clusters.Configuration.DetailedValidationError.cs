@@ -310,9 +310,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.PropertyName.GetHashCode();
                 }
                 if (this.Hosts != null) {
-                    // The list's own hash is reference based, so two lists with equal contents
-                    // usually hash differently even though Equals compares them by sequence.
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RequiredProperty != null) {
                     hashCode = (hashCode * 59) + this.RequiredProperty.GetHashCode();

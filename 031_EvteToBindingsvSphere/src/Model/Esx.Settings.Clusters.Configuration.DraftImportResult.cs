@@ -146,9 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Draft.GetHashCode();
                 }
                 if (this.Warnings != null) {
-                    // Reference-based list hash, so two results that are equal by warning sequence
-                    // can still hash differently.
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Error != null) {
                     hashCode = (hashCode * 59) + this.Error.GetHashCode();

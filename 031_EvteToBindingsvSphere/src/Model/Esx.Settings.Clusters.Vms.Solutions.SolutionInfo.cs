@@ -328,9 +328,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (DisplayName != null)
                     hashCode = hashCode * 59 + DisplayName.GetHashCode();
                 
-                // Lists and dictionaries use their own GetHashCode here, not a per-element hash.
                 if (VmStorageProfiles != null)
-                    hashCode = hashCode * 59 + VmStorageProfiles.GetHashCode();
+                    foreach (var item in VmStorageProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (RedeploymentPolicy != null)
                     hashCode = hashCode * 59 + RedeploymentPolicy.GetHashCode();
@@ -345,7 +345,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + VmResourceSpec.GetHashCode();
                 
                 if (HookConfigurations != null)
-                    hashCode = hashCode * 59 + HookConfigurations.GetHashCode();
+                    foreach (var item in HookConfigurations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 
                 if (DisplayVersion != null)
                     hashCode = hashCode * 59 + DisplayVersion.GetHashCode();
@@ -363,7 +364,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + VmNameTemplate.GetHashCode();
                 
                 if (OvfDescriptorProperties != null)
-                    hashCode = hashCode * 59 + OvfDescriptorProperties.GetHashCode();
+                    foreach (var item in OvfDescriptorProperties)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 
                 if (ClusterSolutionInfo != null)
                     hashCode = hashCode * 59 + ClusterSolutionInfo.GetHashCode();

@@ -591,7 +591,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Version != null)
                     hashCode = (hashCode * 59) + Version.GetHashCode();
                 if (VibInformations != null)
-                    hashCode = (hashCode * 59) + VibInformations.GetHashCode();
+                    foreach (var item in VibInformations)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

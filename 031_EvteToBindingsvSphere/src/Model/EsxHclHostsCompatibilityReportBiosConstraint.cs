@@ -163,9 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Notes != null)
                 {
-                    // This uses the list's reference hash, not its contents. Two instances that
-                    // are equal by SequenceEqual can therefore get different hash codes.
-                    hash = hash * 59 + this.Notes.GetHashCode();
+                    foreach (var item in this.Notes)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

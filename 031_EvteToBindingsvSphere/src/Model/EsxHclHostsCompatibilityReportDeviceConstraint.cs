@@ -164,9 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks etc, of course :)
                 if (this.Notes != null)
                 {
-                    // The list's hash is reference-based, so equal Notes contents do not give
-                    // equal hash codes.
-                    hash = hash * 59 + this.Notes.GetHashCode();
+                    foreach (var item in this.Notes)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Driver != null)
                 {

@@ -199,7 +199,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DeviceConstraints != null)
                 {
                     // Uses the list object's own hash code, not one computed from its elements.
-                    result = (result * 59) + this.DeviceConstraints.GetHashCode();
+                    foreach (var item in this.DeviceConstraints)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VcgLink != null)
                 {
@@ -207,7 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.SupportedReleases != null)
                 {
-                    result = (result * 59) + this.SupportedReleases.GetHashCode();
+                    foreach (var item in this.SupportedReleases)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Compatibility != null)
                 {
@@ -215,7 +217,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Notes != null)
                 {
-                    result = (result * 59) + this.Notes.GetHashCode();
+                    foreach (var item in this.Notes)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Device != null)
                 {

@@ -197,7 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // the running value unchanged.
                 if (this.DevicesHcl != null)
                 {
-                    result = (result * 59) + this.DevicesHcl.GetHashCode();
+                    foreach (var item in this.DevicesHcl)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.TargetRelease != null)
                 {

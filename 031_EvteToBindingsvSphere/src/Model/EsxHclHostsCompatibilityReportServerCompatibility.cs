@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
                 if (SupportedReleases != null) {
-                    // List hash codes are per-instance references, so two lists equal by
-                    // SequenceEqual usually hash differently and equal objects may not share a
-                    // hash code.
-                    hashCode = hashCode * 59 + SupportedReleases.GetHashCode();
+                    foreach (var item in SupportedReleases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (CpuSeries != null) {
                     hashCode = hashCode * 59 + CpuSeries.GetHashCode();
@@ -146,10 +144,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + VcgLink.GetHashCode();
                 }
                 if (Notes != null) {
-                    hashCode = hashCode * 59 + Notes.GetHashCode();
+                    foreach (var item in Notes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (BiosConstraints != null) {
-                    hashCode = hashCode * 59 + BiosConstraints.GetHashCode();
+                    foreach (var item in BiosConstraints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Reference hash of the cached ExpandoObject; null when there were no unknown
                 // members.

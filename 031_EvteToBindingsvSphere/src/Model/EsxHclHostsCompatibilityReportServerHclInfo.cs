@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + Server.GetHashCode();
                 }
                 if (Matches != null) {
-                    // List reference hash: the hash varies between separately parsed instances
-                    // even when Equals returns true.
-                    hashCode = hashCode * 59 + Matches.GetHashCode();
+                    foreach (var item in Matches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ModelCompatibility != null) {
                     hashCode = hashCode * 59 + ModelCompatibility.GetHashCode();

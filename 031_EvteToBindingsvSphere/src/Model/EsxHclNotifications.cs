@@ -179,16 +179,16 @@ using EvteTo.Binding.OpenApi.Model;
                 // gives 41 * 59 + 7 = 2426.
                 int hashCode = 41;
                 if (this.Info != null) {
-                    // A list's GetHashCode is its reference hash, so instances that are equal by
-                    // content can still hash differently. This matters when they are used as
-                    // dictionary keys.
-                    hashCode = (hashCode * 59) + this.Info.GetHashCode();
+                    foreach (var item in this.Info)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Errors != null) {
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Warnings != null) {
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -222,11 +222,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null member is skipped rather than added as zero, so null and absent give the
                 // same hash.
                 if (this.RemovedComponents != null)
-                    hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.Solutions != null)
-                    hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.BaseImage != null)
                     hashCode = hashCode * 59 + this.BaseImage.GetHashCode();
                 if (this.SelectionCriteria != null)
@@ -236,7 +238,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.AddOn != null)
                     hashCode = hashCode * 59 + this.AddOn.GetHashCode();
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -107,10 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Dictionary.GetHashCode is the reference hash, so two instances with equal
-                // package contents usually hash differently.
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var item in this.Packages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Starting from 41, each non-null part folds in as hash * 59 + partHash.
                 var hashCode = 41;
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var item in this.Packages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

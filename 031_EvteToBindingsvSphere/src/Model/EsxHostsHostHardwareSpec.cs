@@ -165,14 +165,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The order of the terms matters. Each non-null member multiplies the running
                 // value by 59 before adding its own hash, and a null member is skipped entirely.
                 int hashCode = 41;
-                // List hash codes are by reference, unlike Equals, which compares by content. Two
-                // equal objects with separate but identical lists can therefore hash differently.
                 if (this.OemStrings != null)
-                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                    foreach (var item in this.OemStrings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Models != null)
-                    hashCode = hashCode * 59 + this.Models.GetHashCode();
+                    foreach (var item in this.Models)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Families != null)
-                    hashCode = hashCode * 59 + this.Families.GetHashCode();
+                    foreach (var item in this.Families)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)

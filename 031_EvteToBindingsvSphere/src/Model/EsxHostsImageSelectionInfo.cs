@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.HostHardwareSpec.GetHashCode();
                 if (this.SelectionType != null)
                     hashCode = hashCode * 59 + this.SelectionType.GetHashCode();
-                // The list hash is by reference while Equals compares contents, so equal objects
-                // may hash differently.
                 if (this.HostUuids != null)
-                    hashCode = hashCode * 59 + this.HostUuids.GetHashCode();
+                    foreach (var item in this.HostUuids)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.HostHardwareSpec.GetHashCode();
                 if (this.SelectionType != null)
                     hashCode = hashCode * 59 + this.SelectionType.GetHashCode();
-                // List.GetHashCode is the reference hash, so lists that are equal by SequenceEqual
-                // can give different hash codes.
                 if (this.HostUuids != null)
-                    hashCode = hashCode * 59 + this.HostUuids.GetHashCode();
+                    foreach (var item in this.HostUuids)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -192,12 +192,12 @@ namespace EvteTo.Bindings.vSphere.Model
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = 41;
-        // Collections hash by reference here, so two instances that Equals accepts can still give
-        // different hash codes.
         if (this.RemovedComponents != null)
-          hashCode = (hashCode * 59) + this.RemovedComponents.GetHashCode();
+          foreach (var item in this.RemovedComponents)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.Solutions != null)
-          hashCode = (hashCode * 59) + this.Solutions.GetHashCode();
+          foreach (var item in this.Solutions)
+              hashCode = (hashCode * 59) + item.GetHashCode();
         if (this.BaseImage != null)
           hashCode = (hashCode * 59) + this.BaseImage.GetHashCode();
         if (this.HardwareSupport != null)
@@ -205,9 +205,11 @@ namespace EvteTo.Bindings.vSphere.Model
         if (this.AddOn != null)
           hashCode = (hashCode * 59) + this.AddOn.GetHashCode();
         if (this.Components != null)
-          hashCode = (hashCode * 59) + this.Components.GetHashCode();
+          foreach (var item in this.Components)
+              hashCode = (hashCode * 59) + item.GetHashCode();
         if (this.AlternativeImages != null)
-          hashCode = (hashCode * 59) + this.AlternativeImages.GetHashCode();
+          foreach (var item in this.AlternativeImages)
+              hashCode = (hashCode * 59) + item.GetHashCode();
         if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
         return hashCode;

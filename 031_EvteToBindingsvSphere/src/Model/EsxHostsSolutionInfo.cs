@@ -139,11 +139,10 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // Components contributes its reference hash, so equal dictionaries held in different
-        // instances hash differently.
         int hashCode = 41;
         if (this.Components != null)
-          hashCode = (hashCode * 59) + this.Components.GetHashCode();
+          foreach (var item in this.Components)
+              hashCode = (hashCode * 59) + item.GetHashCode();
         if (this.Version != null)
           hashCode = (hashCode * 59) + this.Version.GetHashCode();
         if (this.DisplayName != null)

@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is built from the Components list instance rather than its elements, so
-            // lists that SequenceEqual treats as equal can still hash differently.
             unchecked
             {
                 // Each non-null field folds in as hash*59 + fieldHash, starting from 41. For
@@ -139,7 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                 if (Components != null)
                 {
-                    hashCode = (hashCode * 59) + Components.GetHashCode();
+                    foreach (var item in Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Version != null)
                 {

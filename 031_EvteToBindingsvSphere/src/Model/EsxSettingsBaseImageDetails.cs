@@ -154,9 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.QuickPatchCompatibleVersions != null)
                 {
-                    // The dictionary's reference hash is used, so instances that are equal by
-                    // SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + this.QuickPatchCompatibleVersions.GetHashCode();
+                    foreach (var item in this.QuickPatchCompatibleVersions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

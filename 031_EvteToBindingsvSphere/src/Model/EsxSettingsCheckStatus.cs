@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hash = 41;
-				// Uses the list's reference hash while Equals compares its contents, so two
-				// instances that are equal can still hash differently.
 				if (this.Errors != null)
-					hash = hash * 59 + this.Errors.GetHashCode();
+					foreach (var item in this.Errors)
+						hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
 					if (this.Originator != null)
 					hash = hash * 59 + this.Originator.GetHashCode();
 					if (this.Check != null)

@@ -241,24 +241,27 @@ namespace EvteTo.Bindings.vSphere.Model
                 // below, which are skipped when null.
                 hashCode = (hashCode * 59) + this.ScanTime.GetHashCode();
                 if (this.UnavailableHosts != null)
-                    hashCode = (hashCode * 59) + this.UnavailableHosts.GetHashCode();
+                    foreach (var item in this.UnavailableHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.NonCompliantHosts != null)
-                    hashCode = (hashCode * 59) + this.NonCompliantHosts.GetHashCode();
+                    foreach (var item in this.NonCompliantHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Commit != null)
                     hashCode = (hashCode * 59) + this.Commit.GetHashCode();
                 if (this.CompliantHosts != null)
-                    hashCode = (hashCode * 59) + this.CompliantHosts.GetHashCode();
-                // The dictionary and list hashes used here are reference hashes, so two instances
-                // that Equals reports as equal can still hash differently when they hold distinct
-                // collection objects.
+                    foreach (var item in this.CompliantHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HostInfo != null)
-                    hashCode = (hashCode * 59) + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.IncompatibleHosts != null)
-                    hashCode = (hashCode * 59) + this.IncompatibleHosts.GetHashCode();
+                    foreach (var item in this.IncompatibleHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Hosts != null)
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.StageStatus != null)
                     hashCode = (hashCode * 59) + this.StageStatus.GetHashCode();
                 if (this.Impact != null)

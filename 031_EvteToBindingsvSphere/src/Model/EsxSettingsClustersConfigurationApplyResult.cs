@@ -188,27 +188,30 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and dictionaries contribute their reference hash, not a content hash, so
-            // instances that Equals calls equal usually hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // Start at 41 and fold each non-null member as hash*59+member; for example one
                 // member with hash 7 gives 41*59+7 = 2426.
                 int hashCode = 41;
                 if (this.SkippedHosts != null)
-                    hashCode = (hashCode * 59) + this.SkippedHosts.GetHashCode();
+                    foreach (var item in this.SkippedHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Commit != null)
                     hashCode = (hashCode * 59) + this.Commit.GetHashCode();
                 if (this.FailedHosts != null)
-                    hashCode = (hashCode * 59) + this.FailedHosts.GetHashCode();
+                    foreach (var item in this.FailedHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HostInfo != null)
-                    hashCode = (hashCode * 59) + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.SuccessfulHosts != null)
-                    hashCode = (hashCode * 59) + this.SuccessfulHosts.GetHashCode();
+                    foreach (var item in this.SuccessfulHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SoftwareCommit != null)
                     hashCode = (hashCode * 59) + this.SoftwareCommit.GetHashCode();
                 if (this.HostStatus != null)
-                    hashCode = (hashCode * 59) + this.HostStatus.GetHashCode();
+                    foreach (var item in this.HostStatus)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

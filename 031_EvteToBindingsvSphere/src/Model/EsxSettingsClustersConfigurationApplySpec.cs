@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists contribute reference hashes, so equal specs with distinct list instances
-            // generally hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // Seed 41, multiplier 59; unchecked lets the product wrap instead of throwing
@@ -153,9 +151,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Commit != null)
                     hashCode = (hashCode * 59) + this.Commit.GetHashCode();
                 if (this.DriftReviews != null)
-                    hashCode = (hashCode * 59) + this.DriftReviews.GetHashCode();
+                    foreach (var item in this.DriftReviews)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Hosts != null)
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ApplyPolicySpec != null)
                     hashCode = (hashCode * 59) + this.ApplyPolicySpec.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.ClusterValues != null)
                     hashCode = hashCode * 59 + this.ClusterValues.GetHashCode();
-                // Uses the dictionary's reference hash, so equal contents in separate dictionaries
-                // can hash differently from what Equals implies.
                 if (this.HostValues != null)
-                    hashCode = hashCode * 59 + this.HostValues.GetHashCode();
+                    foreach (var item in this.HostValues)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Error != null)
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                 if (this.Status != null)

@@ -169,12 +169,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.HostIdType != null)
                     hashCode = hashCode * 59 + this.HostIdType.GetHashCode();
-                // Uses the list's reference hash, so equal lists in separate objects can hash
-                // differently from what Equals implies.
                 if (this.BiosUuids != null)
-                    hashCode = hashCode * 59 + this.BiosUuids.GetHashCode();
+                    foreach (var item in this.BiosUuids)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InputSpec != null)
                     hashCode = hashCode * 59 + this.InputSpec.GetHashCode();
                 if (this.AdditionalProperties != null)

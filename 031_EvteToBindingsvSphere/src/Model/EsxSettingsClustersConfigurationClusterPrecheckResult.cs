@@ -182,13 +182,16 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (RemediationNotes != null)
-					hashCode = hashCode * 59 + RemediationNotes.GetHashCode();
+					foreach (var item in RemediationNotes)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (PrecheckResult != null)
 					hashCode = hashCode * 59 + PrecheckResult.GetHashCode();
 				if (ValidationErrors != null)
-					hashCode = hashCode * 59 + ValidationErrors.GetHashCode();
+					foreach (var item in ValidationErrors)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (FailedHosts != null)
-					hashCode = hashCode * 59 + FailedHosts.GetHashCode();
+					foreach (var item in FailedHosts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (Status != null)
 					hashCode = hashCode * 59 + Status.GetHashCode();
 				if (Summary != null)
@@ -198,20 +201,26 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (Commit != null)
 					hashCode = hashCode * 59 + Commit.GetHashCode();
 				if (HostPrecheck != null)
-					hashCode = hashCode * 59 + HostPrecheck.GetHashCode();
+					foreach (var item in HostPrecheck)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (SolutionsPrecheckResult != null)
-					hashCode = hashCode * 59 + SolutionsPrecheckResult.GetHashCode();
+					foreach (var item in SolutionsPrecheckResult)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (RemediationSummary != null)
-					hashCode = hashCode * 59 + RemediationSummary.GetHashCode();
+					foreach (var item in RemediationSummary)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (SkippedHosts != null)
-					hashCode = hashCode * 59 + SkippedHosts.GetHashCode();
+					foreach (var item in SkippedHosts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (SuccessfulHosts != null)
-					hashCode = hashCode * 59 + SuccessfulHosts.GetHashCode();
+					foreach (var item in SuccessfulHosts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Always true for a DateTime, so EndTime is always mixed in.
 				if (EndTime != null)
 					hashCode = hashCode * 59 + EndTime.GetHashCode();
 				if (HostInfo != null)
-					hashCode = hashCode * 59 + HostInfo.GetHashCode();
+					foreach (var item in HostInfo)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (AdditionalProperties != null)
 					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 				return hashCode;

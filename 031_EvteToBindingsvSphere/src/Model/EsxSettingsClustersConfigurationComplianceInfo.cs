@@ -127,21 +127,22 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // 41 is the seed and 59 is the multiplier, for example 41*59 + h(Deletes). The list
-            // hash codes are reference-based, so objects that are equal by content can still hash
-            // differently.
+            // 41 is the seed and 59 is the multiplier, for example 41*59 + h(Deletes).
             int hashCode = 41;
             if (this.Deletes != null)
             {
-                hashCode = (hashCode * 59) + this.Deletes.GetHashCode();
+                foreach (var item in this.Deletes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Adds != null)
             {
-                hashCode = (hashCode * 59) + this.Adds.GetHashCode();
+                foreach (var item in this.Adds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Sets != null)
             {
-                hashCode = (hashCode * 59) + this.Sets.GetHashCode();
+                foreach (var item in this.Sets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -96,9 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Identifiers != null)
             {
-                // The dictionary's hash code depends on the instance, not its contents, so equal
-                // identifiers held in different dictionaries usually produce different hashes.
-                hashCode = (hashCode * 59) + this.Identifiers.GetHashCode();
+                foreach (var item in this.Identifiers)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null)
             {

@@ -129,15 +129,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // DriftReviews adds List's reference hash and not a content hash, so two specs that
-            // are equal by SequenceEqual can still hash differently.
             int hashCode = 41;
             // message
             if (Message != null)
                 hashCode = hashCode * 59 + Message.GetHashCode();
             // drift_reviews
             if (DriftReviews != null)
-                hashCode = hashCode * 59 + DriftReviews.GetHashCode();
+                foreach (var item in DriftReviews)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // apply_policy_spec
             if (ApplyPolicySpec != null)
                 hashCode = hashCode * 59 + ApplyPolicySpec.GetHashCode();

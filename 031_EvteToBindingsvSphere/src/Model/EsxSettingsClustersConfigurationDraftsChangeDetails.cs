@@ -136,11 +136,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (DeletedProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.DeletedProperties.GetHashCode();
+                    foreach (var item in this.DeletedProperties)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (ModifiedProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.ModifiedProperties.GetHashCode();
+                    foreach (var item in this.ModifiedProperties)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (AdditionalProperties != null)
                 {

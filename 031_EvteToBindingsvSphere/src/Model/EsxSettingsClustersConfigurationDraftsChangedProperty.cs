@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (DisplayPath != null)
                 {
                     // Uses the hash of the list object itself, not of its elements.
-                    hashCode = (hashCode * 59) + this.DisplayPath.GetHashCode();
+                    foreach (var item in this.DisplayPath)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Current != null)
                 {

@@ -135,19 +135,20 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hashCode = 41;
 				if (Deletes != null)
 				{
-					// Uses the list's reference hash rather than its contents, so two instances
-					// that Equals calls equal can still hash differently.
-					hashCode = (hashCode * 59) + Deletes.GetHashCode();
+					foreach (var item in Deletes)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 
 				if (Adds != null)
 				{
-					hashCode = (hashCode * 59) + Adds.GetHashCode();
+					foreach (var item in Adds)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 
 				if (Sets != null)
 				{
-					hashCode = (hashCode * 59) + Sets.GetHashCode();
+					foreach (var item in Sets)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 
 				// Reading AdditionalProperties here can build and cache the ExpandoObject as a

@@ -111,8 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hashCode = 41;
 				if (Properties != null)
 				{
-					// Dictionary hash is by reference, so equal instances may hash differently.
-					hashCode = (hashCode * 59) + Properties.GetHashCode();
+					foreach (var item in Properties)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				}
 
 				if (AdditionalProperties != null)

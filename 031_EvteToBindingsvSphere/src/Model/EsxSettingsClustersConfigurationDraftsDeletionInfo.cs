@@ -114,9 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.DisplayPath != null) {
-                    // This uses the list's reference hash, not its contents, so two equal
-                    // instances with separate lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.DisplayPath.GetHashCode();
+                    foreach (var item in this.DisplayPath)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

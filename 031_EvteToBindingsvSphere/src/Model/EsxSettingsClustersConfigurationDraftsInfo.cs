@@ -164,9 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each field that is null is skipped instead of contributing a zero. The dictionaries
-            // add their reference-based hash, so two instances that are equal by content usually
-            // hash differently.
+            // Each field that is null is skipped instead of contributing a zero.
             var hashCode = 41;
             if (this.Errors != null)
             {
@@ -186,7 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.HostInfo != null)
             {
-                hashCode = (hashCode * 59) + this.HostInfo.GetHashCode();
+                foreach (var item in this.HostInfo)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.Changes != null)
             {
@@ -194,7 +193,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.HostIdToUUID != null)
             {
-                hashCode = (hashCode * 59) + this.HostIdToUUID.GetHashCode();
+                foreach (var item in this.HostIdToUUID)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null)
             {

@@ -119,10 +119,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashing is by reference, so lists that are equal by SequenceEqual generally
-                // hash differently.
                 if (this.DisplayPath != null)
-                    hashCode = hashCode * 59 + this.DisplayPath.GetHashCode();
+                    foreach (var item in this.DisplayPath)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OriginalPath != null)
                     hashCode = hashCode * 59 + this.OriginalPath.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -109,7 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
 
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

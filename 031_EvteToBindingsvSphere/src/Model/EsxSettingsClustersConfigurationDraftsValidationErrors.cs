@@ -119,9 +119,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
 
                 if (this.DisplayPath != null)
-                    hashCode = hashCode * 59 + this.DisplayPath.GetHashCode();
+                    foreach (var item in this.DisplayPath)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

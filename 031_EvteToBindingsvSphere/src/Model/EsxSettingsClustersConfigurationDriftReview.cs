@@ -165,14 +165,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
 
-                // Here the list hash is taken by reference. Two instances that Equals accepts
-                // through SequenceEqual can still hash differently.
                 if (this.PropertyPaths != null)
                 {
                     // Worked example: starting from 41, one included field with hash h gives
                     // 41*59+h = 2419+h. Null fields are skipped and leave the running value
                     // unchanged.
-                    hashCode = (hashCode * 59) + this.PropertyPaths.GetHashCode();
+                    foreach (var item in this.PropertyPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.DriftReviewPolicy != null)

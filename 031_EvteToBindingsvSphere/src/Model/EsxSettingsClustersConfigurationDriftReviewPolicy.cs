@@ -206,9 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.ValueBoolean.GetHashCode();
                 if (this.PossibleValues != null)
                 {
-                    // The list hash is taken by reference, so it can disagree with the
-                    // element-wise Equals.
-                    hashCode = (hashCode * 59) + this.PossibleValues.GetHashCode();
+                    foreach (var item in this.PossibleValues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 hashCode = (hashCode * 59) + this.ValueLong.GetHashCode();

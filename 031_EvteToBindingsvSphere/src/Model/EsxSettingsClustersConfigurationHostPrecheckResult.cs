@@ -170,10 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
 
-                // List hashing is by reference, not by content. Two instances that Equals treats
-                // as equal, with different list objects, will usually hash differently.
                 if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Summary != null)
                     hashCode = hashCode * 59 + this.Summary.GetHashCode();

@@ -113,9 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + HostStatus.GetHashCode();
                 }
                 if (Errors != null) {
-                    // Uses the list's reference hash, not its contents, so objects that Equals
-                    // treats as equal through SequenceEqual can still hash differently.
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (HostCompliance != null) {
                     hashCode = hashCode * 59 + HostCompliance.GetHashCode();

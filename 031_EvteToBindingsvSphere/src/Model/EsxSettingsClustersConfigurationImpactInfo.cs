@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Info != null)
-                    hashCode = hashCode * 59 + this.Info.GetHashCode();
+                    foreach (var item in this.Info)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
                 if (this.AdditionalProperties != null)

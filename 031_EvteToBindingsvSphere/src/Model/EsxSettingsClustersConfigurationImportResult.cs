@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Commit != null)
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
                 if (this.Status != null)

@@ -161,11 +161,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // Suitable nullity checks etc, of course :)
             if (this.Config != null)
                hashCode = hashCode * 59 + this.Config.GetHashCode();
-            // This uses the dictionary's own GetHashCode, which depends on the instance and not on
-            // its entries. Two instances that Equals reports as equal can still hash differently
-            // here.
             if (this.HostInfo != null)
-               hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+               foreach (var item in this.HostInfo)
+                   hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Metadata != null)
                hashCode = hashCode * 59 + this.Metadata.GetHashCode();
             // Reading AdditionalProperties can trigger the lazy ExpandoObject conversion as a side

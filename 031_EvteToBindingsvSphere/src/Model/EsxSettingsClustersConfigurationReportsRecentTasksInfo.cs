@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Apply.GetHashCode();
                 if (this.CheckCompliance != null)
                     hashCode = hashCode * 59 + this.CheckCompliance.GetHashCode();
-                // A Dictionary keeps default reference hashing, so two instances that are equal by
-                // content usually hash differently.
                 if (this.DraftTasks != null)
-                    hashCode = hashCode * 59 + this.DraftTasks.GetHashCode();
+                    foreach (var item in this.DraftTasks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

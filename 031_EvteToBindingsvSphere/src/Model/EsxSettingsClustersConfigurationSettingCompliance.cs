@@ -183,10 +183,9 @@ namespace EvteTo.Bindings.vSphere.Model{
 					hashCode = hashCode * 59 + this.Current.GetHashCode();
 				if (this.Target != null)
 					hashCode = hashCode * 59 + this.Target.GetHashCode();
-				// A List hashes by reference, so lists that SequenceEqual treats as equal can
-				// still hash differently.
 				if (this.DisplayPath != null)
-					hashCode = hashCode * 59 + this.DisplayPath.GetHashCode();
+					foreach (var item in this.DisplayPath)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ReferenceTarget != null)
 					hashCode = hashCode * 59 + this.ReferenceTarget.GetHashCode();
 				if (this.Error != null)

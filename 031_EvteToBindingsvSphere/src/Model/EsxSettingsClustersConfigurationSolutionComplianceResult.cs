@@ -161,13 +161,13 @@ namespace EvteTo.Bindings.vSphere.Model{
 				// only Status set to a hash of 3, the result is 41 * 59 + 3 = 2422.
 				int hashCode = 41;
 				if (this.Errors != null)
-					hashCode = hashCode * 59 + this.Errors.GetHashCode();
+					foreach (var item in this.Errors)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.DisplayName != null)
 					hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-				// List and Dictionary hash by reference, so collections that compare equal by
-				// content can still give different hashes.
 				if (this.HostComplianceInfo != null)
-					hashCode = hashCode * 59 + this.HostComplianceInfo.GetHashCode();
+					foreach (var item in this.HostComplianceInfo)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.ComplianceInfo != null)
 					hashCode = hashCode * 59 + this.ComplianceInfo.GetHashCode();
 				if (this.Summary != null)

@@ -177,9 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (DriftReviews != null)
             {
-                // Uses the reference hash of the list rather than its contents, so instances that
-                // Equals treats as equal can hash differently.
-                hashCode = (hashCode * 59) + DriftReviews.GetHashCode();
+                foreach (var item in DriftReviews)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             }
             if (Summary != null)

@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the same 41/59 scheme as the other models; list fields add their reference
-            // hash, not their contents.
             var hashCode = 41;
 
             if (Path != null)
@@ -143,12 +141,14 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (Messages != null)
             {
-                hashCode = (hashCode * 59) + Messages.GetHashCode();
+                foreach (var item in Messages)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
             }
             if (DisplayPath != null)
             {
-                hashCode = (hashCode * 59) + DisplayPath.GetHashCode();
+                foreach (var item in DisplayPath)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -146,7 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // true: 41 * 59 + 1 = 2420.
                 int hashCode = 41;
                 if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Valid is always mixed in, even when false, because it has no null state.
                 hashCode = (hashCode * 59) + this.Valid.GetHashCode();
                 if (this.AdditionalProperties != null)

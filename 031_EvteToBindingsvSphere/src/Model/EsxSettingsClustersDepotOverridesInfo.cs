@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // can therefore give different hashes.
                 int hashCode = 41;
                 if (this.Depots != null)
-                    hashCode = (hashCode * 59) + this.Depots.GetHashCode();
+                    foreach (var item in this.Depots)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

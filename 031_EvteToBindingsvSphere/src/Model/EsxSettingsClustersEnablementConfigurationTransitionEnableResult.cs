@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Errors != null)
             {
-                // Hashes the list reference, not its items, so two lists with the same items
-                // usually give different hashes even though Equals treats them as equal.
-                hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ApplyTaskID != null)
             {

@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
          int hashCode = 41;
          if (this.DriftReviews != null)
          {
-            // Hashes the list reference rather than its items, so lists that Equals treats as
-            // equal can give different hash codes.
-            hashCode = (hashCode * 59) + this.DriftReviews.GetHashCode();
+            foreach (var item in this.DriftReviews)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          }
          if (this.AdditionalProperties != null)
          {

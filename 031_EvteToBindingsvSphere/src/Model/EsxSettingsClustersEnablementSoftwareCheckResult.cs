@@ -107,7 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // That hash belongs to the dictionary object, not to its entries.
                 var hashCode = 41;
                 if (this.Notifications != null)
-                    hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
+                    foreach (var item in this.Notifications)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

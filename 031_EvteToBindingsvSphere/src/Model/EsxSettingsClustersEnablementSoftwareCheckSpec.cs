@@ -99,7 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // extra members, the result stays 41.
             int hashCode = 41;
             if (this.ChecksToSkip != null)
-                hashCode = hashCode * 59 + this.ChecksToSkip.GetHashCode();
+                foreach (var item in this.ChecksToSkip)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.MostWidelyUsedImage != null)
                     hashCode = hashCode * 59 + this.MostWidelyUsedImage.GetHashCode();
                 if (this.HostImageList != null)
-                    hashCode = hashCode * 59 + this.HostImageList.GetHashCode();
+                    foreach (var item in this.HostImageList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IsHighestAndWidelyUsedImageEqual.GetHashCode();
                 if (this.HighestVersionedImage != null)
                     hashCode = hashCode * 59 + this.HighestVersionedImage.GetHashCode();

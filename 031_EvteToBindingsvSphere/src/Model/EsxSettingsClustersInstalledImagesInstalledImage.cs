@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.HostList != null)
-                    hashCode = hashCode * 59 + this.HostList.GetHashCode();
+                    foreach (var item in this.HostList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SoftwareInfo != null)
                     hashCode = hashCode * 59 + this.SoftwareInfo.GetHashCode();
                 if (this.AdditionalProperties != null)

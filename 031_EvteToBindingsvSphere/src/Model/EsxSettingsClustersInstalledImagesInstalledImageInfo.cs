@@ -240,14 +240,16 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Notifications != null)
                 {
-                    hashCode = hashCode * 59 + this.Notifications.GetHashCode();
+                    foreach (var item in this.Notifications)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 hashCode = hashCode * 59 + this.CompletionTime.GetHashCode();
 
                 if (this.HostNotifications != null)
                 {
-                    hashCode = hashCode * 59 + this.HostNotifications.GetHashCode();
+                    foreach (var item in this.HostNotifications)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.ImageCategories != null)
@@ -258,27 +260,32 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.UniformImage.GetHashCode();
                 if (this.HostInfo != null)
                 {
-                    hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.UnsupportedHosts != null)
                 {
-                    hashCode = hashCode * 59 + this.UnsupportedHosts.GetHashCode();
+                    foreach (var item in this.UnsupportedHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.SuccessfulHosts != null)
                 {
-                    hashCode = hashCode * 59 + this.SuccessfulHosts.GetHashCode();
+                    foreach (var item in this.SuccessfulHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.FailedHosts != null)
                 {
-                    hashCode = hashCode * 59 + this.FailedHosts.GetHashCode();
+                    foreach (var item in this.FailedHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.OrphanedVibs != null)
                 {
-                    hashCode = hashCode * 59 + this.OrphanedVibs.GetHashCode();
+                    foreach (var item in this.OrphanedVibs)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.Status != null)

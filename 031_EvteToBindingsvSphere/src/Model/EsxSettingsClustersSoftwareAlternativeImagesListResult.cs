@@ -130,10 +130,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 int hash = 41;
-                // This uses the dictionary's reference hash, not its contents, so two instances
-                // that Equals treats as equal can still hash differently.
                 if (this.AlternativeImages != null)
-                    hash = hash * 59 + this.AlternativeImages.GetHashCode();
+                    foreach (var item in this.AlternativeImages)
+                        hash = hash * 59 + item.GetHashCode();
 
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();

@@ -159,10 +159,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // AcceptEula is always mixed in, with no null check. A nullable with no value
                 // hashes to 0, so a null AcceptEula still advances the hash as hash*59 + 0.
                 hashCode = hashCode * 59 + this.AcceptEula.GetHashCode();
-                // The list contributes its reference hash, not a hash of its contents. Specs that
-                // are equal but hold separate lists usually hash differently.
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

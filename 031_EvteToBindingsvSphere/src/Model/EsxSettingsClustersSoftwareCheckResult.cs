@@ -173,13 +173,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
                 }
                     if (this.EntityResults != null) {
-                    // The List and Dictionary hashes are by reference while Equals compares
-                    // contents, so equal instances can produce different hashes and hash-based
-                    // collections may miss them.
-                    hashCode = hashCode * 59 + this.EntityResults.GetHashCode();
+                    foreach (var item in this.EntityResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.HostInfo != null) {
-                    hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                     if (this.Status != null) {

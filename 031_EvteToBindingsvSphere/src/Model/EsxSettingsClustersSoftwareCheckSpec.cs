@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
                 }
                     if (this.Hosts != null) {
-                    // The list hash is by reference while Equals compares the elements, so equal
-                    // specs can hash differently.
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -162,9 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.CheckIssues != null)
                 {
-                    // The list hash is the reference hash, so lists that Equals finds equal by
-                    // their items can still hash differently.
-                    hashCode = (hashCode * 59) + this.CheckIssues.GetHashCode();
+                    foreach (var item in this.CheckIssues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Check != null)
                 {
@@ -172,7 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Issues != null)
                 {
-                    hashCode = (hashCode * 59) + this.Issues.GetHashCode();
+                    foreach (var item in this.Issues)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Status != null)
                 {

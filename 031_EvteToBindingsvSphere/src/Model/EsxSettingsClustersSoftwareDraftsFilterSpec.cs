@@ -117,7 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hash = 41;
                 // Owners
                 if (this.Owners != null)
-                    hash = hash * 59 + this.Owners.GetHashCode();
+                    foreach (var item in this.Owners)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

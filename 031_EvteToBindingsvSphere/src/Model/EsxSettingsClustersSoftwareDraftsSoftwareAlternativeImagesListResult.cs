@@ -133,11 +133,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // 59 + h = 2419 + h.
                 int hashCode = 41;
                 
-                // The map's own GetHashCode is used, not a hash of its entries, so maps with the
-                // same contents are not guaranteed to hash alike.
                 if (this.AlternativeImages != null)
                 {
-                    hashCode = (hashCode * 59) + this.AlternativeImages.GetHashCode();
+                    foreach (var item in this.AlternativeImages)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the collections' reference hashes, so two objects that Equals accepts
-            // through SequenceEqual can still produce different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 // Starting at 41 and multiplying by 59 for each non-null member means a null
@@ -145,9 +143,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 // no extra data the result is 41.
                 int hashCode = 41;
                 if (this.ComponentsToDelete != null)
-                    hashCode = hashCode * 59 + this.ComponentsToDelete.GetHashCode();
+                    foreach (var item in this.ComponentsToDelete)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComponentsToSet != null)
-                    hashCode = hashCode * 59 + this.ComponentsToSet.GetHashCode();
+                    foreach (var item in this.ComponentsToSet)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

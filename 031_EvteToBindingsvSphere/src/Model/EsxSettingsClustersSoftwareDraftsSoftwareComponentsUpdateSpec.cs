@@ -135,17 +135,17 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The collections contribute their reference hashes, so objects that Equals considers
-            // equal can still hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // A null member is skipped and leaves the value unchanged. For example, with
                 // everything null the result is 41.
                 int hashCode = 41;
                 if (this.ComponentsToDelete != null)
-                    hashCode = hashCode * 59 + this.ComponentsToDelete.GetHashCode();
+                    foreach (var item in this.ComponentsToDelete)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComponentsToSet != null)
-                    hashCode = hashCode * 59 + this.ComponentsToSet.GetHashCode();
+                    foreach (var item in this.ComponentsToSet)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

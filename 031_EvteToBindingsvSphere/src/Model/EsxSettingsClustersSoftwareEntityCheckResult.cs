@@ -165,9 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.CheckStatuses != null)
                 {
-                    // The list's hash is by reference while Equals compares its elements, so two
-                    // equal instances holding different lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.CheckStatuses.GetHashCode();
+                    foreach (var item in this.CheckStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Cluster != null)
                 {

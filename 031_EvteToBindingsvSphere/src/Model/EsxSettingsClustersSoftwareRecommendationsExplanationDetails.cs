@@ -118,11 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (DisplayVersion != null)
                 hashCode = hashCode * 59 + DisplayVersion.GetHashCode();
             
-            // The list contributes its reference hash, not its contents. Two lists that
-            // SequenceEqual treats as equal usually hash differently, so these objects should not
-            // be used as dictionary or set keys.
             if (Explanation != null)
-                hashCode = hashCode * 59 + Explanation.GetHashCode();
+                foreach (var item in Explanation)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -152,10 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
-                // This hashes the list by reference while Equals compares its contents, so equal
-                // Info objects holding separate lists usually hash differently.
                 if (this.BaseImageExplanationDetails != null)
-                    hashCode = hashCode * 59 + this.BaseImageExplanationDetails.GetHashCode();
+                    foreach (var item in this.BaseImageExplanationDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null check is needed because a nullable DateTime with no value hashes to
                     // 0; for example, a null CheckTime alone gives 41 * 59 + 0 = 2419.
                     hashCode = hashCode * 59 + this.CheckTime.GetHashCode();

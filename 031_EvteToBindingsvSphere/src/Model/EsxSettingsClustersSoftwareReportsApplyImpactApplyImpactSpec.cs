@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // hash, not its elements' hashes.
                 if (this.Hosts != null)
                 {
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

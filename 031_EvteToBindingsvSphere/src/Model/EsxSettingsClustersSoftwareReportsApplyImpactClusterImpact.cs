@@ -161,11 +161,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Each non-null member folds in as hash*59 + memberHash. For example, with only
                 // Commit set, the result is 41*59 + Commit.GetHashCode() = 2419 + that hash.
-                // Collection members contribute their reference hash.
                 int hashCode = 41;
                 if (this.Impact != null)
                 {
-                    hashCode = (hashCode * 59) + this.Impact.GetHashCode();
+                    foreach (var item in this.Impact)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Commit != null)
                 {
@@ -173,11 +173,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HostInfo != null)
                 {
-                    hashCode = (hashCode * 59) + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.HostImpact != null)
                 {
-                    hashCode = (hashCode * 59) + this.HostImpact.GetHashCode();
+                    foreach (var item in this.HostImpact)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -114,9 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       unchecked {
         int hashCode = 41;
         if (this.ProductSelections != null) {
-          // Uses the list's own hash, which for List is reference based, so two equal-content
-          // lists usually give different hashes even though Equals treats them as equal.
-          hashCode = (hashCode * 59) + this.ProductSelections.GetHashCode();
+          foreach (var item in this.ProductSelections)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

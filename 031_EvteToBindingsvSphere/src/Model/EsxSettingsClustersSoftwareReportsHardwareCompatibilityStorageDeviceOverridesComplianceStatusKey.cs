@@ -220,9 +220,8 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = (hashCode * 59) + this.Vendor.GetHashCode();
         }
         if (this.ValidatedFeaturesInUse != null) {
-          // Dictionary hash is reference based, so two keys that Equals calls equal can still hash
-          // differently when each holds its own map.
-          hashCode = (hashCode * 59) + this.ValidatedFeaturesInUse.GetHashCode();
+          foreach (var item in this.ValidatedFeaturesInUse)
+              hashCode = (hashCode * 59) + item.GetHashCode();
         }
         if (this.PartNumber != null) {
           hashCode = (hashCode * 59) + this.PartNumber.GetHashCode();

@@ -144,10 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                    // List<T> uses the default reference hash. Two separate lists with the same
-                    // items usually hash differently even though Equals calls them equal.
                     if (this.DeviceReclassifications != null)
-                        hashCode = hashCode * 59 + this.DeviceReclassifications.GetHashCode();
+                        foreach (var item in this.DeviceReclassifications)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

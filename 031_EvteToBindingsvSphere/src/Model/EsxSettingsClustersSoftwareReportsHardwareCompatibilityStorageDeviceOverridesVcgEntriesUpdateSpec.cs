@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Example: a null list and no extra fields leave the hash at 41.
                 int hashCode = 41;
                 if (this.ProductSelections != null)
-                    hashCode = hashCode * 59 + this.ProductSelections.GetHashCode();
+                    foreach (var item in this.ProductSelections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Image != null)
                     hashCode = hashCode * 59 + this.Image.GetHashCode();
-                // List hashing is by reference, so two instances whose Hosts lists hold the same
-                // items in the same order can be equal under Equals yet hash differently.
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

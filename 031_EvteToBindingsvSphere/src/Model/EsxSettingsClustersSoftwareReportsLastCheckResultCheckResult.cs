@@ -197,9 +197,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Commit != null)
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
                 if (this.EntityResults != null)
-                    hashCode = hashCode * 59 + this.EntityResults.GetHashCode();
+                    foreach (var item in this.EntityResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostInfo != null)
-                    hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -156,13 +156,12 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeds 41 and multiplies by 59 at each non-null member. Lists add their reference
-            // hash, not their contents, so objects that are equal by sequence may still hash
-            // differently.
+            // Seeds 41 and multiplies by 59 at each non-null member.
             int hashCode = 41;
             if (this.CheckIssues != null)
             {
-                hashCode = hashCode * 59 + this.CheckIssues.GetHashCode();
+                foreach (var item in this.CheckIssues)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Check != null)
@@ -172,7 +171,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if (this.Issues != null)
             {
-                hashCode = hashCode * 59 + this.Issues.GetHashCode();
+                foreach (var item in this.Issues)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Status != null)

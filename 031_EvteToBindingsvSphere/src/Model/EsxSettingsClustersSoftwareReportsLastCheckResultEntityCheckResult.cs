@@ -169,8 +169,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Builds the hash as 41 then 59 times the running value plus each non-null member's
-            // hash, in declaration order. CheckStatuses contributes its reference hash, so equal
-            // lists in different objects hash differently.
+            // hash, in declaration order.
             int hashCode = 41;
             if (this.Type != null)
             {
@@ -184,7 +183,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if (this.CheckStatuses != null)
             {
-                hashCode = hashCode * 59 + this.CheckStatuses.GetHashCode();
+                foreach (var item in this.CheckStatuses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Cluster != null)

@@ -161,14 +161,15 @@ namespace EvteTo.Bindings.vSphere.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-				// The lists add their reference hash, not one built from their contents, so two
-				// instances that are equal by SequenceEqual will usually hash differently.
 				if (this.CompatibleDevices != null)
-					hashCode = hashCode * 59 + this.CompatibleDevices.GetHashCode();
+					foreach (var item in this.CompatibleDevices)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.IncompatibleDevices != null)
-					hashCode = hashCode * 59 + this.IncompatibleDevices.GetHashCode();
+					foreach (var item in this.IncompatibleDevices)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.IncompatibleDriverFirmware != null)
-					hashCode = hashCode * 59 + this.IncompatibleDriverFirmware.GetHashCode();
+					foreach (var item in this.IncompatibleDriverFirmware)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Status != null)
 					hashCode = hashCode * 59 + this.Status.GetHashCode();
 				if (this.AdditionalProperties != null)

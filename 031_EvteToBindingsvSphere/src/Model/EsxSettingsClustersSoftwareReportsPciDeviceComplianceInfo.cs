@@ -244,30 +244,34 @@ namespace EvteTo.Bindings.vSphere.Model
                 // null member leaves the value unchanged. With two members hashing 1 and 2:
                 // (41*59+1)*59+2 = 142780.
                 int hashCode = 41;
-                // Collections hash by reference, so two instances that Equals accepts through
-                // element comparison can still return different hash codes.
                 if (this.ValidatedFeaturesInUse != null)
-                    hashCode = hashCode * 59 + this.ValidatedFeaturesInUse.GetHashCode();
+                    foreach (var item in this.ValidatedFeaturesInUse)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Supported != null)
-                    hashCode = hashCode * 59 + this.Supported.GetHashCode();
+                    foreach (var item in this.Supported)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CompatibleVersions != null)
-                    hashCode = hashCode * 59 + this.CompatibleVersions.GetHashCode();
+                    foreach (var item in this.CompatibleVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Target !=  null)
                     hashCode = hashCode * 59 + this.Target.GetHashCode();
                 if (this.Notifications !=  null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.Constraints != null)
-                    hashCode = hashCode * 59 + this.Constraints.GetHashCode();
+                    foreach (var item in this.Constraints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultImageHostDetails !=  null)
                     hashCode = hashCode * 59 + this.DefaultImageHostDetails.GetHashCode();
                 if (this.HostInfo != null)
-                    hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Device !=  null)
                     hashCode = hashCode * 59 + this.Device.GetHashCode();
                 if (this.CompatibilityGuideLink !=  null)
                     hashCode = hashCode * 59 + this.CompatibilityGuideLink.GetHashCode();
                 if (this.AlternativeImageDriverFwDetails != null)
-                    hashCode = hashCode * 59 + this.AlternativeImageDriverFwDetails.GetHashCode();
+                    foreach (var item in this.AlternativeImageDriverFwDetails)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Status !=  null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a

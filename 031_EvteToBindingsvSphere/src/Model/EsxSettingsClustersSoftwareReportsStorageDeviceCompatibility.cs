@@ -216,14 +216,15 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // that are skipped when null.
                 hashCode = hashCode * 59 + this.UsedForCompliance.GetHashCode();
                 hashCode = hashCode * 59 + this.UserSelected.GetHashCode();
-                // List hashes are reference-based, so equal content in separate lists rarely gives
-                // the same code.
                 if (this.CompatibleVersions != null)
-                    hashCode = hashCode * 59 + this.CompatibleVersions.GetHashCode();
+                    foreach (var item in this.CompatibleVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Constraints != null)
-                    hashCode = hashCode * 59 + this.Constraints.GetHashCode();
+                    foreach (var item in this.Constraints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupportedFirmwareVersions != null)
-                    hashCode = hashCode * 59 + this.SupportedFirmwareVersions.GetHashCode();
+                    foreach (var item in this.SupportedFirmwareVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Notifications != null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.Partner != null)

@@ -169,21 +169,22 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists are hashed by reference here while Equals compares contents, so equal reports
-            // can produce different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 // Start at 41 and fold each non-null field with multiplier 59; for one non-null
                 // field with hash h the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.CompatibleDevices != null)
-                    hashCode = hashCode * 59 + this.CompatibleDevices.GetHashCode();
+                    foreach (var item in this.CompatibleDevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Notifications != null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.IncompatibleDevices != null)
-                    hashCode = hashCode * 59 + this.IncompatibleDevices.GetHashCode();
+                    foreach (var item in this.IncompatibleDevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UnknownDevices != null)
-                    hashCode = hashCode * 59 + this.UnknownDevices.GetHashCode();
+                    foreach (var item in this.UnknownDevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

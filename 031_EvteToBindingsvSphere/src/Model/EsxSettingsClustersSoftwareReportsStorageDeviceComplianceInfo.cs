@@ -335,9 +335,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				h = (h * 59) + this.StorageDeviceInfo.GetHashCode();
 			if (this.Status != null)
 				h = (h * 59) + this.Status.GetHashCode();
-			// The list's own GetHashCode is used here rather than a hash of its elements.
 			if (this.Matches != null)
-				h = (h * 59) + this.Matches.GetHashCode();
+				foreach (var item in this.Matches)
+					h = (h * 59) + (item == null ? 0 : item.GetHashCode());
 			// There is no null check here. On a null long?, GetHashCode returns 0, so the step
 			// still runs and multiplies by 59.
 			h = (h * 59) + this.DeviceCount.GetHashCode();
@@ -354,11 +354,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 			// The bool is always mixed in, because it can never be null.
 			h = (h * 59) + this.UsedByVsan.GetHashCode();
 			if (this.AlternativeImageHostDetails != null)
-				h = (h * 59) + this.AlternativeImageHostDetails.GetHashCode();
+				foreach (var item in this.AlternativeImageHostDetails)
+					h = (h * 59) + item.GetHashCode();
 			if (this.ValidatedFeaturesInUse != null)
-				h = (h * 59) + this.ValidatedFeaturesInUse.GetHashCode();
+				foreach (var item in this.ValidatedFeaturesInUse)
+					h = (h * 59) + item.GetHashCode();
 			if (this.HostInfo != null)
-				h = (h * 59) + this.HostInfo.GetHashCode();
+				foreach (var item in this.HostInfo)
+					h = (h * 59) + item.GetHashCode();
 			// Reading AdditionalProperties here can trigger the lazy conversion of extension data.
 			if (this.AdditionalProperties != null)
 				h = (h * 59) + this.AdditionalProperties.GetHashCode();

@@ -171,7 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 			// Null fields are skipped, not hashed as zero, so the multiplier is applied only for
 			// fields that are present.
 			if (this.SupportedFeatures != null)
-				h = (h * 59) + this.SupportedFeatures.GetHashCode();
+				foreach (var item in this.SupportedFeatures)
+					h = (h * 59) + item.GetHashCode();
 			if (this.DriverName != null)
 				h = (h * 59) + this.DriverName.GetHashCode();
 			if (this.DriverVersion != null)

@@ -125,12 +125,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The Dictionary hash is by reference. Two specs that are equal through
-                // SequenceEqual but hold different dictionary instances usually hash differently.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Solutions != null)
-                    hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

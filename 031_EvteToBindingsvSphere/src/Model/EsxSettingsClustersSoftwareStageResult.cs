@@ -205,19 +205,24 @@ namespace EvteTo.Bindings.vSphere.Model
                 // are skipped, so they leave the hash unchanged.
                 int hashCode = 41;
                 if (this.SkippedHosts != null)
-                    hashCode = (hashCode * 59) + this.SkippedHosts.GetHashCode();
+                    foreach (var item in this.SkippedHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.Commit != null)
                     hashCode = (hashCode * 59) + this.Commit.GetHashCode();
                 if (this.HostInfo != null)
-                    hashCode = (hashCode * 59) + this.HostInfo.GetHashCode();
+                    foreach (var item in this.HostInfo)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.SuccessfulHosts != null)
-                    hashCode = (hashCode * 59) + this.SuccessfulHosts.GetHashCode();
+                    foreach (var item in this.SuccessfulHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.FailedHosts != null)
-                    hashCode = (hashCode * 59) + this.FailedHosts.GetHashCode();
+                    foreach (var item in this.FailedHosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HostStatus != null)
-                    hashCode = (hashCode * 59) + this.HostStatus.GetHashCode();
+                    foreach (var item in this.HostStatus)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -137,7 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Commit != null)
                     hashCode = (hashCode * 59) + this.Commit.GetHashCode();
                 if (this.Hosts != null)
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

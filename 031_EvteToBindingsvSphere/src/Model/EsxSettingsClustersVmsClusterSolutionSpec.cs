@@ -171,22 +171,23 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Collections contribute their reference hash, so two instances that are equal by
-            // sequence can still hash differently; avoid using these as keys after filling their
-            // lists.
             int hashCode = 41;
             if (this.Devices != null)
                 hashCode = hashCode * 59 + this.Devices.GetHashCode();
             if (this.VmNetworks != null)
-                hashCode = hashCode * 59 + this.VmNetworks.GetHashCode();
+                foreach (var item in this.VmNetworks)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             // VmCount is always mixed in because a long has no null case.
             hashCode = hashCode * 59 + this.VmCount.GetHashCode();
             if (this.AlternativeVmSpecs != null)
-                hashCode = hashCode * 59 + this.AlternativeVmSpecs.GetHashCode();
+                foreach (var item in this.AlternativeVmSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.VmDatastores != null)
-                hashCode = hashCode * 59 + this.VmDatastores.GetHashCode();
+                foreach (var item in this.VmDatastores)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.VmPlacementPolicies != null)
-                hashCode = hashCode * 59 + this.VmPlacementPolicies.GetHashCode();
+                foreach (var item in this.VmPlacementPolicies)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RemediationPolicy != null)
                 hashCode = hashCode * 59 + this.RemediationPolicy.GetHashCode();
             if (this.AdditionalProperties != null)

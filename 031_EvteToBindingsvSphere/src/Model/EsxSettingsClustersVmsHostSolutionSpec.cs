@@ -121,11 +121,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.VmNetworks != null)
-                hashCode = hashCode * 59 + this.VmNetworks.GetHashCode();
+                foreach (var item in this.VmNetworks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // GetHashCode on an empty nullable returns zero, so no null check is needed here.
             hashCode = hashCode * 59 + this.PreferHostConfiguration.GetHashCode();
             if (this.VmDatastores != null)
-                hashCode = hashCode * 59 + this.VmDatastores.GetHashCode();
+                foreach (var item in this.VmDatastores)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Hooks != null)
                 {
-                    // The list's own hash is reference-based, so lists that compare equal through
-                    // SequenceEqual may still give different hash codes.
-                    hashCode = hashCode * 59 + this.Hooks.GetHashCode();
+                    foreach (var item in this.Hooks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -142,17 +142,17 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The lists are hashed by reference while Equals compares their contents, so equal
-            // specs with distinct list instances usually hash differently, and hash-based
-            // collections will not treat them as the same key. Starting from 41, each non-null
-            // part adds after multiplying by 59.
+            // Starting from 41, each non-null part adds after multiplying by 59.
             int hashCode = 41;
             if (this.DeploymentUnits != null)
-                hashCode = hashCode * 59 + this.DeploymentUnits.GetHashCode();
+                foreach (var item in this.DeploymentUnits)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Hosts != null)
-                hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                foreach (var item in this.Hosts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Solutions != null)
-                hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                foreach (var item in this.Solutions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
             {
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // Uses the dictionary's reference hash, so two dictionaries that are equal entry
-                // by entry usually hash differently.
                 if (this.DeploymentUnitStatuses != null)
-                    hashCode = hashCode * 59 + this.DeploymentUnitStatuses.GetHashCode();
+                    foreach (var item in this.DeploymentUnitStatuses)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

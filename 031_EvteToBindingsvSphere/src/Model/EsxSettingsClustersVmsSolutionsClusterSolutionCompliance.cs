@@ -139,9 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // The hash is by reference, which does not match the entry-wise Equals above.
                 if (this.Compliances != null)
-                    hashCode = hashCode * 59 + this.Compliances.GetHashCode();
+                    foreach (var item in this.Compliances)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

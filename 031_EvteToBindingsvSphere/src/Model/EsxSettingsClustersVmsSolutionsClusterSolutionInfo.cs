@@ -199,17 +199,19 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // the same hash.
                 if (this.Devices != null)
                     hashCode = hashCode * 59 + this.Devices.GetHashCode();
-                // Collections hash by reference, not contents, so instances that Equals reports as
-                // equal can still produce different hash codes.
                 if (this.VmNetworks != null)
-                    hashCode = hashCode * 59 + this.VmNetworks.GetHashCode();
+                    foreach (var item in this.VmNetworks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.VmCount.GetHashCode();
                 if (this.AlternativeVmSpecs != null)
-                    hashCode = hashCode * 59 + this.AlternativeVmSpecs.GetHashCode();
+                    foreach (var item in this.AlternativeVmSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmDatastores != null)
-                    hashCode = hashCode * 59 + this.VmDatastores.GetHashCode();
+                    foreach (var item in this.VmDatastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmPlacementPolicies != null)
-                    hashCode = hashCode * 59 + this.VmPlacementPolicies.GetHashCode();
+                    foreach (var item in this.VmPlacementPolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemediationPolicy != null)
                     hashCode = hashCode * 59 + this.RemediationPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)

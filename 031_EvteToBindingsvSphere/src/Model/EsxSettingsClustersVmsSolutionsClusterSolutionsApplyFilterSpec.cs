@@ -128,12 +128,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 // With only Solutions set and its hash s, the result is 41*59+s = 2419+s.
                 int hashCode = 41;
-                // Lists hash by reference, so content-equal instances generally produce different
-                // hash codes.
                 if (this.Solutions != null)
-                    hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DeploymentUnits != null)
-                    hashCode = hashCode * 59 + this.DeploymentUnits.GetHashCode();
+                    foreach (var item in this.DeploymentUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

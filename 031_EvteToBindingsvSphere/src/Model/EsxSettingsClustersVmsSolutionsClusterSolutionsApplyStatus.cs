@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.SolutionStatuses != null)
-                    hashCode = hashCode * 59 + this.SolutionStatuses.GetHashCode();
+                    foreach (var item in this.SolutionStatuses)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

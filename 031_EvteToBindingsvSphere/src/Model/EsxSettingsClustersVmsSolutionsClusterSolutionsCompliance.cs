@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Compliances != null)
-                    hashCode = hashCode * 59 + this.Compliances.GetHashCode();
+                    foreach (var item in this.Compliances)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

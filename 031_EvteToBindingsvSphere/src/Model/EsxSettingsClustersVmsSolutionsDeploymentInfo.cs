@@ -175,10 +175,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ReplacementVm.GetHashCode();
                 if (this.Vm != null)
                     hashCode = hashCode * 59 + this.Vm.GetHashCode();
-                // The list's own hash is reference based, so equal lists with different instances
-                // hash differently even though Equals treats them as equal.
                 if (this.Issues != null)
-                    hashCode = hashCode * 59 + this.Issues.GetHashCode();
+                    foreach (var item in this.Issues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LifecycleHook != null)
                     hashCode = hashCode * 59 + this.LifecycleHook.GetHashCode();
                 if (this.SolutionInfo != null)

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // With one non-null field hashing to 7 the result is 41*59+7 = 2426; a null field
                 // is skipped rather than mixed in as zero.
                 int hashCode = 41;
-                // The list hash is by reference, so specs that Equals treats as equal may still
-                // hash differently.
                 if (this.Solutions != null)
-                    hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

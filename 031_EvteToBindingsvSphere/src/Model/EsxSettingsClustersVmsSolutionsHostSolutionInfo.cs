@@ -172,12 +172,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 // only the bool set to true, the hash is 41 * 59 + true.GetHashCode().
                 int hashCode = 41;
                 if (this.VmNetworks != null)
-                    hashCode = hashCode * 59 + this.VmNetworks.GetHashCode();
+                    foreach (var item in this.VmNetworks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A bool is a value type and always has a value, so it is mixed in without a null
                 // check.
                 hashCode = hashCode * 59 + this.PreferHostConfiguration.GetHashCode();
                 if (this.VmDatastores != null)
-                    hashCode = hashCode * 59 + this.VmDatastores.GetHashCode();
+                    foreach (var item in this.VmDatastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -114,7 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (this.Solutions != null)
-					hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+					foreach (var item in this.Solutions)
+						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -151,11 +151,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.SourceVmSelectionSpecs != null)
-                    hashCode = hashCode * 59 + this.SourceVmSelectionSpecs.GetHashCode();
+                    foreach (var item in this.SourceVmSelectionSpecs)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Solution != null)
                     hashCode = hashCode * 59 + this.Solution.GetHashCode();
                 if (this.EamAgencyIds != null)
-                    hashCode = hashCode * 59 + this.EamAgencyIds.GetHashCode();
+                    foreach (var item in this.EamAgencyIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClusterModule != null)
                     hashCode = hashCode * 59 + this.ClusterModule.GetHashCode();
                 // Starting at 41 and folding each non-null field as hash * 59 + field; e.g. one

@@ -261,9 +261,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // The arithmetic may overflow; unchecked lets it wrap instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, then fold in each non-null member as hash*59+h. The dictionaries and
-                // AdditionalProperties add reference hashes, so two equal instances holding
-                // distinct dictionary objects will usually hash differently.
+                // Seed 41, then fold in each non-null member as hash*59+h. AdditionalProperties adds
+                // its reference hash.
                 int hashCode = 41;
                 if (this.ImpactDetails != null)
                     hashCode = hashCode * 59 + this.ImpactDetails.GetHashCode();
@@ -272,9 +271,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Notifications != null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Solutions != null)
-                    hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.BaseImage != null)
                     hashCode = hashCode * 59 + this.BaseImage.GetHashCode();
                 // ScanTime is a DateTime value, so this null check is always true and its hash is
@@ -282,13 +283,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ScanTime != null)
                     hashCode = hashCode * 59 + this.ScanTime.GetHashCode();
                 if (this.HardwareSupport != null)
-                    hashCode = hashCode * 59 + this.HardwareSupport.GetHashCode();
+                    foreach (var item in this.HardwareSupport)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.StageStatus != null)
                     hashCode = hashCode * 59 + this.StageStatus.GetHashCode();
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
                 if (this.RemovedComponents != null)
-                    hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

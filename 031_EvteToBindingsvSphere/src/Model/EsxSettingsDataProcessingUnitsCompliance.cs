@@ -187,28 +187,31 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Collections hash by reference, so two instances that are equal under Equals but
-                // use separate lists usually get different hashes. This breaks the rule that equal
-                // objects share a hash.
                 if (this.CompliantDataProcessingUnits != null)
-                    hashCode = hashCode * 59 + this.CompliantDataProcessingUnits.GetHashCode();
+                    foreach (var item in this.CompliantDataProcessingUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.NonCompliantDataProcessingUnits != null)
-                    hashCode = hashCode * 59 + this.NonCompliantDataProcessingUnits.GetHashCode();
+                    foreach (var item in this.NonCompliantDataProcessingUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // Each field that is present multiplies the running hash by 59 before its own hash
                 // is added, so the result depends on field order. A null field is skipped.
                 if (this.DataProcessingUnitInfo != null)
-                    hashCode = hashCode * 59 + this.DataProcessingUnitInfo.GetHashCode();
+                    foreach (var item in this.DataProcessingUnitInfo)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.IncompatibleDataProcessingUnits != null)
-                    hashCode = hashCode * 59 + this.IncompatibleDataProcessingUnits.GetHashCode();
+                    foreach (var item in this.IncompatibleDataProcessingUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Compliance != null)
-                    hashCode = hashCode * 59 + this.Compliance.GetHashCode();
+                    foreach (var item in this.Compliance)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.UnavailableDataProcessingUnits != null)
-                    hashCode = hashCode * 59 + this.UnavailableDataProcessingUnits.GetHashCode();
+                    foreach (var item in this.UnavailableDataProcessingUnits)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // The expando is hashed by reference, matching the reference-based comparison in
                 // Equals.

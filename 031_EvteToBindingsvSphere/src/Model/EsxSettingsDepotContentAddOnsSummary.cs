@@ -122,9 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Versions != null)
                 {
-                    // Uses the list's reference hash, not its contents, so two lists with equal
-                    // items usually hash differently.
-                    hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DisplayName != null)
                 {

@@ -208,8 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (QuickPatchCompatibleVersions != null)
                 {
-                    // The dictionary contributes its own object hash, not a hash of its contents.
-                    hashCode = (hashCode * 59) + QuickPatchCompatibleVersions.GetHashCode();
+                    foreach (var item in QuickPatchCompatibleVersions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 // ReleaseDate is a value type and always contributes. An unset date hashes as
                 // DateTime.MinValue.

@@ -241,7 +241,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // The dictionary and list add their own object hash, not one built from their
                 // contents.
                 if (this.QuickPatchCompatibleVersions != null)
-                    hashCode = (hashCode * 59) + this.QuickPatchCompatibleVersions.GetHashCode();
+                    foreach (var item in this.QuickPatchCompatibleVersions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // ReleaseDate is a value type, so it is always mixed in. A default date still
                 // changes the hash.
                 hashCode = (hashCode * 59) + this.ReleaseDate.GetHashCode();
@@ -256,7 +257,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.Components != null)
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayVersion != null)
                     hashCode = (hashCode * 59) + this.DisplayVersion.GetHashCode();
                 // Reading AdditionalProperties here can build and cache the extension view as a

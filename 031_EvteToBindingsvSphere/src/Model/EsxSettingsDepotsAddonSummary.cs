@@ -138,10 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List.GetHashCode is the reference hash, so two lists with the same contents
-                // usually hash differently even though Equals treats them as equal.
                 if (Versions != null)
-                    hashCode = hashCode * 59 + Versions.GetHashCode();
+                    foreach (var item in Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DisplayName != null)
                     hashCode = hashCode * 59 + DisplayName.GetHashCode();
                 if (Vendor != null)

@@ -88,7 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Baseline != null)
                     hashCode = hashCode * 59 + this.Baseline.GetHashCode();
                 if (this.AffectedUpdates != null)
-                    hashCode = hashCode * 59 + this.AffectedUpdates.GetHashCode();
+                    foreach (var item in this.AffectedUpdates)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -268,27 +268,31 @@ namespace EvteTo.Bindings.vSphere.Model {
          // lets overflow wrap around instead of throwing.
          unchecked {
             int hashCode = 41;
-                // Collections and the ExpandoObject contribute their reference hash, not a hash of
-                // their contents. Two instances that Equals treats as equal through SequenceEqual
-                // can therefore hash differently.
+                // The ExpandoObject contributes its reference hash, not a hash of its contents.
                 if (this.AffectedAddon != null)
-                    hashCode = hashCode * 59 + this.AffectedAddon.GetHashCode();
+                    foreach (var item in this.AffectedAddon)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AffectedSolutions != null)
-                    hashCode = hashCode * 59 + this.AffectedSolutions.GetHashCode();
+                    foreach (var item in this.AffectedSolutions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.EntityNames != null)
-                    hashCode = hashCode * 59 + this.EntityNames.GetHashCode();
+                    foreach (var item in this.EntityNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AffectedIndependentComponents != null)
-                    hashCode = hashCode * 59 + this.AffectedIndependentComponents.GetHashCode();
+                    foreach (var item in this.AffectedIndependentComponents)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.SoftwareSpec != null)
                     hashCode = hashCode * 59 + this.SoftwareSpec.GetHashCode();
                 if (this.AffectedHardwareSupport != null)
-                    hashCode = hashCode * 59 + this.AffectedHardwareSupport.GetHashCode();
+                    foreach (var item in this.AffectedHardwareSupport)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AffectedBaseImage != null)
                     hashCode = hashCode * 59 + this.AffectedBaseImage.GetHashCode();
                 if (this.ClusterName != null)
                     hashCode = hashCode * 59 + this.ClusterName.GetHashCode();
                 if (this.Entities != null)
-                    hashCode = hashCode * 59 + this.Entities.GetHashCode();
+                    foreach (var item in this.Entities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClusterId != null)
                     hashCode = hashCode * 59 + this.ClusterId.GetHashCode();
                 if (this.EntityId != null)

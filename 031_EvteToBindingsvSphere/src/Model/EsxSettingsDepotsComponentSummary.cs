@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 // Versions
                 if (Versions != null) {
-                    // List.GetHashCode is a reference hash, so lists with equal contents hash
-                    // differently.
-                    hashCode = (hashCode * 59) + Versions.GetHashCode();
+                    foreach (var item in Versions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // DisplayName
                 if (DisplayName != null) {

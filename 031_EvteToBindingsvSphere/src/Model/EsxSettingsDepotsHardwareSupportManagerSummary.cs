@@ -98,9 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 // Packages
                 if (Packages != null) {
-                    // Dictionary.GetHashCode is the reference hash, so equal summaries with
-                    // separate dictionaries usually hash differently.
-                    hashCode = (hashCode * 59) + Packages.GetHashCode();
+                    foreach (var item in Packages)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 // DisplayName
                 if (DisplayName != null) {

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // Starts at 41 and folds each non-null member in with a factor of 59. With no members
             // set the hash stays 41.
             int hashCode = 41;
-                // List.GetHashCode is reference-based, so two summaries whose lists hold equal
-                // items get different hashes even though Equals returns true.
                 if (this.Versions != null)
-                    hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

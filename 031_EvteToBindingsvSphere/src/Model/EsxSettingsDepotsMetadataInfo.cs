@@ -211,17 +211,18 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Solutions != null)
                 {
-                    // Collections hash by reference, not by content, so two instances equal by
-                    // SequenceEqual usually get different hash codes.
-                    hashCode = (hashCode * 59) + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.BaseImages != null)
                 {
-                    hashCode = (hashCode * 59) + this.BaseImages.GetHashCode();
+                    foreach (var item in this.BaseImages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Addons != null)
                 {
-                    hashCode = (hashCode * 59) + this.Addons.GetHashCode();
+                    foreach (var item in this.Addons)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.FileName != null)
                 {
@@ -229,15 +230,18 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HardwareSupport != null)
                 {
-                    hashCode = (hashCode * 59) + this.HardwareSupport.GetHashCode();
+                    foreach (var item in this.HardwareSupport)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.IndependentComponents != null)
                 {
-                    hashCode = (hashCode * 59) + this.IndependentComponents.GetHashCode();
+                    foreach (var item in this.IndependentComponents)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Updates != null)
                 {
-                    hashCode = (hashCode * 59) + this.Updates.GetHashCode();
+                    foreach (var item in this.Updates)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.MetadataBundles != null) {
-                // The dictionary hashes by reference, so two equal-content maps usually hash
-                // differently.
-                hashCode = (hashCode * 59) + this.MetadataBundles.GetHashCode();
+                foreach (var item in this.MetadataBundles)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

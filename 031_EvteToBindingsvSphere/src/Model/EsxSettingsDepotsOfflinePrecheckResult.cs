@@ -140,12 +140,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T>.GetHashCode is reference-based, so two lists with equal contents hash
-                // differently even though Equals treats them as equal.
                 if (this.AffectedDesiredStates != null)
-                    hashCode = (hashCode * 59) + this.AffectedDesiredStates.GetHashCode();
+                    foreach (var item in this.AffectedDesiredStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AffectedBaselines != null)
-                    hashCode = (hashCode * 59) + this.AffectedBaselines.GetHashCode();
+                    foreach (var item in this.AffectedBaselines)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // ExpandoObject gives a reference-based hash, which matches the reference
                 // comparison used in Equals.
                 if (this.AdditionalProperties != null)

@@ -143,14 +143,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the dictionary by reference, so equal instances that hold separate
-            // dictionaries usually get different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
                 if (this.MetadataBundles != null)
                 {
-                    hashCode = (hashCode * 59) + this.MetadataBundles.GetHashCode();
+                    foreach (var item in this.MetadataBundles)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -112,12 +112,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hash is by reference, not content, so two instances equal by Equals usually
-                // hash differently.
                 if (this.AffectedDesiredStates != null)
-                    hashCode = (hashCode * 59) + this.AffectedDesiredStates.GetHashCode();
+                    foreach (var item in this.AffectedDesiredStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AffectedBaselines != null)
-                    hashCode = (hashCode * 59) + this.AffectedBaselines.GetHashCode();
+                    foreach (var item in this.AffectedBaselines)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -126,14 +126,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Overflow wraps here instead of throwing. The collections add their reference hash
-            // codes, which is not in line with the content comparison that Equals makes.
+            // Overflow wraps here instead of throwing.
             unchecked
             {
                 int hashCode = 41;
                 if (this.Components != null)
                 {
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.DisplayName != null)
                 {
@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Versions != null)
                 {
-                    hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.EmailAddresses != null) {
-                    // List<T> hashes by reference, so lists with the same contents usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.EmailAddresses.GetHashCode();
+                    foreach (var item in this.EmailAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Schedule != null) {
                     hashCode = (hashCode * 59) + this.Schedule.GetHashCode();

@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hash = 41;
             if (this.MetadataBundles != null)
             {
-                // Dictionary uses reference hashing, so instances that Equals treats as equal can
-                // still produce different hash codes.
-                hash = hash * 59 + this.MetadataBundles.GetHashCode();
+                foreach (var item in this.MetadataBundles)
+                    hash = hash * 59 + item.GetHashCode();
             }
             if (this.AdditionalProperties != null)
             {

@@ -147,15 +147,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list and expando references rather than their contents, so instances that
-            // Equals treats as equal can still hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.AffectedDesiredStates != null)
-                    hashCode = hashCode * 59 + this.AffectedDesiredStates.GetHashCode();
+                    foreach (var item in this.AffectedDesiredStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AffectedBaselines != null)
-                    hashCode = hashCode * 59 + this.AffectedBaselines.GetHashCode();
+                    foreach (var item in this.AffectedBaselines)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             int hashCode = 41;
 
-            // List<string> does not override GetHashCode, so this hashes the list reference. Two
-            // lists that compare equal in Equals can still give different hashes.
             if (this.SoftwareTags != null)
-                hashCode = (hashCode * 59) + this.SoftwareTags.GetHashCode();
+                foreach (var item in this.SoftwareTags)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

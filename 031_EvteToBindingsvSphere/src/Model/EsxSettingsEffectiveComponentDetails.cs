@@ -215,10 +215,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Note.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-                // The list contributes its reference hash, so equal lists by SequenceEqual can
-                // still hash differently.
                 if (this.OverriddenComponents != null)
-                    hashCode = hashCode * 59 + this.OverriddenComponents.GetHashCode();
+                    foreach (var item in this.OverriddenComponents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ImageCustomizationDescription != null)
                     hashCode = hashCode * 59 + this.ImageCustomizationDescription.GetHashCode();
                     // Removable is hashed even when null; a null nullable bool hashes to zero, so

@@ -111,10 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The dictionary adds its reference hash, not one built from its contents, so
-                // equal objects with separate dictionaries usually hash differently.
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var item in this.Packages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -162,7 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Pkg != null)
                     hashCode = hashCode * 59 + this.Pkg.GetHashCode();
                 if (this.SupportedReleases != null) {
-                    hashCode = hashCode * 59 + this.SupportedReleases.GetHashCode();
+                    foreach (var item in this.SupportedReleases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();

@@ -181,8 +181,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Lists contribute their reference hash, not their contents, so two instances that Equals
-      // reports as equal can still hash differently when they hold separate list objects.
       unchecked 
       {
         // Seed 41 and multiplier 59 mix each non-null field in declaration order; unchecked lets
@@ -191,13 +189,16 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (this.Version != null)
           hashCode = hashCode * 59 + this.Version.GetHashCode();
         if (this.RemovedComponents != null)
-          hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+          foreach (var item in this.RemovedComponents)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.SupportedReleases != null)
-          hashCode = hashCode * 59 + this.SupportedReleases.GetHashCode();
+          foreach (var item in this.SupportedReleases)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Description != null)
           hashCode = hashCode * 59 + this.Description.GetHashCode();
         if (this.Components != null)
-          hashCode = hashCode * 59 + this.Components.GetHashCode();
+          foreach (var item in this.Components)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Pkg != null)
           hashCode = hashCode * 59 + this.Pkg.GetHashCode();
         if (this.AdditionalProperties != null)

@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.HardwareModules != null)
             {
-                hashCode = (hashCode * 59) + this.HardwareModules.GetHashCode();
+                foreach (var item in this.HardwareModules)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
             if (this.Notifications != null)

@@ -155,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Packages != null)
                 {
-                    // Dictionary keeps its reference hash, so two maps equal under SequenceEqual
-                    // still hash differently; equal specs do not promise equal hashes.
-                    hashCode = (hashCode * 59) + Packages.GetHashCode();
+                    foreach (var item in Packages)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (AdditionalProperties != null)
                 {

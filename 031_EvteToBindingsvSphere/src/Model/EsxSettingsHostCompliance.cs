@@ -415,7 +415,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null members are skipped rather than mixed in as zero. As a result, a null
                 // member and a member whose hash is 0 leave the running value the same.
                 if (Components != null)
-                    hashCode = hashCode * 59 + Components.GetHashCode();
+                    foreach (var item in Components)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (Status != null)
                     hashCode = hashCode * 59 + Status.GetHashCode();
                 if (HostHardwareDetails != null)
@@ -431,15 +432,18 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Commit != null)
                     hashCode = hashCode * 59 + Commit.GetHashCode();
                 if (RemovedComponents != null)
-                    hashCode = hashCode * 59 + RemovedComponents.GetHashCode();
+                    foreach (var item in RemovedComponents)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (Impact != null)
                     hashCode = hashCode * 59 + Impact.GetHashCode();
                 if (HardwareSupport != null)
-                    hashCode = hashCode * 59 + HardwareSupport.GetHashCode();
+                    foreach (var item in HardwareSupport)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (AddOn != null)
                     hashCode = hashCode * 59 + AddOn.GetHashCode();
                 if (Solutions != null)
-                    hashCode = hashCode * 59 + Solutions.GetHashCode();
+                    foreach (var item in Solutions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (BaseImage != null)
                     hashCode = hashCode * 59 + BaseImage.GetHashCode();
                 if (Notifications != null)

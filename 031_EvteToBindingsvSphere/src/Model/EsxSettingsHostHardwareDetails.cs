@@ -153,10 +153,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<string>.GetHashCode is reference-based, so equal lists held in different
-                // instances usually hash differently, even though Equals compares their contents.
                 if (this.OemStrings != null)
-                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                    foreach (var item in this.OemStrings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Model != null)
                     hashCode = hashCode * 59 + this.Model.GetHashCode();
                 if (this.Vendor != null)

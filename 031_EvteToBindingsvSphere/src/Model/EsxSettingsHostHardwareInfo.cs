@@ -142,14 +142,15 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes here are reference-based, so two objects that Equals treats as equal
-                // can still produce different hash codes.
                 if (this.OemStrings != null)
-                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                    foreach (var item in this.OemStrings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Models != null)
-                    hashCode = hashCode * 59 + this.Models.GetHashCode();
+                    foreach (var item in this.Models)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Families != null)
-                    hashCode = hashCode * 59 + this.Families.GetHashCode();
+                    foreach (var item in this.Families)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)

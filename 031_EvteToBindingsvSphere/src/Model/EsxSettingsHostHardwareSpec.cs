@@ -140,11 +140,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 // List and ExpandoObject hashes are reference-based, so equal objects built
                 // separately rarely share a hash code.
                 if (this.OemStrings != null)
-                    hashCode = hashCode * 59 + this.OemStrings.GetHashCode();
+                    foreach (var item in this.OemStrings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Models != null)
-                    hashCode = hashCode * 59 + this.Models.GetHashCode();
+                    foreach (var item in this.Models)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Families != null)
-                    hashCode = hashCode * 59 + this.Families.GetHashCode();
+                    foreach (var item in this.Families)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -97,14 +97,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow wraps. The hash takes the list's reference hash, so two lists with equal
-            // contents usually hash differently even though Equals treats them as equal.
+            // Overflow wraps.
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Depots != null)
-                    hashCode = hashCode * 59 + this.Depots.GetHashCode();
+                    foreach (var item in this.Depots)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // ExpandoObject hashes by reference, matching the reference comparison in
                     // Equals.
                     if (this.AdditionalProperties != null)

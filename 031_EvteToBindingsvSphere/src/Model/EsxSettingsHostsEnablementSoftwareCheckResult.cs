@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 var result = 41;
                     if (this.Notifications != null) {
-                    // Uses the dictionary's reference hash, so models that Equals reports as equal
-                    // can still hash differently.
-                    result = result * 59 + this.Notifications.GetHashCode();
+                    foreach (var item in this.Notifications)
+                        result = result * 59 + item.GetHashCode();
                 }
                     if (this.AdditionalProperties != null) {
                     result = result * 59 + this.AdditionalProperties.GetHashCode();

@@ -82,9 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 var result = 41;
                     if (this.ChecksToSkip != null) {
-                    // List hash is per instance, so two specs with equal lists usually get
-                    // different hashes despite Equals being true.
-                    result = result * 59 + this.ChecksToSkip.GetHashCode();
+                    foreach (var item in this.ChecksToSkip)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
                     result = result * 59 + this.AdditionalProperties.GetHashCode();

@@ -125,9 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         int hashCode = 41;
         if (this.CheckIssues != null)
         {
-          // The list's own hash code is reference based, so two lists with equal issues usually
-          // hash differently even though Equals treats them as equal.
-          hashCode = (hashCode * 59) + this.CheckIssues.GetHashCode();
+          foreach (var item in this.CheckIssues)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.Check != null)
         {

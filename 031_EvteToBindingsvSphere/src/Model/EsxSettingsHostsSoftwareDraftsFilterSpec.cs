@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Owners != null)
                 {
-                    // This uses the list's reference hash while Equals compares contents, so two
-                    // lists holding the same elements usually hash differently.
-                    hashCode = (hashCode * 59) + this.Owners.GetHashCode();
+                    foreach (var item in this.Owners)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -141,15 +141,16 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
 
-                // This uses the collection object's own GetHashCode, not a hash of its elements.
                 if (this.ComponentsToDelete != null)
                 {
-                    hashCode = (hashCode * 59) + this.ComponentsToDelete.GetHashCode();
+                    foreach (var item in this.ComponentsToDelete)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.ComponentsToSet != null)
                 {
-                    hashCode = (hashCode * 59) + this.ComponentsToSet.GetHashCode();
+                    foreach (var item in this.ComponentsToSet)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 if (this.AdditionalProperties != null)

@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model
           hashCode = hashCode * 59 + this.Type.GetHashCode();
         if (this.Host != null)
           hashCode = hashCode * 59 + this.Host.GetHashCode();
-        // This uses the list's reference hash, not its contents, so two results that Equals treats
-        // as equal can still hash differently.
         if (this.CheckStatuses != null)
-          hashCode = hashCode * 59 + this.CheckStatuses.GetHashCode();
+          foreach (var item in this.CheckStatuses)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Status != null)
           hashCode = hashCode * 59 + this.Status.GetHashCode();
         if (this.AdditionalProperties != null)

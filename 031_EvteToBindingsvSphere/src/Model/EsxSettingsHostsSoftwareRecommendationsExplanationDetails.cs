@@ -151,10 +151,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.DisplayVersion != null)
                     hashCode = (hashCode * 59) + this.DisplayVersion.GetHashCode();
-                // This uses the list's own GetHashCode, which depends on the list instance, not on
-                // its items.
                 if (this.Explanation != null)
-                    hashCode = (hashCode * 59) + this.Explanation.GetHashCode();
+                    foreach (var item in this.Explanation)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         // A null member is skipped rather than hashed, so null and absent add nothing to the
         // total.
         if (this.BaseImageExplanationDetails != null)
-          hashCode = hashCode * 59 + this.BaseImageExplanationDetails.GetHashCode();
+          foreach (var item in this.BaseImageExplanationDetails)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           // CheckTime is a nullable value type and hashes to 0 when empty, so no null check is
           // needed before it.
           hashCode = hashCode * 59 + this.CheckTime.GetHashCode();

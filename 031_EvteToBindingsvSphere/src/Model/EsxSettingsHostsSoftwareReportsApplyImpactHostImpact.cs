@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       unchecked // Overflow is fine, just wrap
       {
         int hashCode = 41;
-        // The list's hash code depends on the instance, not its contents, so equal lists in
-        // separate instances usually hash differently.
         if (this.Impact != null)
-          hashCode = hashCode * 59 + this.Impact.GetHashCode();
+          foreach (var item in this.Impact)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.HostInfo != null)
           hashCode = hashCode * 59 + this.HostInfo.GetHashCode();
         if (this.Commit != null)

@@ -133,7 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
           // Suitable nullity checks etc, of course :)
           
           if (this.CheckIssues != null)
-            hashCode = hashCode * 59 + this.CheckIssues.GetHashCode();
+            foreach (var item in this.CheckIssues)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.Check != null)
             hashCode = hashCode * 59 + this.Check.GetHashCode();
           if (this.Status != null)

@@ -180,7 +180,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Host.GetHashCode();
             
                 if (this.CheckStatuses != null)
-                    hashCode = hashCode * 59 + this.CheckStatuses.GetHashCode();
+                    foreach (var item in this.CheckStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
 
                 if (this.HostUuids != null) {
-                   // List hash is reference based, unlike the element-wise SequenceEqual used in
-                   // Equals, so equal objects can hash differently.
-                   hashCode = hashCode * 59 + this.HostUuids.GetHashCode();
+                   foreach (var item in this.HostUuids)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null) {

@@ -160,16 +160,17 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Collections contribute their reference hash, not a hash of their contents, so
-                // equal content in different list instances gives different hash codes.
                 if (this.MaintenanceActions != null)
-                    hashCode = (hashCode * 59) + this.MaintenanceActions.GetHashCode();
+                    foreach (var item in this.MaintenanceActions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PartialMaintenanceModeName != null)
                     hashCode = (hashCode * 59) + this.PartialMaintenanceModeName.GetHashCode();
                 if (this.SolutionImpacts != null)
-                    hashCode = (hashCode * 59) + this.SolutionImpacts.GetHashCode();
+                    foreach (var item in this.SolutionImpacts)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.PartialMaintenanceModeUpgradeActions != null)
-                    hashCode = (hashCode * 59) + this.PartialMaintenanceModeUpgradeActions.GetHashCode();
+                    foreach (var item in this.PartialMaintenanceModeUpgradeActions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MemoryReservation != null)
                     hashCode = (hashCode * 59) + this.MemoryReservation.GetHashCode();
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side

@@ -151,16 +151,18 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Dictionaries add their reference hash, not a content hash, so separate instances
-                // with equal content differ in hash.
                 if (this.DatacenterResults != null)
-                    hashCode = (hashCode * 59) + this.DatacenterResults.GetHashCode();
+                    foreach (var item in this.DatacenterResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.HostResults != null)
-                    hashCode = (hashCode * 59) + this.HostResults.GetHashCode();
+                    foreach (var item in this.HostResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.ClusterResults != null)
-                    hashCode = (hashCode * 59) + this.ClusterResults.GetHashCode();
+                    foreach (var item in this.ClusterResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.FolderResults != null)
-                    hashCode = (hashCode * 59) + this.FolderResults.GetHashCode();
+                    foreach (var item in this.FolderResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // Reading AdditionalProperties here creates and caches the ExpandoObject.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -177,13 +177,17 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Datacenters != null)
-                    hashCode = hashCode * 59 + this.Datacenters.GetHashCode();
+                    foreach (var item in this.Datacenters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Folders != null)
-                    hashCode = hashCode * 59 + this.Folders.GetHashCode();
+                    foreach (var item in this.Folders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

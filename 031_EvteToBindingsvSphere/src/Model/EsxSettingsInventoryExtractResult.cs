@@ -164,30 +164,32 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Int hash code value</returns>
         public override int GetHashCode()
         {
-            // Maps add their reference-based default hash, not their contents, so two equal
-            // instances holding different dictionary objects can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
 
                 if (this.DatacenterResults != null)
                 {
-                    hash = (hash * 59) + this.DatacenterResults.GetHashCode();
+                    foreach (var item in this.DatacenterResults)
+                        hash = (hash * 59) + item.GetHashCode();
                 }
 
                 if (this.HostResults != null)
                 {
-                    hash = (hash * 59) + this.HostResults.GetHashCode();
+                    foreach (var item in this.HostResults)
+                        hash = (hash * 59) + item.GetHashCode();
                 }
 
                 if (this.ClusterResults != null)
                 {
-                    hash = (hash * 59) + this.ClusterResults.GetHashCode();
+                    foreach (var item in this.ClusterResults)
+                        hash = (hash * 59) + item.GetHashCode();
                 }
 
                 if (this.FolderResults != null)
                 {
-                    hash = (hash * 59) + this.FolderResults.GetHashCode();
+                    foreach (var item in this.FolderResults)
+                        hash = (hash * 59) + item.GetHashCode();
                 }
 
                 // Reading AdditionalProperties may build and cache the ExpandoObject.

@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.ClusterSummaries != null)
-                    hashCode = hashCode * 59 + this.ClusterSummaries.GetHashCode();
+                    foreach (var item in this.ClusterSummaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

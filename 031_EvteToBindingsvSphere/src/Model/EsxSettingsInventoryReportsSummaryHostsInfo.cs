@@ -122,9 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (HostSummaries != null)
                 {
-                    // List.GetHashCode is based on reference, so lists equal under SequenceEqual
-                    // can still give different hash codes.
-                    hashCode = hashCode * 59 + HostSummaries.GetHashCode();
+                    foreach (var item in HostSummaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.Images != null)
-                    hashCode = (hashCode * 59) + this.Images.GetHashCode();
+                    foreach (var item in this.Images)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.UniformImage.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

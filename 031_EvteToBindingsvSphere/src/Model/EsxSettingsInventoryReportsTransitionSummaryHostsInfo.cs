@@ -140,10 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.HostSummaries != null)
                 {
-                    // List hash is by reference, so two lists that SequenceEqual treats as equal
-                    // give different codes, and such objects should not be relied on as dictionary
-                    // keys.
-                    hashCode = hashCode * 59 + this.HostSummaries.GetHashCode();
+                    foreach (var item in this.HostSummaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // Reading the property here converts and caches the extension data as a side

@@ -185,24 +185,26 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.DatacenterResults != null)
                 {
-                    // Dictionary hashes are by reference, so value-equal instances holding
-                    // different dictionaries almost always hash differently.
-                    hashCode = hashCode * 59 + this.DatacenterResults.GetHashCode();
+                    foreach (var item in this.DatacenterResults)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.HostResults != null)
                 {
-                    hashCode = hashCode * 59 + this.HostResults.GetHashCode();
+                    foreach (var item in this.HostResults)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.ClusterResults != null)
                 {
-                    hashCode = hashCode * 59 + this.ClusterResults.GetHashCode();
+                    foreach (var item in this.ClusterResults)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 if (this.FolderResults != null)
                 {
-                    hashCode = hashCode * 59 + this.FolderResults.GetHashCode();
+                    foreach (var item in this.FolderResults)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
 
                 // Hashing reads the property, which converts and caches the extension data as a

@@ -130,30 +130,32 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Seed 41 with multiplier 59, and null maps are skipped. A Dictionary's GetHashCode
-            // comes from object identity, so this hash follows which map instances are held, not
-            // their contents.
+            // Seed 41 with multiplier 59, and null maps are skipped.
             int hashCode = 41;
 
             // DatacenterResults property hash code
             if (this.DatacenterResults != null)
             {
-                hashCode = (hashCode * 59) + this.DatacenterResults.GetHashCode();
+                foreach (var item in this.DatacenterResults)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // HostResults property hash code
             if (this.HostResults != null)
             {
-                hashCode = (hashCode * 59) + this.HostResults.GetHashCode();
+                foreach (var item in this.HostResults)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // ClusterResults property hash code
             if (this.ClusterResults != null)
             {
-                hashCode = (hashCode * 59) + this.ClusterResults.GetHashCode();
+                foreach (var item in this.ClusterResults)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // FolderResults property hash code
             if (this.FolderResults != null)
             {
-                hashCode = (hashCode * 59) + this.FolderResults.GetHashCode();
+                foreach (var item in this.FolderResults)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // AdditionalProperties hash code
             if (this.AdditionalProperties != null)

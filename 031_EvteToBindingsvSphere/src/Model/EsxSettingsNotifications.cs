@@ -117,14 +117,15 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked 
             {
                 int hashCode = 41;
-                // Lists hash by reference, so objects that are equal with separate lists usually
-                // hash apart.
                 if (Info != null)
-                    hashCode = hashCode * 59 + Info.GetHashCode();
+                    foreach (var item in Info)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Errors != null)
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Warnings != null)
-                    hashCode = hashCode * 59 + Warnings.GetHashCode();
+                    foreach (var item in Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

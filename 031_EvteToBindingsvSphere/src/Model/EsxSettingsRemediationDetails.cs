@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses the hash of the List object itself, not of its items. Two lists with
-                // equal contents can therefore give different hashes.
                 if (this.RemediationActions != null)
-                    hashCode = hashCode * 59 + this.RemediationActions.GetHashCode();
+                    foreach (var item in this.RemediationActions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -119,13 +119,13 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Hosts != null)
             {
-                // List hash codes are reference-based, so two lists with equal contents give
-                // different hashes.
-                hashCode = hashCode * 59 + Hosts.GetHashCode();
+                foreach (var item in Hosts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (Clusters != null)
             {
-                hashCode = hashCode * 59 + Clusters.GetHashCode();
+                foreach (var item in Clusters)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -97,9 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Matches != null)
             {
-                // A list's hash is reference-based, so equal contents in different lists hash
-                // differently.
-                hashCode = hashCode * 59 + Matches.GetHashCode();
+                foreach (var item in Matches)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -127,13 +127,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List and Dictionary hash by reference, so two instances that are Equal by
-                // content usually get different hash codes; this breaks lookup in hash-based
-                // collections.
                 if (this.ComponentsToDelete != null)
-                    hashCode = hashCode * 59 + this.ComponentsToDelete.GetHashCode();
+                    foreach (var item in this.ComponentsToDelete)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComponentsToSet != null)
-                    hashCode = hashCode * 59 + this.ComponentsToSet.GetHashCode();
+                    foreach (var item in this.ComponentsToSet)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

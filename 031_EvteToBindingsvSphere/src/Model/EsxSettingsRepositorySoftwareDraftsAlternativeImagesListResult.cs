@@ -111,7 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         var hashCode = 41;
         
         if (this.AlternativeImages != null)
-          hashCode = hashCode * 59 + this.AlternativeImages.GetHashCode();
+          foreach (var item in this.AlternativeImages)
+              hashCode = hashCode * 59 + item.GetHashCode();
 
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

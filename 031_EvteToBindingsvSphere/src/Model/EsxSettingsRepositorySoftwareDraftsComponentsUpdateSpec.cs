@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // The collection hashes are reference hashes. Two instances that Equals reports equal,
-        // holding separate but identical lists, usually hash differently.
         unchecked // Overflow is fine, just wrap
         {
           // Start at 41 and fold each non-null field as hash * 59 + field hash. An empty
@@ -125,10 +123,12 @@ namespace EvteTo.Bindings.vSphere.Model
           int hashCode = 41;
           // ComponentsToDelete (System.Collections.Generic.List<string>) 
           if (this.ComponentsToDelete != null)
-              hashCode = hashCode * 59 + this.ComponentsToDelete.GetHashCode();
+              foreach (var item in this.ComponentsToDelete)
+                  hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           // ComponentsToSet (System.Collections.Generic.Dictionary<string, string>) 
           if (this.ComponentsToSet != null)
-              hashCode = hashCode * 59 + this.ComponentsToSet.GetHashCode();
+              foreach (var item in this.ComponentsToSet)
+                  hashCode = hashCode * 59 + item.GetHashCode();
            if (this.AdditionalProperties != null)
               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
           return hashCode;

@@ -103,12 +103,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked { // Overflow is fine, just wrap.
                 int hashCode = 41;
                 if (Owners != null) {
-                    // List hashes come from the list reference, not its contents, so two specs
-                    // that Equals calls equal can hash differently.
-                    hashCode = (hashCode * 59) + Owners.GetHashCode();
+                    foreach (var item in Owners)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (SoftwareSpecIds != null) {
-                    hashCode = (hashCode * 59) + SoftwareSpecIds.GetHashCode();
+                    foreach (var item in SoftwareSpecIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

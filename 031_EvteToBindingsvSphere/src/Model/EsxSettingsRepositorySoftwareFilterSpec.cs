@@ -126,11 +126,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null list adds nothing, so null and absent give the same contribution.
                 if (this.DisplayNames != null)
                 {
-                    hashCode = hashCode * 59 + this.DisplayNames.GetHashCode();
+                    foreach (var item in this.DisplayNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Owners != null)
                 {
-                    hashCode = hashCode * 59 + this.Owners.GetHashCode();
+                    foreach (var item in this.Owners)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

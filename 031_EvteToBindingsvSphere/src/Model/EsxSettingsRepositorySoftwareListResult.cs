@@ -111,7 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Records != null)
-                hashCode = (hashCode * 59) + this.Records.GetHashCode();
+                foreach (var item in this.Records)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

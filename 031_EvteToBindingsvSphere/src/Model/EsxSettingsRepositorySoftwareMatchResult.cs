@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 2419 + h.
                 int hashCode = 41;
                 if (this.MatchTypes != null)
-                    hashCode = hashCode * 59 + this.MatchTypes.GetHashCode();
+                    foreach (var item in this.MatchTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Record != null)
                     hashCode = hashCode * 59 + this.Record.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -180,14 +180,14 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
       
             
-            // Dictionaries add their own GetHashCode, which for Dictionary is based on the
-            // instance, not its contents.
             if (this.RemovedComponents != null)
-                hashCode = hashCode * 59 + this.RemovedComponents.GetHashCode();
+                foreach (var item in this.RemovedComponents)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                                 
               
             if (this.Solutions != null)
-                hashCode = hashCode * 59 + this.Solutions.GetHashCode();
+                foreach (var item in this.Solutions)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                                 
             if (this.BaseImage != null)
                 hashCode = hashCode * 59 + this.BaseImage.GetHashCode();
@@ -200,11 +200,13 @@ namespace EvteTo.Bindings.vSphere.Model
                                 
               
             if (this.Components != null)
-                hashCode = hashCode * 59 + this.Components.GetHashCode();
+                foreach (var item in this.Components)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                                 
               
             if (this.AlternativeImages != null)
-                hashCode = hashCode * 59 + this.AlternativeImages.GetHashCode();
+                foreach (var item in this.AlternativeImages)
+                    hashCode = hashCode * 59 + item.GetHashCode();
                                  
             // Reading this property can build the ExpandoObject cache.
             if (this.AdditionalProperties != null)

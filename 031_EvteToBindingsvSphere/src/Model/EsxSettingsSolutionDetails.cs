@@ -127,10 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             // and adds nothing.
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
-                // List hashes are by reference while Equals compares lists by sequence, so equal
-                // objects holding different list instances usually hash differently.
                 if (this.Components != null)
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.DisplayVersion != null)

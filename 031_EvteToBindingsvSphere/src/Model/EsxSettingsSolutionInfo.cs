@@ -126,10 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.Details != null)
                     hashCode = (hashCode * 59) + this.Details.GetHashCode();
-                // The list hash is by reference while Equals compares items, so equal instances
-                // with different lists usually hash differently.
                 if (this.Components != null)
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Components != null)
                 {
-                    hashCode = (hashCode * 59) + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Version != null)
                 {

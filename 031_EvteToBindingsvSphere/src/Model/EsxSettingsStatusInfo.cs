@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.CheckStatuses != null)
                 {
-                    hashCode = (hashCode * 59) + this.CheckStatuses.GetHashCode();
+                    foreach (var item in this.CheckStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -173,20 +173,24 @@ namespace EvteTo.Bindings.vSphere.Model
 	   unchecked // Overflow is fine, just wrap
 	   {
 		 int hashCode = 41; 
-		 // List hash codes are per instance, not based on content, so equal lists in two instances
-		 // usually hash differently.
 		 if (this.Services != null)
-		    hashCode = hashCode * 59 + this.Services.GetHashCode();
+		    foreach (var item in this.Services)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		 if (this.Operations != null)
-		    hashCode = hashCode * 59 + this.Operations.GetHashCode();
+		    foreach (var item in this.Operations)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		 if (this.Users != null)
-		    hashCode = hashCode * 59 + this.Users.GetHashCode();
+		    foreach (var item in this.Users)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		 if (this.Targets != null)
-		    hashCode = hashCode * 59 + this.Targets.GetHashCode();
+		    foreach (var item in this.Targets)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		 if (this.Tasks != null)
-		    hashCode = hashCode * 59 + this.Tasks.GetHashCode();
+		    foreach (var item in this.Tasks)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		 if (this.Status != null)
-		    hashCode = hashCode * 59 + this.Status.GetHashCode();
+		    foreach (var item in this.Status)
+		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		  if (this.AdditionalProperties != null)
 	         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
           return hashCode;

@@ -124,7 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
          public override int GetHashCode() {
                      int hashCode = 41;
                      if (this.AvailableIPRanges != null)
-                         hashCode = (hashCode * 59) + this.AvailableIPRanges.GetHashCode();
+                         foreach (var item in this.AvailableIPRanges)
+                             hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                      if (this.IpRange != null)
                          hashCode = (hashCode * 59) + this.IpRange.GetHashCode();
                      if(this.AdditionalProperties != null)

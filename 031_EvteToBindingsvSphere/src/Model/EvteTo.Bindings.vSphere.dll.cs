@@ -157,7 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.GarbageCollection != null)
                     hashCode = (hashCode * 59) + this.GarbageCollection.GetHashCode();
                 if (this.Storage != null)
-                    hashCode = (hashCode * 59) + this.Storage.GetHashCode();
+                    foreach (var item in this.Storage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Cluster != null)
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
                 if (this.AdditionalProperties != null)

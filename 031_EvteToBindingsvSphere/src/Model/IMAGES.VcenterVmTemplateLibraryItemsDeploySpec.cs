@@ -241,17 +241,17 @@ namespace  EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Seed 41 and multiplier 59 fold each non-null field in turn. With only Name set,
-                // the result is 41 * 59 + Name.GetHashCode(). The collection fields add their
-                // reference hash, so equal contents in different list instances usually hash
-                // differently.
+                // the result is 41 * 59 + Name.GetHashCode().
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Null fields are skipped rather than hashed as zero, which keeps the field
                     // order significant for the result.
                     if (this.DiskStorageOverrides != null)
-                    hashCode = hashCode * 59 + this.DiskStorageOverrides.GetHashCode();
+                    foreach (var item in this.DiskStorageOverrides)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     if (this.GuestCustomization != null)
                     hashCode = hashCode * 59 + this.GuestCustomization.GetHashCode();
                     if (this.Placement != null)

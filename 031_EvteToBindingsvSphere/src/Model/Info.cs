@@ -185,7 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.UsedBy != null)
-                    hashCode = hashCode * 59 + this.UsedBy.GetHashCode();
+                    foreach (var item in this.UsedBy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
             
                 hashCode = hashCode * 59 + this.VmHome.GetHashCode();

@@ -205,15 +205,18 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (this.Nics != null)
-					hashCode = (hashCode * 59) + this.Nics.GetHashCode();
+					foreach (var item in this.Nics)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				if (this.MemoryUpdate != null)
 					hashCode = (hashCode * 59) + this.MemoryUpdate.GetHashCode();
 				if (this.DisksToUpdate != null)
-					hashCode = (hashCode * 59) + this.DisksToUpdate.GetHashCode();
+					foreach (var item in this.DisksToUpdate)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				if (this.CpuUpdate != null)
 					hashCode = (hashCode * 59) + this.CpuUpdate.GetHashCode();
 				if (this.DisksToRemove != null)
-					hashCode = (hashCode * 59) + this.DisksToRemove.GetHashCode();
+					foreach (var item in this.DisksToRemove)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 				return hashCode;
@@ -490,9 +493,11 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (this.Nics != null)
-					hashCode = (hashCode * 59) + this.Nics.GetHashCode();
+					foreach (var item in this.Nics)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				if (this.Disks != null)
-					hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+					foreach (var item in this.Disks)
+						hashCode = (hashCode * 59) + item.GetHashCode();
 				if (this.Memory != null)
 					hashCode = (hashCode * 59) + this.Memory.GetHashCode();
 				if (this.Cpu != null)

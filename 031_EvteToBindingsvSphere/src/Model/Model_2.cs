@@ -271,9 +271,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ComputePolicyId.GetHashCode();
                 if (this.ConfigStatus != null)
                     hashCode = hashCode * 59 + this.ConfigStatus.GetHashCode();
-                // Uses the list object's own hash, not the hashes of its items.
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.EnforcementMode != null)

@@ -787,7 +787,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // example, with only Domains set and its hash d, the result is 2419 + d.
                 var hashCode = 41;
                 if (Domains != null) {
-                    hashCode = (hashCode * 59) + Domains.GetHashCode();
+                    foreach (var item in Domains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

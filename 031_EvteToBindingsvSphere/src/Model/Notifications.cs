@@ -147,17 +147,20 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Info != null)
                 {
-                    hashCode = hashCode * 59 + Info.GetHashCode();
+                    foreach (var item in Info)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Errors != null)
                 {
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Warnings != null)
                 {
-                    hashCode = hashCode * 59 + Warnings.GetHashCode();
+                    foreach (var item in Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

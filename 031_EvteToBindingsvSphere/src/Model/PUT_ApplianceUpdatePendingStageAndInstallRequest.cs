@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.UserData != null)
                 {
-                    // Uses the dictionary's reference hash, not its contents, so instances that
-                    // are equal by SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + this.UserData.GetHashCode();
+                    foreach (var item in this.UserData)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Component != null)
                 {

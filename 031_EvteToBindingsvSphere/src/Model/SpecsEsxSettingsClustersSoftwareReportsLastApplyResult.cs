@@ -210,19 +210,24 @@ namespace EvteTo.Bindings.vSphere.Model
             // keying hashed collections on these objects.
             int result = 41;
             if (this.SkippedHosts != null)
-                result = result * 59 + this.SkippedHosts.GetHashCode();
+                foreach (var item in this.SkippedHosts)
+                    result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Notifications != null)
                 result = result * 59 + this.Notifications.GetHashCode();
             if (this.Commit != null)
                 result = result * 59 + this.Commit.GetHashCode();
             if (this.HostInfo != null)
-                result = result * 59 + this.HostInfo.GetHashCode();
+                foreach (var item in this.HostInfo)
+                    result = result * 59 + item.GetHashCode();
             if (this.SuccessfulHosts != null)
-                result = result * 59 + this.SuccessfulHosts.GetHashCode();
+                foreach (var item in this.SuccessfulHosts)
+                    result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.FailedHosts != null)
-                result = result * 59 + this.FailedHosts.GetHashCode();
+                foreach (var item in this.FailedHosts)
+                    result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.HostStatus != null)
-                result = result * 59 + this.HostStatus.GetHashCode();
+                foreach (var item in this.HostStatus)
+                    result = result * 59 + item.GetHashCode();
             if (this.Status != null)
                 result = result * 59 + this.Status.GetHashCode();
             // Reading AdditionalProperties here triggers the cached conversion as a side effect.

@@ -628,7 +628,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (CategoryId != null)
                 hashCode = hashCode * 59 + CategoryId.GetHashCode();
             if (UsedBy != null)
-                hashCode = hashCode * 59 + UsedBy.GetHashCode();
+                foreach (var item in UsedBy)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (Name != null)
                 hashCode = hashCode * 59 + Name.GetHashCode();
             if (Description != null)

@@ -149,10 +149,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Digest.GetHashCode();
                 if (this.Url != null)
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
-                // Uses the list's reference hash while Equals compares its contents, so equal
-                // images holding different list instances can hash differently.
                 if (this.CertificateChain != null)
-                    hashCode = hashCode * 59 + this.CertificateChain.GetHashCode();
+                    foreach (var item in this.CertificateChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 var hash = 41;
 
-                // Dictionary does not override GetHashCode, so this uses the reference hash, and
-                // two equal maps that are separate instances usually hash differently.
                 if (Packages != null)
-                    hash = hash * 59 + Packages.GetHashCode();
+                    foreach (var item in Packages)
+                        hash = hash * 59 + item.GetHashCode();
 
                 if (AdditionalProperties != null)
                     hash = hash * 59 + AdditionalProperties.GetHashCode();

@@ -157,9 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Schemes != null)
                 {
-                    // This uses List<T>.GetHashCode, which is based on the list reference and not
-                    // on its elements.
-                    hashCode = hashCode*59 + Schemes.GetHashCode();
+                    foreach (var item in Schemes)
+                        hashCode = hashCode*59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

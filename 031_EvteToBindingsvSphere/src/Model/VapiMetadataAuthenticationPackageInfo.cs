@@ -172,13 +172,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Schemes != null)
                 {
-                    // List and Dictionary hash codes are based on the reference and not on the
-                    // content.
-                    hashCode = hashCode*59 + Schemes.GetHashCode();
+                    foreach (var item in Schemes)
+                        hashCode = hashCode*59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Services != null)
                 {
-                    hashCode = hashCode*59 + Services.GetHashCode();
+                    foreach (var item in Services)
+                        hashCode = hashCode*59 + item.GetHashCode();
                 }
                 if (AdditionalProperties != null)
                 {

@@ -220,8 +220,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Options != null)
                 {
-                    // This uses the list's own GetHashCode, not a combination of its elements.
-                    hashCode = (hashCode * 59) + Options.GetHashCode();
+                    foreach (var item in Options)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (OperationId != null)
@@ -231,7 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (OutputFieldList != null)
                 {
-                    hashCode = (hashCode * 59) + OutputFieldList.GetHashCode();
+                    foreach (var item in OutputFieldList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Description != null)

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 int hashCode = 41;
-                // Uses List's reference hash, not a hash of its contents. Two objects that Equals
-                // calls equal, holding separate but equal lists, will usually hash differently.
                 if (this.OutputFields != null)
-                    hashCode = (hashCode * 59) + this.OutputFields.GetHashCode();
+                    foreach (var item in this.OutputFields)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StructureId != null)
                     hashCode = (hashCode * 59) + this.StructureId.GetHashCode();
                 if (this.AdditionalProperties != null)

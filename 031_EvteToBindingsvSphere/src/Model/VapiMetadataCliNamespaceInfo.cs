@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Each non-null field is folded in as hash * 59 + field hash, starting from 41.
                 int hashCode = 41;
                 if (this.Children != null)
-                    hashCode = hashCode * 59 + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Identity != null)
                     hashCode = hashCode * 59 + this.Identity.GetHashCode();
                 if (this.Description != null)

@@ -163,14 +163,16 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Null members are skipped rather than mixed in, so a null and an absent member
-                // hash the same. Dictionaries contribute reference hashes, not content hashes.
+                // hash the same.
                 int hashCode = 41;
                 if (this.Packages != null)
-                    hashCode = hashCode * 59 + this.Packages.GetHashCode();
+                    foreach (var item in this.Packages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Documentation != null)
                     hashCode = hashCode * 59 + this.Documentation.GetHashCode();
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Category != null)
                     hashCode = hashCode * 59 + this.Category.GetHashCode();
-                // The list adds its reference hash, so equal lists in separate instances usually
-                // hash differently.
                 if (this.ListValue != null)
-                    hashCode = hashCode * 59 + this.ListValue.GetHashCode();
+                    foreach (var item in this.ListValue)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PrimitiveValue != null)
                     hashCode = hashCode * 59 + this.PrimitiveValue.GetHashCode();
                 if (this.AdditionalProperties != null)

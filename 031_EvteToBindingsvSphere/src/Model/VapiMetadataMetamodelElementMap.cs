@@ -104,7 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // unchecked.
                 int hashCode = 41;
                 if (this.Elements != null)
-                    hashCode = (hashCode * 59) + this.Elements.GetHashCode();
+                    foreach (var item in this.Elements)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

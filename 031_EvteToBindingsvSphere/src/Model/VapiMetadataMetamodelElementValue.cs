@@ -150,12 +150,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.StringValue != null)
                     hashCode = (hashCode * 59) + this.StringValue.GetHashCode();
                 if (this.StructureIds != null)
-                    hashCode = (hashCode * 59) + this.StructureIds.GetHashCode();
+                    foreach (var item in this.StructureIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed here, because a nullable long without a value hashes to
                 // 0 and still takes part in the hash.
                 hashCode = (hashCode * 59) + this.LongValue.GetHashCode();
                 if (this.ListValue != null)
-                    hashCode = (hashCode * 59) + this.ListValue.GetHashCode();
+                    foreach (var item in this.ListValue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -155,9 +155,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Documentation != null)
                     hashCode = hashCode * 59 + this.Documentation.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -159,10 +159,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
             if (this.Documentation != null)
                 hashCode = (hashCode * 59) + this.Documentation.GetHashCode();
-            // Uses the dictionary's reference hash, so value-equal metadata maps usually hash
-            // differently.
             if (this.Metadata != null)
-                hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                foreach (var item in this.Metadata)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             if (this.Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)

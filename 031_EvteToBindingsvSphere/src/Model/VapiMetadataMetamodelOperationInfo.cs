@@ -183,14 +183,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null members are skipped rather than hashed as zero. For example, with only Name
                 // set, the hash is 41 * 59 + Name.GetHashCode().
                 int hashCode = 41;
-                // Collections contribute their reference hash, not a hash of their contents, so
-                // two objects that are equal by contents can still have different hashes.
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Params != null)
-                    hashCode = hashCode * 59 + this.Params.GetHashCode();
+                    foreach (var item in this.Params)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Documentation != null)
                     hashCode = hashCode * 59 + this.Documentation.GetHashCode();
                 if (this.Name != null)

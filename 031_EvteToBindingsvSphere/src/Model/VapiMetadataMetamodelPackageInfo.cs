@@ -204,13 +204,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Services != null)
                 {
-                    // Dictionary.GetHashCode is reference-based, so two instances that are Equal
-                    // by content can still hash differently.
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Metadata != null)
                 {
-                    hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Documentation != null)
                 {
@@ -222,11 +222,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Structures != null)
                 {
-                    hashCode = (hashCode * 59) + this.Structures.GetHashCode();
+                    foreach (var item in this.Structures)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Enumerations != null)
                 {
-                    hashCode = (hashCode * 59) + this.Enumerations.GetHashCode();
+                    foreach (var item in this.Enumerations)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -184,22 +184,25 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Dictionaries, expandos and lists use reference hash codes here. Instances that
-                // Equals reports equal through SequenceEqual can still hash differently.
                 if (this.Operations != null)
-                    hashCode = hashCode * 59 + this.Operations.GetHashCode();
+                    foreach (var item in this.Operations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Documentation != null)
                     hashCode = hashCode * 59 + this.Documentation.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Constants != null)
-                    hashCode = hashCode * 59 + this.Constants.GetHashCode();
+                    foreach (var item in this.Constants)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Structures != null)
-                    hashCode = hashCode * 59 + this.Structures.GetHashCode();
+                    foreach (var item in this.Structures)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Enumerations != null)
-                    hashCode = hashCode * 59 + this.Enumerations.GetHashCode();
+                    foreach (var item in this.Enumerations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -174,22 +174,25 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode()
         {
             // Each non-null member adds as hash * 59 + memberHash, with overflow wrapping.
-            // Collection hashes are reference based, so equal instances may hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Constants != null)
-                    hashCode = hashCode * 59 + this.Constants.GetHashCode();
+                    foreach (var item in this.Constants)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Documentation != null)
                     hashCode = hashCode * 59 + this.Documentation.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Fields != null)
-                    hashCode = hashCode * 59 + this.Fields.GetHashCode();
+                    foreach (var item in this.Fields)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Enumerations != null)
-                    hashCode = hashCode * 59 + this.Enumerations.GetHashCode();
+                    foreach (var item in this.Enumerations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)

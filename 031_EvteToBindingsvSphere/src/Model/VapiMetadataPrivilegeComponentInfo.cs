@@ -113,10 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                     if (Packages != null)
                     {
-                        // Dictionary hash is by reference, so instances that are equal by content
-                        // usually hash differently; do not rely on this type as a key in hashed
-                        // collections.
-                        hashCode = (hashCode * 59) + Packages.GetHashCode();
+                        foreach (var item in Packages)
+                            hashCode = (hashCode * 59) + item.GetHashCode();
                     }
                     if (AdditionalProperties != null)
                     {

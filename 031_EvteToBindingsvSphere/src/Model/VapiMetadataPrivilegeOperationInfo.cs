@@ -127,19 +127,19 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Uses list references for hashing, so two equal instances holding separate lists give
-            // different hashes.
             unchecked
             {
                 var hashCode = 41;
                 
                     if (PrivilegeInfo != null)
                     {
-                        hashCode = (hashCode * 59) + PrivilegeInfo.GetHashCode();
+                        foreach (var item in PrivilegeInfo)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (Privileges != null)
                     {
-                        hashCode = (hashCode * 59) + Privileges.GetHashCode();
+                        foreach (var item in Privileges)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (AdditionalProperties != null)
                     {

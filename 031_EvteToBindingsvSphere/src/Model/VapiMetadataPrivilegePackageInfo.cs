@@ -126,9 +126,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 // hash(Privileges).
                 int hashCode = 41;
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Privileges != null)
-                    hashCode = hashCode * 59 + this.Privileges.GetHashCode();
+                    foreach (var item in this.Privileges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -123,7 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.PropertyPath != null)
                     hashCode = hashCode * 59 + this.PropertyPath.GetHashCode();
                 if (this.Privileges != null)
-                    hashCode = hashCode * 59 + this.Privileges.GetHashCode();
+                    foreach (var item in this.Privileges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

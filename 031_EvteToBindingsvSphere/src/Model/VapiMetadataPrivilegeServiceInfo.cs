@@ -108,7 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 41 * 59 + hash(Operations) = 2419 + hash(Operations).
                 int hashCode = 41;
                 if (this.Operations != null)
-                    hashCode = hashCode * 59 + this.Operations.GetHashCode();
+                    foreach (var item in this.Operations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -126,7 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                 // Null members are skipped, so they add nothing to the hash.
                 if (Secondary != null)
-                    hashCode = hashCode * 59 + Secondary.GetHashCode();
+                    foreach (var item in Secondary)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Primary != null)
                     hashCode = hashCode * 59 + Primary.GetHashCode();
                 if (AdditionalProperties != null) {

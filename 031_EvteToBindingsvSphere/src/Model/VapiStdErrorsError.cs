@@ -149,7 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Data != null)
                     hashCode = hashCode * 59 + this.Data.GetHashCode();
                 if (this.ErrorType != null)

@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null members are skipped, so an instance with every member null hashes to 41.
                 int hashCode = 41;
                 if (this.Secondary != null)
-                    hashCode = hashCode * 59 + Secondary.GetHashCode();
+                    foreach (var item in Secondary)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Primary != null)
                     hashCode = hashCode * 59 + this.Primary.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -116,18 +116,18 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes the collections by reference while Equals compares their contents, so equal
-            // messages can hash differently.
             var hashCode = 41;
 
             if (Args != null)
             {
-                hashCode = (hashCode * 59) + Args.GetHashCode();
+                foreach (var item in Args)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (Params != null)
             {
-                hashCode = (hashCode * 59) + Params.GetHashCode();
+                foreach (var item in Params)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
 
             if (DefaultMessage != null)

@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.Params != null)
-                    hashCode = hashCode * 59 + this.Params.GetHashCode();
+                    foreach (var item in this.Params)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

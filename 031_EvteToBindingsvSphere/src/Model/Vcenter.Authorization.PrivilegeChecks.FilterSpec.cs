@@ -159,21 +159,24 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists fold in through List.GetHashCode, which is identity-based. Two filters that
-            // are equal under Equals but hold separate lists usually hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Sessions != null)
-                    hashCode = (hashCode * 59) + this.Sessions.GetHashCode();
+                    foreach (var item in this.Sessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OpIds != null)
-                    hashCode = (hashCode * 59) + this.OpIds.GetHashCode();
+                    foreach (var item in this.OpIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Objects != null)
-                    hashCode = (hashCode * 59) + this.Objects.GetHashCode();
+                    foreach (var item in this.Objects)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Privileges != null)
-                    hashCode = (hashCode * 59) + this.Privileges.GetHashCode();
+                    foreach (var item in this.Privileges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Principals != null)
-                    hashCode = (hashCode * 59) + this.Principals.GetHashCode();
+                    foreach (var item in this.Principals)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

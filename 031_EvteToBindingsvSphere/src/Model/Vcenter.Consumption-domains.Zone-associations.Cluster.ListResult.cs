@@ -111,7 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.Associations != null)
-                    hashCode = (hashCode * 59) + this.Associations.GetHashCode();
+                    foreach (var item in this.Associations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

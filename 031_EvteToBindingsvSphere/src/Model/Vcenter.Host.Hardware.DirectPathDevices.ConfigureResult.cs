@@ -110,9 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
                         if (this.ConfigureImpacts != null)
                 {
-                    // List hash is by reference, so two equal lists with the same content usually
-                    // hash differently, unlike Equals.
-                    hashCode = hashCode * 59 + this.ConfigureImpacts.GetHashCode();
+                    foreach (var item in this.ConfigureImpacts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                                     if (this.AdditionalProperties != null)
                 {

@@ -109,9 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
                         if (this.Devices != null)
                 {
-                    // Hashes the list reference, not its items, so equal lists with the same
-                    // content usually give different hashes.
-                    hashCode = hashCode * 59 + this.Devices.GetHashCode();
+                    foreach (var item in this.Devices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                                     if (this.AdditionalProperties != null)
                 {

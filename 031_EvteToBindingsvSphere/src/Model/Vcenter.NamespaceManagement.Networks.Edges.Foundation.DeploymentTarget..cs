@@ -164,10 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Zones != null)
                 {
-                    // List<string> does not override GetHashCode, so this is the list's reference
-                    // hash. Two equal lists held in different instances will usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Availability != null)
                 {

@@ -235,10 +235,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
             if (this.UsernameClaim != null)
                 hashCode = hashCode * 59 + this.UsernameClaim.GetHashCode();
-            // Lists and the dictionary hash by reference, so two specs that are equal by content
-            // can still give different hash codes.
             if (this.AdditionalScopes != null)
-                hashCode = hashCode * 59 + this.AdditionalScopes.GetHashCode();
+                foreach (var item in this.AdditionalScopes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Prefix != null)
                 hashCode = hashCode * 59 + this.Prefix.GetHashCode();
             if (this.GroupsClaim != null)
@@ -249,7 +248,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.AllowCredentialsExchange.GetHashCode();
             
             if (this.ExtraClaims != null)
-                hashCode = hashCode * 59 + this.ExtraClaims.GetHashCode();
+                foreach (var item in this.ExtraClaims)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             
                 // Like the field above, a missing value contributes zero but still multiplies the
                 // running hash by 59.
@@ -264,7 +264,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.ClientID != null)
                 hashCode = hashCode * 59 + this.ClientID.GetHashCode();
             if (this.AdditionalAuthorizeParameters != null)
-                hashCode = hashCode * 59 + this.AdditionalAuthorizeParameters.GetHashCode();
+                foreach (var item in this.AdditionalAuthorizeParameters)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             // The cached extension object hashes by reference, matching the reference comparison
             // in Equals.
             if (this.AdditionalProperties != null)

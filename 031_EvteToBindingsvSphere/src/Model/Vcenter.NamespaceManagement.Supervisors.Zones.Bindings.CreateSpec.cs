@@ -147,13 +147,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked
 			{ // Overflow is fine, just wrap
-				// Specs adds the list's reference hash, not one built from its items. Two lists
-				// that are equal in order can therefore hash differently, breaking the usual
-				// agreement with Equals.
 				var hashCode = 41;
 				// Suitable nullity checks
 				if (this.Specs != null)
-					hashCode = hashCode * 59 + this.Specs.GetHashCode();
+					foreach (var item in this.Specs)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -185,16 +185,17 @@ namespace EvteTo.Bindings.vSphere.Model
                 // fields are skipped. With only Type set, the result is 2419 + Type.GetHashCode().
                 int hashCode = 41;
                 
-                        // A list contributes List<T>.GetHashCode, which depends on the list object
-                        // rather than its contents.
                         if (this.SupportedIpProtocol != null)
-                        hashCode = (hashCode * 59) + this.SupportedIpProtocol.GetHashCode();
+                        foreach (var item in this.SupportedIpProtocol)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         if (this.IpAllocationPolicy != null)
                         hashCode = (hashCode * 59) + this.IpAllocationPolicy.GetHashCode();
                         if (this.SupportedIpAllocationPolicy != null)
-                        hashCode = (hashCode * 59) + this.SupportedIpAllocationPolicy.GetHashCode();
+                        foreach (var item in this.SupportedIpAllocationPolicy)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         if (this.SupportedAllocationScheme != null)
-                        hashCode = (hashCode * 59) + this.SupportedAllocationScheme.GetHashCode();
+                        foreach (var item in this.SupportedAllocationScheme)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                         if (this.IpProtocol != null)
                         hashCode = (hashCode * 59) + this.IpProtocol.GetHashCode();
                         if (this.Type != null)

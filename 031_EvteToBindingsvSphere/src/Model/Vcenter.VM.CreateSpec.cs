@@ -319,37 +319,47 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // The list fields contribute List<T>.GetHashCode, which comes from the instance
                 // rather than its elements.
                 if (this.Floppies != null)
-                    hashCode = hashCode * 59 + this.Floppies.GetHashCode();
+                    foreach (var item in this.Floppies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BootDevices != null)
-                    hashCode = hashCode * 59 + this.BootDevices.GetHashCode();
+                    foreach (var item in this.BootDevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NvmeAdapters != null)
-                    hashCode = hashCode * 59 + this.NvmeAdapters.GetHashCode();
+                    foreach (var item in this.NvmeAdapters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cpu != null)
                     hashCode = hashCode * 59 + this.Cpu.GetHashCode();
                 if (this.HardwareVersion != null)
                     hashCode = hashCode * 59 + this.HardwareVersion.GetHashCode();
                 if (this.SataAdapters != null)
-                    hashCode = hashCode * 59 + this.SataAdapters.GetHashCode();
+                    foreach (var item in this.SataAdapters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Boot != null)
                     hashCode = hashCode * 59 + this.Boot.GetHashCode();
                 if (this.ParallelPorts != null)
-                    hashCode = hashCode * 59 + this.ParallelPorts.GetHashCode();
+                    foreach (var item in this.ParallelPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Memory != null)
                     hashCode = hashCode * 59 + this.Memory.GetHashCode();
                 if (this.Placement != null)
                     hashCode = hashCode * 59 + this.Placement.GetHashCode();
                 if (this.ScsiAdapters != null)
-                    hashCode = hashCode * 59 + this.ScsiAdapters.GetHashCode();
+                    foreach (var item in this.ScsiAdapters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Nics != null)
-                    hashCode = hashCode * 59 + this.Nics.GetHashCode();
+                    foreach (var item in this.Nics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Cdroms != null)
-                    hashCode = hashCode * 59 + this.Cdroms.GetHashCode();
+                    foreach (var item in this.Cdroms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GuestOS != null)
                     hashCode = hashCode * 59 + this.GuestOS.GetHashCode();
                 if (this.SerialPorts != null)
-                    hashCode = hashCode * 59 + this.SerialPorts.GetHashCode();
+                    foreach (var item in this.SerialPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.StoragePolicy != null)

@@ -149,13 +149,16 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // to 0, giving 41 * 59 + 0 = 2419.
                 int hashCode = 41;
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Objects != null)
-                    hashCode = hashCode * 59 + this.Objects.GetHashCode();
+                    foreach (var item in this.Objects)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Added without a null check, because a nullable bool with no value hashes to 0.
                 hashCode = hashCode * 59 + this.IsPropagating.GetHashCode();
                 if (this.Principals != null)
-                    hashCode = hashCode * 59 + this.Principals.GetHashCode();
+                    foreach (var item in this.Principals)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

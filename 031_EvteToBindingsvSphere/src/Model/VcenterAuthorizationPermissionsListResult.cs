@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Items != null)
                 {
-                    // Items hashes by list identity while Equals compares contents, so equal
-                    // results from separate lists usually hash differently.
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

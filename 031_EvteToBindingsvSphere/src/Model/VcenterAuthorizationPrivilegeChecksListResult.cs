@@ -145,15 +145,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Items adds its List reference hash, not a hash of its elements. Truncated is always
-            // mixed in: false adds 0 and true adds 1. With every other member null, the result is
-            // 41 * 59 = 2419 for false and 2420 for true.
+            // Truncated is always mixed in: false adds 0 and true adds 1. With every other member
+            // null, the result is 41 * 59 = 2419 for false and 2420 for true.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Items != null)
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Truncated.GetHashCode();
                 if (this.Marker != null)
                     hashCode = hashCode * 59 + this.Marker.GetHashCode();

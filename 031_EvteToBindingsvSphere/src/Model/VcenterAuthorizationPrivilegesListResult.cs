@@ -139,10 +139,9 @@ AdditionalProperties == input.AdditionalProperties
                 int hashCode = 41;
                 if (Marker != null)
                     hashCode = hashCode * 59 + Marker.GetHashCode();
-                // Uses the list's reference hash rather than its contents, so two results that
-                // Equals treats as equal can still hash differently.
                 if (Items != null)
-                    hashCode = hashCode * 59 + Items.GetHashCode();
+                    foreach (var item in Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

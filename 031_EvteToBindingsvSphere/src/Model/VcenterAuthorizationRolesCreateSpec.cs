@@ -144,10 +144,9 @@ AdditionalProperties == input.AdditionalProperties
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's reference hash is used, not its contents, so specs equal by Equals
-                // may hash differently.
                 if (Privileges != null)
-                    hashCode = hashCode * 59 + Privileges.GetHashCode();
+                    foreach (var item in Privileges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (Description != null)

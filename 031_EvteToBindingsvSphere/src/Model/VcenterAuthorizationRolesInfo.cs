@@ -170,7 +170,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 41 * 59 + 0 = 2419. With System true it is 2420.
                 int hashCode = 41;
                 if (this.Privileges != null)
-                    hashCode = hashCode * 59 + this.Privileges.GetHashCode();
+                    foreach (var item in this.Privileges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Description != null)

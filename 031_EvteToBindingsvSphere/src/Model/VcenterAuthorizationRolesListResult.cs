@@ -128,7 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Marker != null)
                     hashCode = hashCode * 59 + this.Marker.GetHashCode();
                 if (this.Items != null)
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -144,12 +144,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 // With nothing set the result is 41. With only Vtcontainers set it is 41 * 59 + h
                 // = 2419 + h, where h is the list object's own GetHashCode.
                 int hashCode = 41;
-                // List<string>.GetHashCode comes from object, so it depends on the list instance,
-                // not on its items.
                 if (this.Vtcontainers != null)
-                    hashCode = hashCode * 59 + this.Vtcontainers.GetHashCode();
+                    foreach (var item in this.Vtcontainers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Types != null)
-                    hashCode = hashCode * 59 + this.Types.GetHashCode();
+                    foreach (var item in this.Types)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

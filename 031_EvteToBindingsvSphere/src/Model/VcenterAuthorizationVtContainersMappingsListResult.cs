@@ -129,14 +129,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Items contributes the hash of the list object, not of its entries, so two results
-            // holding equal items in separate lists usually hash differently. Overflow wraps
-            // silently.
+            // Overflow wraps silently.
             int hashCode = 41;
             if (this.Marker != null)
                 hashCode = hashCode * 59 + this.Marker.GetHashCode();
             if (this.Items != null)
-                hashCode = hashCode * 59 + this.Items.GetHashCode();
+                foreach (var item in this.Items)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -182,10 +182,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Error != null) {
                     hashCode = (hashCode * 59) + this.Error.GetHashCode();
                 }
-                // List.GetHashCode is the reference hash, so lists with the same contents hash
-                // differently. This matches Equals only when the same list instance is shared.
                 if (this.Configurations != null) {
-                    hashCode = (hashCode * 59) + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // CreatedAt is a DateTime value and is never null, so it always adds to the hash.
                 if (this.CreatedAt != null) {

@@ -122,10 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ActiveCertChain != null) {
                     hashCode = (hashCode * 59) + this.ActiveCertChain.GetHashCode();
                 }
-                // The list hash is the reference hash, so equal contents in separate lists give
-                // different hashes.
                 if (this.SigningCertChains != null) {
-                    hashCode = (hashCode * 59) + this.SigningCertChains.GetHashCode();
+                    foreach (var item in this.SigningCertChains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.

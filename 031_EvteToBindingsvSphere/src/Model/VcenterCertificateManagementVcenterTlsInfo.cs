@@ -285,22 +285,23 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.AuthorityInformationAccessUri != null) {
-                    // The lists use List.GetHashCode, which is identity-based. So two instances
-                    // that Equals reports as equal, with separate but matching lists, usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.AuthorityInformationAccessUri.GetHashCode();
+                    foreach (var item in this.AuthorityInformationAccessUri)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Thumbprint != null) {
                     hashCode = (hashCode * 59) + this.Thumbprint.GetHashCode();
                 }
                 if (this.ExtendedKeyUsage != null) {
-                    hashCode = (hashCode * 59) + this.ExtendedKeyUsage.GetHashCode();
+                    foreach (var item in this.ExtendedKeyUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.KeyUsage != null) {
-                    hashCode = (hashCode * 59) + this.KeyUsage.GetHashCode();
+                    foreach (var item in this.KeyUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubjectAlternativeName != null) {
-                    hashCode = (hashCode * 59) + this.SubjectAlternativeName.GetHashCode();
+                    foreach (var item in this.SubjectAlternativeName)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubjectDn != null) {
                     hashCode = (hashCode * 59) + this.SubjectDn.GetHashCode();

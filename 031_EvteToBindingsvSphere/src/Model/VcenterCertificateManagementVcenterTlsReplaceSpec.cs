@@ -214,7 +214,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 				if (this.StateOrProvince != null)
 					hashCode = hashCode * 59 + this.StateOrProvince.GetHashCode();
 				if (this.SubjectAltName != null)
-					hashCode = hashCode * 59 + this.SubjectAltName.GetHashCode();
+					foreach (var item in this.SubjectAltName)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Organization != null)
 					hashCode = hashCode * 59 + this.Organization.GetHashCode();
 					// KeySize needs no null guard, because a nullable long with no value hashes to

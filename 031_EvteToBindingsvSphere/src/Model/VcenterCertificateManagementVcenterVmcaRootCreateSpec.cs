@@ -222,9 +222,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + StateOrProvince.GetHashCode();
                 }
                 if (SubjectAltName != null) {
-                    // This is the list's reference hash, not a hash of its elements, so two specs
-                    // that are equal by SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + SubjectAltName.GetHashCode();
+                    foreach (var item in SubjectAltName)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Organization != null) {
                     hashCode = (hashCode * 59) + Organization.GetHashCode();

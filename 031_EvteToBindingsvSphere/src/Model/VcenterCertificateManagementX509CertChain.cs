@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
                 if (CertChain != null) {
-                    // Hashes the list reference, so lists with equal contents usually hash
-                    // differently, which breaks the hash contract for equal objects.
-                    hashCode = (hashCode * 59) + CertChain.GetHashCode();
+                    foreach (var item in CertChain)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -158,23 +158,25 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Lists add their reference hash, so two lists with the same items usually give
-                // different codes even though Equals treats them as equal.
                 if (this.Datacenters != null)
                 {
-                    hashCode = (hashCode * 59) + this.Datacenters.GetHashCode();
+                    foreach (var item in this.Datacenters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Clusters != null)
                 {
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Names != null)
                 {
-                    hashCode = (hashCode * 59) + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Folders != null)
                 {
-                    hashCode = (hashCode * 59) + this.Folders.GetHashCode();
+                    foreach (var item in this.Folders)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Null members are skipped, so an instance with every member null hashes to 41.
                 if (this.AdditionalProperties != null)

@@ -139,7 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (VmTag != null)
                     hashCode = hashCode * 59 + VmTag.GetHashCode();
                 if (VmCapabilities != null)
-                    hashCode = hashCode * 59 + VmCapabilities.GetHashCode();
+                    foreach (var item in VmCapabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

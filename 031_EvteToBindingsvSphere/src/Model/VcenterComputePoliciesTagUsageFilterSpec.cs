@@ -211,15 +211,20 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.PolicyNames != null)
-                    hashCode = hashCode * 59 + this.PolicyNames.GetHashCode();
+                    foreach (var item in this.PolicyNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Policies != null)
-                    hashCode = hashCode * 59 + this.Policies.GetHashCode();
+                    foreach (var item in this.Policies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TagTypes != null)
-                    hashCode = hashCode * 59 + this.TagTypes.GetHashCode();
+                    foreach (var item in this.TagTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Capabilities != null)
-                    hashCode = hashCode * 59 + this.Capabilities.GetHashCode();
+                    foreach (var item in this.Capabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

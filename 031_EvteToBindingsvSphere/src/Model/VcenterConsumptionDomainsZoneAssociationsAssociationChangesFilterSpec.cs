@@ -144,9 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Zones != null)
                 {
-                    // List<string> hashes by reference, so two specs that Equals calls equal, with
-                    // separate but identical lists, usually hash differently.
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -151,9 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Changes != null)
                 {
-                    // The list hashes by reference, not by content, so results that Equals calls
-                    // equal can hash differently.
-                    hashCode = (hashCode * 59) + this.Changes.GetHashCode();
+                    foreach (var item in this.Changes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Token != null)

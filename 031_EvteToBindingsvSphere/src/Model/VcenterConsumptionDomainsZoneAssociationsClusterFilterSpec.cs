@@ -116,12 +116,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Zones != null) {
-                    // List hash codes come from the list reference, not its items, so two specs
-                    // equal by SequenceEqual usually hash differently.
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Clusters != null) {
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

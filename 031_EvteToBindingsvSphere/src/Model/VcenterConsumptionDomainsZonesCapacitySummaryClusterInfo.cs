@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // than mixed in as zero.
             int hashCode = 41;
             if (this.ClusterInfos != null)
-                hashCode = hashCode * 59 + this.ClusterInfos.GetHashCode();
+                foreach (var item in this.ClusterInfos)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

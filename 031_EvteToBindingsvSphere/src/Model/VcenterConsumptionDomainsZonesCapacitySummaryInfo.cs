@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // before adding its hash.
             int hashCode = 41;
             if (this.VmResourceProfiles != null)
-                hashCode = hashCode * 59 + this.VmResourceProfiles.GetHashCode();
+                foreach (var item in this.VmResourceProfiles)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Cpu != null)
                 hashCode = hashCode * 59 + this.Cpu.GetHashCode();
             if (this.Memory != null)

@@ -127,10 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // overflow instead of throwing.
             int hashCode = 41;
             hashCode = hashCode * 59 + this.Success.GetHashCode();
-            // Uses the dictionary's reference hash, not its contents, so equal maps in different
-            // instances can hash differently.
             if (this.FailedClusters != null)
-                hashCode = hashCode * 59 + this.FailedClusters.GetHashCode();
+                foreach (var item in this.FailedClusters)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Uses the list's reference hash, so equal lists in different instances usually hash
-            // differently.
             if (this.Zones != null)
-                hashCode = hashCode * 59 + this.Zones.GetHashCode();
+                foreach (var item in this.Zones)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

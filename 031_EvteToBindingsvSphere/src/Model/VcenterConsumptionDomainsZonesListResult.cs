@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.Items != null)
                 {
-                    // Uses the list's reference hash, so lists that compare equal element by
-                    // element can still hash differently.
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -220,9 +220,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (GarbageCollection != null)
                     hashCode = hashCode * 59 + GarbageCollection.GetHashCode();
                 if (Storage != null)
-                    hashCode = hashCode * 59 + Storage.GetHashCode();
+                    foreach (var item in Storage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (CertChain != null)
-                    hashCode = hashCode * 59 + CertChain.GetHashCode();
+                    foreach (var item in CertChain)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (UiAccessUrl != null)
                     hashCode = hashCode * 59 + UiAccessUrl.GetHashCode();
                 if (Namespace != null)

@@ -166,19 +166,20 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
 
-                // Uses the reference hash of the List, so two specs that are Equal by sequence
-                // usually give different hash codes.
                 if (this.Types != null)
 
-                    hashCode = (hashCode * 59) + this.Types.GetHashCode();
+                    foreach (var item in this.Types)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Providers != null)
 
-                    hashCode = (hashCode * 59) + this.Providers.GetHashCode();
+                    foreach (var item in this.Providers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Health != null)
 
-                    hashCode = (hashCode * 59) + this.Health.GetHashCode();
+                    foreach (var item in this.Health)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

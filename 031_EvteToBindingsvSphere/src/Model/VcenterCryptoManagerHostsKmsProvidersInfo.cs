@@ -180,11 +180,10 @@ namespace EvteTo.Bindings.vSphere.Model
 
                     hashCode = (hashCode * 59) + this.NativeInfo.GetHashCode();
 
-                // The Details list contributes its reference hash, so Equal instances can hash
-                // differently.
                 if (this.Details != null)
 
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Health != null)
 

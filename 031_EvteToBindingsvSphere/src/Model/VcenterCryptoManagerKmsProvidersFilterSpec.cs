@@ -111,13 +111,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // List hashes are reference-based, so two specs that are Equal by content still get
-            // different hash codes.
             if (this.Health != null)
-                hashCode = hashCode * 59 + this.Health.GetHashCode();
+                foreach (var item in this.Health)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.Providers != null)
-                hashCode = hashCode * 59 + this.Providers.GetHashCode();
+                foreach (var item in this.Providers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -199,7 +199,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.NativeInfo != null)
                 hashCode = hashCode * 59 + this.NativeInfo.GetHashCode();
             if (this.Details != null)
-                hashCode = hashCode * 59 + this.Details.GetHashCode();
+                foreach (var item in this.Details)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Constraints != null)
                 hashCode = hashCode * 59 + this.Constraints.GetHashCode();
             if (this.Health != null)

@@ -272,22 +272,25 @@ namespace EvteTo.Bindings.vSphere.Model
             // OverflowException.
             unchecked { 
                 int hashCode = 41;
-                // List<string> does not override GetHashCode, so this value depends on the list
-                // instance, not on its items.
                 if (this.Types != null) {
-                    hashCode = (hashCode * 59) + this.Types.GetHashCode();
+                    foreach (var item in this.Types)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Datacenters != null) {
-                    hashCode = (hashCode * 59) + this.Datacenters.GetHashCode();
+                    foreach (var item in this.Datacenters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Datastores != null) {
-                    hashCode = (hashCode * 59) + this.Datastores.GetHashCode();
+                    foreach (var item in this.Datastores)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Names != null) {
-                    hashCode = (hashCode * 59) + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Folders != null) {
-                    hashCode = (hashCode * 59) + this.Folders.GetHashCode();
+                    foreach (var item in this.Folders)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

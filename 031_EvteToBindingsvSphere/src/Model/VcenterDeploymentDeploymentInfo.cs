@@ -236,9 +236,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // and onwards. Null members are skipped rather than mixed in as zero.
                 int hashCode = 41;
                 if (this.Disks != null) {
-                    // List hashes are reference based, so equal disk lists in separate list
-                    // objects usually hash differently even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             
                 hashCode = (hashCode * 59) + this.VmCount.GetHashCode();

@@ -310,11 +310,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Subtasks, SubtaskOrder and AdditionalProperties contribute their reference hash,
-                // so keeping Equals and GetHashCode consistent depends on these collection hashes
-                // for equal content.
+                // AdditionalProperties contributes its reference hash.
                 if (this.Subtasks != null)
-                    hashCode = (hashCode * 59) + this.Subtasks.GetHashCode();
+                    foreach (var item in this.Subtasks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Parent != null)
                     hashCode = (hashCode * 59) + this.Parent.GetHashCode();
                 if (this.Target != null)
@@ -326,7 +325,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.State != null)
                     hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.SubtaskOrder != null)
-                    hashCode = (hashCode * 59) + this.SubtaskOrder.GetHashCode();
+                    foreach (var item in this.SubtaskOrder)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Progress != null)
                     hashCode = (hashCode * 59) + this.Progress.GetHashCode();
                 if (this.Error != null)

@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Folds in each non-null part by multiplying by 59 and adding, starting from 41, and
-            // may wrap. DnsServers adds the list's reference hash while Equals compares its
-            // contents, so equal instances holding separate lists usually hash differently.
+            // may wrap.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -140,7 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Password != null)
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Username != null)
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -128,16 +128,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
                 if (this.Info != null) {
-                     // List hashes are reference-based, so two instances that Equals reports equal
-                     // through element-wise comparison usually hash differently, and hash-based
-                     // lookups will not find them as equal.
-                     hashCode = hashCode * 59 + this.Info.GetHashCode();
+                     foreach (var item in this.Info)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Errors != null) {
-                     hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                     foreach (var item in this.Errors)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Warnings != null) {
-                     hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                     foreach (var item in this.Warnings)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                      hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -83,9 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 
                 if (Questions != null) {
-                    // Hashes the list reference, not its items, so two instances equal under
-                    // SequenceEqual can hash differently.
-                    hashCode = hashCode * 59 + Questions.GetHashCode();
+                    foreach (var item in Questions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null) {

@@ -178,11 +178,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.DefaultAnswer != null)
                     hashCode = hashCode * 59 + this.DefaultAnswer.GetHashCode();
-                // List.GetHashCode is reference-based, so equal lists with different instances
-                // give different hashes, which does not line up with the SequenceEqual used in
-                // Equals.
                 if (this.PossibleAnswers != null)
-                    hashCode = hashCode * 59 + this.PossibleAnswers.GetHashCode();
+                    foreach (var item in this.PossibleAnswers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Question != null)
                     hashCode = hashCode * 59 + this.Question.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -167,10 +167,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ResizeInfo.GetHashCode();
                 // Nullable times are mixed in even when null, and a missing value hashes to 0.
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
-                // A Dictionary hashes by reference, so equal contents in two separate dictionaries
-                // give different hashes. Equal objects can therefore hash differently.
                 if (this.Subtasks != null)
-                    hashCode = hashCode * 59 + this.Subtasks.GetHashCode();
+                    foreach (var item in this.Subtasks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

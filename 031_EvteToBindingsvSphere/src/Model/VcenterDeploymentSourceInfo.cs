@@ -233,15 +233,18 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Hostname != null)
 					hashCode = hashCode * 59 + this.Hostname.GetHashCode();
 				if (this.DiskInfo != null)
-					hashCode = hashCode * 59 + this.DiskInfo.GetHashCode();
+					foreach (var item in this.DiskInfo)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.DeploymentSize != null)
 					hashCode = hashCode * 59 + this.DeploymentSize.GetHashCode();
 				if (this.DnsServers != null)
-					hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+					foreach (var item in this.DnsServers)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.SsoDomainName != null)
 					hashCode = hashCode * 59 + this.SsoDomainName.GetHashCode();
 				if (this.ReplicatedPartners != null)
-					hashCode = hashCode * 59 + this.ReplicatedPartners.GetHashCode();
+					foreach (var item in this.ReplicatedPartners)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ActiveDirectoryDomain != null)
 					hashCode = hashCode * 59 + this.ActiveDirectoryDomain.GetHashCode();
 				if (this.AdditionalProperties != null)

@@ -134,9 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Clusters != null)
                 {
-                    // List<T>.GetHashCode is the reference hash, so equal lists from different
-                    // instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

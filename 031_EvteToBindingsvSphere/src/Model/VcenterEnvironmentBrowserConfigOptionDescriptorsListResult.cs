@@ -116,8 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.ConfigOptionsDescriptors != null)
                 {
-                    // This is the reference hash of the list, not a hash of its contents.
-                    hashCode = (hashCode * 59) + this.ConfigOptionsDescriptors.GetHashCode();
+                    foreach (var item in this.ConfigOptionsDescriptors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -194,9 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.UpgradeSupported.GetHashCode();
                 if (this.Hosts != null)
                 {
-                    // Reference hash of the list, so equal host lists in different instances
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ConfigOption != null)
                 {

@@ -111,9 +111,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Filter != null)
-                    hashCode = (hashCode * 59) + this.Filter.GetHashCode();
+                    foreach (var item in this.Filter)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Clusters != null)
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -136,14 +136,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Masks contributes its list reference hash, not element hashes, so two EvcModes that
-            // are equal through SequenceEqual will usually hash differently. This makes them
-            // unreliable as dictionary keys.
             int hashCode = 41;
             if (this.Key != null)
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
             if (this.Masks != null)
-                hashCode = hashCode * 59 + this.Masks.GetHashCode();
+                foreach (var item in this.Masks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.Sources != null) {
-                    // Uses the list's reference hash, not its contents, so equal specs with
-                    // distinct but equal lists can hash differently.
-                    hashCode = hashCode * 59 + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

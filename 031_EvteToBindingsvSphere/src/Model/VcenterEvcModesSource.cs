@@ -181,12 +181,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ServiceLocator.GetHashCode();
                 }
                 if (this.Hosts != null) {
-                    // List hash is by reference, so sources that are equal by contents may hash
-                    // differently.
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Clusters != null) {
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

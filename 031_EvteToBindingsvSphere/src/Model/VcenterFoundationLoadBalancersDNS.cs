@@ -114,17 +114,17 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses list references rather than list contents, so instances equal by
-            // SequenceEqual can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 // Null members are skipped. For example, with both lists null and no extras the
                 // hash stays 41.
                 int hashCode = 41;
                 if (this.SearchDomains != null)
-                    hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                    foreach (var item in this.SearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

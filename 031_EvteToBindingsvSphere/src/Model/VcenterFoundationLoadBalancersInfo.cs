@@ -377,13 +377,15 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // A null member is skipped and leaves the running value unchanged, so nulls add
                 // nothing to the hash.
                 if (this.LoadBalancerControllers != null)
-                    hashCode = hashCode * 59 + this.LoadBalancerControllers.GetHashCode();
+                    foreach (var item in this.LoadBalancerControllers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeInfoMap != null)
                     hashCode = hashCode * 59 + this.NodeInfoMap.GetHashCode();
                 if (this.LogConfigSpec != null)
                     hashCode = hashCode * 59 + this.LogConfigSpec.GetHashCode();
                 if (this.SystemTrustedCas != null)
-                    hashCode = hashCode * 59 + this.SystemTrustedCas.GetHashCode();
+                    foreach (var item in this.SystemTrustedCas)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Size != null)
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
                 if (this.PlacementSpec != null)
@@ -397,7 +399,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.OwnerId != null)
                     hashCode = hashCode * 59 + this.OwnerId.GetHashCode();
                 if (this.AvailableVersions != null)
-                    hashCode = hashCode * 59 + this.AvailableVersions.GetHashCode();
+                    foreach (var item in this.AvailableVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Owner != null)
                     hashCode = hashCode * 59 + this.Owner.GetHashCode();
                 if (this.Version != null)

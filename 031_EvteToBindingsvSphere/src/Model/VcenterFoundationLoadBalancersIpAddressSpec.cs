@@ -204,7 +204,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (this.Personas != null)
-                    hashCode = hashCode * 59 + this.Personas.GetHashCode();
+                    foreach (var item in this.Personas)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Gateway != null)
                     hashCode = hashCode * 59 + this.Gateway.GetHashCode();
                 if (this.AdditionalProperties != null)

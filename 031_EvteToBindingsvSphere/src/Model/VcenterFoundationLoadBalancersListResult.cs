@@ -84,10 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // List hash codes are reference based, so two equal lists generally give different
-            // hashes.
-            if (Infos != null) hashCode = hashCode * 59 + Infos.GetHashCode();
-            if (LoadBalancers != null) hashCode = hashCode * 59 + LoadBalancers.GetHashCode();
+            if (Infos != null) foreach (var item in Infos) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
+            if (LoadBalancers != null) foreach (var item in LoadBalancers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;
         }

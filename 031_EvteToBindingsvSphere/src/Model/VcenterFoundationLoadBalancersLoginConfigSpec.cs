@@ -121,13 +121,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             unchecked {
-               // Seed 41 and multiplier 59; overflow wraps. The list adds its reference hash, so
-               // equal key lists in different instances can hash differently.
+               // Seed 41 and multiplier 59; overflow wraps.
                int hashCode = 41;
                     if (this.Password != null)
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                     if (this.AuthorizedKeys != null)
-                    hashCode = (hashCode * 59) + this.AuthorizedKeys.GetHashCode();
+                    foreach (var item in this.AuthorizedKeys)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -135,13 +135,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             unchecked {
-               // Seed 41 and multiplier 59, wrapping on overflow; lists add their reference hash,
-               // so equal contents in separate lists usually hash differently.
                int hashCode = 41;
                     if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.ExtraVipSubnets != null)
-                    hashCode = (hashCode * 59) + this.ExtraVipSubnets.GetHashCode();
+                    foreach (var item in this.ExtraVipSubnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.Dns != null)
                     hashCode = (hashCode * 59) + this.Dns.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -155,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.DeviceId.GetHashCode();
                 }
                 if (this.IpSettings != null) {
-                    // The list hash is by reference while Equals compares contents, so equal
-                    // instances can hash differently.
-                    hashCode = hashCode * 59 + this.IpSettings.GetHashCode();
+                    foreach (var item in this.IpSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     // An instance with no unknown fields leaves this value null, so it adds

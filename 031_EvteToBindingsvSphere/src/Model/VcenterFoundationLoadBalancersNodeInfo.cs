@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // set, the result is 41*59 + Id's hash, which is 2419 plus that hash.
                 int hashCode = 41;
                 if (this.Nics != null) {
-                    // The list hash is by reference while Equals compares contents, so equal
-                    // instances can have different hashes.
-                    hashCode = hashCode * 59 + this.Nics.GetHashCode();
+                    foreach (var item in this.Nics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NodeRuntimeInfo != null) {
                     hashCode = hashCode * 59 + this.NodeRuntimeInfo.GetHashCode();

@@ -248,18 +248,19 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Vm.GetHashCode();
                 if (this.MaintenanceMode != null)
                     hashCode = hashCode * 59 + this.MaintenanceMode.GetHashCode();
-                // List.GetHashCode is the reference-based default. It is not derived from the
-                // items, unlike the SequenceEqual used in Equals.
                 if (this.HealthNotifications != null)
-                    hashCode = hashCode * 59 + this.HealthNotifications.GetHashCode();
+                    foreach (var item in this.HealthNotifications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementIp != null)
                     hashCode = hashCode * 59 + this.ManagementIp.GetHashCode();
                 if (this.DeploymentStatus != null)
                     hashCode = hashCode * 59 + this.DeploymentStatus.GetHashCode();
                 if (this.DeploymentNotifications != null)
-                    hashCode = hashCode * 59 + this.DeploymentNotifications.GetHashCode();
+                    foreach (var item in this.DeploymentNotifications)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WorkloadAlarms != null)
-                    hashCode = hashCode * 59 + this.WorkloadAlarms.GetHashCode();
+                    foreach (var item in this.WorkloadAlarms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HaStatus != null)
                     hashCode = hashCode * 59 + this.HaStatus.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a

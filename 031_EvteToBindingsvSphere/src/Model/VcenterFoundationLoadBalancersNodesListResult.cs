@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.LoadBalancerNodes != null)
             {
-               // List hashing is by reference, so two lists with the same items usually give
-               // different codes even though Equals compares their contents.
-               hashCode = ((hashCode * 59) + this.LoadBalancerNodes.GetHashCode());
+               foreach (var item in this.LoadBalancerNodes)
+                   hashCode = ((hashCode * 59) + (item == null ? 0 : item.GetHashCode()));
             }
             if(this.AdditionalProperties != null)
             {

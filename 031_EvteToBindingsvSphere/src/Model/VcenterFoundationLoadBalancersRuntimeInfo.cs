@@ -190,7 +190,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // This uses the hash of the list object itself, not of its elements.
                 if (this.OperationNotifications != null)
                 {
-                    hashCode = (hashCode * 59) + this.OperationNotifications.GetHashCode();
+                    foreach (var item in this.OperationNotifications)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DeploymentStatus != null)
                 {

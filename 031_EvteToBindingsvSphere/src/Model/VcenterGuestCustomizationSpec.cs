@@ -117,7 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
 
             if (Interfaces != null)
-                hashCode = hashCode * 59 + Interfaces.GetHashCode();
+                foreach (var item in Interfaces)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (ConfigurationSpec != null)
                 hashCode = hashCode * 59 + ConfigurationSpec.GetHashCode();

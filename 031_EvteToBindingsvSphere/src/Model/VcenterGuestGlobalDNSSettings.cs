@@ -121,11 +121,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null member is skipped rather than mixed in as zero.
                 if ((this.DnsSuffixList != null))
                 {
-                    hashCode = ((hashCode * 59) + this.DnsSuffixList.GetHashCode());
+                    foreach (var item in this.DnsSuffixList)
+                        hashCode = ((hashCode * 59) + (item == null ? 0 : item.GetHashCode()));
                 }
                 if ((this.DnsServers != null))
                 {
-                    hashCode = ((hashCode * 59) + this.DnsServers.GetHashCode());
+                    foreach (var item in this.DnsServers)
+                        hashCode = ((hashCode * 59) + (item == null ? 0 : item.GetHashCode()));
                 }
                 if ((this.AdditionalProperties != null))
                 {

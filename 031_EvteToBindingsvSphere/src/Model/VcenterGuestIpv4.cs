@@ -166,7 +166,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.IpAddress != null)
                     hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
                 if (this.Gateways != null)
-                    hashCode = (hashCode * 59) + this.Gateways.GetHashCode();
+                    foreach (var item in this.Gateways)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

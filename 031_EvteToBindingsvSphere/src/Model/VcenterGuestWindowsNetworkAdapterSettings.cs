@@ -159,13 +159,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.DnsServers != null)
                 {
-                    // List hashing is by reference while Equals compares contents, so two settings
-                    // Equals calls equal can hash differently.
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.WinsServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.WinsServers.GetHashCode();
+                    foreach (var item in this.WinsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -155,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.GuiRunOnceCommands != null)
                 {
-                    // The command list hashes by reference, which does not match the content-based
-                    // equality above.
-                    hashCode = (hashCode * 59) + this.GuiRunOnceCommands.GetHashCode();
+                    foreach (var item in this.GuiRunOnceCommands)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.UserData != null)
                 {

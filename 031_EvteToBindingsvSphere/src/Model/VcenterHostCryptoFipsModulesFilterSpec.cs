@@ -135,11 +135,14 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (this.Versions != null)
-					hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+					foreach (var item in this.Versions)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.Hosts != null)
-					hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+					foreach (var item in this.Hosts)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.Names != null)
-					hashCode = (hashCode * 59) + this.Names.GetHashCode();
+					foreach (var item in this.Names)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 				return hashCode;

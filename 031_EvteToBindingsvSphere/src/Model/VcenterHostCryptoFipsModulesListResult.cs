@@ -134,9 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Items != null)
                 {
-                    // The list's own hash is by reference, so two results that Equals treats as
-                    // equal can still hash differently.
-                    hashCode = (hashCode * 59) + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

@@ -210,18 +210,20 @@ public class VcenterHostHardwareDirectPathDevicesInfo : IExtensionData, IEquatab
         {
             int hashCode = 41;
             if (this.ConfigurableModes != null) {
-                // List hashes are reference-based, so two instances that Equals treats as equal
-                // can still hash differently.
-                hashCode = (hashCode * 59) + this.ConfigurableModes.GetHashCode();
+                foreach (var item in this.ConfigurableModes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.DirectPathProfiles != null) {
-                hashCode = (hashCode * 59) + this.DirectPathProfiles.GetHashCode();
+                foreach (var item in this.DirectPathProfiles)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.VmClassesInfo != null) {
-                hashCode = (hashCode * 59) + this.VmClassesInfo.GetHashCode();
+                foreach (var item in this.VmClassesInfo)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Vms != null) {
-                hashCode = (hashCode * 59) + this.Vms.GetHashCode();
+                foreach (var item in this.Vms)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.InterconnectType != null) {
                 hashCode = (hashCode * 59) + this.InterconnectType.GetHashCode();

@@ -99,7 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Items != null)
-                    hashCode  = (hashCode  * 59) + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode  = (hashCode  * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode  = (hashCode  * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

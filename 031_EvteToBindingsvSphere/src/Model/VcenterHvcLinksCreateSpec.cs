@@ -265,7 +265,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SslCertificate != null)
                     hashCode = hashCode * 59 + this.SslCertificate.GetHashCode();
                 if (this.AdminGroups != null)
-                    hashCode = hashCode * 59 + this.AdminGroups.GetHashCode();
+                    foreach (var item in this.AdminGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -99,7 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 59. With both parts null the result is 41.
                 int hashCode = 41;
                 if (this.GroupNames != null)
-                    hashCode = hashCode * 59 + this.GroupNames.GetHashCode();
+                    foreach (var item in this.GroupNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

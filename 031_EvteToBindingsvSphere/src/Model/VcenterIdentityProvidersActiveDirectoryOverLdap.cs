@@ -206,7 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.ServerEndpoints != null)
                 {
-                    hashCode = (hashCode * 59) + this.ServerEndpoints.GetHashCode();
+                    foreach (var item in this.ServerEndpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // Reading AdditionalProperties here triggers the lazy conversion.

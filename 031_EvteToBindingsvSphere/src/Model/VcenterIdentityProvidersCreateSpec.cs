@@ -275,12 +275,12 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ActiveDirectoryOverLdap != null)
                     hashCode = hashCode * 59 + this.ActiveDirectoryOverLdap.GetHashCode();
-                // Lists and dictionaries contribute their reference hash, so lists that are equal
-                // under SequenceEqual can still hash differently.
                 if (this.IdmEndpoints != null)
-                    hashCode = hashCode * 59 + this.IdmEndpoints.GetHashCode();
+                    foreach (var item in this.IdmEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OrgIds != null)
-                    hashCode = hashCode * 59 + this.OrgIds.GetHashCode();
+                    foreach (var item in this.OrgIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupsClaim != null)
                     hashCode = hashCode * 59 + this.GroupsClaim.GetHashCode();
                 if (this.UpnClaim != null)
@@ -291,11 +291,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 // + 0 still changes the value.
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
                 if (this.FederationType != null)

@@ -276,9 +276,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ActiveDirectoryOverLdap != null)
                     hashCode = hashCode * 59 + this.ActiveDirectoryOverLdap.GetHashCode();
                 if (this.IdmEndpoints != null)
-                    hashCode = hashCode * 59 + this.IdmEndpoints.GetHashCode();
+                    foreach (var item in this.IdmEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OrgIds != null)
-                    hashCode = hashCode * 59 + this.OrgIds.GetHashCode();
+                    foreach (var item in this.OrgIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupsClaim != null)
                     hashCode = hashCode * 59 + this.GroupsClaim.GetHashCode();
                 if (this.UpnClaim != null)
@@ -288,11 +290,13 @@ namespace EvteTo.Bindings.vSphere.Model
                     // IsDefault is always mixed in because a bool can never be null.
                     hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();
                 if (this.FederationType != null)

@@ -216,14 +216,14 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
-                // Adds a reference hash, so maps with equal content from separate deserializations
-                // usually hash differently.
                 if (this.ClaimMap != null)
-                    hashCode = hashCode * 59 + this.ClaimMap.GetHashCode();
+                    foreach (var item in this.ClaimMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                     if (this.AdditionalProperties != null)

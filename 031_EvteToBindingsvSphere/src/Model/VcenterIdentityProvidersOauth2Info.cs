@@ -359,11 +359,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // Dictionary and ExpandoObject hashes are reference based, so equal-content maps
             // generally produce different hash codes.
             if (this.ClaimMap != null)
-                hashCode = hashCode * 59 + this.ClaimMap.GetHashCode();
+                foreach (var item in this.ClaimMap)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AuthEndpoint != null)
                 hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
             if (this.AuthQueryParams != null)
-                hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                foreach (var item in this.AuthQueryParams)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Issuer != null)
                 hashCode = hashCode * 59 + this.Issuer.GetHashCode();
             if (this.AdditionalProperties != null)

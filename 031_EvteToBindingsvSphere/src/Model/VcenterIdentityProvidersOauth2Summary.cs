@@ -233,10 +233,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.TokenEndpoint.GetHashCode();
             if (this.AuthenticationHeader != null)
                 hashCode = hashCode * 59 + this.AuthenticationHeader.GetHashCode();
-            // The dictionary hash is based on identity, which is consistent with the reference
-            // comparison of list values in Equals.
             if (this.AuthQueryParams != null)
-                hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                foreach (var item in this.AuthQueryParams)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

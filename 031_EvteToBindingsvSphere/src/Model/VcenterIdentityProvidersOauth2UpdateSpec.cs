@@ -214,14 +214,14 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
-                // Collections hash by reference, in step with the reference comparison of inner
-                // values in Equals.
                 if (this.ClaimMap != null)
-                    hashCode = hashCode * 59 + this.ClaimMap.GetHashCode();
+                    foreach (var item in this.ClaimMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                 if (this.AdditionalProperties != null)

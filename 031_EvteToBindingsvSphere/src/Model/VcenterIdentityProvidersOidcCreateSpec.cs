@@ -146,7 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientId != null)
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
                 if (this.ClaimMap != null)
-                    hashCode = hashCode * 59 + this.ClaimMap.GetHashCode();
+                    foreach (var item in this.ClaimMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -284,10 +284,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.ClientSecret != null) {
                 hashCode = (hashCode * 59) + this.ClientSecret.GetHashCode();
             }
-            // Dictionary hash is by reference, matching the unequal result Equals gives for
-            // separately built maps, so equal objects still hash alike.
             if (this.ClaimMap != null) {
-                hashCode = (hashCode * 59) + this.ClaimMap.GetHashCode();
+                foreach (var item in this.ClaimMap)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.DiscoveryEndpoint != null) {
                 hashCode = (hashCode * 59) + this.DiscoveryEndpoint.GetHashCode();
@@ -296,7 +295,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.AuthEndpoint.GetHashCode();
             }
             if (this.AuthQueryParams != null) {
-                hashCode = (hashCode * 59) + this.AuthQueryParams.GetHashCode();
+                foreach (var item in this.AuthQueryParams)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.LogoutEndpoint != null) {
                 hashCode = (hashCode * 59) + this.LogoutEndpoint.GetHashCode();

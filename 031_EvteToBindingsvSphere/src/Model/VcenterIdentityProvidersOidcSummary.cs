@@ -186,10 +186,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.DiscoveryEndpoint.GetHashCode();
                 if (this.AuthEndpoint != null)
                     hashCode = hashCode * 59 + this.AuthEndpoint.GetHashCode();
-                // Dictionary.GetHashCode is the default reference hash, so two maps with equal
-                // contents usually hash differently.
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.LogoutEndpoint != null)
                     hashCode = hashCode * 59 + this.LogoutEndpoint.GetHashCode();
                 // AdditionalProperties is an ExpandoObject with the reference hash, so instances

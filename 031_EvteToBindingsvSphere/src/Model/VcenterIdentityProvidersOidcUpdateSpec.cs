@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.DiscoveryEndpoint.GetHashCode();
                 if (this.ClientId != null)
                     hashCode = hashCode * 59 + this.ClientId.GetHashCode();
-                // Reference hash for the nested dictionary, so copies with equal contents usually
-                // land in different buckets.
                 if (this.ClaimMap != null)
-                    hashCode = hashCode * 59 + this.ClaimMap.GetHashCode();
+                    foreach (var item in this.ClaimMap)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalProperties != null)

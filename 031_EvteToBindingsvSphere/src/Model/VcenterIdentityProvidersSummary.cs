@@ -215,13 +215,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 41 * 59 + 0 = 2419.
                 int hashCode = 41;
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Provider != null)
                     hashCode = hashCode * 59 + this.Provider.GetHashCode();
                 if (this.FederationType != null)
                     hashCode = hashCode * 59 + this.FederationType.GetHashCode();
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.Name != null)

@@ -299,9 +299,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ActiveDirectoryOverLdap != null)
                     hashCode = hashCode * 59 + this.ActiveDirectoryOverLdap.GetHashCode();
                 if (this.IdmEndpoints != null)
-                    hashCode = hashCode * 59 + this.IdmEndpoints.GetHashCode();
+                    foreach (var item in this.IdmEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.OrgIds != null)
-                    hashCode = hashCode * 59 + this.OrgIds.GetHashCode();
+                    foreach (var item in this.OrgIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupsClaim != null)
                     hashCode = hashCode * 59 + this.GroupsClaim.GetHashCode();
                 if (this.UpnClaim != null)
@@ -310,11 +312,13 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.IdmProtocol.GetHashCode();
                 hashCode = hashCode * 59 + this.MakeDefault.GetHashCode();
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConfigTag != null)
                     hashCode = hashCode * 59 + this.ConfigTag.GetHashCode();
                 if (this.AuthQueryParams != null)
-                    hashCode = hashCode * 59 + this.AuthQueryParams.GetHashCode();
+                    foreach (var item in this.AuthQueryParams)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.ResetGroupsClaim.GetHashCode();
                 if (this.Oidc != null)
                     hashCode = hashCode * 59 + this.Oidc.GetHashCode();

@@ -209,10 +209,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Hostname != null)
                     hashCode = hashCode * 59 + this.Hostname.GetHashCode();
 
-                // Uses the list's reference hash, not its contents, so equal lists held in
-                // different instances give different hashes.
                 if (DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // A null Prefix hashes to 0 but still goes through the multiply, unlike the string
                 // fields, which are skipped when null.

@@ -135,9 +135,8 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicy : IExtension
                 // code of 0.
                 hash = hash * 59 + this.Automatic.GetHashCode();
                 if (this.Method != null) {
-                    // List.GetHashCode is a reference hash, so equal lists with different
-                    // instances give different hashes.
-                    hash = hash * 59 + this.Method.GetHashCode();
+                    foreach (var item in this.Method)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SourceConnection != null) {
                     hash = hash * 59 + this.SourceConnection.GetHashCode();

@@ -284,9 +284,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null reference members are skipped instead of adding 0. That still keeps the
                 // result consistent for instances that are equal.
                 if (this.Subtasks != null)
-                    hashCode = (hashCode * 59) + this.Subtasks.GetHashCode();
+                    foreach (var item in this.Subtasks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.SubtaskOrder != null)
-                    hashCode = (hashCode * 59) + this.SubtaskOrder.GetHashCode();
+                    foreach (var item in this.SubtaskOrder)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
 

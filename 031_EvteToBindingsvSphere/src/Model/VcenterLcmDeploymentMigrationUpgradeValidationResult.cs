@@ -178,7 +178,8 @@ using System = global::System;
 
                 if (Details != null) 
                 {
-                    hashCode = hashCode * 59 + Details.GetHashCode();
+                    foreach (var item in Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Notifications != null) 

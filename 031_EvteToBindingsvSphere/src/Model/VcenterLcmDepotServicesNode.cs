@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Addresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.Addresses.GetHashCode();
+                    foreach (var item in this.Addresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.BaseUrl != null)
                 {
@@ -167,7 +168,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Certificates != null)
                 {
-                    hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Services != null)
                 {
-                    // List.GetHashCode hashes the reference, not the contents, so two instances
-                    // that Equals treats as equal can still return different hash codes.
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

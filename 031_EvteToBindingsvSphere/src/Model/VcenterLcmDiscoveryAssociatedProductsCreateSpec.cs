@@ -151,9 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Deployments != null)
                 {
-                    // Uses the list's reference hash, so content-equal Deployments lists usually
-                    // give different hashes, which breaks consistency with Equals.
-                    hashCode = hashCode * 59 + this.Deployments.GetHashCode();
+                    foreach (var item in this.Deployments)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

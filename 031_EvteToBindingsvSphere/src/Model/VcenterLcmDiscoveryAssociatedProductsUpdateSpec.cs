@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Deployments != null)
                 {
-                    // Uses the list's reference hash, not its contents, so lists that
-                    // SequenceEqual treats as equal can still hash differently.
-                    hashCode = (hashCode * 59) + Deployments.GetHashCode();
+                    foreach (var item in Deployments)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

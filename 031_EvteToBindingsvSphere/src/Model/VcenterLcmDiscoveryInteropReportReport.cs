@@ -161,9 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Products != null)
                 {
-                    // Hashes the list reference, so two lists with the same rows can give
-                    // different hashes although Equals treats them as equal.
-                    hashCode = (hashCode * 59) + Products.GetHashCode();
+                    foreach (var item in Products)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (TargetProduct != null)

@@ -138,10 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Product != null)
 					hashCode = hashCode * 59 + this.Product.GetHashCode();
 					hashCode = hashCode * 59 + this.Compatible.GetHashCode();
-				// Hashes the list reference, not its contents, so rows equal by SequenceEqual can
-				// hash differently.
 				if (this.CompatibleReleases != null)
-					hashCode = hashCode * 59 + this.CompatibleReleases.GetHashCode();
+					foreach (var item in this.CompatibleReleases)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

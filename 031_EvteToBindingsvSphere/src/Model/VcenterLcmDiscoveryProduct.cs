@@ -146,10 +146,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = hashCode * 59 + this.Auto.GetHashCode();
 				if (this.InstalledProduct != null)
 					hashCode = hashCode * 59 + this.InstalledProduct.GetHashCode();
-				// The list hash is by reference, so two products with equal Deployments, which
-				// Equals accepts, can still hash differently.
 				if (this.Deployments != null)
-					hashCode = hashCode * 59 + this.Deployments.GetHashCode();
+					foreach (var item in this.Deployments)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Name != null)
 					hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.TargetVersion != null)

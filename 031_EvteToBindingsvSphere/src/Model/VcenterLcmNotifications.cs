@@ -118,14 +118,15 @@ namespace EvteTo.Bindings.vSphere.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-				// List<T> hashes by reference, so two lists that Equals considers equal by content
-				// give different hashes.
 				if (this.Info != null)
-					hashCode = hashCode * 59 + this.Info.GetHashCode();
+					foreach (var item in this.Info)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Errors != null)
-					hashCode = hashCode * 59 + this.Errors.GetHashCode();
+					foreach (var item in this.Errors)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Warnings != null)
-					hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+					foreach (var item in this.Warnings)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                     return hashCode;

@@ -180,10 +180,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 					result = result * 59 + this.ExecuteURL.GetHashCode();
 				if (this.UpdateType != null)
 					result = result * 59 + this.UpdateType.GetHashCode();
-				// Uses the list's reference hash, not its contents, so two objects that Equals
-				// treats as equal can hash differently.
 				if (this.ReleaseNotes != null)
-					result = result * 59 + this.ReleaseNotes.GetHashCode();
+					foreach (var item in this.ReleaseNotes)
+						result = result * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Category != null)
 					result = result * 59 + this.Category.GetHashCode();
 				if (this.Version != null)

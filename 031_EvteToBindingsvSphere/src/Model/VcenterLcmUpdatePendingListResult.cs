@@ -159,9 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Updates != null)
                 {
-                    // List<T> does not override GetHashCode, so two equal lists held in different
-                    // instances hash differently.
-                    hashCode = (hashCode * 59) + this.Updates.GetHashCode();
+                    foreach (var item in this.Updates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Issues != null)
                 {

@@ -253,9 +253,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.RebootRequired.GetHashCode();
                 if (this.ReleaseNotes != null)
                 {
-                    // List<string> does not override GetHashCode, so two lists with equal contents
-                    // hash differently.
-                    hashCode = (hashCode * 59) + this.ReleaseNotes.GetHashCode();
+                    foreach (var item in this.ReleaseNotes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.PendingUpdate != null)
                 {

@@ -114,10 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<string> hashes by reference, so two lists with the same IDs usually give
-                // different codes even though Equals treats them as equal.
                 if (this.VsanClusters != null)
-                    hashCode = (hashCode * 59) + this.VsanClusters.GetHashCode();
+                    foreach (var item in this.VsanClusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

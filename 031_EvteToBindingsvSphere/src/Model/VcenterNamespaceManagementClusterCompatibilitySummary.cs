@@ -164,7 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (IncompatibilityReasons != null)
                 {
-                    hashCode = (hashCode * 59) + IncompatibilityReasons.GetHashCode();
+                    foreach (var item in IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + Compatible.GetHashCode();
                 if (Cluster != null)

@@ -163,11 +163,13 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (ZoneSummaries != null)
                 {
-                    hashCode = (hashCode * 59) + ZoneSummaries.GetHashCode();
+                    foreach (var item in ZoneSummaries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (IncompatibilityReasons != null)
                 {
-                    hashCode = (hashCode * 59) + IncompatibilityReasons.GetHashCode();
+                    foreach (var item in IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + Compatible.GetHashCode();
                 if (AdditionalProperties != null)

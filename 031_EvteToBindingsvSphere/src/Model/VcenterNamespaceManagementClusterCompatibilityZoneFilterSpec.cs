@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (Zones != null)
                 {
-                    hashCode = (hashCode * 59) + Zones.GetHashCode();
+                    foreach (var item in Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
 
                 if (this.ClusterSummaries != null)
-                    hashCode = hashCode * 59 + this.ClusterSummaries.GetHashCode();
+                    foreach (var item in this.ClusterSummaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
 
                 if (this.AdditionalProperties != null)

@@ -204,11 +204,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Reason.GetHashCode();
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two lists that are SequenceEqual
-                // usually hash differently. Equal instances with distinct Messages lists can
-                // therefore get different hash codes.
                 if (this.Messages != null)
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.Status != null)

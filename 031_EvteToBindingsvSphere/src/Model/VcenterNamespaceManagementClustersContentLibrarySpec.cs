@@ -122,7 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.SupervisorServices != null)
-                    hashCode = hashCode * 59 + this.SupervisorServices.GetHashCode();
+                    foreach (var item in this.SupervisorServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContentLibrary != null)
                     hashCode = hashCode * 59 + this.ContentLibrary.GetHashCode();
                 if (this.ResourceNamingStrategy != null)

@@ -492,13 +492,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.NetworkProvider != null)
                     hashCode = hashCode * 59 + this.NetworkProvider.GetHashCode();
                 if (this.MasterNTPServers != null)
-                    hashCode = hashCode * 59 + this.MasterNTPServers.GetHashCode();
+                    foreach (var item in this.MasterNTPServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CnsFileConfig != null)
                     hashCode = hashCode * 59 + this.CnsFileConfig.GetHashCode();
                 if (this.ClusterProxyConfig != null)
                     hashCode = hashCode * 59 + this.ClusterProxyConfig.GetHashCode();
                 if (this.WorkloadNtpServers != null)
-                    hashCode = hashCode * 59 + this.WorkloadNtpServers.GetHashCode();
+                    foreach (var item in this.WorkloadNtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WorkloadNetworksSpec != null)
                     hashCode = hashCode * 59 + this.WorkloadNetworksSpec.GetHashCode();
                 if (this.LoadBalancerConfigSpec != null)
@@ -516,7 +518,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.MasterManagementNetwork != null)
                     hashCode = hashCode * 59 + this.MasterManagementNetwork.GetHashCode();
                 if (this.WorkerDNS != null)
-                    hashCode = hashCode * 59 + this.WorkerDNS.GetHashCode();
+                    foreach (var item in this.WorkerDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ImageStorage != null)
                     hashCode = hashCode * 59 + this.ImageStorage.GetHashCode();
                 if (this.DefaultKubernetesServiceContentLibrary != null)
@@ -526,24 +529,26 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ServiceCidr != null)
                     hashCode = hashCode * 59 + this.ServiceCidr.GetHashCode();
                 if (this.MasterDNSSearchDomains != null)
-                    hashCode = hashCode * 59 + this.MasterDNSSearchDomains.GetHashCode();
+                    foreach (var item in this.MasterDNSSearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LoginBanner != null)
                     hashCode = hashCode * 59 + this.LoginBanner.GetHashCode();
                 if (this.DefaultImageRegistry != null)
                     hashCode = hashCode * 59 + this.DefaultImageRegistry.GetHashCode();
                 if (this.MasterDNS != null)
-                    hashCode = hashCode * 59 + this.MasterDNS.GetHashCode();
+                    foreach (var item in this.MasterDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContentLibraries != null)
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Count is a Nullable<long>, so, as with the fairness flag, an empty value adds 0
                 // after the multiply instead of being skipped.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.MasterDNSNames != null)
-                    hashCode = hashCode * 59 + this.MasterDNSNames.GetHashCode();
+                    foreach (var item in this.MasterDNSNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
-                // The lists contribute their reference hash, not one built from their contents, as
-                // does the expando.
                 return hashCode;
             }
         }

@@ -738,10 +738,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (WorkloadNtpServers != null)
                 {
-                    // Lists hash by reference here, while Equals compares them by content. Two
-                    // equal instances holding distinct but identical lists can therefore get
-                    // different hash codes.
-                    hashCode = (hashCode * 59) + WorkloadNtpServers.GetHashCode();
+                    foreach (var item in WorkloadNtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (TlsEndpointCertificate != null)
                 {
@@ -749,7 +747,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (LoadBalancers != null)
                 {
-                    hashCode = (hashCode * 59) + LoadBalancers.GetHashCode();
+                    foreach (var item in LoadBalancers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (MasterManagementNetwork != null)
                 {
@@ -761,7 +760,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (ApiServers != null)
                 {
-                    hashCode = (hashCode * 59) + ApiServers.GetHashCode();
+                    foreach (var item in ApiServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ClusterProxyConfig != null)
                 {
@@ -773,7 +773,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (MasterNTPServers != null)
                 {
-                    hashCode = (hashCode * 59) + MasterNTPServers.GetHashCode();
+                    foreach (var item in MasterNTPServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ApiServerClusterEndpoint != null)
                 {
@@ -788,7 +789,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + Count.GetHashCode();
                 if (Conditions != null)
                 {
-                    hashCode = (hashCode * 59) + Conditions.GetHashCode();
+                    foreach (var item in Conditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (WorkloadNetworks != null)
                 {
@@ -805,7 +807,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + MaxConcurrentDNSForwards.GetHashCode();
                 if (KubernetesStatusMessages != null)
                 {
-                    hashCode = (hashCode * 59) + KubernetesStatusMessages.GetHashCode();
+                    foreach (var item in KubernetesStatusMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (NetworkProvider != null)
                 {
@@ -821,7 +824,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (WorkerDNS != null)
                 {
-                    hashCode = (hashCode * 59) + WorkerDNS.GetHashCode();
+                    foreach (var item in WorkerDNS)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (SupervisorPrimaryWorkloadNetwork != null)
                 {
@@ -834,16 +838,19 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (MasterDNSNames != null)
                 {
-                    hashCode = (hashCode * 59) + MasterDNSNames.GetHashCode();
+                    foreach (var item in MasterDNSNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + VspherePodsEnabled.GetHashCode();
                 if (MasterDNS != null)
                 {
-                    hashCode = (hashCode * 59) + MasterDNS.GetHashCode();
+                    foreach (var item in MasterDNS)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Messages != null)
                 {
-                    hashCode = (hashCode * 59) + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ConfigStatus != null)
                 {
@@ -851,7 +858,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (ContentLibraries != null)
                 {
-                    hashCode = (hashCode * 59) + ContentLibraries.GetHashCode();
+                    foreach (var item in ContentLibraries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (VpcNetwork != null)
                 {
@@ -887,7 +895,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (MasterDNSSearchDomains != null)
                 {
-                    hashCode = (hashCode * 59) + MasterDNSSearchDomains.GetHashCode();
+                    foreach (var item in MasterDNSSearchDomains)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (NcpClusterNetworkInfo != null)
                 {

@@ -295,19 +295,20 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + RoutedMode.GetHashCode();
                 if (EgressCidrs != null)
                 {
-                    // List hash codes are reference based, so equal lists held in separate
-                    // instances hash differently even though Equals compares their contents.
-                    hashCode = hashCode * 59 + EgressCidrs.GetHashCode();
+                    foreach (var item in EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (IngressCidrs != null)
                 {
-                    hashCode = hashCode * 59 + IngressCidrs.GetHashCode();
+                    foreach (var item in IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (PodCidrs != null)
                 {
-                    hashCode = hashCode * 59 + PodCidrs.GetHashCode();
+                    foreach (var item in PodCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

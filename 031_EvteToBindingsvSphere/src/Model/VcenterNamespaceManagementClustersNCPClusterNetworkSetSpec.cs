@@ -180,19 +180,20 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (PodCidrs != null)
                 {
-                    // This uses the list's reference hash, so two instances that are equal by
-                    // contents can still hash differently.
-                    hashCode = hashCode * 59 + PodCidrs.GetHashCode();
+                    foreach (var item in PodCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (EgressCidrs != null)
                 {
-                    hashCode = hashCode * 59 + EgressCidrs.GetHashCode();
+                    foreach (var item in EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (IngressCidrs != null)
                 {
-                    hashCode = hashCode * 59 + IngressCidrs.GetHashCode();
+                    foreach (var item in IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (DefaultIngressTlsCertificate != null)

@@ -188,13 +188,16 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.PodCidrs != null)
-                    hashCode = hashCode * 59 + this.PodCidrs.GetHashCode();
+                    foreach (var item in this.PodCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EgressCidrs != null)
-                    hashCode = hashCode * 59 + this.EgressCidrs.GetHashCode();
+                    foreach (var item in this.EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultIngressTlsPrivateKey != null)
                     hashCode = hashCode * 59 + this.DefaultIngressTlsPrivateKey.GetHashCode();
                 if (this.IngressCidrs != null)
-                    hashCode = hashCode * 59 + this.IngressCidrs.GetHashCode();
+                    foreach (var item in this.IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultIngressTlsCertificate != null)
                     hashCode = hashCode * 59 + this.DefaultIngressTlsCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -482,10 +482,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 var hashCode = 41;
-                // Lists contribute List<T>.GetHashCode(), which depends on the list instance
-                // rather than its elements, while Equals compares elements with SequenceEqual.
                 if (this.WorkloadNtpServers != null)
-                    hashCode = hashCode * 59 + this.WorkloadNtpServers.GetHashCode();
+                    foreach (var item in this.WorkloadNtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TlsEndpointCertificate != null)
                     hashCode = hashCode * 59 + this.TlsEndpointCertificate.GetHashCode();
                 if (this.DefaultImageRegistry != null)
@@ -493,7 +492,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.FloatingIP != null)
                     hashCode = hashCode * 59 + this.FloatingIP.GetHashCode();
                 if (this.MasterDNS != null)
-                    hashCode = hashCode * 59 + this.MasterDNS.GetHashCode();
+                    foreach (var item in this.MasterDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NcpClusterNetworkSpec != null)
                     hashCode = hashCode * 59 + this.NcpClusterNetworkSpec.GetHashCode();
                 // Count is a nullable long and is folded in even when it has no value, because the
@@ -501,18 +501,21 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // hash by 59, while null reference fields skip the step entirely.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.MasterDNSNames != null)
-                    hashCode = hashCode * 59 + this.MasterDNSNames.GetHashCode();
+                    foreach (var item in this.MasterDNSNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultImageRepository != null)
                     hashCode = hashCode * 59 + this.DefaultImageRepository.GetHashCode();
                 hashCode = hashCode * 59 + this.MaxConcurrentDNSForwards.GetHashCode();
                 if (this.MasterStoragePolicy != null)
                     hashCode = hashCode * 59 + this.MasterStoragePolicy.GetHashCode();
                 if (this.MasterNTPServers != null)
-                    hashCode = hashCode * 59 + this.MasterNTPServers.GetHashCode();
+                    foreach (var item in this.MasterNTPServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EphemeralStoragePolicy != null)
                     hashCode = hashCode * 59 + this.EphemeralStoragePolicy.GetHashCode();
                 if (this.WorkerDNS != null)
-                    hashCode = hashCode * 59 + this.WorkerDNS.GetHashCode();
+                    foreach (var item in this.WorkerDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupervisorPrimaryWorkloadNetwork != null)
                     hashCode = hashCode * 59 + this.SupervisorPrimaryWorkloadNetwork.GetHashCode();
                 hashCode = hashCode * 59 + this.SupervisorServicesEnabled.GetHashCode();
@@ -525,7 +528,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ClusterProxyConfig.GetHashCode();
                 hashCode = hashCode * 59 + this.EnableNamespaceApiFairness.GetHashCode();
                 if (this.ContentLibraries != null)
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultKubernetesServiceContentLibrary != null)
                     hashCode = hashCode * 59 + this.DefaultKubernetesServiceContentLibrary.GetHashCode();
                 if (this.LoginBanner != null)
@@ -539,7 +543,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.CnsFileConfig != null)
                     hashCode = hashCode * 59 + this.CnsFileConfig.GetHashCode();
                 if (this.MasterDNSSearchDomains != null)
-                    hashCode = hashCode * 59 + this.MasterDNSSearchDomains.GetHashCode();
+                    foreach (var item in this.MasterDNSSearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here builds and caches the ExpandoObject on first
                 // use, so hashing changes the cached state of an instance that had unknown fields.
                 if (this.AdditionalProperties != null)

@@ -129,8 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // 41.
             int hashCode = 41;
             if (this.DefaultPrivateCidrs != null) {
-               // The list's own GetHashCode is used here, not a hash over its elements.
-               hashCode = (hashCode * 59) + this.DefaultPrivateCidrs.GetHashCode();
+               foreach (var item in this.DefaultPrivateCidrs)
+                   hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -113,7 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // the list's hash.
             int hashCode = 41;
             if (this.DefaultPrivateCidrs != null) {
-               hashCode = (hashCode * 59) + this.DefaultPrivateCidrs.GetHashCode();
+               foreach (var item in this.DefaultPrivateCidrs)
+                   hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -149,10 +149,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hash = 41;
                 if (this.NsxProjectInfo != null)
                     hash = hash * 59 + this.NsxProjectInfo.GetHashCode();
-                // This uses the List reference hash, not a hash of its items, so two configs that
-                // are equal by SequenceEqual can hash differently.
                 if (this.DefaultPrivateCidrs != null)
-                    hash = hash * 59 + this.DefaultPrivateCidrs.GetHashCode();
+                    foreach (var item in this.DefaultPrivateCidrs)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VpcConnectivityProfileInfo != null)
                     hash = hash * 59 + this.VpcConnectivityProfileInfo.GetHashCode();
                 // AdditionalProperties also gives a reference hash, and reading it here fills the

@@ -185,8 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.AutoCreated.GetHashCode();
                 if (this.DefaultPrivateCidrs != null)
                 {
-                    // This uses the list object's own GetHashCode, not a hash of each element.
-                    hashCode = (hashCode * 59) + this.DefaultPrivateCidrs.GetHashCode();
+                    foreach (var item in this.DefaultPrivateCidrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NsxProject != null)
                 {

@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.NetworkList != null)
                 {
                     // This uses the list instance's own hash, not the hashes of its elements.
-                    hashCode = (hashCode * 59) + this.NetworkList.GetHashCode();
+                    foreach (var item in this.NetworkList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.IncompatibilityReasons != null)
                 {
-                    // List hash is by reference, so two instances that are Equal by content
-                    // usually hash differently, which breaks dictionary and set lookup.
-                    hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.Compatible.GetHashCode();
                 if (this.NetworkProvider != null)
@@ -132,7 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.CompatibleNetworks != null)
                 {
-                    hashCode = (hashCode * 59) + this.CompatibleNetworks.GetHashCode();
+                    foreach (var item in this.CompatibleNetworks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DistributedSwitch != null)
                 {

@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
          
             if (this.IncompatibilityReasons != null)
             { 
-                hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+                foreach (var item in this.IncompatibilityReasons)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
          
             if (this.DisplayName != null)

@@ -191,10 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Values != null)
                 {
-                    // List.GetHashCode is based on the reference, not the contents. Two equal
-                    // instances holding distinct but identical lists therefore usually get
-                    // different hash codes.
-                    hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Key != null)

@@ -140,9 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Items != null)
                 {
-                    // This hash is based on the list reference, so equal instances holding
-                    // separate lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -103,7 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Match != null) {
-                    hashCode = hashCode * 59 + this.Match.GetHashCode();
+                    foreach (var item in this.Match)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Workload != null) {
                     hashCode = hashCode * 59 + this.Workload.GetHashCode();

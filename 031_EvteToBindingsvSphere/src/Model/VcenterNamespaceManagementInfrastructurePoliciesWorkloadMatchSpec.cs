@@ -122,15 +122,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41, factor 59, null fields skipped. Labels hashes the list reference, not its
-            // elements, so lists equal under SequenceEqual usually hash differently.
+            // Seed 41, factor 59, null fields skipped.
             int hashCode = 41;
                 if (this.Guest != null)
                     hashCode = hashCode * 59 + this.Guest.GetHashCode();
                 if (this.Kind != null)
                     hashCode = hashCode * 59 + this.Kind.GetHashCode();
                 if (this.Labels != null)
-                    hashCode = hashCode * 59 + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

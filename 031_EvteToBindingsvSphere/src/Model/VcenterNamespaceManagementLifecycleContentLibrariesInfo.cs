@@ -140,11 +140,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This uses List.GetHashCode, which is reference-based. Two Info objects with
-                // equal message sequences but different list instances are Equals-equal yet
-                // usually hash differently.
                 if (this.Messages != null)
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // This delegates to the spec's hash. When Library is a JSON wrapper, it is the
                 // wrapper's string hash.
                 if (this.Library != null)

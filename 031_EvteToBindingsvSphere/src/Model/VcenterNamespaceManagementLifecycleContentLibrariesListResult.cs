@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Libraries != null)
             {
-                // The list hash is the reference hash of the List, so equal instances with
-                // distinct list objects can get different hash codes.
-                hashCode = hashCode * 59 + Libraries.GetHashCode();
+                foreach (var item in Libraries)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.AddressRanges != null)
-                    hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AviConfigCreateSpec != null)
                     hashCode = hashCode * 59 + this.AviConfigCreateSpec.GetHashCode();
                 if (this.Provider != null)

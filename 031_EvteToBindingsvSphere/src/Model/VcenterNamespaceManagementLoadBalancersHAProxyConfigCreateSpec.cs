@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // Multiplying by 59 is allowed to overflow; the Servers list adds its reference hash,
-            // not one built from its contents.
             unchecked
             {
                 int hashCode = 41;
@@ -166,7 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two equal specs with
-                // distinct but equal lists can hash differently.
                 if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;
@@ -586,9 +585,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.CertificateAuthorityChain.GetHashCode();
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
-                // This uses the list's reference hash, not its contents.
                 if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

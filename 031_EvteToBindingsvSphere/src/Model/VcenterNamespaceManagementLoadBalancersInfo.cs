@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, not its contents, so lists that compare equal by
-                // sequence may still hash differently.
                 if (AddressRanges != null)
-                    hashCode = hashCode * 59 + AddressRanges.GetHashCode();
+                    foreach (var item in AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AviInfo != null)
                     hashCode = hashCode * 59 + AviInfo.GetHashCode();
                 if (HaProxyInfo != null)

@@ -181,9 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AddressRanges != null)
                 {
-                    // List.GetHashCode is per instance, so two equal specs holding different but
-                    // equal lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AviConfigSetSpec != null)
                 {

@@ -177,9 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AddressRanges != null)
                 {
-                    // Hashes the list instance, not its contents, so equal specs may hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -209,10 +209,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Provider.GetHashCode();
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // This is the list's reference hash, not one built from its elements, so two lists
-                // that SequenceEqual treats as equal can still hash differently.
                 if (this.LoadBalancerAddressRanges != null)
-                    hashCode = hashCode * 59 + this.LoadBalancerAddressRanges.GetHashCode();
+                    foreach (var item in this.LoadBalancerAddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxAdvanced != null)
                     hashCode = hashCode * 59 + this.NsxAdvanced.GetHashCode();
                 if (this.Nsx != null)

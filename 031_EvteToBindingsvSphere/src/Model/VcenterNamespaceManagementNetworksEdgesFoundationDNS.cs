@@ -135,12 +135,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
 
-                // These are the lists' reference hashes, so equal instances built from separate
-                // lists usually hash differently.
                 if (this.SearchDomains != null)
-                    hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                    foreach (var item in this.SearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Servers != null)
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

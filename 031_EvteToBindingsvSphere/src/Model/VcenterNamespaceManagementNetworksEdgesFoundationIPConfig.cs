@@ -147,7 +147,8 @@ namespace EvteTo.Bindings.vSphere.Model
                                         if (this.Gateway != null)
                                                 hashCode = hashCode * 59 + this.Gateway.GetHashCode();
                                         if (this.IpRanges != null)
-                                                hashCode = hashCode * 59 + this.IpRanges.GetHashCode();
+                                                foreach (var item in this.IpRanges)
+                                                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                         if (this.AdditionalProperties != null)
                                                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                         }

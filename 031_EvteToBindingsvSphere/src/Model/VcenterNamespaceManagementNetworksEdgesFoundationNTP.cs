@@ -126,7 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         unchecked
                         {
                                         if (this.Servers != null)
-                                                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                                                foreach (var item in this.Servers)
+                                                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                         if (this.AdditionalProperties != null)
                                                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                         }

@@ -155,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Personas (type List<string>)
             if (this.Personas != null)
             {
-                // The list contributes its reference hash rather than a hash of its items, so two
-                // instances that Equals treats as equal usually hash differently.
-                hashCode = hashCode * 59 + this.Personas.GetHashCode();
+                foreach (var item in this.Personas)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // Network (type VcenterNamespaceManagementNetworksEdgesFoundationNetwork)
             if (this.Network != null)

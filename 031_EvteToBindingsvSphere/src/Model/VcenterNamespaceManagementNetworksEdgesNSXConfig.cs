@@ -186,10 +186,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // This hashes the list's identity and not its items, so two lists with equal
-                // elements, which Equals treats as equal, usually produce different hash codes.
                 if (this.EgressIPRanges != null)
-                    hashCode = hashCode * 59 + this.EgressIPRanges.GetHashCode();
+                    foreach (var item in this.EgressIPRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgeClusterID != null)
                     hashCode = hashCode * 59 + this.EdgeClusterID.GetHashCode();
                 if (this.RoutingMode != null)

@@ -139,10 +139,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 
-                // The list's own GetHashCode is reference-based, so two configs with equal
-                // interfaces usually hash differently even when Equals returns true.
                 if (this.Interfaces != null) {
-                    hashCode = (hashCode * 59) + this.Interfaces.GetHashCode();
+                    foreach (var item in this.Interfaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Any null member is skipped, so it adds nothing to the hash.
                 if (NetworkServices != null) {

@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 
                 if (this.Ranges != null) {
-                    // Reference-based list hash, so equal assignments can give different hash
-                    // codes.
-                    hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Assignee != null) {
                     hashCode = (hashCode * 59) + this.Assignee.GetHashCode();

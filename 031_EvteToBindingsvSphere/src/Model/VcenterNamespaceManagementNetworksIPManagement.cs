@@ -129,7 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.IpAssignments != null)
-                    hash = hash * 59 + this.IpAssignments.GetHashCode();
+                    foreach (var item in this.IpAssignments)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null bool? hashes to zero, so no null check is needed here.
                 hash = hash * 59 + this.DhcpEnabled.GetHashCode();
                 if (this.GatewayAddress != null)

@@ -179,8 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Namespaces != null)
                 {
-                    // This is the list's own GetHashCode, not a hash of its elements.
-                    hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                    foreach (var item in this.Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VsphereNetwork != null)
                 {

@@ -138,8 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AvailableIPRanges != null)
                 {
-                    // This is the list reference's hash, not a hash built from its ranges.
-                    hashCode = (hashCode * 59) + this.AvailableIPRanges.GetHashCode();
+                    foreach (var item in this.AvailableIPRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

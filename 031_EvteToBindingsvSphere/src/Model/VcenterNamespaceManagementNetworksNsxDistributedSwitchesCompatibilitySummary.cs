@@ -149,7 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // of adding zero, so field order changes the result.
                 int hashCode = 41;
                 if (this.IncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DistributedSwitch != null)
                     hashCode = hashCode * 59 + this.DistributedSwitch.GetHashCode();
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();

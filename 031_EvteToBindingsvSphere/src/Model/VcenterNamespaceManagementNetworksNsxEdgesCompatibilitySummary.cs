@@ -145,9 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = (hashCode * 59) + this.EdgeCluster.GetHashCode();
         }
         if (this.IncompatibilityReasons != null) {
-          // A List does not override GetHashCode, so this hash depends on the list instance, not
-          // its items.
-          hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+          foreach (var item in this.IncompatibilityReasons)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         hashCode = (hashCode * 59) + this.Compatible.GetHashCode();
         if (this.Name != null) {

@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.EdgeCluster != null)
                     hashCode = hashCode * 59 + this.EdgeCluster.GetHashCode();
                 if (this.IncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Compatible is hashed even when null, since a null bool? hashes to zero.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.Name != null)

@@ -221,21 +221,24 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 // Both counts are always mixed in, since a long value is never null.
                 hashCode = hashCode * 59 + this.AvailableIPCount.GetHashCode();
-                // The lists hash by reference, so lists that are equal under SequenceEqual can
-                // still give different hashes.
                 if (this.Ranges != null)
-                    hashCode = hashCode * 59 + this.Ranges.GetHashCode();
+                    foreach (var item in this.Ranges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RangeUsages != null)
-                    hashCode = hashCode * 59 + this.RangeUsages.GetHashCode();
+                    foreach (var item in this.RangeUsages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CidrUsages != null)
-                    hashCode = hashCode * 59 + this.CidrUsages.GetHashCode();
+                    foreach (var item in this.CidrUsages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AvailableIPRanges != null)
-                    hashCode = hashCode * 59 + this.AvailableIPRanges.GetHashCode();
+                    foreach (var item in this.AvailableIPRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 hashCode = hashCode * 59 + this.UsedIPCount.GetHashCode();
                 if (this.Cidrs != null)
-                    hashCode = hashCode * 59 + this.Cidrs.GetHashCode();
+                    foreach (var item in this.Cidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

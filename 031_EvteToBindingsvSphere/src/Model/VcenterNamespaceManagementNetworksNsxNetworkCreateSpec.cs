@@ -187,10 +187,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
 					if (this.NamespaceNetworkCidrs != null)
 					{
-						// This hashes the list reference, not its items. Two specs that are equal
-						// by SequenceEqual but hold different list instances can give different
-						// hash codes.
-						hashCode = (hashCode * 59) + this.NamespaceNetworkCidrs.GetHashCode();
+						foreach (var item in this.NamespaceNetworkCidrs)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					// Nullable types return 0 as the hash of null, so no null check is needed
 					// here, unlike the reference-typed fields.
@@ -201,7 +199,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 					}
 					if (this.EgressCidrs != null)
 					{
-						hashCode = (hashCode * 59) + this.EgressCidrs.GetHashCode();
+						foreach (var item in this.EgressCidrs)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					if (this.LoadBalancerSize != null)
 					{
@@ -209,7 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 					}
 					if (this.IngressCidrs != null)
 					{
-						hashCode = (hashCode * 59) + this.IngressCidrs.GetHashCode();
+						foreach (var item in this.IngressCidrs)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					hashCode = (hashCode * 59) + this.SubnetPrefixLength.GetHashCode();
 					// The extension object is hashed by reference, consistent with the reference

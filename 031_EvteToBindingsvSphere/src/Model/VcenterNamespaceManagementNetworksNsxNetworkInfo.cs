@@ -192,20 +192,21 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Start from 41 and multiply by 59 for each member; for example, one member with
                 // hash 7 gives 41 * 59 + 7 = 2426.
                 int hashCode = 41;
-                // List hashes are by reference, so two lists that are equal item by item can still
-                // give different hash codes.
                 if (this.NamespaceNetworkCidrs != null)
-                    hashCode = hashCode * 59 + this.NamespaceNetworkCidrs.GetHashCode();
+                    foreach (var item in this.NamespaceNetworkCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null nullable hashes to 0, so no null check is needed here.
                 hashCode = hashCode * 59 + this.RoutedMode.GetHashCode();
                 if (this.NsxTier0Gateway != null)
                     hashCode = hashCode * 59 + this.NsxTier0Gateway.GetHashCode();
                 if (this.EgressCidrs != null)
-                    hashCode = hashCode * 59 + this.EgressCidrs.GetHashCode();
+                    foreach (var item in this.EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LoadBalancerSize != null)
                     hashCode = hashCode * 59 + this.LoadBalancerSize.GetHashCode();
                 if (this.IngressCidrs != null)
-                    hashCode = hashCode * 59 + this.IngressCidrs.GetHashCode();
+                    foreach (var item in this.IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SubnetPrefixLength.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

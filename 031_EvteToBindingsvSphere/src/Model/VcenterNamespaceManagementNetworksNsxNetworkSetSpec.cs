@@ -142,14 +142,15 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes are by reference and do not reflect the items; missing lists add
-                // nothing, so the hash with no members is 41.
                 if (this.IngressCidrs != null)
-                    hashCode = hashCode * 59 + this.IngressCidrs.GetHashCode();
+                    foreach (var item in this.IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EgressCidrs != null)
-                    hashCode = hashCode * 59 + this.EgressCidrs.GetHashCode();
+                    foreach (var item in this.EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NamespaceNetworkCidrs != null)
-                    hashCode = hashCode * 59 + this.NamespaceNetworkCidrs.GetHashCode();
+                    foreach (var item in this.NamespaceNetworkCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

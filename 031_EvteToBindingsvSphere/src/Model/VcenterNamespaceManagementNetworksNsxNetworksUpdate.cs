@@ -178,13 +178,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Start from 41 and fold in each non-null field as hash * 59 + fieldHash. With all
                 // fields null the result is 41.
                 int hashCode = 41;
-                // The list's own GetHashCode is used, not a hash over its elements.
                 if (this.IngressCidrs != null)
-                    hashCode = hashCode * 59 + this.IngressCidrs.GetHashCode();
+                    foreach (var item in this.IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EgressCidrs != null)
-                    hashCode = hashCode * 59 + this.EgressCidrs.GetHashCode();
+                    foreach (var item in this.EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NamespaceNetworkCidrs != null)
-                    hashCode = hashCode * 59 + this.NamespaceNetworkCidrs.GetHashCode();
+                    foreach (var item in this.NamespaceNetworkCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -197,7 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Project != null)
                     hashCode = hashCode * 59 + this.Project.GetHashCode();
                 if (this.IncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Compatible always contributes, since a bool cannot be null. This line is not
                     // governed by the null check above it.
                     hashCode = hashCode * 59 + this.Compatible.GetHashCode();

@@ -227,9 +227,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.NsxPath != null)
                     hashCode = hashCode * 59 + this.NsxPath.GetHashCode();
                 if (this.ExternalIPBlocks != null)
-                    hashCode = hashCode * 59 + this.ExternalIPBlocks.GetHashCode();
+                    foreach (var item in this.ExternalIPBlocks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PrivateTGWIPBlocks != null)
-                    hashCode = hashCode * 59 + this.PrivateTGWIPBlocks.GetHashCode();
+                    foreach (var item in this.PrivateTGWIPBlocks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Description != null)

@@ -125,7 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // add its hash. With both fields null the result stays 41.
                 int hashCode = 41;
                 if (this.Profiles != null)
-                    hashCode = hashCode * 59 + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.IncompatibilityReasons != null)
-                    hashCode = hashCode * 59 + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Compatible is a non-nullable bool and is always mixed in, unlike the
                 // null-guarded reference members.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();

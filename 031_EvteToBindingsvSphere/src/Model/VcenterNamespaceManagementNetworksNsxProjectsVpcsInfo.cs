@@ -184,10 +184,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 if (this.VpcConnectivityProfile != null)
                     hashCode = hashCode * 59 + this.VpcConnectivityProfile.GetHashCode();
-                // List<string> hashes by reference, so two instances that Equals treats as equal
-                // can still hash differently.
                 if (this.PrivateIps != null)
-                    hashCode = hashCode * 59 + this.PrivateIps.GetHashCode();
+                    foreach (var item in this.PrivateIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxPath != null)
                     hashCode = hashCode * 59 + this.NsxPath.GetHashCode();
                 if (this.Name != null)

@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list is hashed by reference, not by its items, so equal results may hash
-                // differently.
                 if (this.Vpcs != null)
-                    hashCode = hashCode * 59 + this.Vpcs.GetHashCode();
+                    foreach (var item in this.Vpcs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

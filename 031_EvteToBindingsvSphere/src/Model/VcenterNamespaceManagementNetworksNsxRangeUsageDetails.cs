@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list contributes its reference hash, not its contents.
                 if (this.AvailableIPRanges != null)
-                    hashCode = hashCode * 59 + this.AvailableIPRanges.GetHashCode();
+                    foreach (var item in this.AvailableIPRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpRange != null)
                     hashCode = hashCode * 59 + this.IpRange.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -117,12 +117,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.SearchDomains != null) {
-                    // List hash codes are by reference, so lists equal by SequenceEqual can still
-                    // give different hash codes.
-                    hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                    foreach (var item in this.SearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Servers != null) {
-                    hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -150,10 +150,9 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         int hashCode = 41;
         if (this.Gateway != null)
           hashCode = hashCode * 59 + this.Gateway.GetHashCode();
-        // The list's own hash is reference based while Equals uses SequenceEqual, so two equal
-        // specs with different list instances can hash differently.
         if (this.AddressRanges != null)
-          hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+          foreach (var item in this.AddressRanges)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Portgroup != null)
           hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
         if (this.SubnetMask != null)
@@ -438,10 +437,9 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         int hashCode = 41;
         if (this.Gateway != null)
           hashCode = hashCode * 59 + this.Gateway.GetHashCode();
-        // The list's own hash is reference based while Equals uses SequenceEqual, so two equal
-        // specs with different list instances can hash differently.
         if (this.AddressRanges != null)
-          hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+          foreach (var item in this.AddressRanges)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Portgroup != null)
           hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
         if (this.SubnetMask != null)

@@ -167,10 +167,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // is skipped rather than adding zero, so with every property null the result stays
                 // 41.
                 int hashCode = 41;
-                // This is the list's reference hash, not a hash of its contents, so two lists that
-                // SequenceEqual treats as equal usually hash differently.
                 if (this.AddressRanges != null)
-                    hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Portgroup != null)
                     hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
                 if (this.SubnetMask != null)

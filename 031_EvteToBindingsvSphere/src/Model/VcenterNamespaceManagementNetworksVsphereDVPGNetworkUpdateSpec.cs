@@ -178,10 +178,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Start at 41 and fold in each non-null property as hash * 59 + h. With only Mode
                 // set the result is 41 * 59 + Mode's hash.
                 int hashCode = 41;
-                // This is the list's reference hash, not a hash of its contents, so lists that
-                // SequenceEqual treats as equal usually hash differently.
                 if (this.AddressRanges != null)
-                    hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Portgroup != null)
                     hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
                 if (this.SubnetMask != null)

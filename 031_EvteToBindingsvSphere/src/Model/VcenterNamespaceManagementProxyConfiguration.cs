@@ -186,9 +186,8 @@ namespace EvteTo.Bindings.vSphere.Model
                  
                  if (this.NoProxyConfig != null)
                  {
-                    // The list is hashed by reference, so two lists that are equal under
-                    // SequenceEqual usually give different hashes.
-                    hashCode = (hashCode * 59) + this.NoProxyConfig.GetHashCode();
+                    foreach (var item in this.NoProxyConfig)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  }
                  
                  if (this.HttpsProxyConfig != null)

@@ -181,8 +181,6 @@ namespace EvteTo.Bindings.vSphere.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-             // Null reference fields are skipped; the lists are hashed by reference, so lists that
-             // compare equal usually hash differently.
              unchecked // Overflow is fine, just wrap
              {
                  int hashCode = 41;
@@ -194,12 +192,14 @@ namespace EvteTo.Bindings.vSphere.Model
                  
                  if (this.UpgradePrechecks != null)
                  {
-                    hashCode = (hashCode * 59) + this.UpgradePrechecks.GetHashCode();
+                    foreach (var item in this.UpgradePrechecks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  }
                  
                  if (this.Messages != null)
                  {
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  }
                  
                  if (this.CurrentVersion != null)
@@ -209,7 +209,8 @@ namespace EvteTo.Bindings.vSphere.Model
                  
                  if (this.AvailableVersions != null)
                  {
-                    hashCode = (hashCode * 59) + this.AvailableVersions.GetHashCode();
+                    foreach (var item in this.AvailableVersions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                  }
                  
                  // The nullable date is hashed whether or not it has a value, with 0 used when it

@@ -190,7 +190,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.CurrentVersion != null)
 					hashCode = hashCode * 59 + this.CurrentVersion.GetHashCode();
 				if (this.AvailableVersions != null)
-					hashCode = hashCode * 59 + this.AvailableVersions.GetHashCode();
+					foreach (var item in this.AvailableVersions)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// No null check is needed here: a nullable DateTime with no value hashes to 0, so
 				// it still takes part in the hash.
 				hashCode = hashCode * 59 + this.LastUpgradedDate.GetHashCode();

@@ -153,9 +153,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 2426.
                 int hashCode = 41;
                 if (Messages != null)
-                    hashCode = hashCode * 59 + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Components != null)
-                    hashCode = hashCode * 59 + Components.GetHashCode();
+                    foreach (var item in Components)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Progress != null)
                     hashCode = hashCode * 59 + Progress.GetHashCode();
                 if (DesiredVersion != null)

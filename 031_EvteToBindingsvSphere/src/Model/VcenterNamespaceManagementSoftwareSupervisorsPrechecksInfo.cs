@@ -101,10 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 int hashCode = 41;
-                // This uses the list reference's hash, so equal contents in separate lists usually
-                // give different hashes.
                 if (PrecheckResults != null)
-                    hashCode = hashCode * 59 + PrecheckResults.GetHashCode();
+                    foreach (var item in PrecheckResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

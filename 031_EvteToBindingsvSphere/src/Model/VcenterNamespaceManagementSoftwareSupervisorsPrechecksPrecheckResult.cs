@@ -165,7 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TargetVersion != null)
                     hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
                 if (this.Conditions != null)
-                    hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 
                 if (this.Supervisors != null)
-                    hashCode = hashCode * 59 + this.Supervisors.GetHashCode();
+                    foreach (var item in this.Supervisors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

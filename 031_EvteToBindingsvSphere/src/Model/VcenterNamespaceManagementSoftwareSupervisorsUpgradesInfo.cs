@@ -261,13 +261,16 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.UpgradeStatus != null)
                     hashCode = hashCode * 59 + this.UpgradeStatus.GetHashCode();
                 if (this.UpgradePrechecks != null)
-                    hashCode = hashCode * 59 + this.UpgradePrechecks.GetHashCode();
+                    foreach (var item in this.UpgradePrechecks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CurrentVersion != null)
                     hashCode = hashCode * 59 + this.CurrentVersion.GetHashCode();
                 if (this.AvailableVersions != null)
-                    hashCode = hashCode * 59 + this.AvailableVersions.GetHashCode();
+                    foreach (var item in this.AvailableVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // LastUpgradedDate has no null guard, so it always takes part. A null
                     // DateTime? hashes to 0, so a missing date still multiplies the running value
                     // by 59. With every other field null, the result is 41 * 59 * 59 = 142721.

@@ -111,11 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 // Suitable nullity checks etc, of course :)
                 int hash = 41;
-                // List<T>.GetHashCode is the reference hash. Two lists with equal items usually
-                // hash differently, even though Equals treats them as equal, so these objects are
-                // unreliable as dictionary keys.
                 if (this.Supervisors != null)
-                    hash = hash * 59 + this.Supervisors.GetHashCode();
+                    foreach (var item in this.Supervisors)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();

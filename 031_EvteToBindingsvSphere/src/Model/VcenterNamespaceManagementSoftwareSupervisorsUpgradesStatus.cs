@@ -149,13 +149,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hash codes are reference-based, so two Status objects whose lists hold
-                // equal items still hash differently. This keeps hash codes from agreeing with
-                // Equals.
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Components != null)
-                    hashCode = hashCode * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Progress != null)
                     hashCode = hashCode * 59 + this.Progress.GetHashCode();
                 if (this.DesiredVersion != null)

@@ -189,10 +189,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DesiredVersion != null)
                     hashCode = hashCode * 59 + this.DesiredVersion.GetHashCode();
 
-                // The list hash is its reference hash, not a hash of its contents, so lists that
-                // are equal by sequence can still hash differently.
                 if (this.AvailableVersions != null)
-                    hashCode = hashCode * 59 + this.AvailableVersions.GetHashCode();
+                    foreach (var item in this.AvailableVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.CurrentVersion != null)
                     hashCode = hashCode * 59 + this.CurrentVersion.GetHashCode();

@@ -251,9 +251,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.IncompatibilityReasons != null)
                 {
-                    // List hashes here come from the list reference, not its contents, so equal
-                    // lists held in different instances can give different hashes.
-                    hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null)
                 {
@@ -269,11 +268,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Capabilities != null)
                 {
-                    hashCode = (hashCode * 59) + this.Capabilities.GetHashCode();
+                    foreach (var item in this.Capabilities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ImageSourceSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.ImageSourceSpecs.GetHashCode();
+                    foreach (var item in this.ImageSourceSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 
             // Hashes the ExpandoObject reference, consistent with Equals only when both sides have

@@ -148,11 +148,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DefaultSizeIdentifier.GetHashCode();
 
 
-                // List<T>.GetHashCode is based on reference, so lists with equal elements give
-                // different hashes even when Equals returns true.
                 if (this.Sizes != null)
 
-                    hashCode = hashCode * 59 + this.Sizes.GetHashCode();
+                    foreach (var item in this.Sizes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
 

@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (Description != null)
                     hashCode = hashCode * 59 + Description.GetHashCode();
-                // The list adds its reference hash, not its contents, so equal instances holding
-                // different lists with the same items can hash differently.
                 if (ImageSourceSpecs != null)
-                    hashCode = hashCode * 59 + ImageSourceSpecs.GetHashCode();
+                    foreach (var item in ImageSourceSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

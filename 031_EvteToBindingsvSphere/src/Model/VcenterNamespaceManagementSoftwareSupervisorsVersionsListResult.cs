@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.SupervisorVersions != null)
                 {
-                    // List hash is by reference, so instances that Equals treats as equal can hash
-                    // differently.
-                    hashCode = hashCode * 59 + this.SupervisorVersions.GetHashCode();
+                    foreach (var item in this.SupervisorVersions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -148,14 +148,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The lists contribute their reference hash, not their content. Two instances that
-            // compare equal through SequenceEqual but hold different list objects will usually
-            // hash differently, so these objects are unreliable as dictionary keys.
             var hashCode = 41;
             if (this.Values != null)
-                hashCode = hashCode * 59 + this.Values.GetHashCode();
+                foreach (var item in this.Values)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.TimeStamps != null)
-                hashCode = hashCode * 59 + this.TimeStamps.GetHashCode();
+                foreach (var item in this.TimeStamps)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Counter != null)
                 hashCode = hashCode * 59 + this.Counter.GetHashCode();
             // Reading the property triggers the lazy extension-data conversion.

@@ -125,10 +125,8 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
                 int hashCode = 41;
                 if (this.Zones != null)
                 {
-                    // The list's own hash is a reference hash, so equal lists with different
-                    // instances give different hash codes; the constants 41 and 59 just mix the
-                    // parts.
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -134,9 +134,8 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
                 int hashCode = 41;
                 if (this.Datastores != null)
                 {
-                    // List.GetHashCode is a reference hash, so two items that are equal under
-                    // Equals can still hash differently.
-                    hashCode = (hashCode * 59) + this.Datastores.GetHashCode();
+                    foreach (var item in this.Datastores)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Zone != null)
                 {

@@ -198,16 +198,16 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Items != null)
                 {
-                    // Uses the list's reference hash, not its contents, so two instances that
-                    // Equals reports equal can still hash differently.
-                    hashCode = (hashCode * 59) + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Compatible is a non-nullable bool, so it always contributes, unlike the
                 // reference members that are skipped when null.
                 hashCode = (hashCode * 59) + this.Compatible.GetHashCode();
                 if (this.IncompatibilityReasons != null)
                 {
-                    hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Profile != null)
                 {

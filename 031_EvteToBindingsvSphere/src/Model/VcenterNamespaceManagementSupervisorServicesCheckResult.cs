@@ -176,14 +176,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             int hashCode = 41;
                     if (this.ContentType != null)
                     hashCode = hashCode * 59 + this.ContentType.GetHashCode();
-                    // A List hash is reference based, so results whose lists are equal under
-                    // SequenceEqual can still hash differently.
                     if (this.WarningMessages != null)
-                    hashCode = hashCode * 59 + this.WarningMessages.GetHashCode();
+                    foreach (var item in this.WarningMessages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.CarvelAppsCheckResult != null)
                     hashCode = hashCode * 59 + this.CarvelAppsCheckResult.GetHashCode();
                     if (this.ErrorMessages != null)
-                    hashCode = hashCode * 59 + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.VsphereAppsCheckResult != null)
                     hashCode = hashCode * 59 + this.VsphereAppsCheckResult.GetHashCode();
                     if (this.Status != null)

@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
                 int hashCode = 41;
                 if (this.ServiceConfig != null) {
-                    // The dictionary hash is by reference. Two equal specs with separate
-                    // dictionary instances will usually hash differently.
-                    hashCode = hashCode * 59 + this.ServiceConfig.GetHashCode();
+                    foreach (var item in this.ServiceConfig)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.Version != null) {
                     hashCode = hashCode * 59 + this.Version.GetHashCode();

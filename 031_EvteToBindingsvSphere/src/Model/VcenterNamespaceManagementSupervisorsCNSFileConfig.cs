@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, not its contents, so equal lists with different
-                // instances give different hashes.
                 if (this.VsanClusters != null)
-                    hashCode = hashCode * 59 + this.VsanClusters.GetHashCode();
+                    foreach (var item in this.VsanClusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -147,10 +147,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, so instances with equal message lists can still
-                // hash differently.
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null fields are skipped rather than mixed in, so a null and an absent field hash
                 // the same.
                 if (this.Name != null)

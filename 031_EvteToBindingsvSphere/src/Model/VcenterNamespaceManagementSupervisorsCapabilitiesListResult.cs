@@ -129,11 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List.GetHashCode is a reference hash, so two results with equal capability
-                // sequences from different lists usually hash differently even though Equals calls
-                // them equal.
                 if (this.Capabilities != null)
-                    hashCode = hashCode * 59 + this.Capabilities.GetHashCode();
+                    foreach (var item in this.Capabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.Supervisor != null)

@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.SupportedKeySizes != null)
-                    hashCode = hashCode * 59 + this.SupportedKeySizes.GetHashCode();
+                    foreach (var item in this.SupportedKeySizes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CurrentKeySize != null)
                     hashCode = hashCode * 59 + this.CurrentKeySize.GetHashCode();
                 if (this.AdditionalProperties != null)

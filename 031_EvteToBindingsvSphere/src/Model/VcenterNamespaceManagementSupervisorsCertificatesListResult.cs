@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hashCode = 41;
 				if (this.Certificates != null)
 				{
-					hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+					foreach (var item in this.Certificates)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if(this.AdditionalProperties != null)
 				{

@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = (hashCode * 59) + this.Reason.GetHashCode();
 				if (this.Description != null)
 					hashCode = (hashCode * 59) + this.Description.GetHashCode();
-				// This is the list's reference hash, not one built from its items, so two
-				// instances that are equal by SequenceEqual can still hash differently.
 				if (this.Messages != null)
-					hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+					foreach (var item in this.Messages)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.Type != null)
 					hashCode = (hashCode * 59) + this.Type.GetHashCode();
 				if (this.Status != null)

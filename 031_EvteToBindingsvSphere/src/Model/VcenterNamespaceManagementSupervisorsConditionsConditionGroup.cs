@@ -176,10 +176,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hashCode = 41;
 				if (this.Type != null)
 					hashCode = (hashCode * 59) + this.Type.GetHashCode();
-				// This hashes the list reference, so groups that are equal by SequenceEqual may
-				// still get different hashes.
 				if (this.Conditions != null)
-					hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+					foreach (var item in this.Conditions)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.Description != null)
 					hashCode = (hashCode * 59) + this.Description.GetHashCode();
 				if (this.Status != null)

@@ -159,9 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.SupervisorServices != null)
                 {
-                    // List<string> does not override GetHashCode, so this value depends on the
-                    // list instance, not its contents.
-                    hashCode = (hashCode * 59) + this.SupervisorServices.GetHashCode();
+                    foreach (var item in this.SupervisorServices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ContentLibrary != null)
                 {

@@ -143,13 +143,13 @@ namespace EvteTo.Bindings.vSphere.Model
             
             int hashCode = 41;
 
-            // This is the list's reference hash, not a hash of its contents, so two lists that
-            // SequenceEqual treats as equal usually hash differently.
             if (SearchDomains != null)
-                hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                foreach (var item in this.SearchDomains)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (Servers != null)
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             // Reference hash of the cached ExpandoObject, matching the reference comparison done
             // in Equals.

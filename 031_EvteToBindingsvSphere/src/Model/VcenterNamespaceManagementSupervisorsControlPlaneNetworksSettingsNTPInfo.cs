@@ -117,7 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Null members are skipped rather than hashed, so an empty instance hashes to 41.
             if (this.Servers != null)
             {
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

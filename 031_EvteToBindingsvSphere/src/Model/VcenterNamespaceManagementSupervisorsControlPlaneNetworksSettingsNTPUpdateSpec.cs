@@ -129,11 +129,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null list adds nothing, so null and missing contribute identically.
             if (this.ServersToAdd != null)
             {
-                hashCode = hashCode * 59 + this.ServersToAdd.GetHashCode();
+                foreach (var item in this.ServersToAdd)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ServersToRemove != null)
             {
-                hashCode = hashCode * 59 + this.ServersToRemove.GetHashCode();
+                foreach (var item in this.ServersToRemove)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.PortGroups != null)
             {
-                hashCode = hashCode * 59 + this.PortGroups.GetHashCode();
+                foreach (var item in this.PortGroups)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Dns != null)
             {

@@ -134,9 +134,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Ntp != null)
                     hashCode = hashCode * 59 + this.Ntp.GetHashCode();
                 if (this.PortGroupsToAdd != null)
-                    hashCode = hashCode * 59 + this.PortGroupsToAdd.GetHashCode();
+                    foreach (var item in this.PortGroupsToAdd)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PortGroupsToRemove != null)
-                    hashCode = hashCode * 59 + this.PortGroupsToRemove.GetHashCode();
+                    foreach (var item in this.PortGroupsToRemove)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Dns != null)
                     hashCode = hashCode * 59 + this.Dns.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -168,16 +168,20 @@ namespace  EvteTo.Bindings.vSphere.Model
                 // Null members are skipped, so they leave the running value unchanged rather than
                 // adding zero after a multiply.
                 if (this.SearchDomainsToAdd != null)
-                    hashCode = hashCode * 59 + this.SearchDomainsToAdd.GetHashCode();
+                    foreach (var item in this.SearchDomainsToAdd)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.ServersToAdd != null)
-                    hashCode = hashCode * 59 + this.ServersToAdd.GetHashCode();
+                    foreach (var item in this.ServersToAdd)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.SearchDomainsToRemove != null)
-                    hashCode = hashCode * 59 + this.SearchDomainsToRemove.GetHashCode();
+                    foreach (var item in this.SearchDomainsToRemove)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.ServersToRemove != null)
-                    hashCode = hashCode * 59 + this.ServersToRemove.GetHashCode();
+                    foreach (var item in this.ServersToRemove)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -313,9 +313,8 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult : 
     public override int GetHashCode() {
         int hashCode = 41;
         if (Modules != null) {
-            // List.GetHashCode is the reference hash, so two lists with equal contents usually
-            // give different hashes.
-            hashCode = hashCode * 59 + Modules.GetHashCode();
+            foreach (var item in Modules)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (AdditionalProperties != null) {
             hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

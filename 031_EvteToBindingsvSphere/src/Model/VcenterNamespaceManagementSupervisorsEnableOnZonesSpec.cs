@@ -157,9 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // nameHash, wrapping on overflow.
                 int hashCode = 41;
                 if (this.Zones != null) {
-                    // List hash is by reference while Equals compares by content. Two equal specs
-                    // with separate Zones lists can therefore hash differently.
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Name != null) {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();

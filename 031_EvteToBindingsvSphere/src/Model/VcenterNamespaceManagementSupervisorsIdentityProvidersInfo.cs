@@ -327,10 +327,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalScopes != null)
                 {
-                    // Uses the list's reference hash, not a hash of its contents. Two lists that
-                    // Equals treats as equal usually hash differently, so these objects do not
-                    // work reliably as dictionary keys or set members.
-                    hashCode = (hashCode * 59) + this.AdditionalScopes.GetHashCode();
+                    foreach (var item in this.AdditionalScopes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Prefix != null)
                 {
@@ -345,7 +343,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.AllowCredentialsExchange.GetHashCode();
                 if (this.ExtraClaims != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExtraClaims.GetHashCode();
+                    foreach (var item in this.ExtraClaims)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ClientID != null)
                 {
@@ -362,7 +361,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalAuthorizeParameters != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalAuthorizeParameters.GetHashCode();
+                    foreach (var item in this.AdditionalAuthorizeParameters)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.DisplayName != null)
                 {

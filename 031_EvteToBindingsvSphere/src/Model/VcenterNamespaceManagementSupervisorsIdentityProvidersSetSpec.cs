@@ -254,7 +254,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     // Null reference members are skipped rather than hashed, so a null member adds
                     // nothing to the hash.
                     if (AdditionalAuthorizeParameters != null)
-                    hash = hash * 59 + AdditionalAuthorizeParameters.GetHashCode();
+                    foreach (var item in AdditionalAuthorizeParameters)
+                        hash = hash * 59 + item.GetHashCode();
                     // The nullable bool is hashed even when null. A null bool? hashes to 0, so it
                     // still multiplies hash by 59.
                     hash = hash * 59 + AllowCredentialsExchange.GetHashCode();
@@ -265,14 +266,16 @@ namespace EvteTo.Bindings.vSphere.Model {
                     if (ClientSecret != null)
                     hash = hash * 59 + ClientSecret.GetHashCode();
                     if (AdditionalScopes != null)
-                    hash = hash * 59 + AdditionalScopes.GetHashCode();
+                    foreach (var item in AdditionalScopes)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                     if (CertificateAuthorityData != null)
                     hash = hash * 59 + CertificateAuthorityData.GetHashCode();
                     // Same as AllowCredentialsExchange: a null value still contributes a 0 after
                     // the multiply.
                     hash = hash * 59 + EnableKubernetesJWTAuthentication.GetHashCode();
                     if (ExtraClaims != null)
-                    hash = hash * 59 + ExtraClaims.GetHashCode();
+                    foreach (var item in ExtraClaims)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                     if (IssuerURL != null)
                     hash = hash * 59 + IssuerURL.GetHashCode();
                     if (GroupsClaim != null)

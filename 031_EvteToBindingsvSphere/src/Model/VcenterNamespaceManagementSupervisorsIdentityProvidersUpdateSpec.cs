@@ -323,16 +323,17 @@ namespace EvteTo.Bindings.vSphere.Model
                 // that equal objects produce equal hash codes.
                 if (this.UsernameClaim != null)
                     hashCode = hashCode * 59 + this.UsernameClaim.GetHashCode();
-                // List and dictionary hash codes are the default reference-based ones, not derived
-                // from their contents.
                 if (this.ExtraClaimsToRemove != null)
-                    hashCode = hashCode * 59 + this.ExtraClaimsToRemove.GetHashCode();
+                    foreach (var item in this.ExtraClaimsToRemove)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalScopes != null)
-                    hashCode = hashCode * 59 + this.AdditionalScopes.GetHashCode();
+                    foreach (var item in this.AdditionalScopes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupsClaim != null)
                     hashCode = hashCode * 59 + this.GroupsClaim.GetHashCode();
                 if (this.ExtraClaimsToAdd != null)
-                    hashCode = hashCode * 59 + this.ExtraClaimsToAdd.GetHashCode();
+                    foreach (var item in this.ExtraClaimsToAdd)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // This flag has no null guard. An unset value contributes 0 after the
                     // multiply.
                     hashCode = hashCode * 59 + this.UnsetUsernameClaim.GetHashCode();
@@ -348,7 +349,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalAuthorizeParameters != null)
-                    hashCode = hashCode * 59 + this.AdditionalAuthorizeParameters.GetHashCode();
+                    foreach (var item in this.AdditionalAuthorizeParameters)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                     // This flag is unguarded. An unset value hashes to 0.

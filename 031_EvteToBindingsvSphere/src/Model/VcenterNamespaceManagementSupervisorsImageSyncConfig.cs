@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Registry.GetHashCode();
             }
             if (this.ContentLibraries != null) {
-                // Hashes the List reference, not its contents. Two configs that Equals finds equal
-                // through SequenceEqual usually get different hash codes.
-                hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                foreach (var item in this.ContentLibraries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

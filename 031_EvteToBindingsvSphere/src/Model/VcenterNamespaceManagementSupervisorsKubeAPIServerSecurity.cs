@@ -107,10 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // CertificateDnsNames (List<string>) 
                 if (this.CertificateDnsNames != null)
                 {
-                    // List.GetHashCode is reference-based, so lists with equal contents usually
-                    // hash differently even though Equals uses SequenceEqual; equal objects can
-                    // land in different hash buckets.
-                    hashCode = (hashCode * 59) + this.CertificateDnsNames.GetHashCode();
+                    foreach (var item in this.CertificateDnsNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Configurations != null)
                 {
-                    // List.GetHashCode is by reference, so lists equal by SequenceEqual can still
-                    // give different hashes.
-                    hashCode = (hashCode * 59) + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

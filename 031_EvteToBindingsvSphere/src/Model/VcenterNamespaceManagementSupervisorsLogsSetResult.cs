@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Configurations != null)
                 {
-                    // The list hash is by reference and can differ for lists that Equals treats as
-                    // equal.
-                    hashCode = (hashCode * 59) + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

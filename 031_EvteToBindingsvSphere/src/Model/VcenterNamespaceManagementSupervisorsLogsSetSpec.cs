@@ -125,7 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Configurations != null)
                 {
-                    hash = hash * 59 + this.Configurations.GetHashCode();
+                    foreach (var item in this.Configurations)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -181,12 +181,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 // affect the hash, not where the gaps are.
                 if (this.ManagementAddresses != null)
                 {
-                    hash = hash * 59 + this.ManagementAddresses.GetHashCode();
+                    foreach (var item in this.ManagementAddresses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Ports != null)
                 {
-                    hash = hash * 59 + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Description != null)

@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.ManagementServices != null)
                 {
-                    hash = hash * 59 + this.ManagementServices.GetHashCode();
+                    foreach (var item in this.ManagementServices)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

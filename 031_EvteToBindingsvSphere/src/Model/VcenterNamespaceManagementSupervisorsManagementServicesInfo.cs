@@ -181,11 +181,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Ports != null)
-                    hash = hash * 59 + this.Ports.GetHashCode();
-                // List.GetHashCode is the reference hash, so Info objects with equal contents but
-                // separate list instances get different hashes.
+                    foreach (var item in this.Ports)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementAddresses != null)
-                    hash = hash * 59 + this.ManagementAddresses.GetHashCode();
+                    foreach (var item in this.ManagementAddresses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // AccessGrantCount is a long and always contributes, since it cannot be null.
                 hash = hash * 59 + this.AccessGrantCount.GetHashCode();
                 if (this.Description != null)

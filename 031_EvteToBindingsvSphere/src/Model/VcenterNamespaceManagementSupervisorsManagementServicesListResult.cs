@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hash = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Summaries != null)
-                    hash = hash * 59 + this.Summaries.GetHashCode();
+                    foreach (var item in this.Summaries)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

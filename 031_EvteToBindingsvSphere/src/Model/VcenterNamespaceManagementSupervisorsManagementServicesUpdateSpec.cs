@@ -164,12 +164,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The seed 41 and multiplier 59 mix each non-null field in order, for example 41 *
                 // 59 + h1 for the first one; a null field is skipped.
                 int hashCode = 41;
-                // List hashes depend on the reference, not the contents, so two instances that
-                // Equals calls equal can hash differently.
                 if (this.Ports != null)
-                    hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementAddresses != null)
-                    hashCode = hashCode * 59 + this.ManagementAddresses.GetHashCode();
+                    foreach (var item in this.ManagementAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.ManagedBy != null)

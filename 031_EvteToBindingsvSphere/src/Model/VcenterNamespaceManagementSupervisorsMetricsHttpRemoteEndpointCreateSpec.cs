@@ -155,10 +155,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Url.GetHashCode();
                     if (this.TlsClientConfig != null)
                     hashCode = hashCode * 59 + this.TlsClientConfig.GetHashCode();
-                    // Takes the list's reference hash while Equals compares contents, so equal
-                    // instances with separate header lists usually hash differently.
                     if (this.HttpHeaders != null)
-                    hashCode = hashCode * 59 + this.HttpHeaders.GetHashCode();
+                    foreach (var item in this.HttpHeaders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

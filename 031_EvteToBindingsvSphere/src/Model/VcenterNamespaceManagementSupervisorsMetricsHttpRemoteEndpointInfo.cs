@@ -200,9 +200,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HttpHeaders != null)
                 {
-                    // List<T> hashes by reference. Two lists with the same headers can give
-                    // different codes, while Equals uses SequenceEqual on them.
-                    hashCode = hashCode * 59 + this.HttpHeaders.GetHashCode();
+                    foreach (var item in this.HttpHeaders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -206,9 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HttpHeaders != null)
                 {
-                    // The list hashes by reference, so objects equal by SequenceEqual may still
-                    // hash differently. Avoid using these as dictionary keys.
-                    hashCode = hashCode * 59 + this.HttpHeaders.GetHashCode();
+                    foreach (var item in this.HttpHeaders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

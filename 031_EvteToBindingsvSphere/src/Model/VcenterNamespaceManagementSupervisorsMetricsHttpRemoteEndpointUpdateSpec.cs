@@ -168,10 +168,9 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
             hashCode = (hashCode * 59) + this.Url.GetHashCode();
           if (this.TlsClientConfig != null)
             hashCode = (hashCode * 59) + this.TlsClientConfig.GetHashCode();
-          // List.GetHashCode is the reference hash, so lists with equal contents usually hash
-          // differently.
           if (this.HttpHeaders != null)
-            hashCode = (hashCode * 59) + this.HttpHeaders.GetHashCode();
+            foreach (var item in this.HttpHeaders)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
             hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
           return hashCode;

@@ -100,9 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.RemoteEndpoints != null)
                 {
-                    // This is the list's reference hash, while Equals compares contents, so equal
-                    // results can give different hashes.
-                    hashCode = (hashCode * 59) + this.RemoteEndpoints.GetHashCode();
+                    foreach (var item in this.RemoteEndpoints)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

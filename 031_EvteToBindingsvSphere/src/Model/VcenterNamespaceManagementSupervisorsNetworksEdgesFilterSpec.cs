@@ -105,11 +105,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 var hashCode = 41;
                 if (this.Edges != null)
-                    hashCode = hashCode * 59 + this.Edges.GetHashCode();
+                    foreach (var item in this.Edges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Providers != null)
-                    hashCode = hashCode * 59 + this.Providers.GetHashCode();
+                    foreach (var item in this.Providers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Names != null)
-                    hashCode = hashCode * 59 + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

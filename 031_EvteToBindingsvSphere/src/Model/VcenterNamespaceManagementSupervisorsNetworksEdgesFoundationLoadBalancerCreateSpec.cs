@@ -181,9 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.VipSubnets != null)
                 {
-                    // Uses the list's reference hash and not its contents, so lists that are equal
-                    // element by element usually give different hashes.
-                    hashCode = (hashCode * 59) + this.VipSubnets.GetHashCode();
+                    foreach (var item in this.VipSubnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.NetworkServices != null)
@@ -193,7 +192,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Interfaces != null)
                 {
-                    hashCode = (hashCode * 59) + this.Interfaces.GetHashCode();
+                    foreach (var item in this.Interfaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.DeploymentTarget != null)
@@ -203,7 +203,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.VipRanges != null)
                 {
-                    hashCode = (hashCode * 59) + this.VipRanges.GetHashCode();
+                    foreach (var item in this.VipRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 } 
 
                 if (this.AdditionalProperties != null)

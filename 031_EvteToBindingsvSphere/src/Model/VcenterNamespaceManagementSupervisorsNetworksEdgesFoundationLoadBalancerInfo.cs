@@ -252,32 +252,37 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // List hash codes come from List<T>.GetHashCode, which is per reference.
-                    // Instances that Equals reports as equal can therefore hash differently.
                     if (this.VipSubnets != null)
-                        hashCode = hashCode * 59 + this.VipSubnets.GetHashCode();
+                        foreach (var item in this.VipSubnets)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.DnsServers != null)
-                        hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                        foreach (var item in this.DnsServers)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.VipRanges != null)
-                        hashCode = hashCode * 59 + this.VipRanges.GetHashCode();
+                        foreach (var item in this.VipRanges)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.StoragePolicy != null)
                         hashCode = hashCode * 59 + this.StoragePolicy.GetHashCode();
                     if (this.Size != null)
                         hashCode = hashCode * 59 + this.Size.GetHashCode();
                     if (this.Zones != null)
-                        hashCode = hashCode * 59 + this.Zones.GetHashCode();
+                        foreach (var item in this.Zones)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.NtpServers != null)
-                        hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                        foreach (var item in this.NtpServers)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.SyslogCertificateAuthorityPem != null)
                         hashCode = hashCode * 59 + this.SyslogCertificateAuthorityPem.GetHashCode();
                     if (this.Interfaces != null)
-                        hashCode = hashCode * 59 + this.Interfaces.GetHashCode();
+                        foreach (var item in this.Interfaces)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.SyslogEndpoint != null)
                         hashCode = hashCode * 59 + this.SyslogEndpoint.GetHashCode();
                     if (this.Runtime != null)
                         hashCode = hashCode * 59 + this.Runtime.GetHashCode();
                     if (this.DnsSearchDomains != null)
-                        hashCode = hashCode * 59 + this.DnsSearchDomains.GetHashCode();
+                        foreach (var item in this.DnsSearchDomains)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Availability != null)
                         hashCode = hashCode * 59 + this.Availability.GetHashCode();
                     if (this.AdditionalProperties != null)

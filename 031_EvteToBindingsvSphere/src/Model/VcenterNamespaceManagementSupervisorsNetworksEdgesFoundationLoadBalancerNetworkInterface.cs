@@ -117,13 +117,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Wrapping overflow keeps the multiply-add from throwing. The Personas hash is per
-            // list reference, so equal instances may hash differently.
+            // Wrapping overflow keeps the multiply-add from throwing.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                     if (this.Personas != null)
-                        hashCode = hashCode * 59 + this.Personas.GetHashCode();
+                        foreach (var item in this.Personas)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Network != null)
                         hashCode = hashCode * 59 + this.Network.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + this.VipsAvailable.GetHashCode();
 
             if (Conditions != null)
-                hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                foreach (var item in this.Conditions)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.VipsAllocated.GetHashCode();
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

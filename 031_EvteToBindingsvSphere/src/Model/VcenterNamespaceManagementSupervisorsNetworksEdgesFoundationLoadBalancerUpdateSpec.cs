@@ -145,19 +145,19 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             int hashCode = 41;
 
-            // List and nested object hashes use their own GetHashCode, which for List is based on
-            // the reference. Equal specs can hash differently, which breaks their use as
-            // dictionary keys.
             if (VipSubnets != null)
-                hashCode = (hashCode * 59) + this.VipSubnets.GetHashCode();
+                foreach (var item in this.VipSubnets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (NetworkServices != null)
                 hashCode = (hashCode * 59) + this.NetworkServices.GetHashCode();
             if (Interfaces != null)
-                hashCode = (hashCode * 59) + this.Interfaces.GetHashCode();
+                foreach (var item in this.Interfaces)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (DeploymentTarget != null)
                 hashCode = (hashCode * 59) + this.DeploymentTarget.GetHashCode();
             if (VipRanges != null)
-                hashCode = (hashCode * 59) + this.VipRanges.GetHashCode();
+                foreach (var item in this.VipRanges)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

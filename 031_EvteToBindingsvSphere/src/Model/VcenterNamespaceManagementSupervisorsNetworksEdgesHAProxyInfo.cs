@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.AddressRanges != null) {
-                    // List.GetHashCode is a reference hash. Two lists that are equal by
-                    // SequenceEqual can still produce different hash codes.
-                    hashCode = (hashCode * 59) + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.CertificateAuthorityChain != null) {
                     hashCode = (hashCode * 59) + this.CertificateAuthorityChain.GetHashCode();
@@ -143,7 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 }
                 if (this.Servers != null) {
-                    hashCode = (hashCode * 59) + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.AddressRanges != null) {
-                    // The list hash is by reference, so lists with equal contents can hash apart.
-                    hashCode = (hashCode * 59) + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Password != null) {
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();

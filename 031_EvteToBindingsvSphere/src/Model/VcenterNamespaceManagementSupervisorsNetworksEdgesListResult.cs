@@ -118,12 +118,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Seed 41 and multiplier 59 mix the fields. Example: with Edges hash 7 and no extras
-            // the result is 41*59+7 = 2426. The list is hashed by reference, unlike Equals, which
-            // compares its contents.
+            // the result is 41*59+7 = 2426.
             int hashCode = 41;
             if (this.Edges != null)
             {
-                hashCode = hashCode * 59 + this.Edges.GetHashCode();
+                foreach (var item in this.Edges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -134,11 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             var hashCode = 41;
             if (this.VsphereNetwork != null)
                 hashCode = (hashCode * 59) + this.VsphereNetwork.GetHashCode();
-            // This is the List reference hash, not its contents. Two instances that are equal by
-            // SequenceEqual will usually hash differently, so they do not find each other in hash
-            // sets or dictionaries.
             if (this.Namespaces != null)
-                hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                foreach (var item in this.Namespaces)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.NetworkProvider != null)
                 hashCode = (hashCode * 59) + this.NetworkProvider.GetHashCode();
             if (this.AdditionalProperties != null)

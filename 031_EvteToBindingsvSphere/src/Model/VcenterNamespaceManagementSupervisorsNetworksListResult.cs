@@ -105,10 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             var hashCode = 41;
-            // Uses the List reference hash. Lists equal by SequenceEqual generally give different
-            // hash codes, so this is not consistent with Equals.
             if (this.Networks != null)
-                hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                foreach (var item in this.Networks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -153,7 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TlsRootCaBundle != null)
                     hashCode = hashCode * 59 + this.TlsRootCaBundle.GetHashCode();
                 if (this.NoProxyConfig != null)
-                    hashCode = hashCode * 59 + this.NoProxyConfig.GetHashCode();
+                    foreach (var item in this.NoProxyConfig)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HttpsProxyConfig != null)
                     hashCode = hashCode * 59 + this.HttpsProxyConfig.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -84,11 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // The list contributes its reference hash rather than a hash of its items, so
-                // instances that compare equal may still hash differently.
                 int hashCode = 41;
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Gateway != null)
                     hashCode = hashCode * 59 + this.Gateway.GetHashCode();
-                // List hashes by reference, so two lists that SequenceEqual treats as equal
-                // usually hash differently, and equal specs can get different hash codes.
                 if (this.AddressRanges != null)
-                    hashCode = hashCode * 59 + this.AddressRanges.GetHashCode();
+                    foreach (var item in this.AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Portgroup != null)
                     hashCode = hashCode * 59 + this.Portgroup.GetHashCode();
                 if (this.SubnetMask != null)

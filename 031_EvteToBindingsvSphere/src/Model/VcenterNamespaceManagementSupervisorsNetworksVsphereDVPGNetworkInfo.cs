@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Gateway != null)
                     hashCode = hashCode * 59 + Gateway.GetHashCode();
                 if (AddressRanges != null)
-                    hashCode = hashCode * 59 + AddressRanges.GetHashCode();
+                    foreach (var item in AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Portgroup != null)
                     hashCode = hashCode * 59 + Portgroup.GetHashCode();
                 if (SubnetMask != null)

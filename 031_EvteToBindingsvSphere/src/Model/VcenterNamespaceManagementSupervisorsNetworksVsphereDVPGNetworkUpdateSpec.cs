@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (AddressRanges != null)
-                    hashCode = hashCode * 59 + AddressRanges.GetHashCode();
+                    foreach (var item in AddressRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Portgroup != null)
                     hashCode = hashCode * 59 + Portgroup.GetHashCode();
                 if (SubnetMask != null)

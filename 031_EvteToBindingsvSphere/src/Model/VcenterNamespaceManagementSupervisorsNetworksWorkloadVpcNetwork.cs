@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.VpcConnectivityProfile.GetHashCode();
                 }
                 if (this.DefaultPrivateCidrs != null) {
-                    // List hashing uses the reference, not the items. Two instances that are equal
-                    // through SequenceEqual on separate lists can get different hash codes.
-                    hashCode = hashCode * 59 + this.DefaultPrivateCidrs.GetHashCode();
+                    foreach (var item in this.DefaultPrivateCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NsxProject != null) {
                     hashCode = hashCode * 59 + this.NsxProject.GetHashCode();

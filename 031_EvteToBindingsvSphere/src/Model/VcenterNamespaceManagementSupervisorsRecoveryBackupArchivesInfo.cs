@@ -181,17 +181,17 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Archive.GetHashCode();
                 if (this.SupervisorVersion != null)
                     hashCode = (hashCode * 59) + this.SupervisorVersion.GetHashCode();
-                // List hashes come from List.GetHashCode, which is per instance, so two equal
-                // lists held in different objects usually give different hashes.
                 if (this.UnusableReasons != null)
-                    hashCode = (hashCode * 59) + this.UnusableReasons.GetHashCode();
+                    foreach (var item in this.UnusableReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Timestamp.GetHashCode();
                 if (this.Comment != null)
                     hashCode = (hashCode * 59) + this.Comment.GetHashCode();
                 if (this.Location != null)
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
                 if (this.Namespaces != null)
-                    hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                    foreach (var item in this.Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -195,20 +195,21 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
 
-                // List hashes use reference identity, while Equals compares contents, so two equal
-                // results with separate lists usually hash differently.
                 if (this.InaccessibleInstances != null)
-                    hashCode = hashCode * 59 + this.InaccessibleInstances.GetHashCode();
+                    foreach (var item in this.InaccessibleInstances)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.ReducedAvailabilityInstances != null)
-                    hashCode = hashCode * 59 + this.ReducedAvailabilityInstances.GetHashCode();
+                    foreach (var item in this.ReducedAvailabilityInstances)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // No null check is needed: a null long? hashes to 0, so null and a stored 0 add
                 // the same amount.
                 hashCode = hashCode * 59 + this.DataToSync.GetHashCode();
 
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 hashCode = hashCode * 59 + this.DataToRebuild.GetHashCode();
 
@@ -218,7 +219,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
 
                 if (this.RebuildInstances != null)
-                    hashCode = hashCode * 59 + this.RebuildInstances.GetHashCode();
+                    foreach (var item in this.RebuildInstances)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -198,9 +198,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 }
                 if (this.Messages != null) {
-                    // List hash is by reference while Equals compares the elements, so equal
-                    // objects with distinct but matching lists can hash differently.
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Stats != null) {
                     hashCode = (hashCode * 59) + this.Stats.GetHashCode();

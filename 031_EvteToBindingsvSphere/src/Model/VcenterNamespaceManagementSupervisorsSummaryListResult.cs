@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // multiplying by 59 keeps the order of fields significant.
                 if (this.Items != null)
                 {
-                    // List hash is by reference, so equal lists with different instances give
-                    // different hashes.
-                    hashCode = hashCode * 59 + this.Items.GetHashCode();
+                    foreach (var item in this.Items)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -215,10 +215,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Prefix != null)
                 hashCode = hashCode * 59 + this.Prefix.GetHashCode();
-                // A List hashes by reference, so two Infos with identical messages that are equal
-                // under Equals usually get different hashes.
                 if (this.Messages != null)
-                hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                foreach (var item in this.Messages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CurrentVersion != null)
                 hashCode = hashCode * 59 + this.CurrentVersion.GetHashCode();
                 if (this.AdditionalProperties != null)

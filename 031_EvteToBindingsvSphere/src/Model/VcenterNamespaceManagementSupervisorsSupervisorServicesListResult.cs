@@ -116,7 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 2426.
                 int hashCode = 41;
                 if (this.SupervisorServices != null)
-                    hashCode = hashCode * 59 + this.SupervisorServices.GetHashCode();
+                    foreach (var item in this.SupervisorServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -153,7 +153,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         if (this.TargetVersion != null)
           hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
         if (this.StatusMessages != null)
-          hashCode = hashCode * 59 + this.StatusMessages.GetHashCode();
+          foreach (var item in this.StatusMessages)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           hashCode = hashCode * 59 + this.PrecheckFinishTime.GetHashCode();
         if (this.Status != null)
           hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -198,12 +198,12 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes are by reference, so two instances that Equals finds equal can still
-                // give different hash codes; avoid relying on them as dictionary keys.
                 if (this.Images != null)
-                    hashCode = hashCode * 59 + this.Images.GetHashCode();
+                    foreach (var item in this.Images)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupervisorName != null)
                     hashCode = hashCode * 59 + this.SupervisorName.GetHashCode();
                 // Added with no null check because DateTime is a value type.

@@ -119,10 +119,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list hash is by reference, so lists with equal contents usually hash
-                // differently.
                 if (this.Signatures != null)
-                    hashCode = hashCode * 59 + this.Signatures.GetHashCode();
+                    foreach (var item in this.Signatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -196,10 +196,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.Supervisor != null)
                     hashCode = hashCode * 59 + this.Supervisor.GetHashCode();
-                // The Images term uses the list's reference hash, not its contents, so two equal
-                // lists usually give different hashes.
                 if (this.Images != null)
-                    hashCode = hashCode * 59 + this.Images.GetHashCode();
+                    foreach (var item in this.Images)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupervisorName != null)
                     hashCode = hashCode * 59 + this.SupervisorName.GetHashCode();
                 if (this.Service != null)

@@ -141,9 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Registry.GetHashCode();
             }
             if (this.ContentLibraries != null) {
-                // This hashes the list reference, not its contents, so lists that are equal under
-                // Equals can hash differently.
-                hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                foreach (var item in this.ContentLibraries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -109,9 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.CertificateDnsNames != null)
                 {
-                    // This uses the list's reference hash, not its contents, so equal lists held
-                    // in different instances usually hash differently.
-                    hashCode = hashCode * 59 + this.CertificateDnsNames.GetHashCode();    
+                    foreach (var item in this.CertificateDnsNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());    
                 }
                 hashCode = hashCode * 59 + this.NamespaceApiFairnessEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -127,11 +127,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     // Hashes the list instance, so equal contents in separate lists seldom give
                     // the same hash, while Equals would match them.
-                    hashCode = hashCode * 59 + this.CertificateDnsNamesToAddList.GetHashCode();    
+                    foreach (var item in this.CertificateDnsNamesToAddList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());    
                 }
                 if (this.CertificateDnsNamesToRemoveList != null)
                 {
-                    hashCode = hashCode * 59 + this.CertificateDnsNamesToRemoveList.GetHashCode();    
+                    foreach (var item in this.CertificateDnsNamesToRemoveList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());    
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -112,11 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Same 41 and 59 scheme as the other models; the list hash is reference-based, so
-                // it can differ between objects that compare equal.
                 int hashCode = 41;
                 if (this.Zones != null)
-                    hashCode = hashCode * 59 + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -128,8 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // VmReservations (List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo>) maybe null
                 if (this.VmReservations != null)
                 {
-                    // List<T>.GetHashCode is the reference hash, not a hash of the contents.
-                    hashCode = hashCode * 59 + this.VmReservations.GetHashCode();
+                    foreach (var item in this.VmReservations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

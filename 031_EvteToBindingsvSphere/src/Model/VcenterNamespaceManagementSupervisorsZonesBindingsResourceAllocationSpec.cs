@@ -116,13 +116,13 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // For example, with only the list non-null and a list hash of h, the result is 41
-                // * 59 + h = 2419 + h. The list hash is by reference, so equal lists can still
-                // hash differently.
+                // * 59 + h = 2419 + h.
                 int hashCode = 41;
                 // VmReservations (List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec>) maybe null
                 if (this.VmReservations != null)
                 {
-                    hashCode = hashCode * 59 + this.VmReservations.GetHashCode();
+                    foreach (var item in this.VmReservations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

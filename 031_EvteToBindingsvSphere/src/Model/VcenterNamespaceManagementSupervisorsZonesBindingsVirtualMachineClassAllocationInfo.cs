@@ -141,11 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 int hashCode = 41;
-                // The dictionary contributes its reference hash, not a hash of its contents.
-                // Instances that Equals reports as equal can still hash differently if they hold
-                // separate dictionaries.
                 if (this.ClusterAllocation != null)
-                    hashCode = (hashCode * 59) + this.ClusterAllocation.GetHashCode();
+                    foreach (var item in this.ClusterAllocation)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 // A long is never null, so Count is always mixed in. This means a default instance
                 // hashes to 41 * 59 + 0L.GetHashCode() = 2419.
                 if (this.Count != null)

@@ -284,13 +284,16 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ConfigStatus != null)
                     hashCode = (hashCode * 59) + this.ConfigStatus.GetHashCode();
                 if (this.Namespaces != null)
-                    hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                    foreach (var item in this.Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Like CpuReservation, a null MemoryReservation contributes 0 after the multiply.
                 hashCode = (hashCode * 59) + this.MemoryReservation.GetHashCode();
                 if (this.Messages != null)
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Vms != null)
-                    hashCode = (hashCode * 59) + this.Vms.GetHashCode();
+                    foreach (var item in this.Vms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 if (this.InstanceStorage != null)

@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Null properties are skipped. With Volumes set, the value becomes 41 * 59 plus
                 // the list's hash, which is 2419 plus that hash.
                 if (this.Volumes != null)
-                    hashCode = (hashCode * 59) + this.Volumes.GetHashCode();
+                    foreach (var item in this.Volumes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The order of the steps is part of the result. Reordering changes every hash.
                 if (this.Policy != null)
                     hashCode = (hashCode * 59) + this.Policy.GetHashCode();

@@ -165,15 +165,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the list instances themselves, and List<T> does not override GetHashCode.
-                // Two objects that Equals calls equal, through equal elements in separate lists,
-                // can therefore hash differently.
                 int hashCode = 41;
                 // Suitable nullity checks
                 if (this.VgpuDevices != null)
-                    hashCode = hashCode * 59 + this.VgpuDevices.GetHashCode();
+                    foreach (var item in this.VgpuDevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DynamicDirectPathIODevices != null)
-                    hashCode = hashCode * 59 + this.DynamicDirectPathIODevices.GetHashCode();
+                    foreach (var item in this.DynamicDirectPathIODevices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

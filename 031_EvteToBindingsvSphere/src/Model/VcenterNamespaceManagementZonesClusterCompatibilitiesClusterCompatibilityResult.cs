@@ -137,9 +137,9 @@ namespace EvteTo.Bindings.vSphere.Model  {
             // Compatible always contributes to the hash because a bool cannot be null. For
             // example, 41*59 + true.GetHashCode() (which is 1) = 2420.
             hashCode = hashCode * 59 + this.Compatible.GetHashCode();
-            // The list contributes its reference hash, not a hash of its elements.
             if (this.CompatibilityMessages != null)
-                hashCode = hashCode * 59 + this.CompatibilityMessages.GetHashCode();
+                foreach (var item in this.CompatibilityMessages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Cluster != null)
                 hashCode = hashCode * 59 + this.Cluster.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -327,7 +327,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Supervisor != null)
                     hashCode = (hashCode * 59) + this.Supervisor.GetHashCode();
                 if (this.StorageSpecs != null)
-                    hashCode = (hashCode * 59) + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Namespace != null)
                     hashCode = (hashCode * 59) + this.Namespace.GetHashCode();
                 if (this.VmServiceSpec != null)
@@ -335,21 +336,27 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.NamespaceNetwork != null)
                     hashCode = (hashCode * 59) + this.NamespaceNetwork.GetHashCode();
                 if (this.InfrastructurePolicies != null)
-                    hashCode = (hashCode * 59) + this.InfrastructurePolicies.GetHashCode();
+                    foreach (var item in this.InfrastructurePolicies)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Zones != null)
-                    hashCode = (hashCode * 59) + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NetworkSpec != null)
                     hashCode = (hashCode * 59) + this.NetworkSpec.GetHashCode();
                 if (this.Creator != null)
                     hashCode = (hashCode * 59) + this.Creator.GetHashCode();
                 if (this.AccessList != null)
-                    hashCode = (hashCode * 59) + this.AccessList.GetHashCode();
+                    foreach (var item in this.AccessList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Edges != null)
-                    hashCode = (hashCode * 59) + this.Edges.GetHashCode();
+                    foreach (var item in this.Edges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ContentLibraries != null)
-                    hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 // Reading AdditionalProperties here can trigger the one-time conversion from JSON

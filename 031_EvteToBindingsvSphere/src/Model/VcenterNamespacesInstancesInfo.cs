@@ -366,7 +366,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // List hashes come from List<T>.GetHashCode, which is per instance and ignores the
                 // list's contents.
                 if (this.StorageSpecs != null) {
-                    hashCode = hashCode * 59 + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ResourceSpec != null) {
                     hashCode = hashCode * 59 + this.ResourceSpec.GetHashCode();
@@ -378,25 +379,30 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ConfigStatus.GetHashCode();
                 }
                 if (this.Edges != null) {
-                    hashCode = hashCode * 59 + this.Edges.GetHashCode();
+                    foreach (var item in this.Edges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VmServiceSpec != null) {
                     hashCode = hashCode * 59 + this.VmServiceSpec.GetHashCode();
                 }
                 if (this.InfrastructurePolicies != null) {
-                    hashCode = hashCode * 59 + this.InfrastructurePolicies.GetHashCode();
+                    foreach (var item in this.InfrastructurePolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Messages != null) {
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Networks != null) {
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Creator != null) {
                     hashCode = hashCode * 59 + this.Creator.GetHashCode();
                 }
                 if (this.AccessList != null) {
-                    hashCode = hashCode * 59 + this.AccessList.GetHashCode();
+                    foreach (var item in this.AccessList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // This step needs no null check. Calling GetHashCode on an empty Nullable<bool>
                 // returns 0, so this step always runs, even when the value is unset.
@@ -405,7 +411,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Cluster.GetHashCode();
                 }
                 if (this.ContentLibraries != null) {
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Description != null) {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();

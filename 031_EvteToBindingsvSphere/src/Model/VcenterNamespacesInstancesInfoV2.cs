@@ -273,35 +273,41 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.ResourceSpec.GetHashCode();
 				if (this.Supervisor != null)
 					hashCode = hashCode * 59 + this.Supervisor.GetHashCode();
-				// Lists contribute their own GetHashCode, which for List is the reference hash,
-				// not a hash of the elements.
 				if (this.StorageSpecs != null)
-					hashCode = hashCode * 59 + this.StorageSpecs.GetHashCode();
+					foreach (var item in this.StorageSpecs)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ConfigStatus != null)
 					hashCode = hashCode * 59 + this.ConfigStatus.GetHashCode();
 				if (this.Edges != null)
-					hashCode = hashCode * 59 + this.Edges.GetHashCode();
+					foreach (var item in this.Edges)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.VmServiceSpec != null)
 					hashCode = hashCode * 59 + this.VmServiceSpec.GetHashCode();
 				if (this.InfrastructurePolicies != null)
-					hashCode = hashCode * 59 + this.InfrastructurePolicies.GetHashCode();
+					foreach (var item in this.InfrastructurePolicies)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Zones != null)
-					hashCode = hashCode * 59 + this.Zones.GetHashCode();
+					foreach (var item in this.Zones)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Messages != null)
-					hashCode = hashCode * 59 + this.Messages.GetHashCode();
+					foreach (var item in this.Messages)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Networks != null)
-					hashCode = hashCode * 59 + this.Networks.GetHashCode();
+					foreach (var item in this.Networks)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.NetworkSpec != null)
 					hashCode = hashCode * 59 + this.NetworkSpec.GetHashCode();
 				if (this.Creator != null)
 					hashCode = hashCode * 59 + this.Creator.GetHashCode();
 				if (this.AccessList != null)
-					hashCode = hashCode * 59 + this.AccessList.GetHashCode();
+					foreach (var item in this.AccessList)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					// Added without a null check, because a nullable bool hashes to 0 when it has
 					// no value.
 					hashCode = hashCode * 59 + this.SelfServiceNamespace.GetHashCode();
 				if (this.ContentLibraries != null)
-					hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+					foreach (var item in this.ContentLibraries)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 				if (this.Stats != null)

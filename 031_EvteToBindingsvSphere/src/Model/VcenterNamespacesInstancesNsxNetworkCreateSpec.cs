@@ -216,20 +216,21 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                    // Lists add their reference-based hash, not a hash of their contents. Two
-                    // lists with equal contents therefore usually give different codes.
                     if (this.NamespaceNetworkCidrs != null)
-                        hashCode = (hashCode * 59) + this.NamespaceNetworkCidrs.GetHashCode();
+                        foreach (var item in this.NamespaceNetworkCidrs)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // Nullable values need no null check, because an empty nullable hashes to 0.
                     hashCode = (hashCode * 59) + this.RoutedMode.GetHashCode();
                     if (this.NsxTier0Gateway != null)
                         hashCode = (hashCode * 59) + this.NsxTier0Gateway.GetHashCode();
                     if (this.EgressCidrs != null)
-                        hashCode = (hashCode * 59) + this.EgressCidrs.GetHashCode();
+                        foreach (var item in this.EgressCidrs)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.LoadBalancerSize != null)
                         hashCode = (hashCode * 59) + this.LoadBalancerSize.GetHashCode();
                     if (this.IngressCidrs != null)
-                        hashCode = (hashCode * 59) + this.IngressCidrs.GetHashCode();
+                        foreach (var item in this.IngressCidrs)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // Each step multiplies by 59, and the int arithmetic wraps on overflow in the
                     // default unchecked context.
                     hashCode = (hashCode * 59) + this.SubnetPrefixLength.GetHashCode();

@@ -220,11 +220,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 // all fields null the result is 41.
                 int hashCode = 41;
                 if (this.InfrastructurePolicies != null)
-                    hashCode = (hashCode * 59) + this.InfrastructurePolicies.GetHashCode();
+                    foreach (var item in this.InfrastructurePolicies)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VmServiceSpec != null)
                     hashCode = (hashCode * 59) + this.VmServiceSpec.GetHashCode();
                 if (this.ContentLibraries != null)
-                    hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceSpec != null)
                     hashCode = (hashCode * 59) + this.ResourceSpec.GetHashCode();
                 if (this.Description != null)
@@ -232,11 +234,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.NetworkSpec != null)
                     hashCode = (hashCode * 59) + this.NetworkSpec.GetHashCode();
                 if (this.AccessList != null)
-                    hashCode = (hashCode * 59) + this.AccessList.GetHashCode();
+                    foreach (var item in this.AccessList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Edges != null)
-                    hashCode = (hashCode * 59) + this.Edges.GetHashCode();
+                    foreach (var item in this.Edges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageSpecs != null)
-                    hashCode = (hashCode * 59) + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -271,15 +271,17 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // declaration order. With only Description set to a string hashing to d, the
                 // result is 2419 + d.
                 int hashCode = 41;
-                // Each list contributes its own GetHashCode, not a hash of its elements.
                 if (this.InfrastructurePolicies != null)
-                    hashCode = hashCode * 59 + this.InfrastructurePolicies.GetHashCode();
+                    foreach (var item in this.InfrastructurePolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VmServiceSpec != null)
                     hashCode = hashCode * 59 + this.VmServiceSpec.GetHashCode();
                 if (this.Zones != null)
-                    hashCode = hashCode * 59 + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContentLibraries != null)
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // ResourceSpec contributes whatever hash its runtime type provides.
                 if (this.ResourceSpec != null)
                     hashCode = hashCode * 59 + this.ResourceSpec.GetHashCode();
@@ -288,11 +290,14 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.NetworkSpec != null)
                     hashCode = hashCode * 59 + this.NetworkSpec.GetHashCode();
                 if (this.AccessList != null)
-                    hashCode = hashCode * 59 + this.AccessList.GetHashCode();
+                    foreach (var item in this.AccessList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Edges != null)
-                    hashCode = hashCode * 59 + this.Edges.GetHashCode();
+                    foreach (var item in this.Edges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageSpecs != null)
-                    hashCode = hashCode * 59 + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties can build and cache the expando as a side effect of
                 // hashing.
                 if (this.AdditionalProperties != null)

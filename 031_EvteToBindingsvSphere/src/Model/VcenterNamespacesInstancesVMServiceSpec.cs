@@ -138,18 +138,17 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Lists contribute their own reference-based hash codes, so specs with equal
-                // contents usually hash differently; the hash only stays consistent for specs that
-                // share list instances.
                 int hashCode = 41;
 
                 if (this.VmClasses != null)
                 {
-                    hashCode = (hashCode * 59) + this.VmClasses.GetHashCode();
+                    foreach (var item in this.VmClasses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ContentLibraries != null)
                 {
-                    hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

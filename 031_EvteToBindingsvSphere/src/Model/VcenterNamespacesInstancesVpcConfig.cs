@@ -147,10 +147,9 @@ public class VcenterNamespacesInstancesVpcConfig : IExtensionData, IEquatable<Vc
         {
             int hashCode = 41;
         
-            // The list adds its reference hash rather than a hash of its items, so two instances
-            // that are equal by SequenceEqual can still hash differently.
             if (this.PrivateCidrs != null)
-                hashCode = hashCode * 59 + this.PrivateCidrs.GetHashCode();
+                foreach (var item in this.PrivateCidrs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -167,10 +167,9 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpec : IExtensionData, IE
                 hashCode = hashCode * 59 + this.VpcConfig.GetHashCode();
             if (this.Vpc != null)
                 hashCode = hashCode * 59 + this.Vpc.GetHashCode();
-            // Uses the list's reference hash, not its contents, so this hash can disagree with the
-            // sequence-based Equals.
             if (this.SharedSubnets != null)
-                hashCode = hashCode * 59 + this.SharedSubnets.GetHashCode();
+                foreach (var item in this.SharedSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -178,10 +178,9 @@ public class VcenterNamespacesInstancesVpcNetworkInfo : IExtensionData, IEquatab
                 hashCode = hashCode * 59 + this.VpcConfig.GetHashCode();
             if (this.Vpc != null)
                 hashCode = hashCode * 59 + this.Vpc.GetHashCode();
-            // Uses the list's reference hash rather than its items, so equal instances can hash
-            // differently.
             if (this.SharedSubnets != null)
-                hashCode = hashCode * 59 + this.SharedSubnets.GetHashCode();
+                foreach (var item in this.SharedSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

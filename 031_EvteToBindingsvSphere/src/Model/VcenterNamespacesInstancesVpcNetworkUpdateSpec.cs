@@ -142,20 +142,20 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and the expando add their reference hashes, so objects that Equals calls equal
-            // can still produce different hash codes.
             int hashCode = 41;
             // Hashcode for key: defaultSubnetSize
             hashCode = (hashCode * 59) + DefaultSubnetSize.GetHashCode();
             if (PrivateCidrs != null)
             {
                 // Hashcode for key: privateCidrs
-                hashCode = (hashCode * 59) + PrivateCidrs.GetHashCode();
+                foreach (var item in PrivateCidrs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (SharedSubnets != null)
             {
                 // Hashcode for key: sharedSubnets
-                hashCode = (hashCode * 59) + SharedSubnets.GetHashCode();
+                foreach (var item in SharedSubnets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -105,7 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				int hashCode = 41;
 				if (this.Networks != null)
-					hashCode = hashCode * 59 + this.Networks.GetHashCode();
+					foreach (var item in this.Networks)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

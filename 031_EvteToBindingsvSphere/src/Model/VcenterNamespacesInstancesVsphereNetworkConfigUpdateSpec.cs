@@ -137,11 +137,13 @@ namespace EvteTo.Bindings.vSphere.Model
 				var hashCode = 41;
 				if (NetworksToRemove != null)
 				{
-					hashCode = (hashCode * 59) + NetworksToRemove.GetHashCode();
+					foreach (var item in NetworksToRemove)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (NetworksToAdd != null)
 				{
-					hashCode = (hashCode * 59) + NetworksToAdd.GetHashCode();
+					foreach (var item in NetworksToAdd)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (AdditionalProperties != null)
 				{

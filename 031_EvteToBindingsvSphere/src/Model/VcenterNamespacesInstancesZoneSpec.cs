@@ -174,7 +174,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemoryLimitMiB.GetHashCode();
                 if (this.VmReservations != null)
-                    hashCode = (hashCode * 59) + this.VmReservations.GetHashCode();
+                    foreach (var item in this.VmReservations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.CpuReservationMHz.GetHashCode();
                 hashCode = (hashCode * 59) + this.DisallowUnreservedDirectPathUsage.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -108,10 +108,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41; 
                 
-                // Uses the list's reference hash, not its contents, so equal lists held in
-                // different instances usually hash differently.
                 if (this.ManagementServices != null)
-                    hashCode = hashCode * 59 + this.ManagementServices.GetHashCode(); 
+                    foreach (var item in this.ManagementServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode()); 
                 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41; 
                 
-                // Reference hash of the list, so value-equal results rarely share a hash.
                 if (this.Summaries != null)
-                    hashCode = hashCode * 59 + this.Summaries.GetHashCode(); 
+                    foreach (var item in this.Summaries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode()); 
                 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

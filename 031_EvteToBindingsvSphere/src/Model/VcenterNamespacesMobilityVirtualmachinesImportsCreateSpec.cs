@@ -144,10 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             int hashCode = 41;
     
-            // The dictionary adds its reference hash, not a hash of its contents, so two instances
-            // that Equals treats as equal usually hash differently.
             if (this.SubnetMappings != null)
-                hashCode = hashCode * 59 + this.SubnetMappings.GetHashCode();
+                foreach (var item in this.SubnetMappings)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             
             if (this.NetworkCustomization != null)
                 hashCode = hashCode * 59 + this.NetworkCustomization.GetHashCode();

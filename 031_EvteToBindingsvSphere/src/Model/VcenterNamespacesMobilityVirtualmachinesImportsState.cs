@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // instead of throwing.
             hashCode = hashCode * 59 + this.CompletionTime.GetHashCode();
             if (this.Conditions != null)
-                hashCode = hashCode * 59 + this.Conditions.GetHashCode();
+                foreach (var item in this.Conditions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.StartTime.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -147,17 +147,21 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (VmServiceSpec != null)
                     hashCode = hashCode * 59 + VmServiceSpec.GetHashCode();
                 if (StorageSpecs != null)
-                    hashCode = hashCode * 59 + StorageSpecs.GetHashCode();
+                    foreach (var item in StorageSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (ContentLibraries != null)
-                    hashCode = hashCode * 59 + ContentLibraries.GetHashCode();
+                    foreach (var item in ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Networks != null)
-                    hashCode = hashCode * 59 + Networks.GetHashCode();
+                    foreach (var item in Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Template != null)
                     hashCode = hashCode * 59 + Template.GetHashCode();
                 if (ResourceSpec != null)
                     hashCode = hashCode * 59 + ResourceSpec.GetHashCode();
                 if (Permissions != null)
-                    hashCode = hashCode * 59 + Permissions.GetHashCode();
+                    foreach (var item in Permissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

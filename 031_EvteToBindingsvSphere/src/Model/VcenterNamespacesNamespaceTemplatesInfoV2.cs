@@ -219,11 +219,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.ContentLibraries != null)
                 {
-                    hashCode = (hashCode * 59) + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Networks != null)
                 {
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Template != null)
                 {
@@ -239,11 +241,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Permissions != null)
                 {
-                    hashCode = (hashCode * 59) + this.Permissions.GetHashCode();
+                    foreach (var item in this.Permissions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.StorageSpecs != null)
                 {
-                    hashCode = (hashCode * 59) + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Reading AdditionalProperties here may build and cache the expando object.
                 if (this.AdditionalProperties != null)

@@ -192,15 +192,19 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.VmServiceSpec.GetHashCode();
                 // This uses the hash of the list object itself, not of its elements.
                 if (this.StorageSpecs != null)
-                    hashCode = hashCode * 59 + this.StorageSpecs.GetHashCode();
+                    foreach (var item in this.StorageSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ContentLibraries != null)
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourceSpec != null)
                     hashCode = hashCode * 59 + this.ResourceSpec.GetHashCode();
                 if (this.Permissions != null)
-                    hashCode = hashCode * 59 + this.Permissions.GetHashCode();
+                    foreach (var item in this.Permissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here may build and cache the expando.
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Cidr != null)
                     hashCode = hashCode * 59 + this.Cidr.GetHashCode();
-                // This is the hash of the list reference, not of the ranges it holds.
                 if (this.AvailableIPRanges != null)
-                    hashCode = hashCode * 59 + this.AvailableIPRanges.GetHashCode();
+                    foreach (var item in this.AvailableIPRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

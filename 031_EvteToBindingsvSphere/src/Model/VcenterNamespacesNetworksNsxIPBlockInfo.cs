@@ -256,18 +256,23 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
             // still contributes 0 after the multiply.
             hashCode = hashCode * 59 + this.AvailableIPCount.GetHashCode();
             if (this.Ranges != null)
-                hashCode = hashCode * 59 + this.Ranges.GetHashCode();
+                foreach (var item in this.Ranges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RangeUsages != null)
-                hashCode = hashCode * 59 + this.RangeUsages.GetHashCode();
+                foreach (var item in this.RangeUsages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.CidrUsages != null)
-                hashCode = hashCode * 59 + this.CidrUsages.GetHashCode();
+                foreach (var item in this.CidrUsages)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AvailableIPRanges != null)
-                hashCode = hashCode * 59 + this.AvailableIPRanges.GetHashCode();
+                foreach (var item in this.AvailableIPRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             hashCode = hashCode * 59 + this.UsedIPCount.GetHashCode();
             if (this.Cidrs != null)
-                hashCode = hashCode * 59 + this.Cidrs.GetHashCode();
+                foreach (var item in this.Cidrs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Reading AdditionalProperties here can trigger its lazy conversion as a side effect.
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

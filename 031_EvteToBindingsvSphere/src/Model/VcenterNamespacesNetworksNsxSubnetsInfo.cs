@@ -207,9 +207,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.Labels != null)
-                    hashCode = (hashCode * 59) + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.Conditions != null)
-                    hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -66,8 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Subnets != null)
             {
-                // Uses the list's reference hash rather than its contents.
-                hashCode = hashCode * 59 + Subnets.GetHashCode();
+                foreach (var item in Subnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

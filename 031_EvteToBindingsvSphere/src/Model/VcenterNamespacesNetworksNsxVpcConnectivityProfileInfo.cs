@@ -135,13 +135,13 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (ExternalIPBlocks != null)
             {
-                // List hashes come from the reference, not the contents. Two equal instances
-                // holding separate lists will usually hash differently.
-                hashCode = hashCode * 59 + ExternalIPBlocks.GetHashCode();
+                foreach (var item in ExternalIPBlocks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (PrivateTGWIPBlocks != null)
             {
-                hashCode = hashCode * 59 + PrivateTGWIPBlocks.GetHashCode();
+                foreach (var item in PrivateTGWIPBlocks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (Name != null)
             {

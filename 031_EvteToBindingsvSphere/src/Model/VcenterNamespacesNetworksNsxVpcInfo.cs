@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.PrivateCidrs != null)
-                    hashCode = (hashCode * 59) + this.PrivateCidrs.GetHashCode();
+                    foreach (var item in this.PrivateCidrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Vpc != null)
                     hashCode = (hashCode * 59) + this.Vpc.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -191,15 +191,20 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Types != null)
-                    hashCode = hashCode * 59 + this.Types.GetHashCode();
+                    foreach (var item in this.Types)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Datacenters != null)
-                    hashCode = hashCode * 59 + this.Datacenters.GetHashCode();
+                    foreach (var item in this.Datacenters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Networks != null)
-                    hashCode = hashCode * 59 + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Names != null)
-                    hashCode = hashCode * 59 + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Folders != null)
-                    hashCode = hashCode * 59 + this.Folders.GetHashCode();
+                    foreach (var item in this.Folders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -159,11 +159,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.ExternalIds != null)
-                    hashCode = hashCode * 59 + this.ExternalIds.GetHashCode();
+                    foreach (var item in this.ExternalIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Names != null)
-                    hashCode = hashCode * 59 + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ids != null)
-                    hashCode = hashCode * 59 + this.Ids.GetHashCode();
+                    foreach (var item in this.Ids)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

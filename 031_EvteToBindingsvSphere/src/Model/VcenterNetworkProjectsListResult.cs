@@ -94,7 +94,8 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
             int hashCode = 41;
             
             if (this.Projects != null)
-                hashCode = (hashCode * 59) + this.Projects.GetHashCode();
+                foreach (var item in this.Projects)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -104,7 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       unchecked {
         int hashCode = 41;
         if (this.Vpcs != null)
-          hashCode = (hashCode * 59) + this.Vpcs.GetHashCode();
+          foreach (var item in this.Vpcs)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -99,14 +99,15 @@ namespace EvteTo.Bindings.vSphere.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-				// Uses the list's reference hash, not its contents, so two specs that Equals
-				// accepts can hash differently.
 				if (this.ExternalIds != null)
-					hashCode = hashCode * 59 + this.ExternalIds.GetHashCode();
+					foreach (var item in this.ExternalIds)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Names != null)
-					hashCode = hashCode * 59 + this.Names.GetHashCode();
+					foreach (var item in this.Names)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Ids != null)
-					hashCode = hashCode * 59 + this.Ids.GetHashCode();
+					foreach (var item in this.Ids)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

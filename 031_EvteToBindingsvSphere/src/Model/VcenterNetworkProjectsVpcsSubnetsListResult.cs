@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         var hashCode = 41;
 
         if (this.Subnets != null) {
-          // List hash is by reference, so two lists that SequenceEqual treats as equal usually
-          // hash differently.
-          hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+          foreach (var item in this.Subnets)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

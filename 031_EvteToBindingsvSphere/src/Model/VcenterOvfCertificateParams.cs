@@ -365,9 +365,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 hashCode = (hashCode * 59) + this.IsSelfSigned.GetHashCode();
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
-                // This is List's reference-based hash, not a hash of the elements.
                 if (this.Warnings != null)
-                    hashCode = (hashCode * 59) + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Subject != null)
                     hashCode = (hashCode * 59) + this.Subject.GetHashCode();
                 // As with IsSelfSigned, null contributes 0 but still advances the multiplier.

@@ -148,10 +148,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.SelectedKey != null)
                     hashCode = hashCode * 59 + this.SelectedKey.GetHashCode();
-                // List<T> hashes by reference, so two lists that SequenceEqual treats as equal
-                // give different hashes.
                 if (this.DeploymentOptions != null)
-                    hashCode = hashCode * 59 + this.DeploymentOptions.GetHashCode();
+                    foreach (var item in this.DeploymentOptions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -172,14 +172,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.ExtraConfigs != null)
                 {
-                    // List hashes are reference-based, so two objects that Equals finds equal
-                    // through SequenceEqual usually hash differently. Avoid using these objects as
-                    // dictionary keys.
-                    hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExcludeKeys != null)
                 {
-                    hashCode = hashCode * 59 + this.ExcludeKeys.GetHashCode();
+                    foreach (var item in this.ExcludeKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Type != null)
                 {
@@ -187,7 +186,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.IncludeKeys != null)
                 {
-                    hashCode = hashCode * 59 + this.IncludeKeys.GetHashCode();
+                    foreach (var item in this.IncludeKeys)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

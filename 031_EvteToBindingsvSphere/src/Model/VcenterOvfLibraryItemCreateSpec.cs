@@ -170,10 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // With only Name set, the hash is 41*59 + Name.GetHashCode() = 2419 +
                 // Name.GetHashCode(), and the sum wraps inside unchecked.
                 int hashCode = 41;
-                // Uses the list's own GetHashCode, which is reference-based, while Equals compares
-                // the elements.
                 if (this.Flags != null)
-                    hashCode = (hashCode * 59) + this.Flags.GetHashCode();
+                    foreach (var item in this.Flags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LibraryItemSourceId != null)
                     hashCode = (hashCode * 59) + this.LibraryItemSourceId.GetHashCode();
                 if (this.Name != null)

@@ -144,12 +144,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.AdditionalParams != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalParams.GetHashCode();
+                    foreach (var item in this.AdditionalParams)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.EULAs != null)
                 {
-                    hashCode = (hashCode * 59) + this.EULAs.GetHashCode();
+                    foreach (var item in this.EULAs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Name != null)
@@ -159,12 +161,14 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.StorageGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.StorageGroups.GetHashCode();
+                    foreach (var item in this.StorageGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Networks != null)
                 {
-                    hashCode = (hashCode * 59) + this.Networks.GetHashCode();
+                    foreach (var item in this.Networks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Annotation != null)

@@ -231,7 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.SubnetMappings != null)
                 {
-                    hashCode = (hashCode * 59) + this.SubnetMappings.GetHashCode();
+                    foreach (var item in this.SubnetMappings)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 if (this.DefaultDatastoreId != null)
@@ -241,23 +242,27 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalParameters != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalParameters.GetHashCode();
+                    foreach (var item in this.AdditionalParameters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.NetworkMappings != null)
                 {
-                    hashCode = (hashCode * 59) + this.NetworkMappings.GetHashCode();
+                    foreach (var item in this.NetworkMappings)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 if (this.StorageMappings != null)
                 {
-                    hashCode = (hashCode * 59) + this.StorageMappings.GetHashCode();
+                    foreach (var item in this.StorageMappings)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 hashCode = (hashCode * 59) + this.AcceptAllEULA.GetHashCode();
                 if (this.Flags != null)
                 {
-                    hashCode = (hashCode * 59) + this.Flags.GetHashCode();
+                    foreach (var item in this.Flags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.StorageProfileId != null)

@@ -171,15 +171,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 var hashCode = 41;
                 if (Errors != null) {
-                    // List<T>.GetHashCode is per reference, so lists that SequenceEqual accepts
-                    // usually hash differently.
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Warnings != null) {
-                    hashCode = hashCode * 59 + Warnings.GetHashCode();
+                    foreach (var item in Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Information != null) {
-                    hashCode = hashCode * 59 + Information.GetHashCode();
+                    foreach (var item in Information)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

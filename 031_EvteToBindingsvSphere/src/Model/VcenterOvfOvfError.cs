@@ -263,10 +263,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Value.GetHashCode();
                 if (Message != null)
                     hashCode = hashCode * 59 + Message.GetHashCode();
-                // List hashes by reference while Equals compares Issues by sequence, so two equal
-                // errors with separate but equal lists usually hash differently.
                 if (Issues != null)
-                    hashCode = hashCode * 59 + Issues.GetHashCode();
+                    foreach (var item in Issues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 // ExpandoObject also hashes by reference, in line with the reference check in

@@ -111,10 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Starts at 41 and folds in each non-null member with a factor of 59, wrapping on
                 // overflow. With both members null the hash is 41.
                 int hashCode = 41;
-                // The list hashes by reference while Equals compares it by sequence, so equal
-                // instances with separate but equal lists usually hash differently.
                 if (Messages != null)
-                    hashCode = hashCode * 59 + Messages.GetHashCode();
+                    foreach (var item in Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

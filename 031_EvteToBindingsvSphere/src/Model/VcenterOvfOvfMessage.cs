@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Message != null)
                 hashCode = hashCode * 59 + this.Message.GetHashCode();
             if (this.Issues != null)
-                hashCode = hashCode * 59 + this.Issues.GetHashCode();
+                foreach (var item in this.Issues)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)

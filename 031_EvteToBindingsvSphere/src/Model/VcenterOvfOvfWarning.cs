@@ -186,10 +186,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
-                // Uses the list's reference hash, while Equals compares contents, so two equal
-                // warnings with distinct list objects can hash differently.
                 if (this.Issues != null)
-                    hashCode = hashCode * 59 + this.Issues.GetHashCode();
+                    foreach (var item in this.Issues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the expando as a side

@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 }
                 if (this.Properties != null) {
-                    // Uses the list's reference hash, so value-equal lists in different instances
-                    // usually give different codes even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + this.Properties.GetHashCode();
+                    foreach (var item in this.Properties)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
                         hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

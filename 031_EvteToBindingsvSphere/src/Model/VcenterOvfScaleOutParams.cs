@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Type != null)
                     hashCode = hashCode *59 + this.Type.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode *59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = hashCode *59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode *59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -341,8 +341,8 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked {
                 int hashCode = 41;
                 if (this.Tags != null) {
-                    // The list's own GetHashCode is used here, not a hash of its elements.
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Type != null) {

@@ -126,11 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
-                    // Hashes the list reference, not its items, so two lists that SequenceEqual
-                    // may still hash differently, and equal instances can land in different
-                    // buckets.
                     if (this.UnknownSections != null)
-                    hashCode = hashCode * 59 + this.UnknownSections.GetHashCode();
+                    foreach (var item in this.UnknownSections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -284,10 +284,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.HostSystem != null)
                     hashCode = hashCode * 59 + this.HostSystem.GetHashCode();
 
-                // Dictionaries hash by reference although Equals compares their contents, so two
-                // equal specs with separate dictionaries usually hash differently.
                 if (this.NetworkMapping != null)
-                    hashCode = hashCode * 59 + this.NetworkMapping.GetHashCode();
+                    foreach (var item in this.NetworkMapping)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 hashCode = hashCode * 59 + this.SignatureRequired.GetHashCode();
                 if (this.Url != null)
@@ -304,13 +303,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SourceCertificate != null)
                     hashCode = hashCode * 59 + this.SourceCertificate.GetHashCode();
 
-                // Reference hash, like the other dictionaries; equal contents do not give equal
-                // hashes.
                 if (this.CustomProperties != null)
-                    hashCode = hashCode * 59 + this.CustomProperties.GetHashCode();
+                    foreach (var item in this.CustomProperties)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.CustomHttpHeaders != null)
-                    hashCode = hashCode * 59 + this.CustomHttpHeaders.GetHashCode();
+                    foreach (var item in this.CustomHttpHeaders)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.DiskProvisioning != null)
                     hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();

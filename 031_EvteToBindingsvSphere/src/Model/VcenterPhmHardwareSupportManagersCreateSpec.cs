@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         // fields leave the value unchanged.
         int hashCode = 41;
         if (HealthUpdateInfoDefaultConfigs != null)
-          hashCode = hashCode * 59 + HealthUpdateInfoDefaultConfigs.GetHashCode();
+          foreach (var item in HealthUpdateInfoDefaultConfigs)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (BaseUrl != null)
           hashCode = hashCode * 59 + BaseUrl.GetHashCode();
         if (Key != null)

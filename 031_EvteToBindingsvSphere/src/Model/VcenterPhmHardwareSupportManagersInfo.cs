@@ -143,8 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.HealthUpdateInfoDefaultConfigs != null)
                 {
-                    // The list's own GetHashCode is used here, not a fold over its elements.
-                    hashCode = (hashCode * 59) + this.HealthUpdateInfoDefaultConfigs.GetHashCode();
+                    foreach (var item in this.HealthUpdateInfoDefaultConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ServerCertificate != null)
                 {

@@ -117,8 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.RegisteredHsmKeys != null)
                 {
-                    // The list's own GetHashCode is used here, not a fold over the keys.
-                    hashCode = (hashCode * 59) + this.RegisteredHsmKeys.GetHashCode();
+                    foreach (var item in this.RegisteredHsmKeys)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -86,13 +86,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
             {
-            // Hashes the list reference, not its contents, so equal objects holding different list
-            // instances can hash differently.
             int hashCode = 41;
 
             if (ManagedHosts != null)
                 {
-                hashCode = (hashCode * 59) + ManagedHosts.GetHashCode();
+                foreach (var item in ManagedHosts)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (AdditionalProperties != null)
                 {

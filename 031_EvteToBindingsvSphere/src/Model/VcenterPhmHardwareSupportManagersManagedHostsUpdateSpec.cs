@@ -95,17 +95,17 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
             {
-            // Seeds 41 and multiplies by 59 per non-null field; the lists contribute their
-            // reference hash, not their contents.
             int hashCode = 41;
 
             if (HostsToRemove != null)
                 {
-                hashCode = (hashCode * 59) + HostsToRemove.GetHashCode();
+                foreach (var item in HostsToRemove)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (HostsToAdd != null)
                 {
-                hashCode = (hashCode * 59) + HostsToAdd.GetHashCode();
+                foreach (var item in HostsToAdd)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (AdditionalProperties != null)
                 {

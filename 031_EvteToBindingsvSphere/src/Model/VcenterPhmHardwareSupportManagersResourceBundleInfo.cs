@@ -83,13 +83,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
             {
-            // Starts at 41 and folds in each non-null field times 59; the list's reference hash is
-            // used, so equal lists with different instances hash differently.
             int hashCode = 41;
 
             if (VendorResourceInfos != null)
                 {
-                hashCode = (hashCode * 59) + VendorResourceInfos.GetHashCode();
+                foreach (var item in VendorResourceInfos)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (AdditionalProperties != null)
                 {

@@ -115,7 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Locale != null)
                     hashCode = hashCode * 59 + this.Locale.GetHashCode();
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes by reference, so two specs holding equal but separate lists get
-                // different hashes.
                 if (this.BundleToChange != null)
-                    hashCode = hashCode * 59 + this.BundleToChange.GetHashCode();
+                    foreach (var item in this.BundleToChange)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.BaseUrl != null)
                     hashCode = hashCode * 59 + this.BaseUrl.GetHashCode();
                 if (this.HealthUpdateInfoDefaultConfigs != null)
-                    hashCode = hashCode * 59 + this.HealthUpdateInfoDefaultConfigs.GetHashCode();
+                    foreach (var item in this.HealthUpdateInfoDefaultConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServerCertificate != null)
                     hashCode = hashCode * 59 + this.ServerCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)

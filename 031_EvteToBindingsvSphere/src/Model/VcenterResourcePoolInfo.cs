@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.ResourcePools != null)
-                    hashCode = hashCode * 59 + this.ResourcePools.GetHashCode();
+                    foreach (var item in this.ResourcePools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CpuAllocation != null)
                     hashCode = hashCode * 59 + this.CpuAllocation.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -218,7 +218,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // every member null hashes to 41.
                 if (this.HealthMessages != null)
                 {
-                    hashCode = hashCode * 59 + this.HealthMessages.GetHashCode();
+                    foreach (var item in this.HealthMessages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DescriptionKey != null)
                 {

@@ -126,7 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Datastores != null)
                 {
-                    hashCode = hashCode * 59 + this.Datastores.GetHashCode();
+                    foreach (var item in this.Datastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

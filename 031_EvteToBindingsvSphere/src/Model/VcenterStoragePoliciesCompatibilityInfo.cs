@@ -122,10 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, not its contents, so equal objects holding
-                // separate but equal lists usually hash differently.
                 if (this.CompatibleDatastores != null)
-                    hashCode = hashCode * 59 + this.CompatibleDatastores.GetHashCode();
+                    foreach (var item in this.CompatibleDatastores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // AdditionalProperties (System.Dynamic.ExpandoObject) 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -118,10 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list reference, not the status values, so equal filters can hash
-                // differently.
                 if (this.Status != null)
-                    hashCode = hashCode * 59 + this.Status.GetHashCode();
+                    foreach (var item in this.Status)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // AdditionalProperties (System.Dynamic.ExpandoObject) 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

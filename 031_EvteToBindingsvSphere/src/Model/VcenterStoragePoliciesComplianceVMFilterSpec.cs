@@ -137,12 +137,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Status != null)
                 {
-                    hashCode = (hashCode * 59) + this.Status.GetHashCode();
+                    foreach (var item in this.Status)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Vms != null)
                 {
-                    hashCode = (hashCode * 59) + this.Vms.GetHashCode();
+                    foreach (var item in this.Vms)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -136,7 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Null members are skipped rather than mixed into the hash, so a null Disks adds
                 // nothing.
                 if (this.Disks != null) {
-                    hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.VmHome != null) {
                     hashCode = (hashCode * 59) + this.VmHome.GetHashCode();

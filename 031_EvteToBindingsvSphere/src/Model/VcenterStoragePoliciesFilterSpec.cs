@@ -116,7 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.Policies != null) {
-                    hashCode = (hashCode * 59) + this.Policies.GetHashCode();
+                    foreach (var item in this.Policies)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

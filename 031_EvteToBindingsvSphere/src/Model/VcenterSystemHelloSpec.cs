@@ -113,7 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.ApiReleases != null)
-                    hashCode = (hashCode * 59) + this.ApiReleases.GetHashCode();
+                    foreach (var item in this.ApiReleases)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -161,13 +161,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59, with null members skipped. The list adds its
-                // reference hash, not its contents, so two lists equal by SequenceEqual still give
-                // different hash codes.
+                // Seed 41 and multiplier 59, with null members skipped.
                 int hashCode = 41;
                 if (Associations != null)
                 {
-                   hashCode = hashCode * 59 + Associations.GetHashCode();
+                   foreach (var item in Associations)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Status != null)
                 {

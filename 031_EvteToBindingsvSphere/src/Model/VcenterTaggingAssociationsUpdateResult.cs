@@ -151,18 +151,17 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Because the hash uses list references while Equals compares contents, two equal
-            // instances with distinct list objects usually hash differently, which matters for
-            // dictionary and set keys.
             unchecked // Overflow is fine, just wrap
             {
                 // 41 and 59 are only seed and multiplier; with nothing but Success set to false
                 // the result is 41 * 59 + false.GetHashCode(), which is 2419.
                 int hashCode = 41;
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Success.GetHashCode();
                 // Reading AdditionalProperties here may build the cached expando as a side effect.
                 if (this.AdditionalProperties != null)

@@ -135,13 +135,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list contributes its reference hash rather than its contents, so equal specs
-            // holding different list objects usually hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.TagSpecList != null)
-                    hashCode = hashCode * 59 + this.TagSpecList.GetHashCode();
+                    foreach (var item in this.TagSpecList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Object != null)
                     hashCode = hashCode * 59 + this.Object.GetHashCode();
                 // Reading AdditionalProperties here may build the cached expando.

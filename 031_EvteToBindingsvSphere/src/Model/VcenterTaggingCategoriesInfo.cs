@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (AssociableTypes != null)
-                    hashCode = hashCode * 59 + AssociableTypes.GetHashCode();
+                    foreach (var item in AssociableTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Cardinality != null)
                     hashCode = hashCode * 59 + Cardinality.GetHashCode();
                 if (Name != null)
@@ -167,7 +168,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Description != null)
                     hashCode = hashCode * 59 + Description.GetHashCode();
                 if (UsedBy != null)
-                    hashCode = hashCode * 59 + UsedBy.GetHashCode();
+                    foreach (var item in UsedBy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -157,9 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.Items != null)
 				{
-					// This uses the List's reference hash, not its contents, so two results that
-					// Equals treats as equal can produce different hash codes.
-					hash = (hash * 59) + this.Items.GetHashCode();
+					foreach (var item in this.Items)
+						hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

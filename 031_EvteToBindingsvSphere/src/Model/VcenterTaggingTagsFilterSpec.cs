@@ -135,9 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hash = 41;
 				if (this.Names != null)
 				{
-					// This uses the List's reference hash, so two specs that Equals treats as
-					// equal can hash differently.
-					hash = (hash * 59) + this.Names.GetHashCode();
+					foreach (var item in this.Names)
+						hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.AdditionalProperties != null)
 				{

@@ -135,7 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Data != null)
                     hashCode = hashCode * 59 + this.Data.GetHashCode();
                 if (this.Messages != null)
-                    hashCode = hashCode * 59 + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)

@@ -152,9 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.ReplicationPartners != null)
                 {
-                    // List.GetHashCode is per instance, so equal objects holding different but
-                    // identical lists can hash differently.
-                    hashCode = (hashCode * 59) + this.ReplicationPartners.GetHashCode();
+                    foreach (var item in this.ReplicationPartners)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ClientAffinity != null)
                 {

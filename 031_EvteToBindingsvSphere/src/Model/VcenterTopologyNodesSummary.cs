@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     // List and ExpandoObject hash per instance, so equal objects with distinct but
                     // matching lists can hash differently.
-                    hashCode = (hashCode * 59) + this.ReplicationPartners.GetHashCode();
+                    foreach (var item in this.ReplicationPartners)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Node != null)
                 {

@@ -114,7 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Nodes != null)
                 {
-                    hashCode = (hashCode * 59) + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -186,24 +186,26 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Services != null)
             {
-                // List hash codes are reference based, so two lists with equal elements usually
-                // hash differently.
-                hashCode = hashCode * 59 + this.Services.GetHashCode();
+                foreach (var item in this.Services)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.TrustAuthorityCluster != null)
             {
-                hashCode = hashCode * 59 + this.TrustAuthorityCluster.GetHashCode();
+                foreach (var item in this.TrustAuthorityCluster)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Group != null)
             {
-                hashCode = hashCode * 59 + this.Group.GetHashCode();
+                foreach (var item in this.Group)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Address != null)
             {
-                hashCode = hashCode * 59 + this.Address.GetHashCode();
+                foreach (var item in this.Address)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.AdditionalProperties != null)

@@ -76,11 +76,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode() {
             // The hash starts at 41 and is multiplied by 59 for each non-null part, wrapping on
-            // overflow. The list adds its own GetHashCode, not a hash of its items.
+            // overflow.
             unchecked {
                 int hashCode = 41;
                 if (Types != null)
-                    hashCode = hashCode * 59 + Types.GetHashCode();
+                    foreach (var item in Types)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -151,10 +151,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Data.GetHashCode();
                 if (this.Truncated != null)
                     hashCode = hashCode * 59 + this.Truncated.GetHashCode();
-                // List and array hashes are reference-based, so equal content can hash
-                // differently.
                 if (this.Banks != null)
-                    hashCode = hashCode * 59 + this.Banks.GetHashCode();
+                    foreach (var item in this.Banks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading this property here may build the expando cache as a side effect.
                 if (AdditionalProperties != null) 
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -185,9 +185,8 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if(this.Banks !=null)
             {
-                // This uses the List's own GetHashCode, while Equals above compares the elements
-                // of Banks.
-                hashCode = (hashCode * 59) + this.Banks.GetHashCode();
+                foreach (var item in this.Banks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if(this.AdditionalProperties!=null)

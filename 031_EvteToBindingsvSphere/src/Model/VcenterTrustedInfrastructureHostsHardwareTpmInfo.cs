@@ -180,9 +180,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Model.GetHashCode();
                 if (this.Manufacturer != null)
                     hashCode = hashCode * 59 + this.Manufacturer.GetHashCode();
-                // List hashing is by reference, so equal Banks contents can give different hashes.
                 if (this.Banks != null)
-                    hashCode = hashCode * 59 + this.Banks.GetHashCode();
+                    foreach (var item in this.Banks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Active != null)
                     hashCode = hashCode * 59 + this.Active.GetHashCode();
                 if (this.FirmwareVersion != null)

@@ -158,13 +158,17 @@ namespace EvteTo.Bindings.vSphere.Model
                 // leaves the running value unchanged, so which fields are null affects the result.
                 int hashCode = 41;
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrustAuthorityCluster != null)
-                    hashCode = hashCode * 59 + this.TrustAuthorityCluster.GetHashCode();
+                    foreach (var item in this.TrustAuthorityCluster)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Group != null)
-                    hashCode = hashCode * 59 + this.Group.GetHashCode();
+                    foreach (var item in this.Group)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Address != null)
-                    hashCode = hashCode * 59 + this.Address.GetHashCode();
+                    foreach (var item in this.Address)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

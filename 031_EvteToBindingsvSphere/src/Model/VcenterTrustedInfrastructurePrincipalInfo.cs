@@ -172,11 +172,9 @@ namespace EvteTo.Bindings.vSphere.Model
                                         // Suitable nullity checks 
                                         if (this.Principal != null)
                                                 hashCode = hashCode * 59 + this.Principal.GetHashCode();
-                                                        // The hash of a List is per instance, not based on
-                                                        // its contents, so lists that are equal under
-                                                        // SequenceEqual can hash differently.
                                                         if (this.Certificates != null)
-                                                hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                                                foreach (var item in this.Certificates)
+                                                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                                         if (this.Issuer != null)
                                                 hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                                                         if (this.Name != null)

@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks etc, of course :)
                 if (this.Health != null)
                     hashCode = hashCode * 59 + this.Health.GetHashCode();
-                // Uses the list object's own hash, not a hash of its elements.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

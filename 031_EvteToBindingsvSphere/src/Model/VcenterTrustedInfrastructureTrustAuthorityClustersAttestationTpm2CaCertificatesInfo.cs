@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Health != null)
                     hashCode = hashCode * 59 + this.Health.GetHashCode();
-                // The list uses its reference hash, so two lists that Equals treats as equal can
-                // still hash differently.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CertChain != null)
                     hashCode = hashCode * 59 + this.CertChain.GetHashCode();
                 if (this.AdditionalProperties != null)

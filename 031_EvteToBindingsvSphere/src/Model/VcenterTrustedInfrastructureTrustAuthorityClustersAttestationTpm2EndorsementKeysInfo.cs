@@ -118,10 +118,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The list's hash is its reference hash, so two Info objects equal by SequenceEqual
-            // can hash differently.
             if (this.Details != null)
-                hashCode = hashCode * 59 + this.Details.GetHashCode();
+                foreach (var item in this.Details)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Health != null)
                 hashCode = hashCode * 59 + this.Health.GetHashCode();
             if (this.PublicKey != null)

@@ -146,10 +146,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // leave the running hash unchanged.
                 if (this.Health != null)
                     hashCode = (hashCode * 59) + this.Health.GetHashCode();
-                // Hashes the list reference, so two equal lists made as separate instances usually
-                // give different hashes.
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.RequireEndorsementKeys.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

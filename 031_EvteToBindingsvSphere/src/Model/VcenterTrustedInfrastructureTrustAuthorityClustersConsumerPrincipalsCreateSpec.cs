@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Principal.GetHashCode();
                 if (this.IssuerAlias != null)
                     hashCode = hashCode * 59 + this.IssuerAlias.GetHashCode();
-                // This is the list's reference hash, not a hash of its contents, so two specs with
-                // equal certificate lists usually hash differently.
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -147,14 +147,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Seed 41 and multiplier 59 combine the fields in order; for example, with only Id
                 // set and hashing to 3, the result is 41 * 59 + 3 = 2422.
                 int hashCode = 41;
-                // Each list adds its reference hash, not a hash of its items, so filters that
-                // compare equal usually hash differently.
                 if (this.Id != null)
-                    hashCode = hashCode * 59 + this.Id.GetHashCode();
+                    foreach (var item in this.Id)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Issuer != null)
-                    hashCode = hashCode * 59 + this.Issuer.GetHashCode();
+                    foreach (var item in this.Issuer)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Principals != null)
-                    hashCode = hashCode * 59 + this.Principals.GetHashCode();
+                    foreach (var item in this.Principals)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

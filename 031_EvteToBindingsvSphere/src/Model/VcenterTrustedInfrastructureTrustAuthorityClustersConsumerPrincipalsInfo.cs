@@ -238,7 +238,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.IssuerAlias.GetHashCode();
                 // This uses the hash of the List object itself, not the hashes of its chains.
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Principal != null)
                     hashCode = hashCode * 59 + this.Principal.GetHashCode();
                 if (this.Health != null)

@@ -148,13 +148,13 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (State != null)
             {
-                // List<T>.GetHashCode is identity-based, so two lists with equal contents usually
-                // give different hash codes here.
-                hashCode = (hashCode * 59) + State.GetHashCode();
+                foreach (var item in State)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (Cluster != null)
             {
-                hashCode = (hashCode * 59) + Cluster.GetHashCode();
+                foreach (var item in Cluster)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -179,9 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Trusted.GetHashCode();
                 if (this.ErrorMessages != null)
                 {
-                    // The list is hashed by reference, while Equals compares elements, so two
-                    // equal summaries with separate lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model
                
             // This hashes the list object itself, not its elements.
             if (this.Servers != null)
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                
             // AdditionalProperties is built lazily here, so hashing can fill the cache.
             if (this.AdditionalProperties != null)

@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
                
             // This uses the list's own hash, not the hashes of its elements.
             if (this.Servers != null)
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                
             // Reading AdditionalProperties here may build and cache it.
             if (this.AdditionalProperties != null)

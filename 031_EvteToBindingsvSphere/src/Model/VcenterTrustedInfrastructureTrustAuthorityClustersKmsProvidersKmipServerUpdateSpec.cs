@@ -157,9 +157,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
                
-            // The list instance's hash is used, not a hash of its contents.
             if (this.Servers != null)
-                hashCode = hashCode * 59 + this.Servers.GetHashCode();
+                foreach (var item in this.Servers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                
             // Reading AdditionalProperties can populate its cache as a side effect.
             if (this.AdditionalProperties != null)

@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-				// List hash is by reference, so two lists with equal items give different hash
-				// codes although Equals treats them as equal.
 				if (this.Details != null)
-				    hashCode = hashCode * 59 + this.Details.GetHashCode();
+				    foreach (var item in this.Details)
+				        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Both bools always contribute, even when false; true and false hash to different
 				// values.
 				hashCode = hashCode * 59 + this.ServerTrustClient.GetHashCode();

@@ -141,12 +141,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.Details != null) {
-                    // List<T> does not override GetHashCode, so this uses the list's reference
-                    // hash. Two equal instances with separate lists may hash differently.
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Servers != null) {
-                    hashCode = (hashCode * 59) + this.Servers.GetHashCode();
+                    foreach (var item in this.Servers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Health != null) {
                     hashCode = (hashCode * 59) + this.Health.GetHashCode();

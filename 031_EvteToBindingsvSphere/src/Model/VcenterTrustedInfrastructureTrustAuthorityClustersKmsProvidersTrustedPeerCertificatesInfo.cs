@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 int hashCode = 41;
                 if (this.Certificates != null) {
-                    // Uses the list reference's hash, not its contents, so value-equal objects
-                    // holding different list instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

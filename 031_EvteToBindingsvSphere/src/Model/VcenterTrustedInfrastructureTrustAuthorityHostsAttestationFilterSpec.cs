@@ -171,24 +171,26 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Groups != null)
                 {
-                    // List<T>.GetHashCode is the reference hash, not a content hash. Two lists
-                    // that are SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Hosts != null)
                 {
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Clusters != null)
                 {
-                    hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Address != null)
                 {
-                    hashCode = (hashCode * 59) + this.Address.GetHashCode();
+                    foreach (var item in this.Address)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

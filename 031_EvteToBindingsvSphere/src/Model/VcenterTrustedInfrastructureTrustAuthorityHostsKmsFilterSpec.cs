@@ -156,19 +156,23 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Groups != null)
                 {
-                    hashCode = hashCode * 59 + Groups.GetHashCode();
+                    foreach (var item in Groups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Hosts != null)
                 {
-                    hashCode = hashCode * 59 + Hosts.GetHashCode();
+                    foreach (var item in Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Clusters != null)
                 {
-                    hashCode = hashCode * 59 + Clusters.GetHashCode();
+                    foreach (var item in Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Address != null)
                 {
-                    hashCode = hashCode * 59 + Address.GetHashCode();
+                    foreach (var item in Address)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -138,12 +138,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Suitable nullity checks etc, of course :)
 
                 if (this.Health != null)
-                    hashCode = hashCode * 59 + this.Health.GetHashCode();
-                // List hashes are reference hashes. Two instances that are equal by SequenceEqual
-                // can therefore hash differently, so do not rely on these as dictionary or set
-                // keys.
+                    foreach (var item in this.Health)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Address != null)
-                    hashCode = hashCode * 59 + this.Address.GetHashCode();
+                    foreach (var item in this.Address)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

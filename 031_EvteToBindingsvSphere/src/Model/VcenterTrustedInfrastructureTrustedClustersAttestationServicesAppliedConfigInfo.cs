@@ -176,19 +176,20 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Suitable nullity checks etc, of course :)
 
                 if (this.TrustedcAs != null)
-                    hashCode = hashCode * 59 + this.TrustedcAs.GetHashCode();
+                    foreach (var item in this.TrustedcAs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Address != null)
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
-                // List hashes are reference-based. Equal content in separate lists can give
-                // different hashes, which conflicts with Equals.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Service != null)
                     hashCode = hashCode * 59 + this.Service.GetHashCode();
                 if (this.Health != null)
                     hashCode = hashCode * 59 + this.Health.GetHashCode();
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

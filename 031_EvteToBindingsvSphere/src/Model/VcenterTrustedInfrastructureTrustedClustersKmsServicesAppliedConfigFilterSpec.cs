@@ -121,13 +121,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
 
-                // Uses the list's reference hash, not its contents, so two equal instances holding
-                // different list objects get different hash codes.
                 if (this.Health != null)
-                    hashCode = hashCode * 59 + this.Health.GetHashCode();
+                    foreach (var item in this.Health)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Address != null)
-                    hashCode = hashCode * 59 + this.Address.GetHashCode();
+                    foreach (var item in this.Address)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -156,16 +156,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 int hashCode = 41;
 
-                // List fields contribute their reference hash, not their contents, so two equal
-                // instances holding different list objects get different hash codes.
                 if (this.TrustedcAs != null)
-                    hashCode = hashCode * 59 + this.TrustedcAs.GetHashCode();
+                    foreach (var item in this.TrustedcAs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Address != null)
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
 
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Service != null)
                     hashCode = hashCode * 59 + this.Service.GetHashCode();
@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Health.GetHashCode();
 
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

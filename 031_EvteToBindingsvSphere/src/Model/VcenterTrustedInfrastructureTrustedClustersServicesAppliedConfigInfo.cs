@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Health.GetHashCode();
                 }
                 if (this.Details != null) {
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -113,7 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 // A null chain adds nothing to the hash.
                 if (this.CertChain != null) {
-                    hashCode = (hashCode * 59) + this.CertChain.GetHashCode();
+                    foreach (var item in this.CertChain)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

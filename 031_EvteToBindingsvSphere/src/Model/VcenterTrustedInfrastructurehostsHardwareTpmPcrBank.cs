@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Algorithm != null)
                     hashCode = hashCode * 59 + this.Algorithm.GetHashCode();
                 if (this.Pcrs != null)
-                    hashCode = hashCode * 59 + this.Pcrs.GetHashCode();
+                    foreach (var item in this.Pcrs)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -140,9 +140,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Ports != null)
-                    hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -179,10 +179,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
 
-                // List hash is by reference, so equal lists in different instances usually give
-                // different hashes.
                 if (this.Peers != null)
-                    hashCode = (hashCode * 59) + this.Peers.GetHashCode();
+                    foreach (var item in this.Peers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

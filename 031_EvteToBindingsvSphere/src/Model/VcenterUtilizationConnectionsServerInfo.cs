@@ -165,7 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.TotalConnections.GetHashCode();
 
                 if (this.Ports != null)
-                    hashCode = (hashCode * 59) + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // A null long? hashes to 0, so this field needs no null check.
                 hashCode = (hashCode * 59) + this.ConnectionLimit.GetHashCode();

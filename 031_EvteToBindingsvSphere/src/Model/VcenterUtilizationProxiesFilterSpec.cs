@@ -132,7 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null Services contributes nothing, so it hashes the same as having no field at
                 // all.
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // all three fields null, the hash is 41.
                 int hashCode = 41;
                 if (this.Proxies != null)
-                    hashCode = (hashCode * 59) + this.Proxies.GetHashCode();
+                    foreach (var item in this.Proxies)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The nested filter's hash is used, which itself skips null Services.
                 if (this.UnknownCriteria != null)
                     hashCode = (hashCode * 59) + this.UnknownCriteria.GetHashCode();

@@ -125,10 +125,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-                // List.GetHashCode is reference-based, while Equals compares contents, so equal
-                // instances holding different list objects usually hash differently.
                 if (this.Upstreams != null)
-                    hashCode = (hashCode * 59) + this.Upstreams.GetHashCode();
+                    foreach (var item in this.Upstreams)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Service != null)
                     hashCode = (hashCode * 59) + this.Service.GetHashCode();
                 if (this.AdditionalProperties != null)

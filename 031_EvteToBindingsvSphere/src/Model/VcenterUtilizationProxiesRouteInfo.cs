@@ -123,7 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The list hash is per list object, which is not consistent with the content-based
                 // Equals above.
                 if (this.Peers != null)
-                    hashCode = (hashCode * 59) + this.Peers.GetHashCode();
+                    foreach (var item in this.Peers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = (hashCode * 59) + this.Path.GetHashCode();
                 if (this.AdditionalProperties != null)

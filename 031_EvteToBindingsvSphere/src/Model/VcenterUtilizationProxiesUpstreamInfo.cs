@@ -173,10 +173,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.RequestsBackPressure.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // This is the list's reference hash, not a hash of its items, so two lists with
-                // equal items usually hash differently.
                 if (this.Routes != null)
-                    hashCode = hashCode * 59 + this.Routes.GetHashCode();
+                    foreach (var item in this.Routes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -210,10 +210,9 @@ public override bool Equals(object input)
                 // With every member null, the result is 41 * 59 + 0 = 2419. PowerOn is folded in
                 // unconditionally, and a null nullable hashes to 0.
                 int hashCode = 41;
-                // The dictionary and list contribute their reference-based hash codes, not a hash
-                // of their contents.
                 if (this.DisksToUpdate != null)
-                    hashCode = hashCode * 59 + this.DisksToUpdate.GetHashCode();
+                    foreach (var item in this.DisksToUpdate)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.GuestCustomizationSpec != null)
                     hashCode = hashCode * 59 + this.GuestCustomizationSpec.GetHashCode();
                 if (this.Placement != null)
@@ -221,7 +220,8 @@ public override bool Equals(object input)
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.DisksToRemove != null)
-                    hashCode = hashCode * 59 + this.DisksToRemove.GetHashCode();
+                    foreach (var item in this.DisksToRemove)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 // This line has no null guard because Nullable<bool>.GetHashCode returns 0 when

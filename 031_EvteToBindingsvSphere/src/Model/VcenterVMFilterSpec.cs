@@ -226,21 +226,29 @@ namespace EvteTo.Bindings.vSphere.Model
                 // of h, the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ResourcePools != null)
-                    hashCode = hashCode * 59 + this.ResourcePools.GetHashCode();
+                    foreach (var item in this.ResourcePools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Datacenters != null)
-                    hashCode = hashCode * 59 + this.Datacenters.GetHashCode();
+                    foreach (var item in this.Datacenters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Hosts != null)
-                    hashCode = hashCode * 59 + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PowerStates != null)
-                    hashCode = hashCode * 59 + this.PowerStates.GetHashCode();
+                    foreach (var item in this.PowerStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Vms != null)
-                    hashCode = hashCode * 59 + this.Vms.GetHashCode();
+                    foreach (var item in this.Vms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Folders != null)
-                    hashCode = hashCode * 59 + this.Folders.GetHashCode();
+                    foreach (var item in this.Folders)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Names != null)
-                    hashCode = hashCode * 59 + this.Names.GetHashCode();
+                    foreach (var item in this.Names)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -366,15 +366,18 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // absent step give the same result.
                 if (this.Floppies != null)
                 {
-                    hashCode = (hashCode * 59) + this.Floppies.GetHashCode();
+                    foreach (var item in this.Floppies)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.BootDevices != null)
                 {
-                    hashCode = (hashCode * 59) + this.BootDevices.GetHashCode();
+                    foreach (var item in this.BootDevices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NvmeAdapters != null)
                 {
-                    hashCode = (hashCode * 59) + this.NvmeAdapters.GetHashCode();
+                    foreach (var item in this.NvmeAdapters)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Cpu != null)
                 {
@@ -390,7 +393,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.ParallelPorts != null)
                 {
-                    hashCode = (hashCode * 59) + this.ParallelPorts.GetHashCode();
+                    foreach (var item in this.ParallelPorts)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Memory != null)
                 {
@@ -398,15 +402,18 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.SataAdapters != null)
                 {
-                    hashCode = (hashCode * 59) + this.SataAdapters.GetHashCode();
+                    foreach (var item in this.SataAdapters)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.ScsiAdapters != null)
                 {
-                    hashCode = (hashCode * 59) + this.ScsiAdapters.GetHashCode();
+                    foreach (var item in this.ScsiAdapters)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Nics != null)
                 {
-                    hashCode = (hashCode * 59) + this.Nics.GetHashCode();
+                    foreach (var item in this.Nics)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                     // No null check is needed here: a nullable bool with no value hashes to 0, so
                     // this step always runs. With every other member null, the result is 41 * 59 +
@@ -414,11 +421,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.InstantCloneFrozen.GetHashCode();
                 if (this.Cdroms != null)
                 {
-                    hashCode = (hashCode * 59) + this.Cdroms.GetHashCode();
+                    foreach (var item in this.Cdroms)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Disks != null)
                 {
-                    hashCode = (hashCode * 59) + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.PowerState != null)
                 {
@@ -430,7 +439,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.SerialPorts != null)
                 {
-                    hashCode = (hashCode * 59) + this.SerialPorts.GetHashCode();
+                    foreach (var item in this.SerialPorts)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (this.Name != null)
                 {

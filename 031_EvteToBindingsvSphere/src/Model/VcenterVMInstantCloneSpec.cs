@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (NicsToUpdate != null) {
-                hashCode = (hashCode * 59) + NicsToUpdate.GetHashCode();
+                foreach (var item in NicsToUpdate)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             // Added even when null, since a nullable without a value hashes to zero.
             hashCode = (hashCode * 59) + DisconnectAllNics.GetHashCode();
@@ -164,7 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + Placement.GetHashCode();
             }
             if (ParallelPortsToUpdate != null) {
-                hashCode = (hashCode * 59) + ParallelPortsToUpdate.GetHashCode();
+                foreach (var item in ParallelPortsToUpdate)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (BiosUuid != null) {
                 hashCode = (hashCode * 59) + BiosUuid.GetHashCode();
@@ -176,7 +178,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + Source.GetHashCode();
             }
             if (SerialPortsToUpdate != null) {
-                hashCode = (hashCode * 59) + SerialPortsToUpdate.GetHashCode();
+                foreach (var item in SerialPortsToUpdate)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

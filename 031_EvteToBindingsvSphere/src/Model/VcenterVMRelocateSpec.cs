@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null members are skipped rather than hashed, so an unset member leaves the running
             // value unchanged.
             if (this.Disks != null)
-                hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                foreach (var item in this.Disks)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Placement != null)
                 hashCode = hashCode * 59 + this.Placement.GetHashCode();
             if (this.AdditionalProperties != null)

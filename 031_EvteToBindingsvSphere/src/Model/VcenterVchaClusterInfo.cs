@@ -318,7 +318,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null field is skipped rather than mixed in as 0. So with Witness null and
                 // Node1 set, the hash is the same as if Node1 were in Witness's slot.
                 if (HealthWarnings != null)
-                    hashCode = (hashCode * 59) + HealthWarnings.GetHashCode();
+                    foreach (var item in HealthWarnings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (Witness != null)
                     hashCode = (hashCode * 59) + Witness.GetHashCode();
@@ -332,7 +333,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + ConfigState.GetHashCode();
 
                 if (HealthException != null)
-                    hashCode = (hashCode * 59) + HealthException.GetHashCode();
+                    foreach (var item in HealthException)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (HealthState != null)
                     hashCode = (hashCode * 59) + HealthState.GetHashCode();

@@ -137,9 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Ipv6.GetHashCode();
             }
             if (this.DnsServers != null) {
-                // The list contributes its reference hash while Equals compares its contents, so
-                // equal instances with separate lists usually hash differently.
-                hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                foreach (var item in this.DnsServers)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.IpFamily != null) {
                 hashCode = (hashCode * 59) + this.IpFamily.GetHashCode();

@@ -113,9 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Disabled != null)
-                    hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
+                    foreach (var item in this.Disabled)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Active != null)
-                    hashCode = (hashCode * 59) + this.Active.GetHashCode();
+                    foreach (var item in this.Active)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -103,16 +103,16 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // Uses List reference hashes, so two lists with equal contents usually hash differently,
-        // and equal instances can get different hash codes.
         int hashCode = 41;
               if (this.SearchDomains != null)
          {
-	                hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+	                foreach (var item in this.SearchDomains)
+	                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 	      }
               if (this.IpAddresses != null)
          {
-	                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+	                foreach (var item in this.IpAddresses)
+	                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 	      }
             if (this.AdditionalProperties != null)
          {

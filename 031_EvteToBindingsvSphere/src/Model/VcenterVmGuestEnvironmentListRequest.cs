@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.Names != null)
             {
-                // Hashes the list reference, not its items, so lists that SequenceEqual can hash
-                // apart and break hash-based lookups.
-                hashCode = (hashCode * 59) + this.Names.GetHashCode();
+                foreach (var item in this.Names)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.AdditionalProperties != null)

@@ -162,10 +162,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Calling GetHashCode on an empty long? is allowed and returns 0, so no null check
                 // is needed here.
                 result = result * 59 + this.EndIndex.GetHashCode();
-                // List.GetHashCode hashes by reference, so two lists that Equals treats as equal
-                // will usually hash differently.
                 if (Files != null)
-                    result = result * 59 + this.Files.GetHashCode();
+                    foreach (var item in this.Files)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 result = result * 59 + this.StartIndex.GetHashCode();
                 result = result * 59 + this.Total.GetHashCode();
                 if (Status != null)

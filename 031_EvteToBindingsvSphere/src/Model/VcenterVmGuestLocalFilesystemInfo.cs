@@ -130,11 +130,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // only FreeSpace 0 and Capacity 0 set, the result is (41*59+0)*59+0 = 142721. Null
             // fields are skipped and add no factor.
             var hashCode = 41;
-            // The list's own GetHashCode is used, so this part of the hash depends on the list
-            // instance, not its contents. Equal lists with different instances can give different
-            // hashes.
             if (this.Mappings != null)
-                hashCode = (hashCode * 59) + this.Mappings.GetHashCode();
+                foreach (var item in this.Mappings)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             hashCode = (hashCode * 59) + this.FreeSpace.GetHashCode();
             if (this.Filesystem != null)
                 hashCode = (hashCode * 59) + this.Filesystem.GetHashCode();

@@ -164,9 +164,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DnsValues.GetHashCode();
                 if (this.Ip != null)
                     hashCode = hashCode * 59 + this.Ip.GetHashCode();
-                // Uses the list object's own hash, not a hash of its items.
                 if (this.WinsServers != null)
-                    hashCode = hashCode * 59 + this.WinsServers.GetHashCode();
+                    foreach (var item in this.WinsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MacAddress != null)
                     hashCode = hashCode * 59 + this.MacAddress.GetHashCode();
                 if (this.Nic != null)

@@ -135,9 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.IpAddresses != null)
             {
-                // Hashes the list reference, not its items, so two instances with equal address
-                // lists usually hash differently.
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

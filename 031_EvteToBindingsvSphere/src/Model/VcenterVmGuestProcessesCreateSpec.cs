@@ -103,7 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // check.
                 hashCode = hashCode * 59 + this.StartMinimized.GetHashCode();
                 if (this.EnvironmentVariables != null)
-                    hashCode = hashCode * 59 + this.EnvironmentVariables.GetHashCode();
+                    foreach (var item in this.EnvironmentVariables)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -109,10 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Nic != null)
                     hashCode = hashCode * 59 + this.Nic.GetHashCode();
-                // Uses the list's reference hash, not its contents, so equal entries holding
-                // different but equal-content lists can hash differently.
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -102,7 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 if (this.Devices != null) { 
-                    hashCode = (hashCode * 59) + this.Devices.GetHashCode(); 
+                    foreach (var item in this.Devices)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); 
                 }
                 if (this.AdditionalProperties != null) { 
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 

@@ -116,10 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Disks != null)
             {
-                // The hash of a List uses its reference, not its contents. Two lists that
-                // SequenceEqual treats as equal therefore give different hashes, and any change to
-                // Disks changes the hash too.
-                hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                foreach (var item in this.Disks)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             // VmHome is always mixed in: true.GetHashCode() is 1 and false.GetHashCode() is 0.

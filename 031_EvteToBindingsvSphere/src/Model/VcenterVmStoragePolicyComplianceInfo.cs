@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.OverallCompliance != null)
                     hashCode = hashCode * 59 + this.OverallCompliance.GetHashCode();
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.VmHome != null)
                     hashCode = hashCode * 59 + this.VmHome.GetHashCode();
                 if (this.AdditionalProperties != null)

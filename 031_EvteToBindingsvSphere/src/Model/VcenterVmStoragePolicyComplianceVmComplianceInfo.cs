@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 if (this.FailureCause != null)
-                    hashCode = hashCode * 59 + this.FailureCause.GetHashCode();
+                    foreach (var item in this.FailureCause)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)

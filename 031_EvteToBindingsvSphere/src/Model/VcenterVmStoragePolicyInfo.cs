@@ -113,12 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Disks contributes its reference hash, not a hash of its content, so equal
-                // instances with separate dictionaries usually hash differently. The scheme starts
-                // at 41 and multiplies by 59 for each non-null member.
+                // The scheme starts at 41 and multiplies by 59 for each non-null member.
                 int hashCode = 41;
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.VmHome != null)
                     hashCode = hashCode * 59 + this.VmHome.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -118,7 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // starting from 41.
                 int hashCode = 41;
                 if (this.Disks != null)
-                    hashCode = hashCode * 59 + this.Disks.GetHashCode();
+                    foreach (var item in this.Disks)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.VmHome != null)
                     hashCode = hashCode * 59 + this.VmHome.GetHashCode();
                 if (this.AdditionalProperties != null)

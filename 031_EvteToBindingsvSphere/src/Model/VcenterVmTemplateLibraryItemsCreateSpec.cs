@@ -219,10 +219,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Dictionary.GetHashCode is reference-based, so two equal maps in different
-                // instances give different hashes. The same goes for AdditionalProperties.
+                // AdditionalProperties hashes by reference, so two equal instances give different
+                // hashes.
                 if (this.DiskStorageOverrides != null)
-                    hashCode = hashCode * 59 + this.DiskStorageOverrides.GetHashCode();
+                    foreach (var item in this.DiskStorageOverrides)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.SourceVm != null)
                     hashCode = hashCode * 59 + this.SourceVm.GetHashCode();
                 if (this.Library != null)

@@ -191,7 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // 41*59+0 = 2419 for the timestamp, then 2419*59+1 = 142722.
             int hashCode = 41;
             if (this.RequestingComponents != null)
-                hashCode = hashCode * 59 + this.RequestingComponents.GetHashCode();
+                foreach (var item in this.RequestingComponents)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // There is no null check here because a Nullable with no value hashes to 0.
             hashCode = hashCode * 59 + this.RequestTimestamp.GetHashCode();
             hashCode = hashCode * 59 + this.RebootRequested.GetHashCode();

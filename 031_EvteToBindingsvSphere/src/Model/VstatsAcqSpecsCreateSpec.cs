@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + Interval.GetHashCode();
                 if (Resources != default(List<VstatsRsrcId>))
                 {
-                    hashCode = hashCode * 59 + Resources.GetHashCode();
+                    foreach (var item in Resources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (Counters != default(VstatsAcqSpecsCounterSpec))

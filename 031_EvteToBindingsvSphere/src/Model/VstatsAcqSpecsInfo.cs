@@ -199,9 +199,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Expiration.GetHashCode();
                 if (this.Resources != null)
                 {
-                    // List hashing is by reference, so two lists with equal elements that compare
-                    // equal through SequenceEqual can yield different hash codes.
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

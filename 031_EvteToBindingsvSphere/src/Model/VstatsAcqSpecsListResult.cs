@@ -122,9 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AcqSpecs != null)
                 {
-                    // The list contributes its reference hash, not its contents, so equal lists of
-                    // specs may still hash differently.
-                    hashCode = (hashCode * 59) + this.AcqSpecs.GetHashCode();
+                    foreach (var item in this.AcqSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -184,7 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // so no null check is needed; a null and a 0 value add the same amount.
                 hashCode = (hashCode * 59) + this.Interval.GetHashCode();
                 if (this.Resources != null)
-                    hashCode = (hashCode * 59) + this.Resources.GetHashCode();
+                    foreach (var item in this.Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Counters != null)
                     hashCode = (hashCode * 59) + this.Counters.GetHashCode();
                 hashCode = (hashCode * 59) + this.Expiration.GetHashCode();

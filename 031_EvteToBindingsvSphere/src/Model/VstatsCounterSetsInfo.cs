@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.UserInfo != null)
                     hashCode = hashCode * 59 + this.UserInfo.GetHashCode();
                 if (this.Counters != null)
-                    hashCode = hashCode * 59 + this.Counters.GetHashCode();
+                    foreach (var item in this.Counters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)

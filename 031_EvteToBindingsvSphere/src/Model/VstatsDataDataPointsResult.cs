@@ -150,13 +150,12 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // Seeds with 41 and folds each non-null field in with a factor of 59. The list adds its
-        // reference hash, not its contents, so results that are equal item by item can hash
-        // differently.
+        // Seeds with 41 and folds each non-null field in with a factor of 59.
         int hashCode = 41;
         if (this.DataPoints != null)
         {
-          hashCode = (hashCode * 59) + this.DataPoints.GetHashCode();
+          foreach (var item in this.DataPoints)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.Next != null)
         {

@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				int hashCode = 41;
 				if (this.Id != null)
 					hashCode = hashCode * 59 + this.Id.GetHashCode();
-				// The list hash is by reference, so two lists that are equal by sequence usually
-				// give different hashes, breaking the match with Equals for hashed lookups.
 				if (this.ResourceIds != null)
-					hashCode = hashCode * 59 + this.ResourceIds.GetHashCode();
+					foreach (var item in this.ResourceIds)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

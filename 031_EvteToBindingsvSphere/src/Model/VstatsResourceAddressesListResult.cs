@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // gives 41 * 59 + Next.GetHashCode().
                 if (this.RsrcAddrs != null)
                 {
-                    // Hashes the list reference, not its items, so lists equal by SequenceEqual
-                    // can give different hashes.
-                    hashCode = (hashCode * 59) + this.RsrcAddrs.GetHashCode();
+                    foreach (var item in this.RsrcAddrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Next != null)
                 {

@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // declaration order. Null fields are skipped.
                 int hashCode = 41;
                 if (this.NewerCompatibilityReleases != null)
-                    hashCode = (hashCode * 59) + this.NewerCompatibilityReleases.GetHashCode();
+                    foreach (var item in this.NewerCompatibilityReleases)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.CurrentCompatibilityRelease != null)

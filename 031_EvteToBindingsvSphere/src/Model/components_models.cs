@@ -638,7 +638,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Uses the list object's own hash rather than the hashes of its elements.
             if (this.Versions != null)
             {
-                hashCode = (hashCode * 59) + this.Versions.GetHashCode();
+                foreach (var item in this.Versions)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.DisplayName != null)

@@ -141,16 +141,18 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked 
             {
                 int hashCode = 41;
-                // Dictionaries hash by reference, so equal maps held in different instances give
-                // different hash codes, unlike what Equals decides for them.
                 if (this.DatacenterResults != null)
-                    hashCode = (hashCode * 59) + this.DatacenterResults.GetHashCode();
+                    foreach (var item in this.DatacenterResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.HostResults != null)
-                    hashCode = (hashCode * 59) + this.HostResults.GetHashCode();
+                    foreach (var item in this.HostResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.ClusterResults != null)
-                    hashCode = (hashCode * 59) + this.ClusterResults.GetHashCode();
+                    foreach (var item in this.ClusterResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.FolderResults != null)
-                    hashCode = (hashCode * 59) + this.FolderResults.GetHashCode();
+                    foreach (var item in this.FolderResults)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -156,9 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Messages != null)
                 {
-                    // Uses the list's reference hash, so two lists that SequenceEqual treats as
-                    // equal usually give different hashes.
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

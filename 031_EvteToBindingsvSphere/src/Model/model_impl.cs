@@ -227,15 +227,14 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Solutions != null)
                 {
-                    // List.GetHashCode is reference based, so two lists that Equals treats as
-                    // equal usually hash differently; these objects are unreliable as dictionary
-                    // or set keys.
-                    hashCode = (hashCode * 59) + this.Solutions.GetHashCode();
+                    foreach (var item in this.Solutions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.Hosts != null)
                 {
-                    hashCode = (hashCode * 59) + this.Hosts.GetHashCode();
+                    foreach (var item in this.Hosts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)
@@ -498,9 +497,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.HostStatuses != null)
                 {
-                    // Dictionary.GetHashCode is reference based, so equal dictionaries normally
-                    // give different hashes.
-                    hashCode = (hashCode * 59) + this.HostStatuses.GetHashCode();
+                    foreach (var item in this.HostStatuses)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
 
                 if (this.AdditionalProperties != null)

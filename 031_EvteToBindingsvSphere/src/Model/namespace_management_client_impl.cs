@@ -507,15 +507,15 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.RoutedMode.GetHashCode();
                 if (this.NsxTier0Gateway != null)
                     hashCode = hashCode * 59 + this.NsxTier0Gateway.GetHashCode();
-                // List hashes are reference hashes, while Equals compares the lists with
-                // SequenceEqual. Two specs with equal but separate CIDR lists can be equal and
-                // still produce different hash codes.
                 if (this.EgressCidrs != null)
-                    hashCode = hashCode * 59 + this.EgressCidrs.GetHashCode();
+                    foreach (var item in this.EgressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IngressCidrs != null)
-                    hashCode = hashCode * 59 + this.IngressCidrs.GetHashCode();
+                    foreach (var item in this.IngressCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PodCidrs != null)
-                    hashCode = hashCode * 59 + this.PodCidrs.GetHashCode();
+                    foreach (var item in this.PodCidrs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

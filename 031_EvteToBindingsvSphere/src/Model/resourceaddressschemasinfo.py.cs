@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 // This hashes the list object itself, not the items it contains.
                 if (this.Schema != null)
-                    hashCode = hashCode * 59 + this.Schema.GetHashCode();
+                    foreach (var item in this.Schema)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

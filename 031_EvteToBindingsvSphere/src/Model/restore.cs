@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Args != null)
                 {
-                    // Reference hash of the list, so equal-content Args lists usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Args.GetHashCode();
+                    foreach (var item in this.Args)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DefaultMessage != null)
                 {
@@ -515,9 +514,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.Messages != null)
                 {
-                    // Reference hash of the list, so content-equal Messages usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+                    foreach (var item in this.Messages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Boxname != null)
                 {
@@ -534,8 +532,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Applicable.GetHashCode();
                 if (this.Parts != null)
                 {
-                    // Reference hash of the list, as with Messages.
-                    hashCode = (hashCode * 59) + this.Parts.GetHashCode();
+                    foreach (var item in this.Parts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

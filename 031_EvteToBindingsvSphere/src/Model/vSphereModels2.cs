@@ -684,9 +684,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // null. Example: with only Zone set to a string whose hash is h, the result is
                 // 2419 + h.
                 int hashCode = 41;
-                // The list adds to the hash through its own GetHashCode, not through its elements.
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Zone != null)
                     hashCode = hashCode * 59 + this.Zone.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -232,9 +232,11 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Type != null)
 					hashCode = hashCode * 59 + this.Type.GetHashCode();
 				if (this.Ipv6 != null)
-					hashCode = hashCode * 59 + this.Ipv6.GetHashCode();
+					foreach (var item in this.Ipv6)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Gateways != null)
-					hashCode = hashCode * 59 + this.Gateways.GetHashCode();
+					foreach (var item in this.Gateways)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -255,11 +255,9 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
       int hashCode = 41;
         if (this.DisplayName != null)
             hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-        // List and dictionary hashes are by reference, so objects that Equals reports as equal
-        // (same contents in different collection instances) usually hash differently. Avoid using
-        // this type as a hash key.
         if (this.VmStorageProfiles != null)
-            hashCode = hashCode * 59 + this.VmStorageProfiles.GetHashCode();
+            foreach (var item in this.VmStorageProfiles)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.RedeploymentPolicy != null)
             hashCode = hashCode * 59 + this.RedeploymentPolicy.GetHashCode();
         if (this.VmStoragePolicy != null)
@@ -285,11 +283,13 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
         if (this.ClusterSolutionSpec != null)
             hashCode = hashCode * 59 + this.ClusterSolutionSpec.GetHashCode();
         if (this.OvfDescriptorProperties != null)
-            hashCode = hashCode * 59 + this.OvfDescriptorProperties.GetHashCode();
+            foreach (var item in this.OvfDescriptorProperties)
+                hashCode = hashCode * 59 + item.GetHashCode();
         if (this.VmFolder != null)
             hashCode = hashCode * 59 + this.VmFolder.GetHashCode();
         if (this.HookConfigurations != null)
-            hashCode = hashCode * 59 + this.HookConfigurations.GetHashCode();
+            foreach (var item in this.HookConfigurations)
+                hashCode = hashCode * 59 + item.GetHashCode();
         if (this.VmDiskType != null)
             hashCode = hashCode * 59 + this.VmDiskType.GetHashCode();
         if (this.AdditionalProperties != null)

@@ -431,20 +431,23 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null reference fields are skipped entirely rather than adding a term, so a null
                 // here and a field whose hash is 0 give the same result.
                 if (this.WorkloadNtpServers != null)
-                    hashCode = hashCode * 59 + this.WorkloadNtpServers.GetHashCode();
+                    foreach (var item in this.WorkloadNtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultImageRegistry != null)
                     hashCode = hashCode * 59 + this.DefaultImageRegistry.GetHashCode();
                 if (this.FloatingIP != null)
                     hashCode = hashCode * 59 + this.FloatingIP.GetHashCode();
                 if (this.MasterDNS != null)
-                    hashCode = hashCode * 59 + this.MasterDNS.GetHashCode();
+                    foreach (var item in this.MasterDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NcpClusterNetworkSpec != null)
                     hashCode = hashCode * 59 + this.NcpClusterNetworkSpec.GetHashCode();
                 // Nullable long needs no null test: GetHashCode on an empty Nullable returns 0, so
                 // a null Count still folds in as hashCode * 59 + 0.
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.MasterDNSNames != null)
-                    hashCode = hashCode * 59 + this.MasterDNSNames.GetHashCode();
+                    foreach (var item in this.MasterDNSNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultImageRepository != null)
                     hashCode = hashCode * 59 + this.DefaultImageRepository.GetHashCode();
                 // As with Count, an empty nullable contributes 0, so a null value and a value of 0
@@ -458,7 +461,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.EphemeralStoragePolicy != null)
                     hashCode = hashCode * 59 + this.EphemeralStoragePolicy.GetHashCode();
                 if (this.WorkerDNS != null)
-                    hashCode = hashCode * 59 + this.WorkerDNS.GetHashCode();
+                    foreach (var item in this.WorkerDNS)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SupervisorPrimaryWorkloadNetwork != null)
                     hashCode = hashCode * 59 + this.SupervisorPrimaryWorkloadNetwork.GetHashCode();
                 // A null nullable bool contributes 0, so the null check is left out here.
@@ -472,9 +476,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClusterProxyConfig != null)
                     hashCode = hashCode * 59 + this.ClusterProxyConfig.GetHashCode();
                 if (this.ContentLibraries != null)
-                    hashCode = hashCode * 59 + this.ContentLibraries.GetHashCode();
+                    foreach (var item in this.ContentLibraries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MasterNTPServers != null)
-                    hashCode = hashCode * 59 + this.MasterNTPServers.GetHashCode();
+                    foreach (var item in this.MasterNTPServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultKubernetesServiceContentLibrary != null)
                     hashCode = hashCode * 59 + this.DefaultKubernetesServiceContentLibrary.GetHashCode();
                 if (this.LoginBanner != null)
@@ -486,7 +492,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CnsFileConfig != null)
                     hashCode = hashCode * 59 + this.CnsFileConfig.GetHashCode();
                 if (this.MasterDNSSearchDomains != null)
-                    hashCode = hashCode * 59 + this.MasterDNSSearchDomains.GetHashCode();
+                    foreach (var item in this.MasterDNSSearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here can trigger its lazy conversion, so hashing
                 // may allocate the cached expando as a side effect.
                 if (this.AdditionalProperties != null)

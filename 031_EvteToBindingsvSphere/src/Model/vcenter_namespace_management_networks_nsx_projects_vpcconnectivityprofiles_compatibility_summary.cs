@@ -182,7 +182,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 // A null list is skipped rather than hashed, so it adds nothing to the result.
                 if (this.IncompatibilityReasons != null)
-                    hashCode = (hashCode * 59) + this.IncompatibilityReasons.GetHashCode();
+                    foreach (var item in this.IncompatibilityReasons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Compatible is a bool and can never be null, so it is always mixed in. True and
                 // false hash to different values.
                 hashCode = (hashCode * 59) + this.Compatible.GetHashCode();

@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Version.GetHashCode() = 2419 + that hash.
                 int hashCode = 41;
 				if (this.ServiceConfig != null) { 
-				   // Dictionary.GetHashCode is reference based, so equal maps held in separate
-				   // instances usually hash differently.
-				   hashCode = (hashCode * 59) + this.ServiceConfig.GetHashCode();
+				   foreach (var item in this.ServiceConfig)
+				       hashCode = (hashCode * 59) + item.GetHashCode();
 				}
 				if (this.Version != null) { 
 				   hashCode = (hashCode * 59) + this.Version.GetHashCode();

@@ -211,9 +211,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 				   hashCode = (hashCode * 59) + this.Prefix.GetHashCode();
 				}
 				if (this.Messages != null) { 
-				   // List.GetHashCode is reference based, so equal message lists usually give
-				   // different hashes.
-				   hashCode = (hashCode * 59) + this.Messages.GetHashCode();
+				   foreach (var item in this.Messages)
+				       hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.CurrentVersion != null) { 
 				   hashCode = (hashCode * 59) + this.CurrentVersion.GetHashCode();

@@ -227,11 +227,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hash = hash * 59 + this.DisplayName.GetHashCode();
                 if (this.Description != null)
                     hash = hash * 59 + this.Description.GetHashCode();
-                // The list's own GetHashCode is used here, not a hash of its elements.
                 if (this.Components != null)
-                    hash = hash * 59 + this.Components.GetHashCode();
+                    foreach (var item in this.Components)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemovedComponents != null)
-                    hash = hash * 59 + this.RemovedComponents.GetHashCode();
+                    foreach (var item in this.RemovedComponents)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayVersion != null)
                     hash = hash * 59 + this.DisplayVersion.GetHashCode();
                 // AdditionalProperties is read through the getter, so hashing can trigger the
