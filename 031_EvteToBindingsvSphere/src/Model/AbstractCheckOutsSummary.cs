@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
 
             // Vm values match when both are null or the strings are equal by ordinal comparison.
-            // The extra fields match when both sides are null, which is the case whenever neither
-            // payload had unknown fields.
             return
                 (
                     this.Vm == input.Vm ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // here.
             unchecked // Overflow is fine, just wrap
             {
-                // With Vm null and no extra fields the result is 41. With only Vm set it is 41 *
-                // 59 + the string hash, which is 2419 + hash.
+                // With only Vm set it is 41 * 59 + the string hash, which is 2419 + hash.
                 int hashCode = 41;
                 if (this.Vm != null) {
                     // String hashes on .NET Core are randomized per process, so this value must
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Vm.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

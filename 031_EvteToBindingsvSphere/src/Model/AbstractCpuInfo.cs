@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,13 +129,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Overflow wraps instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // For example, with Count 2, CoresPerSocket 1 and no extra fields: 41 * 59 + 2 =
-                // 2421, then 2421 * 59 + 1 = 142840. Small longs hash to their own value.
+                // 41 * 59 + 2 = 2421, then 2421 * 59 + 1 = 142840. Small longs hash to their own
+                // value.
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 hashCode = hashCode * 59 + this.CoresPerSocket.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

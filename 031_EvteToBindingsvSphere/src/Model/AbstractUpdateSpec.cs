@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,13 +134,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null nullable hashes to 0, so no null check is needed. For example, with both
-                // fields null and no extra fields the result is 41 * 59 * 59 = 142721. A field set
-                // to 0 gives the same hash, but Equals still tells the two apart.
+                // A null nullable hashes to 0, so no null check is needed. A field set to 0 gives
+                // the same hash, but Equals still tells the two apart.
                 hashCode = hashCode * 59 + this.NumCoresPerSocket.GetHashCode();
                 hashCode = hashCode * 59 + this.NumCpus.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

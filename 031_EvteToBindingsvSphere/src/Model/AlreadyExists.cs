@@ -92,11 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Base fields are compared first; the extra fields are then compared by reference, so
-            // separately read instances match only when both have no extra fields.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -106,13 +104,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash so inherited fields contribute; the extra fields only add
-            // to it when present.
             int hashCode = base.GetHashCode();
             #pragma warning disable CA1307 // Specify StringComparison
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
             #pragma warning restore CA1307 // Specify StringComparison

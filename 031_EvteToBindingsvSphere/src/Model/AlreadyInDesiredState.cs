@@ -92,11 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Requires equal base fields; the reference comparison on AdditionalProperties means
-            // that two instances both carrying extra fields are never equal.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -106,13 +104,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The base hash goes first so that inherited fields count; null extra fields leave it
-            // unchanged.
             int hashCode = base.GetHashCode();
             #pragma warning disable CA1307 // Specify StringComparison
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
             #pragma warning restore CA1307 // Specify StringComparison

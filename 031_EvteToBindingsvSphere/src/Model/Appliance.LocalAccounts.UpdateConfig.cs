@@ -164,10 +164,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
     
-            // Roles is compared item by item in order, so the same roles in a different order make
-            // the objects unequal; AdditionalProperties is compared by reference, so two
-            // separately deserialized objects with the same extra members are unequal unless both
-            // have none.
             return 
                 (
                     this.MaxDaysBetweenPasswordChange == input.MaxDaysBetweenPasswordChange ||
@@ -238,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -277,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the expando object if it was
                 // not built yet.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

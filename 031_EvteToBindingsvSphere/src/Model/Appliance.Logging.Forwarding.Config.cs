@@ -95,9 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
     
-            // Port is a non-nullable long, so it needs no null check; AdditionalProperties is
-            // compared by reference, so separately read objects with the same extra members are
-            // unequal unless both have none.
             return 
                 (
                     this.Port == input.Port ||
@@ -116,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -138,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the expando object if it was
                 // not built yet.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) 
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             unchecked 
             {
-                // A null member is skipped rather than mixed in. So with both properties null and
-                // no extras, the result stays 41.
+                // A null member is skipped rather than mixed in.
                 int hashCode = 41;
                 if (this.HashAlgorithms != null) {
                     foreach (var item in this.HashAlgorithms)
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.HashMode.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) 
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // true.GetHashCode() gives 2420.
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -74,11 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two requests that each carry their
-            // own extra fields are never equal, even if those fields match.
             return
                 (Enabled == input.Enabled || Enabled.Equals(input.Enabled)) &&
-                (AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + Enabled.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -84,12 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two configs that each carry their
-            // own extra fields are never equal, even if those fields match.
             return
                 (Enabled == input.Enabled || Enabled.Equals(input.Enabled)) &&
                 (Timeout == input.Timeout || Timeout.Equals(input.Timeout)) &&
-                (AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + Enabled.GetHashCode();
                 hashCode = hashCode * 59 + Timeout.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -86,15 +86,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // The bool test appears twice, but the second check adds nothing for a value type.
-            // AdditionalProperties is compared with ==, which for ExpandoObject compares
-            // references.
             return 
                 (
                     this.Enabled == input.Enabled ||
                     (this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,10 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 var hashCode = 41;
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
-                // Skipped when null, so an instance without extension data hashes on Enabled
-                // alone.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             // Name may be null: two nulls are equal through ==, and a null on this side never
             // reaches Equals. CreationTime compares ticks only, so two values with the same ticks
-            // but a different Kind are equal. AdditionalProperties is compared by reference.
+            // but a different Kind are equal.
             return 
                 (
                     this.CreationTime == input.CreationTime ||
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Size.Equals(input.Size))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,13 +129,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 var hashCode = 41;
                 hashCode = (hashCode * 59) + this.CreationTime.GetHashCode();
-                // Null fields are skipped. An instance whose Name is null therefore hashes only on
-                // time, size and extension data.
+                // Null fields are skipped.
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

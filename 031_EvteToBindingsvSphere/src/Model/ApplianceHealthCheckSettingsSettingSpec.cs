@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceHealthCheckSettingsSettingSpec input) {
             if (input == null)
                 return false;
-            // Both flags must match and AdditionalProperties must be the same reference. Two
-            // separately built instances that carry extension data are therefore never equal.
             return 
                 (
                     this.DbHealthCheckStateScheduledBackup == input.DbHealthCheckStateScheduledBackup ||
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.DbHealthCheckStateManualBackup.Equals(input.DbHealthCheckStateManualBackup))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,16 +113,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             // instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Fields are folded in a fixed order: scheduled, then manual, then extension data.
                 // Swapping the two flags changes the hash; for example (true, false) and (false,
                 // true) give different results.
                 var hashCode = 41;
                 hashCode = (hashCode * 59) + this.DbHealthCheckStateScheduledBackup.GetHashCode();
                 hashCode = (hashCode * 59) + this.DbHealthCheckStateManualBackup.GetHashCode();
-                // Skipped when null, so instances without extension data hash only on the two
-                // flags.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // For Nullable<bool>, == already treats two nulls as equal and compares the values
-            // otherwise, so the Equals call adds nothing new. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two instances with equal extra JSON
-            // are still unequal.
+            // otherwise, so the Equals call adds nothing new.
             return
                 (
                     this.DbHealthCheckStateScheduledBackup == input.DbHealthCheckStateScheduledBackup ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // A null value is skipped here. Equals treats two nulls as equal, so skipping both
                 // sides keeps hashes consistent.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

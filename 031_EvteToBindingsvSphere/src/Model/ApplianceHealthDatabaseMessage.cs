@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Message equality depends on VapiStdLocalizableMessage's own Equals.
-            // AdditionalProperties compares by reference, so extra JSON makes separately
-            // deserialized instances unequal.
             return
                 (
                     this.Severity == input.Severity ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

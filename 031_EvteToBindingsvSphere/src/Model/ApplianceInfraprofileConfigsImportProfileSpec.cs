@@ -110,9 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (other == null)
                 return false;
 
-            // Equality compares ConfigSpec and ProfileSpec by value, but AdditionalProperties by
-            // reference, so two specs with the same unknown fields compare equal only when both
-            // have none (both null) or share one expando.
             return 
                 (
                     this.ConfigSpec == other.ConfigSpec ||
@@ -125,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ProfileSpec.Equals(other.ProfileSpec)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // and its hash is a reference hash, so equal-looking objects with unknown fields
                 // can hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

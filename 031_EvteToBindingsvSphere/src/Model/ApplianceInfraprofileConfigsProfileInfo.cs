@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (other == null)
                 return false;
 
-            // Name and Info compare by value; AdditionalProperties compares by reference, so only
-            // instances with no unknown fields, or sharing one expando, can be equal.
             return 
                 (
                     this.Name == other.Name ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Info.Equals(other.Info)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -142,10 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Info != null)
                     hashCode = hashCode * 59 + this.Info.GetHashCode();
-                // This read materializes and caches the expando, whose hash depends on the
-                // instance, not its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(other.Description)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here creates and caches the expando as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

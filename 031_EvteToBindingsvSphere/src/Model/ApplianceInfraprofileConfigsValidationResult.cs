@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                     this.AdditionalProperties == null &&
                     input.AdditionalProperties == null
                 );
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Notifications != null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               return hashCode;
             }
         }

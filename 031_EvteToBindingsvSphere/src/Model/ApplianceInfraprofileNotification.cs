@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Resolution.Equals(input.Resolution))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties ||
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                     this.AdditionalProperties == null &&
                     input.AdditionalProperties == null
                 );
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Resolution != null)
                     hashCode = hashCode * 59 + this.Resolution.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               return hashCode;
             }
         }

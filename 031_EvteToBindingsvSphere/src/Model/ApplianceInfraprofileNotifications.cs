@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Each list matches when both are the same reference (including both null), or when
             // both are non-null with equal elements in the same order. Null and empty lists do not
-            // match. AdditionalProperties is compared by reference only.
+            // match.
             return 
                 (
                     this.Info == input.Info ||
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Warnings.SequenceEqual(input.Warnings)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Warnings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -170,7 +170,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Each member matches by reference or operator equality, or by Equals when this side
             // is non-null. Notifications uses its own element-wise list comparison.
-            // AdditionalProperties is compared by reference only.
             return 
                 (
                     this.Parent == input.Parent ||
@@ -242,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StartTime.Equals(input.StartTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -291,9 +290,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     // it still multiplies the running value by 59.
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                     hashCode = hashCode * 59 + this.StartTime.GetHashCode();
-                // AdditionalProperties is hashed by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

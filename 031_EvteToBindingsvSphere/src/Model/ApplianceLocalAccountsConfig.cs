@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.WarnDaysBeforePasswordExpiration.Equals(input.WarnDaysBeforePasswordExpiration))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.MinDaysBetweenPasswordChange.GetHashCode();
                 hashCode = (hashCode * 59) + this.WarnDaysBeforePasswordExpiration.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

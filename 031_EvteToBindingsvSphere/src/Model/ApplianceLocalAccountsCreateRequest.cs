@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Config.Equals(input.Config))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Config != null)
                     hashCode = (hashCode * 59) + this.Config.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

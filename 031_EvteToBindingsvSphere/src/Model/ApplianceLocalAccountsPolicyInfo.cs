@@ -184,9 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		if (input == null)
 				return false;
 		
-		// Two nullable fields match when both are null or both hold the same value. Extra fields
-		// are compared by reference only, so two instances read from the same JSON are unequal if
-		// either carries unknown members.
+		// Two nullable fields match when both are null or both hold the same value.
 		return 
 				(
 				  this.MinDays == input.MinDays ||
@@ -241,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				  (this.MinimumNumericsCharCount != null && this.MinimumNumericsCharCount.Equals(input.MinimumNumericsCharCount))
 				) && 
 				(
-					(AdditionalProperties == input.AdditionalProperties)
+					(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 	  }
 	  
@@ -271,11 +269,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		hashCode = (hashCode * 59) + this.MinimumUppercaseCharCount.GetHashCode();
 		hashCode = (hashCode * 59) + this.MinimumSpecialCharCount.GetHashCode();
 		hashCode = (hashCode * 59) + this.MinimumNumericsCharCount.GetHashCode();
-		// When extra fields exist they add a reference-based hash, in line with the reference
-		// comparison in Equals.
 		if (AdditionalProperties != null)
 			{
-				hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 		 return hashCode;
 		}

@@ -106,10 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Strings and the message use value equality, with both null counting as equal. The
-			// extra properties are compared by reference, so two separately deserialized objects
-			// with identical extra members are not equal, while two objects with no extras (both
-			// null) are.
+			// Strings and the message use value equality, with both null counting as equal.
 			return
 					(
 						this.State == input.State ||
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 						(this.Hostname != null) &&
 						this.Hostname.Equals(input.Hostname)
 					) &&
-					(ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+					(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.Hostname.GetHashCode();
 
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

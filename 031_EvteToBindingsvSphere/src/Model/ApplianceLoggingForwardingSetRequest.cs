@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 
 			// The lists are compared element by element in order, using each element's Equals.
-			// Both null counts as equal, but null against an empty list does not. Extra properties
-			// must be the same reference.
+			// Both null counts as equal, but null against an empty list does not.
 			return
 					(
 						this.CfgList == input.CfgList ||
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
 						input.CfgList != null &&
 						this.CfgList.SequenceEqual(input.CfgList)
 					) &&
-					(ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+					(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

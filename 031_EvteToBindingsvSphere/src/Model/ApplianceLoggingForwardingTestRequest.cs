@@ -88,14 +88,14 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 
 			// Comparing two nullable values with == handles both being null, and also a null
-			// against a value. Extra properties are compared by reference only.
+			// against a value.
 			return
 					(
 						this.SendTestMessage == input.SendTestMessage ||
 						(this.SendTestMessage != null &&
 						this.SendTestMessage.Equals(input.SendTestMessage))
 					) &&
-					(ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+					(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = hashCode * 59 + this.SendTestMessage.GetHashCode();
 
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

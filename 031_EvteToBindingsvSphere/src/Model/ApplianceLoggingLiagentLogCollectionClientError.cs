@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Configurations != null &&
                     Configurations.SequenceEqual(input.Configurations)
                 ) 
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Content != null &&
                     Content.Equals(input.Content))
                 ) 
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // A list matches when both references are the same, including both null, or when the
-            // items match in order through their own Equals. Extra fields are compared by
-            // reference, so two instances each holding extra fields are equal only if they share
-            // the same ExpandoObject.
+            // items match in order through their own Equals.
             return 
                 (
                     this.Configurations == input.Configurations ||
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Configurations.SequenceEqual(input.Configurations)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Configurations)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

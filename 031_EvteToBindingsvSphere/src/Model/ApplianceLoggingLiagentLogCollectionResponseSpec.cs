@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Enabled is a non-nullable bool, so its null check is always true and the comparison
             // reduces to plain value equality. The string checks treat two nulls as equal, and
-            // compare in ordinal, case-sensitive form. Extra fields compare by reference only.
+            // compare in ordinal, case-sensitive form.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,10 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Unittype.GetHashCode();
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // This is a reference-based hash of the ExpandoObject. It matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

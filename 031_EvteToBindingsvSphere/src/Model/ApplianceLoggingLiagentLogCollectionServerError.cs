@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The items are compared in order. Extra fields match only when both sides hold the
-            // same reference or both are null.
+            // The items are compared in order.
             return 
                 (
                     this.Configurations == input.Configurations ||
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Configurations.SequenceEqual(input.Configurations)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Configurations)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each string is compared ordinally and case-sensitively, and null equals only null.
-            // All six fields must match, as must the extension object by reference, so two parses
-            // of the same JSON with extra fields compare unequal.
             return
                 (
                     this.Instance == input.Instance ||
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.Units.Equals(input.Units))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,9 +206,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Units != null)
                     hashCode = hashCode * 59 + this.Units.GetHashCode();
-                // Reference-based hash, consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.EndTime == input.EndTime ||
                     this.EndTime.Equals(input.EndTime)
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

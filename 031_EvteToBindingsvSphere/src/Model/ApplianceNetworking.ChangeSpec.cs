@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Dns != null && this.Dns.Equals(input.Dns))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -214,10 +214,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Dns != null) {
                     hashCode = (hashCode * 59) + this.Dns.GetHashCode();
                 }
-                // This uses the reference hash of the cached ExpandoObject, which is consistent
-                // with the reference comparison in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
             // Servers must hold the same items in the same order, and a null list never equals an
-            // empty one. AdditionalProperties must be the same instance.
+            // empty one.
             return 
                 (
                     this.Mode == input.Mode ||
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Servers.SequenceEqual(input.Servers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Servers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

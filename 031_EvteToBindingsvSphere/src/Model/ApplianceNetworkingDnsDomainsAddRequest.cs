@@ -94,14 +94,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Extension data is compared by reference, so instances that each carry unknown fields
-            // are never equal. Instances without extra fields both return null and match.
             return 
                 (
                     this.Domain == input.Domain ||
                     (this.Domain != null && this.Domain.Equals(input.Domain))
                 ) && 
-                ( AdditionalProperties == input.AdditionalProperties);
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Domains != null && input.Domains != null &&
                      System.Linq.Enumerable.SequenceEqual(this.Domains, input.Domains))
                 ) && 
-                ( AdditionalProperties == input.AdditionalProperties);
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

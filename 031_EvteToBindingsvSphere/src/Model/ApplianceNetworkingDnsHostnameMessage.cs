@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The strings are compared ordinally and case-sensitively. AdditionalProperties is
-            // compared by reference, so two instances that both carry extra fields are never equal
-            // unless they share one ExpandoObject; only instances where both are null can match.
+            // The strings are compared ordinally and case-sensitively.
             return
                 (
                     Result == input.Result ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Message.Equals(input.Message))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,9 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                // ExpandoObject uses reference hashing, which matches the reference comparison in
-                // Equals.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Name is compared ordinally and case-sensitively; extra fields are compared by
-            // reference, so only two null AdditionalProperties can match.
             return
                 (
                     Name == input.Name ||
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Name.Equals(input.Name))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,7 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // For Name with hash h and no extra fields the result is 41*59 + h.
             int hashCode = 41;
             if (Name != null)
             {
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-sensitive match on Name, plus a reference match on
-            // AdditionalProperties that holds only when both are null or both share one object.
             return
                 (
                     Name == input.Name ||
@@ -93,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Name.Equals(input.Name))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Server.Equals(input.Server))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,13 +103,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Example: with Server set and no extras, the result is 41 * 59 + Server's hash,
-                // wrapping on overflow.
                 int hashCode = 41;
                 if (this.Server != null)
                     hashCode = hashCode * 59 + this.Server.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

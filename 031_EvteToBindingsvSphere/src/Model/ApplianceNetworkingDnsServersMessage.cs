@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 
                 );
         }
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hash = hash * 59 + Message.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           ) && 
           
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
       }
 
@@ -137,9 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 foreach (var item in this.Messages)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());  
 
-            // AdditionalProperties != null
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();  
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);  
 
             return hashCode;
         }

@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null)
 				return false;
 			// Rules must match in the same order, even though the rule set is described as
-			// unordered. Additional properties are compared by reference, so two separately
-			// deserialized copies with unknown fields are never equal.
+			// unordered.
 			return 
 				(
 					this.Rules == input.Rules ||
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					this.Rules.SequenceEqual(input.Rules)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					foreach (var item in this.Rules)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					this.Interfaces.SequenceEqual(input.Interfaces)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					foreach (var item in this.Interfaces)
 						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

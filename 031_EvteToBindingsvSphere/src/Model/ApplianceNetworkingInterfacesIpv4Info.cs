@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null &&  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null &&  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Dhcp.Equals(input.Dhcp))
                 )&& 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Configurable.GetHashCode();
                 hashCode = hashCode * 59 + this.Dhcp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Nulls are compared first with ==, so two null strings count as equal and Equals is
-            // never called on null. AdditionalProperties uses ==, which for ExpandoObject compares
-            // references, so it matches only when both are null or both are the same instance.
+            // never called on null.
             return
                 (
                     Port == input.Port ||
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Enabled.Equals(input.Enabled)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading this property may build and cache the ExpandoObject as a side effect.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

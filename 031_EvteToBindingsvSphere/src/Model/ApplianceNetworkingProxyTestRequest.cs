@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Config is compared with its own Equals, so the nested proxy fields decide the
-            // result. AdditionalProperties matches only when both are null or both are the same
-            // instance.
+            // result.
             return
                 (
                     Config == input.Config ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Host != null && Host.Equals(input.Host))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Unchecked lets the multiply-and-add wrap around instead of throwing on overflow.
             unchecked // Overflow is fine, just wrap
             {
-                // When both fields are null and there is no extension data, the hash stays at 41.
                 int hashCode = 41;
                 if (Config != null)
                 {
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

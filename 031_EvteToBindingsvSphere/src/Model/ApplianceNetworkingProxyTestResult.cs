@@ -106,7 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Status is a string compared by ordinal value. Message uses its own Equals.
-            // AdditionalProperties matches only when both are null or both are the same instance.
             return
                 (
                     Status == input.Status ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Message != null && Message.Equals(input.Message))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +129,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Unchecked lets the hash wrap on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // With both fields null and no extension data, the hash stays at 41.
                 int hashCode = 41;
                 if (Status != null)
                 {
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

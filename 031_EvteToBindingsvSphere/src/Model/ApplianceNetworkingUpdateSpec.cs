@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     );
         }
 
@@ -120,14 +120,12 @@ namespace EvteTo.Bindings.vSphere.Model
             // Wraparound on large products is intended; only the bit pattern matters for hashing.
             unchecked // Overflow is fine
             {
-                // Starting at 41 and multiplying by 59 spreads each field; with Ipv6Enabled true
-                // and no extras the result is 41*59+1 = 2420.
                 int hashCode = 41;
                 // Nullable GetHashCode returns 0 for null, so no null check is needed here; unlike
                 // the reference-type fields it is always mixed in.
                 hashCode = (hashCode * 59) + this.Ipv6Enabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

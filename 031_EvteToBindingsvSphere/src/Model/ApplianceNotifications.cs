@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Warnings.SequenceEqual(input.Warnings)
               ) && 
               (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

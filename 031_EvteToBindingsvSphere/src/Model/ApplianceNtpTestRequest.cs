@@ -72,13 +72,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Servers match when both are the same reference, or both are non-null with equal
-            // items in the same order. AdditionalProperties is compared by reference.
+            // items in the same order.
             return 
                 (this.Servers == input.Servers ||
                     this.Servers != null &&
                     input.Servers != null &&
                     this.Servers.SequenceEqual(input.Servers)) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

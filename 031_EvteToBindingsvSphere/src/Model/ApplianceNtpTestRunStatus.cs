@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field matches when both are null or equal by their own Equals.
-            // AdditionalProperties is compared by reference, so two objects that each carry extra
-            // fields are unequal unless they share one ExpandoObject.
             return 
                 (this.Message == input.Message ||
                     this.Message != null &&
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Status == input.Status ||
                     this.Status != null &&
                     this.Status.Equals(input.Status)) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Parts.SequenceEqual(input.Parts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -330,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Parts)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

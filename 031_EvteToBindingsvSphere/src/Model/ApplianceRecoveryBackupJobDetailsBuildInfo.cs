@@ -120,9 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Each string field matches when both are null or ordinally equal.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra properties compare unequal; only instances that both
-            // have no extra properties can be equal on that part.
             return
                 (
                     VersionName == input.VersionName ||
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Version == input.Version ||
                     (Version != null && Version.Equals(input.Version))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -169,9 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    // Uses the reference hash of the cached ExpandoObject, in line with the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

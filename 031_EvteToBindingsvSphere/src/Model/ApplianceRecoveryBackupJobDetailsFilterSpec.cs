@@ -123,13 +123,13 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Jobs match when both refer to the same list, including both null, or when both lists
-            // hold the same strings in the same order. Extra properties match only by reference.
+            // hold the same strings in the same order.
             return
                 (
                     Jobs == input.Jobs ||
                     (Jobs != null && input.Jobs != null && Jobs.SequenceEqual(input.Jobs))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

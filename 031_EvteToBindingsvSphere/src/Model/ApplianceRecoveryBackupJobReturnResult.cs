@@ -83,9 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Status and AdditionalProperties are null-safe only on the left side. Messages
-            // compare element by element, so their order matters and each element's own Equals is
-            // used.
+            // Messages compare element by element, so their order matters and each element's own
+            // Equals is used.
             return 
                 (
                     this.Status == input.Status ||
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Messages)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

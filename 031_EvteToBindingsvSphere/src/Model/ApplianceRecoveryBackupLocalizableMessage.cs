@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Args compare in order and are null-safe on both sides. DefaultMessage, Id and
-            // AdditionalProperties guard only this side's null; a null right side falls to Equals,
-            // which returns false.
+            // Args compare in order and are null-safe on both sides.
             return 
                 (
                     this.Args == input.Args ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

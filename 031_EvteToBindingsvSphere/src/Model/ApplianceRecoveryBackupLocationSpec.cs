@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Each string field matches when both sides are null or when the ordinal string Equals
-            // holds, so matching is case-sensitive. AdditionalProperties is an ExpandoObject,
-            // which compares by reference. Two instances deserialized separately with the same
-            // extra members are therefore unequal, unless both have none.
+            // holds, so matching is case-sensitive.
             return 
                 (
                     this.LocationPassword == input.LocationPassword ||
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -166,11 +164,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.LocationUser.GetHashCode();
                 if (this.Location != null)
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals. String hashes are randomized per process in .NET Core, so
-                // these hash codes must not be persisted.
+                // String hashes are randomized per process in .NET Core, so these hash codes must
+                // not be persisted.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

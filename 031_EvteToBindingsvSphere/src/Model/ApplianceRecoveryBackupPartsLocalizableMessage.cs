@@ -120,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Args is compared element by element in order with SequenceEqual. So ["a","b"] equals
             // another list holding ["a","b"] but not ["b","a"]. One side null and the other an
             // empty list counts as unequal. The strings use case-sensitive ordinal Equals.
-            // AdditionalProperties compares by reference, so messages deserialized separately with
-            // extra members are never equal.
             return 
                 (
                     this.Args == input.Args ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -162,10 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.DefaultMessage.GetHashCode();
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

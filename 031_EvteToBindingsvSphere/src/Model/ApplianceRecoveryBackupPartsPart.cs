@@ -134,11 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Standalone is a nullable bool, so null equals only null, and false is not treated as
-            // equal to null. Optional and SelectedByDefault are plain bools compared by value.
-            // Name and Description use the LocalizableMessage Equals, so Description messages that
-            // were deserialized separately with extra members are unequal. If either side of a
-            // Name or Description pair is a JsonWrapper, this can throw instead of returning
-            // false.
+            // equal to null. Optional and SelectedByDefault are plain bools compared by value. If
+            // either side of a Name or Description pair is a JsonWrapper, this can throw instead
+            // of returning false.
             return 
                 (
                     this.Standalone == input.Standalone ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -197,9 +195,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 hashCode = (hashCode * 59) + this.SelectedByDefault.GetHashCode();
-                // This uses the reference hash, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,9 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The last clause compares AdditionalProperties by reference. Two separately
-            // deserialized objects with unknown members are therefore never equal, even with
-            // identical contents.
             return 
                 (
                     Status == input.Status ||
@@ -110,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Messages.SequenceEqual(input.Messages)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

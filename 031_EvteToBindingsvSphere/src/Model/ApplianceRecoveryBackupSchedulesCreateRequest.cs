@@ -92,7 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Spec is compared with its own Equals, and the rules of that type decide the result.
-            // AdditionalProperties is compared by reference only.
             return 
                 (
                     Schedule == input.Schedule ||
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Spec.Equals(input.Spec))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,9 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (Spec != null)
                     hashCode = (hashCode * 59) + Spec.GetHashCode();
 
-                    // This is the hash of the ExpandoObject reference, not of its contents.
                     if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -154,8 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Parts is compared item by item and in order, so the same parts in a different order
-            // are not equal. AdditionalProperties is compared only by reference, so two instances
-            // that each built their own extras object are not equal, even with the same content.
+            // are not equal.
             return
                 (
                     RetentionInfo == input.RetentionInfo ||
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -239,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in Parts)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -135,8 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Enable cannot be null here, so its value is compared directly. Parts must match item
-            // by item and in the same order. AdditionalProperties match only as the same
-            // reference.
+            // by item and in the same order.
             return
                 (
                     RetentionInfo == input.RetentionInfo ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in Parts)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Days.SequenceEqual(input.Days))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.MaxCount.Equals(input.MaxCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.MaxCount.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Comment.Equals(input.Comment))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,17 +127,13 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null Comment adds nothing, so with no extra properties the hash stays at the
-                // seed 41.
                 if (this.Comment != null)
                 {
-                    // Example: with extra properties absent, the hash is 2419 plus the string's
-                    // hash.
                     hashCode = (hashCode * 59) + this.Comment.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

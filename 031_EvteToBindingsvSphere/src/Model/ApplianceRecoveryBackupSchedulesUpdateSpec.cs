@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     input.Parts != null &&
                     this.Parts.SequenceEqual(input.Parts)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Gets the hash code
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in Parts)
                         resultlt = resultlt * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    resultlt = resultlt * 59 + AdditionalProperties.GetHashCode();
+                    resultlt = resultlt * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return resultlt;
             }
         }

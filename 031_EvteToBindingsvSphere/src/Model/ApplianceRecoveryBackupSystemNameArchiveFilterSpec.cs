@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -146,10 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.MaxResults.GetHashCode();
                     hashCode = hashCode * 59 + this.StartTimestamp.GetHashCode();
                     hashCode = hashCode * 59 + this.EndTimestamp.GetHashCode();
-                    // ExpandoObject hashes by reference, so instances built from identical JSON
-                    // usually hash differently.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FilterSpec.Equals(input.FilterSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.FilterSpec.GetHashCode();
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Comment.Equals(input.Comment))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Comment.GetHashCode();
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Supported.Equals(input.Supported)
                 ) &&
                 (
-                    object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,16 +105,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Example: Supported = true gives 41 * 59 + true.GetHashCode() = 2419 + 1 = 2420 when
-            // there are no extra fields.
+            // Example:
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 
                 hashCode = hashCode * 59 + this.Supported.GetHashCode();
-                // Hashes the expando by reference, consistent with the reference test in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SsoAdminUserName.Equals(input.SsoAdminUserName))
                 ) && 
                 (
-                    object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SsoAdminUserName != null)
                     hashCode = hashCode * 59 + this.SsoAdminUserName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

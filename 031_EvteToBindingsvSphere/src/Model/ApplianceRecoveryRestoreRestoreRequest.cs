@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Parts.SequenceEqual(input.Parts)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -227,9 +227,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Parts)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
-				// Also a reference hash, consistent with the reference comparison in Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// State and Description compare by ordinal value, null equal only to null; extra
-			// properties compare by reference.
 			return 
 				(
 					this.State == input.State ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Description.Equals(input.Description))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -137,10 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Description != null)
 					hashCode = hashCode * 59 + this.Description.GetHashCode();
 
-				// Reference hash of the cached object, consistent with the reference comparison in
-				// Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

@@ -118,9 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The AdditionalProperties term compares references, so two instances that each carry
-            // extra fields are unequal unless they share one ExpandoObject; with no extra fields
-            // both sides are null and the term is true.
             return
                 (
                     this.Reason == input.Reason ||
@@ -132,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Delay.Equals(input.Delay))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,11 +153,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 hashCode = hashCode * 59 + this.Delay.GetHashCode();
 
-                // ExpandoObject uses reference hashing, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

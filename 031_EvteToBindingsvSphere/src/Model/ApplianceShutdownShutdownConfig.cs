@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // ShutdownTime is nullable, so == is true when both are null or both hold the same
-            // DateTime. DateTime equality compares ticks only, not Kind. The AdditionalProperties
-            // term compares references.
+            // DateTime. DateTime equality compares ticks only, not Kind.
             return
                 (
                     this.Action == input.Action ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Reason.Equals(input.Reason))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,11 +175,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Reason.GetHashCode();
                 }
 
-                // ExpandoObject uses reference hashing, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

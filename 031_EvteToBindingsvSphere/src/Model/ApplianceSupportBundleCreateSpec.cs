@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -159,10 +159,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ContentType.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
-                // AdditionalProperties is a cached object compared and hashed by reference, so it
-                // only matches the same instance or null on both sides.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

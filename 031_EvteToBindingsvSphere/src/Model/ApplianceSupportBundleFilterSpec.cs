@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Available.Equals(input.Available))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // throwing.
                 hashCode = hashCode * 59 + this.Available.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Both sides being null counts as a match. The extra properties are compared by
-            // ExpandoObject.Equals, which is reference equality, so two separately deserialized
-            // instances with the same unknown fields compare unequal.
+            // Both sides being null counts as a match.
             return
                 (
                     Size == input.Size ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // with overflow wrapping silently in the default unchecked context.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The algorithm list must match item by item in order, so the same algorithms in
-            // another order compare unequal. The string members use ordinal, case-sensitive
-            // equality, and the extra properties compare by reference.
+            // another order compare unequal.
             return
                 (
                     HashAlgorithms == input.HashAlgorithms ||
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -224,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

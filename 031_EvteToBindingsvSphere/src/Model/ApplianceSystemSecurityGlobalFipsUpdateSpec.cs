@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The long fields are value types, so the null checks are always true and equality
-            // reduces to ==. The extension part compares by reference.
+            // reduces to ==.
             return 
                 (
                     this.OldSize == input.OldSize ||
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NewSize.Equals(input.NewSize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -137,10 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // arithmetic by default.
                 hashCode = hashCode * 59 + this.OldSize.GetHashCode();
                 hashCode = hashCode * 59 + this.NewSize.GetHashCode();
-            // Two objects with equal fields but separately converted extension data hash
-            // differently, which matches the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Date.Equals(input.Date))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build the cached ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

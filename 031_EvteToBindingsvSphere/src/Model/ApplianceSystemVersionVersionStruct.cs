@@ -184,8 +184,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each string pair matches when both are null or both hold the same ordinal text.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared with ==, which checks references. Two instances
-            // match on it when both are null or both share one ExpandoObject.
             return 
                 (
                     this.Version == input.Version ||
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Type != null && this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -258,10 +256,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Type != null)
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
 
-            // Uses the default reference hash of the ExpandoObject, which matches the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

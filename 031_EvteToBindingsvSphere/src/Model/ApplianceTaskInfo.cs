@@ -252,8 +252,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // and null equals null.
             if (input == null)
                 return false;
-            // AdditionalProperties at the end is a reference comparison. Equal field values still
-            // differ there unless both are null or both share one instance.
             return 
                 (
                     this.Subtasks == input.Subtasks ||
@@ -320,7 +318,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -379,7 +377,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Description.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -73,8 +73,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Additional properties are compared by reference, so two requests parsed separately
-            // with the same extra fields are unequal unless both have none.
             return
                 (
                     this.Mode == input.Mode ||
@@ -82,16 +80,14 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Mode.Equals(input.Mode))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
 
         public override int GetHashCode()
         {
-            // The 41 seed and 59 multiplier mix the fields in order; a null Mode or absent extra
-            // fields leave the running value unchanged. For example, Mode alone gives 41 * 59 +
-            // hash(Mode).
+            // For example, Mode alone gives 41 * 59 + hash(Mode).
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -101,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

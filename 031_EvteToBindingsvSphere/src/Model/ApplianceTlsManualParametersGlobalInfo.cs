@@ -74,8 +74,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Spec is compared through its own Equals, while additional properties are compared by
-            // reference, so equal extra fields from separate parses make the objects unequal.
             return
                 (
                     this.Spec == input.Spec ||
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ManualActive.Equals(input.ManualActive))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // ManualActive always contributes because a bool cannot be null; only Spec and the
-                // extra fields are skipped when null.
                 int hashCode = 41;
                 if (this.Spec != null)
                 {
@@ -106,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.ManualActive.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Spec == input.Spec ||
                     (this.Spec != null &&
                     this.Spec.Equals(input.Spec))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Spec != null)
                     hashCode = hashCode * 59 + this.Spec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.FipsEnforced == input.FipsEnforced ||
                     this.FipsEnforced.Equals(input.FipsEnforced)
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 59 + 1 = 2420 or 41 * 59 = 2419.
                 hashCode = hashCode * 59 + this.FipsEnforced.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

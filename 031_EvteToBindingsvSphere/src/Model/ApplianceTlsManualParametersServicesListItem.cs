@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Info == input.Info ||
                     (this.Info != null &&
                     this.Info.Equals(input.Info))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Info != null)
                     hashCode = hashCode * 59 + this.Info.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Services.SequenceEqual(input.Services))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,13 +105,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // ExpandoObject hashes by reference. Objects that Equals treats as equal can therefore
-                // hash differently.
                 if (this.Services != null)
                     foreach (var item in this.Services)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

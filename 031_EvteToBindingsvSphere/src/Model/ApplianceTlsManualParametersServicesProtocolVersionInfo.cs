@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // ExpandoObject hashes by reference, so equal objects may hash differently.
                 // Version hashes by content.
                 if (this.Ciphers != null)
                     foreach (var item in this.Ciphers)
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

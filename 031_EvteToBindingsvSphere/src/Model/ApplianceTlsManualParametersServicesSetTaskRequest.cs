@@ -76,15 +76,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Spec is compared through its Equals, so a wrapper spec compares by JSON text.
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // unknown fields are never equal, even with the same content.
             return
                 (
                     this.Spec == input.Spec ||
                     (this.Spec != null && this.Spec.Equals(input.Spec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

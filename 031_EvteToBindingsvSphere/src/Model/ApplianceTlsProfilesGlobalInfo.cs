@@ -76,15 +76,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Profile is compared ordinally and is case-sensitive, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so instances that both carry unknown
-            // members are equal only when they share the same object.
             return
                 (
                     this.Profile == input.Profile ||
                     (this.Profile != null && this.Profile.Equals(input.Profile))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -94,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash starts at 41 and each non-null part is folded in as hash * 59 + part,
-            // wrapping on overflow. With a null Profile and no extras the result is 41.
+            // wrapping on overflow.
             unchecked
             {
                 int hashCode = 41;
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

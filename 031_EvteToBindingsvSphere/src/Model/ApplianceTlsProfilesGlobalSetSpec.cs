@@ -75,15 +75,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Profile equality is ordinal and case-sensitive, and null equals null.
-            // AdditionalProperties matches only by reference, so instances each carrying their own
-            // unknown fields are never equal.
             return
                 (
                     this.Profile == input.Profile ||
                     (this.Profile != null && this.Profile.Equals(input.Profile))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -93,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash is 41, then hash * 59 + part for each non-null part, wrapping on overflow.
-            // For example, with no extras it is 41 * 59 + Profile.GetHashCode().
             unchecked
             {
                 int hashCode = 41;
@@ -103,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

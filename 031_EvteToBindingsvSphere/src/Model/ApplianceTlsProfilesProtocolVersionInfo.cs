@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Ciphers are compared element by element in order, so the same suites in another
-            // order are not equal. AdditionalProperties are compared by reference, so two
-            // instances that both carry extra members are equal only if they share the same
-            // object.
+            // order are not equal.
             return 
                 (
                     this.Ciphers == input.Ciphers ||
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

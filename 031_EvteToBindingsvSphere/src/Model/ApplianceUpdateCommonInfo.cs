@@ -154,8 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // ReleaseDate, RebootRequired and Size are value types, so their null checks are
             // always true and only the == test decides. QuickPatch is nullable, and two nulls
-            // compare equal. AdditionalProperties are compared by reference, so two instances that
-            // both carry extra members are equal only if they share the same object.
+            // compare equal.
             return 
                 (
                     this.ReleaseDate == input.ReleaseDate ||
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.UpdateType.Equals(input.UpdateType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,10 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
-                // This is the ExpandoObject's reference hash. It is consistent with Equals, which
-                // compares this member by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.QuickPatch.Equals(input.QuickPatch))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -348,10 +348,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
 
                 hashCode = hashCode * 59 + this.QuickPatch.GetHashCode();
-                // Reference hash of the cached ExpandoObject. It matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

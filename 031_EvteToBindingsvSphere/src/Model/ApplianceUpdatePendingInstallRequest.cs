@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Component.Equals(input.Component))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Component != null)
                     hashCode = (hashCode * 59) + this.Component.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

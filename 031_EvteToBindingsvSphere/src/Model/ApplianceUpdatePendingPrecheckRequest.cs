@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Component is compared by ordinal string equality. Additional properties are compared
-            // by reference, so extra fields from two separate parses never match.
+            // Component is compared by ordinal string equality.
             return 
                 (
                     this.Component == input.Component ||
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Component.Equals(input.Component))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Component != null)
                     hashCode = (hashCode * 59) + this.Component.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

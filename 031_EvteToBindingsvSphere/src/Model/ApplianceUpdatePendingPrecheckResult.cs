@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.EstimatedTimeToInstall.Equals(input.EstimatedTimeToInstall))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,8 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.EstimatedTimeToInstall.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // Also a reference hash, matching the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,8 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Reference hash, in step with the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (CertificateCheck == input.CertificateCheck || CertificateCheck.Equals(input.CertificateCheck)) &&
                 (AutoStage == input.AutoStage || AutoStage.Equals(input.AutoStage)) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + AutoStage.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.AutoStage.Equals(input.AutoStage))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
-                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DefaultURL.GetHashCode();
                 hashCode = hashCode * 59 + this.AutoStage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

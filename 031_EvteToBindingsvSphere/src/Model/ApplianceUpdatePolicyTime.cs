@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Day.Equals(input.Day))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
-                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Day != null)
                     hashCode = hashCode * 59 + this.Day.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

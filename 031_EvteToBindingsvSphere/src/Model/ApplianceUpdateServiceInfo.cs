@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Description.Equals(input.Description))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
-                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -120,15 +120,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Null fields are skipped rather than mixed in as zero; with both fields null and
-                // no extra members the result is 41.
                 int hashCode = 41;
                 if (this.Service != null)
                     hashCode = hashCode * 59 + this.Service.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

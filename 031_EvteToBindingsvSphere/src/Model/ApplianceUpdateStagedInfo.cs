@@ -139,9 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Field-by-field value equality, including AdditionalProperties; that last term compares
-        /// ExpandoObject references, so two instances with unknown members are equal only if they
-        /// share the same expando.
+        /// Field-by-field value equality, including AdditionalProperties.
         /// </summary>
         public bool Equals(ApplianceUpdateStagedInfo input)
         {
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -254,10 +252,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.StagingComplete.GetHashCode();
                 if (this.UpdateType != null)
                     hashCode = hashCode * 59 + this.UpdateType.GetHashCode();
-                // Reference-based hash of the expando, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Field-by-field value equality in declaration order; AdditionalProperties is compared by
-        /// ExpandoObject reference.
+        /// Field-by-field value equality in declaration order.
         /// </summary>
         public bool Equals(ApplianceUpdateSummary input)
         {
@@ -189,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -226,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.UpdateType != null)
                     hashCode = hashCode * 59 + this.UpdateType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.OpaqueNetworkType != null && this.OpaqueNetworkType.Equals(input.OpaqueNetworkType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.OpaqueNetworkType != null)
                 hashCode = hashCode * 59 + this.OpaqueNetworkType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -117,9 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two instances that both have
-            // extension data are therefore equal only if they share the same ExpandoObject; two
-            // instances with none are equal because both values are null.
             return
                 (
                     this.CreatedTime == input.CreatedTime ||
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.User.Equals(input.User))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,10 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.LastAccessedTime.GetHashCode();
                 if (this.User != null)
                     hashCode = hashCode * 59 + this.User.GetHashCode();
-                // ExpandoObject uses reference hashing, so this matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Extension data is compared by reference, so two requests deserialized from identical
-            // JSON with extra fields are not equal.
             return
                 (
                     this.UsedByEntity == input.UsedByEntity ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.UsedByEntity.Equals(input.UsedByEntity))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,15 +122,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This wraps on overflow instead of throwing. With a null UsedByEntity and no
-            // extension data, the hash is just 41.
+            // This wraps on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.UsedByEntity != null)
                     hashCode = hashCode * 59 + this.UsedByEntity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.UsedByEntity.Equals(input.UsedByEntity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.UsedByEntity != null)
                     hashCode = hashCode * 59 + this.UsedByEntity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -69,8 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The final clause compares the expando objects by reference, so two separately
-            // deserialized instances with identical unknown members are never equal.
             return
                 (
                     this.UsedByEntity == input.UsedByEntity ||
@@ -78,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.UsedByEntity.Equals(input.UsedByEntity))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -94,9 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // This adds the expando's reference hash, so the hash matches only for the
-                    // same cached object, consistent with the reference comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

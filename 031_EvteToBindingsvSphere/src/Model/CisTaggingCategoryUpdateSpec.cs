@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Null equals null in every field. Lists are compared item by item, in order.
-            // Additional properties are compared by reference only, so deserialized copies with
-            // unknown members never compare equal.
             return
                 (
                     this.AssociableTypes == input.AssociableTypes ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.UsedByEntity != null && this.UsedByEntity.Equals(input.UsedByEntity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.UsedByEntity != null)
                     hashCode = (hashCode * 59) + this.UsedByEntity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

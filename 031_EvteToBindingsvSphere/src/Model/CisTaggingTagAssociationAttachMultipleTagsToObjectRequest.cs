@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TagIds.SequenceEqual(input.TagIds)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The fields are folded in the order ObjectId, TagIds, AdditionalProperties, with
-                // each present field applied as hash*59 + fieldHash. With ObjectId alone set, the
-                // result is 2419 + its hash. Overflow wraps.
+                // With ObjectId alone set, the result is 2419 + its hash. Overflow wraps.
                 int hashCode = 41;
                 if (this.ObjectId != null)
                     hashCode = (hashCode * 59) + this.ObjectId.GetHashCode();
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.TagIds)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

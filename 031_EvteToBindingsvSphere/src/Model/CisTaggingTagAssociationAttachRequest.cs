@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ObjectId.Equals(input.ObjectId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ObjectId != null)
                     hashCode = (hashCode * 59) + this.ObjectId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

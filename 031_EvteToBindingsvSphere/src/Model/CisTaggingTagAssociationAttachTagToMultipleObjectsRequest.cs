@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ObjectIds.SequenceEqual(input.ObjectIds)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With no ids and no extra fields the result is the seed, 41. Each present field
-                // adds one step of hash * 59 + fieldHash.
+                // Each present field adds one step of hash * 59 + fieldHash.
                 int hashCode = 41;
                 if (this.ObjectIds != null) {
                     // This uses the list's own hash code, not one built from its elements.
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The lists match element by element in order, so the same IDs in a different order
-            // are not equal. AdditionalProperties is compared by reference.
+            // are not equal.
             return 
                 (
                     this.ObjectIds == input.ObjectIds ||
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ObjectIds.SequenceEqual(input.ObjectIds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two requests with equal but
-            // separately read extra members are not equal unless both are null.
             return 
                 (
                     this.ObjectId == input.ObjectId ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ObjectId.Equals(input.ObjectId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ObjectId.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

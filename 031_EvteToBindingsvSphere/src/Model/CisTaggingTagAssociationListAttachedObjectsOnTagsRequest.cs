@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                (this.TagIds != null && input.TagIds != null && this.TagIds.SequenceEqual(input.TagIds))
             ) &&
             (
-               this.AdditionalProperties == input.AdditionalProperties
+               Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
       }
 
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          }
 
          if (this.AdditionalProperties != null) {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          }
 
          return hashCode;

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                (this.ObjectId != null && this.ObjectId.Equals(input.ObjectId))
             ) &&
             (
-               this.AdditionalProperties == input.AdditionalProperties
+               Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
       }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          }
 
          if (this.AdditionalProperties != null) {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          }
 
          return hashCode;

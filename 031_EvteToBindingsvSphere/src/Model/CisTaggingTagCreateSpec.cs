@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // All four strings use ordinal, case-sensitive equality, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so it holds when neither side read
-            // unknown fields.
             return 
                 (
                     this.CategoryId == input.CategoryId ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -96,10 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The reference check covers the case where both values are null; otherwise string
             // Equals compares ordinally and with case taken into account.
             bool set_UsedByEntity = this.UsedByEntity == input.UsedByEntity || (this.UsedByEntity != null && this.UsedByEntity.Equals(input.UsedByEntity));
-            // Compares the extension expandos by reference. Two instances that each carry extra
-            // properties therefore compare unequal even when the contents match; they are equal
-            // only when both are null.
-            bool set_AdditionalProperties = this.AdditionalProperties == input.AdditionalProperties;
+            bool set_AdditionalProperties = JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
 
             return set_UsedByEntity && set_AdditionalProperties;
         }
@@ -111,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Seeds the hash with 41 and folds each non-null member in as hash * 59 + member hash.
-            // For example, with a null entity and no extras the result stays 41. Arithmetic wraps
-            // on overflow without throwing.
+            // Arithmetic wraps on overflow without throwing.
             int hashCode = 41;
             if (this.UsedByEntity != null)
             {
@@ -121,9 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                // Uses the expando's reference hash, which matches Equals comparing these objects
-                // by reference.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

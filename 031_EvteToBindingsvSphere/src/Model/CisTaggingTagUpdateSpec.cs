@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // ordinally with case taken into account.
             bool set_Name = this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name));
             bool set_Description = this.Description == input.Description || (this.Description != null && this.Description.Equals(input.Description));
-            // The extension expandos are compared by reference, so instances that both carry extra
-            // properties never compare equal.
-            bool set_AdditionalProperties = this.AdditionalProperties == input.AdditionalProperties;
+            bool set_AdditionalProperties = JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
 
             return set_Name && set_Description && set_AdditionalProperties;
         }
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

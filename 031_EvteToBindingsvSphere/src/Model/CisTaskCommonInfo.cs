@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // The expando from AdditionalProperties is null when the JSON had no unknown
                 // fields. In that case it adds nothing to the hash.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.StartTime.Equals(input.StartTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -305,9 +305,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Both nullable times always take part. An unset time hashes to 0.
                 hashCode = (hashCode * 59) + this.EndTime.GetHashCode();
                 hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
-                // Null when the JSON had no unknown fields, and then it does not contribute.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.ErrorMessage == input.ErrorMessage ||
 				(this.ErrorMessage != null && this.ErrorMessage.Equals(input.ErrorMessage))
 			) && (
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

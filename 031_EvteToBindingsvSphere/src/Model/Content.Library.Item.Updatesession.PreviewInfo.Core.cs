@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.CertificateInfo == input.CertificateInfo ||
 				(this.CertificateInfo != null && this.CertificateInfo.Equals(input.CertificateInfo))
 			) && (
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         (
           this.MaximumConcurrentItemSyncs == input.MaximumConcurrentItemSyncs ||
           (this.MaximumConcurrentItemSyncs != null && this.MaximumConcurrentItemSyncs.Equals(input.MaximumConcurrentItemSyncs))
-        ) && (this.AdditionalProperties == input.AdditionalProperties);    }
+        ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));    }
 
     /// <summary>
     /// Gets the hash code
@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         // A missing set of unknown fields adds nothing to the hash. Reading this property can
         // build and cache the expando view as a side effect.
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

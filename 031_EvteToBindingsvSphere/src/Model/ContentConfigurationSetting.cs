@@ -72,8 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// AdditionalProperties is compared by reference, so two separately deserialized
-			// instances with extra properties are never equal, even if their contents match.
 			return 
 				(
 					this.Name == input.Name ||
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(this.RebootRequired.Equals(input.RebootRequired))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				hashCode = hashCode * 59 + this.RebootRequired.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -59,8 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// A null and a false ApplyLibraryUsageToItems are different. AdditionalProperties is
-			// compared by reference.
+			// A null and a false ApplyLibraryUsageToItems are different.
 			return 
 				(
 					this.ApplyLibraryUsageToItems == input.ApplyLibraryUsageToItems ||
@@ -68,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.ApplyLibraryUsageToItems.Equals(input.ApplyLibraryUsageToItems))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				// A null value hashes to 0 through Nullable, so no null check is needed.
 				hashCode = hashCode * 59 + this.ApplyLibraryUsageToItems.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

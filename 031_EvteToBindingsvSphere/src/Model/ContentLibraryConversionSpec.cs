@@ -106,9 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Two null ConversionType values count as equal through the reference check.
-            // AdditionalProperties compares by reference, because an ExpandoObject does not
-            // override Equals, so two instances that each parsed the same extra fields are
-            // unequal.
             return 
                 (
                     this.ConversionType == input.ConversionType ||
@@ -118,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ConversionType != null)
                     hashCode = hashCode * 59 + this.ConversionType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field is equal when both sides are null or the values are equal. StorageBacking
-            // uses its own Equals. AdditionalProperties compares by reference only, so separately
-            // parsed extras never match.
+            // uses its own Equals.
             return 
                 (
                     this.Type == input.Type ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // CertChain is compared element by element in order, so lists with the same strings in
             // a different order are unequal. Both null counts as equal, and one null is unequal.
-            // AdditionalProperties compares by reference.
             return 
                 (
                     this.Status == input.Status ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.CertChain)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

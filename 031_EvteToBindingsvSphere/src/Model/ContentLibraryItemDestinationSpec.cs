@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Subscription.Equals(input.Subscription))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Subscription != null)
                     hashCode = hashCode * 59 + this.Subscription.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

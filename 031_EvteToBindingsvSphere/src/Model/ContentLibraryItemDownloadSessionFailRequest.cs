@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.ClientErrorMessage.Equals(input.ClientErrorMessage))
                 ) &&
                 (
-                 ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,10 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.ClientErrorMessage != null)
                     hashCode = hashCode * 59 + this.ClientErrorMessage.GetHashCode();
-                // The ExpandoObject hash is per-reference, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

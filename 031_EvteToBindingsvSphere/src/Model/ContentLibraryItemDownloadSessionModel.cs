@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.State.Equals(input.State))
                 ) &&
                 (
-                 ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,10 +216,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
                 if (this.State != null)
                     hashCode = hashCode * 59 + this.State.GetHashCode();
-                // ExpandoObject hashes by reference, which agrees with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

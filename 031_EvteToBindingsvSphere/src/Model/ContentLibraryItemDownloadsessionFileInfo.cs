@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.DownloadEndpoint == input.DownloadEndpoint ||
 					(this.DownloadEndpoint != null && this.DownloadEndpoint.Equals(input.DownloadEndpoint))
 				) && (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -217,9 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					// Uses the ExpandoObject's reference hash, which is consistent with the
-					// reference comparison in Equals.
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.EndpointType == input.EndpointType ||
 					(this.EndpointType != null && this.EndpointType.Equals(input.EndpointType))
 				) && (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Uses the seed 41 and the multiplier 59. For example, a FileName hash of 3 with
-				// null EndpointType and no extras gives 41 * 59 + 3 = 2422.
+				// Uses the seed 41 and the multiplier 59.
 				int hashCode = 41;
 				if (this.FileName != null)
 				{
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

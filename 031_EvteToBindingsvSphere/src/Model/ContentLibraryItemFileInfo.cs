@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 result = result * 59 + this.Cached.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return result;

@@ -142,8 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Every filter field is nullable, so two specs with all fields unset are equal,
-            // provided neither has extra fields.
             return 
                 (
                     this.LibraryId == input.LibraryId ||
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -203,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 result = result * 59 + this.Cached.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return result;

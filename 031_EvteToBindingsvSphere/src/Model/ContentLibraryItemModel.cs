@@ -222,8 +222,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Extension data is compared by reference, so two separately deserialized items with
-            // the same extra members are unequal unless both have none.
             return
                 (
                     LastModifiedTime == input.LastModifiedTime ||
@@ -290,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         (Description != null && Description.Equals(input.Description))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -360,11 +358,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + Description.GetHashCode();
             }
 
-            // Uses the reference hash of the cached extension object, matching the reference
-            // comparison in Equals.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Subscriptions.SequenceEqual(input.Subscriptions))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Subscriptions)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

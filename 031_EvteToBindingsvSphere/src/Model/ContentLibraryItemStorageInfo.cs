@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Cached.Equals(input.Cached)
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 hashCode = (hashCode * 59) + this.Cached.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -89,14 +89,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SslCertificate.Equals(input.SslCertificate))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         public override int GetHashCode() {
             unchecked {
-                // Null strings are skipped. With all three null and no extension data, the hash
-                // stays 41.
+                // Null strings are skipped.
                 int hashCode = 41;
                 if (this.Uri != null)
                     hashCode = (hashCode * 59) + this.Uri.GetHashCode();
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.SslCertificate != null)
                     hashCode = (hashCode * 59) + this.SslCertificate.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -98,9 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // A null message equals only a null message. AdditionalProperties is compared by
-            // reference, so two instances that each have their own unknown fields are not equal
-            // even if the fields match.
+            // A null message equals only a null message.
             return
                 (
                     ClientErrorMessage == input.ClientErrorMessage ||
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ClientErrorMessage.Equals(input.ClientErrorMessage))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -119,14 +117,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and multiplies by 59 at each step; a null member is skipped and
-                // leaves the hash unchanged, e.g. a null message gives 41 before the extension
-                // step.
                 int hashCode = 41;
                 if (ClientErrorMessage != null)
                     hashCode = hashCode * 59 + ClientErrorMessage.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

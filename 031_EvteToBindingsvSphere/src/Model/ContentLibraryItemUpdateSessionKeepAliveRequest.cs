@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two null progress values are equal. AdditionalProperties must be the same object, so
-            // separately deserialized instances that carry extra fields are not equal.
+            // Two null progress values are equal.
             return
                 (
                     ClientProgress == input.ClientProgress ||
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ClientProgress.Equals(input.ClientProgress))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -121,11 +120,9 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null ClientProgress hashes to 0, so this step always runs: null gives 41 * 59
-                // = 2419 before the extension step.
                 hashCode = hashCode * 59 + ClientProgress.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

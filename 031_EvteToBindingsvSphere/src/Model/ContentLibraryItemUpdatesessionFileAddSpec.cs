@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Size.Equals(input.Size))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A nullable long with no value hashes to 0, so Size needs no null guard.
                 hashCode = hashCode * 59 + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -72,8 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
       if (input == null)
         return false;
-      // AdditionalProperties uses ExpandoObject.Equals, which is reference equality, so two
-      // objects with unknown members compare equal only if they share the same cached instance.
       return 
         (
           this.Type == input.Type ||
@@ -89,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ) && 
         (
           this.AdditionalProperties == input.AdditionalProperties ||
-          (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+          (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = hashCode * 59 + this.Message.GetHashCode();
         hashCode = hashCode * 59 + this.Ignored.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

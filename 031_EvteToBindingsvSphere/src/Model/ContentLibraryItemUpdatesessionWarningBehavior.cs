@@ -66,8 +66,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
       if (input == null)
         return false;
-      // ExpandoObject equality is by reference, so objects carrying unknown members rarely compare
-      // equal unless both lack them.
       return 
         (
           this.Type == input.Type ||
@@ -79,21 +77,19 @@ namespace EvteTo.Bindings.vSphere.Model {
         ) && 
         (
           this.AdditionalProperties == input.AdditionalProperties ||
-          (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+          (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
     
     public override int GetHashCode() {
       unchecked {
-        // Null Type and null AdditionalProperties add nothing, so the hash with only Ignored true
-        // is 41*59 + true.GetHashCode() = 2420.
         int hashCode = 41;
         if (this.Type != null)
           hashCode = hashCode * 59 + this.Type.GetHashCode();
         hashCode = hashCode * 59 + this.Ignored.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

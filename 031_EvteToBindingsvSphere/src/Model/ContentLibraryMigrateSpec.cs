@@ -64,8 +64,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 			// A pair of nulls counts as equal. The list is compared element by element with
 			// SequenceEqual, so order matters and each element's own Equals decides.
-			// AdditionalProperties is compared with ExpandoObject.Equals, which is reference
-			// equality.
 			return 
 				(
                     this.StorageBackings == input.StorageBackings ||
@@ -77,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         public override int GetHashCode()
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in StorageBackings)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         public override string ToString()

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 			// For strings and nullables, two nulls are equal, and a non-null value on the left is
 			// compared with Equals. Nested models use their own Equals. StorageBackings is
-			// compared by sequence, in order. AdditionalProperties uses ExpandoObject.Equals, so
-			// two instances that each carry unknown members are equal only if they share the same
-			// expando object.
+			// compared by sequence, in order.
 			return 
 				(
                     this.LastModifiedTime == input.LastModifiedTime ||
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         public override int GetHashCode()
@@ -226,10 +224,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + Description.GetHashCode();
             if (PublishInfo != null)
                 hashCode = hashCode * 59 + PublishInfo.GetHashCode();
-            // ExpandoObject hashes by reference, so models that are equal apart from this object
-            // get different hashes.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         public override string ToString()

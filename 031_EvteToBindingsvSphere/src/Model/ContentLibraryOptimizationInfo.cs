@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.OptimizeRemotePublishing.Equals(input.OptimizeRemotePublishing))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,8 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fixed seed 41 and multiplier 59; each step wraps on overflow, unchecked. Example
-            // with OptimizeRemotePublishing = true (hash 1) and no extras: 41*59+1 = 2420.
+            // Fixed seed 41 and multiplier 59; each step wraps on overflow, unchecked. 41*59+1
+            // = 2420.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.OptimizeRemotePublishing.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        // Uses the reference hash of the ExpandoObject, consistent with the
-                        // reference comparison in Equals.
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

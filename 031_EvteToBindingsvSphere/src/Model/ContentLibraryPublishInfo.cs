@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PublishUrl.Equals(input.PublishUrl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -222,8 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        // Reference hash, consistent with the reference comparison in Equals.
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibrarySourceInfo input) {
             if (input == null)
                 return false;
-            // Two nulls are equal, and strings compare ordinally with case. AdditionalProperties
-            // is compared by reference, so two separately deserialized instances with extra
-            // members are never equal.
+            // Two nulls are equal, and strings compare ordinally with case.
             return 
                 (
                     this.SourceLibrary == input.SourceLibrary ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Subscription.Equals(input.Subscription))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,16 +118,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Seed 41 and factor 59. A null field is skipped instead of mixed in. For example,
-            // with both strings null and no extras the result is 41.
+            // Seed 41 and factor 59. A null field is skipped instead of mixed in.
             int hashCode = 41;
             if (this.SourceLibrary != null)
                 hashCode = hashCode * 59 + this.SourceLibrary.GetHashCode();
             if (this.Subscription != null)
                 hashCode = hashCode * 59 + this.Subscription.GetHashCode();
-            // Uses the expando's reference hash, which matches the reference comparison in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

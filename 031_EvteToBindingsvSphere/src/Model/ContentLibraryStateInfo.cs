@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // State and Message compare ordinally with case, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so instances with extra members only
-            // equal themselves.
             return 
                 (
                     this.State == input.State ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Message.Equals(input.Message))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Message != null)
                 hashCode = hashCode * 59 + this.Message.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

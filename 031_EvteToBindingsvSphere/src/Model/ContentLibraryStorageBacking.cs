@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Type, StorageUri and DatastoreId each compare ordinally, with null equal to null.
-            // Extension data is compared by reference, so separately deserialized copies with
-            // extra members differ.
             return 
                 (
                     this.Type == input.Type ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DatastoreId.Equals(input.DatastoreId))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.DatastoreId != null)
                 hashCode = hashCode * 59 + this.DatastoreId.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -97,9 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two requests that each carry extra
-            // JSON properties are unequal even when those properties match, and equal only when
-            // neither has any.
             return 
                 (
                     this.ForceSyncContent == input.ForceSyncContent ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SyncOptionalFiles.Equals(input.SyncOptionalFiles))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,10 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     // A null SyncOptionalFiles hashes to 0 and no exception is thrown, so no null
                     // check is needed.
                     hashCode = (hashCode * 59) + this.SyncOptionalFiles.GetHashCode();
-                    // This hashes the ExpandoObject by reference, which matches the reference
-                    // comparison used in Equals.
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
             }
         }

@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Strings are compared by ordinal and case-sensitive rules, and SourceInfo uses its
-            // own Equals. AdditionalProperties is compared by reference, so two instances that
-            // each carry extra properties are never equal.
+            // own Equals.
             return 
                 (
                     this.SslCertificate == input.SslCertificate ||
@@ -196,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SourceInfo.Equals(input.SourceInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -230,10 +229,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + this.UserName.GetHashCode();
                     if (this.SourceInfo != null)
                         hashCode = (hashCode * 59) + this.SourceInfo.GetHashCode();
-                    // This is a reference hash on the cached ExpandoObject, which matches the
-                    // reference comparison used in Equals.
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
             }
         }

@@ -82,9 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON that both carry unknown fields are unequal; they are equal only when both have
-            // none (both null).
             return 
                 (
                     this.SubscribedLibrary == input.SubscribedLibrary ||
@@ -92,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SubscribedLibrary.Equals(input.SubscribedLibrary))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,9 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.SubscribedLibrary.GetHashCode();
                 }
                 if(this.AdditionalProperties != null) {
-                    // Uses the reference hash of the ExpandoObject, which matches the reference
-                    // comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ResourcePool.Equals(input.ResourcePool))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
                 }
                 if(this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

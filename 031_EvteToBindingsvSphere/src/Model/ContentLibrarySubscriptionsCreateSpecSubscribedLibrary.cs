@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NewSubscribedLibrary.Equals(input.NewSubscribedLibrary))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,10 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
                 if (this.NewSubscribedLibrary != null)
                     hashCode = (hashCode * 59) + this.NewSubscribedLibrary.GetHashCode();
-                // Uses the ExpandoObject's reference hash, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.SubscribedLibraryPlacement.Equals(input.SubscribedLibraryPlacement))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,11 +202,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.SubscribedLibraryPlacement.GetHashCode();
                 }
-                // This uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

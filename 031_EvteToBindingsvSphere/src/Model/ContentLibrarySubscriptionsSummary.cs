@@ -139,8 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
-            // AdditionalProperties compares by reference, so two instances that both carry extra
-            // JSON fields are never equal unless they share one ExpandoObject.
             return (
                 this.SubscribedLibraryName == input.SubscribedLibraryName ||
                 (this.SubscribedLibraryName != null &&
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.SubscribedLibraryVcenterHostname.Equals(input.SubscribedLibraryVcenterHostname))
             ) &&
 
-            ( this.AdditionalProperties == input.AdditionalProperties );
+            ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -187,9 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.SubscribedLibraryVcenterHostname != null)
                     hashCode = hashCode * 59 + this.SubscribedLibraryVcenterHostname.GetHashCode();
 
-                // ExpandoObject hashes by reference, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // The nested objects are compared with their own Equals, which for placement is field
-            // by field. AdditionalProperties compares by reference, so instances that carry extra
-            // fields are never equal.
+            // by field.
             return (
                 this.SubscribedLibraryVcenter == input.SubscribedLibraryVcenter ||
                 (this.SubscribedLibraryVcenter != null &&
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.SubscribedLibraryPlacement.Equals(input.SubscribedLibraryPlacement))
             ) &&
 
-            ( this.AdditionalProperties == input.AdditionalProperties );
+            ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + (this.SubscribedLibraryPlacement).GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Each of the five strings compares ordinally with case sensitivity, and two nulls
-            // count as equal. AdditionalProperties compares by reference, so instances with extra
-            // fields equal only themselves.
+            // count as equal.
             return (
                 this.Network == input.Network ||
                 (this.Network != null &&
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.ResourcePool.Equals(input.ResourcePool))
             ) &&
 
-            ( this.AdditionalProperties == input.AdditionalProperties );
+            ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

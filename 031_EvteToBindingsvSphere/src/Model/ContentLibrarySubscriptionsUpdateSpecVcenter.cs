@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Hostname.Equals(input.Hostname))
                 ) && 
                 (
-                     AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
 

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     HttpsPort.Equals(input.HttpsPort))
                 ) && 
                 (
-                     AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + HttpsPort.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
 

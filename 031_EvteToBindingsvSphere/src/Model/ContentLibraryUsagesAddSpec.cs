@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.ResourceUrn != null && this.ResourceUrn.Equals(input.ResourceUrn))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,15 +107,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Fields are folded as hash * 59 + field hash, starting from 41. With no extra fields
-            // and a URN whose hash is 7, the result is 41 * 59 + 7 = 2426.
+            // Fields are folded as hash * 59 + field hash, starting from 41.
             int hashCode = 41;
             if (this.ResourceUrn != null)
                 hashCode = hashCode * 59 + this.ResourceUrn.GetHashCode();
-            // AdditionalProperties is reference-compared in Equals, so its hash is the reference
-            // hash and two parsed copies of the same JSON differ here.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

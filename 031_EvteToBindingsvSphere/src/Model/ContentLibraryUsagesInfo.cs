@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.ResourceUrn != null && this.ResourceUrn.Equals(input.ResourceUrn))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,10 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.Usage.GetHashCode();
             if (this.ResourceUrn != null)
                 hashCode = hashCode * 59 + this.ResourceUrn.GetHashCode();
-            // AdditionalProperties is reference-compared in Equals, so its hash is the reference
-            // hash and two parsed copies of the same JSON differ here.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ResourceUrn != null &&
                     this.ResourceUrn.Equals(input.ResourceUrn))
                 )
-&& ( this.AdditionalProperties == input.AdditionalProperties
+&& ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

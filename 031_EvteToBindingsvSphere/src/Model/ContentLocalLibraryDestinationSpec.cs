@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Subscription != null &&
                     this.Subscription.Equals(input.Subscription))
                 )
-&& ( this.AdditionalProperties == input.AdditionalProperties
+&& ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

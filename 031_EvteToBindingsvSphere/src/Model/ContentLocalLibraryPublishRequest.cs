@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Subscriptions != null &&
                     this.Subscriptions.SequenceEqual( input.Subscriptions ))
                 )
-&& ( this.AdditionalProperties == input.AdditionalProperties
+&& ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SubscriptionInfo.Equals(input.SubscriptionInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,12 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked {
                 int result = 41;
-                // Null members are skipped, so an instance with no subscription info and no extra
-                // fields hashes to 41.
                 if (this.SubscriptionInfo != null)
                     result = result * 59 + this.SubscriptionInfo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Status != null)
                     result = result * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

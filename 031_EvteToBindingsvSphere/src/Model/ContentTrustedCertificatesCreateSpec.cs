@@ -117,9 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // CertText is compared with ordinal string equality, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so instances with unknown fields are
-            // equal only if they share the same ExpandoObject. Two separately deserialized copies
-            // never do.
             return 
                 (
                     this.CertText == input.CertText ||
@@ -127,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertText.Equals(input.CertText))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CertText != null)
                     hashCode = hashCode * 59 + this.CertText.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,9 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two copies deserialized from the same
-            // JSON with extra fields are therefore unequal, while copies without extra fields,
-            // where both are null, compare equal.
             return 
                 (
                     this.CertText == input.CertText ||
@@ -124,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertText.Equals(input.CertText))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CertText != null)
                     hashCode = hashCode * 59 + this.CertText.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
 
          // Nullable fields count as equal when both are null or both hold the same value.
-         // AdditionalProperties is compared by reference, so two objects whose extra fields were
-         // read from separate JSON text compare unequal.
          return
              (
                  this.Limit == input.Limit ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
                  input.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
              );
       }
 
@@ -162,10 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + this.Shares.GetHashCode();
             hashCode = (hashCode * 59) + this.Reservation.GetHashCode();
             hashCode = (hashCode * 59) + this.NumCpus.GetHashCode();
-            // Skipped when null so that an object with no extra fields hashes from the four number
-            // fields alone.
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
 
          // Name compares with ordinal, case-sensitive string equality. StoragePolicy relies on
-         // that type's own Equals. AdditionalProperties is compared by reference only.
+         // that type's own Equals.
          return
              (
                  this.DiskCapacity == input.DiskCapacity ||
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
                  input.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
              );
       }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.StoragePolicy != null)
                hashCode = (hashCode * 59) + this.StoragePolicy.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

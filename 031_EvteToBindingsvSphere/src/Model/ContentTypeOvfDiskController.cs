@@ -106,7 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
 
          // All three strings use ordinal, case-sensitive equality, and null equals only null.
-         // AdditionalProperties matches only when both sides hold the same reference.
          return
              (
                  this.Type == input.Type ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
                  input.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
              );
       }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.SubType != null)
                hashCode = (hashCode * 59) + this.SubType.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -154,10 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                     if (this.SubType != null)
                     hashCode = hashCode * 59 + this.SubType.GetHashCode();
-                    // This uses the reference hash of the cached ExpandoObject, which matches the
-                    // reference-based equality above.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

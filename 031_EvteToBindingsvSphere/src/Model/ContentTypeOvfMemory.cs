@@ -88,7 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // Each nullable field matches when both values are null or both hold the same value.
-            // AdditionalProperties is compared as an object reference, not by content.
             return 
                 (
                     this.Limit == input.Limit ||
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Size == input.Size ||
                     (this.Size.Equals(input.Size))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         ///<summary>Gets the hash code</summary>
@@ -124,9 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Shares.GetHashCode();
                     hashCode = hashCode * 59 + this.Reservation.GetHashCode();
                     hashCode = hashCode * 59 + this.Size.GetHashCode();
-                    // Extra JSON fields add to the hash only when any were received.
                     if (this.AdditionalProperties != null) {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -76,7 +76,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // String fields compare ordinally and case-sensitively, and two nulls match.
-            // AdditionalProperties is compared as an object reference.
             return 
                 (
                     this.Name == input.Name ||
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Description == input.Description ||
                     (this.Description != null && this.Description.Equals(input.Description))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         ///<summary>Gets the hash code</summary>
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     if (this.Description != null)
                         hashCode = hashCode * 59 + this.Description.GetHashCode();
                     if (this.AdditionalProperties != null) {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // MacAddress compares as exact ordinal text, so the same address in different letter
-            // case or separators is unequal. AdditionalProperties is compared as an object
-            // reference.
+            // case or separators is unequal.
             return 
                 (
                     this.MacAddress == input.MacAddress ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Name == input.Name ||
                     (this.Name != null && this.Name.Equals(input.Name))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         ///<summary>Gets the hash code</summary>
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     if (this.Name != null)
                         hashCode = hashCode * 59 + this.Name.GetHashCode();
                     if (this.AdditionalProperties != null) {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

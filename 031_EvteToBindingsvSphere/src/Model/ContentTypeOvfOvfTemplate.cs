@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IsVappTemplate.Equals(input.IsVappTemplate)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.IsVappTemplate.GetHashCode();
                 if (this.AdditionalProperties != null)
                  {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

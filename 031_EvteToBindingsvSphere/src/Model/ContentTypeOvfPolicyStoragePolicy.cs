@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two deserialized policies with the
-            // same extra members are unequal.
             return 
                 (
                     this.GroupId == input.GroupId ||
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.GroupId.Equals(input.GroupId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -102,7 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41, factor 59: with GroupId null and no extra members the hash stays 41.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -112,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                  {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -117,9 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // Strings compare by value with null equal to null, but AdditionalProperties compares
-            // by reference, so two groups holding the same unknown fields in separate objects are
-            // unequal unless both are null.
             return 
                 (
                     this.Name == input.Name ||
@@ -137,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Id.Equals(input.Id))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -121,9 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // Nullable slot numbers and the flag compare by value, with null equal only to null;
-            // AdditionalProperties compares by reference, so separately parsed equal extras make
-            // the result false.
             return 
                 (
                     this.Type == input.Type ||
@@ -146,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.EhciPciSlotNumber.Equals(input.EhciPciSlotNumber))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,9 +155,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59; for example, with every field null the result is 41 *
-                // 59 * 59 * 59, since Type and AdditionalProperties are skipped while the nullable
-                // members add 0.
                 int hashCode = 41;
                 if (this.Type != null)
                 {
@@ -173,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.EhciPciSlotNumber.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

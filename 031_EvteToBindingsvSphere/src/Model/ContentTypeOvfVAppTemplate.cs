@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             // The lists are equal when both are null or both hold equal items in the same order; a
-            // null list and an empty list are unequal. AdditionalProperties compares by reference.
+            // null list and an empty list are unequal.
             return 
                 (
                     this.VappName == input.VappName ||
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmTemplates.SequenceEqual(input.VmTemplates)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

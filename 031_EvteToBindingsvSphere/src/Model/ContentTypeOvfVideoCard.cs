@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.UseAutoDetect.Equals(input.UseAutoDetect))
              ) &&
              (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
         }
 
@@ -183,9 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash is seeded with 41 and multiplied by 59 at each step. For example, with
-                // Enable3d true (hash 1) the first step gives 41 * 59 + 1 = 2420. A null nullable
-                // value hashes to 0 but still adds a step, while a null RenderType or
-                // AdditionalProperties adds no step.
+                // Enable3d true (hash 1) the first step gives 41 * 59 + 1 = 2420.
                 int hashCode = 41;
 
                 // Reading these through the virtual properties means a subclass that throws from
@@ -203,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 hashCode = hashCode * 59 + this.UseAutoDetect.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

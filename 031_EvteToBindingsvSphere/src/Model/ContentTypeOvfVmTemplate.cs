@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmName.Equals(input.VmName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.VmName != null)
                     hashCode = hashCode * 59 + this.VmName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Passive.Equals(input.Passive))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // call.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

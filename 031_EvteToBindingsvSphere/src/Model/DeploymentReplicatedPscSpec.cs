@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each property is equal when both sides are the same reference or both are null, or
-            // when this side is non-null and its Equals agrees. Extra JSON members are compared by
-            // reference on the cached ExpandoObject.
+            // when this side is non-null and its Equals agrees.
             return
                 (
                     this.PartnerHostname == input.PartnerHostname ||
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HttpsPort.Equals(input.HttpsPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,8 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // For example, with every property null and no extra members, only the two
-                // nullable steps run: 41*59 = 2419, then 2419*59 = 142721.
+                // 41*59 = 2419, then 2419*59 = 142721.
                 int hashCode = 41;
                 if (this.PartnerHostname != null)
                 {
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.HttpsPort.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each member matches when both sides are null or the same reference, or when the
-            // non-null value on this side equals the other. Extra members are compared as
-            // ExpandoObject references.
+            // non-null value on this side equals the other.
             return
                 (
                     this.PartnerHostname == input.PartnerHostname ||
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HttpsPort.Equals(input.HttpsPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,8 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // rather than throw.
             unchecked // Overflow is fine, just wrap
             {
-                // For example, with every member null and no extra members: 41*59 = 2419 after
-                // SslVerify, then 2419*59 = 142721 after HttpsPort.
+                // 41*59 = 2419 after SslVerify, then 2419*59 = 142721 after HttpsPort.
                 int hashCode = 41;
                 if (this.PartnerHostname != null)
                 {
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.HttpsPort.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Null on both sides counts as equal. The string comparison is ordinal and
-            // case-sensitive, while the extension bags match only by reference.
+            // Null on both sides counts as equal.
             return
                 (
                     DeploymentType == input.DeploymentType ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     DeploymentType.Equals(input.DeploymentType))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Touching AdditionalProperties may build the expando on first use.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

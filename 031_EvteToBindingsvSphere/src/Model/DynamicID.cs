@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Id.Equals(input.Id))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             if (this.AdditionalProperties != null)
             {
-                // ExpandoObject hashes by reference, consistent with the reference comparison in
-                // Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
             #pragma warning restore CA1307 // Specify StringComparison

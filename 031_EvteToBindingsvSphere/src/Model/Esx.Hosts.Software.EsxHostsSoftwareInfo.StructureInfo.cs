@@ -101,9 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The AdditionalProperties check compares references, not contents. Two separately
-            // deserialized instances with extra members therefore compare unequal even when the
-            // members match, and are equal only when both have none.
             return
                 (
                     this.SoftwareInfo == input.SoftwareInfo ||
@@ -116,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,9 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference identity for its hash, which matches the
-                    // reference comparison made in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

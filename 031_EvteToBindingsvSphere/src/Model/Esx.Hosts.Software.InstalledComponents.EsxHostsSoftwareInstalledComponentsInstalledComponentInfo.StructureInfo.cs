@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Platforms are compared by element order with SequenceEqual, so the same items in a
-            // different order are unequal. The strings are compared ordinally and
-            // case-sensitively, and AdditionalProperties is compared by reference only.
+            // different order are unequal.
             return
                 (
                     this.Platforms == input.Platforms ||
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

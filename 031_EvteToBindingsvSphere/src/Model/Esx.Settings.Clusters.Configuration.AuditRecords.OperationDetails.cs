@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (
                   (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   )
                 );
         }
@@ -152,10 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                 // Cancelled is always mixed in because a null bool? hashes to zero.
                 hashCode = hashCode * 59 + this.Cancelled.GetHashCode();
-                // The expando object only contributes its reference hash, in line with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (
                   (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   )
                 );
         }
@@ -124,10 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Start and End are always hashed, as value types they cannot be null.
                 hashCode = hashCode * 59 + this.Start.GetHashCode();
                 hashCode = hashCode * 59 + this.End.GetHashCode();
-                // Reference hash of the expando object, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.PathSpecs.SequenceEqual(input.PathSpecs)
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.PathSpecs)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.HostInfo.SequenceEqual(input.HostInfo)
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.HostInfo)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

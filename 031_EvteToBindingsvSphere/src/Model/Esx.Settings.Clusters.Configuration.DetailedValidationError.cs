@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.ExpectedType.Equals(input.ExpectedType))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -353,10 +353,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.ExpectedType.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // ExpandoObject hashes by reference, and Equals compares it by reference too,
-                    // so instances built independently from the same JSON with unknown fields are
-                    // unequal.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

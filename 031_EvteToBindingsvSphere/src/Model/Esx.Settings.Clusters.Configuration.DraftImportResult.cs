@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Status.Equals(input.Status))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // Reference hash of the cached ExpandoObject, matching the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -270,10 +270,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.PciDeviceCompliance.GetHashCode();
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
-                // ExpandoObject has no value-based GetHashCode, so this mixes in its reference
-                // identity.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The three strings are compared ordinally and case sensitively. AdditionalProperties
-            // is compared by reference.
+            // The three strings are compared ordinally and case sensitively.
             return 
                 (
                     this.DriverName == input.DriverName ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,10 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.DriverVersion.GetHashCode();
                 if (this.FirmwareVersion != null)
                     hashCode = (hashCode * 59) + this.FirmwareVersion.GetHashCode();
-                // ExpandoObject hashes by reference, so two objects parsed separately rarely share
-                // a hash.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -209,9 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each property matches when both references are equal (including both null) or when
             // its own Equals agrees. Lists and dictionaries are compared element by element in
             // enumeration order, so the same items in a different order are unequal. For example,
-            // ["a","b"] does not equal ["b","a"]. AdditionalProperties is compared with
-            // ExpandoObject.Equals, which is reference equality, so two separately deserialized
-            // objects that both carry unknown members compare unequal.
+            // ["a","b"] does not equal ["b","a"].
             return 
                 (
                     DisplayName == input.DisplayName ||
@@ -304,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -379,9 +377,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (VmDiskType != null)
                     hashCode = hashCode * 59 + VmDiskType.GetHashCode();
                 
-                // AdditionalProperties is folded in last, matching its position in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Notifications matches by reference (both null included) or by its own Equals.
-            // AdditionalProperties uses ExpandoObject.Equals, which is reference equality, so
-            // independently deserialized instances carrying unknown members compare unequal.
             return 
                 (
                     Notifications == input.Notifications ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -126,15 +124,14 @@ namespace EvteTo.Bindings.vSphere.Model
             // Wrapping on overflow is intended.
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is 41, then hash * 59 + fieldHash for each non-null field. For example,
-                // Notifications with hash 3 and no extras gives 41 * 59 + 3 = 2422.
+                // The hash is 41, then hash * 59 + fieldHash for each non-null field.
                 int hashCode = 41;
 
                 if (Notifications != null)
                     hashCode = hashCode * 59 + Notifications.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.EnforceHclValidation.Equals(input.EnforceHclValidation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // This getter fills the extension cache as a side effect the first time it runs.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

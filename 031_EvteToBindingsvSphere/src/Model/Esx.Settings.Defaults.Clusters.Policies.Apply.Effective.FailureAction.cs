@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RetryDelay.Equals(input.RetryDelay))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.AdditionalProperties != null)
                 {
                     // Reading AdditionalProperties here builds the cache as a side effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

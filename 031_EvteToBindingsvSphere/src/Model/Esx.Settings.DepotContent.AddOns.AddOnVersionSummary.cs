@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (this.DisplayVersion != null)
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

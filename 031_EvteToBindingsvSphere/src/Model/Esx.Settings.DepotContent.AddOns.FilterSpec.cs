@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MinVersion.Equals(input.MinVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.MinVersion != null)
                     hashCode = hashCode * 59 + this.MinVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (OwnerData != null && OwnerData.Equals(input.OwnerData))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash starts at 41 and multiplies by 59 at each non-null field. Arithmetic is
-            // unchecked, so overflow wraps silently. With Owner and OwnerData both null and no
-            // extra fields, the result is 41.
+            // unchecked, so overflow wraps silently.
             int hashCode = 41;
 
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + OwnerData.GetHashCode();
 
             if (AdditionalProperties != null)
-            hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

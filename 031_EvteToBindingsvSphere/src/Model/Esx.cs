@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Owner.Equals(input.Owner))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Owner != null)
                     hashCode = (hashCode * 59) + Owner.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Description.Equals(input.Description))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -383,7 +383,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Description != null)
                     hashCode = (hashCode * 59) + Description.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -573,7 +573,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     VibInformations.SequenceEqual(input.VibInformations))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -594,7 +594,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in VibInformations)
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

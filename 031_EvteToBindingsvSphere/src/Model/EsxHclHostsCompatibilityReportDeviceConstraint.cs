@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Firmware.Equals(input.Firmware))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.Device != null && this.Device.Equals(input.Device))
                 ) &&
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // first use.
                 if (this.AdditionalProperties != null)
                 {
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return result;
             }

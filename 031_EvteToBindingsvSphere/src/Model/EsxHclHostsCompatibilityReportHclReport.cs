@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.GeneratedAt.Equals(input.GeneratedAt))
                 ) &&
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // first use.
                 if (this.AdditionalProperties != null)
                 {
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return result;
             }

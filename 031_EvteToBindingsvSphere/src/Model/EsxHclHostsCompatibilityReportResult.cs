@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The last term compares ExpandoObject references, so two results parsed separately
-            // with the same extra members are unequal unless both have none (both null).
-            return (Identifier == input.Identifier || (Identifier != null && Identifier.Equals(input.Identifier))) && (Report == input.Report || (Report != null && Report.Equals(input.Report))) && (AdditionalProperties == input.AdditionalProperties);
+            return (Identifier == input.Identifier || (Identifier != null && Identifier.Equals(input.Identifier))) && (Report == input.Report || (Report != null && Report.Equals(input.Report))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -125,9 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + Report.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    // ExpandoObject uses reference hashing, matching the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // The lists are compared element by element in order, so the same items in another
             // order are unequal. Notes and BiosConstraints rely on their element types' Equals.
-            // AdditionalProperties is compared by reference.
-            return (SupportedReleases == input.SupportedReleases || (SupportedReleases != null && input.SupportedReleases != null && SupportedReleases.SequenceEqual(input.SupportedReleases))) && (CpuSeries == input.CpuSeries || (CpuSeries != null && CpuSeries.Equals(input.CpuSeries))) && (VcgLink == input.VcgLink || (VcgLink != null && VcgLink.Equals(input.VcgLink))) && (Notes == input.Notes || (Notes != null && input.Notes != null && Notes.SequenceEqual(input.Notes))) && (BiosConstraints == input.BiosConstraints || (BiosConstraints != null && input.BiosConstraints != null && BiosConstraints.SequenceEqual(input.BiosConstraints))) && (AdditionalProperties == input.AdditionalProperties);
+            return (SupportedReleases == input.SupportedReleases || (SupportedReleases != null && input.SupportedReleases != null && SupportedReleases.SequenceEqual(input.SupportedReleases))) && (CpuSeries == input.CpuSeries || (CpuSeries != null && CpuSeries.Equals(input.CpuSeries))) && (VcgLink == input.VcgLink || (VcgLink != null && VcgLink.Equals(input.VcgLink))) && (Notes == input.Notes || (Notes != null && input.Notes != null && Notes.SequenceEqual(input.Notes))) && (BiosConstraints == input.BiosConstraints || (BiosConstraints != null && input.BiosConstraints != null && BiosConstraints.SequenceEqual(input.BiosConstraints))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -151,10 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in BiosConstraints)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
-                // Reference hash of the cached ExpandoObject; null when there were no unknown
-                // members.
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -103,10 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Matches must have the same length and order, with each entry compared through
-            // ServerCompatibility.Equals, whose extension-data check is by reference; extension
-            // data here is compared by reference too.
-            return (Server == input.Server || (Server != null && Server.Equals(input.Server))) && (Matches == input.Matches || (Matches != null && input.Matches != null && Matches.SequenceEqual(input.Matches))) && (ModelCompatibility == input.ModelCompatibility || (ModelCompatibility != null && ModelCompatibility.Equals(input.ModelCompatibility))) && (AdditionalProperties == input.AdditionalProperties);
+            return (Server == input.Server || (Server != null && Server.Equals(input.Server))) && (Matches == input.Matches || (Matches != null && input.Matches != null && Matches.SequenceEqual(input.Matches))) && (ModelCompatibility == input.ModelCompatibility || (ModelCompatibility != null && ModelCompatibility.Equals(input.ModelCompatibility))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -130,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (AdditionalProperties != null) {
                     // Only non-null members change the hash; for an all-null instance the result
                     // is the seed, 41.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

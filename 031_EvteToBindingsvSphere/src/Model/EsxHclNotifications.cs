@@ -159,7 +159,7 @@ using EvteTo.Binding.OpenApi.Model;
                     (this.Warnings != null && input.Warnings != null && this.Warnings.SequenceEqual(input.Warnings))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -191,7 +191,7 @@ using EvteTo.Binding.OpenApi.Model;
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -305,7 +305,7 @@ using EvteTo.Binding.OpenApi.Model;
                     (this.ClassCode != null && this.ClassCode.Equals(input.ClassCode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -360,9 +360,7 @@ using EvteTo.Binding.OpenApi.Model;
                     hashCode = (hashCode * 59) + this.ClassCode.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // The expando has reference identity, so its hash differs between instances
-                    // whose extra fields are equal.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

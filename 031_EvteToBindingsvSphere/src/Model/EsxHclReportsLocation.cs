@@ -104,9 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Reference equality on each member first makes two nulls compare equal;
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // captured extra members are unequal even when the members match.
             return
                 (
                     this.Url == input.Url ||
@@ -117,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ReportToken == input.ReportToken ||
                     (this.ReportToken != null &&
                     this.ReportToken.Equals(input.ReportToken))
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -140,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading AdditionalProperties here may build and cache the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Expiry is a value type, so no null check is needed. AdditionalProperties is compared
-            // by reference, so separately captured extra members make two instances unequal.
+            // Expiry is a value type, so no null check is needed.
             return
                 (
                     this.Expiry == input.Expiry ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Token == input.Token ||
                     (this.Token != null &&
                     this.Token.Equals(input.Token))
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -124,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Expiry is always mixed in, even at its default value. Example: with Token null and
-            // no extras, the result is 41 * 59 + Expiry.GetHashCode().
+            // Expiry is always mixed in, even at its default value.
             int hashCode = 41;
             hashCode = (hashCode * 59) + this.Expiry.GetHashCode();
             if (this.Token != null)
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Token.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

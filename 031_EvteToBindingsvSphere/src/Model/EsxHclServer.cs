@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string is compared ordinally and case-sensitively; two nulls count as equal.
-            // Bios uses EsxHclFirmware's own Equals. AdditionalProperties is compared by
-            // reference, so separately captured extra members make two servers unequal.
+            // Bios uses EsxHclFirmware's own Equals.
             return
                 (
                     this.CpuSeries == input.CpuSeries ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Bios == input.Bios ||
                     (this.Bios != null &&
                     this.Bios.Equals(input.Bios))
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -184,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading AdditionalProperties here may build and cache the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Vendor.Equals(input.Vendor))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // reference check in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

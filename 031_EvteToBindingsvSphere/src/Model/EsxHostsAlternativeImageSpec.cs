@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Components.SequenceEqual(input.Components)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Components)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings compare ordinally and two nulls count as equal. AdditionalProperties is
-            // compared by reference, so two separately deserialized instances with extra fields
-            // are never equal.
+            // Strings compare ordinally and two nulls count as equal.
             return 
                 (
                     this.SslCertificate == input.SslCertificate ||
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SslThumbprint.Equals(input.SslThumbprint))
                 ) &&
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
         
@@ -125,10 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.SslCertificate.GetHashCode();
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
-                // This uses ExpandoObject's reference hash, so the value only agrees with Equals
-                // when both sides share one AdditionalProperties object.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each string is compared ordinally, with two nulls counting as equal. The extra
-            // fields are compared by reference only, so instances that carry any extra fields
-            // match only when they share the same object.
+            // Each string is compared ordinally, with two nulls counting as equal.
             return 
                 (
                     this.Version == input.Version ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Vendor.Equals(input.Vendor))
                 ) &&
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
         
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Packages compare by SequenceEqual over key/value pairs, so the dictionaries'
-            // enumeration order matters and the values use their own Equals. Extra fields compare
-            // by reference.
+            // enumeration order matters and the values use their own Equals.
             return 
                 (
                     this.Packages == input.Packages ||
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Packages.SequenceEqual(input.Packages)
                 ) &&
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
         
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Packages)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

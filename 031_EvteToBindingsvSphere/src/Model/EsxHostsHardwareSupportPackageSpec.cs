@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Pkg.Equals(input.Pkg))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Pkg != null)
                     hashCode = hashCode * 59 + this.Pkg.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

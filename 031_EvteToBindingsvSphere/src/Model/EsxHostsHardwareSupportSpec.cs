@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Packages.SequenceEqual(input.Packages))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Packages)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

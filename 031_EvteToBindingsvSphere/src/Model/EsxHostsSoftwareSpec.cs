@@ -133,9 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null)
         return false;
 
-      // Reference equality on AdditionalProperties means two instances that both carry extra
-      // fields compare unequal, since each caches its own ExpandoObject; they are equal only when
-      // both have none (null == null).
       return 
         (
           this.RemovedComponents == input.RemovedComponents ||
@@ -177,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
           this.AlternativeImages.SequenceEqual(input.AlternativeImages)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -211,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
           foreach (var item in this.AlternativeImages)
               hashCode = (hashCode * 59) + item.GetHashCode();
         if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null)
         return false;
 
-      // Component is compared ordinally and case-sensitively; AdditionalProperties by reference,
-      // so two instances that both carry extra fields never compare equal.
       return 
         (
           this.Component == input.Component ||
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                                             this.Component.Equals(input.Component))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -114,12 +112,11 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // Seed 41, multiplier 59; with Component null and no extras the hash is 41.
         int hashCode = 41;
         if (this.Component != null)
           hashCode = (hashCode * 59) + this.Component.GetHashCode();
         if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

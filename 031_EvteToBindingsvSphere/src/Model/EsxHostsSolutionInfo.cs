@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                                             this.DisplayName.Equals(input.DisplayName))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         if (this.DisplayName != null)
           hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
         if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Status != null &&
                     Status.Equals(input.Status)
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,11 +188,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + Status.GetHashCode();
                 }
-                // A non-null extras object contributes its reference hash, consistent with the
-                // reference comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

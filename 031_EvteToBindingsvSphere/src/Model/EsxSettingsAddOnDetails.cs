@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (DisplayVersion != null && DisplayVersion.Equals(input.DisplayVersion))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

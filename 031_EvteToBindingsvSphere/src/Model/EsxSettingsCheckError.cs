@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// A null property equals only another null property. The extension data is compared by
-			// reference, so two instances parsed from the same JSON with extra fields are not
-			// equal.
+			// A null property equals only another null property.
 			return 
 			(
 				this.Resolution == input.Resolution ||
@@ -99,8 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.Description == input.Description ||
 				(this.Description != null &&
 				this.Description.Equals(input.Description))) && 
-			((AdditionalProperties == input.AdditionalProperties) || (AdditionalProperties != null &&
-				AdditionalProperties.Equals(input.AdditionalProperties)));
+			((JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) || (AdditionalProperties != null &&
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
 		}
 
 		/// <summary>
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					if (this.Description != null)
 					hash = hash * 59 + this.Description.GetHashCode();
 				if (AdditionalProperties != null)
-					hash = hash * 59 + AdditionalProperties.GetHashCode();
+					hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hash;
 			}
 		}

@@ -101,7 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
 			// Errors are compared element by element in order, so the same issues in a different
 			// order are unequal. A null list equals only another null list, never an empty one.
-			// The extension data is compared by reference.
 			return 
 			(
 				this.Errors == input.Errors ||
@@ -121,8 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.Status == input.Status ||
 				(this.Status != null &&
 				this.Status.Equals(input.Status))) && 
-			((AdditionalProperties == input.AdditionalProperties) || (AdditionalProperties != null &&
-				AdditionalProperties.Equals(input.AdditionalProperties)));
+			((JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) || (AdditionalProperties != null &&
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
 		}
 
 		/// <summary>
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					if (this.Status != null)
 					hash = hash * 59 + this.Status.GetHashCode();
 				if (AdditionalProperties != null)
-					hash = hash * 59 + AdditionalProperties.GetHashCode();
+					hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hash;
 			}
 		}

@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null modes count as equal; AdditionalProperties is compared by reference, so two
-            // separately built expandos are never equal.
             return 
                 (
                     LivePatchMode == input.LivePatchMode ||
@@ -93,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.LivePatchMode.Equals(input.LivePatchMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.LivePatchMode != null)
                     hashCode = (hashCode * 59) + this.LivePatchMode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,9 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Extension data is compared by reference. Two separately deserialized instances that
-            // both carry unknown fields are therefore unequal even when the fields match, while
-            // two with none both give null and match.
             return
                 (
                     this.Enabled == input.Enabled ||
@@ -119,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MaxHosts.Equals(input.MaxHosts))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,9 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null MaxHosts hashes to 0 and is still mixed in, so null and a missing value
                 // hash the same.
                 hashCode = (hashCode * 59) + this.MaxHosts.GetHashCode();
-                // The extension data is only mixed in when it exists, so instances without unknown
-                // fields skip this step.
-                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Nested actions use their own Equals, so a wrapper on this side compares by JSON text
-            // while a plain instance compares field by field. Extension data is compared by
-            // reference, as in the action type.
+            // while a plain instance compares field by field.
             return
                 (
                     this.LivePatchAction == input.LivePatchAction ||
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SkipReservedVibsCaching.Equals(input.SkipReservedVibsCaching))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // as each other, but differ from true or false.
                 hashCode = (hashCode * 59) + this.EnforceHclValidation.GetHashCode();
                 hashCode = (hashCode * 59) + this.SkipReservedVibsCaching.GetHashCode();
-                // The extension data is only mixed in when it exists.
-                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

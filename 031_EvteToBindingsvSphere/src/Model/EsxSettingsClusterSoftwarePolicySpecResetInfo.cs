@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // To and From are compared through their own Equals, so wrapped and plain specs mix
-            // according to the wrapper rules. Extension data is compared by reference.
+            // according to the wrapper rules.
             return
                 (
                     this.To == input.To ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.From.Equals(input.From))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.To.GetHashCode();
                 if (this.From != null)
                     hashCode = (hashCode * 59) + this.From.GetHashCode();
-                // The extension data is only mixed in when it exists.
-                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties?.GetHashCode() != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ApplyPolicySpec != null && this.ApplyPolicySpec.Equals(input.ApplyPolicySpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ApplyPolicySpec != null)
                     hashCode = (hashCode * 59) + this.ApplyPolicySpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.TimeDuration != null && this.TimeDuration.Equals(input.TimeDuration))
              ) &&
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -128,10 +128,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.TimeDuration != null)
                hashCode = hashCode * 59 + this.TimeDuration.GetHashCode();
             // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
-            // effect. Its hash is per-instance, which matches the reference equality used in
-            // Equals.
+            // effect.
             if (this.AdditionalProperties != null)
-               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.Status != null && this.Status.Equals(input.Status))
              ) &&
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -212,11 +212,10 @@ namespace EvteTo.Bindings.vSphere.Model
                hashCode = (hashCode * 59) + this.Status.GetHashCode();
             }
             // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
-            // effect. Its hash is per-instance, which matches the reference equality used in
-            // Equals.
+            // effect.
             if (this.AdditionalProperties != null)
             {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
          }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				HostInfo == input.HostInfo ||
 				HostInfo != null && input.HostInfo != null &&
 				HostInfo.SequenceEqual(input.HostInfo)
-			) && (AdditionalProperties == input.AdditionalProperties);
+			) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		public override int GetHashCode()
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in HostInfo)
 						hashCode = hashCode * 59 + item.GetHashCode();
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

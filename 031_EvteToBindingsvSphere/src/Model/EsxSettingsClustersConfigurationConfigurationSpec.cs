@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Spec.Equals(input.Spec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 	
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

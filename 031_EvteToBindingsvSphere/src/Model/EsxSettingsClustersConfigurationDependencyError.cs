@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CurrentValue.Equals(input.CurrentValue))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 	
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.CurrentValue.GetHashCode();
                 // Reading AdditionalProperties may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

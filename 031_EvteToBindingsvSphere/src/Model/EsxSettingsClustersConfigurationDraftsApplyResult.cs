@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Strings are compared by value with ordinal rules, and two nulls are equal.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects that both carry extra fields are never equal.
             return
                 (
                     Commit == input.Commit ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      ApplyTask.Equals(input.ApplyTask))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + ApplyTask.GetHashCode();
             // Additional Properties
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      ApplyPolicySpec.Equals(input.ApplyPolicySpec))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + ApplyPolicySpec.GetHashCode();
             // Additional Properties
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Each dictionary matches if both are the same reference or both are null. Otherwise
             // both must list the same key/value pairs in the same enumeration order. Values are
-            // compared with their own Equals. AdditionalProperties is compared by reference.
+            // compared with their own Equals.
             return
                 (
                     DeletedProperties == input.DeletedProperties ||
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ModifiedProperties.SequenceEqual(input.ModifiedProperties))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

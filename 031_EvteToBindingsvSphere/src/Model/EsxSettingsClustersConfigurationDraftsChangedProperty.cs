@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Strings match if both are null, or if they are equal ordinally with case counted.
             // DisplayPath must hold the same elements in the same order, so ["a","b"] and
-            // ["b","a"] differ. AdditionalProperties is compared by reference.
+            // ["b","a"] differ.
             return
                 (
                     Path == input.Path ||
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Current.Equals(input.Current))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

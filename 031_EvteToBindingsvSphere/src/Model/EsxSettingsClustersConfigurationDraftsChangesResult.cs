@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 			// Null and null count as equal, null and a list do not; non-null lists must match
 			// element by element in order, so the same items in a different order compare unequal.
-			return (Deletes == input.Deletes || (Deletes != null && input.Deletes != null && Deletes.SequenceEqual(input.Deletes))) && (Adds == input.Adds || (Adds != null && input.Adds != null && Adds.SequenceEqual(input.Adds))) && (Sets == input.Sets || (Sets != null && input.Sets != null && Sets.SequenceEqual(input.Sets))) && (AdditionalProperties == input.AdditionalProperties);
+			return (Deletes == input.Deletes || (Deletes != null && input.Deletes != null && Deletes.SequenceEqual(input.Deletes))) && (Adds == input.Adds || (Adds != null && input.Adds != null && Adds.SequenceEqual(input.Adds))) && (Sets == input.Sets || (Sets != null && input.Sets != null && Sets.SequenceEqual(input.Sets))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				// side effect.
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

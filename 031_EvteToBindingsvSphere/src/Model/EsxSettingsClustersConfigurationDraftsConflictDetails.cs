@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 			// SequenceEqual walks the dictionaries in enumeration order and compares key/value
 			// pairs, so equal contents inserted in a different order can compare unequal.
-			return (Properties == input.Properties || (Properties != null && input.Properties != null && Properties.SequenceEqual(input.Properties))) && (AdditionalProperties == input.AdditionalProperties);
+			return (Properties == input.Properties || (Properties != null && input.Properties != null && Properties.SequenceEqual(input.Properties))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 
 			// String equality is ordinal and case-sensitive; null equals only null.
-			return (PropertyPath == input.PropertyPath || (PropertyPath != null && PropertyPath.Equals(input.PropertyPath))) && (AdditionalProperties == input.AdditionalProperties);
+			return (PropertyPath == input.PropertyPath || (PropertyPath != null && PropertyPath.Equals(input.PropertyPath))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

@@ -98,9 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The strings are compared by value, but AdditionalProperties is compared by
-            // reference, because ExpandoObject keeps the default Equals, so two specs with unknown
-            // fields are equal only if they share the same cached instance.
             return 
                 (
                     this.Config == input.Config ||
@@ -115,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -140,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.ImageReferenceHost.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

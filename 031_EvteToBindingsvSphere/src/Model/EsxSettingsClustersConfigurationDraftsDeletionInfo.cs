@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The paths are compared element by element in order, so ["a","b"] and ["b","a"]
-            // differ, while AdditionalProperties is compared only by reference.
             return 
                 (
                     this.DisplayPath == input.DisplayPath ||
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Host is compared by value with ordinal case-sensitive string equality, so host IDs
-            // that differ only in case are not equal; AdditionalProperties is compared by
-            // reference.
             return 
                 (
                     this.Host == input.Host ||
@@ -103,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -121,10 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Host != null) {
                     hashCode = (hashCode * 59) + this.Host.GetHashCode();
                 }
-                // ExpandoObject hashes by reference, so equal unknown fields in separate instances
-                // give different hashes.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -84,14 +84,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Extension data is compared by reference, so two separately read instances with
-            // identical unknown members are never equal unless both have none, where both sides
-            // are null.
             return
                 (
                     this.Host == input.Host ||
                     (this.Host != null && this.Host.Equals(input.Host))
-                ) && (object)this.AdditionalProperties == (object)input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -100,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 fold each non-null field in turn; with Host null and no
-            // extension data the hash stays 41. Overflow wraps, since the project does not check
-            // arithmetic by default.
+            // Overflow wraps, since the project does not check arithmetic by default.
             var hashCode = 41;
             if (this.Host != null)
             {
@@ -110,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         (this.HostIdToUUID != null &&
                         input.HostIdToUUID != null &&
                         this.HostIdToUUID.SequenceEqual(input.HostIdToUUID))
-                ) && (object)this.AdditionalProperties == (object)input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.State.Equals(input.State))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -238,10 +238,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.ModifiedTime.GetHashCode();
                 if (this.State != null)
                     hashCode = hashCode * 59 + this.State.GetHashCode();
-                // The ExpandoObject contributes its reference hash, so two instances with equal
-                // extra JSON usually hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.OriginalPath.Equals(input.OriginalPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.OriginalPath != null)
                     hashCode = hashCode * 59 + this.OriginalPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                   this.ExpectedRevision.Equals(input.ExpectedRevision))
                 ) &&
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -125,10 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null ExpectedRevision hashes to zero here, so null and a revision of zero add
                 // the same amount to the hash.
                 hashCode = hashCode * 59 + this.ExpectedRevision.GetHashCode();
-                // The hash includes the reference hash of the expando, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

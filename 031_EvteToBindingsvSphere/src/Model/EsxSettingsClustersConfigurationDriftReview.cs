@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The lists are compared element by element in order, and null equals only null.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances that both carry extra keys are never equal.
             return
                 (
                     this.PropertyPaths == input.PropertyPaths ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notification.Equals(input.Notification))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,9 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, which matches the reference comparison
-                    // in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

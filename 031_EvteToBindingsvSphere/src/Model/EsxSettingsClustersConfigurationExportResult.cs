@@ -99,16 +99,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Config compares by string value and is null-safe. AdditionalProperties compares by
-            // reference, so two separately read instances with the same unknown fields are only
-            // equal if neither has any, leaving both null.
+            // Config compares by string value and is null-safe.
             return
                 (
                     this.Config == input.Config ||
                     (this.Config != null && this.Config.Equals(input.Config))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -125,10 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Config != null)
                     hashCode = hashCode * 59 + this.Config.GetHashCode();
 
-                // This hashes the cached ExpandoObject by reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

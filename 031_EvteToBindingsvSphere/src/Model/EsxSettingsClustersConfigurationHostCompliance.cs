@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Status compares as a string and ComplianceInfo uses its own Equals, both null-safe.
-            // AdditionalProperties compares by reference, so instances read separately that both
-            // carry unknown fields are not equal.
             return
                 (
                     this.Status == input.Status ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.ComplianceInfo != null && this.ComplianceInfo.Equals(input.ComplianceInfo))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -137,9 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ComplianceInfo != null)
                     hashCode = hashCode * 59 + this.ComplianceInfo.GetHashCode();
 
-                // This hashes the cached ExpandoObject by reference, in line with Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

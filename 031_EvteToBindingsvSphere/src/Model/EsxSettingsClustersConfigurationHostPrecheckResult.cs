@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // PrecheckResult, Impact, Summary and Status use their own Equals, null-safe.
-            // AdditionalProperties compares by reference.
             return
                 (
                     this.PrecheckResult == input.PrecheckResult ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -180,9 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
 
-                // This hashes the cached ExpandoObject by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

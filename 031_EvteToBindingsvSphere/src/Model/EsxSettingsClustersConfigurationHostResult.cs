@@ -95,9 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Errors count as equal only when both lists are null or they match element by element
-            // in order. AdditionalProperties is compared by reference, so two separately
-            // deserialized objects with unknown members are never equal.
-            return (HostStatus == input.HostStatus || HostStatus != null && HostStatus.Equals(input.HostStatus)) && ( Errors == input.Errors || Errors != null && input.Errors != null && Errors.SequenceEqual(input.Errors)) && (HostCompliance == input.HostCompliance || HostCompliance != null && HostCompliance.Equals(input.HostCompliance)) && (Summary == input.Summary || Summary != null && Summary.Equals(input.Summary)) && (AdditionalProperties == input.AdditionalProperties);
+            // in order.
+            return (HostStatus == input.HostStatus || HostStatus != null && HostStatus.Equals(input.HostStatus)) && ( Errors == input.Errors || Errors != null && input.Errors != null && Errors.SequenceEqual(input.Errors)) && (HostCompliance == input.HostCompliance || HostCompliance != null && HostCompliance.Equals(input.HostCompliance)) && (Summary == input.Summary || Summary != null && Summary.Equals(input.Summary)) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + Summary.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

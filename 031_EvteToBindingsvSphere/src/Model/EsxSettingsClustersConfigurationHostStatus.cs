@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // The DateTime checks are value comparisons, so both sides of each || give the same
-            // result. AdditionalProperties uses reference equality, so two instances carrying
-            // extension data never compare equal.
-            return (StartTime == input.StartTime || StartTime.Equals(input.StartTime)) && (RemainingRetries == input.RemainingRetries || RemainingRetries != null && RemainingRetries.Equals(input.RemainingRetries)) && (Notifications == input.Notifications || Notifications != null && Notifications.Equals(input.Notifications)) && (Attempts == input.Attempts || Attempts != null && Attempts.Equals(input.Attempts)) && (EndTime == input.EndTime || EndTime.Equals(input.EndTime)) && (Status == input.Status || Status != null && Status.Equals(input.Status)) && (AdditionalProperties == input.AdditionalProperties);
+            // result.
+            return (StartTime == input.StartTime || StartTime.Equals(input.StartTime)) && (RemainingRetries == input.RemainingRetries || RemainingRetries != null && RemainingRetries.Equals(input.RemainingRetries)) && (Notifications == input.Notifications || Notifications != null && Notifications.Equals(input.Notifications)) && (Attempts == input.Attempts || Attempts != null && Attempts.Equals(input.Attempts)) && (EndTime == input.EndTime || EndTime.Equals(input.EndTime)) && (Status == input.Status || Status != null && Status.Equals(input.Status)) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + Status.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

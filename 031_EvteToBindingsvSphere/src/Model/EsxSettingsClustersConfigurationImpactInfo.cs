@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Impact.Equals(input.Impact))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Impact != null)
                     hashCode = hashCode * 59 + this.Impact.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

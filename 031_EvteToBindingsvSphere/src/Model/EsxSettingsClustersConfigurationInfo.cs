@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
 
          // Each member counts as equal when both sides refer to the same object or are both null,
-         // or when the left side's own equality holds. AdditionalProperties is compared only by
-         // reference, so two separately deserialized instances that each carry extra members
-         // compare unequal even when those members match.
+         // or when the left side's own equality holds.
          return
              (
                  this.Config == input.Config ||
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.Metadata.Equals(input.Metadata))
              ) &&
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading AdditionalProperties can trigger the lazy ExpandoObject conversion as a side
             // effect of hashing.
             if (this.AdditionalProperties != null)
-               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
          // CreationTime is compared by DateTime equality, which looks only at ticks and ignores
          // the DateTimeKind. A UTC value and a local value with the same ticks count as equal.
-         // AdditionalProperties counts as equal only when both sides are null or refer to the same
-         // object.
          return
              (
                  this.CreationTime == input.CreationTime ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.Id.Equals(input.Id))
              ) &&
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Id != null)
                hashCode = hashCode * 59 + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+               hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

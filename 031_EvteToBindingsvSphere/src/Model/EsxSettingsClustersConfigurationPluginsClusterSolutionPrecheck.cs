@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // effect, the same as a direct read would.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

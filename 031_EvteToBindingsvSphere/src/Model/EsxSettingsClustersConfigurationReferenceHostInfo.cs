@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Members match on the same reference, on both being null, or on value equality. The
-            // extra fields match only when both sides expose the same ExpandoObject reference or
-            // both are null.
+            // Members match on the same reference, on both being null, or on value equality.
             return
                 (
                     this.Host == input.Host ||
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties builds and caches the expando as a side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

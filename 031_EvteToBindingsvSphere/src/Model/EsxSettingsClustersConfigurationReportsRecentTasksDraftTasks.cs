@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Precheck.Equals(input.Precheck))
                 ) && 
                 (
-                    Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,10 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Precheck != null)
                     hashCode = hashCode * 59 + this.Precheck.GetHashCode();
-                // The hash of the extra members is reference-based, which matches the
-                // reference-based check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

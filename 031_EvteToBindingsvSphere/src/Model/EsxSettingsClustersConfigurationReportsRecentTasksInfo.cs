@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DraftTasks.SequenceEqual(input.DraftTasks)
                 ) && 
                 (
-                    Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.DraftTasks)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

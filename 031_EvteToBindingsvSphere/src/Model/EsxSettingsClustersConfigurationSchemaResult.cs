@@ -113,9 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Source.Equals(input.Source))
                 ) && 
                 (
-                    Object.ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

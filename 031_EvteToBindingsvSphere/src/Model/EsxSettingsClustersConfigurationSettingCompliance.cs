@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 				this.Type.Equals(input.Type))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties 
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
 			);
 		}
 
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 				if (this.Type != null)
 					hashCode = hashCode * 59 + this.Type.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -126,9 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Lists are compared item by item, while AdditionalProperties is compared by
-            // reference; two separately deserialized instances that both carry unknown fields are
-            // therefore never equal.
             return
                 (
                     Notifications == input.Notifications ||
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Status != null && Status.Equals(input.Status))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Messages and DisplayPath must hold equal items in the same order; a null list equals
-            // only another null list. Extension data is compared by reference, so it matches only
-            // when both sides are null.
+            // only another null list.
             return
                 (
                     Path == input.Path ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (DisplayPath != null && input.DisplayPath != null && DisplayPath.SequenceEqual(input.DisplayPath))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

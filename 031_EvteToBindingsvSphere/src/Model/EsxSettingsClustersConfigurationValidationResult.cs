@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Valid.Equals(input.Valid))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
         }
@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 // The hash is seeded with 41 and each member is mixed in with multiplier 59,
-                // wrapping on overflow. For example, with null Errors, no extra members and Valid
-                // true: 41 * 59 + 1 = 2420.
+                // wrapping on overflow. 41 * 59 + 1 = 2420.
                 int hashCode = 41;
                 if (this.Errors != null)
                     foreach (var item in this.Errors)
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Valid is always mixed in, even when false, because it has no null state.
                 hashCode = (hashCode * 59) + this.Valid.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Location.Equals(input.Location))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
         }
@@ -125,13 +125,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Uses the same 41 seed and multiplier 59 as the other models. With a null
-                // Location and no extra members, the result stays 41.
+                // Uses the same 41 seed and multiplier 59 as the other models.
                 int hashCode = 41;
                 if (this.Location != null)
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -66,8 +66,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with extra members are never equal.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -75,21 +73,17 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // 41 and 59 are seed and multiplier; a false Enabled with no extra members gives 41*59
-            // + false.GetHashCode().
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                // Reference-based hash of the cached ExpandoObject, matching the reference
-                // comparison in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

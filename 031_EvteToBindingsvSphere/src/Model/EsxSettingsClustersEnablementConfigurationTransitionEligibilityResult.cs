@@ -69,8 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Each field matches when both are null or equal; Notifications relies on its own
-            // Equals, and AdditionalProperties only on reference identity.
             return 
                 (
                     this.Status == input.Status ||
@@ -85,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

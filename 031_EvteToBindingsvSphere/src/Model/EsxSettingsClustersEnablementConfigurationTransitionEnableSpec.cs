@@ -78,9 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Lists match when both are null or hold equal items in the same order; extra properties
-         // match only when they are the same instance, so two separately read copies with any
-         // unknown fields compare unequal.
          return
             (
                this.DriftReviews == input.DriftReviews ||
@@ -93,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
                )
             ) &&
             (
-               this.AdditionalProperties == input.AdditionalProperties
+               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
       }
       public override int GetHashCode()
@@ -106,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
          }
          if (this.AdditionalProperties != null)
          {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          }
 
          return hashCode;

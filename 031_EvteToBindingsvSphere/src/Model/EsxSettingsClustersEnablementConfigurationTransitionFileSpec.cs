@@ -69,8 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Filename and Config use ordinal string equality; the extra-property check is by
-         // reference, so objects carrying unknown fields equal only themselves.
          return
             (
                this.Filename == input.Filename ||
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                )
             ) &&
             (
-               this.AdditionalProperties == input.AdditionalProperties
+               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
       }
       public override int GetHashCode()
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
          }
          if (this.AdditionalProperties != null)
          {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          }
 
          return hashCode;

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                )
             ) &&
             (
-               this.AdditionalProperties == input.AdditionalProperties
+               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
       }
       public override int GetHashCode()
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
          hashCode = (hashCode * 59) + this.RequiresReferenceHost.GetHashCode();
          if (this.AdditionalProperties != null)
          {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          }
 
          return hashCode;

@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Each nullable member counts as equal when both sides are null or when Equals holds.
-            // AdditionalProperties is compared by reference only. So two instances that each carry
-            // their own extension members are unequal even when the contents match.
             return
                 (
                     FastTrack == input.FastTrack ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Status != null && Status.Equals(input.Status))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // effect of hashing.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

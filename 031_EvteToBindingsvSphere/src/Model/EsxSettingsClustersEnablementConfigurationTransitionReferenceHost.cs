@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference. Two deserialized instances that both
-            // carry extra members are therefore never equal, even when the members match.
             return
                 (
                     HostInfo == input.HostInfo ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Host != null && Host.Equals(input.Host))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

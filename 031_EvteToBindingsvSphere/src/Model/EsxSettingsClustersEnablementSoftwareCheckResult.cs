@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Notifications.SequenceEqual(input.Notifications)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Notifications)
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -89,20 +89,19 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ChecksToSkip.SequenceEqual(input.ChecksToSkip))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
         public override int GetHashCode()
         {
-            // Starts at 41 and multiplies by 59 before adding each field. With no list and no
-            // extra members, the result stays 41.
+            // Starts at 41 and multiplies by 59 before adding each field.
             int hashCode = 41;
             if (this.ChecksToSkip != null)
                 foreach (var item in this.ChecksToSkip)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

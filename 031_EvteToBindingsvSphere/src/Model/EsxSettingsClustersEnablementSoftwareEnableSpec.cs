@@ -80,26 +80,24 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Both branches test the same bool. The result depends on that flag and on the
-            // AdditionalProperties comparison.
+            // Both branches test the same bool.
             return 
                 (
                     this.SkipSoftwareCheck == input.SkipSoftwareCheck ||
                     (this.SkipSoftwareCheck.Equals(input.SkipSoftwareCheck))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // A bool hashes to 1 for true and 0 for false. With no extra members, this gives
-            // 41*59+1 = 2420 or 41*59 = 2419.
+            // A bool hashes to 1 for true and 0 for false.
             hashCode = hashCode * 59 + this.SkipSoftwareCheck.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

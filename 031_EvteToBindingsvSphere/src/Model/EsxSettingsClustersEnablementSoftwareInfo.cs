@@ -85,18 +85,16 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // For example, enabled true with no extra members gives 41*59+1 = 2420, and false
-            // gives 2419.
             hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

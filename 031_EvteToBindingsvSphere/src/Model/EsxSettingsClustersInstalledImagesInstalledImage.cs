@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SoftwareInfo.Equals(input.SoftwareInfo))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SoftwareInfo != null)
                     hashCode = hashCode * 59 + this.SoftwareInfo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

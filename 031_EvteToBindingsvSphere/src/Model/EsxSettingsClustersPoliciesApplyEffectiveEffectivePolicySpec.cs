@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.EnforceHclValidation.Equals(input.EnforceHclValidation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Hashing AdditionalProperties forces the lazy ExpandoObject conversion as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Null on both sides counts as equal for every member. The AdditionalProperties
-            // comparison here is by reference.
+            // Null on both sides counts as equal for every member.
             return
                 (
                     this.Action == input.Action ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.RetryDelay.Equals(input.RetryDelay))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.RetryDelay.GetHashCode();
                 // Reading AdditionalProperties here triggers its lazy conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

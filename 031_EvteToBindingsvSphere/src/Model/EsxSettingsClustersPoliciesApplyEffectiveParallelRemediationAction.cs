@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MaxHosts.Equals(input.MaxHosts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,11 +146,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 // MaxHosts (long) 
                 hashCode = (hashCode * 59) + this.MaxHosts.GetHashCode();
-                    // Skipped when there is no extension data, so objects without unknown members
-                    // hash the same way.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

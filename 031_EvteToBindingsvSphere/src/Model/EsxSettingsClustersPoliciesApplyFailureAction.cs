@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RetryDelay.Equals(input.RetryDelay))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,10 +161,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.RetryCount.GetHashCode();
                 // RetryDelay (long) 
                 hashCode = (hashCode * 59) + this.RetryDelay.GetHashCode();
-                    // Added only when extra JSON members exist.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

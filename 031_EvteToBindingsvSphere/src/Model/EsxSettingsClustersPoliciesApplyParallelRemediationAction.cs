@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MaxHosts.Equals(input.MaxHosts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,10 +137,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 // MaxHosts (long) 
                 hashCode = (hashCode * 59) + this.MaxHosts.GetHashCode();
-                    // Extension data affects the hash only when present.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

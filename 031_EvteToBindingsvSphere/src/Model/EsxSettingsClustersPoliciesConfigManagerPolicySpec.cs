@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && input.AdditionalProperties!= null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -153,12 +153,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.AutoRemediateOnHostAdd.GetHashCode();
                 // Hash code generation for primitive property of type System.Boolean
                 hashCode = hashCode * 59 + this.SerialRemediation.GetHashCode();
-                // Skipped when there are no unknown fields; otherwise the reference-based hash
-                // matches the reference-based equality above.
                 if (this.AdditionalProperties != null)
                 {
-                    // Hash code generation for additional properties which are unknown fields (apart from those defined in Server) that were present in the Json during Deserialization
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

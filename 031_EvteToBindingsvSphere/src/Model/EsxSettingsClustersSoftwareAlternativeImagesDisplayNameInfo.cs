@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hash = hash * 59 + this.DisplayName.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

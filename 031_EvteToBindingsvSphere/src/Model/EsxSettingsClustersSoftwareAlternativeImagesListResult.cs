@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.AlternativeImages.SequenceEqual(input.AlternativeImages))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hash = hash * 59 + item.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

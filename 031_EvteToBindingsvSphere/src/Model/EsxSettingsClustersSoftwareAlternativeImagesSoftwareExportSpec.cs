@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ExportOfflineBundle.Equals(input.ExportOfflineBundle)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hash = hash * 59 + this.ExportSoftwareSpec.GetHashCode();
                     hash = hash * 59 + this.ExportOfflineBundle.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,9 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Status != null) {
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 }
-                // AdditionalProperties (System.Dynamic.ExpandoObject)
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

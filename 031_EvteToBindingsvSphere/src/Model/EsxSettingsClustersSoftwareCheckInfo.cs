@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,9 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Description != null) {
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 }
-                // AdditionalProperties (System.Dynamic.ExpandoObject)
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
         
@@ -134,9 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 }
                     if (this.AdditionalProperties != null) {
-                    // The ExpandoObject hash is by reference, which matches the reference check in
-                    // Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Hosts.SequenceEqual(input.Hosts)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
         
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -99,9 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The additional properties are compared by reference, so two instances deserialized
-            // separately from identical JSON with extra fields compare unequal; they are equal
-            // only when both have no extras.
             return 
                 (
                     this.Orchestrator == input.Orchestrator ||
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Message.Equals(input.Message))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,10 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Orchestrator.GetHashCode();
                 if (this.Message != null)
                     hashCode = (hashCode * 59) + this.Message.GetHashCode();
-                // The expando object's hash is reference based, so it matches the equality rule
-                // above, which also compares this member by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

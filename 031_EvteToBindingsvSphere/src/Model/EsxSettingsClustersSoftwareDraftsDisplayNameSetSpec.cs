@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The additional properties are compared by reference, so two specs with identical
-            // extra fields from separate deserializations are unequal.
             return 
                 (
                     this.DisplayName == input.DisplayName ||
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,9 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
-                // The hash is reference based, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Owners.SequenceEqual(input.Owners)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Owners)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Software.Equals(input.Software)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Software != null)
                     hash = hash * 59 + this.Software.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // objects with the same unknown fields read separately are not equal.
             return 
                 (
                     this.Owner == input.Owner ||
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -168,9 +166,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.CreationTime.GetHashCode();
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-            // Hashes the ExpandoObject by reference, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // DisplayName compares by string value, while AdditionalProperties compares by
-            // reference, so separately read copies with the same unknown fields are unequal.
             return 
                 (
                     this.DisplayName == input.DisplayName ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -135,9 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.DisplayName != null)
                 hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-            // Reference hash of the ExpandoObject, in line with the reference check in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.ComponentsToSet.SequenceEqual(input.ComponentsToSet)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -139,8 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Starting at 41 and multiplying by 59 for each non-null member means a null
-                // member leaves the running value unchanged. For example, with both lists null and
-                // no extra data the result is 41.
+                // member leaves the running value unchanged.
                 int hashCode = 41;
                 if (this.ComponentsToDelete != null)
                     foreach (var item in this.ComponentsToDelete)
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.ComponentsToSet)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

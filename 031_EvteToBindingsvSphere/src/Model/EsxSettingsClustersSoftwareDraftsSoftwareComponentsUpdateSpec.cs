@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.ComponentsToSet.SequenceEqual(input.ComponentsToSet)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.ComponentsToSet)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

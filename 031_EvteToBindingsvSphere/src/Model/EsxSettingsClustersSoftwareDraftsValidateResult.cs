@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Notifications != null && this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

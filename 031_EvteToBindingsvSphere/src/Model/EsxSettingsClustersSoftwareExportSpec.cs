@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ExportOnlyDefaultImage.Equals(input.ExportOnlyDefaultImage))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,10 +147,8 @@ namespace EvteTo.Bindings.vSphere.Model
             
             hashCode = hashCode * 59 + ExportOnlyDefaultImage.GetHashCode();
             
-            // Hashing the expando uses its reference, in line with the reference comparison in
-            // Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

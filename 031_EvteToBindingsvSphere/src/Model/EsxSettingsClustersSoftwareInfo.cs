@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + DisplayName.GetHashCode();
             
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

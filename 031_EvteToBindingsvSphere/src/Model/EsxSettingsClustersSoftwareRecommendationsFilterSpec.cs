@@ -85,9 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties holds ExpandoObject instances, which compare by reference, so
-            // two specs with extra fields are equal only if they share the same expando; identical
-            // extra JSON read separately does not match.
             return
                 (
                     this.BaseImageVersion == input.BaseImageVersion ||
@@ -98,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -116,10 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 var hashCode = 41;
                 if (this.BaseImageVersion != null)
                     hashCode = hashCode * 59 + this.BaseImageVersion.GetHashCode();
-                // Adds the expando's reference-based hash, so it matches the reference equality
-                // used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Capacity.Equals(input.Capacity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 0, the same as a Capacity of 0.
                 hashCode = hashCode * 59 + this.Capacity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -96,9 +96,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             {
                 return false;
             }
-            // Each string matches when both are null or ordinally equal. AdditionalProperties is
-            // compared by reference, so two separately deserialized objects with unknown fields
-            // never compare equal, even with the same content.
+            // Each string matches when both are null or ordinally equal.
             return 
                 (
                     this.Ssid == input.Ssid ||
@@ -121,7 +119,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                     this.Did.Equals(input.Did))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,10 +139,8 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                     hashCode = hashCode * 59 + this.Svid.GetHashCode();
                 if (this.Did != null)
                     hashCode = hashCode * 59 + this.Did.GetHashCode();
-                // Uses the ExpandoObject reference hash, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

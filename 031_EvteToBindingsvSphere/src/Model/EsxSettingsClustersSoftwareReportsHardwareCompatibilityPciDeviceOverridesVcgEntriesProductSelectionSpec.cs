@@ -77,8 +77,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                 return false;
             }
             // Target is compared through its own Equals, so a wrapped Key is compared by JSON
-            // text. AdditionalProperties is compared by reference, so deserialized specs carrying
-            // unknown fields are not equal to each other.
+            // text.
             return 
                 (
                     this.VcgProduct == input.VcgProduct ||
@@ -91,7 +90,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                     this.Target.Equals(input.Target))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +106,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                 if (this.Target != null)
                     hashCode = hashCode * 59 + this.Target.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,15 +95,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Boolean</returns>
     public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
       // Lists match when both are null or hold equal elements in the same order; a null list never
-      // equals an empty one. Additional properties compare by reference, so two separately
-      // deserialized instances with the same unknown fields are unequal unless both have none.
+      // equals an empty one.
       return input != null 
          && (
           this.ProductSelections == input.ProductSelections ||
           this.ProductSelections != null &&
           input.ProductSelections != null &&
           this.ProductSelections.SequenceEqual(input.ProductSelections))
-        && this.AdditionalProperties == input.AdditionalProperties;
+        && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
     
     /// <summary>
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
               hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

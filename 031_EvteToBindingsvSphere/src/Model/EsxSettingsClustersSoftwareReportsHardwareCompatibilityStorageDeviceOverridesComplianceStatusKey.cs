@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Capacity == input.Capacity ||
           this.Capacity.Equals(input.Capacity)
         )
-        && this.AdditionalProperties == input.AdditionalProperties;
+        && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
     
     /// <summary>
@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         // the hash of 0.
         hashCode = (hashCode * 59) + this.Capacity.GetHashCode();
         if (this.AdditionalProperties != null) {
-          // Expando hash is reference based, so this is stable only for the same cached instance.
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -129,9 +129,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Key and Override match when both are null or when Equals agrees.
-            // AdditionalProperties is compared by reference, so two instances that each hold
-            // extension data are unequal even when the data is the same. When neither has
-            // extension data, both sides are null and this part is true.
             return
                 (
                     this.Key == input.Key ||
@@ -142,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Override != null && this.Override.Equals(input.Override))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,10 +162,9 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + this.Key.GetHashCode();
                     if (this.Override != null)
                         hashCode = hashCode * 59 + this.Override.GetHashCode();
-                    // This uses the ExpandoObject's own hash. Reading the property here fills the
-                    // cache if it is still empty.
+                    // Reading the property here fills the cache if it is still empty.
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The lists are equal when they are the same reference or both null, or when their
             // elements match in order using each element's Equals. Reordered lists are unequal.
-            // AdditionalProperties is compared by reference, so any extension data on both sides
-            // makes the instances unequal.
             return 
                 (
                     this.DeviceReclassifications == input.DeviceReclassifications ||
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DeviceReclassifications.SequenceEqual(input.DeviceReclassifications)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         foreach (var item in this.DeviceReclassifications)
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Each string matches when both are null or when ordinal Equals agrees, so case
             // matters. A null PartNumber and an empty one are unequal. Capacity is a long, so the
-            // null check never applies and == decides it. AdditionalProperties is compared by
-            // reference.
+            // null check never applies and == decides it.
             return 
                 (
                     this.Model == input.Model ||
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.FirmwareVersion != null && this.FirmwareVersion.Equals(input.FirmwareVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (this.FirmwareVersion != null)
                         hashCode = hashCode * 59 + this.FirmwareVersion.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

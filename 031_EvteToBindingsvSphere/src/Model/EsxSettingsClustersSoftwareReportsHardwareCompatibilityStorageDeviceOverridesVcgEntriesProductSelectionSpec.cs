@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                         this.VcgProduct == input.VcgProduct ||
                     (this.VcgProduct != null &&
                     this.VcgProduct.Equals(input.VcgProduct))
-                                    ) &&  (this.AdditionalProperties == input.AdditionalProperties );
+                                    ) &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
         #endregion
 
@@ -142,15 +142,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Example: a Key hashing to 3, a null VcgProduct and no extra fields give 41 * 59
-                // + 3 = 2422. Null members are skipped rather than mixed in as zero.
+                // Null members are skipped rather than mixed in as zero.
                 int hashCode = 41;
                 if (this.Key != null)
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                 if (this.VcgProduct != null)
                     hashCode = hashCode * 59 + this.VcgProduct.GetHashCode();
                                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                                     this.ProductSelections != null &&
                     input.ProductSelections != null &&
                     this.ProductSelections.SequenceEqual(input.ProductSelections)
-                                    ) &&  (this.AdditionalProperties == input.AdditionalProperties );
+                                    ) &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
         #endregion
 
@@ -116,13 +116,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Example: a null list and no extra fields leave the hash at 41.
                 int hashCode = 41;
                 if (this.ProductSelections != null)
                     foreach (var item in this.ProductSelections)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ImageHostDetails.Equals(input.ImageHostDetails))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,14 +128,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // lets it wrap instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // With both properties null and no extension data the hash stays 41.
                 int hashCode = 41;
                 if (this.Target != null)
                     hashCode = hashCode * 59 + this.Target.GetHashCode();
                 if (this.ImageHostDetails != null)
                     hashCode = hashCode * 59 + this.ImageHostDetails.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Hosts.SequenceEqual(input.Hosts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Hosts)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

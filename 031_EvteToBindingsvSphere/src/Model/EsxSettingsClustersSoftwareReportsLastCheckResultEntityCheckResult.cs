@@ -158,7 +158,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 (this.Status != null && this.Status.Equals(input.Status))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -199,7 +199,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.FirmwareVersion.Equals(input.FirmwareVersion))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.FirmwareVersion != null)
                     hashCode = hashCode * 59 + this.FirmwareVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -296,10 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                                                                      this.HostInfo.SequenceEqual(input.HostInfo)
                                                                     )
                                                                 ) {
-                                                                    // The final step compares the AdditionalProperties
-                                                                    // values with ==. Both sides lazily create their
-                                                                    // expando views here.
-                                                                    return (this.AdditionalProperties == input.AdditionalProperties);
+                                                                    return (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
                                                                 }
                                                             }
                                                         }
@@ -364,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					h = (h * 59) + item.GetHashCode();
 			// Reading AdditionalProperties here can trigger the lazy conversion of extension data.
 			if (this.AdditionalProperties != null)
-				h = (h * 59) + this.AdditionalProperties.GetHashCode();
+				h = (h * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			// Field order matters. Reordering these steps changes the hash values produced.
 			return h;
         }

@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                                  this.FirmwareVersion.Equals(input.FirmwareVersion)
                                 )
                             ) {
-                                // Last, the extension-data views are compared with ==. Reading
-                                // them may build each view.
-                                return (this.AdditionalProperties == input.AdditionalProperties);
+                                // Reading them may build each view.
+                                return (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
                             }
                         }
                     }
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 				h = (h * 59) + this.FirmwareVersion.GetHashCode();
 			// Reading AdditionalProperties may trigger the lazy conversion.
 			if (this.AdditionalProperties != null)
-				h = (h * 59) + this.AdditionalProperties.GetHashCode();
+				h = (h * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			// Changing the order of these steps changes the resulting hash.
 			return h;
         }

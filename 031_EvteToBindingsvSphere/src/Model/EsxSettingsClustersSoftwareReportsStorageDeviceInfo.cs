@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Compares the strings with ordinal string equality and Capacity by value.
-            // AdditionalProperties compares by reference, because ExpandoObject does not override
-            // Equals, so equal extra members still compare unequal unless both sides are null.
             return 
                 (
                     this.Model == input.Model ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -181,10 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (this.PartNumber != null)
                     hashCode = hashCode * 59 + this.PartNumber.GetHashCode();
                     hashCode = hashCode * 59 + this.Capacity.GetHashCode();
-                    // ExpandoObject hashes by reference, which matches the reference comparison in
-                    // Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

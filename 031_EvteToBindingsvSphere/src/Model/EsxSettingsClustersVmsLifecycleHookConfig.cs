@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Timeout is compared by value, but AdditionalProperties is compared by reference, so
-            // two instances with the same unknown properties are equal only when both have none.
             return 
                 (
                     Timeout == input.Timeout ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Timeout.Equals(input.Timeout)))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,11 +124,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null Timeout hashes to zero, so null and an unset value fold into the same step.
             hashCode = hashCode * 59 + this.Timeout.GetHashCode();
             
-            // Uses the reference hash of the cached ExpandoObject, matching the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // String fields are compared ordinally and case-sensitively, unlike the
-            // case-insensitive wrapper comparison; unknown properties are compared by reference.
             return 
                 (
                     AlternativeVmSpec == input.AlternativeVmSpec ||
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Vm.Equals(input.Vm)))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -95,15 +95,14 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Two null lists are equal; otherwise the items are compared in order, so the same
-            // hooks in another order are not equal. Additional properties compare by reference
-            // only, so two separately deserialized results with extra fields are not equal.
+            // hooks in another order are not equal.
             return (
                 this.Hooks == input.Hooks ||
                 (this.Hooks != null &&
                 input.Hooks != null &&
                 this.Hooks.SequenceEqual(input.Hooks)))
                  && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

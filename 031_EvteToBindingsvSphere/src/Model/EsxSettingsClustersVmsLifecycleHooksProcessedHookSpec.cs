@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Strings compare by ordinal value, so letter case matters here. AdditionalProperties
-            // compare by reference, so two instances deserialized apart with extra fields are
-            // never equal.
+            // Strings compare by ordinal value, so letter case matters here.
             return (
                 this.LifecycleState == input.LifecycleState ||
                 (this.LifecycleState != null &&
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.ProcessedSuccessfully != null &&
                 this.ProcessedSuccessfully.Equals(input.ProcessedSuccessfully))) 
                 && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

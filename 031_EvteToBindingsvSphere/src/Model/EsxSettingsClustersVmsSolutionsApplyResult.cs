@@ -106,9 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
     
             // Each status matches when both references are the same (including both null) or its
-            // own Equals says so. AdditionalProperties are compared by reference only, so two
-            // instances deserialized separately from identical JSON with unknown fields compare
-            // unequal. A wrapper passed as input throws here, because its getters throw.
+            // own Equals says so. A wrapper passed as input throws here, because its getters
+            // throw.
             return
                 (Object.ReferenceEquals(ClusterSolutionsStatus, input.ClusterSolutionsStatus) ||
                     ClusterSolutionsStatus != null &&
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Status != null &&
                     Status.Equals(input.Status)
                 ) && 
-                Object.ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ;
         }
 
@@ -141,10 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + HostSolutionsStatus.GetHashCode();
                     if (Status != null)
                     hashCode = hashCode * 59 + Status.GetHashCode();
-                    // Uses the reference-based hash of the cached ExpandoObject, matching the
-                    // reference comparison in Equals.
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
     
             // Filters match when both references are the same (including both null) or their
-            // Equals agrees. AdditionalProperties are compared by reference only, so separately
-            // deserialized specs with unknown fields are never equal. A wrapper passed as input
-            // throws here.
+            // Equals agrees. A wrapper passed as input throws here.
             return
                 (Object.ReferenceEquals(ClusterSolutions, input.ClusterSolutions) ||
                     ClusterSolutions != null &&
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     HostSolutions != null &&
                     HostSolutions.Equals(input.HostSolutions)
                 ) && 
-                Object.ReferenceEquals(AdditionalProperties, input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ;
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     if (HostSolutions != null)
                     hashCode = hashCode * 59 + HostSolutions.GetHashCode();
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,10 +148,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             hashCode = hashCode * 59 + this.StartTime.GetHashCode();
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-            // Hashed by reference, in line with the reference comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

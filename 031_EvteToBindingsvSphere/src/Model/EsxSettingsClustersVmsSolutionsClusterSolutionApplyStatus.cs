@@ -103,9 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Status and AdditionalProperties fall back to their own Equals. ExpandoObject does
-            // not override Equals, so two separately built instances compare unequal even when
-            // their contents match.
             return 
                 (
                     Status == input.Status ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.DeploymentUnitStatuses)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Status uses ordinal string equality. AdditionalProperties falls back to reference
-            // equality, since ExpandoObject does not override Equals.
+            // Status uses ordinal string equality.
             return 
                 (
                     Status == input.Status ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Compliances)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

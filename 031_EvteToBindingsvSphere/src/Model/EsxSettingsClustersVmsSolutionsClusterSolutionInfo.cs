@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.RemediationPolicy.Equals(input.RemediationPolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.RemediationPolicy != null)
                     hashCode = hashCode * 59 + this.RemediationPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

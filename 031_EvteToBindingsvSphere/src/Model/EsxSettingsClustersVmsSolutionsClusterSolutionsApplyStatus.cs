@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SolutionStatuses.SequenceEqual(input.SolutionStatuses))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.SolutionStatuses)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

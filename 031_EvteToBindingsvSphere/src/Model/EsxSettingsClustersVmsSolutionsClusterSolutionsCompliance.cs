@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Compliances.SequenceEqual(input.Compliances))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Compliances)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmDatastores.SequenceEqual(input.VmDatastores)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,8 +168,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Arithmetic wraps on overflow instead of throwing.
             unchecked
             {
-                // Fold order: VmNetworks, PreferHostConfiguration, VmDatastores, then extras. With
-                // only the bool set to true, the hash is 41 * 59 + true.GetHashCode().
+                // Fold order: With only the bool set to true, the hash is 41 * 59 +
+                // true.GetHashCode().
                 int hashCode = 41;
                 if (this.VmNetworks != null)
                     foreach (var item in this.VmNetworks)
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.VmDatastores)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

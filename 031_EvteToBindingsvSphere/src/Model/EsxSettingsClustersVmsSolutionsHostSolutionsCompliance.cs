@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Equal only when Status, Compliances and AdditionalProperties all match. Both null
-			// counts as a match.
+			// Both null counts as a match.
 			return
 				(
 					this.Status == input.Status ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					 this.Compliances.SequenceEqual(input.Compliances))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Compliances)
 						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(!(this.Notifications is Array) && this.Notifications != null && this.Notifications.Equals(input.Notifications))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -130,10 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.Type.GetHashCode();
 				if (this.Notifications != null)
 					hashCode = hashCode * 59 + this.Notifications.GetHashCode();
-				// The ExpandoObject hash depends on the instance, so equal content from two parses
-				// hashes differently.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

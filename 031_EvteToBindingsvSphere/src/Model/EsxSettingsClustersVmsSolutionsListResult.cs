@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					 this.Solutions.SequenceEqual(input.Solutions))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Solutions)
 						hashCode = hashCode * 59 + item.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

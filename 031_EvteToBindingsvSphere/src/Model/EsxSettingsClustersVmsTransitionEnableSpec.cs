@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.EamAgencyId.Equals(input.EamAgencyId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.EamAgencyId != null)
                     hashCode = hashCode * 59 + this.EamAgencyId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

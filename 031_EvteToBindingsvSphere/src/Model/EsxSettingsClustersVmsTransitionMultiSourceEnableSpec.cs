@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.ClusterModule.Equals(input.ClusterModule))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Starting at 41 and folding each non-null field as hash * 59 + field; e.g. one
                 // field hashing to 1 gives 41 * 59 + 1 = 2420. Wraps silently on overflow.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,10 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null members count as equal. AdditionalProperties is compared by reference, so
-            // two instances that were each deserialized with extra members are unequal even when
-            // those members match. Equality therefore holds only when both sides have no extras or
-            // share one object.
+            // Two null members count as equal.
             return
                 (
                     this.SourceCluster == input.SourceCluster ||
@@ -131,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Solution.Equals(input.Solution))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Solution != null)
                     hashCode = hashCode * 59 + this.Solution.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Null Notifications on both sides counts as equal. AdditionalProperties is compared
-            // by reference, so separately deserialized objects that carry extras never compare
-            // equal.
+            // Null Notifications on both sides counts as equal.
             return 
                 (
                     this.Notifications == input.Notifications ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Notifications != null)
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Suffix and Prefix are compared ordinally. Nulls match each other but not an empty
-            // string. Extra members are compared by reference, so two templates that each carry
-            // deserialized extras never compare equal.
+            // string.
             return
                 (
                     this.Suffix == input.Suffix ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Prefix.Equals(input.Prefix))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,16 +136,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-                // This is the 41/59 fold over Suffix, then Prefix, then the extras. Swapping
-                // Suffix and Prefix changes the hash because multiplication by 59 depends on
-                // order. Null members are skipped.
+                // Swapping Suffix and Prefix changes the hash because multiplication by 59
+                // depends on order. Null members are skipped.
                 int hashCode = 41;
                 if (this.Suffix != null)
                     hashCode = hashCode * 59 + this.Suffix.GetHashCode();
                 if (this.Prefix != null)
                     hashCode = hashCode * 59 + this.Prefix.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

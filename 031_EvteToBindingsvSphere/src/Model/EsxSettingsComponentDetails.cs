@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The string fields are compared by ordinal value and case sensitive, and two nulls
-            // count as equal. AdditionalProperties is compared by reference. Two separately
-            // deserialized objects that both carry extra fields therefore never compare equal.
+            // count as equal.
             return
                 (
                     DisplayName == input.DisplayName ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     DisplayVersion.Equals(input.DisplayVersion))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (DisplayVersion != null)
                 hashCode = hashCode * 59 + DisplayVersion.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

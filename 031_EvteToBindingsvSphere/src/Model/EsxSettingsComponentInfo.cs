@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Details are compared through their own Equals, so they match field by field and not
-            // by reference. AdditionalProperties still needs the same instance on both sides.
+            // by reference.
             return
                 (
                     Details == input.Details ||
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Version.Equals(input.Version))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (Version != null)
                 hashCode = hashCode * 59 + Version.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

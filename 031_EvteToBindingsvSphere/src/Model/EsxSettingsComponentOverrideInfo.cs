@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each property matches when both sides are the same reference, both null, or equal by
-            // value. AdditionalProperties is compared by reference only, so two objects that each
-            // carry separately built extension data are unequal.
+            // value.
             return 
                 (
                     this.Source == input.Source ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Note.Equals(input.Note))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,10 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
                 if (this.Note != null)
                     hashCode = hashCode * 59 + this.Note.GetHashCode();
-                // This uses the ExpandoObject reference hash, in line with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

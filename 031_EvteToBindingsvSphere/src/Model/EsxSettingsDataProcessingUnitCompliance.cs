@@ -181,7 +181,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Scalar and object members use reference-or-Equals checks. The dictionaries use
             // SequenceEqual, which depends on enumeration order, so the same entries inserted in a
             // different order can compare unequal. A null dictionary equals only another null one.
-            // AdditionalProperties is matched by reference.
             return 
                 (
                     this.ImpactDetails == input.ImpactDetails ||
@@ -248,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -261,8 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The arithmetic may overflow; unchecked lets it wrap instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, then fold in each non-null member as hash*59+h. AdditionalProperties adds
-                // its reference hash.
+                // Seed 41, then fold in each non-null member as hash*59+h.
                 int hashCode = 41;
                 if (this.ImpactDetails != null)
                     hashCode = hashCode * 59 + this.ImpactDetails.GetHashCode();
@@ -295,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

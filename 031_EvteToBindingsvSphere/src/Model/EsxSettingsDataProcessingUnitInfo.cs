@@ -89,18 +89,16 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Alias uses ordinal string equality. The extra properties compare by reference, or
-            // through ExpandoObject.Equals, which does not compare contents, so two instances that
-            // each have extra properties are equal only if they share the same expando.
+            // Alias uses ordinal string equality.
             return 
                 (
                     this.Alias == input.Alias ||
                     (this.Alias != null && this.Alias.Equals(input.Alias))
                 ) && 
                 (
-                ReferenceEquals(AdditionalProperties, input.AdditionalProperties) ||
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -119,10 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Alias != null)
                     hashCode = hashCode * 59 + this.Alias.GetHashCode();
 
-                // This hashes the expando by reference, matching the reference comparison in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -171,9 +171,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.UnavailableDataProcessingUnits.SequenceEqual(input.UnavailableDataProcessingUnits)
                 ) && 
                 (
-                ReferenceEquals(AdditionalProperties, input.AdditionalProperties) ||
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -213,10 +213,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.UnavailableDataProcessingUnits)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
-                // The expando is hashed by reference, matching the reference-based comparison in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

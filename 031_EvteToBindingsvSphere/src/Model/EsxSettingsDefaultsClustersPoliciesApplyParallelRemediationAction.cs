@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,10 +170,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // MaxHosts needs no null check here, because GetHashCode on an empty long? returns
                 // 0 rather than throwing.
                 hashCode = hashCode * 59 + this.MaxHosts.GetHashCode();
-                // This is skipped when null, which keeps hashing consistent with Equals treating
-                // two null AdditionalProperties as equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

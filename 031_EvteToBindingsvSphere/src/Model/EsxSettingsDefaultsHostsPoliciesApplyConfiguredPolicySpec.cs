@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,10 +192,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.FailureAction.GetHashCode();
                 if (this.PreRemediationPowerAction != null)
                     hashCode = hashCode * 59 + this.PreRemediationPowerAction.GetHashCode();
-                // This is skipped when null, which keeps hashing consistent with Equals treating
-                // two null AdditionalProperties as equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

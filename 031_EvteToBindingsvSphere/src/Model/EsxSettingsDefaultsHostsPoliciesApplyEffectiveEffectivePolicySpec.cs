@@ -156,8 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Members that hold references count as equal when both are null or when Equals says
-            // so. AdditionalProperties is compared by reference, so two instances that each carry
-            // unknown fields are never equal unless they share the same ExpandoObject.
+            // so.
             return 
                 (
                  this.EnableQuickBoot == input.EnableQuickBoot ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.PreRemediationPowerAction != null && this.PreRemediationPowerAction.Equals(input.PreRemediationPowerAction))
                 ) && 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,11 +204,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.PreRemediationPowerAction.GetHashCode();
             }
-            // Reading AdditionalProperties here can build and cache the ExpandoObject. Its hash is
-            // based on reference, in line with the reference comparison in Equals.
+            // Reading AdditionalProperties here can build and cache the ExpandoObject.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -147,9 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Nullable longs use lifted ==, which treats two nulls as equal. AdditionalProperties
-            // is compared by reference, so instances that each hold unknown fields are not equal
-            // unless they share one object.
+            // Nullable longs use lifted ==, which treats two nulls as equal.
             return 
                 (
                  this.Action == input.Action ||
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (this.RetryDelay != null && this.RetryDelay.Equals(input.RetryDelay))
                 ) && 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,9 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses seed 41 and multiplier 59. For example, Action null, RetryCount 3 and
-            // RetryDelay null give (41*59 + 3)*59 + 0, which is 142898, before
-            // AdditionalProperties is added.
+            // This uses seed 41 and multiplier 59.
             int hashCode = 41;
             if (this.Action != null)
             {
@@ -188,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.RetryDelay.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

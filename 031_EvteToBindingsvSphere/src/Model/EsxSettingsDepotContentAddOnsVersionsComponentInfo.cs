@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             { 
-                // Members mix in the fixed order DisplayName, DisplayVersion, Name, Version, then
-                // extras; each step is hash*59 plus the member's hash.
                 int hashCode = 41;
                 if (this.DisplayName != null)
                 {
@@ -136,9 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, so equal extras do not produce equal
-                    // hashes.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      MinVersion.Equals(input.MinVersion))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

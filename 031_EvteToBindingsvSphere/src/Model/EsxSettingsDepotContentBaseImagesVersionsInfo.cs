@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.DisplayVersion.Equals(input.DisplayVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here can build and cache the extension view as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

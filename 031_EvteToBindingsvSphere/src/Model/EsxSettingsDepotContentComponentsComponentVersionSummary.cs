@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                    this.DisplayVersion.Equals(input.DisplayVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.DisplayVersion.GetHashCode();
                 // Reading AdditionalProperties may build its cached view here.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

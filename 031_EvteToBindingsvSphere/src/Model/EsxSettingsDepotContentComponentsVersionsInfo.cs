@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -248,10 +248,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Description.GetHashCode();
                 if (DisplayVersion != null)
                     hashCode = hashCode * 59 + DisplayVersion.GetHashCode();
-                // Uses the reference hash of the ExpandoObject, which matches Equals comparing
-                // AdditionalProperties by reference.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -52,9 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Strings compare by value with null equal to null. AdditionalProperties compares by
-            // reference, so two objects read from the same JSON with extra fields are never equal
-            // unless they share one ExpandoObject.
+            // Strings compare by value with null equal to null.
             return 
             (
                 this.DisplayVersion == input.DisplayVersion ||
@@ -67,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Version.Equals(input.Version))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -82,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

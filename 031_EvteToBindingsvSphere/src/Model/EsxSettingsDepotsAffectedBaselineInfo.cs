@@ -54,7 +54,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // AffectedUpdates is compared entry by entry in enumeration order, so two dictionaries
             // with the same pairs added in a different order may compare unequal.
-            // AdditionalProperties compares by reference.
             return 
             (
                 this.Baseline == input.Baseline ||
@@ -72,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Id.Equals(input.Id))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                  this.SoftwareSpecName.Equals(input.SoftwareSpecName))
              ) && 
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -268,7 +268,6 @@ namespace EvteTo.Bindings.vSphere.Model {
          // lets overflow wrap around instead of throwing.
          unchecked {
             int hashCode = 41;
-                // The ExpandoObject contributes its reference hash, not a hash of its contents.
                 if (this.AffectedAddon != null)
                     foreach (var item in this.AffectedAddon)
                         hashCode = hashCode * 59 + item.GetHashCode();
@@ -304,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model {
              return false;
 
          // String fields compare by ordinal value, and two nulls count as equal.
-         // AdditionalProperties compares by reference, so two instances with separately built
-         // ExpandoObjects are unequal even with the same content.
          return 
              (
                  this.Version == input.Version ||
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                  this.DisplayVersion.Equals(input.DisplayVersion))
              ) && 
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -149,10 +147,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.DisplayVersion != null)
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
-                // Reading AdditionalProperties here may build and cache the ExpandoObject. Its
-                // reference hash makes equal-content instances hash differently.
+                // Reading AdditionalProperties here may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -92,14 +92,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Version.Equals(input.Version))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         public override int GetHashCode() {
             unchecked {
-                // Seed 41 and multiplier 59, overflow ignored. With both strings null and no
-                // extras the result is 41.
+                // Seed 41 and multiplier 59, overflow ignored.
                 int hashCode = 41;
                 // DisplayVersion
                 if (DisplayVersion != null) {
@@ -109,9 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Version != null) {
                     hashCode = (hashCode * 59) + Version.GetHashCode();
                 }
-                // AdditionalProperties
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,9 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (DisplayName != null) {
                     hashCode = (hashCode * 59) + DisplayName.GetHashCode();
                 }
-                // AdditionalProperties
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

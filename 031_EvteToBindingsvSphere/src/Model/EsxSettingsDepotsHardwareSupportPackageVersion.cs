@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Version.Equals(input.Version)
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -103,13 +103,11 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         unchecked // Overflow is fine, just wrap
         {
-            // Example: with Version set and no extra data, the hash is 41 * 59 +
-            // Version.GetHashCode(), wrapped on overflow.
             int hashCode = 41;
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

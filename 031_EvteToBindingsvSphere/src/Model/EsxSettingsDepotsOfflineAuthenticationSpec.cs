@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties are compared by reference, so two separately deserialized
-            // instances with unknown fields never compare equal.
             return 
                 (
                     this.AuthenticationKey == input.AuthenticationKey ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AuthenticationValue.Equals(input.AuthenticationValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,8 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Reference-based hash, in line with the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

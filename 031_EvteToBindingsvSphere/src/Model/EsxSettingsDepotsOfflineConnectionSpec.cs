@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.AuthType.Equals(input.AuthType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,9 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.AuthType.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                // ExpandoObject hashes by reference, so the same content in two instances hashes
-                // differently, which matches the reference comparison in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

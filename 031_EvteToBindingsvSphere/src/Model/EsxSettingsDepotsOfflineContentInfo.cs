@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.MetadataBundles.SequenceEqual(input.MetadataBundles))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

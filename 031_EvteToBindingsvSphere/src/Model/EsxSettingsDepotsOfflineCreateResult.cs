@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Depot.Equals(input.Depot))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Depot.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -71,7 +71,7 @@ public class EsxSettingsDepotsOfflineDeleteSpec : IExtensionData, IEquatable<Esx
 			this.Force.Equals(input.Force))
 		) &&
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		);
 	}
 
@@ -82,12 +82,10 @@ public class EsxSettingsDepotsOfflineDeleteSpec : IExtensionData, IEquatable<Esx
 	public override int GetHashCode() {
 		unchecked {
 			int hashCode = 41;
-			// A Nullable<bool> with no value hashes to 0 and false also hashes to 0. So a spec
-			// with null Force and one with false Force both give 2419, while true gives 2420,
-			// before AdditionalProperties is mixed in.
+			// A Nullable<bool> with no value hashes to 0 and false also hashes to 0.
 			hashCode = hashCode * 59 + this.Force.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 	}

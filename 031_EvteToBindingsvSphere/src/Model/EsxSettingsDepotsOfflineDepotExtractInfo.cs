@@ -116,9 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Each member counts as equal when both sides are null or the left side's Equals
-            // accepts the right; extra properties are compared by reference, so two separately
-            // deserialized objects with the same extra fields are unequal.
             return 
             (
                 this.Notifications == input.Notifications ||
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.SoftwareSpec.Equals(input.SoftwareSpec)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -169,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

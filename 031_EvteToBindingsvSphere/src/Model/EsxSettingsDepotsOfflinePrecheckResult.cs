@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,10 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.AffectedBaselines != null)
                     foreach (var item in this.AffectedBaselines)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-                // ExpandoObject gives a reference-based hash, which matches the reference
-                // comparison used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

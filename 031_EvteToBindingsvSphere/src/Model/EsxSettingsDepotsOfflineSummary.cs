@@ -178,9 +178,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string field is equal when both are null or both hold the same ordinal text.
-            // AdditionalProperties is compared by reference only, because ExpandoObject does not
-            // override Equals. Two objects that each carry extension data therefore compare
-            // unequal even when the data matches.
             return 
                 (
                     this.FileId == input.FileId ||
@@ -215,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -258,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -151,7 +151,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Enabled is a bool?, so null equals only null, while true and false compare by value.
-            // AdditionalProperties is compared by reference, as in the other models.
             return 
                 (
                     this.Ownerdata == input.Ownerdata ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

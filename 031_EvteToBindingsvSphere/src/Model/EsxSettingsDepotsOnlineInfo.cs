@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Owner != null &&
                     this.Owner.Equals(input.Owner))
                 ) 
-                && ((this.AdditionalProperties == null && input.AdditionalProperties == null) || this.AdditionalProperties == input.AdditionalProperties);
+                && ((this.AdditionalProperties == null && input.AdditionalProperties == null) || Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -171,10 +171,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Location.GetHashCode();
                 if (this.Owner != null)
                     hashCode = (hashCode * 59) + this.Owner.GetHashCode();
-                // The ExpandoObject hash is by reference, so it changes whenever the cached object
-                // differs.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.AffectedBaselines != null &&
                     this.AffectedBaselines.SequenceEqual(input.AffectedBaselines)
                 ) 
-                && ((this.AdditionalProperties == null && input.AdditionalProperties == null) || this.AdditionalProperties == input.AdditionalProperties);
+                && ((this.AdditionalProperties == null && input.AdditionalProperties == null) || Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.AffectedBaselines)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

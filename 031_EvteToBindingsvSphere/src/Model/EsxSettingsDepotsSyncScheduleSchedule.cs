@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Null-safe comparison: two nulls count as equal through the == branch.
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals.
             return 
                 (
                     this.DayOfMonth == input.DayOfMonth ||
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -163,10 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Type != null) {
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 }
-                // ExpandoObject hashes by reference, so two instances with equal extra members can
-                // still hash differently.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -73,8 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Two unset Cleanup values are equal. Extension data compares by reference, so two
-            // separately deserialized objects with extra members differ.
+            // Two unset Cleanup values are equal.
             return 
                 (
                     this.Cleanup == input.Cleanup ||
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // still tells them apart.
                 hashCode = (hashCode * 59) + this.Cleanup.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hash;
         }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Location.Equals(input.Location))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hash;
         }

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AffectedBaselines.SequenceEqual(input.AffectedBaselines)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.AffectedBaselines)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -107,9 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
             if (input == null) return false;
-            // The AdditionalProperties test compares references. Two separately deserialized
-            // objects with the same extra members therefore compare unequal, and only two objects
-            // that both have no extra members can pass it.
             return (
                     (
                         this.Enabled == input.Enabled ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         this.Description.Equals(input.Description))
                     ) &&
                     (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
             );
         }
@@ -139,10 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.Description != null)
                 hashCode = (hashCode * 59) + this.Description.GetHashCode();
-            // Hashes the cached ExpandoObject by reference, which matches the reference test in
-            // Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsUpdateSummary input) {
             if (input == null) return false;
-            // Summary is compared by ordinal string value. AdditionalProperties is compared by
-            // reference, so equal extra members in two separate instances do not compare equal.
+            // Summary is compared by ordinal string value.
             return (
                     (
                         this.Summary == input.Summary ||
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         this.Summary.Equals(input.Summary))
                     ) &&
                     (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
             );
         }
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.Summary != null)
                 hashCode = (hashCode * 59) + this.Summary.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.DisplayVersion != null && this.DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -229,10 +229,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ImageCustomizationAction.GetHashCode();
                 if (this.DisplayVersion != null)
                     hashCode = hashCode * 59 + this.DisplayVersion.GetHashCode();
-                // Extension data contributes a reference-based hash, matching the reference
-                // comparison used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

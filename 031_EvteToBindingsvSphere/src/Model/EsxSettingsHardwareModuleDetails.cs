@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here builds and caches the expando on first use;
                 // its hash is per instance, matching the reference test in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

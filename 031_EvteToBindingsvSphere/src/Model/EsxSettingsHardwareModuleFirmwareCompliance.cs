@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The first read here builds and caches the expando; its hash is per instance,
                 // matching the reference test in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

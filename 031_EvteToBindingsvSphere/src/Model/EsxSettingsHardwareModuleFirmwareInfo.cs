@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Version != null && this.Version.Equals(input.Version))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The first read here builds and caches the expando; its per-instance hash agrees
                 // with the reference test in Equals.
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

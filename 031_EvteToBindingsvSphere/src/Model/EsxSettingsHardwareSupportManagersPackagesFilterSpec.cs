@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.BaseImageVersion.Equals(input.BaseImageVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -106,13 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null version is skipped, so an empty filter hashes to 41 when
-                // AdditionalProperties is also null.
                 if (this.BaseImageVersion != null)
                     hashCode = hashCode * 59 + this.BaseImageVersion.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, not a hash of its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       )
       && (this.AdditionalProperties == input.AdditionalProperties ||
         (this.AdditionalProperties != null &&
-        this.AdditionalProperties.Equals(input.AdditionalProperties))
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
       );
     }
 
@@ -127,15 +127,13 @@ namespace EvteTo.Bindings.vSphere.Model {
     {
       unchecked 
       {
-        // With both names null and no extra members the hash stays 41; each non-null field
-        // multiplies by 59 and adds its own hash.
         int hashCode = 41;
         if (this.Name != null)
           hashCode = hashCode * 59 + this.Name.GetHashCode();
         if (this.DisplayName != null)
           hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

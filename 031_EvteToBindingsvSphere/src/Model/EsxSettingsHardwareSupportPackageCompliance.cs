@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Status != null && this.Status.Equals(input.Status))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -162,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Starts at 41 and folds in each non-null member as hash * 59 + member hash, in
-            // unchecked int arithmetic that may overflow and wrap. The dictionary and the
-            // extension object add their reference-based hashes.
+            // unchecked int arithmetic that may overflow and wrap.
             int hashCode = 41;
             if (this.Current != null)
             {
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

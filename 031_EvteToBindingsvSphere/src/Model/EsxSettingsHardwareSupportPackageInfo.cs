@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Version and Pkg are compared ordinally. Extension data is compared by reference, so
-            // it matches only when both sides are null.
+            // Version and Pkg are compared ordinally.
             return
             (
                 this.Version == input.Version ||
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Pkg != null && this.Pkg.Equals(input.Pkg))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                (Pkg != null &&
                Pkg.Equals(input.Pkg))
              ) && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
         }
 
@@ -150,9 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject keeps the default reference hash, which agrees with the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                input.Packages != null &&
                Packages.SequenceEqual(input.Packages))
              ) && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
         }
 
@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The arithmetic may overflow and wrap without an error. A null map or null extra
-            // fields is skipped.
+            // The arithmetic may overflow and wrap without an error.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (ComplianceStatusDetails != null && ComplianceStatusDetails.Equals(input.ComplianceStatusDetails))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -456,10 +456,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + RemediationDetails.GetHashCode();
                 if (ComplianceStatusDetails != null)
                     hashCode = hashCode * 59 + ComplianceStatusDetails.GetHashCode();
-                // This read goes through the AdditionalProperties getter. On the first call it may
-                // therefore build and cache the ExpandoObject as a side effect.
+                // On the first call it may therefore build and cache the ExpandoObject as a side
+                // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The members fold in the same fixed order as in Equals. Reordering these lines
                 // changes every hash value produced.
                 return hashCode;

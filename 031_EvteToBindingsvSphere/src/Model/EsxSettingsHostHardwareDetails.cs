@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.HostUuid != null &&
                     this.HostUuid.Equals(input.HostUuid))
                 )&&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.HostUuid != null)
                     hashCode = hashCode * 59 + this.HostUuid.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

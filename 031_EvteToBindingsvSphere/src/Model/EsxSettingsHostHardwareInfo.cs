@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Vendor != null &&
                     this.Vendor.Equals(input.Vendor))
                 )&&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Order matters for the lists, an empty list differs from null, and extra fields match
-            // only when they are the same reference or both null.
             return 
                 (
                     this.OemStrings == input.OemStrings ||
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Vendor != null &&
                     this.Vendor.Equals(input.Vendor))
                 )&&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -137,8 +135,6 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List and ExpandoObject hashes are reference-based, so equal objects built
-                // separately rarely share a hash code.
                 if (this.OemStrings != null)
                     foreach (var item in this.OemStrings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
@@ -151,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Vendor != null)
                     hashCode = hashCode * 59 + this.Vendor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -81,11 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Two null values count as equal. Extension data is compared with ==, which matches
-			// only the same ExpandoObject instance or both null.
+			// Two null values count as equal.
 			return (IsVsanWitness == input.IsVsanWitness || (IsVsanWitness != null && IsVsanWitness.Equals(input.IsVsanWitness))) &&
           	 	 (Name == input.Name || (Name != null && Name.Equals(input.Name))) &&
-          	 	 (AdditionalProperties == input.AdditionalProperties);
+          	 	 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 		public override int GetHashCode()
 		{
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 			if (AdditionalProperties != null)
 			{
-				hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

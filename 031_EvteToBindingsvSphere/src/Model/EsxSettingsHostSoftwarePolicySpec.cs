@@ -75,20 +75,18 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Null equals null for the flag. Extension data counts as equal only when both sides
-			// are null or share one instance.
+			// Null equals null for the flag.
 			return (SkipReservedVibsCaching == input.SkipReservedVibsCaching || (SkipReservedVibsCaching != null && SkipReservedVibsCaching.Equals(input.SkipReservedVibsCaching))) &&
-          	 	 (AdditionalProperties == input.AdditionalProperties);
+          	 	 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 		public override int GetHashCode()
 		{
 			int hashCode = 41;
-			// GetHashCode on a null bool? returns 0. For example, with the flag null and no extra
-			// data, the hash is 41*59 = 2419.
+			// GetHashCode on a null bool? returns 0.
 			hashCode = hashCode * 59 + SkipReservedVibsCaching.GetHashCode();
 			if (AdditionalProperties != null)
 			{
-				hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

@@ -83,11 +83,10 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			// To and From are compared through their own Equals, so a wrapper on either side is
-			// compared by its text. Extension data matches only when both sides are null or are
-			// the same instance.
+			// compared by its text.
 			return (To == input.To || (To != null && To.Equals(input.To))) &&
           	 	 (From == input.From || (From != null && From.Equals(input.From))) &&
-          	 	 (AdditionalProperties == input.AdditionalProperties);
+          	 	 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 		public override int GetHashCode()
 		{
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 			if (AdditionalProperties != null)
 			{
-				hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Config is compared by value, but AdditionalProperties by reference, so two
-            // separately deserialized objects with the same unknown members are unequal.
             return 
                 (
                     this.Config == input.Config ||
@@ -88,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Config.Equals(input.Config))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -106,10 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.Config != null)
                     hashCode = hashCode * 59 + this.Config.GetHashCode();
-                    // ExpandoObject has reference-based hashing, so this mixes in identity,
-                    // matching the reference comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

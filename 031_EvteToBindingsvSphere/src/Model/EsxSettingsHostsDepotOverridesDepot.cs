@@ -78,8 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Location uses string value equality, but AdditionalProperties only reference
-            // equality, so equal unknown members in different instances compare unequal.
             return 
                 (
                     this.Location == input.Location ||
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Location.Equals(input.Location))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -105,10 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks etc, of course :)
                     if (this.Location != null)
                     hashCode = hashCode * 59 + this.Location.GetHashCode();
-                    // Reference-based hash of the ExpandoObject, consistent with the reference
-                    // check in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Depots.SequenceEqual(input.Depots)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -105,10 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     if (this.Depots != null)
                     foreach (var item in this.Depots)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                    // ExpandoObject hashes by reference, matching the reference comparison in
-                    // Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

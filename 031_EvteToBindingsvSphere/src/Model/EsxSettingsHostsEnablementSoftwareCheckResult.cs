@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Notifications.SequenceEqual(input.Notifications)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         result = result * 59 + item.GetHashCode();
                 }
                     if (this.AdditionalProperties != null) {
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return result;
             }

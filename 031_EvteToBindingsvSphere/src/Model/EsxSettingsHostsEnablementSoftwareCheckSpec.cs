@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ChecksToSkip.SequenceEqual(input.ChecksToSkip)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return result;
             }

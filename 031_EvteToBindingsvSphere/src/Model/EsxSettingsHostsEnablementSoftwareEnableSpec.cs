@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SkipSoftwareCheck.Equals(input.SkipSoftwareCheck)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -78,11 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked {
                 var result = 41;
-                    // Always mixed in since a bool is never null; with no extra fields, false
-                    // gives 41*59+0 = 2419 and true gives 2420.
                     result = result * 59 + this.SkipSoftwareCheck.GetHashCode();
                     if (this.AdditionalProperties != null) {
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return result;
             }

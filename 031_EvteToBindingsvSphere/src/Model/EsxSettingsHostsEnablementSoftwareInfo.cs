@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Enabled.Equals(input.Enabled))
                 )&& 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,14 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Worked example: with Enabled false (hash 0) and no extra fields, the result is
-                // 41 * 59 + 0 = 2419.
                 int hashCode = 41;
                     hashCode = hashCode * 59 + this.Enabled.GetHashCode();
-                // The expando's hash is reference based, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PreRemediationPowerAction.Equals(input.PreRemediationPowerAction))
                 )&& 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,10 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.FailureAction.GetHashCode();
                 if (this.PreRemediationPowerAction != null)
                     hashCode = hashCode * 59 + this.PreRemediationPowerAction.GetHashCode();
-                // The expando contributes a reference based hash, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,9 +134,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Properties are compared by value, but AdditionalProperties is compared by reference,
-            // so two separately read results with the same extra members are unequal unless both
-            // have none, which leaves both null.
             return
                 (
                     Notifications == input.Notifications ||
@@ -163,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,10 +182,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + HostInfo.GetHashCode();
             if (Status != null)
                 hashCode = hashCode * 59 + Status.GetHashCode();
-            // Uses the reference hash of the cached ExpandoObject, which agrees with the reference
-            // comparison in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The extra members are compared by reference, so two separately deserialized specs
-            // with the same unknown fields count as unequal.
             return 
                 (
                     Commit == input.Commit ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // the same hash, while Equals still tells them apart.
             hashCode = hashCode * 59 + AcceptEula.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

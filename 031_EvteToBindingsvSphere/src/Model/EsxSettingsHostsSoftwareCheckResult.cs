@@ -161,8 +161,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Every field is compared by value except AdditionalProperties, which compares by
-            // reference.
             return 
                 (
                     this.StartTime == input.StartTime ||
@@ -193,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,9 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, matching the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // A null Commit matches only another null Commit; AdditionalProperties matches only
-            // the same instance or both null.
             return 
                 (
                     this.Commit == input.Commit ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Commit.Equals(input.Commit))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

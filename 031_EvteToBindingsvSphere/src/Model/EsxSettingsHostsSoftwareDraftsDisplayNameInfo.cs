@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Null DisplayName values match each other. AdditionalProperties is compared by
-            // reference, because ExpandoObject does not override Equals, so two instances whose
-            // extra fields are parsed separately are never equal.
+            // Null DisplayName values match each other.
             return
                 (
                     this.DisplayName == input.DisplayName ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

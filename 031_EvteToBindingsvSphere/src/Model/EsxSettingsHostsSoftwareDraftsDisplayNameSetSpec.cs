@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Strings are compared by ordinal value and two nulls match. The extra fields compare
-            // by reference, so separately parsed copies are never equal.
+            // Strings are compared by ordinal value and two nulls match.
             return
                 (
                     this.DisplayName == input.DisplayName ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

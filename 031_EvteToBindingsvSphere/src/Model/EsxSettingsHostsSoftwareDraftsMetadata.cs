@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Status == input.Status ||
                 (this.Status != null &&
                 this.Status.Equals(input.Status))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.ComponentsToSet != null &&
                 input.ComponentsToSet != null &&
                 this.ComponentsToSet.SequenceEqual(input.ComponentsToSet))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

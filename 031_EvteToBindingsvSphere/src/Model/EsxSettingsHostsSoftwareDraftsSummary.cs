@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Metadata == input.Metadata ||
                 (this.Metadata != null &&
                 this.Metadata.Equals(input.Metadata))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
 
-                // A null Metadata is skipped, so the result then depends only on the seed and
-                // AdditionalProperties.
                 if (this.Metadata != null)
                 {
                     // This uses the nested metadata's own hash, so it changes whenever Owner,
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

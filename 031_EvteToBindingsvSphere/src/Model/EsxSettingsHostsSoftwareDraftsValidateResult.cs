@@ -67,15 +67,13 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // AdditionalProperties is compared by reference, so two separately deserialized objects with
-      // the same extra members are unequal unless both have none (both null).
       return 
       (
         this.Notifications == input.Notifications ||
         (this.Notifications != null &&
         this.Notifications.Equals(input.Notifications))) && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
     /// <summary>
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         if (this.Notifications != null)
           hashCode = hashCode * 59 + this.Notifications.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ExportOfflineBundle == input.ExportOfflineBundle || this.ExportOfflineBundle.Equals(input.ExportOfflineBundle)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // The unknown-field container is mixed in only when present. Its hash comes from
                 // the container object, not from its contents.
                 if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayName.Equals(input.DisplayName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,15 +117,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Seed 41 and multiplier 59, wrapping on overflow. A null DisplayName is skipped
-            // entirely rather than adding 0. With a null name and no unknown fields, the hash is
-            // just 41.
+            // entirely rather than adding 0.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

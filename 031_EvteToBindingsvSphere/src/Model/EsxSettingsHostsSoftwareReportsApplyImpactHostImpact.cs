@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Commit.Equals(input.Commit))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (this.Commit != null)
           hashCode = hashCode * 59 + this.Commit.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Reference comparison for AdditionalProperties, so two objects parsed separately with
-            // the same extra fields are unequal unless both have none.
             return
                 (
                     this.Originator == input.Originator ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );}
 
         /// <summary>
@@ -149,9 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, which matches the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so separately parsed issues with
-            // extra fields never compare equal.
             return
                 (
                     this.Resolution == input.Resolution ||
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );}
 
         /// <summary>
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

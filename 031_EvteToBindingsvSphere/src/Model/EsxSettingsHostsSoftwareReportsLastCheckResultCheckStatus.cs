@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             this.Status.Equals(input.Status))
           ) &&      
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
       }
 
@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.Status.GetHashCode();
           
           if (this.AdditionalProperties != null) {
-            // Reference hash, consistent with the reference comparison that Equals makes on
-            // AdditionalProperties.
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
         }

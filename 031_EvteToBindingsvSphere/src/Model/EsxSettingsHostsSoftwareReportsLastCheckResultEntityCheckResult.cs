@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
               ) && ( this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties));
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
             // Undeclared properties count toward the hash just as they do in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();             
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);             
             return hashCode;        
         }
 

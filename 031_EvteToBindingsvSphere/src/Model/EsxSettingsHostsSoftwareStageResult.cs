@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
               ) && ( this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties));
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();             
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);             
             return hashCode;        
         }
 

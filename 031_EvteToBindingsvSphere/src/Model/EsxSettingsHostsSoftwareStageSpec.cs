@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Commit.Equals(input.Commit))
               ) && ( this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties));
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Commit != null)
                     hashCode = hashCode * 59 + this.Commit.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();             
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);             
             return hashCode;        
         }
 

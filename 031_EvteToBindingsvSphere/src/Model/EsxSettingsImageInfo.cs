@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.DisplayName.Equals(input.DisplayName))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // For example, a null DisplayName and no extra members leave the hash at 41.
                 int hashCode = 41;
                 if (this.DisplayName != null)
                 {
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.MemoryReservation != null && this.MemoryReservation.Equals(input.MemoryReservation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.FolderResults != null && input.FolderResults != null && this.FolderResults.SequenceEqual(input.FolderResults))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 // Reading AdditionalProperties here creates and caches the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.AcceptEula != null && this.AcceptEula.Equals(input.AcceptEula))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // add zero here.
                 hashCode = hashCode * 59 + this.AcceptEula.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FolderResults.SequenceEqual(input.FolderResults)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.FolderResults)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Each member matches when both sides are null or Equals holds. AdditionalProperties
-            // is compared by reference, so two instances carrying the same unknown fields are
-            // equal only when both have none.
+            // Each member matches when both sides are null or Equals holds.
             return 
                 (
                     this.Entities == input.Entities ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SoftwareSpecId.Equals(input.SoftwareSpecId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties   
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)   
                 );
         }
 
@@ -129,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.SoftwareSpecId.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // Uses the reference hash of the cached object, matching the reference
-                    // comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -76,8 +76,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Member-wise comparison where two nulls match; unknown fields count only by reference
-            // identity.
             return 
                 (
                     this.Status == input.Status ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties   
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)   
                 );
         }
 
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Notifications.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

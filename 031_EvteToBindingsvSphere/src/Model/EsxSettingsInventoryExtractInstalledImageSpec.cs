@@ -108,16 +108,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances deserialized from
-            // identical JSON with extra fields are not equal; instances without extra fields
-            // compare null to null and can be equal.
             return 
             (
                 this.Entities == input.Entities ||
                 (this.Entities != null && this.Entities.Equals(input.Entities))
             ) &&             
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -128,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Null members are skipped rather than mixed in, so only non-null parts change the
-            // hash. For example, with Entities hashing to 7 and no extras, the result is 41 * 59 +
-            // 7 = 2426.
+            // hash.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
@@ -143,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hash = (hash * 59) + this.AdditionalProperties.GetHashCode();
+                    hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

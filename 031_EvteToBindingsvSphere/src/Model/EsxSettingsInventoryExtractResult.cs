@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.FolderResults.SequenceEqual(input.FolderResults)
             ) &&             
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
                 {
-                    hash = (hash * 59) + this.AdditionalProperties.GetHashCode();
+                    hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

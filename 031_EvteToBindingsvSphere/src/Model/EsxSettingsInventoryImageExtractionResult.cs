@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Notifications and Status use value Equals, while AdditionalProperties uses reference
-            // comparison, so retained unknown fields prevent equality.
             return 
             (
                 this.Notifications == input.Notifications ||
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Status != null && this.Status.Equals(input.Status))
             ) &&             
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -149,9 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hash = (hash * 59) + this.Notifications.GetHashCode();
                 }
 
-                // UniformImage always contributes, because a bool cannot be null. For example,
-                // with null Notifications and Status and no extras, the hash is 41 * 59 +
-                // true.GetHashCode().
+                // UniformImage always contributes, because a bool cannot be null.
                 hash = (hash * 59) + this.UniformImage.GetHashCode();
                 if (this.Status != null)
                 {
@@ -161,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
                 {
-                    hash = (hash * 59) + this.AdditionalProperties.GetHashCode();
+                    hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each member is equal when both are null, or both are the same reference, or Equals
-            // holds. AdditionalProperties is an ExpandoObject, which compares by reference, so two
-            // instances with extra members from separate parses are unequal.
+            // holds.
             return 
                 ( 
                     this.LastApplyTime == input.LastApplyTime ||
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -179,10 +178,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // ApplyStatus
                 if (this.ApplyStatus != null)
                     hashCode = hashCode * 59 + this.ApplyStatus.GetHashCode();
-                // Reads the lazy AdditionalProperties getter, so hashing can fill the
-                // ExpandoObject cache.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Nested summaries are compared with their own Equals, so a wrapper summary compares
-            // by its text. The AdditionalProperties term compares ExpandoObjects by reference.
+            // by its text.
             return 
                 ( 
                     this.ComplianceSummary == input.ComplianceSummary ||
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Cluster.GetHashCode();
                 // Calling this getter fills the ExpandoObject cache as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.LastComplianceTime.Equals(input.LastComplianceTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     // from GetHashCode. An unset timestamp still adds a *59 step.
                     hashCode = hashCode * 59 + this.LastComplianceTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.LastComplianceTime.Equals(input.LastComplianceTime))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,10 +166,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     // No null check is needed because a nullable DateTime with no value hashes to
                     // 0.
                     hashCode = hashCode * 59 + this.LastComplianceTime.GetHashCode();
-                // This is a reference-based hash, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + this.Type.GetHashCode();
                 // A reference-based hash, consistent with the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ApplySummary.Equals(input.ApplySummary))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,10 +188,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + this.StageSummary.GetHashCode();
                     if (this.ApplySummary != null)
                         hashCode = hashCode * 59 + this.ApplySummary.GetHashCode();
-                // This hash follows the reference identity of the ExpandoObject, consistent with
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (PrecheckStatus != null && PrecheckStatus.Equals(input.PrecheckStatus))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,9 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, which matches the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

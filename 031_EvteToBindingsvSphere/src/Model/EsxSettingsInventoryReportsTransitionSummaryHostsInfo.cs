@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostSummaries.SequenceEqual(input.HostSummaries))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // effect of hashing.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) ;
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

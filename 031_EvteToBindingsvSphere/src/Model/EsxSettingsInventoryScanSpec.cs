@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Entities != null)
             hashCode = hashCode * 59 + this.Entities.GetHashCode();
             if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Notifications property equality
                 if (this.Notifications == input.Notifications || (this.Notifications != null && this.Notifications.Equals(input.Notifications)))
                 {
-                    // AdditionalProperties equality
-                    if (this.AdditionalProperties == input.AdditionalProperties) return true;
+                    if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) return true;
                 }
             }
             return false;
@@ -128,10 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
             }
-            // AdditionalProperties hash code
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

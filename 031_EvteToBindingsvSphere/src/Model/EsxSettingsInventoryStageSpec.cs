@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Entities property equality
             if (this.Entities == input.Entities || (this.Entities != null && this.Entities.Equals(input.Entities)))
             {
-                // AdditionalProperties equality
-                if (this.AdditionalProperties == input.AdditionalProperties) return true;
+                if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) return true;
             }
             return false;
         }
@@ -96,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Seed 41 with multiplier 59. A null Entities is skipped, so an empty spec hashes to
-            // 41 unless extension data exists.
+            // Seed 41 with multiplier 59.
             int hashCode = 41;
 
             // Entities property hash code
@@ -105,10 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = (hashCode * 59) + this.Entities.GetHashCode();
             }
-            // AdditionalProperties hash code
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         // FolderResults property equality
                         if (this.FolderResults == input.FolderResults || (this.FolderResults != null && input.FolderResults != null && this.FolderResults.SequenceEqual(input.FolderResults)))
                         {
-                            // AdditionalProperties equality
-                            if (this.AdditionalProperties == input.AdditionalProperties) return true;
+                            if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) return true;
                         }
                     }
                 }
@@ -157,10 +156,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.FolderResults)
                     hashCode = (hashCode * 59) + item.GetHashCode();
             }
-            // AdditionalProperties hash code
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Entities != null && this.Entities.Equals(input.Entities))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -97,14 +97,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer</returns>
         public override int GetHashCode()
         {
-            // Combines field hashes as hash * 59 + field, starting from 41; with Entities and
-            // extras both null the result stays 41.
             int hashCode = 41;
 
             if (Entities != null)
                 hashCode = hashCode * 59 + this.Entities.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Notifications != null && this.Notifications.Equals(input.Notifications))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,14 +115,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             int hashCode = 41;
 
-            // The flag is always mixed in because it cannot be null; e.g. false with no
-            // notifications and no extras gives 41 * 59 + false.GetHashCode().
             hashCode = hashCode * 59 + this.VumOperationsEnabled.GetHashCode();
 
             if (Notifications != null)
                 hashCode = hashCode * 59 + this.Notifications.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

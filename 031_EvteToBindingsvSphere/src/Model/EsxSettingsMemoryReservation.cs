@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.TemporaryReservation.Equals(input.TemporaryReservation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,14 +119,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             int hashCode = 41;
 
-            // Both longs are always hashed; e.g. with no extras the result is (41 * 59 + permanent
-            // hash) * 59 + temporary hash, relying on int overflow wrapping by default.
             hashCode = hashCode * 59 + this.PermanentReservationIncrease.GetHashCode();
 
             hashCode = hashCode * 59 + this.TemporaryReservation.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The Action values match if both are null or if Action.Equals agrees. The extra
-            // properties compare with ==, which is a reference check on ExpandoObject.
+            // The Action values match if both are null or if Action.Equals agrees.
             return 
                 (
                     this.Action == input.Action ||
@@ -88,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Action.Equals(input.Action))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -102,11 +101,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null Action adds nothing. With no Action and no extras the hash stays 41.
+                // A null Action adds nothing.
                 if (this.Action != null)
                     hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The lists match if both are null or if they hold equal items in the same order. An
-            // empty list is not equal to a null list. The extra properties compare by reference.
+            // empty list is not equal to a null list.
             return 
                 (
                     this.RemediationActions == input.RemediationActions ||
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RemediationActions.SequenceEqual(input.RemediationActions)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.RemediationActions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

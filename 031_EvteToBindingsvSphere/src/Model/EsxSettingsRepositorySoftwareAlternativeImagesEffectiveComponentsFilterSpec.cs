@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Nullable bool equality treats null as equal only to null, so null, false and true
-            // are three distinct values. The extra properties compare by reference.
+            // are three distinct values.
             return 
                 (
                     this.WithRemovedComponents == input.WithRemovedComponents ||
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.WithRemovedComponents.Equals(input.WithRemovedComponents))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // give 41*59 = 2419, while true gives 2420.
                 hashCode = hashCode * 59 + this.WithRemovedComponents.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

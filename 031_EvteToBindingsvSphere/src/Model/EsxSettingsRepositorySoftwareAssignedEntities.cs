@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         Clusters.SequenceEqual(input.Clusters)
                     )
                 );
-            // AdditionalProperties is compared by reference, so two instances with their own
-            // unknown fields are unequal even when those fields hold the same values.
-            return valueComparison && AdditionalProperties == input.AdditionalProperties;
+            return valueComparison && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Seed 41 and multiplier 59 fold in each non-null member in turn; a null member is skipped
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

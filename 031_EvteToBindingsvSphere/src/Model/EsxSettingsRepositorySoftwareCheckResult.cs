@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         Matches.SequenceEqual(input.Matches)
                     )
                 );
-            // Reference comparison, so separately deserialized instances with the same unknown
-            // fields are unequal.
-            return valueComparison && AdditionalProperties == input.AdditionalProperties;
+            return valueComparison && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         public override int GetHashCode()
         {
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     DisplayName != null &&
                     DisplayName.Equals(input.DisplayName)
                 ) ;
-            // AdditionalProperties is compared by reference, not by content.
-            return valueComparison && AdditionalProperties == input.AdditionalProperties;
+            return valueComparison && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         public override int GetHashCode()
         {
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

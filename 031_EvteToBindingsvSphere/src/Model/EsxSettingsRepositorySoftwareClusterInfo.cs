@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null strings count as equal. AdditionalProperties is compared with
-            // ExpandoObject.Equals, which is reference equality, so two instances that each carry
-            // extension data are unequal even when that data matches.
+            // Two null strings count as equal.
             return 
                 (
                     this.Id == input.Id ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 41 * 59 = 2419, and false also gives 2419 + 0 = 2419.
                 hashCode = hashCode * 59 + this.DeleteExistingDraft.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

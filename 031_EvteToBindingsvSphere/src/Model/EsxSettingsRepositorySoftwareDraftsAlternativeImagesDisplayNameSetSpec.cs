@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayName.Equals(input.DisplayName))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +130,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // The hash may overflow; unchecked wraps it instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // A spec with a null name and no extension data hashes to 41.
                 int hashCode = 41;
                 if (this.DisplayName != null)
                 {
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.WithRemovedComponents.Equals(input.WithRemovedComponents))
         
         ) &&
-        (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+        (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         hashCode = hashCode * 59 + this.WithRemovedComponents.GetHashCode();
 
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

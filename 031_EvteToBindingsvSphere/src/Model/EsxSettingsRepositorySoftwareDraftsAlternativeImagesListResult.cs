@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.AlternativeImages.SequenceEqual(input.AlternativeImages))
         
         ) &&
-        (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+        (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
               hashCode = hashCode * 59 + item.GetHashCode();
 
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

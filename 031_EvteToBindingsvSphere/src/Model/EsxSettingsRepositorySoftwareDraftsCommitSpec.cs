@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
           if (input == null)
               return false;
 
-          // Null-safe per field: two nulls match. AdditionalProperties is an ExpandoObject, which
-          // compares by reference, so two instances with extra members only match when they share
-          // that object.
+          // Null-safe per field: two nulls match.
           return 
           ( 
             this.Orchestrator == input.Orchestrator ||
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
           ( 
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
       }
 
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
           if (this.Message != null)
               hashCode = hashCode * 59 + this.Message.GetHashCode();
            if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
       }

@@ -89,7 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
           // Both collections are order-sensitive. A dictionary is enumerated in its own entry
           // order, so the same entries added in a different order can compare unequal.
-          // AdditionalProperties compares by reference.
           return 
           ( 
             this.ComponentsToDelete == input.ComponentsToDelete ||
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
           ( 
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
       }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
               foreach (var item in this.ComponentsToSet)
                   hashCode = hashCode * 59 + item.GetHashCode();
            if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
       }

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
           ( 
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
       }
 
@@ -98,12 +98,12 @@ namespace EvteTo.Bindings.vSphere.Model
         // give the same hash yet differ in Equals.
         unchecked // Overflow is fine, just wrap
         {
-          // Example: true and no extras give 41 * 59 + 1 = 2420. Null or false gives 2419.
+          // Null or false gives 2419.
           int hashCode = 41;
           // DeleteExistingDraft (System.Nullable<bool>) 
               hashCode = hashCode * 59 + this.DeleteExistingDraft.GetHashCode();
            if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
       }

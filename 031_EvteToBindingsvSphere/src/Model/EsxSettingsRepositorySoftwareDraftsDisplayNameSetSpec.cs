@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A null name matches only a null name. The extra properties compare by reference, so
-            // two specs that each carry extra members are never equal unless they share the same
-            // object.
+            // A null name matches only a null name.
             return 
                 (
                     this.DisplayName == input.DisplayName ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -129,13 +127,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Order-dependent combine: 41*59 + name hash, then *59 + extras hash; null fields
-                // are skipped.
+                // Order-dependent combine:
                 int hashCode = 41;
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Null equals null through the nullable == operator. The extra properties compare by
-            // ExpandoObject reference.
+            // Null equals null through the nullable == operator.
             return 
                 (
                     this.WithRemovedComponents == input.WithRemovedComponents ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -126,11 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // No null check is needed because a null bool? hashes to zero. For example, a null
-                // flag gives 41*59 = 2419 before the extras are mixed in.
+                // No null check is needed because a null bool? hashes to zero.
                 hashCode = hashCode * 59 + this.WithRemovedComponents.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (SoftwareSpecIds != null &&input.SoftwareSpecIds != null &&SoftwareSpecIds.SequenceEqual(input.SoftwareSpecIds))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 ) ;
         }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Location != null &&Location.Equals(input.Location))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 ) ;
         }
 
@@ -189,9 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + Location.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    // This uses the object's reference hash, so it agrees with the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each reference field counts as equal when both sides are null or when its own Equals
-            // agrees. AdditionalProperties is compared with the == operator only.
+            // agrees.
             return
                 (
                     this.SoftwareInfo == input.SoftwareInfo ||
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.SoftwareSpec != null && this.SoftwareSpec.Equals(input.SoftwareSpec))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SoftwareSpec != null)
                     hashCode = (hashCode * 59) + this.SoftwareSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null && this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,9 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Overflow wraps silently here.
             unchecked 
             {
-                // CreationTime is always mixed in, while Owner, Status and AdditionalProperties
-                // are skipped when null. With all three null and time hash t, the result is 41 *
-                // 59 + t = 2419 + t.
+                // With all three null and time hash t, the result is 41 * 59 + t = 2419 + t.
                 int hashCode = 41;
                 if (this.Owner != null)
                     hashCode = (hashCode * 59) + this.Owner.GetHashCode();
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,14 +98,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Notifications count as equal when both are null or when Notifications.Equals agrees.
-            // AdditionalProperties is compared with the == operator.
             return 
                 (
                     this.Notifications == input.Notifications ||
                     (this.Notifications != null && this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,13 +117,11 @@ namespace EvteTo.Bindings.vSphere.Model
             // Overflow wraps instead of throwing.
             unchecked 
             {
-                // With Notifications null and no extra fields the result is 41. With Notifications
-                // hashing to n and no extra fields it is 2419 + n.
                 int hashCode = 41;
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -92,16 +92,14 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null) {
         return false;
       }
-      // Nullable equality treats two nulls as equal. AdditionalProperties are compared by
-      // reference, so two specs deserialised separately with extra properties are unequal even
-      // when those properties match.
+      // Nullable equality treats two nulls as equal.
       return 
           (
             this.DeleteExistingDraft == input.DeleteExistingDraft || 
             (this.DeleteExistingDraft != null && 
             this.DeleteExistingDraft.Equals(input.DeleteExistingDraft))
           ) && 
-         (AdditionalProperties == input.AdditionalProperties);
+         (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
     public override int GetHashCode() {
       int hashCode = 41;
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
       // 0 = 2419.
       hashCode = hashCode * 59 + this.DeleteExistingDraft.GetHashCode();
       if (AdditionalProperties != null) {
-        hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

@@ -92,15 +92,14 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null) {
         return false;
       }
-      // Two nulls count as equal. AdditionalProperties are compared by reference, so separately
-      // deserialised filters with extra properties never match.
+      // Two nulls count as equal.
       return 
           (
             this.WithRemovedComponents == input.WithRemovedComponents || 
             (this.WithRemovedComponents != null && 
             this.WithRemovedComponents.Equals(input.WithRemovedComponents))
           ) && 
-         (AdditionalProperties == input.AdditionalProperties);
+         (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
     public override int GetHashCode() {
       int hashCode = 41;
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
       // = 2420.
       hashCode = hashCode * 59 + this.WithRemovedComponents.GetHashCode();
       if (AdditionalProperties != null) {
-        hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (ExportOnlyDefaultImage.Equals(input.ExportOnlyDefaultImage))
                 ) && 
                 (
-                    (AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -170,11 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.ExportSoftwareSpec.GetHashCode();
                 hashCode = hashCode * 59 + this.ExportOfflineBundle.GetHashCode();
                 hashCode = hashCode * 59 + this.ExportOnlyDefaultImage.GetHashCode();
-                // Skipped when there is no extension data, so the hash then depends only on the
-                // five flags.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

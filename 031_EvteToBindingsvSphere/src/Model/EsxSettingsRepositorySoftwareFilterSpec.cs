@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Owners.SequenceEqual(input.Owners))
                 ) && 
                 (
-                    (AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

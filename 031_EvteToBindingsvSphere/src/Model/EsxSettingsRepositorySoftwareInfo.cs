@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -279,10 +279,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Editable.GetHashCode();
                 if (this.Type != null)
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
-                // Reference hash of the ExpandoObject, consistent with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Record.Equals(input.Record))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Record != null)
                     hashCode = hashCode * 59 + this.Record.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

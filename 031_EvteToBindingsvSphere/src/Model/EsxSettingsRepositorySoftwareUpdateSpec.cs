@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) 
                 return false;
 
-                // AdditionalProperties is compared with ==, which for ExpandoObject is a reference
-                // comparison of the cached objects.
                 return 
                 (
                     this.Orchestrator == input.Orchestrator ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayName == input.DisplayName ||
                     (this.DisplayName != null && this.DisplayName.Equals(input.DisplayName))
                 ) &&
-                ( this.AdditionalProperties == input.AdditionalProperties);
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // This reads the lazy property, so it may build the ExpandoObject cache as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                             
             return hashCode;
         }

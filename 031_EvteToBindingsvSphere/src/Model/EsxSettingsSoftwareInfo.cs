@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AlternativeImages != null &&
                     input.AlternativeImages != null &&
                     this.AlternativeImages.SequenceEqual(input.AlternativeImages)
-                ) && ( this.AdditionalProperties == input.AdditionalProperties);
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -208,9 +208,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.AlternativeImages)
                     hashCode = hashCode * 59 + item.GetHashCode();
                                  
-            // Reading this property can build the ExpandoObject cache.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                             
             // Overflow wraps because the arithmetic is unchecked.
             return hashCode;

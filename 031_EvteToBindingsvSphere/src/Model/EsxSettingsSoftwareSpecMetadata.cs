@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Notifications != null && Notifications.Equals(input.Notifications))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (Notifications != null)
             hashCode = (hashCode * 59) + Notifications.GetHashCode();
             if (AdditionalProperties != null)
-            hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

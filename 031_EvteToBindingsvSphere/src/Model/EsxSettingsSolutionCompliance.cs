@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Each property matches when both sides are null or Equals holds. AdditionalProperties
-            // is compared by reference, not by content.
+            // Each property matches when both sides are null or Equals holds.
             return
                 (
                     Notifications == input.Notifications ||
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Status != null && Status.Equals(input.Status))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

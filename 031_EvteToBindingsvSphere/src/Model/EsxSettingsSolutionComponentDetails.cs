@@ -111,7 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
 
             // Strings are compared ordinally and case-sensitively. Two nulls count as equal.
-            // AdditionalProperties is compared by reference.
             return
                 (
                     DisplayName == input.DisplayName ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Component != null && Component.Equals(input.Component))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

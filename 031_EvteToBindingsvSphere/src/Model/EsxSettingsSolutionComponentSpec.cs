@@ -77,15 +77,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equal when Component matches (two nulls count as equal) and both refer to the same
-            // AdditionalProperties object.
             return
                 (
                     Component == input.Component ||
                     (Component != null && Component.Equals(input.Component))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

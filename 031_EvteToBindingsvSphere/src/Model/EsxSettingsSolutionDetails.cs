@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.DisplayVersion != null &&
                     this.DisplayVersion.Equals(input.DisplayVersion)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.DisplayVersion != null)
                     hashCode = (hashCode * 59) + this.DisplayVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

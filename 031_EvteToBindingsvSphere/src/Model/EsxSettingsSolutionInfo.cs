@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionInfo input) {
             if (input == null)
                 return false;
-            // Details is compared with its own Equals, whose AdditionalProperties check is by
-            // reference.
             return 
                 (
                     this.Details == input.Details ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Version != null &&
                     this.Version.Equals(input.Version)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
 #if CUSTOM_MODEL
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 #endif
                 ;
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + EndTime.GetHashCode();
                 if (Description != null) hashCode = hashCode * 59 + Description.GetHashCode();
 #if CUSTOM_MODEL
-                if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 #endif
                 return hashCode;
             }

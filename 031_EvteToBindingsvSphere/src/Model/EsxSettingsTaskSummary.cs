@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
 #if CUSTOM_MODEL
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 #endif
                 ;
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (Id != null) hashCode = hashCode * 59 + Id.GetHashCode();
 #if CUSTOM_MODEL
-                if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 #endif
                 return hashCode;
             }

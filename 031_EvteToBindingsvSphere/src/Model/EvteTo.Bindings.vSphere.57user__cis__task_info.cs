@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		   this.Status.SequenceEqual(input.Status))
 		) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
        )
 
 	 ; 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		    foreach (var item in this.Status)
 		        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 		  if (this.AdditionalProperties != null)
-	         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+	         hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
 	   }
 	}

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  ) &&
                  (
                  this.AdditionalProperties == input.AdditionalProperties ||
-                     (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
          }
 
@@ -149,10 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
                          hashCode = (hashCode * 59) + this.NsxPath.GetHashCode();
                      if (this.Name != null)
                          hashCode = (hashCode * 59) + this.Name.GetHashCode();
-                     // Hashes the reference of the ExpandoObject, which matches the reference
-                     // comparison done in Equals.
                      if(this.AdditionalProperties != null)
-                         hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                         hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
              return hashCode;
          }
 

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Each member matches when both sides are null, or when the value from this side
             // equals the other. Storage is compared element by element, in order, so the same
-            // entries in a different order are not equal. AdditionalProperties is compared with
-            // the ExpandoObject's own Equals.
+            // entries in a different order are not equal.
             return 
                 ( 
                     this.GarbageCollection == input.GarbageCollection ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
     
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Cluster != null)
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -482,7 +481,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
     
@@ -508,7 +507,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DayOfWeek != null)
                     hashCode = (hashCode * 59) + this.DayOfWeek.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -228,7 +228,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 this.VmHomeStorage.Equals(input.VmHomeStorage))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -269,10 +269,8 @@ namespace  EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.PoweredOn.GetHashCode();
                     if (this.VmHomeStorage != null)
                     hashCode = hashCode * 59 + this.VmHomeStorage.GetHashCode();
-                    // The ExpandoObject is hashed by reference, so this term differs between
-                    // instances that carry identical unknown properties.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Both fields compare by value. Unknown properties compare only by ExpandoObject
-            // reference, so two separately deserialized copies with extra fields are never equal.
+            // Both fields compare by value.
             return 
             (
                 this.StoragePolicy == input.StoragePolicy ||
@@ -128,7 +127,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 this.Datastore.Equals(input.Datastore))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -148,10 +147,8 @@ namespace  EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.StoragePolicy.GetHashCode();
                     if (this.Datastore != null)
                     hashCode = hashCode * 59 + this.Datastore.GetHashCode();
-                    // The reference hash of the cached ExpandoObject is used here, so it does not
-                    // match the value comparison of the other fields.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
              &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         /// <summary>
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.UsedBy)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -135,8 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
             retval = (Address == input.Address || (this.Address != null && this.Address.Equals(input.Address)));
             if (!retval)
                 return false;
-            // The two ExpandoObject instances are compared by reference, not by their contents.
-            retval = (this.AdditionalProperties == input.AdditionalProperties);
+            retval = (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             if (!retval)
                 return false;
             return retval;
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Address != null)
                     hashCode = hashCode * 59 + Address.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

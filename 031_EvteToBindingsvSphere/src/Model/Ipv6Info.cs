@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             retval = (Address == input.Address || (this.Address != null && this.Address.Equals(input.Address)));
             if (!retval)
                 return false;
-            // The ExpandoObject instances are compared by reference.
-            retval = (this.AdditionalProperties == input.AdditionalProperties);
+            retval = (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             if (!retval)
                 return false;
             return retval;
@@ -134,14 +133,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // For example, a prefix of 64 with no address or extras gives 41 * 59 +
-                // 64.GetHashCode() = 2419 + 64 = 2483.
                 int hashCode = 41;
                 hashCode = hashCode * 59 + Prefix.GetHashCode();
                 if (Address != null)
                     hashCode = hashCode * 59 + Address.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

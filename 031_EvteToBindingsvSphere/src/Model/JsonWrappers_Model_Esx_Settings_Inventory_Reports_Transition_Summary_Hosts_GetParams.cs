@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,20 +140,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Start with 41 and fold in each non-null field as hash * 59 + fieldHash; with
-                // Type null and no extra fields the result stays 41.
                 int hashCode = 41;
                 // Type (string)
                 if (this.Type != null)
                 {
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 }
-                // AdditionalProperties (System.Dynamic.ExpandoObject)
                 if (this.AdditionalProperties != null)
                 {
-                    // The ExpandoObject hash is a reference hash, so equal extra fields in two
-                    // instances still give different hash codes.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

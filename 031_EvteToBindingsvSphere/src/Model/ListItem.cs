@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
              &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Info != null)
                     hashCode = hashCode * 59 + this.Info.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

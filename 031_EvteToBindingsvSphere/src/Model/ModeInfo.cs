@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             retval = (Mode == input.Mode || (this.Mode != null && this.Mode.Equals(input.Mode)));
             if (!retval)
                 return false;
-            // The extra properties match only when both sides refer to the same ExpandoObject
-            // instance.
-            retval = (this.AdditionalProperties == input.AdditionalProperties);
+            retval = (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             if (!retval)
                 return false;
             return retval;
@@ -125,12 +123,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With a null Mode and no extras, the result stays at the seed, 41.
                 int hashCode = 41;
                 if (Mode != null)
                     hashCode = hashCode * 59 + Mode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -101,9 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two instances are equal only if Disks holds the same strings in the same order (two
-            // null lists also match), VmHome matches, and AdditionalProperties compares equal by
-            // reference.
             return 
             (
                 this.Disks == input.Disks ||
@@ -118,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -129,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hashes fields in order from a seed of 41, multiplying by 59 at each step. Arithmetic
-            // is unchecked by default, so overflow wraps instead of throwing. With null Disks and
-            // null AdditionalProperties, VmHome true gives 41 * 59 + 1 = 2420.
+            // is unchecked by default, so overflow wraps instead of throwing.
             int hashCode = 41;
 
         
@@ -143,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 
@@ -396,7 +392,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Type is compared with ordinal, case-sensitive string equality, and two null values
-            // match. Extra fields must be the same expando reference.
+            // match.
             return 
             (
                 this.Type == input.Type ||
@@ -405,7 +401,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -415,8 +411,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from 41 and folds each non-null field in with a multiplier of 59. A null Type
-            // and no extra fields leave the result at 41.
+            // Starts from 41 and folds each non-null field in with a multiplier of 59.
             int hashCode = 41;
 
         
@@ -425,7 +420,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 
@@ -659,8 +654,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Type uses string equality and RemotePsc uses its own Equals. Both treat two nulls as
-            // equal, and AdditionalProperties must be the same reference.
+            // Type uses string equality and RemotePsc uses its own Equals.
             return 
             (
                 this.Type == input.Type ||
@@ -675,7 +669,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -699,7 +693,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.DisksToRemove.SequenceEqual(input.DisksToRemove)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.DisksToRemove)
 						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}
@@ -478,7 +478,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.VmHomeStorage.Equals(input.VmHomeStorage))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -509,7 +509,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.VmHomeStorage != null)
 					hashCode = (hashCode * 59) + this.VmHomeStorage.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.GuestFamily.Equals(input.GuestFamily))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.GuestFamily != null)
                     hashCode = hashCode * 59 + this.GuestFamily.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A string pair matches when both are null (the == branch) or when the values are
-            // equal. AdditionalProperties is compared by reference, so two instances that each
-            // carry their own non-null unknown fields never compare equal.
+            // equal.
             return
                 (
                     this.NsxGatewayPath == input.NsxGatewayPath ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NsxGatewayName.Equals(input.NsxGatewayName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,17 +140,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             unchecked
             {
-                // Null members are skipped rather than mixed in, so an instance with both names
-                // null and no extra fields hashes to 41.
                 int hashCode = 41;
                 if (this.NsxGatewayPath != null)
                     hashCode = hashCode * 59 + this.NsxGatewayPath.GetHashCode();
                 if (this.NsxGatewayName != null)
                     hashCode = hashCode * 59 + this.NsxGatewayName.GetHashCode();
-                // This uses the ExpandoObject's reference hash, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -417,8 +412,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // All three strings must match, with two nulls counting as a match.
-            // AdditionalProperties is compared by reference, so separate instances that both have
-            // unknown fields are never equal.
             return
                 (
                     this.NsxPath == input.NsxPath ||
@@ -436,7 +429,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Profile.Equals(input.Profile))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -449,8 +442,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Lets the running product wrap on overflow.
             unchecked
             {
-                // Null strings add nothing. An instance with all three null and no extra fields
-                // hashes to 41.
+                // Null strings add nothing.
                 int hashCode = 41;
                 if (this.NsxPath != null)
                     hashCode = hashCode * 59 + this.NsxPath.GetHashCode();
@@ -459,7 +451,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Profile != null)
                     hashCode = hashCode * 59 + this.Profile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -715,8 +707,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Nullable comparison: two nulls match, and null never matches true or false. Unknown
-            // fields are compared by reference.
+            // Nullable comparison: two nulls match, and null never matches true or false.
             return
                 (
                     this.Compatible == input.Compatible ||
@@ -724,7 +715,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Compatible.Equals(input.Compatible))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -738,11 +729,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 // Unlike the reference members, Compatible is always mixed in, because a null
-                // bool? hashes to 0. With no extra fields, null gives 41*59+0 = 2419.
+                // bool? hashes to 0.
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Id == input.Id ||
                 (this.Id != null &&
                 this.Id.Equals(input.Id))
-            ) && (object)AdditionalProperties == (object)input.AdditionalProperties;
+            ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
 
@@ -177,10 +177,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 }
-                // Hashes the expando by reference, matching the reference comparison in Equals.
                 if  (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

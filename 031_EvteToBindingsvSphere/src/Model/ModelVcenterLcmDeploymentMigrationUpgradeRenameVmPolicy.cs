@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.OldVcenterName == input.OldVcenterName ||
                 (this.OldVcenterName != null &&
                 this.OldVcenterName.Equals(input.OldVcenterName))
-            ) && (object)AdditionalProperties == (object)input.AdditionalProperties;
+            ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
 
@@ -134,10 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.OldVcenterName.GetHashCode();
                 }
-                // Reference hash of the expando, consistent with the reference check in Equals.
                 if  (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.EnforcementMode.Equals(input.EnforcementMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.EnforcementMode != null)
                     hashCode = hashCode * 59 + this.EnforcementMode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

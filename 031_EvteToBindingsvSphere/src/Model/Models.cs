@@ -126,11 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Name != null && Name.Equals(input.Name))) {
                     if (Workloads == input.Workloads ||
                         (Workloads != null && Workloads.Equals(input.Workloads))) {
-                        // ExpandoObject has no value equality, so this test holds only when both
-                        // sides are null or both return the same cached instance. Two objects
-                        // deserialized separately from identical JSON with unknown fields
-                        // therefore compare unequal here.
-                        if (AdditionalProperties == input.AdditionalProperties) {
+                        if (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
                             return true;
                         }
                     }
@@ -162,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + Workloads.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;
@@ -461,9 +457,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (DisplayName != null && DisplayName.Equals(input.DisplayName))) {
                     if (CallbackUrl == input.CallbackUrl ||
                         (CallbackUrl != null && CallbackUrl.Equals(input.CallbackUrl))) {
-                        // This test holds only for the same cached ExpandoObject or for null on
-                        // both sides.
-                        if (AdditionalProperties == input.AdditionalProperties) {
+                        if (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
                             return true;
                         }
                     }
@@ -493,7 +487,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + CallbackUrl.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;
@@ -772,7 +766,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Domains.SequenceEqual(input.Domains)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -791,7 +785,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Warnings.SequenceEqual(input.Warnings)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
 
-            // Strings compare by ordinal value; AdditionalProperties compares by reference, so two
-            // separately read objects with the same extra fields are not equal.
             return 
                 (
                     this.ErrorDescription == input.ErrorDescription ||
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Error.Equals(input.Error))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,10 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ErrorUri.GetHashCode();
                 if (this.Error != null)
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
-                // This uses the ExpandoObject's reference hash, so equal extra content in two
-                // instances gives different codes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -88,8 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The base comparison checks the shared fields and the base AdditionalProperties
-            // first; this level then checks Challenge and its own extra fields by reference.
             return base.Equals(input) && 
                 (
                     this.Challenge == input.Challenge ||
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Challenge.Equals(input.Challenge))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Challenge != null)
                     hashCode = hashCode * 59 + this.Challenge.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

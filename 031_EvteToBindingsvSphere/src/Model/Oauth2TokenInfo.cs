@@ -177,7 +177,7 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
                 this.Scope.Equals(input.Scope))
              ) && 
              (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
     }
 
@@ -203,7 +203,7 @@ public class Oauth2TokenInfo : IExtensionData , IEquatable<Oauth2TokenInfo>, IVa
             if (this.Scope != null)
                 hashCode = hashCode * 59 + this.Scope.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so this only holds for two instances
-            // that both have no unknown fields, or for one instance compared with itself.
             return 
                 (
                 Component == input.Component ||
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 Component.Equals(input.Component))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

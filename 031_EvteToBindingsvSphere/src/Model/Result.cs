@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(this.Exception != null && this.Exception.Equals(input.Exception))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Exception != null)
 					hashCode = hashCode * 59 + this.Exception.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,9 +205,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Collections and the extension object add their reference hash codes, so instances
-            // that Equals reports equal through SequenceEqual can still hash differently; avoid
-            // keying hashed collections on these objects.
             int result = 41;
             if (this.SkippedHosts != null)
                 foreach (var item in this.SkippedHosts)
@@ -232,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 result = result * 59 + this.Status.GetHashCode();
             // Reading AdditionalProperties here triggers the cached conversion as a side effect.
             if (this.AdditionalProperties != null)
-                result = result * 59 + this.AdditionalProperties.GetHashCode();
+                result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return result;
         }
 

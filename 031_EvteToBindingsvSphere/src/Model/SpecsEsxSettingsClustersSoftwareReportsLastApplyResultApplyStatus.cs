@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,10 +173,8 @@ namespace EvteTo.Bindings.vSphere.Model
             result = result * 59 + this.StartTime.GetHashCode();
             if (this.Status != null)
                 result = result * 59 + this.Status.GetHashCode();
-            // Uses the ExpandoObject's reference hash, so instances that are equal in content may
-            // still hash differently.
             if (this.AdditionalProperties != null)
-                result = result * 59 + this.AdditionalProperties.GetHashCode();
+                result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return result;
         }
 

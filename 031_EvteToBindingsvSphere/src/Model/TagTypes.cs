@@ -187,15 +187,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Strings match when both are null or both hold the same ordinal value. The extras
-            // must also compare equal with ==.
+            // Strings match when both are null or both hold the same ordinal value.
             return
                 (
                     CategoryId == input.CategoryId ||
                     (CategoryId != null && CategoryId.Equals(input.CategoryId))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (CategoryId != null)
                 hashCode = hashCode * 59 + CategoryId.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>
@@ -385,7 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (UsedByEntity != null && UsedByEntity.Equals(input.UsedByEntity))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -400,7 +399,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (UsedByEntity != null)
                 hashCode = hashCode * 59 + UsedByEntity.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>
@@ -613,7 +612,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Id != null && Id.Equals(input.Id))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -622,8 +621,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Parts are folded in a fixed order (category, used-by, name, description, id, extras)
-            // as hash * 59 + part, starting at 41. Reordering changes every hash value.
+            // Reordering changes every hash value.
             int hashCode = 41;
             if (CategoryId != null)
                 hashCode = hashCode * 59 + CategoryId.GetHashCode();
@@ -637,7 +635,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (Id != null)
                 hashCode = hashCode * 59 + Id.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

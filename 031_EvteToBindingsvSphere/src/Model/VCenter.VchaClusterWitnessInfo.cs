@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.HaIp != null) {
  hashCode = (hashCode * 59) + this.HaIp.GetHashCode(); }
                 if (this.AdditionalProperties != null) {
- // Hashing the expando uses its reference hash, matching the reference equality used in Equals.
- hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); }
+ hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); }
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
             return hashCode;
         }

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Seed 41, factor 59, in the order HaIp, Placement, VcSpec, extras. For example, with
-            // only Placement present and hashing to 7, the result is 41 * 59 + 7 = 2426.
+            // For example, with only Placement present and hashing to 7, the result is 41 * 59 +
+            // 7 = 2426.
             int hashCode = 41;
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
                 if (this.HaIp != null) {
@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.VcSpec != null) {
  hashCode = (hashCode * 59) + this.VcSpec.GetHashCode(); }
                 if (this.AdditionalProperties != null) {
- // Reference-based hash of the expando, consistent with the reference equality above.
- hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); }
+ hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); }
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
             return hashCode;
         }

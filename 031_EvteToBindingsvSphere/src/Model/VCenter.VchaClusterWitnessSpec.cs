@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
-            // Placement, HaIp and the extras must all match, with null matching only null for each
-            // field.
             return 
                 (this.Placement == input.Placement ||
                  (this.Placement != null &&
@@ -104,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Fields are mixed in the order Placement, HaIp, extras. For example, with both fields
-            // null and no extras, the result is 41.
             int hashCode = 41;
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
                 if (this.Placement != null) {
@@ -123,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.HaIp != null) {
  hashCode = (hashCode * 59) + this.HaIp.GetHashCode(); }
                 if (this.AdditionalProperties != null) {
- hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); }
+ hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); }
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
             return hashCode;
         }

@@ -112,9 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings compare by ordinal value. AdditionalProperties compares by reference, so two
-            // instances that each carry unknown fields are equal only if they share the same
-            // ExpandoObject; when neither has extra fields, both sides are null and they match.
+            // Strings compare by ordinal value.
             return 
             (
                 SchemeType == input.SchemeType ||
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (Scheme != null && Scheme.Equals(input.Scheme))
             ) &&
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -157,10 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Scheme != null)
                     hash = hash * 59 + Scheme.GetHashCode();
 
-                // This mixes in the reference hash of the ExpandoObject, which agrees with the
-                // reference comparison in Equals.
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

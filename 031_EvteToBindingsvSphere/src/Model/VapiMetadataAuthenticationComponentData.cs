@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Info uses its own value equality. AdditionalProperties is a reference comparison, so
-            // it matches only when both are null or both are the same instance.
+            // Info uses its own value equality.
             return 
             (
                 Fingerprint == input.Fingerprint ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (Info != null && Info.Equals(input.Info))
             ) &&
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hash = hash * 59 + Info.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

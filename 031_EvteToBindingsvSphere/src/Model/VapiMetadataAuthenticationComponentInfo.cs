@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  Packages.SequenceEqual(input.Packages))
             ) &&
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hash = hash * 59 + item.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

@@ -127,7 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Schemes match when both are null, both are the same list, or both hold equal
             // elements in the same order. One null and one non-null is unequal.
-            // AdditionalProperties is compared with ==, which means by reference.
             return
                 (
                     Schemes == input.Schemes ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      Schemes.SequenceEqual(input.Schemes))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode*59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode*59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

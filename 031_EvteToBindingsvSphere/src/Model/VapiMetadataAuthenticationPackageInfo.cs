@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Schemes compare element by element in order. Services uses SequenceEqual over
             // KeyValuePair entries in enumeration order. Two dictionaries with the same content
             // but a different enumeration order can therefore compare unequal. For both members,
-            // null equals only null. AdditionalProperties is compared by reference.
+            // null equals only null.
             return
                 (
                     Schemes == input.Schemes ||
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      Services.SequenceEqual(input.Services))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode*59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode*59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Schemes compare element by element in order. Operations uses SequenceEqual over
             // KeyValuePair entries in enumeration order, so the same content in a different order
             // can compare unequal. Nested OperationInfo values are compared with their own Equals.
-            // For each member, null equals only null. AdditionalProperties is compared by
-            // reference.
+            // For each member, null equals only null.
             return
                 (
                     Schemes == input.Schemes ||
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      Operations.SequenceEqual(input.Operations))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode*59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode*59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Type.Equals(input.Type)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

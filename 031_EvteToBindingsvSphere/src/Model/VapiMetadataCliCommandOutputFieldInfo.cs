@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FieldName.Equals(input.FieldName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -146,10 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.FieldName != null)
                     hashCode = (hashCode * 59) + this.FieldName.GetHashCode();
-                // Uses the ExpandoObject's reference hash, which matches the reference check in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StructureId.Equals(input.StructureId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.StructureId != null)
                     hashCode = (hashCode * 59) + this.StructureId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

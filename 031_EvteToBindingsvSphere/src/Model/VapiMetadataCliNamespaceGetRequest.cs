@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Identity.Equals(input.Identity))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Identity != null)
                     hashCode = (hashCode * 59) + this.Identity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

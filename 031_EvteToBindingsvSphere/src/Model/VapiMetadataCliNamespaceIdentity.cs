@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,10 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
-                // Hashes the expando by reference, matching the reference comparison used in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Dictionaries compare by SequenceEqual, which follows enumeration order, so the same
-            // pairs inserted in another order may not be equal. AdditionalProperties compares by
-            // reference, so two instances carrying their own unknown members are only equal when
-            // both have none.
+            // pairs inserted in another order may not be equal.
             return
                 (
                     this.Packages == input.Packages ||
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Name.Equals(input.Name))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

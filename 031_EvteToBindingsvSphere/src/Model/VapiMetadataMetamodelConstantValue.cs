@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // ListValue matches only when both lists hold equal items in the same order; two null
-            // lists are equal, and null against empty is not. AdditionalProperties compares by
-            // reference.
+            // lists are equal, and null against empty is not.
             return
                 (
                     this.Category == input.Category ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PrimitiveValue.Equals(input.PrimitiveValue))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.PrimitiveValue != null)
                     hashCode = hashCode * 59 + this.PrimitiveValue.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // SequenceEqual follows the dictionaries' enumeration order, so maps with the same
-            // pairs inserted in a different order may compare unequal. AdditionalProperties is
-            // compared by reference, so two maps carrying the same extra fields from separate
-            // documents are unequal unless both have none.
+            // pairs inserted in a different order may compare unequal.
             return 
                 (
                     this.Elements == input.Elements ||
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Elements.SequenceEqual(input.Elements))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Elements)
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

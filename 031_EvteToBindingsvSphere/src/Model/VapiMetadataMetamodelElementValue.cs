@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // String and nullable-long members compare by value, and lists by order with
-            // SequenceEqual. AdditionalProperties compares by reference, so values from different
-            // documents that both carry extra fields are never equal.
+            // SequenceEqual.
             return 
                 (
                     this.StructureId == input.StructureId ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Type != null)
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

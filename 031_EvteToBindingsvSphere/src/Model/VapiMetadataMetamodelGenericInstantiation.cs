@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.GenericType.Equals(input.GenericType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.GenericType != null)
                 hashCode = (hashCode * 59) + this.GenericType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Output.Equals(input.Output))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Output != null)
                     hashCode = hashCode * 59 + this.Output.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.LongValue.Equals(input.LongValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,11 +191,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 hashCode = (hashCode * 59) + this.BooleanValue.GetHashCode();
                 hashCode = (hashCode * 59) + this.LongValue.GetHashCode();
-                // ExpandoObject hashing is reference-based, so Equal instances can differ here
-                // only when both carry the same reference.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (BuiltinType != null && BuiltinType.Equals(input.BuiltinType))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                // This is a reference-based hash of the lazily built ExpandoObject, which stays
-                // stable for one instance.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

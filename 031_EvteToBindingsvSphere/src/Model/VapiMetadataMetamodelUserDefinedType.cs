@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (ResourceType != null && ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Extra fields compare by reference, so two instances read from identical JSON with
-            // unknown fields are unequal unless both have none (both null).
             return
                 (
                     Fingerprint == input.Fingerprint ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         Info.Equals(input.Info))
                 ) && 
                 ( 
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,9 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                        // Reference hash of the cached ExpandoObject, matching the reference
-                        // comparison in Equals.
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

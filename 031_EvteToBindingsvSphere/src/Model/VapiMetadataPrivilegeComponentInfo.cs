@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         Packages.SequenceEqual(input.Packages))
                 ) && 
                 ( 
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Operations.SequenceEqual(input.Operations)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Operations)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string must match ordinally and case-sensitively, and two nulls count as equal.
-            // AdditionalProperties must be the same instance.
             return 
                 (
                     this.Description == input.Description ||
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -139,7 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
-            // AdditionalProperties must be the same instance.
             return 
                 (
                     this.Type == input.Type ||
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MsgProtocol.Equals(input.MsgProtocol))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.MsgProtocol != null)
                     hashCode = hashCode * 59 + this.MsgProtocol.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Primary != null && Primary.Equals(input.Primary))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Primary != null)
                     hashCode = hashCode * 59 + Primary.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

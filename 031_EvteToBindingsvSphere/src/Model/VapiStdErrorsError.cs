@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         (this.ErrorType != null && this.ErrorType.Equals(input.ErrorType))
                     )
                 && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ErrorType != null)
                     hashCode = hashCode * 59 + this.ErrorType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

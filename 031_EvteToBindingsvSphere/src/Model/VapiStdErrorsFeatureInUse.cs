@@ -83,11 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The base check also compares the hidden base AdditionalProperties, so both stores
-            // must match by reference.
             return base.Equals(input) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // differ here too.
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -82,10 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The inherited fields must match first, then the extra fields.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -94,13 +93,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer hash code.</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash so that instances equal under the base fields and extra
-            // fields hash alike. Overflow wraps instead of throwing.
+            // Overflow wraps instead of throwing.
             unchecked
             {
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -80,11 +80,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The base comparison covers the inherited fields. This class adds only the extra
-            // fields.
+            // The base comparison covers the inherited fields.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -95,10 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Extends the base hash. Only the extra fields are mixed in, and overflow wraps.
+                // Extends the base hash.
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -77,11 +77,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The inherited members are compared first, and this type's extra fields only when
-            // those match.
             return base.Equals(input) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Starts from the base hash, so the inherited members are part of the result.
                 var hashCode = base.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -92,12 +92,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Inherited fields are compared first. The extra fields are compared with "==" on
-            // ExpandoObject, which is a reference comparison.
+            // Inherited fields are compared first.
             return
                 base.Equals(input) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,10 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Starts from the base hash so the inherited fields count. Each further field is mixed
             // in as hash * 59 + field hash.
             int hashCode = base.GetHashCode();
-            // Skipped when there are no extra fields, so an object without unknown members hashes
-            // the same as its base part.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

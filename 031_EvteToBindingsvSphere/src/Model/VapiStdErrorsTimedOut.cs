@@ -92,12 +92,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Base fields must match first. The extra-field comparison uses "==", so two distinct
-            // ExpandoObject instances never match here.
+            // Base fields must match first.
             return
                 base.Equals(input) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,12 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The base hash is the seed. Extra fields are folded in with the factor 59, as in the
-            // base models.
+            // The base hash is the seed.
             int hashCode = base.GetHashCode();
-            // Only added when extension data exists, so a null view contributes nothing.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -101,15 +101,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // For a bool, both checks give the same answer. The extra fields are compared by
-            // reference.
+            // For a bool, both checks give the same answer.
             return
                 (
                     this.IsTransient == input.IsTransient ||
                     (this.IsTransient.Equals(input.IsTransient))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,9 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 // IsTransient (bool)
                 hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
-            // Extension data is mixed in only when present.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -96,11 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra members are not equal unless both have none.
             return base.Equals(input) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // hash unchanged.
             int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Challenge matches when both are null or the strings are equal; AdditionalProperties
-            // is compared by reference only.
             return base.Equals(input)  &&
                 (
                     this.Challenge == input.Challenge ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Challenge.Equals(input.Challenge))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,13 +119,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash folds in order base, Challenge, AdditionalProperties as hash * 59 + member
-            // hash; null members are skipped.
             int hashCode = base.GetHashCode();
                 if (this.Challenge != null)
                     hashCode = hashCode * 59 + this.Challenge.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             return base.Equals(input) && 
-                    AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Mixes the extra-field hash into the base hash by multiplying the running value
                 // by 59 before adding it.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -100,8 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null never equals an instance, even one whose members are all null.
             if (input == null) return false;
             // Id and Params match when both are null or hold equal content. Params compares
-            // key/value pairs in enumeration order. The extra-field views must be the same
-            // reference, which holds when neither side had unknown fields (both null).
+            // key/value pairs in enumeration order.
             return 
                 ( 
                     this.Id == input.Id ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     input.Params != null &&
                     this.Params.SequenceEqual(input.Params)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Wrapping arithmetic is allowed, so large multiplications roll over instead of
             // throwing.
             unchecked {
-                // With Id, Params and extra fields all null the result stays 41. Null members add
-                // nothing, so they hash the same as absent ones.
+                // Null members add nothing, so they hash the same as absent ones.
                 int hashCode = 41;
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Params)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Domain.Equals(input.Domain))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,10 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.Domain != null)
                     hashCode = (hashCode * 59) + this.Domain.GetHashCode();
-                // Reference-based like Equals. Instances with extra members hash by object
-                // identity.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     IsPropagating.Equals(input.IsPropagating))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // hash to their usual values.
                 hashCode = (hashCode * 59) + this.IsPropagating.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Principals.SequenceEqual(input.Principals)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Principals)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Cluster.Equals(input.Cluster))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading this property builds and caches the ExpandoObject, and its
                 // reference-based hash goes into the result.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

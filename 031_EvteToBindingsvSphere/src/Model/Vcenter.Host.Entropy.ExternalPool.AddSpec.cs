@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Data != null &&
                     this.Data.Equals(input.Data))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties //Object reference check is enough because AdditionalProperties is a mutable object.
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,12 +116,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash starts at 41 and multiplies by 59 for each field, skipping null fields.
-                // With Data and AdditionalProperties both null the result is 41.
                 int hashCode = 41;
                 if (this.Data != null)
                     hashCode = hashCode * 59 + this.Data.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

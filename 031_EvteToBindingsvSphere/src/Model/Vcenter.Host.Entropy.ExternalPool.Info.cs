@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostEntropyExternalPoolInfo input) {
             if (input == null)
                 return false;
-            // Two null values count as equal. AdditionalProperties is compared by reference, so
-            // two instances that each built their own ExpandoObject differ.
+            // Two null values count as equal.
             return 
                 (
                     this.InactiveSourceTimeout == input.InactiveSourceTimeout ||
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Status != null &&
                     this.Status.Equals(input.Status))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties //Object reference check is enough because AdditionalProperties is a mutable object.
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // No null check is needed here, because a null long? hashes to 0. With all four
-                // figures and Status null and no extras, the result is 41·59⁴ wrapped to int.
+                // No null check is needed here, because a null long? hashes to 0.
                 hashCode = hashCode * 59 + this.InactiveSourceTimeout.GetHashCode();
                 hashCode = hashCode * 59 + this.LowWatermark.GetHashCode();
                 hashCode = hashCode * 59 + this.CurrentlyAvailable.GetHashCode();
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -89,15 +89,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostFilterSpec input) {
             if (input == null)
                 return false;
-            // Null equals null, and extras match only when both sides share the same ExpandoObject
-            // instance or both have none.
             return 
                 (
                     this.Standalone == input.Standalone ||
                     (this.Standalone != null &&
                     this.Standalone.Equals(input.Standalone))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties //Object reference check is enough because AdditionalProperties is a mutable object.
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,11 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null Standalone hashes to 0. Without extras this gives 41·59 = 2419 for null
-                // and 2420 for true, since true hashes to 1.
+                // A null Standalone hashes to 0.
                 hashCode = hashCode * 59 + this.Standalone.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

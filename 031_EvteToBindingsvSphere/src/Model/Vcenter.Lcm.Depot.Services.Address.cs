@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -135,10 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
             if (this.Value != null)
                 hashCode = (hashCode * 59) + this.Value.GetHashCode();
-            // Reference-based hash of the cached ExpandoObject, matching the reference-based
-            // equality above.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

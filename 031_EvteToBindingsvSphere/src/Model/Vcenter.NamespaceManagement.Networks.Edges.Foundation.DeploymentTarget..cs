@@ -114,9 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Strings are compared by value and Zones element by element in order.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects that both carry extra members never compare equal. Two null lists, or two
-            // objects with no extra members (both null), do compare equal.
             return 
                 (
                     this.DeploymentSize == input.DeploymentSize ||
@@ -140,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StoragePolicy.Equals(input.StoragePolicy))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

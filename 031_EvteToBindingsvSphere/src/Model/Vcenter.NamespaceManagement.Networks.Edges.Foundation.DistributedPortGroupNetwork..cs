@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // IpConfig is compared through its own Equals. AdditionalProperties is compared by
-            // reference, so instances that both carry extra members compare unequal even when
-            // those members match.
+            // IpConfig is compared through its own Equals.
             return 
                 (
                     this.Network == input.Network ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IpConfig.Equals(input.IpConfig))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Count is a value type, so == alone decides the first term. AdditionalProperties is
-            // compared by reference, so deserialized instances that both carry extra members are
-            // never equal.
+            // Count is a value type, so == alone decides the first term.
             return 
                 (
                     this.Count == input.Count ||
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,11 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 }
-                // When there are no extra members, this getter returns null and the step is
-                // skipped.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Domain.Equals(input.Domain))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Domain != null)
                 hashCode = hashCode * 59 + this.Domain.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

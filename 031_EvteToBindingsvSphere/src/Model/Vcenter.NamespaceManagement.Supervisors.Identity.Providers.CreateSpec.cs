@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalAuthorizeParameters.SequenceEqual(input.AdditionalAuthorizeParameters))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -266,10 +266,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.AdditionalAuthorizeParameters != null)
                 foreach (var item in this.AdditionalAuthorizeParameters)
                     hashCode = hashCode * 59 + item.GetHashCode();
-            // The cached extension object hashes by reference, matching the reference comparison
-            // in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

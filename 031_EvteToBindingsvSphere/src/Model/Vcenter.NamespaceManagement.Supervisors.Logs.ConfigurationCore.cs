@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // String members match when both are null or ordinally equal. All three members plus
-            // the extension view must match.
+            // String members match when both are null or ordinally equal.
             return 
                 (
                     this.Unittype == input.Unittype ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Content != null)
                     hashCode = hashCode * 59 + this.Content.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 			
 			// Each field matches when both are null or the strings are equal by ordinal value.
-			// AdditionalProperties is compared by reference through ExpandoObject.Equals, so two
-			// instances read from identical JSON are equal only when neither has unknown fields.
 			return 
 				(
 					this.ImageStoragePolicy == input.ImageStoragePolicy ||
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(
-						this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+						this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 					)
 				);
 		}
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.EphemeralStoragePolicy != null)
 					hashCode = hashCode * 59 + this.EphemeralStoragePolicy.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

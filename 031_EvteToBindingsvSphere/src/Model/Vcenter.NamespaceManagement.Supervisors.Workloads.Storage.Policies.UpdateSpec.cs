@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Strings match when both are null or ordinally equal. AdditionalProperties falls back
-			// to ExpandoObject reference equality, so separately read unknown fields never match.
+			// Strings match when both are null or ordinally equal.
 			return 
 				(
 					this.ImageStoragePolicy == input.ImageStoragePolicy ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(
-						this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+						this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 					)
 				);
 		}
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.EphemeralStoragePolicy != null)
 					hashCode = hashCode * 59 + this.EphemeralStoragePolicy.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

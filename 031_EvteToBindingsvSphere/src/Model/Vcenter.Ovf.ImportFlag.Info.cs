@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Option and Description are compared by value. AdditionalProperties is compared by
-            // reference, so it matches only when both are null or both are the same object.
+            // Option and Description are compared by value.
             return 
                 (
                     this.Option == input.Option ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         if (this.Description != null)
                         hashCode = (hashCode * 59) + this.Description.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The three lists are equal when they hold the same strings in the same order;
             // ["a","b"] does not equal ["b","a"]. A null list equals only another null list, and
-            // an empty list is not equal to null. AdditionalProperties matches only when both are
-            // null or both are the same object.
+            // an empty list is not equal to null.
             return 
                 (
                     this.SupportedIpProtocol == input.SupportedIpProtocol ||
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         if (this.Type != null)
                         hashCode = (hashCode * 59) + this.Type.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

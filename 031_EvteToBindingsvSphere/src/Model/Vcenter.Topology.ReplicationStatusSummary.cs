@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -188,11 +188,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.ReplicationPartner.GetHashCode();
                 }
-                // Reading AdditionalProperties here fills its cache, and its reference hash makes
-                // otherwise equal summaries with extra members hash apart.
+                // Reading AdditionalProperties here fills its cache.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.StoragePolicy.Equals(input.StoragePolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // AdditionalProperties builds and caches its ExpandoObject on first access, so
                 // hashing has that side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

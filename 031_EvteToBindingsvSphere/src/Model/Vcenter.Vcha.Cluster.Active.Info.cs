@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Ha.Equals(input.Ha))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,10 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Ha != null)
                     hashCode = hashCode * 59 + this.Ha.GetHashCode();
 
-                // Reference-based hash of the expando, in line with the reference comparison
-                // Equals makes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

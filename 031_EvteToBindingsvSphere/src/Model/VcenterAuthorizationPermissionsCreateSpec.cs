@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null input never matches.
             if (input == null) return false;
             // Reference members match when both are null or equal by their own Equals. Propagating
-            // is a value and is compared directly. The extra-field views must be the same
-            // reference (both null when neither side had unknown fields).
+            // is a value and is compared directly.
             return 
                 ( 
                     this.Object == input.Object ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Role != null &&
                     this.Role.Equals(input.Role))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Role != null)
                     hashCode = hashCode * 59 + this.Role.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     input.Principals != null &&
                     this.Principals.SequenceEqual(input.Principals)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Principals)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

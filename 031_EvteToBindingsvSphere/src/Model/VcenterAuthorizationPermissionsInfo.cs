@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // Each reference is compared first so that two nulls count as equal;
-            // AdditionalProperties is compared by ExpandoObject reference, so two separately read
-            // instances with the same extra members are not equal.
             return 
                 (
                     this.Object == input.Object ||
@@ -117,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -138,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Role != null)
                     hashCode = hashCode * 59 + this.Role.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -71,8 +71,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // Nullable PageSize compares by value, both null being equal; AdditionalProperties
-            // compares by reference only.
             return 
                 (
                     this.PageSize == input.PageSize ||
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Marker != null)
                     hashCode = hashCode * 59 + this.Marker.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

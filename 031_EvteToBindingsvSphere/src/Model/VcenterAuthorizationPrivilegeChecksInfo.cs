@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each field matches when both sides are null or Equals agrees. AdditionalProperties
-            // is compared by reference, so two instances holding identical unknown fields in
-            // separate ExpandoObjects are unequal.
+            // Each field matches when both sides are null or Equals agrees.
             return
                 (
                 Privilege == input.Privilege ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Principal.Equals(input.Principal))
                 ) &&
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,9 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // This uses the ExpandoObject reference hash, which matches the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field matches when both sides are null or Equals agrees; the nullable longs
-            // compare by value. AdditionalProperties matches only when it is the same reference or
-            // both are null.
+            // compare by value.
             return
                 (
                 TimeoutMs == input.TimeoutMs ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Marker.Equals(input.Marker))
                 ) &&
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,12 +167,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Marker.GetHashCode();
                 }
-                // The ExpandoObject contributes its reference hash, which matches the reference
-                // test in Equals. Starting from 41, every non-null step applies hash*59+fieldHash,
-                // for example 41*59+0 = 2419 after an unset TimeoutMs.
+                // Starting from 41, every non-null step applies hash*59+fieldHash, for example
+                // 41*59+0 = 2419 after an unset TimeoutMs.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -102,9 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is an ExpandoObject, which does not override Equals. Two
-            // requests that both carry unknown properties are therefore equal only when they share
-            // the same cached instance.
             return 
                 (
                     this.Filter == input.Filter ||
@@ -113,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)) || this.AdditionalProperties == null && input.AdditionalProperties == null
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) || this.AdditionalProperties == null && input.AdditionalProperties == null
                 );
         }
 
@@ -123,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A request with neither Filter nor AdditionalProperties hashes to 41. With only a
-            // Filter whose hash is h, the result is 41 * 59 + h = 2419 + h.
+            // With only a Filter whose hash is h, the result is 41 * 59 + h = 2419 + h.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -132,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Filter != null)
                     hashCode = hashCode * 59 + this.Filter.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Items are compared element by element with SequenceEqual, so order matters.
-            // AdditionalProperties is an ExpandoObject, which compares by reference only.
             return 
                 (
                     this.Items == input.Items ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)) || this.AdditionalProperties == null && input.AdditionalProperties == null
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) || this.AdditionalProperties == null && input.AdditionalProperties == null
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Marker != null)
                     hashCode = hashCode * 59 + this.Marker.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

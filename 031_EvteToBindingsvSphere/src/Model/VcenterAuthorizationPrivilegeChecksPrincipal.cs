@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Name and Domain use ordinal, case-sensitive string equality, so names differing only
-            // in case are different principals. AdditionalProperties compares by reference only.
+            // in case are different principals.
             return 
                 (
                     this.Name == input.Name ||
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)) || this.AdditionalProperties == null && input.AdditionalProperties == null
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) || this.AdditionalProperties == null && input.AdditionalProperties == null
                 );
         }
 
@@ -132,8 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // For example, with Name hash a and Domain hash b and no extra properties, the result
-            // is (41 * 59 + a) * 59 + b. Null members are skipped rather than counted as 0.
+            // Null members are skipped rather than counted as 0.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Domain != null)
                     hashCode = hashCode * 59 + this.Domain.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Null IsOnParent on both sides counts as equal through the == check. Extra fields
-            // compare by reference, so two instances that each hold their own extra-field object
-            // are equal only when both have none.
+            // Null IsOnParent on both sides counts as equal through the == check.
             return
                 (
                     this.IsOnParent == input.IsOnParent ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IsOnParent.Equals(input.IsOnParent))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + this.IsOnParent.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -128,7 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Version and OnParent are value types, so the == test alone decides them. Name and
             // Description compare ordinally and case-sensitively, with null equal only to null.
-            // Extra fields compare by reference.
             return
                 (
                     this.Version == input.Version ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Description.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

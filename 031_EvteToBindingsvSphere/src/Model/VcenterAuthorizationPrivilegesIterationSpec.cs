@@ -109,7 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A null PageSize or Marker equals only a null on the other side; Marker compares
             // ordinally and case-sensitively, since it is handed back to the server as given.
-            // Extra fields compare by reference.
             return
                 (
                     this.PageSize == input.PageSize ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Marker.Equals(input.Marker))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Marker.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

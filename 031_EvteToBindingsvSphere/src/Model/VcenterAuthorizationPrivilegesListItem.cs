@@ -110,9 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The string comparison is ordinal and case sensitive, Info uses its own Equals, and
-            // AdditionalProperties is compared by reference, so two separately built instances
-            // carrying the same unknown fields are not equal.
             return 
                 (
                     Privilege == input.Privilege ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Info == input.Info ||
                     (Info != null && Info.Equals(input.Info))
                 ) &&
-AdditionalProperties == input.AdditionalProperties
+JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 ;
         }
 
@@ -142,7 +139,7 @@ AdditionalProperties == input.AdditionalProperties
                 if (Info != null)
                     hashCode = hashCode * 59 + Info.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

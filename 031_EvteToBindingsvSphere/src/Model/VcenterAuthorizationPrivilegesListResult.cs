@@ -112,7 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Items match when they are the same reference or both are non-null with equal
             // elements in the same order; a null list never equals an empty one.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     Marker == input.Marker ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Items != null &&
                     Items.SequenceEqual(input.Items)
                 ) &&
-AdditionalProperties == input.AdditionalProperties
+JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 ;
         }
 
@@ -143,7 +142,7 @@ AdditionalProperties == input.AdditionalProperties
                     foreach (var item in Items)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

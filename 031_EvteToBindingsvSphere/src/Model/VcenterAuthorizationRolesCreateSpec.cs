@@ -115,7 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Privileges must hold the same strings in the same order; the same names in another
             // order count as different, and null is not equal to an empty list.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     Privileges == input.Privileges ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Description == input.Description ||
                     (Description != null && Description.Equals(input.Description))
                 ) &&
-AdditionalProperties == input.AdditionalProperties
+JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 ;
         }
 
@@ -152,7 +151,7 @@ AdditionalProperties == input.AdditionalProperties
                 if (Description != null)
                     hashCode = hashCode * 59 + Description.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

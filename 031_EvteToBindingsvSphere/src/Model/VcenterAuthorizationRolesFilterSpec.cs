@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.IsSystem.Equals(input.IsSystem))
               ) &&
               (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
 
         }
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // IsSystem (bool) nullable
                 hashCode = hashCode * 59 + this.IsSystem.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.System.Equals(input.System))
               ) &&
               (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
 
         }
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     // null-guarded members above.
                     hashCode = hashCode * 59 + this.System.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each field matches when both sides are the same reference (including both null) or
-            // when Equals on this side's value says so. AdditionalProperties is compared with ==.
+            // when Equals on this side's value says so.
             return 
                 (
                     this.Vtcontainer == input.Vtcontainer ||
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Object.Equals(input.Object))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null fields are skipped rather than mixed in as zero, so a null field and an
                 // absent step give the same hash.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each field matches when both sides are the same reference (both null included) or
-            // when this side's Equals agrees. AdditionalProperties is compared with ==.
+            // when this side's Equals agrees.
             return 
                 (
                     this.Vtcontainer == input.Vtcontainer ||
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Object.Equals(input.Object))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Object.GetHashCode();
                 // Null fields are skipped, not counted as zero.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Size and Marker compare by value, and null equals null. AdditionalProperties is
-            // compared with ==, which for ExpandoObject compares references, not contents.
+            // Size and Marker compare by value, and null equals null.
             return 
                 (
                     this.Size == input.Size ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Marker.Equals(input.Marker))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Marker != null)
                 hashCode = hashCode * 59 + this.Marker.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

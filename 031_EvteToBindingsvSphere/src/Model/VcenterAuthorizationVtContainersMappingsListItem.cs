@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Mapping compares as a string, using case-sensitive ordinal equality. Info uses its
-            // own Equals. AdditionalProperties is compared with ==, which compares references.
+            // own Equals.
             return 
                 (
                     this.Mapping == input.Mapping ||
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Info.Equals(input.Info))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Info != null)
                 hashCode = hashCode * 59 + this.Info.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Marker compares by value. Items are equal when both are null, or when both hold the
             // same items in the same order, each compared with the item Equals. One null list and
-            // one empty list compare unequal. AdditionalProperties is compared by reference.
+            // one empty list compare unequal.
             return 
                 (
                     this.Marker == input.Marker ||
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Items.SequenceEqual(input.Items)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.Items)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CapacityUnit.Equals(input.CapacityUnit))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,10 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.ThresholdPercentage.GetHashCode();
                 if (this.CapacityUnit != null)
                     hashCode = hashCode * 59 + this.CapacityUnit.GetHashCode();
-                // Each ExpandoObject has its own reference-based hash, so any instance holding
-                // undeclared properties hashes differently from an otherwise equal copy.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

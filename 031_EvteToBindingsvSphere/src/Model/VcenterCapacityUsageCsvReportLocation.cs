@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Uri.Equals(input.Uri))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Uri != null)
                     hashCode = hashCode * 59 + this.Uri.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

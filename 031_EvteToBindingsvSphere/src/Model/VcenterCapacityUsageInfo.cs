@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.CreatedBy != null && this.CreatedBy.Equals(input.CreatedBy))
             ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
         /// <summary>
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

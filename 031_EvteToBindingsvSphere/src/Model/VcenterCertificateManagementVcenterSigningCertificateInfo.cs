@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     )
             ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
         /// <summary>
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

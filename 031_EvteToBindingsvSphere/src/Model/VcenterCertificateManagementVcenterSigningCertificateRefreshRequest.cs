@@ -89,9 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Force matches when both are null or both hold the same value. AdditionalProperties
-            // is compared by reference, so two separately parsed objects with the same extra
-            // fields are unequal unless both have none.
+            // Force matches when both are null or both hold the same value.
             return 
                 (
                     this.Force == input.Force ||
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Force.Equals(input.Force))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,9 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                     // Force
                     hashCode = (hashCode * 59) + this.Force.GetHashCode();
-                    // AdditionalProperties
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

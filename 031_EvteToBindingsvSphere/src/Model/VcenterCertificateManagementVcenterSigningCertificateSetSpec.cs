@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Strings compare by value and the chain by its own Equals. AdditionalProperties
-            // compares by reference, so equality with extra fields holds only for the same
-            // instance or when both are null.
+            // Strings compare by value and the chain by its own Equals.
             return 
                 (
                     this.PrivateKey == input.PrivateKey ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SigningCertChain.Equals(input.SigningCertChain))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.PrivateKey.GetHashCode();
                 if (this.SigningCertChain != null)
                     hashCode = (hashCode * 59) + this.SigningCertChain.GetHashCode();
-                    // AdditionalProperties
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Csr compares by value. AdditionalProperties compares by reference, so two instances
-            // parsed from the same JSON with extra fields are unequal.
+            // Csr compares by value.
             return 
                 (
                     this.Csr == input.Csr ||
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Csr.Equals(input.Csr))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,9 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Csr != null)
                     hashCode = (hashCode * 59) + this.Csr.GetHashCode();
-                    // AdditionalProperties
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Locality.Equals(input.Locality))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -277,10 +277,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.OrganizationUnit.GetHashCode();
                 if (this.Locality != null)
                     hashCode = hashCode * 59 + this.Locality.GetHashCode();
-                // This is a reference hash of the cached ExpandoObject, consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
 

@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     ValidFrom.Equals(input.ValidFrom)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -322,10 +322,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.ValidTo.GetHashCode();
                     hashCode = (hashCode * 59) + this.IsCA.GetHashCode();
                     hashCode = (hashCode * 59) + this.ValidFrom.GetHashCode();
-                // This getter fills the ExpandoObject cache, so hashing can allocate on first use.
-                // The ExpandoObject hash is identity-based as well.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

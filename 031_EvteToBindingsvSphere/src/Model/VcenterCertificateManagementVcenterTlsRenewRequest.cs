@@ -91,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Nullable long equality treats two nulls as equal, and a null and a value as unequal.
-            // The extension data is compared by reference.
             return 
                 (
                     Duration == input.Duration ||
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Duration.Equals(input.Duration))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Duration.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertChain.Equals(input.CertChain))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here triggers its lazy conversion, so hashing can
                 // allocate the cached ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = ((hashCode * 59) + this.AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData));
 
                 return hashCode;
             }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertChain.Equals(input.CertChain))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,9 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.CertChain != null)
                     hashCode = ((hashCode * 59) + this.CertChain.GetHashCode());
-                // Accessing AdditionalProperties here triggers and caches the lazy conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = ((hashCode * 59) + this.AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData));
 
                 return hashCode;
             }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Chain.Equals(input.Chain))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = ((hashCode * 59) + this.Chain.GetHashCode());
                 // Reading AdditionalProperties here forces the lazy conversion and caches it.
                 if (this.AdditionalProperties != null)
-                    hashCode = ((hashCode * 59) + this.AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData));
 
                 return hashCode;
             }

@@ -150,9 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // SubjectAltName compares element by element and in order, so ["a","b"] differs from
-            // ["b","a"]. AdditionalProperties compares by reference only, because ExpandoObject
-            // does not override Equals: two specs parsed from identical JSON that holds extra
-            // fields are unequal.
+            // ["b","a"].
             return
                 (
                     StateOrProvince == input.StateOrProvince ||
@@ -204,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -247,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + Locality.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // CertChain compares in order and element by element; both null counts as equal,
-            // exactly one null does not. AdditionalProperties compares by reference, so objects
-            // with extra fields equal only themselves.
+            // exactly one null does not.
             return
                 (
                     CertChain == input.CertChain ||
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

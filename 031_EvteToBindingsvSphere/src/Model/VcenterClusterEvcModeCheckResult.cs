@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Error equality depends on how VapiStdErrorsError implements Equals.
-            // AdditionalProperties compares by reference, so results holding extra fields are
-            // never equal to separately parsed copies.
             return
                 (
                     Error == input.Error ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + HostSystem.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

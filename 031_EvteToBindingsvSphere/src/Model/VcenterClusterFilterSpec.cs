@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Folders.SequenceEqual(input.Folders)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Null members are skipped, so an instance with every member null hashes to 41.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

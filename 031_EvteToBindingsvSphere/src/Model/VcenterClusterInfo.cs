@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         return false;
       }
       // Each field pair is equal when both are null or both hold equal values.
-      // AdditionalProperties is an ExpandoObject, whose Equals is reference equality, so two
-      // instances carrying unknown properties are never equal unless they share one object.
       return 
         (
           this.ResourcePool == input.ResourcePool ||
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-          this.AdditionalProperties.Equals(input.AdditionalProperties))
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -127,10 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
         if (this.Name != null)
           hashCode = hashCode * 59 + this.Name.GetHashCode();
-        // Hash of the ExpandoObject is per instance, matching the reference equality used in
-        // Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         return false;
       }
       // The bool checks are written twice over, == and Equals, with the same result. Strings are
-      // equal when both are null or equal by value. AdditionalProperties compares by reference, so
-      // instances that both carry unknown properties are unequal unless they share the same
-      // object.
+      // equal when both are null or equal by value.
       return 
         (
           this.HaEnabled == input.HaEnabled ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-          this.AdditionalProperties.Equals(input.AdditionalProperties))
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -152,10 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = hashCode * 59 + this.Name.GetHashCode();
         if (this.Cluster != null)
           hashCode = hashCode * 59 + this.Cluster.GetHashCode();
-        // Per-instance hash of the ExpandoObject, consistent with the reference comparison in
-        // Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -107,9 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances that each converted
-            // their own extra fields are unequal even with the same content; both null compares
-            // equal.
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.VmCapabilities != null &&
                     VmCapabilities.SequenceEqual(input.VmCapabilities)
                 ) && 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -142,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in VmCapabilities)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so separately converted extra fields
-            // with the same content compare unequal; both null compares equal.
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.VmCapabilities != null &&
                     VmCapabilities.SequenceEqual(input.VmCapabilities)
                 ) && 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in VmCapabilities)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

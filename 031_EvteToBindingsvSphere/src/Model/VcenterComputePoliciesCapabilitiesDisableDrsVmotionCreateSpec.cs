@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first; AdditionalProperties is compared by reference
-            // equality of the ExpandoObject, so two instances with the same unmapped JSON are
-            // equal only if both have none.
             return base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||
@@ -108,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.VmTag != null)
                     hashCode = hashCode * 59 + this.VmTag.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties uses ExpandoObject reference equality, so it matches only when
-            // both sides are null or are the same object.
             return base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.VmTag != null)
                     hashCode = hashCode * 59 + this.VmTag.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

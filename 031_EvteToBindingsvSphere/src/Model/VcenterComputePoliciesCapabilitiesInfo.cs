@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings use ordinal, case-sensitive equality; two nulls match. AdditionalProperties
-            // matches only by reference or when both are null.
+            // Strings use ordinal, case-sensitive equality; two nulls match.
             return 
                 (
                     this.CreateSpecType == input.CreateSpecType ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.InfoType != null)
                     hashCode = hashCode * 59 + this.InfoType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

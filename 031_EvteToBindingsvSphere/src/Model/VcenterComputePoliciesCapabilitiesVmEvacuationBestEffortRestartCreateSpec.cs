@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Base members are checked first. The check stops at the first mismatch, so VmTag and
-            // the extension data are compared only when the base matches.
+            // Base members are checked first.
             return  base.Equals(input) && 
                 (
                     this.VmTag == input.VmTag ||
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -119,13 +118,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash instead of 41, so inherited fields affect the result
-                // before VmTag and the extension data are mixed in.
                 int hashCode = base.GetHashCode();
                 if (this.VmTag != null)
                     hashCode = hashCode * 59 + this.VmTag.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

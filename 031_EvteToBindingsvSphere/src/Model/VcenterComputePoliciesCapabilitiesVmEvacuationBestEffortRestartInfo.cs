@@ -68,8 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null tags compare equal. AdditionalProperties is compared by reference, since
-            // ExpandoObject does not override Equals.
+            // Two null tags compare equal.
             return 
                 base.Equals(input) && 
                 (
@@ -82,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                                                                                                     (
                         AdditionalProperties == input.AdditionalProperties ||
                         (AdditionalProperties != null &&
-                        AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     )
                 );
         }
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                                                                                                     if (VmTag != null)
                     hashCode = hashCode * 59 + this.VmTag.GetHashCode();
                                                                         if ( AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
         }
 

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 &&
                 (
 #pragma warning disable 252 // Possible unintended reference comparison. Cast the right side to type 'object' to get value comparison.
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 #pragma warning restore 252 // Restore warning "Possible unintended reference comparison..."
                 );
         }
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.HostTag != null)
                     hashCode = hashCode * 59 + this.HostTag.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The base comparison is repeated before each field; the result is the same as
-            // checking it once. AdditionalProperties is compared by reference, so two instances
-            // that each built their own expando are unequal even when their extra members match.
+            // checking it once.
             return 
                 base.Equals(input as VcenterComputePoliciesInfo) && 
                 (
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostTag.Equals(input.HostTag))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,9 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.HostTag != null)
                     hashCode = hashCode * 59 + this.HostTag.GetHashCode();
                 // Reading AdditionalProperties here builds the cached expando as a side effect.
-                // Its hash is reference based, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Checking the base before every field changes nothing compared with checking it once.
-            // AdditionalProperties is compared by reference, so separately built expandos are
-            // never equal even when their contents match.
             return 
                 base.Equals(input as VcenterComputePoliciesCreateSpec) && 
                 (
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostTag.Equals(input.HostTag))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,10 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Strictness.GetHashCode();
                 if (this.HostTag != null)
                     hashCode = hashCode * 59 + this.HostTag.GetHashCode();
-                // Reading this property builds the cached expando, whose hash is reference based,
-                // consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
        /// <summary>
@@ -122,7 +122,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
                 // Reading the property here may build the ExpandoObject if it has not been built
                 // yet.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -114,7 +114,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
        /// <summary>
@@ -133,7 +133,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
                 // multiply wraps silently.
                 hashCode = hashCode * 59 + this.NumberOfHosts.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.NumberOfHosts.Equals(input.NumberOfHosts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,11 +171,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 
                 hashCode = (hashCode * 59) + this.NumberOfHosts.GetHashCode();
 
-                // Uses the ExpandoObject reference hash, consistent with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -95,9 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized specs
-            // with identical unknown fields are unequal. The only case where they match is when
-            // both are null.
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||
@@ -105,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     VmTag.Equals(input.VmTag))
                 )
                 && 
-                (ReferenceEquals(AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -124,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // This reads AdditionalProperties, so it can build and cache the ExpandoObject as a
             // side effect.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with identical unknown fields are unequal. The only case where they match
-            // is when both are null.
             return base.Equals(input) && 
                 (
                     VmTag == input.VmTag ||
@@ -106,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     VmTag.Equals(input.VmTag))
                 )
                 && 
-                (ReferenceEquals(AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -125,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // This reads AdditionalProperties, so it can build and cache the ExpandoObject as a
             // side effect.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each string or ManagedBy member matches when both sides are null or the values are
-            // equal. AdditionalProperties is compared by reference, so two separately deserialized
-            // specs with extra members are never equal, even when those members match.
+            // equal.
             return 
                 (
                     this.Capability == input.Capability ||
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ManagedBy != null &&
                      this.ManagedBy.Equals(input.ManagedBy))
                 ) &&
-                 (this.AdditionalProperties == input.AdditionalProperties
+                 (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -195,10 +194,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     if (this.ManagedBy != null)
                     hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
-                // The ExpandoObject hash is per instance, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

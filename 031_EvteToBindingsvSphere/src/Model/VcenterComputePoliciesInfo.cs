@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Null-safe member equality. AdditionalProperties is compared by reference, so records
-            // that each carry extra members compare unequal unless they share the same instance.
+            // Null-safe member equality.
             return 
                 (
                     this.Capability == input.Capability ||
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ManagedBy == input.ManagedBy ||
                     (this.ManagedBy != null &&
                      this.ManagedBy.Equals(input.ManagedBy))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -185,10 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                     if (this.ManagedBy != null)
                     hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
-                // The reference-based ExpandoObject hash stays consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

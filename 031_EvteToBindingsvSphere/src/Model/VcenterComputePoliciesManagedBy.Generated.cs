@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Entity == input.Entity ||
                 (this.Entity != null && this.Entity.Equals(input.Entity))
             ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.Entity.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                // Uses the reference hash of the cached object, in keeping with the reference
-                // comparison in Equals.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

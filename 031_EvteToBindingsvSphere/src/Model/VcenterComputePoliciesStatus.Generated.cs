@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Status == input.Status ||
                 (this.Status != null && this.Status.Equals(input.Status))
             ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Policy == input.Policy ||
                 (this.Policy != null && this.Policy.Equals(input.Policy))
             ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -146,9 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.Policy.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                // Reference hash of the cached object, in keeping with the reference comparison in
-                // Equals.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -263,10 +263,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Capability.GetHashCode();
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
-                // The ExpandoObject hash is per instance, so it differs between otherwise equal
-                // objects.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Description.Equals(input.Description))
                 ) && 
 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, matching the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

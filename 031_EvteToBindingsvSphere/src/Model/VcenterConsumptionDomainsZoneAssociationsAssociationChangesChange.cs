@@ -126,9 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Strings compare by value with null equal to null, but AdditionalProperties compares
-            // by reference, so two instances deserialized separately with extra members are never
-            // equal.
             return
                 (
                     this.Type == input.Type ||
@@ -149,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // reference hash matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

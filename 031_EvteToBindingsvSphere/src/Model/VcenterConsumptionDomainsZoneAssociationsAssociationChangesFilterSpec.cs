@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Zones match when both are null or hold the same items in the same order, so
-            // ["a","b"] and ["b","a"] are unequal. AdditionalProperties compares by reference.
+            // ["a","b"] and ["b","a"] are unequal.
             return
                 (
                     this.Zones == input.Zones ||
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

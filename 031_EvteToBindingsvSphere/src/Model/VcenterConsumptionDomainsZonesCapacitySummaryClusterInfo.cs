@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.ClusterInfos.SequenceEqual(input.ClusterInfos))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.ClusterInfos)
                     hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     System.Linq.Enumerable.SequenceEqual(this.Zones, input.Zones))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.Zones)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

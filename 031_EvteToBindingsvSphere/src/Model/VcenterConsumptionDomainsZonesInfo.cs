@@ -82,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Descriptions compare by ordinal string equality, with two nulls counting as equal.
-            // AdditionalProperties compares by reference, so two instances holding the same
-            // unmapped members as separate objects are unequal.
             return 
                 (
                     this.Description == input.Description ||
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Uses the reference hash of the ExpandoObject, in keeping with the reference
-                    // comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

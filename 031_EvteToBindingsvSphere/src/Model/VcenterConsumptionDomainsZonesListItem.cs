@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Info uses its own Equals, which can be the wrapper's JSON comparison. Zone uses
-            // ordinal string equality. AdditionalProperties compares only by reference.
+            // ordinal string equality.
             return 
                 (
                     this.Info == input.Info ||
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Zone.Equals(input.Zone))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Cluster.Equals(input.Cluster))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Cluster != null)
                     hashCode = hashCode * 59 + Cluster.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Scope.Equals(input.Scope))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Scope != null)
                     hashCode = hashCode * 59 + Scope.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

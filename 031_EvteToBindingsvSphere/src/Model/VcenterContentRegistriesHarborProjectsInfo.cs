@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Scope.Equals(input.Scope))
                 ) && 
                 (
-               this.AdditionalProperties == input.AdditionalProperties
+               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                );
         }
 
@@ -221,10 +221,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.Scope != null)
                     hashCode = hashCode * 59 + this.Scope.GetHashCode();
-                // The cached expando is hashed by reference, so two instances with equal unknown
-                // fields still hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

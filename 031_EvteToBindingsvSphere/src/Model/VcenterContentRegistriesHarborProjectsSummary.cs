@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Scope.Equals(input.Scope))
                 ) && 
                 (
-               this.AdditionalProperties == input.AdditionalProperties
+               JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                );
         }
 
@@ -154,9 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Scope != null)
                     hashCode = hashCode * 59 + this.Scope.GetHashCode();
-                // Hashed by reference, consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,10 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
             if (this.Version != null)
                 hashCode = (hashCode * 59) + this.Version.GetHashCode();
-            // The reference hash of the cached ExpandoObject is used, which matches the reference
-            // equality in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -83,9 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The AdditionalProperties clause compares ExpandoObject references, so two instances
-            // that both carry unknown fields are equal only if they share the same object; it is
-            // true when neither has any.
             return 
                 (
                     this.Status == input.Status ||
@@ -100,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         
@@ -120,10 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Details != null) {
                     hashCode = (hashCode * 59) + this.Details.GetHashCode();
                 }
-                // ExpandoObject uses reference hashing, which keeps this consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // All six string fields are compared ordinally and case-sensitively; two nulls count
-            // as equal. Unknown fields match only when both are absent or the same ExpandoObject
-            // instance.
+            // as equal.
             return 
                 (
                     this.CavpCert == input.CavpCert ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         
@@ -180,10 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Name != null) {
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 }
-                // Reference-based hash of the cached ExpandoObject, matching the reference check
-                // in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // overload.
             if (input == null)
                 return false;
-            // Two null KeyId values count as equal. The extra properties are compared by
-            // reference, so two instances that carry extension members match only when they share
-            // the same ExpandoObject instance.
+            // Two null KeyId values count as equal.
             return 
                 (
                     this.KeyId == input.KeyId ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.KeyId.Equals(input.KeyId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,15 +121,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This combines the hash as 41 * 59 + hash(KeyId), then times 59 plus the hash of the
-            // extra properties. Null members are skipped rather than added as zero.
+            // Null members are skipped rather than added as zero.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.KeyId != null)
                     hashCode = hashCode * 59 + this.KeyId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

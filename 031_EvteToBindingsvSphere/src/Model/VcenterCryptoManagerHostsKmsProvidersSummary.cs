@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each string field matches when both values are null or when they are equal
-            // ordinally. All three fields must match. The extra properties must be the same
-            // ExpandoObject instance, so two deserialized copies that both carry extension members
-            // do not compare equal.
+            // ordinally. All three fields must match.
             return 
                 (
                     this.Type == input.Type ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Health.Equals(input.Health))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,9 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This folds Type, Provider, Health and then the extra properties into the running
-            // value, starting at 41. Each step multiplies by 59 and adds the member's hash. Null
-            // members are skipped, and overflow wraps silently inside unchecked.
+            // Each step multiplies by 59 and adds the member's hash. Null members are skipped,
+            // and overflow wraps silently inside unchecked.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -157,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Health != null)
                     hashCode = hashCode * 59 + this.Health.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal.
             if (input == null)
                 return false;
-            // TpmRequired is compared by value. The extra properties must be the same
-            // ExpandoObject instance for the objects to be equal.
+            // TpmRequired is compared by value.
             return 
                 (
                     this.TpmRequired == input.TpmRequired ||
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TpmRequired.Equals(input.TpmRequired))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,15 +114,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts at 41, multiplies by 59 and adds the bool's hash, then does the same
-            // for the extra properties when they are present. Overflow wraps silently.
+            // Overflow wraps silently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.TpmRequired != null)
                     hashCode = hashCode * 59 + this.TpmRequired.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

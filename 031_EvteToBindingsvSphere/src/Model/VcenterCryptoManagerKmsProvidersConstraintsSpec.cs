@@ -69,15 +69,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The AdditionalProperties part compares references, so two instances that each parsed
-            // their own extra fields are unequal even when the fields match.
             return 
                 (
                     TpmRequired == input.TpmRequired ||
                     (TpmRequired != null &&TpmRequired.Equals(input.TpmRequired))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -88,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // members.
             hashCode = (hashCode * 59) + this.TpmRequired.GetHashCode();            
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();            
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);            
             return hashCode;
         }
 

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Constraints != null &&Constraints.Equals(input.Constraints))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Constraints
             if (this.Constraints != null)
                 hashCode = (hashCode * 59) + this.Constraints.GetHashCode();            
-            // Hashes the ExpandoObject by reference, matching the reference comparison in Equals.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();            
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);            
             return hashCode;
         }
 

@@ -70,8 +70,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Extension data compares by reference, so two separately deserialized results with
-            // identical extra fields are unequal.
             return 
                 (
                     Type == input.Type ||
@@ -82,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Location != null &&Location.Equals(input.Location))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -98,10 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // Location
             if (this.Location != null)
                 hashCode = (hashCode * 59) + this.Location.GetHashCode();            
-            // Reference-based hash of the extension object, consistent with the reference test in
-            // Equals.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();            
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);            
             return hashCode;
         }
 

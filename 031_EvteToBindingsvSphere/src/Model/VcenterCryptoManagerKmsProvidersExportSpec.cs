@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Password.Equals(input.Password))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Reading this property here may build and cache the ExpandoObject as a side effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Strings compare ordinally and case-sensitively. AdditionalProperties compares by
-            // reference, because ExpandoObject does not override Equals. Two specs with the same
-            // extra members therefore match only when both have none.
+            // Strings compare ordinally and case-sensitively.
             return 
                 (
                     this.KeyDerivationKey == input.KeyDerivationKey ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.KeyId == input.KeyId ||
                     (this.KeyId != null &&
                     this.KeyId.Equals(input.KeyId))
-                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)));
+                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
     
         /// <summary>
@@ -138,11 +136,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.KeyId.GetHashCode();
                 }
-                // This adds the reference hash of the cached ExpandoObject, so equal-looking extra
-                // data on two instances gives different hashes.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -99,14 +99,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties matches only by reference or when both are null, because
-            // ExpandoObject keeps reference equality.
             return 
                 (
                     this.KeyId == input.KeyId ||
                     (this.KeyId != null &&
                     this.KeyId.Equals(input.KeyId))
-                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)));
+                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
     
         /// <summary>
@@ -117,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Example with KeyId hash h and no extra data: 41*59 + h = 2419 + h, wrapping
-                // silently on overflow.
+                // 41*59 + h = 2419 + h, wrapping silently on overflow.
                 var hashCode = 41;
                 if (this.KeyId != null)
                 {
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

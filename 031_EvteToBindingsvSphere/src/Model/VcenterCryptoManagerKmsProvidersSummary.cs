@@ -111,7 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // All three strings must match ordinally. A null equals only a null.
-            // AdditionalProperties is then compared by reference.
             return 
                 (
                     this.Type == input.Type ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Health == input.Health ||
                     (this.Health != null &&
                     this.Health.Equals(input.Health))
-                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)));
+                )     && (AdditionalProperties == input.AdditionalProperties || (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
     
         /// <summary>
@@ -153,11 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Health.GetHashCode();
                 }
-                // Uses the reference hash of the cached object, so two summaries with the same
-                // extra members hash apart.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

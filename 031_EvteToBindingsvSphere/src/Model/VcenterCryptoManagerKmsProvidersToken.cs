@@ -59,27 +59,25 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // DateTime equality compares ticks and ignores Kind. Unknown members count as equal only
-      // when both are null or are the same instance.
+      // DateTime equality compares ticks and ignores Kind.
       return (
           this.Expiry == input.Expiry ||
           this.Expiry.Equals(input.Expiry)) &&
           (
           this.Token == input.Token ||
           (this.Token != null && this.Token.Equals(input.Token))) &&
-          ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
       int hashCode = 41;
-      // Expiry is a value type, so it always contributes. With no Token and no extra properties
-      // the hash is 41 * 59 + Expiry hash, that is 2419 + that hash.
+      // Expiry is a value type, so it always contributes.
       hashCode = (hashCode * 59) + this.Expiry.GetHashCode();
       if (Token != null) {
         hashCode = (hashCode * 59) + this.Token.GetHashCode();
       }
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

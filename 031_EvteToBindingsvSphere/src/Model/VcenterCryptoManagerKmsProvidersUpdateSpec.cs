@@ -52,23 +52,20 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Two specs with unknown members are equal only when they share the same
-      // AdditionalProperties instance. A null NativeSpec on both sides counts as equal.
+      // A null NativeSpec on both sides counts as equal.
       return (
           this.NativeSpec == input.NativeSpec ||
           (this.NativeSpec != null && this.NativeSpec.Equals(input.NativeSpec))) &&
-          ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
       int hashCode = 41;
-      // A null NativeSpec adds nothing, so a spec with no fields and no extra members hashes to
-      // 41.
       if (NativeSpec != null) {
         hashCode = (hashCode * 59) + this.NativeSpec.GetHashCode();
       }
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

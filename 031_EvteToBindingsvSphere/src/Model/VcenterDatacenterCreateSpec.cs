@@ -62,15 +62,14 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Strings compare ordinally and are case-sensitive. When unknown members are present, two
-      // specs are equal only if they share one AdditionalProperties instance.
+      // Strings compare ordinally and are case-sensitive.
       return (
           this.Name == input.Name ||
           (this.Name != null && this.Name.Equals(input.Name))) &&
           (
           this.Folder == input.Folder ||
           (this.Folder != null && this.Folder.Equals(input.Folder))) &&
-          ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         hashCode = (hashCode * 59) + this.Folder.GetHashCode();
       }
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

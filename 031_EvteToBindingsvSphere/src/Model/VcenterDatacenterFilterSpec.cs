@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     System.Linq.Enumerable.SequenceEqual(this.Folders, input.Folders))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Folders)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NetworkFolder.Equals(input.NetworkFolder))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,10 +172,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.NetworkFolder != null)
                     hashCode = hashCode * 59 + this.NetworkFolder.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so each instance with extension
-                // data hashes differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

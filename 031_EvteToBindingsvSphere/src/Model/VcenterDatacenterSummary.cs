@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Each string pair matches when both are null or when the values are equal;
-            // AdditionalProperties is compared with the == operator on ExpandoObject.
             return 
                 (
                     this.Name == input.Name ||
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Datacenter == input.Datacenter ||
                     (this.Datacenter != null &&
                     this.Datacenter.Equals(input.Datacenter))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Datacenter.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

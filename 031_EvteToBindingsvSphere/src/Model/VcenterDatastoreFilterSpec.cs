@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Folders != null &&
                     input.Folders != null &&
                     this.Folders.SequenceEqual(input.Folders))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         /// <summary>
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

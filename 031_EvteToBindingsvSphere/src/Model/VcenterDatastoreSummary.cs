@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Strings are compared ordinally and case-sensitively; both sides null counts as
-            // equal. AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with extra members differ.
+            // equal.
             return 
                 (
                     Type == input.Type ||
@@ -155,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Capacity.Equals(input.Capacity))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,10 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 // Capacity (long?) 
                 hashCode = hashCode * 59 + Capacity.GetHashCode();
-                // Uses the ExpandoObject reference hash, consistent with the reference comparison
-                // in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Result and SourceInfo use their own Equals; Status is compared ordinally. Both sides
-            // null counts as equal, and AdditionalProperties only matches by reference.
+            // Result and SourceInfo use their own Equals; Status is compared ordinally.
             return 
                 (
                     Result == input.Result ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Status.Equals(input.Status))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,10 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Status (string) 
                 if (Status != null)
                     hashCode = hashCode * 59 + Status.GetHashCode();
-                // Reference hash of the cached ExpandoObject, matching the reference test in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

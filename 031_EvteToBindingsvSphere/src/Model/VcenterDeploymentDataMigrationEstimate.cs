@@ -64,9 +64,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterDeploymentDataMigrationEstimate input) {
 			if (input == null)
 				return false;
-			// Fields are compared by value, but AdditionalProperties is compared by reference. Two
-			// separately deserialized objects that both carry unknown fields are therefore unequal
-			// even when those fields match.
 			return 
 				(
 					this.EstimatedExportTime == input.EstimatedExportTime ||
@@ -81,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					this.RequiredFreeDiskSpaceOnSource.Equals(input.RequiredFreeDiskSpaceOnSource)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		/// <summary>
@@ -94,10 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 				hashCode = hashCode * 59 + this.EstimatedExportTime.GetHashCode();
 				hashCode = hashCode * 59 + this.EstimatedImportTime.GetHashCode();
 				hashCode = hashCode * 59 + this.RequiredFreeDiskSpaceOnSource.GetHashCode();
-				// A null bag adds nothing, so an object with no unknown fields hashes from the
-				// three values alone.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

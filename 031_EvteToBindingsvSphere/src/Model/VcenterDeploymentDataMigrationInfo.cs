@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null)
 				return false;
 			// Each scope is equal when both sides are null, or when both are set and the
-			// estimate's own Equals agrees. The extension bag is compared by reference only, so
-			// separately read objects that carry unknown fields never compare equal.
+			// estimate's own Equals agrees.
 			return 
 				(
 					this.AllWithDeferred == input.AllWithDeferred ||
@@ -88,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					(this.CoreEventsTasks != null && this.CoreEventsTasks.Equals(input.CoreEventsTasks))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		/// <summary>
@@ -108,9 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 					hashCode = hashCode * 59 + this.All.GetHashCode();
 				if (this.CoreEventsTasks != null)
 					hashCode = hashCode * 59 + this.CoreEventsTasks.GetHashCode();
-				// The bag adds its reference hash, matching the reference comparison in Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 
                 );
         }
@@ -143,8 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow in the multiply-by-59 steps wraps. For example, with both members null and
-            // no extras, the result stays at the seed of 41.
+            // Overflow in the multiply-by-59 steps wraps.
             unchecked // Overflow is fine, just wrap
             {
                 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
                 // Reading this property can fill the expando cache as a side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.StartTime.Equals(input.StartTime))
             ) &&
             (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -276,9 +276,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Operation.GetHashCode();
                 hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();
-                // ExpandoObject hashes by reference, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

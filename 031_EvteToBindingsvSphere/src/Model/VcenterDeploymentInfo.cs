@@ -292,9 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) &&
                 (
-                    // Since C# does not support extra properties which are not known at compile time this
-                    // is a way to use ExpandoObject to represent those unknown fields.
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -310,7 +308,6 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // AdditionalProperties contributes its reference hash.
                 if (this.Subtasks != null)
                     foreach (var item in this.Subtasks)
                         hashCode = (hashCode * 59) + item.GetHashCode();
@@ -344,7 +341,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

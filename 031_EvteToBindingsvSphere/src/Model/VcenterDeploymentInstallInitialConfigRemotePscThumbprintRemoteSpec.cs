@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) &&
                 (
-                    // Since C# does not support extra properties which are not known at compile time this
-                    // is a way to use ExpandoObject to represent those unknown fields.
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

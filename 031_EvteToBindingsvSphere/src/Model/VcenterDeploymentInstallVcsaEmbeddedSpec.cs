@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.CeipEnabled.Equals(input.CeipEnabled))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,12 +142,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Replicated != null)
                     hashCode = (hashCode * 59) + this.Replicated.GetHashCode();
 
-                // A bool hashes to 1 or 0. With both modes null and no extra fields, the result is
-                // 41 * 59 + 1 = 2420 when true, and 2419 when false.
+                // A bool hashes to 1 or 0.
                 hashCode = (hashCode * 59) + this.CeipEnabled.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

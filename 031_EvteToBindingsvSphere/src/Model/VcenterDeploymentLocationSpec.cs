@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.HttpsPort.Equals(input.HttpsPort))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,12 +223,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.SslThumbprint != null)
                     hashCode = (hashCode * 59) + this.SslThumbprint.GetHashCode();
 
-                // With only HttpsPort set to 443, the result is 41 * 59 * 59 + 443 = 143164 before
-                // extension data.
                 hashCode = (hashCode * 59) + this.HttpsPort.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -94,7 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Every field must match, in declared order. DnsServers is compared element by element
             // in order, so the same servers listed in a different order are unequal.
-            // AdditionalProperties compares by reference.
             return 
                 (
                     this.Domain == input.Domain ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Username != null)
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

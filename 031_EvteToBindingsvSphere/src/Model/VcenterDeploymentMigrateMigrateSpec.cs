@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SourceVcWindows == input.SourceVcWindows ||
                     (this.SourceVcWindows != null &&
                     this.SourceVcWindows.Equals(input.SourceVcWindows))
-                )                 && ( this.AdditionalProperties == input.AdditionalProperties );
+                )                 && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 // Folded in last, after all typed members.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

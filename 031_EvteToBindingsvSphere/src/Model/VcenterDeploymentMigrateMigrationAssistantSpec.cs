@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each string is equal when both are null or when the ordinal string values match.
-            // Extra fields are compared by reference only, so two instances that each carry their
-            // own unknown fields never compare equal, even when the content is the same.
             return 
                 (
                     this.SslThumbprint == input.SslThumbprint ||
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SslCertificate.Equals(input.SslCertificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,10 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.HttpsPort.GetHashCode();
             if (this.SslCertificate != null)
                 hashCode = hashCode * 59 + this.SslCertificate.GetHashCode();
-            // This uses the reference hash of the cached ExpandoObject, in line with the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

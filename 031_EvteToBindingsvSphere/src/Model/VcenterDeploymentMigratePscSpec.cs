@@ -76,15 +76,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // A bool is never null, so the first test already decides the result. Extra fields are
-            // compared by reference.
+            // A bool is never null, so the first test already decides the result.
             return 
                 (
                     this.CeipEnabled == input.CeipEnabled ||
                     (this.CeipEnabled.Equals(input.CeipEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -95,11 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // The bool hash is always mixed in. Extra fields are added by their reference hash
-            // only when present.
+            // The bool hash is always mixed in.
             hashCode = hashCode * 59 + this.CeipEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Password, Hostname and Username use ordinal, case-sensitive comparison, so host
-            // names that differ only in case are unequal. Extra fields are compared by reference.
+            // names that differ only in case are unequal.
             return 
                 (
                     this.Password == input.Password ||
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Username.Equals(input.Username))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

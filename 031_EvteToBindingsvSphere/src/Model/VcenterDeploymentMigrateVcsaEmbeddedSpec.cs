@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The bool part is true exactly when both flags match; the Equals call after the first
             // comparison never changes the result.
             return ((this.CeipEnabled == input.CeipEnabled) || (this.CeipEnabled.Equals(input.CeipEnabled))) && 
-                   (this.AdditionalProperties == input.AdditionalProperties );
+                   (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -111,13 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             // throwing OverflowException in checked builds.
             unchecked { // Overflow is fine, just wrap
                 int hashCode = 41;
-                // With no extra properties the hash depends only on the flag, e.g. 41 * 59 +
-                // false.GetHashCode() = 2419 + 0 = 2419.
+                // 41 * 59 + false.GetHashCode() = 2419 + 0 = 2419.
                 hashCode = hashCode * 59 + this.CeipEnabled.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                     // Uses the expando's reference hash, matching the reference comparison in
-                     // Equals.
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

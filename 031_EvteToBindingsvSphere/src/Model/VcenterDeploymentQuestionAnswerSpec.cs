@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Strings compare ordinally with null equal to null. AdditionalProperties compares by
-            // reference, so two instances with unknown members are equal only if they share the
-            // same object.
+            // Strings compare ordinally with null equal to null.
             return 
                 (
                     QuestionId == input.QuestionId ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      AnswerVal.Equals(input.AnswerVal))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
 
                 if (AdditionalProperties != null) {
-                    // Reference hash of the ExpandoObject, matching the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      Questions.SequenceEqual(input.Questions))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
 
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

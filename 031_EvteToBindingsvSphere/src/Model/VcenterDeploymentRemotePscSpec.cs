@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HttpsPort.Equals(input.HttpsPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Equals.
                 hashCode = hashCode * 59 + this.HttpsPort.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

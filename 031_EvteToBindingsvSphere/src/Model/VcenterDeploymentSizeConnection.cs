@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Username.Equals(input.Username))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,10 +177,8 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.HttpsPort.GetHashCode();
             if (this.Username != null)
             hashCode = hashCode * 59 + this.Username.GetHashCode();
-            // Uses the expando's reference hash, which matches the reference comparison made in
-            // Equals.
             if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ExtraMemoryNeeded.Equals(input.ExtraMemoryNeeded))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.ExtraMemoryNeeded != null)
             hashCode = (hashCode * 59) + this.ExtraMemoryNeeded.GetHashCode();
             if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Each pair matches when both are null or equal. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two instances that both carry unknown
-            // fields are equal only if they share that object.
+            // Each pair matches when both are null or equal.
             return 
                 (
                     this.DesiredDeploymentSizeName == input.DesiredDeploymentSizeName ||
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SourceDeploymentSizeName != null)
                     hashCode = hashCode * 59 + this.SourceDeploymentSizeName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

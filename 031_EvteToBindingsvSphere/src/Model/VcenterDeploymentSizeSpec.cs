@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // DeferServiceRestart is a nullable bool, so two nulls are equal and null against
-            // false is not equal. AdditionalProperties compares by reference.
+            // false is not equal.
             return 
                 (
                     this.DeploymentSize == input.DeploymentSize ||
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // throwing.
                 hashCode = hashCode * 59 + this.DeferServiceRestart.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.StartTime.Equals(input.StartTime))
                  ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -311,7 +311,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading this property here builds and caches the ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

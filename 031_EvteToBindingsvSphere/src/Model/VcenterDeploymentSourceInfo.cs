@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.ActiveDirectoryDomain.Equals(input.ActiveDirectoryDomain))
 				) && 
 				(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.ActiveDirectoryDomain != null)
 					hashCode = hashCode * 59 + this.ActiveDirectoryDomain.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

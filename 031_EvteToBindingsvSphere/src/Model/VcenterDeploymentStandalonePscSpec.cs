@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.SsoAdminPassword.Equals(input.SsoAdminPassword))
 				) && 
 				(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.SsoAdminPassword != null)
 					hashCode = hashCode * 59 + this.SsoAdminPassword.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

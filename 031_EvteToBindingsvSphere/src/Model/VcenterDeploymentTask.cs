@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StartTime.Equals(input.StartTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -378,7 +378,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -92,16 +92,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two specs read from the same JSON
-            // are unequal when either has extra members. With none on both sides, both are null
-            // and only CeipEnabled decides.
+            // With none on both sides, both are null and only CeipEnabled decides.
             return 
                 (
                     this.CeipEnabled == input.CeipEnabled ||
                     this.CeipEnabled.Equals(input.CeipEnabled)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -112,13 +110,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. With CeipEnabled false (hash 0) and no extra members,
-                // the result is 41 * 59 = 2419.
+                // Seed 41 and multiplier 59.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.CeipEnabled.GetHashCode();
-                // Skipped when null, so a spec with no extra members hashes on CeipEnabled alone.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -153,9 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Each field counts as equal when both are null or both match. Strings are compared
-            // ordinally with case, so hostnames differing only in case are unequal. The trailing
-            // AdditionalProperties check is by reference, so any extra JSON members make two
-            // separately read specs unequal.
+            // ordinally with case, so hostnames differing only in case are unequal.
             return 
                 (
                     this.SshVerify == input.SshVerify ||
@@ -208,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.HttpsPort.Equals(input.HttpsPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -252,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.HttpsPort.GetHashCode();
                 // This hashes by reference, which matches the reference check in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                  &&
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 
             ;
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ConfigOption != null)
                     hashCode = (hashCode * 59) + this.ConfigOption.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

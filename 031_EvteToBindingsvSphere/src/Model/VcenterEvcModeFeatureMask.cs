@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -155,7 +155,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Folds Value, Key, Name and then the extras as hash * 59 + part, starting from 41.
             // With only Value = "a" set, the result is 41 * 59 + "a".GetHashCode() = 2419 + that
             // hash.
             int hashCode = 41;
@@ -165,10 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
-            // Extras hash by reference, so equal masks with separate extras objects will usually
-            // hash differently.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

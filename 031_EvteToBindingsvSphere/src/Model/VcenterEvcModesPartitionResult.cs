@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.CpuEvcMode.Equals(input.CpuEvcMode))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,8 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeds 41 and folds each non-null member as hash*59+member; with both modes null
-                // and no extras the result stays 41.
                 int hashCode = 41;
                 if (this.GraphicsEvcMode != null) {
                     hashCode = hashCode * 59 + this.GraphicsEvcMode.GetHashCode();
@@ -149,8 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.CpuEvcMode.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // ExpandoObject hashes by reference, matching the reference check in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         this.Jwt.Equals(input.Jwt)
                     )
                 ) && 
-                ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties);               
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);               
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.Jwt != null)
                 hashCode = (hashCode * 59) + this.Jwt.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

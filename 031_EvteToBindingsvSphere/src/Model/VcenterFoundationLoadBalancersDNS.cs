@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     System.Linq.Enumerable.SequenceEqual(this.Servers, input.Servers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Null members are skipped. For example, with both lists null and no extras the
-                // hash stays 41.
+                // Null members are skipped.
                 int hashCode = 41;
                 if (this.SearchDomains != null)
                     foreach (var item in this.SearchDomains)
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Servers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

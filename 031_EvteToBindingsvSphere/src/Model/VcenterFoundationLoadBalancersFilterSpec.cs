@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // hashes to 0, and false also hashes to 0, so those two states collide.
             unchecked // Overflow is fine, just wrap
             {
-                // For example, with every field null and no extras: 41*59 + 0 = 2419.
+                // 41*59 + 0 = 2419.
                 int hashCode = 41;
                 if (this.Owner != null)
                     hashCode = hashCode * 59 + this.Owner.GetHashCode();
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

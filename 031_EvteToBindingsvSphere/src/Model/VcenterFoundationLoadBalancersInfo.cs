@@ -357,7 +357,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.TrustedCa != null && this.TrustedCa.Equals(input.TrustedCa))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -412,7 +412,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.TrustedCa != null)
                     hashCode = hashCode * 59 + this.TrustedCa.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // in order; a null list never equals an empty one.
             return (Infos == input.Infos || (Infos != null && input.Infos != null && Infos.SequenceEqual(input.Infos)))
             && (LoadBalancers == input.LoadBalancers || (LoadBalancers != null && input.LoadBalancers != null && LoadBalancers.SequenceEqual(input.LoadBalancers)))
-            && (AdditionalProperties == input.AdditionalProperties);
+            && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (Infos != null) foreach (var item in Infos) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (LoadBalancers != null) foreach (var item in LoadBalancers) hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-            if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            if (AdditionalProperties != null) hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

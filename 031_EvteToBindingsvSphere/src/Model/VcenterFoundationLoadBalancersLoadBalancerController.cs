@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // nothing.
             return (Port == input.Port || (Port.Equals(input.Port)))
             && (Address == input.Address || (Address != null && Address.Equals(input.Address)))
-            && (AdditionalProperties == input.AdditionalProperties);
+            && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Port always contributes to the hash, even when 0.
             hashCode = hashCode * 59 + Port.GetHashCode();
             if (Address != null) hashCode = hashCode * 59 + Address.GetHashCode();
-            if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            if (AdditionalProperties != null) hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

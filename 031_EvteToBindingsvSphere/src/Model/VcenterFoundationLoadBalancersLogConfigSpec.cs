@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.SyslogServer.Equals(input.SyslogServer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,15 +125,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Overflow wraps instead of throwing.
             unchecked {
-               // Seed 41 and multiplier 59; a null member is skipped, so with both strings null
-               // and no extension data the result is 41.
                int hashCode = 41;
                     if (this.LogVerbosity != null)
                     hashCode = (hashCode * 59) + this.LogVerbosity.GetHashCode();
                     if (this.SyslogServer != null)
                     hashCode = (hashCode * 59) + this.SyslogServer.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.AdditionalProperties != null) {
                     // An instance with no unknown fields leaves this value null, so it adds
                     // nothing to the hash.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

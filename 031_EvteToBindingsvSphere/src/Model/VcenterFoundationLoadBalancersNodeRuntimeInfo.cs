@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HaStatus.Equals(input.HaStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // NodeInfo is equal when both are null or Equals holds. The extra members are compared
-            // by reference only.
+            // NodeInfo is equal when both are null or Equals holds.
             return 
                 (
                     this.NodeInfo == input.NodeInfo ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NodeInfo.Equals(input.NodeInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,14 +120,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // Overflow wraps on purpose.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 with multiplier 59. With NodeInfo hash h and no extras, the result is
-                // 2419 + h.
+                // Seed 41 with multiplier 59.
                 int hashCode = 41;
                 if (this.NodeInfo != null)
                     hashCode = hashCode * 59 + this.NodeInfo.GetHashCode();
                 // Reading this property may create and cache the ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,16 +114,13 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Lists match when both are null or hold the same strings in the same order; additional
-         // properties are compared by reference, so two separately read objects with the same
-         // unknown fields are not equal.
          return
              (
                  this.LoadBalancerNodes == input.LoadBalancerNodes ||
                  this.LoadBalancerNodes != null &&
                  input.LoadBalancerNodes != null &&
                  this.LoadBalancerNodes.SequenceEqual(input.LoadBalancerNodes)
-             ) && (this.AdditionalProperties == input.AdditionalProperties);
+             ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
       }
 
       /// <summary>
@@ -144,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if(this.AdditionalProperties != null)
             {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
          }

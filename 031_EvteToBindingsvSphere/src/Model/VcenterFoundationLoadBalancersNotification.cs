@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.Severity == input.Severity ||
                  (this.Severity != null &&
                  this.Severity.Equals(input.Severity))
-             ) && (this.AdditionalProperties == input.AdditionalProperties);
+             ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
       }
 
       /// <summary>
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if(this.AdditionalProperties != null)
             {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
          }

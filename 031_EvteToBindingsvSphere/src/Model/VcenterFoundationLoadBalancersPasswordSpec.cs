@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.Password == input.Password ||
                  (this.Password != null &&
                  this.Password.Equals(input.Password))
-             ) && (this.AdditionalProperties == input.AdditionalProperties);
+             ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
       }
 
       /// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if(this.AdditionalProperties != null)
             {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
          }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Size.Equals(input.Size))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,10 +187,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // unchanged.
                 if (this.Size != null)
                     hashCode = (hashCode * 59) + this.Size.GetHashCode();
-                // Uses the reference-based hash of the cached ExpandoObject, in line with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

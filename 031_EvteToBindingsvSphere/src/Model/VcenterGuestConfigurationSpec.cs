@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     LinuxConfig.Equals(input.LinuxConfig))
                 ) &&
 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>Gets the hash code.</summary>
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + LinuxConfig.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     GlobalDNSSettings.Equals(input.GlobalDNSSettings))
                 ) &&
 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>Gets the hash code.</summary>
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + GlobalDNSSettings.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

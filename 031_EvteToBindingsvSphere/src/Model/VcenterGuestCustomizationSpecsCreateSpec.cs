@@ -109,7 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each member matches when both are null, or when both are non-null and Equals agrees.
-            // AdditionalProperties uses the == operator, not Equals.
             return
                 (
                     this.Spec == input.Spec ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

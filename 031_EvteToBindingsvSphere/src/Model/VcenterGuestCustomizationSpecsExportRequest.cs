@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Format matches when both are null or when string Equals agrees, which is ordinal and
-            // case-sensitive. AdditionalProperties uses ==.
+            // case-sensitive.
             return
                 (
                     this.Format == input.Format ||
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Format.Equals(input.Format))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // With no Format and no extra fields, the hash is 41; with only Format, it is 2419
-            // plus Format's hash. Overflow wraps unchecked.
+            // Overflow wraps unchecked.
             var hashCode = 41;
                 if (this.Format != null)
                 {
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

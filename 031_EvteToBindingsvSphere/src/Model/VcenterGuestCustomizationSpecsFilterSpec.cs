@@ -93,7 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // OSType is compared with ordinal, case-sensitive string Equals, and two nulls match.
-            // AdditionalProperties uses ==.
             return
                 (
                     this.OSType == input.OSType ||
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.OSType.Equals(input.OSType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

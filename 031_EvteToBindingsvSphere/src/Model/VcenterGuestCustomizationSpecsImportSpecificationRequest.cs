@@ -126,16 +126,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two requests are equal when their CustomizationSpec strings match by ordinal
-            // comparison (two nulls count as a match) and both hold the same AdditionalProperties
-            // instance. An equal-content ExpandoObject on a different instance does not count.
             return 
             
                 (
                     this.CustomizationSpec == input.CustomizationSpec ||
                     (this.CustomizationSpec != null && this.CustomizationSpec.Equals(input.CustomizationSpec))
                 )  &&
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -155,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

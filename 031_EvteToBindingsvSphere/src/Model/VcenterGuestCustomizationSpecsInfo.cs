@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // LastModified is a DateTime, so the == test decides that field; DateTime equality
-            // compares ticks only. Spec is compared through its own Equals. AdditionalProperties
-            // must be the very same instance on both sides.
+            // compares ticks only. Spec is compared through its own Equals.
             return 
             
                 (
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Spec == input.Spec ||
                     (this.Spec != null && this.Spec.Equals(input.Spec))
                 )  &&
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Spec.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Name and Description are compared ordinally and are case-sensitive; two nulls count
-            // as a match. AdditionalProperties must be the same instance on both objects.
+            // as a match.
             return 
             
                 (
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description == input.Description ||
                     (this.Description != null && this.Description.Equals(input.Description))
                 )  &&
-                (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

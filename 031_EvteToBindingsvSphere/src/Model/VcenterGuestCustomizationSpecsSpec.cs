@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each pair counts as equal when both are null or the same reference; otherwise the
-            // left side must be non-null and its Equals must agree. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two instances that both carry unknown
-            // fields only match when they share the same object.
+            // left side must be non-null and its Equals must agree.
             return
                 (
                     this.Spec == input.Spec ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Fingerprint != null)
                     hashCode = hashCode * 59 + this.Fingerprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

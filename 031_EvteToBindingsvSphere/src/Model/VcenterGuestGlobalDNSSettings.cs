@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 || (this.DnsServers != null) 
                 && (input.DnsServers != null) 
                 && this.DnsServers.SequenceEqual(input.DnsServers)) && (
-                this.AdditionalProperties == input.AdditionalProperties));
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
         
         /// <summary>
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if ((this.AdditionalProperties != null))
                 {
-                    hashCode = ((hashCode * 59) + this.AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData));
                 }
                 return hashCode;
             }

@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A null Password equals only a null Password; AdditionalProperties compares by
-            // reference, so separately deserialized copies are unequal.
             return ((
                 (this.AutoLogonCount == input.AutoLogonCount) 
                 || this.AutoLogonCount.Equals(input.AutoLogonCount)) 
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.AutoLogon == input.AutoLogon) 
                 || this.AutoLogon.Equals(input.AutoLogon)) 
                 && (
-                this.AdditionalProperties == input.AdditionalProperties));
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
         
         /// <summary>
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = ((hashCode * 59) + this.AutoLogon.GetHashCode());
                 if ((this.AdditionalProperties != null))
                 {
-                    hashCode = ((hashCode * 59) + this.AdditionalProperties.GetHashCode());
+                    hashCode = ((hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData));
                 }
                 return hashCode;
             }

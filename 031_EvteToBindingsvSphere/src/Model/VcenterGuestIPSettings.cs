@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Ipv4.Equals(input.Ipv4))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Fields that are null leave the hash unchanged. With all three settings and the
-                // extras null, the result is 41.
+                // Fields that are null leave the hash unchanged.
                 int hashCode = 41;
                 if (this.Windows != null)
                     hashCode = (hashCode * 59) + this.Windows.GetHashCode();
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Ipv4 != null)
                     hashCode = (hashCode * 59) + this.Ipv4.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (ScriptText != null && ScriptText.Equals(input.ScriptText))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (ScriptText != null)
                     hashCode = hashCode * 59 + ScriptText.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (ProductKey != null && ProductKey.Equals(input.ProductKey))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (ProductKey != null)
                     hashCode = hashCode * 59 + ProductKey.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (SysprepXml != null && SysprepXml.Equals(input.SysprepXml))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (SysprepXml != null)
                     hashCode = hashCode * 59 + SysprepXml.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

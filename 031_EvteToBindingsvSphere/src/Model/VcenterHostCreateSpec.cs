@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Thumbprint != null)
 					hashCode = (hashCode * 59) + this.Thumbprint.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.InactiveSourceTimeout != null && this.InactiveSourceTimeout.Equals(input.InactiveSourceTimeout))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // effect.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

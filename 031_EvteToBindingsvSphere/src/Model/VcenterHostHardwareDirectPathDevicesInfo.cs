@@ -195,7 +195,7 @@ public class VcenterHostHardwareDirectPathDevicesInfo : IExtensionData, IEquatab
                 this.CurrentMode.Equals(input.CurrentMode))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -246,7 +246,7 @@ public class VcenterHostHardwareDirectPathDevicesInfo : IExtensionData, IEquatab
             if (this.AdditionalProperties != null) {
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

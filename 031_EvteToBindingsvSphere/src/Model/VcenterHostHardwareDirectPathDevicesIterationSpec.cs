@@ -99,7 +99,7 @@ public class VcenterHostHardwareDirectPathDevicesIterationSpec : IExtensionData,
                 this.Marker.Equals(input.Marker))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -118,7 +118,7 @@ public class VcenterHostHardwareDirectPathDevicesIterationSpec : IExtensionData,
                 hashCode = (hashCode * 59) + this.Marker.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -81,8 +81,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Unknown fields compare by reference, so two instances each holding extra fields are
-            // equal only when they share the same ExpandoObject.
             return 
                 (
                     this.VmClass == input.VmClass ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmClass.Equals(input.VmClass)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode  = (hashCode  * 59) + this.VmClass.GetHashCode();
                 // Reading this property here builds the cached ExpandoObject as a side effect.
                 if (AdditionalProperties != null)
-                    hashCode  = (hashCode  * 59) + AdditionalProperties.GetHashCode();
+                    hashCode  = (hashCode  * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -82,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Info compares through its own Equals; unknown fields compare only by reference, so
-            // separately read instances with extra fields are never equal.
             return 
                 (
                     this.Device == input.Device ||
@@ -96,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Info.Equals(input.Info)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Info != null)
                     hashCode  = (hashCode  * 59) + this.Info.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode  = (hashCode  * 59) + AdditionalProperties.GetHashCode();
+                    hashCode  = (hashCode  * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

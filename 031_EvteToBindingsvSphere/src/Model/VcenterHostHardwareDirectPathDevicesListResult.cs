@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Items.SequenceEqual(input.Items)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Items)
                         hashCode  = (hashCode  * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode  = (hashCode  * 59) + AdditionalProperties.GetHashCode();
+                    hashCode  = (hashCode  * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

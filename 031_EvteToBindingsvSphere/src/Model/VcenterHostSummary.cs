@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostUuid.Equals(input.HostUuid))
                 ) && 
                 (
-                Equals(this.AdditionalProperties, input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -193,11 +193,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.HostUuid.GetHashCode();
                 }
 
-                // Hashes the converted ExpandoObject, so reading it here triggers the lazy
-                // conversion.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Both strings must match ordinally and case-sensitively, and two nulls count as
-            // equal. AdditionalProperties must be the same instance.
+            // equal.
             return 
                 (
                     this.SslThumbprint == input.SslThumbprint ||
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SslCertificate.Equals(input.SslCertificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SslCertificate != null)
                     hashCode = hashCode * 59 + this.SslCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -189,8 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Strings compare ordinally and case-sensitively, and two nulls count as equal.
-            // AdminGroups must hold the same items in the same order. AdditionalProperties must be
-            // the same instance.
+            // AdminGroups must hold the same items in the same order.
             return 
                 (
                     this.PscHostname == input.PscHostname ||
@@ -234,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdminGroups.SequenceEqual(input.AdminGroups)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -268,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.AdminGroups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

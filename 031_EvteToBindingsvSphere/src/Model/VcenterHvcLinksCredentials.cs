@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The strings compare ordinally, and null equals null. Extra fields match only by
-            // reference: both null, or the same object.
+            // The strings compare ordinally, and null equals null.
             return
                 (
                     this.UserName == input.UserName ||
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Password != null && this.Password.Equals(input.Password))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,8 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // unchecked lets the multiplications wrap on overflow instead of throwing. Null fields
-            // are skipped. With both strings null and no extras, the result is 41. If only
-            // UserName is set, with hash h, the result is 41*59 + h = 2419 + h.
+            // are skipped. If only UserName is set, with hash h, the result is 41*59 + h = 2419 +
+            // h.
             unchecked
             {
                 int hashCode = 41;
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

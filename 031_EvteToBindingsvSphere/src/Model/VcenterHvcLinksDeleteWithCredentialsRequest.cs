@@ -81,14 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Credentials compare through the nested type's own Equals, and both null counts as
-            // equal. Extra fields match only by reference.
+            // equal.
             return
                 (
                     this.Credentials == input.Credentials ||
                     (this.Credentials != null && this.Credentials.Equals(input.Credentials))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -98,9 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns><see cref="Int32"/> Hash code</returns>
         public override int GetHashCode()
         {
-            // Wraps on overflow. With no credentials and no extras the result stays 41. Otherwise
-            // it adds the nested object's hash, which for a credentials wrapper is the hash of its
-            // text.
+            // Wraps on overflow. Otherwise it adds the nested object's hash, which for a
+            // credentials wrapper is the hash of its text.
             unchecked
             {
                 int hashCode = 41;
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     
                     hashCode = (hashCode * 59) + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

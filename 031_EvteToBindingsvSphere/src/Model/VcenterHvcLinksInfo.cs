@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A null status equals only a null status, and set statuses compare by enum value. The
-            // message compares through its own Equals. Extra fields match only by reference.
+            // message compares through its own Equals.
             return
                 (
                     this.ConnectionHealthStatus == input.ConnectionHealthStatus ||
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.HealthStatusMessage != null && this.HealthStatusMessage.Equals(input.HealthStatusMessage))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,14 +112,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                // No null check is needed because a null Nullable hashes to 0. A missing status,
-                // with no message and no extras, gives 41*59 = 2419.
+                // No null check is needed because a null Nullable hashes to 0.
                 hashCode = (hashCode * 59) + this.ConnectionHealthStatus.GetHashCode();
                 if (this.HealthStatusMessage != null)
                     
                     hashCode = (hashCode * 59) + this.HealthStatusMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

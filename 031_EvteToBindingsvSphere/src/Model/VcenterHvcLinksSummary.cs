@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal string comparison, where null equals null. Extra fields match only when both
-            // are null or both are the same object.
+            // Ordinal string comparison, where null equals null.
             return
                 (
                     this.Link == input.Link ||
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.DisplayName != null && this.DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,9 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns><see cref="Int32"/> Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow wraps instead of throwing. If both strings are null and there are no
-            // extras, the result is 41. Link alone, with hash h, gives 2419 + h. Adding
-            // DisplayName with hash d gives (2419 + h)*59 + d.
+            // Overflow wraps instead of throwing. Link alone, with hash h, gives 2419 + h.
+            // Adding DisplayName with hash d gives (2419 + h)*59 + d.
             unchecked
             {
                 int hashCode = 41;
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

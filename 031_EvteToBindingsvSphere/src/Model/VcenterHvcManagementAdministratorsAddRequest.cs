@@ -81,15 +81,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Names compare ordinally and case-sensitively, and null equals null. Extra fields
-            // match only by reference.
+            // Names compare ordinally and case-sensitively, and null equals null.
             return
                 (
                     this.GroupName == input.GroupName ||
                     (this.GroupName != null && this.GroupName.Equals(input.GroupName))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -99,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns><see cref="Int32"/> Hash code</returns>
         public override int GetHashCode()
         {
-            // Wraps on overflow. With a null name and no extras the result is 41. A name with hash
-            // h gives 41*59 + h = 2419 + h.
+            // Wraps on overflow. A name with hash h gives 41*59 + h = 2419 + h.
             unchecked
             {
                 int hashCode = 41;
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     
                     hashCode = (hashCode * 59) + this.GroupName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

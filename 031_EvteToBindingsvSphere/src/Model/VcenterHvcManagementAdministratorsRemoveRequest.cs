@@ -82,15 +82,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The group name compares ordinally, with null equal to null. Extra fields count as
-            // equal only when both are null or the same instance.
+            // The group name compares ordinally, with null equal to null.
             return
                 (
                     this.GroupName == input.GroupName ||
                     (this.GroupName != null && this.GroupName.Equals(input.GroupName))
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns><see cref="Int32"/> Hash code</returns>
         public override int GetHashCode()
         {
-            // Overflow wraps. A null name with no extras leaves 41. A name with hash h and no
-            // extras yields 2419 + h.
+            // Overflow wraps.
             unchecked
             {
                 int hashCode = 41;
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     
                     hashCode = (hashCode * 59) + this.GroupName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

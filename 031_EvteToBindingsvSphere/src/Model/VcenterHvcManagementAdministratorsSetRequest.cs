@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.GroupNames != null &&
                     this.GroupNames.SequenceEqual(input.GroupNames)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// Gets the hash code
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

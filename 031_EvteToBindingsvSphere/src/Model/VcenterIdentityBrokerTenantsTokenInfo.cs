@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TokenType.Equals(input.TokenType))
                 ) && 
                 (
-                Equals(this.AdditionalProperties, input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here triggers the lazy conversion.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ServerEndpoints.SequenceEqual(input.ServerEndpoints))
                 ) && 
                 (
-                Equals(this.AdditionalProperties, input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here triggers the lazy conversion.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FederationType.Equals(input.FederationType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading this property builds and caches the ExpandoObject, and its hash is a
                 // reference hash.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

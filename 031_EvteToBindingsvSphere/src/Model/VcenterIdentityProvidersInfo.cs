@@ -177,8 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Strings and nested models compare by value, and lists compare element by element in
-            // order. The final term compares AdditionalProperties by reference, so two instances
-            // that both hold extra properties are unequal unless they share the same expando.
+            // order.
             return 
                 (
                     this.Oauth2 == input.Oauth2 ||
@@ -254,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FederationType.Equals(input.FederationType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -303,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.FederationType.GetHashCode();
                     // Calling the getter here may build and cache the expando as a side effect.
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Strings compare by value. ClaimMap's pairs match only when they hold the same inner
             // dictionary instances, and AuthQueryParams' pairs match only with the same list
-            // instances. AdditionalProperties is compared by reference.
+            // instances.
             return 
                 (
                     this.PublicKeyUri == input.PublicKeyUri ||
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Issuer.Equals(input.Issuer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Issuer != null)
                     hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

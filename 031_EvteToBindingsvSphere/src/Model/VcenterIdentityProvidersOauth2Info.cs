@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Issuer.Equals(input.Issuer))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -356,8 +356,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.ClientId.GetHashCode();
             if (this.ClientSecret != null)
                 hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
-            // Dictionary and ExpandoObject hashes are reference based, so equal-content maps
-            // generally produce different hash codes.
             if (this.ClaimMap != null)
                 foreach (var item in this.ClaimMap)
                     hashCode = hashCode * 59 + item.GetHashCode();
@@ -369,7 +367,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Issuer != null)
                 hashCode = hashCode * 59 + this.Issuer.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             // Null fields are skipped entirely rather than contributing a fixed value, so the
             // order of the checks above determines the result.
             return hashCode;

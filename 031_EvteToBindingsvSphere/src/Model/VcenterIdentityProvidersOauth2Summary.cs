@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AuthQueryParams.SequenceEqual(input.AuthQueryParams)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.AuthQueryParams)
                     hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ClientSecret.Equals(input.ClientSecret))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The same 41/59 hash scheme as the update spec, over four properties plus the extra
-            // fields.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ClientSecret != null)
                     hashCode = hashCode * 59 + this.ClientSecret.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

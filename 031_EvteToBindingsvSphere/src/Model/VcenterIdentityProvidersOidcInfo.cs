@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.LogoutEndpoint.Equals(input.LogoutEndpoint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Reading AdditionalProperties here triggers its lazy build, so hashing can populate
             // the cache.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

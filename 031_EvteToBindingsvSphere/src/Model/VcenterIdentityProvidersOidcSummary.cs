@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         this.LogoutEndpoint.Equals(input.LogoutEndpoint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,10 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.LogoutEndpoint != null)
                     hashCode = hashCode * 59 + this.LogoutEndpoint.GetHashCode();
-                // AdditionalProperties is an ExpandoObject with the reference hash, so instances
-                // that carry unknown fields hash by identity.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

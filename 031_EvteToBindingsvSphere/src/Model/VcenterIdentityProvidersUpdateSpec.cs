@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FederationType.Equals(input.FederationType)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.FederationType != null)
                     hashCode = hashCode * 59 + this.FederationType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

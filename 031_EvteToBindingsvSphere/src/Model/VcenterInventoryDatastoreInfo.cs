@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Type is compared by ordinal string equality, with both-null counting as equal.
-            // AdditionalProperties is compared by reference, so two instances with the same
-            // unknown fields are equal only when both have none, which makes both sides null.
             return 
                 (
                     this.Type == input.Type ||
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,18 +149,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Accumulation starts at 41 and multiplies by 59 per non-null field. For example, a
-            // null Type with no extras hashes to 41.
+            // Accumulation starts at 41 and multiplies by 59 per non-null field.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 // Reading AdditionalProperties here builds the cached expando as a side effect.
-                // Its hash is reference-based, which is consistent with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

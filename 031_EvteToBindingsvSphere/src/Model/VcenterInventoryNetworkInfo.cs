@@ -134,8 +134,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Type is compared by ordinal string equality, where two nulls are equal.
-            // AdditionalProperties is compared by reference, so instances whose unknown fields
-            // hold the same values still differ unless both have none.
             return 
                 (
                     this.Type == input.Type ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type.Equals(input.Type))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,17 +151,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41, multiplied by 59 per non-null field. For example, Type null and no extras
-            // gives 41.
+            // Seed 41, multiplied by 59 per non-null field.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
-                // Reading AdditionalProperties creates the cached expando. Its reference-based
-                // hash matches the reference comparison in Equals.
+                // Reading AdditionalProperties creates the cached expando.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // requests with the same extra members are not equal; only when both have none (both
-            // null) does this clause pass.
             return 
                 (
                     this.LibraryItem == input.LibraryItem ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Vm.Equals(input.Vm))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // AdditionalProperties is compared by reference, so equal extra members held in
-            // separate instances make two requests unequal; two instances with none compare equal.
             return 
                 (
                     this.Cdrom == input.Cdrom ||
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Vm.Equals(input.Vm))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -172,8 +172,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // Nested objects rely on their own Equals; AdditionalProperties is compared by
-            // reference, so distinct instances carrying the same extras are unequal.
             return 
                 (
                     this.DiskSize == input.DiskSize ||
@@ -226,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ThinDiskMode.Equals(input.ThinDiskMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -293,7 +291,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					/// There are no corresponding classes in C# that produces same signature as required by AdditionalProperties member. 
 					/// With the current implementation Presence Client will always comapre AdditionalProperties for refrential equality
 					/// </summary>
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Appliance
                 if (Appliance != null)
                     hashCode = hashCode * 59 + Appliance.GetHashCode();
-                // AdditionalProperties
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					/// There are no corresponding classes in C# that produces same signature as required by AdditionalProperties member. 
 					/// With the current implementation Presence Client will always comapre AdditionalProperties for refrential equality
 					/// </summary>
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,12 +197,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Status
                 if (Status != null)
                     hashCode = hashCode * 59 + Status.GetHashCode();
-                // AdditionalProperties
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
-                // Uses the same rule as Equals for each member, so records that compare equal hash
-                // the same, provided AdditionalProperties is the same instance.
                 return hashCode;
             }
         }

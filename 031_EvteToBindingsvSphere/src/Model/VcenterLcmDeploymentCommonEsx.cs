@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           return false;
       }
       // Each member matches when both sides are null, the same reference, or equal by their own
-      // Equals. AdditionalProperties is an ExpandoObject, which compares by reference, so two
-      // instances read from identical JSON that carry unknown fields are not equal.
+      // Equals.
       return 
           (
             this.PlacementConfig == input.PlacementConfig ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
   }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           if (this.Connection != null)
               hashCode = hashCode * 59 + this.Connection.GetHashCode();
           if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
       }
   }

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       {
           return false;
       }
-      // Strings compare ordinally and with case, and null equals only null. AdditionalProperties
-      // compares by reference, so instances that carry unknown fields are equal only when both
-      // hold none or share the same object.
+      // Strings compare ordinally and with case, and null equals only null.
       return 
           (
             this.DatastoreName == input.DatastoreName ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
   }
 
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           if (this.ResourcePoolPath != null)
               hashCode = hashCode * 59 + this.ResourcePoolPath.GetHashCode();
           if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
       }
   }

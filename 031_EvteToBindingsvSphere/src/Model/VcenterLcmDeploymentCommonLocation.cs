@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           return false;
       }
       // Nested members delegate to their own Equals; an Esx that is a JSON wrapper compares by its
-      // text instead of by value. AdditionalProperties compares by reference.
+      // text instead of by value.
       return 
           (
             this.Vcenter == input.Vcenter ||
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
   }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           if (this.Esx != null)
               hashCode = hashCode * 59 + this.Esx.GetHashCode();
           if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
       }
   }

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Mode != null && this.Mode.Equals(input.Mode))
                 )
                 && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -222,10 +222,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Mode != null)
                     hashCode = hashCode * 59 + this.Mode.GetHashCode();
 
-                // Reference hash of the cached ExpandoObject, which reading AdditionalProperties
-                // creates on first use.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

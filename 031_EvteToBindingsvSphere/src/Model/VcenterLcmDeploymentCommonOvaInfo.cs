@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Location != null && this.Location.Equals(input.Location))
                 )
                 && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reads AdditionalProperties, which builds and caches the ExpandoObject as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

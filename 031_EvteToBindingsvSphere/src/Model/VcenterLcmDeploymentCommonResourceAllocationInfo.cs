@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Reservation.Equals(input.Reservation)
                 ) && 
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -129,10 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Allocate.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.Reservation.GetHashCode();
-                // Uses the reference-based hash of the cached ExpandoObject, which matches how
-                // Equals compares it.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -109,12 +109,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. A null Policy with no extras returns 41.
+                // Seed 41 and multiplier 59.
                 int hashCode = 41;
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

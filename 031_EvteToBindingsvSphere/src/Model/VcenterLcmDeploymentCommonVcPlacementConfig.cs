@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Each field is equal when both are null or when string equality holds. The extra
-            // properties take part in equality as well as the named fields.
+            // Each field is equal when both are null or when string equality holds.
             return
                 (
                     this.VmFolderPath == input.VmFolderPath ||
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )&& 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         public override int GetHashCode()
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )&& 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         public override int GetHashCode()
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.StartSwitchover.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

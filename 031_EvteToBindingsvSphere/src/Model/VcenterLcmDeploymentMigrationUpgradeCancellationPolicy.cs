@@ -120,7 +120,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicy : IExtension
                     this.SourceConnection.Equals(input.SourceConnection))
             )  && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -142,7 +142,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicy : IExtension
                     hash = hash * 59 + this.SourceConnection.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hash;
         }

@@ -95,7 +95,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy : IExtensionData
                 this.SourceVc.Equals(input.SourceVc)
             )  && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -110,7 +110,7 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy : IExtensionData
                 // always written, so false is never dropped.
                 hash = hash * 59 + this.SourceVc.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hash;
         }

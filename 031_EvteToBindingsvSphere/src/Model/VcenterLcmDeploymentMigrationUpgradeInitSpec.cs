@@ -159,7 +159,7 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
                     this.PostUpgradeConfigurationPolicy.Equals(input.PostUpgradeConfigurationPolicy))
             )  && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -194,7 +194,7 @@ public class VcenterLcmDeploymentMigrationUpgradeInitSpec : IExtensionData, IEqu
                     hash = hash * 59 + this.PostUpgradeConfigurationPolicy.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hash;
         }

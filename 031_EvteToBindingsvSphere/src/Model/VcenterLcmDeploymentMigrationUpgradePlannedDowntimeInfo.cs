@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Expected.Equals(input.Expected))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,10 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Expected != null)
                     hashCode = hashCode * 59 + this.Expected.GetHashCode();
-                // An ExpandoObject hashes by reference, which matches the reference check in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

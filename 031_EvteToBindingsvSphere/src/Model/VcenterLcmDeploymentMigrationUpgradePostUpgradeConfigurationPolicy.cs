@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Each policy matches when both are null or when its own Equals agrees. The extra
-            // properties are compared by reference.
+            // Each policy matches when both are null or when its own Equals agrees.
             return 
                 (   
                     this.DeleteVmPolicy == input.DeleteVmPolicy ||
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RenameVmPolicy.Equals(input.RenameVmPolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.RenameVmPolicy != null)
                     hashCode = hashCode * 59 + this.RenameVmPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

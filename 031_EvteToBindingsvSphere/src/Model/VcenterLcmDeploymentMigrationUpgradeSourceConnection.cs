@@ -93,14 +93,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The connection type string is compared ordinally and null-safely; the unknown-field
-            // expandos are compared by reference.
             return
             (
                 this.ConnectionType == input.ConnectionType ||
                 (this.ConnectionType != null &&
                 this.ConnectionType.Equals(input.ConnectionType))
-            ) && (object)AdditionalProperties == (object)input.AdditionalProperties;
+            ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
 
@@ -118,10 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.ConnectionType.GetHashCode();
                 }
-                // Reference hash of the expando, in step with Equals.
                 if  (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -142,9 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with extra members are unequal, because each builds its own expando. When
-            // neither has extra members, both sides are null and the term holds.
             return 
                 (
                     this.StartTime == input.StartTime ||
@@ -187,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,11 +214,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // The expando hashes by reference, so instances that Equals treats as equal
-                // through matching null or shared expandos still hash alike, but separately read
-                // copies with extra members do not.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // AdditionalProperties is compared by reference, so two instances read separately from
-            // the same JSON that carries extra members never compare equal.
             return 
                 (
                     this.Pause == input.Pause ||
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.StartSwitchover.Equals(input.StartSwitchover))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.UpgradeTo.GetHashCode();
                 hashCode = hashCode * 59 + this.StartSwitchover.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -154,7 +154,7 @@ using System = global::System;
                 if (Notifications == input.Notifications ||
                         (Notifications != null && Notifications.Equals(input.Notifications))) 
                 {
-                    if (AdditionalProperties == input.AdditionalProperties) 
+                    if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) 
                     {
                         return true;
                     }
@@ -189,7 +189,7 @@ using System = global::System;
 
                 if (AdditionalProperties != null) 
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

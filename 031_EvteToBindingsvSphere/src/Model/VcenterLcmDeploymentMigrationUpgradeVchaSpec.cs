@@ -152,7 +152,7 @@ using System = global::System;
                 if (PassiveNodeContainer == input.PassiveNodeContainer ||
                         (PassiveNodeContainer != null && PassiveNodeContainer.Equals(input.PassiveNodeContainer))) 
                 {
-                    if (AdditionalProperties == input.AdditionalProperties) 
+                    if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) 
                     {
                         return true;
                     }
@@ -186,7 +186,7 @@ using System = global::System;
 
                 if (AdditionalProperties != null) 
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

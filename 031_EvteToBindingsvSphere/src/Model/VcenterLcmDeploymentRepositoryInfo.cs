@@ -193,7 +193,7 @@ using System = global::System;
                                 (Address != null &&
                                 Address.Equals(input.Address))) 
                         {
-                            if (AdditionalProperties == input.AdditionalProperties) 
+                            if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) 
                             {
                                 return true;
                             }
@@ -236,7 +236,7 @@ using System = global::System;
 
                 if (AdditionalProperties != null) 
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

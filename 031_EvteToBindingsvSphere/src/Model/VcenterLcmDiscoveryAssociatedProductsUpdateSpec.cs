@@ -110,16 +110,14 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Both lists null counts as equal; otherwise elements must match in order, so the same
-            // deployments in a different order are unequal. AdditionalProperties is compared by
-            // reference, so two separately deserialized objects with extra JSON properties are
-            // never equal.
+            // deployments in a different order are unequal.
             return
                 (
                     Deployments == input.Deployments ||
                     Deployments != null &&
                     input.Deployments != null &&
                     Deployments.SequenceEqual(input.Deployments)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

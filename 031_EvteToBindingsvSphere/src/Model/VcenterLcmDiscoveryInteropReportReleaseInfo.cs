@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Note and Version compare with ordinal, case-sensitive string equality; null equals
-            // only null. AdditionalProperties compares by reference, so two instances carrying
-            // extra JSON properties are never equal unless they share that object.
+            // only null.
             return
                 (
                     Note == input.Note ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Version == input.Version ||
                     Version != null &&
                     Version.Equals(input.Version)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

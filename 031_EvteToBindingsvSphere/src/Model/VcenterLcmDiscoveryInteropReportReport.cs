@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // DateCreated uses DateTime equality, which compares ticks and ignores Kind. Products
-            // must match element by element in order. AdditionalProperties is compared by
-            // reference, so reports with extra JSON fields are never equal to separately built
-            // ones.
+            // must match element by element in order.
             return
                 (
                     DateCreated == input.DateCreated ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Summary == input.Summary ||
                     Summary != null &&
                     Summary.Equals(input.Summary)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

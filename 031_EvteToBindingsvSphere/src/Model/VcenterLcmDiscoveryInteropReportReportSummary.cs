@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				)
 				 &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -120,15 +120,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Wraps on overflow; for counts 2 and 3 with no extra fields the result is (41 *
-				// 59 + hash(2)) * 59 + hash(3).
 				int hashCode = 41;
 					hashCode = hashCode * 59 + this.IncompatibleCount.GetHashCode();
 					hashCode = hashCode * 59 + this.CompatibleCount.GetHashCode();
-				// Hashes the ExpandoObject reference, consistent with the reference comparison in
-				// Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Additional properties are compared by reference, so two separately deserialized
-			// results with the same extra fields are not equal.
 			return 
 			(
 				this.CsvReport == input.CsvReport || (this.CsvReport != null && this.CsvReport.Equals(input.CsvReport))
@@ -89,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.Report == input.Report || (this.Report != null && this.Report.Equals(input.Report))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Report != null)
 					hashCode = hashCode * 59 + this.Report.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -73,14 +73,12 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Additional properties are compared by reference, so equal extra fields from separate
-			// deserializations make the specs unequal.
 			return 
 			(
 				this.TargetVersion == input.TargetVersion || (this.TargetVersion != null && this.TargetVersion.Equals(input.TargetVersion))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -88,13 +86,12 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked
 			{
-				// For example, with TargetVersion null and no extras the hash is the seed 41.
 				int hashCode = 41;
 
 				if (this.TargetVersion != null)
 					hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

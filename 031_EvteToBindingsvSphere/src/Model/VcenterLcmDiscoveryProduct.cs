@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				this.TargetVersion == input.TargetVersion || (this.TargetVersion != null && this.TargetVersion.Equals(input.TargetVersion))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.TargetVersion != null)
 					hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -101,7 +101,7 @@ public virtual string Name { get; set; }
                     this.Name == input.Name ||
                     (this.Name != null &&
                     this.Name.Equals(input.Name))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -119,7 +119,7 @@ public virtual string Name { get; set; }
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
                         if (this.AdditionalProperties != null)
                         {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -82,7 +82,7 @@ public virtual byte[] Data { get; set; }
                     this.Data == input.Data ||
                     (this.Data != null &&
                     this.Data.Equals(input.Data))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ public virtual byte[] Data { get; set; }
                 hashCode = hashCode * 59 + this.Data.GetHashCode();
                         if (this.AdditionalProperties != null)
                         {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Id.Equals(input.Id))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // AdditionalProperites is CGed. Doensn't need full compare.
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -142,10 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = hashCode * 59 + this.Time.GetHashCode();
 				if (this.Id != null)
 					hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // The ExpandoObject hash is reference based, in line with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
 			}
 		}

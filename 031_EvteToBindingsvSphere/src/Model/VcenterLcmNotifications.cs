@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Warnings.SequenceEqual(input.Warnings)
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // AdditionalProperites is CGed. Doensn't need full compare.
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Warnings)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
 			}
 		}

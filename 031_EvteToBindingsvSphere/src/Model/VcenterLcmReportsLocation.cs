@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.DownloadFileToken.Equals(input.DownloadFileToken))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // AdditionalProperites is CGed. Doensn't need full compare.
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.Uri.GetHashCode();
 				if (this.DownloadFileToken != null)
 					hashCode = hashCode * 59 + this.DownloadFileToken.GetHashCode();
-                // Reference-based hash that matches the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
 			}
 		}

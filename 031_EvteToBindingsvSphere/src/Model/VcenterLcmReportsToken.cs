@@ -60,8 +60,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null)
 				return false;
 
-			// AdditionalProperties is compared by reference, so two tokens with equal extra
-			// members are still unequal unless both have none.
 			return 
 				(
 					this.Expiry == input.Expiry ||
@@ -72,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					(this.Token != null && this.Token.Equals(input.Token))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -87,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 				if (this.Token != null)
 					result = result * 59 + this.Token.GetHashCode();
 				if (this.AdditionalProperties != null)   
-					result = result * 59 + this.AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return result;
 			}		
 		}

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					(this.QuickPatch != null && this.QuickPatch.Equals(input.QuickPatch))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					result = result * 59 + this.Description.GetHashCode();
 				result = result * 59 + this.QuickPatch.GetHashCode();
 				if (this.AdditionalProperties != null)   
-					result = result * 59 + this.AdditionalProperties.GetHashCode();
+					result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return result;
 			}		
 		}

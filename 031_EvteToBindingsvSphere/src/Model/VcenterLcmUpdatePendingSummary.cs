@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    (this.AdditionalProperties.Equals(input.AdditionalProperties)))
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)))
                 );
         }
 
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // extension data is present.
                 if(this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

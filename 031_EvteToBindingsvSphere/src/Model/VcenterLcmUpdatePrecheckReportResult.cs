@@ -99,9 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value, but Report and AdditionalProperties fall back to their own
-            // Equals; an ExpandoObject compares by reference, so two instances read from the same
-            // JSON with extra fields are not equal.
             return
                 (
                   this.CsvReport == input.CsvReport ||
@@ -118,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -138,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Report != null)
                     hashCode = (hashCode * 59) + this.Report.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

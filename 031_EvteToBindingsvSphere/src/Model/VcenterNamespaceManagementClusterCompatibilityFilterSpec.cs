@@ -100,9 +100,6 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpec : IExtensi
         if (input == null)
             return false;
         
-        // Each field matches when both are null or both hold equal values; extension data is
-        // compared by reference, so two specs with the same unknown fields but separate objects
-        // are not equal.
         return 
                 (
                     this.NetworkProvider == input.NetworkProvider ||
@@ -117,7 +114,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpec : IExtensi
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -138,7 +135,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpec : IExtensi
             // Needs no null check because a Nullable with no value hashes to zero.
             hashCode = hashCode * 59 + this.Compatible.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -116,7 +116,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 : IExten
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -129,15 +129,13 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2 : IExten
     {
         unchecked // Overflow is fine, just wrap
         {
-            // Hash steps follow the Equals order, starting at 41 and multiplying by 59; a null
-            // string or a null extension object is skipped.
             int hashCode = 41;
             if (this.NetworkProvider != null)
                 hashCode = hashCode * 59 + this.NetworkProvider.GetHashCode();
             // An empty Nullable gives zero here, so no null check is needed.
             hashCode = hashCode * 59 + this.Compatible.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Zone, Compatible, ClusterSummaries and AdditionalProperties must all match;
-            // reference equality covers the case where both are null.
             return 
                 (           
                     this.Zone == input.Zone ||                                     
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (           
                     this.AdditionalProperties == input.AdditionalProperties ||                                     
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     
                 );
         }
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // All six members plus AdditionalProperties must match; the CIDR and VM info members
-            // compare through their own Equals.
             return 
                 (           
                     this.NumSupportedPods == input.NumSupportedPods ||                      
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (           
                     this.AdditionalProperties == input.AdditionalProperties ||                                     
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     
                 );
         }
@@ -197,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

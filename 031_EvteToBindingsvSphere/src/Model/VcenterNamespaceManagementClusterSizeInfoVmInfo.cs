@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The four long fields are compared by value. AdditionalProperties is compared by
-            // reference, so two separately deserialized objects with the same unknown fields are
-            // unequal unless both have none, in which case both sides are null.
+            // The four long fields are compared by value.
             return 
                 ( 
                     this.CoresPerSocket == input.CoresPerSocket ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Count.Equals(input.Count)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,11 +163,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Memory.GetHashCode();
                 hashCode = (hashCode * 59) + this.Capacity.GetHashCode();
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // A null AdditionalProperties adds nothing to the hash. When it is present, its
-                // reference-based hash is folded in, which matches the reference comparison in
-                // Equals.
+                // A null AdditionalProperties adds nothing to the hash.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

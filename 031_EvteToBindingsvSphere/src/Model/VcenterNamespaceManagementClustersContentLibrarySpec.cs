@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ResourceNamingStrategy != null && this.ResourceNamingStrategy.Equals(input.ResourceNamingStrategy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ResourceNamingStrategy != null)
                     hashCode = hashCode * 59 + this.ResourceNamingStrategy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -329,8 +329,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // when this side is non-null and equal by value. Lists compare element by element and
             // in order, so the same servers in a different order are not equal. A null list and an
             // empty list are not equal. The terms short-circuit in declaration order, so the first
-            // differing member ends the check. AdditionalProperties is the last term and is
-            // compared with == on the expando objects.
+            // differing member ends the check.
             return
                 (
                     this.MasterStoragePolicy == input.MasterStoragePolicy ||
@@ -466,7 +465,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -548,7 +547,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.MasterDNSNames)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

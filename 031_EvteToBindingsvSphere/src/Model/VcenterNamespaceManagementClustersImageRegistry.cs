@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Port and Hostname compare by value, and two nulls count as equal. The
-            // AdditionalProperties clause repeats the same reference test on both sides of the
-            // "||", so it is true only when both sides are null or are the same object.
+            // Port and Hostname compare by value, and two nulls count as equal.
             return
                 (
                     this.Port == input.Port ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Hostname != null)
                     hashCode = (hashCode * 59) + this.Hostname.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -717,7 +717,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             &&
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -907,7 +907,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // calls.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

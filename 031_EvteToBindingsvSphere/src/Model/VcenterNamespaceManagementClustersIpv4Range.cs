@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             (this.AddressCount.Equals(input.AddressCount))
         ) && 
         (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -170,11 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model
       }
 
       hashCode = hashCode * 59 + this.AddressCount.GetHashCode();
-      // ExpandoObject uses the default reference hash here, which is consistent with the reference
-      // comparison in Equals.
       if (this.AdditionalProperties != null)
       {
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

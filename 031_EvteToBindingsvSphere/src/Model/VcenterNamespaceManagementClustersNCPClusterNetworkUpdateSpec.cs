@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DefaultIngressTlsCertificate.Equals(input.DefaultIngressTlsCertificate))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DefaultIngressTlsCertificate != null)
                     hashCode = hashCode * 59 + this.DefaultIngressTlsCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

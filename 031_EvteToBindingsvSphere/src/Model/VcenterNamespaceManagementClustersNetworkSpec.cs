@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AddressRange.Equals(input.AddressRange))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.AddressRange != null)
                     hashCode = hashCode * 59 + this.AddressRange.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

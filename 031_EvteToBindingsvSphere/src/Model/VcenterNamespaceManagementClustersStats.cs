@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Extra properties are compared by reference, not by content. Two separately
-            // deserialized objects that carry extra keys are therefore never equal, even when
-            // their numbers match.
+            // Two separately deserialized objects that carry extra keys are therefore never
+            // equal, even when their numbers match.
             return 
                 (
                     this.CpuCapacity == input.CpuCapacity ||
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.StorageCapacity.Equals(input.StorageCapacity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,12 +179,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.MemoryCapacity.GetHashCode();
                 hashCode = hashCode * 59 + this.MemoryUsed.GetHashCode();
                 hashCode = hashCode * 59 + this.StorageCapacity.GetHashCode();
-                // When there are no extra properties, the step is skipped instead of adding a
-                // constant. This keeps the hash consistent with Equals, which treats two null
-                // references as equal.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

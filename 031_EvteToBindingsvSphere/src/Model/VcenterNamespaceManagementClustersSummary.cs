@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementClustersSummary input) {
             if (input == null)
                 return false;
-            // Each member matches when both are null or both are equal. AdditionalProperties is an
-            // ExpandoObject, which does not override Equals, so two instances with extra JSON
-            // members compare equal only when they share the same cached instance.
+            // Each member matches when both are null or both are equal.
             return 
                 (
                     Cluster == input.Cluster ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Stats != null)
                     hashCode = hashCode * 59 + Stats.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

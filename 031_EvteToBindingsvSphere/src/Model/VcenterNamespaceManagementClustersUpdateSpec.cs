@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.MasterDNSSearchDomains.SequenceEqual(input.MasterDNSSearchDomains)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -548,7 +548,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the ExpandoObject on first
                 // use, so hashing changes the cached state of an instance that had unknown fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          )
          &&  
          (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
          );
       }
 
@@ -109,15 +109,14 @@ namespace EvteTo.Bindings.vSphere.Model {
          // Arithmetic here wraps on overflow instead of throwing.
          unchecked
          {
-            // Seed 41 and multiplier 59. With the list set and no extras, the result is 41*59 plus
-            // the list's hash.
+            // Seed 41 and multiplier 59.
             int hashCode = 41;
             if (this.DefaultPrivateCidrs != null) {
                foreach (var item in this.DefaultPrivateCidrs)
                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
          }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.VpcConnectivityProfileInfo.Equals(input.VpcConnectivityProfileInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,10 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VpcConnectivityProfileInfo != null)
                     hash = hash * 59 + this.VpcConnectivityProfileInfo.GetHashCode();
-                // AdditionalProperties also gives a reference hash, and reading it here fills the
-                // lazy cache.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.VpcConfig.Equals(input.VpcConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts at 41 and folds as hash * 59 + x. With VpcConfig null and no unknown
-            // fields, it stays 41.
+            // The hash starts at 41 and folds as hash * 59 + x.
             unchecked // Overflow is fine, just wrap
             {
                 int hash = 41;
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.VpcConfig != null)
                     hash = hash * 59 + this.VpcConfig.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

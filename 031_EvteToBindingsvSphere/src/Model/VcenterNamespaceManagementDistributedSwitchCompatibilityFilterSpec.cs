@@ -60,8 +60,6 @@ namespace EvteTo.Bindings.vSphere.Model
             { 
                 return false; 
             }
-            // AdditionalProperties are compared by reference, so two instances holding the same
-            // unknown members are equal only when both are null.
             return 
                 (
                     this.NetworkProvider ==
@@ -78,9 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                  && 
                 (
-                    this.AdditionalProperties ==
-
-                    input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -98,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

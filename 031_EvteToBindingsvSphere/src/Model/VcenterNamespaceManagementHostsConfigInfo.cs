@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties             
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)             
                 );  
         }
 
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
           
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

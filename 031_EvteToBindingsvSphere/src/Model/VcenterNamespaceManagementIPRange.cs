@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Address != null && Address.Equals(input.Address))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,11 +130,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + Address.GetHashCode();
                 }
 
-                // Uses the reference hash of the cached ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Policy != null && Policy.Equals(input.Policy))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,11 +179,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + Policy.GetHashCode();
                 }
 
-                // This hash comes from the reference, so it only agrees with Equals because Equals
-                // also compares by reference.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

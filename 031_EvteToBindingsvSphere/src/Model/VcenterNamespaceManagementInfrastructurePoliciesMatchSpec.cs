@@ -79,9 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Match is compared element by element in order, so the same conditions in a different
-            // order are unequal; AdditionalProperties is compared by reference, so two specs that
-            // both carry unknown JSON fields are equal only if they share one ExpandoObject.
             return (this.Match == input.Match ||
                 this.Match != null &&
                 input.Match != null &&
@@ -92,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Op == input.Op ||
                 (this.Op != null &&
                 this.Op.Equals(input.Op))) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
         /// Hashes Match by list reference while Equals compares its contents, so two equal specs
@@ -113,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Op.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -88,9 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Match uses MatchSpec.Equals, so the nested list order and the reference rule for
-            // AdditionalProperties apply here too; string members compare ordinally and
-            // case-sensitively.
             return (this.ComputePolicyId == input.ComputePolicyId ||
                 (this.ComputePolicyId != null &&
                 this.ComputePolicyId.Equals(input.ComputePolicyId))) && 
@@ -103,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.EnforcementMode == input.EnforcementMode ||
                 (this.EnforcementMode != null &&
                 this.EnforcementMode.Equals(input.EnforcementMode))) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
         /// Seed 41 and multiplier 59 mix members in a fixed order; unchecked lets the product wrap
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.EnforcementMode.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

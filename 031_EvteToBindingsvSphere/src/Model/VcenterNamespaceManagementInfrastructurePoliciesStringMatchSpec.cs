@@ -67,14 +67,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Both strings compare ordinally and case-sensitively; a null member equals only null.
-            // AdditionalProperties is compared by reference.
             return (this.Op == input.Op ||
                 (this.Op != null &&
                 this.Op.Equals(input.Op))) && 
                 (this.Value == input.Value ||
                 (this.Value != null &&
                 this.Value.Equals(input.Value))) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
         /// Seed 41, multiplier 59; null members are skipped, so Op null with Value "x" hashes as
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Value.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

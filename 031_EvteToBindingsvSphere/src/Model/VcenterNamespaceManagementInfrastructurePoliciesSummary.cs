@@ -100,9 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings are compared by value and a null equals only a null, but
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with unknown fields are not equal.
             return 
                 (
                     this.EnforcementMode == input.EnforcementMode ||
@@ -130,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,10 +150,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
-                // The ExpandoObject gives a reference-based hash, so it differs between objects
-                // carrying the same unknown fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -92,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Labels match only when both lists are non-null with equal elements in the same
-            // order; one null and one empty list are not equal. AdditionalProperties is compared
-            // by reference.
+            // order; one null and one empty list are not equal.
             return 
                 (
                     this.Guest == input.Guest ||
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Labels.SequenceEqual(input.Labels)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Labels)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -102,10 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
 
-            // AdditionalProperties is compared by reference. Two instances that both carry unknown
-            // fields are therefore unequal even when those fields match, unless the same
-            // ExpandoObject is shared. Two instances with no unknown fields compare equal on that
-            // term.
             return 
                 (
                     this.Prefix == input.Prefix ||
@@ -117,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -130,16 +126,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                    // Prefix is a long and never null, so it always contributes. For example,
-                    // Prefix 24 with a null Address and no extras gives 41*59 + 24.GetHashCode() =
-                    // 2419 + 24 = 2443.
+                    // Prefix is a long and never null, so it always contributes.
                     hashCode = (hashCode * 59) + this.Prefix.GetHashCode();
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
 
-            // Id uses ordinal string equality. AdditionalProperties is a reference comparison, so
-            // instances holding separately parsed extra fields never compare equal.
+            // Id uses ordinal string equality.
             return 
                 (
                     this.Id == input.Id ||
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Id.Equals(input.Id))
                 ) && 
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -116,13 +115,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null Id is skipped. An instance with a null Id and no extras hashes to the
-                // seed 41.
+                // A null Id is skipped.
                 if (this.Id != null)
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
-                // Touching AdditionalProperties here can convert and cache the extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

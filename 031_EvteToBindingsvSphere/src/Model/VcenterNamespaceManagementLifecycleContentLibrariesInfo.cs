@@ -109,7 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Messages compares element by element in order, using each message's Equals. A null
             // list equals only another null list. Library uses the spec's value equality.
-            // AdditionalProperties compares by reference only.
             return 
                 (
                     this.Messages == input.Messages ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Libraries compare element by element through each summary's Equals, with two nulls
-            // counting as equal; AdditionalProperties compare by reference, so two separately
-            // deserialized results that carry unknown members are never equal.
             return 
                 (
                     Libraries == input.Libraries ||
@@ -102,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Libraries.SequenceEqual(input.Libraries)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
                 
         }
@@ -117,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -101,9 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Severity is compared by string value and Message through its own Equals, with null
-            // equal to null; AdditionalProperties compare by reference, so messages that carry
-            // unknown members only equal themselves.
             return 
                 (
                     Severity == input.Severity ||
@@ -116,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Message.Equals(input.Message)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
                 
         }
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

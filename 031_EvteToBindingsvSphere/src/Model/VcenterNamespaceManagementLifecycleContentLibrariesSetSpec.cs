@@ -106,9 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Library compares by ordinal string value, so identifiers that differ only in case
-            // are unequal; AdditionalProperties use reference equality, so a spec with unknown
-            // members equals only itself.
             return 
                 (
                     Library == input.Library ||
@@ -116,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Library.Equals(input.Library)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
                 
         }
@@ -132,9 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                // The ExpandoObject hash is by reference, consistent with the reference comparison
-                // in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Properties are compared by value, with two nulls counting as equal.
-            // AdditionalProperties is compared by reference, so two instances holding identical
-            // unknown members differ unless they share one object.
             return 
                 (
                     this.Status == input.Status ||
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Library != null)
                     hashCode = hashCode * 59 + this.Library.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,8 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Properties are compared by value, with two nulls counting as equal.
-            // AdditionalProperties is compared by reference, so separately deserialized instances
-            // with identical extra members are unequal.
             return 
                 (
                     this.CloudName == input.CloudName ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Fields match when both null, same reference, or equal by value. Since
-            // AdditionalProperties compares by reference, two infos that each read unknown fields
-            // are never equal.
+            // Fields match when both null, same reference, or equal by value.
             return 
                 (
                     this.CloudName == input.CloudName ||
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }       
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

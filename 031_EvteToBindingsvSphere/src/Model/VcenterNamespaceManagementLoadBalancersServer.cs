@@ -77,14 +77,13 @@ namespace EvteTo.Bindings.vSphere.Model
                      Host.Equals(input.Host))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         public override int GetHashCode()
         {
-            // Example with Host null and no extras: 41 * 59 + Port.GetHashCode(); for port 443
-            // that is 2419 + 443 = 2862.
+            // 41 * 59 + Port.GetHashCode(); for port 443 that is 2419 + 443 = 2862.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Host != null)
                     hashCode = hashCode * 59 + Host.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Id and Provider are compared ordinally. AdditionalProperties uses reference
-            // equality, so specs deserialized separately with extra fields never compare equal.
+            // Id and Provider are compared ordinally.
             return 
                 (
                     this.Id == input.Id ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IncludeVRF.Equals(input.IncludeVRF))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         } 
 
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.IncludeVRF.GetHashCode();
                 // Left out of the hash when null, matching Equals, where two nulls count as equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

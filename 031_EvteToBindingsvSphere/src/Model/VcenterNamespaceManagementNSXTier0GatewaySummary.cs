@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Tier0Gateway.Equals(input.Tier0Gateway))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         } 
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Hash of the cached object, consistent with the reference equality used in
                 // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Strings compare by ordinal value, with both-null counting as equal. AdditionalProperties
-      // compares by reference, so two instances with extra members parsed separately are never
-      // equal.
+      // Strings compare by ordinal value, with both-null counting as equal.
       return 
           (
             this.CreateResourceQuotaType == input.CreateResourceQuotaType ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             this.UpdateResourceQuotaType.Equals(input.UpdateResourceQuotaType))
           ) &&
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

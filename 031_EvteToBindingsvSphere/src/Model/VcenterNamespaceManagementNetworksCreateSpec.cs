@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // The nested specs compare through their own Equals. AdditionalProperties uses reference
-      // equality, so objects carrying extension members equal each other only when they share the
-      // same instance.
+      // The nested specs compare through their own Equals.
       return 
           (
             this.Network == input.Network ||
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
             this.NetworkProvider.Equals(input.NetworkProvider))
           ) &&
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Haproxy.Equals(input.Haproxy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         ///<summary>
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Haproxy != null)
                     hashCode = hashCode * 59 + this.Haproxy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -109,13 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Extra members are compared by reference, so two separately deserialized instances
-            // with identical unknown members are not equal; they are equal only when both have
-            // none, since both expandos are then null.
             return
                 (this.DvpgNetwork == input.DvpgNetwork || (this.DvpgNetwork != null && this.DvpgNetwork.Equals(input.DvpgNetwork))) && 
                 (this.NetworkType == input.NetworkType || (this.NetworkType != null && this.NetworkType.Equals(input.NetworkType))) && 
-                (this.AdditionalProperties == input.AdditionalProperties); // AdditionalProperties (System.Dynamic.ExpandoObject)
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)); // AdditionalProperties (System.Dynamic.ExpandoObject)
         }
 
         /// <summary>
@@ -141,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // and its hash is reference-based like the comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode(); 
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
             }
             return hashCode;
         }

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Personas != null &&
                     this.Personas.SequenceEqual(input.Personas))) && 
                 (this.Network == input.Network || (this.Network != null && this.Network.Equals(input.Network))) && 
-                (this.AdditionalProperties == input.AdditionalProperties); // AdditionalProperties (System.Dynamic.ExpandoObject)
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)); // AdditionalProperties (System.Dynamic.ExpandoObject)
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading AdditionalProperties builds and caches the expando as a side effect.
             if (this.AdditionalProperties != null)
             {
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode(); 
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
             }
             return hashCode;
         }

@@ -118,14 +118,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Each service is compared through its own Equals, and a null service equals only
-            // another null; extra members are compared by reference, so separately deserialized
-            // copies with unknown members are never equal.
             return
                 (this.Ntp == input.Ntp || (this.Ntp != null && this.Ntp.Equals(input.Ntp))) && 
                 (this.Syslog == input.Syslog || (this.Syslog != null && this.Syslog.Equals(input.Syslog))) && 
                 (this.Dns == input.Dns || (this.Dns != null && this.Dns.Equals(input.Dns))) && 
-                (this.AdditionalProperties == input.AdditionalProperties); // AdditionalProperties (System.Dynamic.ExpandoObject)
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)); // AdditionalProperties (System.Dynamic.ExpandoObject)
         }
 
         /// <summary>
@@ -156,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // reference-based hash matches the reference comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode(); 
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
             }
             return hashCode;
         }

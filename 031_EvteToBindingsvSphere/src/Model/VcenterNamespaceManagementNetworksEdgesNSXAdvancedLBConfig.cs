@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field counts as equal when both are null or the same reference, or when the
-            // left side's Equals says so. Strings compare by ordinal value. AdditionalProperties
-            // is an ExpandoObject, which compares by reference, so two instances that both carry
-            // extension data are never equal.
+            // left side's Equals says so. Strings compare by ordinal value.
             return 
                 (
                     this.CloudName == input.CloudName ||
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -200,10 +198,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Server.GetHashCode();
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
-                // This hashes the ExpandoObject's identity and not its contents, which matches the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

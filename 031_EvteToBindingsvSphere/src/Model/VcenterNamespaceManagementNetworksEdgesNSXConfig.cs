@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The lists are compared element by element in order, so the same ranges in a
-            // different order are unequal. An empty list differs from a null one. The other fields
-            // follow the null-or-Equals pattern, and AdditionalProperties compares by reference.
+            // different order are unequal. An empty list differs from a null one.
             return 
                 (
                     this.EgressIPRanges == input.EgressIPRanges ||
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -200,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.T0Gateway != null)
                     hashCode = hashCode * 59 + this.T0Gateway.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

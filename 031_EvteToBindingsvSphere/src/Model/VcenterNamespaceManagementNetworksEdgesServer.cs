@@ -107,9 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with equal port and
-            // host but separately read extra fields are unequal, while two with no extra fields
-            // (both null) are equal.
             return
                 (
                     this.Port == input.Port ||
@@ -120,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Host != null && this.Host.Equals(input.Host))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Host.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

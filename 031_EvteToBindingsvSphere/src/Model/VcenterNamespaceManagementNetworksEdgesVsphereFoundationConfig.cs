@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Interfaces must hold equal items in the same order; a null list equals only another
-            // null list, not an empty one. Extra fields are compared by reference.
+            // null list, not an empty one.
             return
                 (
                     this.Interfaces == input.Interfaces ||
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.DeploymentTarget != null && this.DeploymentTarget.Equals(input.DeploymentTarget))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.DeploymentTarget.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

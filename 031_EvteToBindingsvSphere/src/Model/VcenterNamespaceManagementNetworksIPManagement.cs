@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.GatewayAddress.Equals(input.GatewayAddress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,10 +135,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hash = hash * 59 + this.DhcpEnabled.GetHashCode();
                 if (this.GatewayAddress != null)
                     hash = hash * 59 + this.GatewayAddress.GetHashCode();
-                // This hashes the dynamic object by reference, so it varies between instances that
-                // carry the same extra fields.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hash = hash * 59 + this.Address.GetHashCode();
                 // The dynamic object hashes by reference, so this part differs between instances.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Compatible.Equals(input.Compatible))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // adds a term, unlike the skipped null Cluster.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Name.Equals(input.Name))
       ) && 
       (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = (hashCode * 59) + this.Name.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

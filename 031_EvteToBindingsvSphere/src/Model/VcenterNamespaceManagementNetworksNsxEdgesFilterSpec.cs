@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Compatible.Equals(input.Compatible))
       ) && 
       (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         // An unset Compatible adds 0, the same value that false hashes to.
         hashCode = (hashCode * 59) + this.Compatible.GetHashCode();
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Cidrs.SequenceEqual(input.Cidrs)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Cidrs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

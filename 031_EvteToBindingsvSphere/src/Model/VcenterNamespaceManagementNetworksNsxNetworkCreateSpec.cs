@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SubnetPrefixLength.Equals(input.SubnetPrefixLength))
                 ) && 
                 (//Extension Data Properties
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -212,10 +212,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					hashCode = (hashCode * 59) + this.SubnetPrefixLength.GetHashCode();
-					// The extension object is hashed by reference, consistent with the reference
-					// comparison in Equals.
 					if (this.AdditionalProperties != null) {
-						hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+						hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 					}
                 return hashCode;
             }

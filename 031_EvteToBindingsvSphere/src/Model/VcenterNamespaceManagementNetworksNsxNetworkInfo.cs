@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SubnetPrefixLength.Equals(input.SubnetPrefixLength))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SubnetPrefixLength.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

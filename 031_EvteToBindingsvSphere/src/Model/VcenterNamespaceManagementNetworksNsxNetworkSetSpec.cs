@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NamespaceNetworkCidrs.SequenceEqual(input.NamespaceNetworkCidrs)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.NamespaceNetworkCidrs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.EdgeClusterName != null &&
                 this.EdgeClusterName.Equals(input.EdgeClusterName))
             )
-            && (this.AdditionalProperties == input.AdditionalProperties);
+            && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -118,10 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
                 if (this.EdgeClusterName != null)
                     hashCode = hashCode * 59 + this.EdgeClusterName.GetHashCode();
-                // Uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

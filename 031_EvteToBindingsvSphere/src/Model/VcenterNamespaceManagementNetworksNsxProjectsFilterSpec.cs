@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Compatible != null &&
                 this.Compatible.Equals(input.Compatible))
             )
-            && (this.AdditionalProperties == input.AdditionalProperties);
+            && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Compatible the result is 41 * 59 + 0 = 2419.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -180,8 +180,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // List members compare element by element in order, and two null lists count as equal.
-            // AdditionalProperties compares by reference, so two models carrying unknown fields
-            // built from separate JSON are never equal.
             return (
                 (
                     this.ExternalIPv4Blocks == input.ExternalIPv4Blocks ||
@@ -232,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     System.Linq.Enumerable.SequenceEqual(this.EdgeClusters, input.EdgeClusters)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             );
         }
@@ -275,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.EdgeClusters.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Projects compare element by element through each item's Equals, and two null lists
-            // count as equal. AdditionalProperties compares by reference.
+            // count as equal.
             return (
                 (
                     this.Projects == input.Projects ||
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     System.Linq.Enumerable.SequenceEqual(this.Projects, input.Projects)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             );
         }
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Projects.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // DefaultProfile is a non-nullable bool, so it always contributes.
                 hashCode = hashCode * 59 + this.DefaultProfile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

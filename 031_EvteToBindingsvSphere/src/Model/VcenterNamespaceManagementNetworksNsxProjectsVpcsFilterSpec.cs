@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Compatible != null && this.Compatible.Equals(input.Compatible))
               ) &&
               (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // false only through the earlier terms.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

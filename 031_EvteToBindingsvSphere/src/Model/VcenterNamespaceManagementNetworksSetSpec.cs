@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NetworkProvider == input.NetworkProvider ||
                     (this.NetworkProvider != null && this.NetworkProvider.Equals(input.NetworkProvider))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,10 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.NsxNetwork.GetHashCode();
                 if (this.NetworkProvider != null)
                     hashCode = hashCode * 59 + this.NetworkProvider.GetHashCode();
-                // Uses the ExpandoObject reference hash, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

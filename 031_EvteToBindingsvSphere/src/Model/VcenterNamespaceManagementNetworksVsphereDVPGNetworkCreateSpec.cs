@@ -134,7 +134,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
           this.IpAssignmentMode.Equals(input.IpAssignmentMode))
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -162,7 +162,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         if (this.IpAssignmentMode != null)
           hashCode = hashCode * 59 + this.IpAssignmentMode.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }
@@ -421,7 +421,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
           this.IpAssignmentMode.Equals(input.IpAssignmentMode))
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -449,7 +449,7 @@ private System.Dynamic.ExpandoObject _jsonExtensionExpandoObject;
         if (this.IpAssignmentMode != null)
           hashCode = hashCode * 59 + this.IpAssignmentMode.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

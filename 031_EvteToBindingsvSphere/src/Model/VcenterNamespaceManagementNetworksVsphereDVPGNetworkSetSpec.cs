@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Each property matches when both sides are null or when the values are equal.
             // AddressRanges is compared element by element in order, so the same ranges in a
-            // different order are unequal. AdditionalProperties is compared by reference only, so
-            // two instances with matching unknown members are unequal unless both have none.
+            // different order are unequal.
             return 
                 (
                     this.AddressRanges == input.AddressRanges ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Gateway.Equals(input.Gateway))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Gateway != null)
                     hashCode = hashCode * 59 + this.Gateway.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

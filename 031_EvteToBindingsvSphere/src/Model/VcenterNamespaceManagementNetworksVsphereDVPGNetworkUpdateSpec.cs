@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Each property matches when both sides are null or when the values are equal.
             // AddressRanges is compared element by element in order. Mode is part of equality
-            // here, unlike in the set spec. AdditionalProperties is compared by reference only.
+            // here, unlike in the set spec.
             return 
                 (
                     this.AddressRanges == input.AddressRanges ||
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Mode.Equals(input.Mode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Mode != null)
                     hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.HttpsProxyConfig.Equals(input.HttpsProxyConfig))
                  ) && 
                  (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
          }
 
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  // effect.
                  if (this.AdditionalProperties != null)
                  {
-                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                  }
                  return hashCode;
              }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.State.Equals(input.State))
                  ) && 
                  (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
          }
 
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  // Reading AdditionalProperties builds and caches the expando as a side effect.
                  if (this.AdditionalProperties != null)
                  {
-                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                     hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                  }
                  return hashCode;
              }

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(this.Cluster != null && this.Cluster.Equals(input.Cluster))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Cluster != null)
 					hashCode = hashCode * 59 + this.Cluster.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

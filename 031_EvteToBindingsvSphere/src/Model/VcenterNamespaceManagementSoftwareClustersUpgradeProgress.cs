@@ -103,15 +103,13 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Completed.Equals(input.Completed)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         public override int GetHashCode()
         {
-            // Wrapping on overflow is intended. For example, with a null Message and no extension
-            // data, the hash is (41*59 + Total.GetHashCode())*59 + Completed.GetHashCode(), taken
-            // modulo 2^32.
+            // Wrapping on overflow is intended.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -124,9 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                
                  if (this.AdditionalProperties != null)
                 {
-                    // Uses the reference hash of the cached expando, which is consistent with the
-                    // reference comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

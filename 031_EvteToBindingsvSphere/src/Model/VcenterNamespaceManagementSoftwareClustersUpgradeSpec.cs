@@ -77,8 +77,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Extra properties compare by reference, so two specs parsed separately with the same
-            // unknown fields are not equal.
             return
                 (
                     this.DesiredVersion == input.DesiredVersion ||
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IgnorePrecheckWarnings.Equals(input.IgnorePrecheckWarnings))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                
                  if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

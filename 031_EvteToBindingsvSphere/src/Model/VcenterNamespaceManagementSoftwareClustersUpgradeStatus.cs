@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     DesiredVersion.Equals(input.DesiredVersion)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (DesiredVersion != null)
                     hashCode = hashCode * 59 + DesiredVersion.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Strings are compared by ordinal value, with case taken into account. Additional
-            // properties are compared by reference, so two specs carrying unknown members are
-            // never equal.
+            // Strings are compared by ordinal value, with case taken into account.
             return 
                 (
                     TargetVersion == input.TargetVersion ||
@@ -96,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     TargetVersion.Equals(input.TargetVersion)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -104,13 +102,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // With TargetVersion hashing to 3 and no extra members, the result is 41 * 59 + 3
-                // = 2422.
                 int hashCode = 41;
                 if (TargetVersion != null)
                     hashCode = hashCode * 59 + TargetVersion.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     PrecheckResults.SequenceEqual(input.PrecheckResults)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in PrecheckResults)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

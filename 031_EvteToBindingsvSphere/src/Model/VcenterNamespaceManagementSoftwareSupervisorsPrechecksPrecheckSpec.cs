@@ -97,7 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Target versions are compared ordinally, so versions written differently never match.
-            // Extension members are compared by reference only.
             return 
                 (
                     this.TargetVersion == input.TargetVersion ||
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TargetVersion != null)
                     hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

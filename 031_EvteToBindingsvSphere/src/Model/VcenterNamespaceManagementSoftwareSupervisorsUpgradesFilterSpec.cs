@@ -117,9 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Two null lists count as equal, but a null list and an empty list do not.
             // SequenceEqual is order-sensitive, so ["a","b"] and ["b","a"] differ.
-            // AdditionalProperties is compared with == on ExpandoObject, which compares
-            // references. Two instances are equal on that field only if both are null or both
-            // share the same object.
             return 
                 (
                     this.Supervisors == input.Supervisors ||
@@ -128,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Supervisors.SequenceEqual(input.Supervisors))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Supervisors)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -201,8 +201,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Each field must match for the objects to be equal. The three lists use
             // SequenceEqual, which is order-sensitive and treats null as different from empty.
             // Scalars match when == holds or when a non-null left side reports Equals.
-            // AdditionalProperties is compared by reference, so it matches only when both are null
-            // or both share the same object.
             return 
                 (
                     this.UpgradeStatus == input.UpgradeStatus ||
@@ -243,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.State.Equals(input.State))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,10 +275,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.LastUpgradedDate.GetHashCode();
                 if (this.State != null)
                     hashCode = hashCode * 59 + this.State.GetHashCode();
-                // This is a reference hash of the cached ExpandoObject. It is null, and skipped,
-                // when no unknown fields were read.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

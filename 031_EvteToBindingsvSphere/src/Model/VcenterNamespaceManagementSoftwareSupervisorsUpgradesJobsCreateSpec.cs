@@ -95,9 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // DesiredVersion is compared by value, with two nulls counting as equal.
-            // AdditionalProperties is compared with ExpandoObject.Equals, which is reference
-            // equality, so two instances that both carry extra fields compare unequal unless they
-            // share the cached object.
             return 
                 (
                     this.DesiredVersion == input.DesiredVersion ||
@@ -112,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hash = hash * 59 + this.IgnorePrecheckWarnings.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Completed.Equals(input.Completed))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Each step multiplies by 59 and adds the member hash. A null Message or null
-            // AdditionalProperties is skipped rather than mixed in as zero.
+            // Each step multiplies by 59 and adds the member hash.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -147,10 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 hashCode = hashCode * 59 + this.Total.GetHashCode();
                 hashCode = hashCode * 59 + this.Completed.GetHashCode();
-                // This adds the ExpandoObject's reference hash, so equal-looking objects with
-                // extension data get different hash codes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

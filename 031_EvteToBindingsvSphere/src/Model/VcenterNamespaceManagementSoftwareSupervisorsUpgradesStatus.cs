@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DesiredVersion.Equals(input.DesiredVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DesiredVersion != null)
                     hashCode = hashCode * 59 + this.DesiredVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) 
                 && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,10 +277,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 
-            // Hashes the ExpandoObject reference, consistent with Equals only when both sides have
-            // no unknown fields.
             if (AdditionalProperties != null) 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) 
                 && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,10 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 }
                 
-            // Hashes the ExpandoObject reference, which agrees with Equals only when there are no
-            // unknown fields.
             if (AdditionalProperties != null) 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,11 +95,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false; // Check the inner properties
 
-            // AdditionalProperties is compared by reference, so two instances read separately from
-            // identical JSON with extra fields are not equal; they match only when both have no
-            // extra fields (both null).
             return (DefaultServiceCidr == input.DefaultServiceCidr || (DefaultServiceCidr != null && DefaultServiceCidr.Equals(input.DefaultServiceCidr))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -114,11 +111,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
 
                 // Null members are skipped rather than mixed in as zero. Start 41, multiply by 59
-                // per member. With a null cidr and no extras, the result stays 41.
+                // per member.
                 if (DefaultServiceCidr != null)
                     hashCode = hashCode * 59 + DefaultServiceCidr.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

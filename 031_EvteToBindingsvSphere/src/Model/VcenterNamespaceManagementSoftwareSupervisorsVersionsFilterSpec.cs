@@ -101,11 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false; // Check the inner properties
 
-            // Strings compare ordinally and case-sensitively. The extra members compare by
-            // reference, so equality holds only when neither side has extras or both share one
-            // object.
+            // Strings compare ordinally and case-sensitively.
             return (NetworkProvider == input.NetworkProvider || (NetworkProvider != null && NetworkProvider.Equals(input.NetworkProvider))) && (ClusterComputeResource == input.ClusterComputeResource || (ClusterComputeResource != null && ClusterComputeResource.Equals(input.ClusterComputeResource))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (ClusterComputeResource != null)
                     hashCode = hashCode * 59 + ClusterComputeResource.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

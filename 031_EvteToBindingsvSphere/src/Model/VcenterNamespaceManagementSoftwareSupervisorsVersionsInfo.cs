@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.ImageSourceSpecs != null &&
                     ImageSourceSpecs.SequenceEqual(input.ImageSourceSpecs)
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in ImageSourceSpecs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

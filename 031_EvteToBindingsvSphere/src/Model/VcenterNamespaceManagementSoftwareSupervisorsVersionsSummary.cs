@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Seed 41 and factor 59 fold the fields in order; for example, a null Version and
-                // no extra data gives 41.
                 int hashCode = 41;
                 if (this.Version != null)
                 {
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

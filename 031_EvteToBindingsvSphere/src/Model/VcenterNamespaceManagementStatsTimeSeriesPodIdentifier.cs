@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value, and two nulls count as equal. The extra members compare by
-            // reference, so two separately deserialized objects that both carry unknown members
-            // are never equal.
+            // Strings compare by value, and two nulls count as equal.
             return 
                 (
                     this.Namespace == input.Namespace ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PodName.Equals(input.PodName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading AdditionalProperties here forces the lazy conversion, so hashing can
             // allocate on first call.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Start and End are longs, so the == test already decides equality and the Equals call
-            // after it adds nothing. The extra members compare by reference only.
+            // after it adds nothing.
             return 
                 (
                     this.Cluster == input.Cluster ||
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.End.Equals(input.End)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,9 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Namespace != null)
                 hashCode = hashCode * 59 + this.Namespace.GetHashCode();
             hashCode = hashCode * 59 + this.End.GetHashCode();
-            // Forces the lazy extension-data conversion on first hash.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Counter.Equals(input.Counter))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,9 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + item.GetHashCode();
             if (this.Counter != null)
                 hashCode = hashCode * 59 + this.Counter.GetHashCode();
-            // Reading the property triggers the lazy extension-data conversion.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

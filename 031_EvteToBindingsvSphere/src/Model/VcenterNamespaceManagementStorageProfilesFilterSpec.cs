@@ -100,8 +100,6 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
                 return false;
             }
             // Zones is compared element by element and in order, and both null counts as equal.
-            // AdditionalProperties is compared by reference, so two separate instances carrying
-            // the same unknown fields are unequal unless both have none.
             return 
                 (
                     this.Zones == input.Zones ||
@@ -110,7 +108,7 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
                     this.Zones.SequenceEqual(input.Zones))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +130,7 @@ public class VcenterNamespaceManagementStorageProfilesFilterSpec : IValidatableO
                 {
                     // Reading AdditionalProperties here builds and caches the ExpandoObject as a
                     // side effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

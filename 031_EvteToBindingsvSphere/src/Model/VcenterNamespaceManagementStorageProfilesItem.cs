@@ -104,8 +104,7 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
                 return false;
             }
             // Datastores is compared in order, so the same datastores in a different order count
-            // as unequal. Zone uses ordinal string equality. AdditionalProperties is compared by
-            // reference only.
+            // as unequal. Zone uses ordinal string equality.
             return 
                 (
                     this.Datastores == input.Datastores ||
@@ -119,7 +118,7 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
                     this.Zone.Equals(input.Zone))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +143,7 @@ public class VcenterNamespaceManagementStorageProfilesItem : IValidatableObject,
                 if (this.AdditionalProperties != null)
                 {
                     // Reading AdditionalProperties here creates and caches the ExpandoObject.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

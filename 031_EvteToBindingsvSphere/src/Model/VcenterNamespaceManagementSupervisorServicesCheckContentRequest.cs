@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorServicesCheckContentRequest input) {
             if (input == null)
                 return false;
-            // A null Spec on both sides counts as equal. AdditionalProperties is an ExpandoObject,
-            // which compares by reference, so two separately deserialized requests that carry
-            // extra members are unequal.
+            // A null Spec on both sides counts as equal.
             return 
                 (
                     this.Spec == input.Spec ||
@@ -98,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,10 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             int hashCode = 41;
                     if (this.Spec != null)
                     hashCode = hashCode * 59 + this.Spec.GetHashCode();
-                    // Reference-based hash of the expando, consistent with the reference
-                    // comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

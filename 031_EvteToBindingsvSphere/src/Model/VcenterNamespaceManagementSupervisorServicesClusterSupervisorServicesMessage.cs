@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null is never equal. Two null Severity values, or two null Details values, still
             // count as equal through the reference test below.
             if (input == null) return false;
-            // The extra properties are compared by reference, not by content. Two objects read
-            // from identical JSON that both carry unknown members compare unequal. They compare
-            // equal only when both have none, so both values are null.
+            // They compare equal only when both have none, so both values are null.
             return
                 (
                     this.Severity == input.Severity ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Details.Equals(input.Details))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,10 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Details != null) {
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
                 }
-                // This hashes the ExpandoObject by reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary input) {
             if (input == null) return false;
             // The four strings are compared with ordinal, case-sensitive equality, where null
-            // equals only null. The extension data is compared by reference and not by content.
+            // equals only null.
             return
                 (
                     this.CurrentVersion == input.CurrentVersion ||
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.DesiredVersion.Equals(input.DesiredVersion))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.DesiredVersion.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

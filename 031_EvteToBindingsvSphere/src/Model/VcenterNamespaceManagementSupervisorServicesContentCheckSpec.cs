@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Content.Equals(input.Content))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -91,13 +91,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Each field that is not null folds in as hash * 59 + fieldHash; with Content
-                // hashing to 7 and no extras the result is 41 * 59 + 7 = 2426.
                 int hashCode = 41;                
                 if (this.Content != null)
                     hashCode = hashCode * 59 + this.Content.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CustomSpec.Equals(input.CustomSpec))
                 ) && 
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CustomSpec != null)
                     hashCode = hashCode * 59 + this.CustomSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Each member is equal when both sides are the same reference or both null, or when
-            // Equals on this side holds. AdditionalProperties is compared by reference only, so
-            // two separately deserialized instances with the same extra members differ.
+            // Equals on this side holds.
             return
                 (
                     this.VersionSpec == input.VersionSpec ||
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SupervisorService.Equals(input.SupervisorService))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

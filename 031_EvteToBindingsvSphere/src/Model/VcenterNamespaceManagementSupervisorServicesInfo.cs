@@ -137,7 +137,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Nullable bools compare by value, so null equals null and null differs from false.
-            // AdditionalProperties is compared by reference only.
             return
                 (
                     this.State == input.State ||
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.MustBeInstalled.Equals(input.MustBeInstalled))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.MustBeInstalled.GetHashCode();
                 // Reading AdditionalProperties may create and cache the ExpandoObject.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

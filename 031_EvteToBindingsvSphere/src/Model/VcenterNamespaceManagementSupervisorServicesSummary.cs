@@ -89,9 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
         {
-            // Strings compare by ordinal value, with null equal only to null. AdditionalProperties
-            // compares by reference, so two instances with extra members are equal only when they
-            // share the same ExpandoObject.
+            // Strings compare by ordinal value, with null equal only to null.
             return input != null &&
             (
                 this.State == input.State ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here fills its cache, so hashing has the same side
                 // effect as calling the getter.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

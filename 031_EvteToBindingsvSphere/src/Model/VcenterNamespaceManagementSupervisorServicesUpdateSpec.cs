@@ -84,7 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
         {
             // Description and display name compare as ordinal strings, null equal only to null.
-            // Extra members compare by reference, not by content.
             return input != null &&
             (
                 this.Description == input.Description ||
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             )
             &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -106,7 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With both strings null and no extra members the hash stays 41.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.Description != null)
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 // This read goes through the getter, which builds and caches the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

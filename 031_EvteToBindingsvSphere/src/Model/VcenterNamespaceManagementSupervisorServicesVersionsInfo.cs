@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (State != null && State.Equals(input.State))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (State != null)
                     hashCode = (hashCode * 59) + State.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Description != null && Description.Equals(input.Description))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Description != null)
                     hashCode = (hashCode * 59) + Description.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Content != null)
                     hashCode = (hashCode * 59) + Content.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

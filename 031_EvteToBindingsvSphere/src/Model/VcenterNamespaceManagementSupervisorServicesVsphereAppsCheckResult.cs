@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (SupervisorService != null)
                     hashCode = (hashCode * 59) + SupervisorService.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

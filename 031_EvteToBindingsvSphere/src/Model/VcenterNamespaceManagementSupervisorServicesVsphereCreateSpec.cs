@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (VersionSpec != null)
                     hashCode = (hashCode * 59) + VersionSpec.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

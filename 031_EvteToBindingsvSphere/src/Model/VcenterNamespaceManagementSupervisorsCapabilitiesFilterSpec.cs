@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // specs with the same fields but separately deserialized extra fields are unequal
-            // unless both have none (both null).
             return 
             (
                 this.Status == input.Status ||
@@ -106,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Name.Equals(input.Name))
             ) && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -126,10 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // This uses the ExpandoObject's reference hash, matching the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Supervisor.Equals(input.Supervisor))
             ) && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Supervisor != null)
                     hashCode = hashCode * 59 + this.Supervisor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Endpoint compares by value; AdditionalProperties compares by reference, so equal
-            // extra fields from separate deserializations make specs unequal.
             return 
             (
                 this.Endpoint == input.Endpoint ||
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Endpoint.Equals(input.Endpoint))
             ) && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -105,12 +103,11 @@ namespace EvteTo.Bindings.vSphere.Model
             // Overflow from the multiply wraps silently inside unchecked.
             unchecked // Overflow is fine, just wrap
             {
-                // With a null Endpoint and no extra fields the hash is 41.
                 int hashCode = 41;
                 if (this.Endpoint != null)
                     hashCode = hashCode * 59 + this.Endpoint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

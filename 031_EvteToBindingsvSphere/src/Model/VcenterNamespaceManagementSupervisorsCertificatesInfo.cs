@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TlsEndpointCertificate.Equals(input.TlsEndpointCertificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TlsEndpointCertificate != null)
                     hashCode = hashCode * 59 + this.TlsEndpointCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CurrentKeySize.Equals(input.CurrentKeySize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CurrentKeySize != null)
                     hashCode = hashCode * 59 + this.CurrentKeySize.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

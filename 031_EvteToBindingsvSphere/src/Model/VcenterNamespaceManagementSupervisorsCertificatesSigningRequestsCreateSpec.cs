@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
                   this.StateOrProvince.Equals(input.StateOrProvince))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -253,9 +253,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Hash StateOrProvince
                 if (this.StateOrProvince != null)
                     hashCode = hashCode * 59 + this.StateOrProvince.GetHashCode();
-                // Hash AdditionalProperties
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result depends on string.GetHashCode, which is randomized per process in
                 // .NET Core. Do not persist it or compare it across runs.
                 return hashCode;

@@ -113,7 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Each string is equal when both sides are null or when the values match ordinally.
-            // All three fields and AdditionalProperties must match.
             return
                 (
                     this.TlsEndpointCertificate == input.TlsEndpointCertificate ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                   this.Endpoint.Equals(input.Endpoint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Hash Endpoint
                 if (this.Endpoint != null)
                     hashCode = hashCode * 59 + this.Endpoint.GetHashCode();
-                // Hash AdditionalProperties
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The value varies between processes because string hashes are randomized. Use it
                 // only in memory.
                 return hashCode;

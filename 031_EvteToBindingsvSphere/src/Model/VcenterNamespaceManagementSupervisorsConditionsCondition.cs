@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
                this.AdditionalProperties == input.AdditionalProperties ||
                (
                    this.AdditionalProperties != null && 
-                   this.AdditionalProperties.Equals(input.AdditionalProperties)
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                )
            );
 		}
@@ -250,10 +250,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = (hashCode * 59) + this.Type.GetHashCode();
 				if (this.Status != null)
 					hashCode = (hashCode * 59) + this.Status.GetHashCode();
-                // ExpandoObject uses reference equality and reference hashing, so two instances
-                // that each carry unknown JSON members only match if they share the same object.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                this.AdditionalProperties == input.AdditionalProperties ||
                (
                    this.AdditionalProperties != null && 
-                   this.AdditionalProperties.Equals(input.AdditionalProperties)
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                )
            );
 		}
@@ -183,10 +183,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = (hashCode * 59) + this.Description.GetHashCode();
 				if (this.Status != null)
 					hashCode = (hashCode * 59) + this.Status.GetHashCode();
-                // ExpandoObject uses reference semantics, so groups that both carry unknown
-                // members only match when they share one instance.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
                 
-            // The extra fields are compared by reference, so two messages with equal fields but
-            // separately read extra fields never count as equal.
             return 
                 (
                     this.Severity == input.Severity ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Details.Equals(input.Details))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,10 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 if (this.Details != null)
                     hashCode = hashCode * 59 + this.Details.GetHashCode();
-                // This hashes the ExpandoObject by reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

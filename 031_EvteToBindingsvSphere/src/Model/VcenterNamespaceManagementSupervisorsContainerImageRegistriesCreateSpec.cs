@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Name.Equals(input.Name))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,10 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.DefaultRegistry.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
-                // The ExpandoObject is hashed by reference, so equal extra fields read separately
-                // give different hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -182,9 +182,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares every data property plus AdditionalProperties. ExpandoObject does not
-            // override Equals, so two instances with the same extra members still compare unequal
-            // unless they share the same object.
             return 
                 (
                     this.Network == input.Network ||
@@ -224,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -261,10 +258,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (LoginBanner != null)
                 hashCode = hashCode * 59 + this.LoginBanner.GetHashCode();
 
-            // Like Equals, this uses the reference hash of the ExpandoObject, so equal extra
-            // members need not give equal hashes.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

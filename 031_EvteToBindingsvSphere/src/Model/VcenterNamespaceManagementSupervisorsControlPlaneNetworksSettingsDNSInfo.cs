@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,10 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 foreach (var item in this.Servers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
-            // Reference hash of the cached ExpandoObject, matching the reference comparison done
-            // in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

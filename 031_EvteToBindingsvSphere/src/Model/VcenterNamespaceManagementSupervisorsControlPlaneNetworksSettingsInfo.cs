@@ -119,7 +119,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                  this.Backing.Equals(input.Backing))
              ) && 
                   (
-                      this.AdditionalProperties == input.AdditionalProperties
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   );
          }
 
@@ -143,7 +143,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 if (this.Backing != null)
                     hashCode = hashCode * 59 + this.Backing.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

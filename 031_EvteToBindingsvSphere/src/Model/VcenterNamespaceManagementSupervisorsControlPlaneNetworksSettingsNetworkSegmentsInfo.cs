@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Dns.Equals(input.Dns))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -155,10 +155,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.Dns.GetHashCode();
             }
-            // Only counted when unknown fields were present in the payload.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

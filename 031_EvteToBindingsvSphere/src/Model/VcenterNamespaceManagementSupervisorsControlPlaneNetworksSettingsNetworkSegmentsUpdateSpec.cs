@@ -116,13 +116,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Dns.Equals(input.Dns))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         /// <summary>
-        /// Lists and extra members hash by reference, so equal lists in different instances usually
-        /// hash differently; avoid using these objects as dictionary keys.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Dns != null)
                     hashCode = hashCode * 59 + this.Dns.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

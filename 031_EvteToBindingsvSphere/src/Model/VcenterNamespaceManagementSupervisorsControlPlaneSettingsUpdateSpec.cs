@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Count != null && this.Count.Equals(input.Count))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -121,10 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // No null check is needed here, because GetHashCode on an empty Nullable<long>
                 // returns 0 instead of throwing.
                 hashCode = (hashCode * 59) + this.Count.GetHashCode();
-                // The ExpandoObject hash is by reference, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

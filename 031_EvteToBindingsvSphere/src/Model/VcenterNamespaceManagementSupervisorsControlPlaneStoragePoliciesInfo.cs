@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.DefaultPolicy != null && this.DefaultPolicy.Equals(input.DefaultPolicy))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DefaultPolicy != null)
                     hashCode = (hashCode * 59) + this.DefaultPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -65,10 +65,8 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         if (input == null) {
             return false;
         }
-        // Two specs match on DefaultPolicy and on extension data only when both have none or both
-        // return the same ExpandoObject instance, since no contents are compared.
         return (DefaultPolicy == input.DefaultPolicy || (DefaultPolicy != null && DefaultPolicy.Equals(input.DefaultPolicy)))
-            && ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+            && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
@@ -79,7 +77,7 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
             hashCode = hashCode * 59 + DefaultPolicy.GetHashCode();
         }
         if (AdditionalProperties != null) {
-            hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

@@ -78,15 +78,14 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo : IExten
         if (input == null) {
             return false;
         }
-        // All six strings are compared ordinally with case. Extension data counts as equal only
-        // when both sides have none or both return the same ExpandoObject instance.
+        // All six strings are compared ordinally with case.
         return (CavpCert == input.CavpCert || (CavpCert != null && CavpCert.Equals(input.CavpCert)))
             && (Version == input.Version || (Version != null && Version.Equals(input.Version)))
             && (CmvpCert == input.CmvpCert || (CmvpCert != null && CmvpCert.Equals(input.CmvpCert)))
             && (ComponentName == input.ComponentName || (ComponentName != null && ComponentName.Equals(input.ComponentName)))
             && (ComponentVersion == input.ComponentVersion || (ComponentVersion != null && ComponentVersion.Equals(input.ComponentVersion)))
             && (Name == input.Name || (Name != null && Name.Equals(input.Name)))
-            && ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+            && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
@@ -112,7 +111,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo : IExten
             hashCode = hashCode * 59 + Name.GetHashCode();
         }
         if (AdditionalProperties != null) {
-            hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }
@@ -307,7 +306,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult : 
         // Lists match when they are the same instance, or when both are non-null and equal element
         // by element through each Info's Equals. Order matters.
         return (ReferenceEquals(Modules, input.Modules) || (Modules != null && input.Modules != null && Modules.SequenceEqual(input.Modules)))
-            && ReferenceEquals(AdditionalProperties, input.AdditionalProperties);
+            && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     public override int GetHashCode() {
@@ -317,7 +316,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult : 
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (AdditionalProperties != null) {
-            hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

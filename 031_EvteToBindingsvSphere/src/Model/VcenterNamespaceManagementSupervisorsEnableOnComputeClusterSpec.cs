@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Workloads.Equals(input.Workloads))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,9 +170,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Workloads.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // Uses the reference hash of the cached expando. Reading AdditionalProperties
-                    // here can also build that cache.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    // Reading AdditionalProperties here can also build that cache.
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Provider.Equals(input.Provider))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     // Reading AdditionalProperties here can build and cache the expando object as
                     // a side effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     DisplayName.Equals(other.DisplayName)
                 ) && 
                 (
-                    AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     if (DisplayName != null)
                     hash = hash * 59 + DisplayName.GetHashCode();
                     if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

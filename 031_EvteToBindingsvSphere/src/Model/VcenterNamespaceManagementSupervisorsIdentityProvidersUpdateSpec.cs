@@ -207,8 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Strings and nullable flags compare by value, and two nulls count as equal. Lists and
             // the dictionary compare element by element in order, so ["a","b"] and ["b","a"] are
-            // not equal. Extension data is compared by reference, so two separately deserialized
-            // instances that both carry extra fields will compare unequal.
+            // not equal.
             return 
                 (
                     this.CertificateAuthorityData == input.CertificateAuthorityData ||
@@ -295,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.UnsetCertificateAuthorityData.Equals(input.UnsetCertificateAuthorityData))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -358,7 +357,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here builds and caches the expando copy if it has
                 // not been built yet.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // This value is only stable while the fields are left unchanged. Mutating an
                 // instance after placing it in a hash set or dictionary will leave it unreachable
                 // there.

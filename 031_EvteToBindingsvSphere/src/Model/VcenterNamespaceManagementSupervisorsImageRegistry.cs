@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Username.Equals(input.Username))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }                           
 
@@ -169,10 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.Username != null) {
                 hashCode = (hashCode * 59) + this.Username.GetHashCode();
             }
-            // Hashes the reference identity of the ExpandoObject, which matches the reference
-            // check in Equals.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -87,9 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Security matches when both are null or Security.Equals agrees; AdditionalProperties
-            // falls back to ExpandoObject.Equals, which compares references, so two separately
-            // deserialized objects carrying unknown fields are not equal.
             return 
                 (
                     this.Security == input.Security ||
@@ -98,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -120,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 input.Configurations != null &&
                 this.Configurations.SequenceEqual(input.Configurations)
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         /// <summary>
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 input.ManagementServices != null &&
                 this.ManagementServices.SequenceEqual(input.ManagementServices)
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         /// <summary>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hash;

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ManagedBy != null)
                     hash = hash * 59 + this.ManagedBy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

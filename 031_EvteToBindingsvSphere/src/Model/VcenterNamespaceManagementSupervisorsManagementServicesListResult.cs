@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Summaries)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Port is a long and is compared by value. Tls, Name and TransportProtocol count as
-            // equal when both are null or Equals holds. AdditionalProperties is compared by
-            // reference only, so it matches only when both are null or both are the same instance.
+            // equal when both are null or Equals holds.
             return
                 (
                     this.Port == input.Port ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,11 +175,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.TransportProtocol.GetHashCode();
                 }
-                // Uses the reference-based hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Port is compared by value. Reference members are equal when both are null or Equals
-            // holds. AdditionalProperties is compared by reference, so it matches only when both
-            // are null or the same object.
+            // holds.
             return
                 (
                     this.Port == input.Port ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,11 +169,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.TransportProtocol.GetHashCode();
                 }
-                // Hashes the ExpandoObject by reference, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

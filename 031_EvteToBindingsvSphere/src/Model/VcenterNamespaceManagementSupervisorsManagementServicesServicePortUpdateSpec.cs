@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Port is compared by value. Tls, Name and TransportProtocol are equal when both are
-            // null or Equals holds. AdditionalProperties is compared by reference only, so it
-            // matches only for the same instance or both null.
+            // null or Equals holds.
             return
                 (
                     this.Port == input.Port ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,11 +171,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.TransportProtocol.GetHashCode();
                 }
-                // Reference-based hash of the ExpandoObject, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -127,7 +127,7 @@
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-              this.AdditionalProperties == input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -150,9 +150,8 @@
         if (this.ManagedBy != null)
           hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
         
-        // Hashes the ExpandoObject by reference, matching the reference comparison in Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         
         return hashCode;
       }

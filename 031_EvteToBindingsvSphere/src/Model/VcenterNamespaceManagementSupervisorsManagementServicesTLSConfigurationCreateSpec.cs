@@ -123,7 +123,7 @@
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-              this.AdditionalProperties == input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -145,9 +145,8 @@
         if (this.CertificateAuthorityChain != null)
           hashCode = hashCode * 59 + this.CertificateAuthorityChain.GetHashCode();
         
-        // Reference hash of the ExpandoObject, consistent with the reference check in Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         
         return hashCode;
       }

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertificateAuthorityChain.Equals(input.CertificateAuthorityChain))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,10 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Hostname.GetHashCode();
                 if (this.CertificateAuthorityChain != null)
                     hashCode = hashCode * 59 + this.CertificateAuthorityChain.GetHashCode();
-                // The ExpandoObject hash depends on its reference, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

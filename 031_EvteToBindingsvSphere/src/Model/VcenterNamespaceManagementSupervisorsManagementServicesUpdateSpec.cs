@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ManagedBy.Equals(input.ManagedBy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ManagedBy != null)
                     hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.HttpHeaders.SequenceEqual( input.HttpHeaders )
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.HttpHeaders)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

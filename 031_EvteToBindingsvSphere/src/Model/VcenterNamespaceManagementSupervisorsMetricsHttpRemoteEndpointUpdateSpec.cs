@@ -129,8 +129,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
         if (input == null)
           return false;
         // HttpHeaders are compared element by element in order, so the same headers in a different
-        // order are unequal. AdditionalProperties are compared by reference, so two separately
-        // deserialized objects with the same extra fields are unequal.
+        // order are unequal.
         return 
           (
             this.Url == input.Url ||
@@ -149,7 +148,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
             this.HttpHeaders.SequenceEqual(input.HttpHeaders))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -172,7 +171,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
             foreach (var item in this.HttpHeaders)
                 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

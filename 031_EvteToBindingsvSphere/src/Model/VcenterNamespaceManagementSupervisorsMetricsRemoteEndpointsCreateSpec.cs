@@ -140,9 +140,6 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
         // decides. Interval is a nullable long, so it compares by value.
         if (input == null)
           return false;
-        // AdditionalProperties use reference equality. Two instances deserialized from identical
-        // JSON with extra fields therefore compare unequal, while instances without extra fields
-        // both hold null and can match.
         return 
           (
             this.HttpRemoteEndpoint == input.HttpRemoteEndpoint ||
@@ -165,7 +162,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
             this.Name.Equals(input.Name))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -189,10 +186,8 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
           hashCode = (hashCode * 59) + this.Interval.GetHashCode();
           if (this.Name != null)
             hashCode = (hashCode * 59) + this.Name.GetHashCode();
-          // The hash of an ExpandoObject is per reference, which matches the reference comparison
-          // in Equals.
           if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

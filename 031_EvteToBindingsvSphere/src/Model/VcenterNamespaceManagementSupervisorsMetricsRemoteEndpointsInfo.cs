@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each member counts as equal when both sides are null or the same reference, or when
-            // its own Equals holds. The extension properties are ExpandoObjects, which compare by
-            // reference, so two instances with equal extra JSON fields still differ.
+            // its own Equals holds.
             return 
                 (
                     this.HttpRemoteEndpoint == input.HttpRemoteEndpoint ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

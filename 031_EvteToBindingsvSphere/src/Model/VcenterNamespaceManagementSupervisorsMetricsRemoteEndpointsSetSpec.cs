@@ -99,7 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // For nullable Interval, == is true when both are null or both hold the same value.
-            // Extension objects compare by reference.
             return 
                 (
                     this.HttpRemoteEndpoint == input.HttpRemoteEndpoint ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

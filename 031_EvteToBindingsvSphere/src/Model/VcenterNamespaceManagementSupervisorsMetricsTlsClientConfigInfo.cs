@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.CertificateAuthorityChain != null &&
                     this.CertificateAuthorityChain.Equals(input.CertificateAuthorityChain))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.CertificateAuthorityChain != null)
                     hashCode = hashCode * 59 + this.CertificateAuthorityChain.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

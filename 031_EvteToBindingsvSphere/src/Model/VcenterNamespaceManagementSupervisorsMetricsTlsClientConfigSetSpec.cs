@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.ClientPrivateKey != null &&
                     this.ClientPrivateKey.Equals(input.ClientPrivateKey))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ClientPrivateKey != null)
                     hashCode = hashCode * 59 + this.ClientPrivateKey.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Fields are compared with ordinal string equality, and two nulls count as equal. The
-            // extension data is compared with ==, so it matches only when both sides have none or
-            // both hold the same instance.
+            // Fields are compared with ordinal string equality, and two nulls count as equal.
             return 
                 (
                     ClientCertificate == input.ClientCertificate ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ClientPrivateKey.Equals(input.ClientPrivateKey))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (ClientPrivateKey != null)
                     hashCode = hashCode * 59 + ClientPrivateKey.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Network and NetworkProvider are compared as ordinal strings, and two nulls count as
-            // equal. VsphereNetwork uses that type's own Equals. The extension data is compared
-            // with ==, so it matches only when both sides have none or share the same instance.
+            // equal. VsphereNetwork uses that type's own Equals.
             return 
                 (
                     Network == input.Network ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     NetworkProvider.Equals(input.NetworkProvider))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (NetworkProvider != null)
                     hashCode = hashCode * 59 + NetworkProvider.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -135,9 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             
             // Each member matches when both sides are null, or when both refer to the same
-            // instance, or when Equals on this side returns true. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two objects that each carry extension
-            // data are equal only if they share the same instance.
+            // instance, or when Equals on this side returns true.
             return 
                 ( 
                     this.CloudName == input.CloudName ||
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 
                 // Reading AdditionalProperties here fills its cache as a side effect.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

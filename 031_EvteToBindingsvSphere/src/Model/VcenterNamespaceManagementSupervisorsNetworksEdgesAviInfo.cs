@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             
             // Each member matches when both sides are null, or share a reference, or are equal
-            // through Equals. Extension data compares by reference, so separately deserialized
-            // objects that both have extra members are never equal.
+            // through Equals.
             return 
                 ( 
                     this.CloudName == input.CloudName ||
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -175,9 +174,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Username != null)
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 
-                // This access also fills the AdditionalProperties cache.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Foundation == input.Foundation ||
                 (this.Foundation != null && this.Foundation.Equals(input.Foundation))
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Foundation != null)
                     hashCode = hashCode * 59 + this.Foundation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

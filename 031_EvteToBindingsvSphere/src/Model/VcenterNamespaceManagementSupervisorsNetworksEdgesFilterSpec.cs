@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 input.Names != null &&
                 this.Names.SequenceEqual(input.Names)
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Names)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

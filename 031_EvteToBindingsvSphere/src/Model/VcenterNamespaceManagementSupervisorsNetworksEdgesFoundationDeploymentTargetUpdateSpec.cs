@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.StoragePolicy == input.StoragePolicy ||
                 (this.StoragePolicy != null && this.StoragePolicy.Equals(input.StoragePolicy))
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.StoragePolicy != null)
                     hashCode = hashCode * 59 + this.StoragePolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VipRanges.SequenceEqual(input.VipRanges)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     // Reading this property builds the expando object, so hashing has that side
                     // effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -100,10 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Address uses ordinal, case-sensitive string equality. AdditionalProperties is
-            // compared by reference, so two separately deserialized instances that carry any
-            // unknown fields are never equal; they match only when both have none, where both
-            // sides are null.
+            // Address uses ordinal, case-sensitive string equality.
             return 
                 (
                     Count == input.Count ||
@@ -115,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Address.Equals(input.Address))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,11 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + Address.GetHashCode();
             }
-            // This uses the ExpandoObject's reference hash, which is consistent with the reference
-            // comparison in Equals.
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

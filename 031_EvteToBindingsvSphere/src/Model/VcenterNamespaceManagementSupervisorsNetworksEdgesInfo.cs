@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each nested member uses its own Equals. Strings compare ordinally and
-            // case-sensitively. AdditionalProperties is compared by reference, so instances
-            // carrying unknown fields are equal only when they share the same cached object.
+            // case-sensitively.
             return 
                 (
                     Foundation == input.Foundation ||
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Haproxy.Equals(input.Haproxy))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,11 +216,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + Haproxy.GetHashCode();
             }
-            // This is a reference hash, which matches the reference comparison of
-            // AdditionalProperties in Equals.
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Edges compares element by element, so order matters and each item uses its own
-            // Equals. Two null lists count as equal. AdditionalProperties compares by reference,
-            // so two instances with distinct non-null extension objects are unequal.
+            // Equals. Two null lists count as equal.
             return 
                 (
                     this.Edges == input.Edges ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Edges != null &&
                     this.Edges.SequenceEqual(input.Edges)
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 mix the fields. Example: with Edges hash 7 and no extras
-            // the result is 41*59+7 = 2426.
+            // Seed 41 and multiplier 59 mix the fields.
             int hashCode = 41;
             if (this.Edges != null)
             {
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

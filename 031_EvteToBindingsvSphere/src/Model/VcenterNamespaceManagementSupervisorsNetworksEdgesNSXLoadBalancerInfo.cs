@@ -98,14 +98,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Certificate text compares ordinally and case-sensitively, with two nulls counting as
-            // equal. AdditionalProperties compares by reference only.
+            // equal.
             return 
                 (
                     this.DefaultIngressTlsCertificate == input.DefaultIngressTlsCertificate ||
                     (this.DefaultIngressTlsCertificate != null &&
                     this.DefaultIngressTlsCertificate.Equals(input.DefaultIngressTlsCertificate))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 fold in each non-null field. A null certificate and no
-            // extras leaves the hash at 41.
+            // Seed 41 and multiplier 59 fold in each non-null field.
             int hashCode = 41;
             if (this.DefaultIngressTlsCertificate != null)
             {
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

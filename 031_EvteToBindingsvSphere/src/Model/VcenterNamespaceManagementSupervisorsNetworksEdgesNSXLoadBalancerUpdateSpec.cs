@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Both strings compare ordinally, with nulls equal to nulls. AdditionalProperties
-            // compares by reference.
+            // Both strings compare ordinally, with nulls equal to nulls.
             return 
                 (
                     this.DefaultIngressTlsPrivateKey == input.DefaultIngressTlsPrivateKey ||
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.DefaultIngressTlsCertificate != null &&
                     this.DefaultIngressTlsCertificate.Equals(input.DefaultIngressTlsCertificate))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -125,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Fields fold in the order key, certificate, extras. Example: a key hash of 5 and
-            // nothing else gives 41*59+5 = 2424.
+            // Example: a key hash of 5 and nothing else gives 41*59+5 = 2424.
             int hashCode = 41;
             if (this.DefaultIngressTlsPrivateKey != null)
             {
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

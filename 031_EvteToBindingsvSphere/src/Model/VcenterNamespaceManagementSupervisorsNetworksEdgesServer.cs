@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Host.Equals(input.Host))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,18 +133,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // 41 and 59 are fixed seed and multiplier; a null Host or AdditionalProperties is
-            // skipped rather than mixed in.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Port.GetHashCode();
                 if (this.Host != null)
                     hashCode = (hashCode * 59) + this.Host.GetHashCode();
-                // The expando hash is reference-based, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

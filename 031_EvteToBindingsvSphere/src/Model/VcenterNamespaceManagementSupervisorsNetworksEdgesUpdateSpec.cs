@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Foundation.Equals(input.Foundation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,10 +186,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Haproxy.GetHashCode();
                 if (this.Foundation != null)
                     hashCode = (hashCode * 59) + this.Foundation.GetHashCode();
-                // The expando contributes a reference hash, in line with the reference test in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The value-typed Count and the Address check below cannot run against a null input,
             // so null is unequal rather than an exception.
             if (input == null) return false;
-            // AdditionalProperties are compared by reference through ExpandoObject.Equals. Two
-            // ranges with the same unknown fields are therefore equal only if both have none (null
-            // == null).
             return
                 (
                     this.Count == input.Count ||
@@ -107,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -116,16 +113,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Starts at 41 and multiplies by 59 for each field. With Count 0 and no Address or
-            // extras this gives 41 * 59 + 0 = 2419. The arithmetic wraps silently on overflow in
-            // the default unchecked context.
+            // Starts at 41 and multiplies by 59 for each field. The arithmetic wraps silently on
+            // overflow in the default unchecked context.
             var hashCode = 41;
             hashCode = (hashCode * 59) + this.Count.GetHashCode();
             if (this.Address != null)
                 hashCode = (hashCode * 59) + this.Address.GetHashCode();
-            // Hashes the ExpandoObject by reference, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

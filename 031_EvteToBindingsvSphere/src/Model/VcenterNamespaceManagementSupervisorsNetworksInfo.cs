@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Null input is simply unequal, and no field is dereferenced.
             if (input == null) return false;
             // VsphereNetwork uses its own Equals. Namespaces compares element by element in order,
-            // so ["a","b"] differs from ["b","a"]. AdditionalProperties is compared by reference,
-            // so equal extras only match when both are null.
+            // so ["a","b"] differs from ["b","a"].
             return
                 (
                     this.VsphereNetwork == input.VsphereNetwork ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.NetworkProvider != null)
                 hashCode = (hashCode * 59) + this.NetworkProvider.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

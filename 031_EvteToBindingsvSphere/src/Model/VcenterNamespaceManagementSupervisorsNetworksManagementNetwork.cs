@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.IpManagement != null && this.IpManagement.Equals(input.IpManagement))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -211,9 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject uses reference hashing, which matches the reference comparison
-                    // in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

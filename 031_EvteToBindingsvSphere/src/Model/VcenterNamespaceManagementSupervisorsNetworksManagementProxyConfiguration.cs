@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Each nullable member matches when both are null or both hold equal values. The
-            // extension data is compared by reference, so instances with separate extra fields are
-            // never equal.
+            // Each nullable member matches when both are null or both hold equal values.
             return 
             (
                 this.ProxySettingsSource == input.ProxySettingsSource ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.HttpsProxyConfig.Equals(input.HttpsProxyConfig))
             ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.HttpsProxyConfig != null)
                     hashCode = hashCode * 59 + this.HttpsProxyConfig.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Data model for a network segment that holds a list of network names. Equality compares the
-    /// list in order, together with the extension-data reference.
+    /// list in order, together with the extension data.
     /// </summary>
     [DataContract(Name = "Vcenter.NamespaceManagement.Supervisors.Networks.NetworkSegment")]
     public class VcenterNamespaceManagementSupervisorsNetworksNetworkSegment : System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksNetworkSegment>, EvteTo.Binding.OpenApi.Model.IExtensionData, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // Two instances match when both Networks lists are null or when they hold the same
-            // items in the same order. The extension data must also be the very same reference.
+            // items in the same order.
             return 
             (
                 this.Networks == input.Networks ||
@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Networks.SequenceEqual(input.Networks)
             ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Networks)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Data model for a network summary that names a single network. Comparison covers the name and
-    /// the extension-data reference.
+    /// the extension data.
     /// </summary>
     [DataContract(Name = "Vcenter.NamespaceManagement.Supervisors.Networks.Summary")]
     public class VcenterNamespaceManagementSupervisorsNetworksSummary : System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksSummary>, EvteTo.Binding.OpenApi.Model.IExtensionData, EvteTo.Binding.OpenApi.Model.Validation.IValidatableObject
@@ -63,9 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // The names are compared with ordinal, case-sensitive string equality. Extension data
-            // compares by reference, so deserialized instances that carry extra fields never
-            // match.
+            // The names are compared with ordinal, case-sensitive string equality.
             return 
             (
                 this.Network == input.Network ||
@@ -73,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Network.Equals(input.Network))
             ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -88,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Network != null)
                     hashCode = hashCode * 59 + this.Network.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

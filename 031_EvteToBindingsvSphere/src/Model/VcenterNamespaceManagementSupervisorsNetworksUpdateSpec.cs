@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Nested specs are compared with their own Equals and strings by ordinal value. Extra
-            // properties are compared by reference only, so two specs holding the same unknown
-            // fields are still unequal unless they share the same object.
+            // Nested specs are compared with their own Equals and strings by ordinal value.
             return 
                 (
                     this.VsphereNetwork == input.VsphereNetwork ||
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NetworkProvider.Equals(input.NetworkProvider))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,10 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.VsphereNetwork.GetHashCode();
                 if (this.NetworkProvider != null)
                     hashCode = hashCode * 59 + this.NetworkProvider.GetHashCode();
-                // ExpandoObject hashes by reference, which agrees with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Each string is compared ordinally and null only matches null. Extra properties are
-            // compared by reference at the end.
+            // Each string is compared ordinally and null only matches null.
             return 
                 (
                     this.Gateway == input.Gateway ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IpAssignmentMode.Equals(input.IpAssignmentMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.IpAssignmentMode != null)
                     hashCode = hashCode * 59 + this.IpAssignmentMode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

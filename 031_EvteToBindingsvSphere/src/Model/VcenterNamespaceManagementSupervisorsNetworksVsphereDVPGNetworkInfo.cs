@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (IpAssignmentMode != null && IpAssignmentMode.Equals(input.IpAssignmentMode))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (IpAssignmentMode != null)
                     hashCode = hashCode * 59 + IpAssignmentMode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Mode != null && Mode.Equals(input.Mode))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Mode != null)
                     hashCode = hashCode * 59 + Mode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

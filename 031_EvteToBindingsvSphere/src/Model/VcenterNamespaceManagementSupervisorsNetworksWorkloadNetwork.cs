@@ -126,9 +126,7 @@ using System.Text;
             if (input == null) return false; 
 
             // Each pair is equal when both references match (including both null) or when the left
-            // side is non-null and its Equals agrees. AdditionalProperties is compared by
-            // reference, so two instances with separately built extra fields compare unequal even
-            // when their contents match; both having none (null) compares equal.
+            // side is non-null and its Equals agrees.
             return 
                 (
                     Services == input.Services ||
@@ -166,7 +164,7 @@ using System.Text;
                     NsxVpc.Equals(input.NsxVpc))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +194,7 @@ using System.Text;
                 // Reading AdditionalProperties here fills the cached ExpandoObject as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

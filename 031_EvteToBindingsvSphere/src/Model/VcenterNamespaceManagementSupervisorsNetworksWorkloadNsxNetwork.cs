@@ -78,8 +78,6 @@ using System.Text;
             if (input == null) return false; 
 
             // Dvs and the nullable prefix compare by value, where two null prefixes are equal.
-            // AdditionalProperties is compared by reference, so separate instances with extra
-            // fields never match.
             return 
                 (
                     Dvs == input.Dvs ||
@@ -92,7 +90,7 @@ using System.Text;
                     NamespaceSubnetPrefix.Equals(input.NamespaceSubnetPrefix))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +106,7 @@ using System.Text;
                 // prefix still folds in as 41 * 59 + 0.
                 hashCode = hashCode * 59 + NamespaceSubnetPrefix.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Dvpg != null && this.Dvpg.Equals(input.Dvpg))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Dvpg.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // ExpandoObject does not override GetHashCode, so this adds a per-instance
-                    // reference hash, which matches the reference comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

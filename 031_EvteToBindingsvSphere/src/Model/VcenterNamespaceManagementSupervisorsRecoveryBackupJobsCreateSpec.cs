@@ -79,7 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // A null Comment or IgnoreHealthCheckFailure matches only null on the other side.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.Comment == input.Comment ||
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.IgnoreHealthCheckFailure != null && this.IgnoreHealthCheckFailure.Equals(input.IgnoreHealthCheckFailure))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // needed.
                 hashCode = (hashCode * 59) + this.IgnoreHealthCheckFailure.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

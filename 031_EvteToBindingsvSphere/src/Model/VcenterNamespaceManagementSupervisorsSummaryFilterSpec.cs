@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.ConfigStatus != null && this.ConfigStatus.Equals(input.ConfigStatus))
             ) &&
             (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
     
@@ -152,9 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.ConfigStatus.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // The expando hash is by reference, which keeps this in step with the
-                    // reference test in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Supervisor compares by string value; Info delegates to its own Equals, so the nested
-            // rules on messages and extra fields apply.
             return 
             (
                     this.Supervisor == input.Supervisor ||
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Info != null && this.Info.Equals(input.Info))
             ) &&
             (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
     
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Info.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

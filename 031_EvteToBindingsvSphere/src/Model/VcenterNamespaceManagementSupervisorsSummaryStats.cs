@@ -141,7 +141,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Every field must match, including the extension data.
             return 
                 (
                     this.CpuCapacity == input.CpuCapacity ||
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.StorageCapacity.Equals(input.StorageCapacity)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,10 +189,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.MemoryCapacity.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemoryUsed.GetHashCode();
                 hashCode = (hashCode * 59) + this.StorageCapacity.GetHashCode();
-                // Null extension data adds nothing, so a record without unknown fields hashes only
-                // its six numbers.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

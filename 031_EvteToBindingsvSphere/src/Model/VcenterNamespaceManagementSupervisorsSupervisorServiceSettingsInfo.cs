@@ -84,14 +84,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Both the flag and the extension data must match.
             return 
                 (
                     this.SupervisorServicesEnabled == input.SupervisorServicesEnabled ||
                     this.SupervisorServicesEnabled.Equals(input.SupervisorServicesEnabled)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,11 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A bool hashes to 1 or 0, so with no extension data the result is 41 * 59 + 1 =
-                // 2420 or 41 * 59 = 2419.
                 hashCode = (hashCode * 59) + this.SupervisorServicesEnabled.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

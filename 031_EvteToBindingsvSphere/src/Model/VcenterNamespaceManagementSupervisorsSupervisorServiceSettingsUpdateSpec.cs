@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.SupervisorServicesEnabled.Equals(input.SupervisorServicesEnabled))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // through Equals.
                 hashCode = (hashCode * 59) + this.SupervisorServicesEnabled.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

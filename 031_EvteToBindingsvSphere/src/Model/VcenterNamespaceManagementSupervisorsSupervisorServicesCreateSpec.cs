@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                      this.YamlServiceConfig.Equals(input.YamlServiceConfig))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -140,10 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.SupervisorService.GetHashCode();
                 if (this.YamlServiceConfig != null)
                 hashCode = hashCode * 59 + this.YamlServiceConfig.GetHashCode();
-                // The expando hashes by reference, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

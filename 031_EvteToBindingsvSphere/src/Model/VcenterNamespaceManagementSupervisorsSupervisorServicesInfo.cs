@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                      this.CurrentVersion.Equals(input.CurrentVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.CurrentVersion != null)
                 hashCode = hashCode * 59 + this.CurrentVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -136,7 +136,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
           this.Status.Equals(input.Status))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -159,7 +159,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         if (this.Status != null)
           hashCode = hashCode * 59 + this.Status.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -82,7 +82,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
           this.TargetVersion.Equals(input.TargetVersion))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -97,7 +97,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         if (this.TargetVersion != null)
           hashCode = hashCode * 59 + this.TargetVersion.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -95,7 +95,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
           this.Version.Equals(input.Version))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -112,7 +112,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         if (this.Version != null)
           hashCode = hashCode * 59 + this.Version.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

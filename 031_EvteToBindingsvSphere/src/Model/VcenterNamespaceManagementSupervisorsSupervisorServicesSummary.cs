@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DesiredVersion.Equals(input.DesiredVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,10 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.SupervisorService.GetHashCode();
                 if (this.DesiredVersion != null)
                     hashCode = hashCode * 59 + this.DesiredVersion.GetHashCode();
-                // Uses a reference hash, so equal extra fields in separate instances give
-                // different values.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

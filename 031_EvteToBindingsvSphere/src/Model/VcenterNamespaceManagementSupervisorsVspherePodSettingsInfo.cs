@@ -93,12 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Extra members are compared by reference. Two instances are equal only when neither
-            // has extra members or both share the same object.
             return (VspherePodsEnabled == input.VspherePodsEnabled
 
                 || VspherePodsEnabled.Equals(input.VspherePodsEnabled)
-            ) && (AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -110,11 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked
             {
                 var hashCode = 41;
-                // Starts at 41 with factor 59, and unchecked lets overflow wrap. For example,
-                // false gives 41*59+0 = 2419 and true gives 2420 when there are no extra members.
+                // Starts at 41 with factor 59, and unchecked lets overflow wrap.
                 hashCode = hashCode * 59 + VspherePodsEnabled.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 || (VspherePodsEnabled != null &&
                 VspherePodsEnabled.Equals(input.VspherePodsEnabled))
-            ) && (AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // 2419, and only Equals tells them apart.
                 hashCode = hashCode * 59 + VspherePodsEnabled.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

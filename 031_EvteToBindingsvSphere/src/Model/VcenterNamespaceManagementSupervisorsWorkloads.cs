@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Edge.Equals(input.Edge))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Edge != null)
                     hashCode = hashCode * 59 + this.Edge.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

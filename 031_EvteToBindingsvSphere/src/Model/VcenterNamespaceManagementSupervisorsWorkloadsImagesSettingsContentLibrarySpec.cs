@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Service lists match only with the same strings in the same order; a null list equals
-        /// only a null list. Extra properties compare by reference.
+        /// only a null list.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec input) {
             if (input == null)
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ResourceNamingStrategy.Equals(input.ResourceNamingStrategy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ResourceNamingStrategy != null)
                     hashCode = hashCode * 59 + this.ResourceNamingStrategy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A null property equals only another null. The null check on the left avoids calling
-            // Equals on an empty nullable. The extra properties are compared by reference, so both
-            // sides must be null or the very same object for this part to hold.
+            // Equals on an empty nullable.
             return
                 (
                     this.ClientIPPreservationEnabled == input.ClientIPPreservationEnabled ||
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -126,11 +125,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null bool? hashes to 0 and true to 1. With no extra properties, null gives 41
-                // * 59 = 2419, and true gives 2419 + 1 = 2420.
+                // A null bool? hashes to 0 and true to 1.
                 hashCode = (hashCode * 59) + this.ClientIPPreservationEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

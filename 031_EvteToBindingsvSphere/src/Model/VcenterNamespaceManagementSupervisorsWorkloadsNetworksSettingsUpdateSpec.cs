@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A null flag, meaning leave the value unchanged, equals only another null. Extra
-            // properties match only when both are null or the same reference.
+            // A null flag, meaning leave the value unchanged, equals only another null.
             return
                 (
                     this.ClientIPPreservationEnabled == input.ClientIPPreservationEnabled ||
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // gives 2420.
                 hashCode = (hashCode * 59) + this.ClientIPPreservationEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

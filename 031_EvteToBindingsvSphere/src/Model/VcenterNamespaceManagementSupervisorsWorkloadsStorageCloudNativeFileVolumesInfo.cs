@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The flag is a non-nullable bool, so the comparison is a plain value match. Extra
-            // properties must be the same reference or both null.
+            // The flag is a non-nullable bool, so the comparison is a plain value match.
             return
                 (
                     this.FileVolumesEnabled == input.FileVolumesEnabled ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -122,11 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // false hashes to 0 and true to 1. With no extra properties this gives 2419 or
-                // 2420, starting from 41 * 59.
+                // false hashes to 0 and true to 1.
                 hashCode = (hashCode * 59) + this.FileVolumesEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

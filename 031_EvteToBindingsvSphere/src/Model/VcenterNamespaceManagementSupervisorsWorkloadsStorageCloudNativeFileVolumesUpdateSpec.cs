@@ -134,8 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two unset flags count as equal. AdditionalProperties is compared by reference, so
-            // two separately deserialized instances that both carry extra fields are never equal.
+            // Two unset flags count as equal.
             return 
                 (
                     this.FileVolumesEnabled == input.FileVolumesEnabled ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FileVolumesEnabled.Equals(input.FileVolumesEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // hash through the multiply step.
                 hashCode = hashCode * 59 + this.FileVolumesEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
                 }
         }

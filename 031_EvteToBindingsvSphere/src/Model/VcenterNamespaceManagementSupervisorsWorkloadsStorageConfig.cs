@@ -159,9 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Null-on-both-sides counts as equal for each field. The string comparisons are
-            // case-sensitive, while the nested config uses its own Equals. AdditionalProperties is
-            // compared by reference, so instances that carry extra fields are only equal to
-            // themselves.
+            // case-sensitive, while the nested config uses its own Equals.
             return 
                 (
                     this.EphemeralStoragePolicy == input.EphemeralStoragePolicy ||
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CloudNativeFileVolume.Equals(input.CloudNativeFileVolume))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CloudNativeFileVolume != null)
                     hashCode = hashCode * 59 + this.CloudNativeFileVolume.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
                 }
         }

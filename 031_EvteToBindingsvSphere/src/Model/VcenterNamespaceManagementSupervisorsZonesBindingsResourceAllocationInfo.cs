@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Two null lists count as equal. Two non-null lists must hold equal elements in the
-            // same order, judged by each element's own Equals. AdditionalProperties is compared by
-            // reference only.
+            // same order, judged by each element's own Equals.
             return 
                 (
                     this.VmReservations == input.VmReservations ||
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmReservations.SequenceEqual(input.VmReservations)
                 ) &&             
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,9 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59 mix the fields in order. For example, a null list and
-                // null extras give 41, and with one non-null field h the result is 41 * 59 + h =
-                // 2419 + h.
+                // Seed 41 and multiplier 59 mix the fields in order.
                 int hashCode = 41;
                 // VmReservations (List<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo>) maybe null
                 if (this.VmReservations != null)
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Null lists on both sides count as equal. Otherwise both lists must be non-null with
-            // equal elements in the same order. AdditionalProperties counts only when both sides
-            // hold the same instance or both are null.
+            // equal elements in the same order.
             return 
                 (
                     this.VmReservations == input.VmReservations ||
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmReservations.SequenceEqual(input.VmReservations)
                 ) &&             
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

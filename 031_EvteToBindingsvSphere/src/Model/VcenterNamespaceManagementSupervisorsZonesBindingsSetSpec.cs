@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // ResourceAllocation is compared through its own Equals, so a wrapper on either side
-            // switches to text comparison of ToJson output. AdditionalProperties is compared by
-            // reference only.
+            // switches to text comparison of ToJson output.
             return 
                 (
                     this.ResourceAllocation == input.ResourceAllocation ||
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ResourceAllocation.Equals(input.ResourceAllocation)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

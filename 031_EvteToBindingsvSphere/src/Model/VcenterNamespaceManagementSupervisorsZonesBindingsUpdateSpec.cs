@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two separately deserialized instances
-            // that carry extra properties therefore never compare equal, even with identical
-            // content.
             return 
                 (
                     this.ResourceAllocation == input.ResourceAllocation ||
@@ -101,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ResourceAllocation.Equals(input.ResourceAllocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -123,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ResourceAllocation != null)
                     hashCode = (hashCode * 59) + this.ResourceAllocation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ReservedVmClass.Equals(input.ReservedVmClass))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ReservedVmClass != null)
                     hashCode = (hashCode * 59) + this.ReservedVmClass.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

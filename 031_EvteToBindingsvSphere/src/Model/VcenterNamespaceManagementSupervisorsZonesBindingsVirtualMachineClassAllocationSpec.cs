@@ -106,9 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Extension data is compared by reference. Two instances that each received unknown
-            // fields hold separate ExpandoObjects and so are never equal. They compare equal only
-            // when neither has unknown fields, where both sides are null.
             return
                 (
                     this.Count == input.Count ||
@@ -120,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ReservedVmClass.Equals(input.ReservedVmClass))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
          }
 
@@ -138,11 +135,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.ReservedVmClass != null) {
                     hashCode = hashCode * 59 + this.ReservedVmClass.GetHashCode();
                 }
-                // Reading AdditionalProperties here fills the cache as a side effect. The hash
-                // uses the ExpandoObject's reference hash, which matches the reference comparison
-                // in Equals.
+                // Reading AdditionalProperties here fills the cache as a side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

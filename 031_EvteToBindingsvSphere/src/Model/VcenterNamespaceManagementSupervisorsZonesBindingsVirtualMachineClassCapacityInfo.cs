@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Used and Reserved are plain longs, so the == test already decides the result.
-            // Extension data is compared by reference, so instances that both carry unknown fields
-            // are never equal.
             return
                 (
                     this.Used == input.Used ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Reserved.Equals(input.Reserved))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
          }
 
@@ -125,10 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Used.GetHashCode();
                 hashCode = hashCode * 59 + this.Reserved.GetHashCode();
-                // This read fills the ExpandoObject cache. Its reference hash matches the
-                // reference test in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

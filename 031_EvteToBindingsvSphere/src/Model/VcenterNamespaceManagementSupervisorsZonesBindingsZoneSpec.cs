@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Only Zone is marked IsRequired. Type and ResourceAllocation may be absent and
-            // compare equal when both sides are null. ResourceAllocation uses its own Equals, and
-            // extension data is compared by reference.
+            // compare equal when both sides are null.
             return
                 (
                     this.Zone == input.Zone ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ResourceAllocation.Equals(input.ResourceAllocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
          }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 // This read fills the ExpandoObject cache as a side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Url.Equals(input.Url))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here builds and caches the expando object as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Token.Equals(input.Token))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,15 +127,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // Arithmetic wraps on overflow rather than throwing.
             unchecked
             {
-                // Seed 41 with multiplier 59; null fields are skipped, so a token with both fields
-                // null and no extras hashes to 41.
                 int hashCode = 41;
                 if (this.Expiry != null)
                     hashCode = hashCode * 59 + this.Expiry.GetHashCode();
                 if (this.Token != null)
                     hashCode = hashCode * 59 + this.Token.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -410,7 +410,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.CpuReservation.Equals(input.CpuReservation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -444,10 +444,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.MemoryMB != null)
                     hashCode = hashCode * 59 + this.MemoryMB.GetHashCode();
                 hashCode = hashCode * 59 + this.CpuReservation.GetHashCode();
-                // This uses the reference hash of the cached ExpandoObject, which matches the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Description.Equals(input.Description))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here can build and cache the dynamic object as a
                 // side effect of hashing.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The order of the steps above matters. Swapping two properties gives different
                 // hashes for the same data.
                 return hashCode;

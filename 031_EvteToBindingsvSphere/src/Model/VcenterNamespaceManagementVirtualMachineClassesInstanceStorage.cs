@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Policy.Equals(input.Policy))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The arithmetic may overflow. Unchecked lets it wrap.
             unchecked // Overflow is fine
             {
-                // With both properties and the extension data null, the result is just 41.
                 int hashCode = 41;
                 // Null properties are skipped. With Volumes set, the value becomes 41 * 59 plus
                 // the list's hash, which is 2419 plus that hash.
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties may build and cache the dynamic object as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result is fixed by the seed, the factor and the property order above.
                 return hashCode;
             }

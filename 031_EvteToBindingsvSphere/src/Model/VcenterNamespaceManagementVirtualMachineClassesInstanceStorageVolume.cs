@@ -94,15 +94,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Size is a non-nullable long, so plain value comparison is enough here.
-            // AdditionalProperties is compared by reference, so two instances carrying equal extra
-            // data but separate expando objects are not equal.
             return
                 (
                     this.Size == input.Size ||
                     this.Size.Equals(input.Size)
                 ) &&
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -115,12 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             // instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and factor 59 fold each field in order. For Size 0 with no extras the
-                // result is 41 * 59 + 0 = 2419.
+                // Seed 41 and factor 59 fold each field in order.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

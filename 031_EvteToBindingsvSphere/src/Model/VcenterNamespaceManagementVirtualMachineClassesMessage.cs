@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Each reference field counts as equal when both sides are null, or when this side is
             // non-null and its Equals agrees. Details relies on VapiStdLocalizableMessage's own
-            // Equals. AdditionalProperties only matches when both sides hold the same object or
-            // both are null.
+            // Equals.
             return
                 (
                     this.Severity == input.Severity ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Details.Equals(input.Details))
                 ) &&
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Details != null)
                     hashCode = (hashCode * 59) + this.Details.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -143,8 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // The field order here matches GetHashCode. ConfigSpec is an object, so its comparison
             // relies on whatever Equals its runtime type provides. The nullable longs compare
-            // equal when both sides are null or both hold the same value. AdditionalProperties is
-            // compared by reference only.
+            // equal when both sides are null or both hold the same value.
             return
                 (
                     this.ConfigSpec == input.ConfigSpec ||
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.CpuReservation.Equals(input.CpuReservation))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -217,10 +216,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 hashCode = (hashCode * 59) + this.MemoryMB.GetHashCode();
                 hashCode = (hashCode * 59) + this.CpuReservation.GetHashCode();
-                // Extension data enters the hash by object identity, which is consistent with the
-                // reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

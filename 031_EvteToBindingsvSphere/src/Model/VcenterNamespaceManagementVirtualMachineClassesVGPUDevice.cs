@@ -132,8 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ProfileName != null && this.ProfileName.Equals(input.ProfileName))
                 ) &&
                 (
-                    ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
-                    this.AdditionalProperties != null &&                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) ||
+                    this.AdditionalProperties != null &&                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,10 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Suitable nullity checks
                 if (this.ProfileName != null)
                     hashCode = hashCode * 59 + this.ProfileName.GetHashCode();
-                // The ExpandoObject hash is reference-based, matching the reference check in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

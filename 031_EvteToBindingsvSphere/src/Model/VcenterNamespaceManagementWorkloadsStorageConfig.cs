@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
                     this.CloudNativeFileVolume.Equals(input.CloudNativeFileVolume))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (this.CloudNativeFileVolume != null)
                 hashCode = hashCode * 59 + this.CloudNativeFileVolume.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -74,15 +74,13 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNamespacesInstancesAviInfo input) {
       if (input == null)
         return false;
-      // The name matches when both are null or equal ordinally; the extra fields must be the same
-      // object reference.
       return 
         (
           this.SeGroupName == input.SeGroupName ||
           (this.SeGroupName != null &&
           this.SeGroupName.Equals(input.SeGroupName))
         ) && (
-        this.AdditionalProperties == input.AdditionalProperties
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (this.SeGroupName != null)
           hashCode = hashCode * 59 + this.SeGroupName.GetHashCode();
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

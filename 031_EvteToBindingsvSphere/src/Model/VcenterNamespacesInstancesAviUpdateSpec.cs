@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
               (this.SeGroupName != null &&
               this.SeGroupName.Equals(input.SeGroupName))
           )
-          && (this.AdditionalProperties == input.AdditionalProperties);
+          && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -108,13 +108,11 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // With SeGroupName null and no extra JSON fields, no term is added and the hash stays 41;
-        // a name with hash h gives 41 * 59 + h.
         int hashCode = 41;
         if (this.SeGroupName != null)
           hashCode = hashCode * 59 + this.SeGroupName.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

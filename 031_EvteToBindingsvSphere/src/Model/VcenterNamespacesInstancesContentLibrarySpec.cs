@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
               (this.Writable != null &&
               this.Writable.Equals(input.Writable))
           )
-          && (this.AdditionalProperties == input.AdditionalProperties);
+          && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -182,8 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       unchecked // Overflow is fine, just wrap
       {
-        // Multiplication wraps inside unchecked; with every field null and no extra fields: 41,
-        // then 41 * 59 = 2419 for AllowImport, then 2419 * 59 = 142721 for Writable.
+        // 41, then 41 * 59 = 2419 for AllowImport, then 2419 * 59 = 142721 for Writable.
         int hashCode = 41;
         if (this.ContentLibrary != null)
           hashCode = hashCode * 59 + this.ContentLibrary.GetHashCode();
@@ -196,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         hashCode = hashCode * 59 + this.Writable.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here can trigger the one-time conversion from JSON
                 // to ExpandoObject, so hashing may allocate.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(this.Stats != null && this.Stats.Equals(input.Stats))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				// AdditionalProperties is read here, which builds and caches the expando view as a
 				// side effect.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

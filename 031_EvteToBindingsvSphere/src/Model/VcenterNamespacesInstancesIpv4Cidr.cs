@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address == input.Address ||
                     (this.Address != null &&
                     this.Address.Equals(input.Address))
-                ) && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties));
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -123,10 +123,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // for partly filled objects.
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
-                // Reading this property builds the cached expando, and its hash is by reference,
-                // which matches the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Details == input.Details ||
                     (this.Details != null &&
                     this.Details.Equals(input.Details))
-                ) && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties));
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Details != null)
                     hashCode = (hashCode * 59) + this.Details.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     NetworkProvider.Equals(input.NetworkProvider))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // AdditionalProperties is read here, so the first hash call can build and cache
                 // the expando from captured extension data.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Members are folded in a fixed order, so reordering these steps changes every
                 // hash value produced.
                 return hashCode;

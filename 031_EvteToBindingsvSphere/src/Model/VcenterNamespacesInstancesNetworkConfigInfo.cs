@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     NetworkProvider.Equals(input.NetworkProvider))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + NetworkProvider.GetHashCode();
                 // Reading AdditionalProperties here can build and cache the expando on first use.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Members are folded in a fixed order, so reordering these steps changes the hash
                 // values.
                 return hashCode;

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     NetworkProvider.Equals(input.NetworkProvider))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + NetworkProvider.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the expando.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Members are folded in a fixed order, so reordering these steps changes the hash
                 // values.
                 return hashCode;

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.NetworkProvider.Equals(input.NetworkProvider))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.NetworkProvider != null)
                 hashCode = hashCode * 59 + this.NetworkProvider.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each string field matches when both sides are null or the values are equal under
-            // ordinal comparison. AdditionalProperties is compared with ==, which checks whether
-            // both sides refer to the same ExpandoObject.
+            // ordinal comparison.
             if (
                     (
                       this.Network == input.Network ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         (this.ConfigStatus != null && this.ConfigStatus.Equals(input.ConfigStatus))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
 
             )
@@ -155,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + this.ConfigStatus.GetHashCode();
                 // Reading AdditionalProperties here may fill its cache as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -162,8 +162,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Otherwise both lists must be non-null with equal elements in the same order, using
             // each element's Equals. A list and null never match, and an empty list does not match
             // null. The nullable values match when both are null or both hold equal values.
-            // AdditionalProperties is compared with ==, which checks whether both sides refer to
-            // the same ExpandoObject.
             if (
                     (
                       this.NamespaceNetworkCidrs == input.NamespaceNetworkCidrs ||
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         (this.SubnetPrefixLength != null && this.SubnetPrefixLength.Equals(input.SubnetPrefixLength))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
 
             )
@@ -236,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.SubnetPrefixLength.GetHashCode();
                 // Reading AdditionalProperties here may fill its cache as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

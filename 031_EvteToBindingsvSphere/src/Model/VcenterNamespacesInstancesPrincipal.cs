@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // With subject and domain both null and no unknown fields, the result is 41. With
-                // only subject set to hash h, it is 41 * 59 + h = 2419 + h. Unchecked lets the
-                // multiply wrap instead of throwing.
+                // With only subject set to hash h, it is 41 * 59 + h = 2419 + h. Unchecked lets
+                // the multiply wrap instead of throwing.
                 int hashCode = 41;
                 if (this.Subject != null)
                 {
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

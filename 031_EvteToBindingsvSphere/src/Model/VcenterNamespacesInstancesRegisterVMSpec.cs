@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // With a null Vm and no unknown fields, the hash is 41. With only Vm set to hash
-                // h, it is 2419 + h. Unchecked allows overflow to wrap.
+                // With only Vm set to hash h, it is 2419 + h. Unchecked allows overflow to wrap.
                 int hashCode = 41;
                 if (this.Vm != null)
                 {
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -65,21 +65,17 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
         {
-            // Path is compared with ordinal string equality. AdditionalProperties is compared by
-            // reference, so two separately read objects that carry any unknown fields are never
-            // equal.
+            // Path is compared with ordinal string equality.
             return input != null &&
                 (
                     Path == input.Path ||
                     (Path != null && Path.Equals(input.Path))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 combine fields in order; a null Path or null
-            // AdditionalProperties is skipped rather than hashed.
             int hashCode = 41;
             if (Path != null)
             {
@@ -88,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

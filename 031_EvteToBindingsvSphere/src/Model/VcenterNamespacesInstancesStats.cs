@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each pair of checks reduces to a single long comparison. The final term compares
-            // AdditionalProperties by reference, so instances that both carry unknown fields
-            // compare equal only when they are the same instance.
+            // Each pair of checks reduces to a single long comparison.
             return
                 (
                     CpuUsed == input.CpuUsed ||
@@ -94,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     StorageUsed == input.StorageUsed ||
                     StorageUsed.Equals(input.StorageUsed)
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + StorageUsed.GetHashCode();
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

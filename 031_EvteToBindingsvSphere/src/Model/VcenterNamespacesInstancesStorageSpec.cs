@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Policy != null && this.Policy.Equals(input.Policy))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Limit is added even when null, since a null Nullable hashes to 0. With no Policy
-                // and no extra fields the result is 41 * 59 = 2419.
+                // Limit is added even when null, since a null Nullable hashes to 0.
                 hashCode = (hashCode * 59) + this.Limit.GetHashCode();
                 if (this.Policy != null)
                 {
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -109,9 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The additional properties are compared by reference, so two specs from separate
-            // deserializations that both carry unknown members are unequal even with identical
-            // content.
             return
                 (
                     this.VmClasses == input.VmClasses ||
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ContentLibraries.SequenceEqual(input.ContentLibraries)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -134,7 +134,7 @@ public class VcenterNamespacesInstancesVpcConfig : IExtensionData, IEquatable<Vc
             this.PrivateCidrs.SequenceEqual(input.PrivateCidrs)
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -151,7 +151,7 @@ public class VcenterNamespacesInstancesVpcConfig : IExtensionData, IEquatable<Vc
                 foreach (var item in this.PrivateCidrs)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

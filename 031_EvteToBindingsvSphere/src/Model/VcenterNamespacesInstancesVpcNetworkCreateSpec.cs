@@ -148,7 +148,7 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpec : IExtensionData, IE
             this.SharedSubnets.SequenceEqual(input.SharedSubnets)
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -171,7 +171,7 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpec : IExtensionData, IE
                 foreach (var item in this.SharedSubnets)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

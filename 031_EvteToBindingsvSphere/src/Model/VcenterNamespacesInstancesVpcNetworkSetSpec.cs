@@ -110,9 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Lists are equal when they have the same items in the same order, so a reordered list
-            // is unequal; AdditionalProperties is compared by reference, so two instances with
-            // extension data are equal only if they share the same expando.
             return
                 (
                     DefaultSubnetSize == input.DefaultSubnetSize ||
@@ -134,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Lists must match item by item in the same order; extension data is compared by
-            // reference, so it matches only when both sides use the same expando.
             return
                 (
                     DefaultSubnetSize == input.DefaultSubnetSize ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.DefaultWorkloadNetwork.Equals(input.DefaultWorkloadNetwork))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.DefaultWorkloadNetwork != null)
 					hashCode = hashCode * 59 + this.DefaultWorkloadNetwork.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Networks.SequenceEqual(input.Networks))
 				) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 		}
 
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Networks)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					NetworksToAdd.SequenceEqual(input.NetworksToAdd))
 				) && 
 				(
-					AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
                 return hashCode;
 			}

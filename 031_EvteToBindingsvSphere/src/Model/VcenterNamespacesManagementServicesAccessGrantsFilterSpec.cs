@@ -87,13 +87,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false; 
             
             // The list matches by reference or by element-wise order-sensitive comparison, so
-            // ["a","b"] and ["b","a"] differ. AdditionalProperties is compared by reference, so
-            // two separately deserialized objects with the same extra fields are equal only when
-            // both have none.
+            // ["a","b"] and ["b","a"] differ.
             return
                 (this.ManagementServices == input.ManagementServices || this.ManagementServices != null && input.ManagementServices != null && this.ManagementServices.SequenceEqual(input.ManagementServices)) && 
                 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode()); 
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

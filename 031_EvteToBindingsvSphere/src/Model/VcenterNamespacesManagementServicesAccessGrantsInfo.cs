@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false; 
             
             // Strings compare ordinally and case-sensitively. The Enabled check needs only its
-            // first operand; both operands give the same answer. AdditionalProperties compares by
-            // reference, so it is equal only when both sides are null or share one object.
+            // first operand; both operands give the same answer.
             return
                 (
                     this.ManagementService == input.ManagementService || this.ManagementService != null && this.ManagementService.Equals(input.ManagementService)
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 
                 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -157,10 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ManagedBy != null)
                     hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
                 
-                // ExpandoObject hashes by reference, so this term differs between instances with
-                // identical extra fields.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

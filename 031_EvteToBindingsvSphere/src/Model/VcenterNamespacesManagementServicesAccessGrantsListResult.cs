@@ -75,12 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false; 
             
-            // Order-sensitive comparison of summaries, each by its own Equals;
-            // AdditionalProperties by reference only.
             return
                 (this.Summaries == input.Summaries || this.Summaries != null && input.Summaries != null && this.Summaries.SequenceEqual(input.Summaries)) && 
                 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -98,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode()); 
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

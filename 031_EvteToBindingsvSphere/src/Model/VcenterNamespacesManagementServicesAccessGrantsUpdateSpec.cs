@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.ManagedBy.Equals(input.ManagedBy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.ManagedBy.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    // Touching AdditionalProperties here triggers and caches the conversion.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

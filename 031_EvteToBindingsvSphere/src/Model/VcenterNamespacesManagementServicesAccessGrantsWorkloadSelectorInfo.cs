@@ -93,14 +93,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Type is compared by ordinal string equality, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so two instances read from the same
-            // JSON are unequal whenever either one has unknown fields.
             return
             (
                 this.Type == input.Type ||
                     (this.Type != null &&
                     this.Type.Equals(input.Type))
-            ) && (this.AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -116,10 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.Type != null)
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
-            // Uses the reference hash of the cached ExpandoObject, which is consistent with the
-            // reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each member matches when both are null or when Equals holds. Message depends on
             // VapiStdLocalizableMessage's own Equals. LastTransitionTime compares nullable
             // DateTime values, which compare by ticks, so a UTC time and a local time with the
-            // same ticks count as equal. AdditionalProperties is compared by reference only, so
-            // any unknown fields make two separately read instances unequal.
+            // same ticks count as equal.
             return 
             (
                 this.Type == input.Type ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Status == input.Status ||
                 (this.Status != null &&
                 this.Status.Equals(input.Status))
-            ) && (this.AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -170,10 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Reason.GetHashCode();
             if (this.Status != null)
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-            // Uses the reference hash of the cached ExpandoObject, which is consistent with the
-            // reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

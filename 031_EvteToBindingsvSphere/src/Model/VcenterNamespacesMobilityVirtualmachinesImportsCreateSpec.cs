@@ -111,7 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // enumeration order. Two maps with the same entries inserted in a different order can
             // therefore compare unequal, and the values are compared with
             // VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo's own Equals.
-            // AdditionalProperties is compared by reference.
             return 
             (
                 this.SubnetMappings == input.SubnetMappings ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.StoragePolicy == input.StoragePolicy ||
                 (this.StoragePolicy != null &&
                 this.StoragePolicy.Equals(input.StoragePolicy))
-            ) && (this.AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -155,10 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Vm.GetHashCode();  
             if (this.StoragePolicy != null)
                 hashCode = hashCode * 59 + this.StoragePolicy.GetHashCode();
-            // Uses the reference hash of the cached ExpandoObject, which is consistent with the
-            // reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.OrgName == input.OrgName ||
                     (this.OrgName != null &&
                     this.OrgName.Equals(input.OrgName))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -163,10 +163,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ComputerName.GetHashCode();
                 if (this.OrgName != null)
                     hashCode = hashCode * 59 + this.OrgName.GetHashCode();
-                // Hashes the expando by reference, which matches the reference comparison used in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CustomizationSysprepUserData.Equals(input.CustomizationSysprepUserData))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.CustomizationSysprepUserData != null)
                 hashCode = hashCode * 59 + this.CustomizationSysprepUserData.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Name != null && Name.Equals(input.Name))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

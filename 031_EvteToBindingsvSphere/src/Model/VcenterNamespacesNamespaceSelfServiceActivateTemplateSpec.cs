@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Permissions.SequenceEqual(input.Permissions))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in Permissions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Lists are compared element by element and in order. Two null lists count as equal,
-            // but a null list and an empty list do not. AdditionalProperties is compared by
-            // reference, so two separately deserialized instances differ here unless both have no
-            // extra fields.
+            // but a null list and an empty list do not.
             return 
                 (
                     VmServiceSpec == input.VmServiceSpec ||
@@ -192,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Permissions.SequenceEqual(input.Permissions)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in Permissions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

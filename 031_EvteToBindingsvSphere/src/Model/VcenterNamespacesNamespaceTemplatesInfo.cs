@@ -158,8 +158,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Lists are compared element by element and in order. Two null lists are equal, but
             // null and empty are not. Strings use ordinal, case-sensitive comparison.
-            // AdditionalProperties is compared by reference, so instances carrying extra fields
-            // are equal only if they share the same ExpandoObject.
             return 
                 (
                     VmServiceSpec == input.VmServiceSpec ||
@@ -202,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Cluster != null && Cluster.Equals(input.Cluster))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -240,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Cluster != null)
                     hashCode = hashCode * 59 + Cluster.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

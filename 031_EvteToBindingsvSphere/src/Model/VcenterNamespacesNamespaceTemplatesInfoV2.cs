@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.StorageSpecs.SequenceEqual(input.StorageSpecs))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,8 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Null members are skipped. List and ExpandoObject members add reference-based
-                // hashes, so equal-by-value lists can still give different hash codes.
+                // Null members are skipped.
                 int hashCode = 41;
                 if (this.Supervisor != null)
                 {
@@ -252,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the expando object.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

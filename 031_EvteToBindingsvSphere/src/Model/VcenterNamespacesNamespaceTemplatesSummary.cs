@@ -127,9 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Strings compare by ordinal value with null equal to null; the extra fields compare
-            // by reference only, so two objects each carrying unknown fields are never equal
-            // unless they share one ExpandoObject, while two with none, both null, can be.
             return 
                 (
                     this.Cluster == input.Cluster ||
@@ -142,11 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Template.Equals(input.Template))
                 ) && 
                 (
-                    // The input object is not null at this point so we can safely compare this.AdditionalProperties reference with input.AdditionalProperties.
-                    // We cannot use AdditionalProperties.Equals(nput.AdditionalProperties) because ExpandoObject doesn't have the method implemented
-                    // We cannot use AdditionalProperties != null && AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
-                    // because == is unpredictable in certain cases and Equals can never return true since ExpandoObject doesn't have the method implemented.
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,11 +162,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.Template.GetHashCode();
             }
-            // Reading this builds and caches the ExpandoObject; its hash is by reference, in step
-            // with the reference comparison in Equals.
+            // Reading this builds and caches the ExpandoObject.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -123,9 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Strings compare by ordinal value with null equal to null; the extra fields compare
-            // by reference, so objects holding unknown fields are equal only when they share one
-            // ExpandoObject.
             return 
                 (
                     this.Supervisor == input.Supervisor ||
@@ -138,11 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Template.Equals(input.Template))
                 ) && 
                 (
-                    // The input object is not null at this point so we can safely compare this.AdditionalProperties reference with input.AdditionalProperties.
-                    // We cannot use AdditionalProperties.Equals(nput.AdditionalProperties) because ExpandoObject doesn't have the method implemented
-                    // We cannot use AdditionalProperties != null && AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
-                    // because == is unpredictable in certain cases and Equals can never return true since ExpandoObject doesn't have the method implemented.
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,11 +157,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = hashCode * 59 + this.Template.GetHashCode();
             }
-            // The first read here also builds the cached ExpandoObject; its hash is by reference,
-            // in step with Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

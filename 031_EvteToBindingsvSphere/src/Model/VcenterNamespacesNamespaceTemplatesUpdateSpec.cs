@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Permissions.SequenceEqual(input.Permissions)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here may build and cache the expando.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

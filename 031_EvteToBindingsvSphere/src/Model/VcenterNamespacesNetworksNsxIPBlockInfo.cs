@@ -174,8 +174,6 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
             return false;
         // Each member matches when both are the same reference or both are null. Scalars compare
         // by value, and lists compare element by element in order through SequenceEqual.
-        // AdditionalProperties compares only by reference, so two instances that each hold
-        // extension data are unequal.
         return 
         (
             this.Cidr == input.Cidr ||
@@ -231,7 +229,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
             this.Cidrs.SequenceEqual(input.Cidrs)
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -275,7 +273,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Reading AdditionalProperties here can trigger its lazy conversion as a side effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -118,7 +118,6 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
         if (input == null)
             return false;
         // Count compares by value and Address by string equality, so null equals null.
-        // AdditionalProperties compares only by reference.
         return 
         (
             this.Count == input.Count ||
@@ -130,7 +129,7 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
             this.Address.Equals(input.Address))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -144,14 +143,12 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-            // Example: Count 10 with a null Address and no extras gives 41*59 + 10 = 2429, since
-            // Int64 10 hashes to 10.
+            // Example:
             hashCode = hashCode * 59 + this.Count.GetHashCode();
             if (this.Address != null)
                 hashCode = hashCode * 59 + this.Address.GetHashCode();
-            // Reading this property may run the lazy ExpandoObject conversion.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TimeStamp.Equals(input.TimeStamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     // 0 rather than throwing.
                     hashCode = (hashCode * 59) + this.TimeStamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

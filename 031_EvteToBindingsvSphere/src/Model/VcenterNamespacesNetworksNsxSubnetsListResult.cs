@@ -57,9 +57,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Two null lists count as equal. Otherwise the items are compared in order using their
-            // own Equals. Additional properties are compared by reference, so two instances that
-            // each read extras are not equal.
-            return (Subnets == input.Subnets || Subnets != null && input.Subnets != null && System.Linq.Enumerable.SequenceEqual(Subnets, input.Subnets)) &&  (AdditionalProperties == input.AdditionalProperties);
+            // own Equals.
+            return (Subnets == input.Subnets || Subnets != null && input.Subnets != null && System.Linq.Enumerable.SequenceEqual(Subnets, input.Subnets)) &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -71,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

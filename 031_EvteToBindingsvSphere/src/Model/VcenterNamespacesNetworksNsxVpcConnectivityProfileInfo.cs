@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Null strings and null lists equal only null. Lists are compared item by item in
-            // order. Additional properties are compared by reference, so two instances that both
-            // read extras are not equal.
+            // order.
             return 
                 (
                     Profile == input.Profile ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (DefaultProfile.Equals(input.DefaultProfile))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + DefaultProfile.GetHashCode();
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Vpc != null &&
                     this.Vpc.Equals(input.Vpc))
                 )  &&
-                ( this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties!=null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                ( this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties!=null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Vpc != null)
                     hashCode = (hashCode * 59) + this.Vpc.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model
           this.MemoryRequestDefault.Equals(input.MemoryRequestDefault))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -322,8 +322,6 @@ namespace EvteTo.Bindings.vSphere.Model
       // instead of throwing OverflowException.
       unchecked // Overflow is fine, just wrap
       {
-        // Seed 41 and multiplier 59: with all fields null each step is h*59+0, so the result
-        // depends only on how many fields there are and on the extension data.
         int hashCode = 41;
           // A null long? hashes to 0, so an unset field and a field set to 0 land on the same
           // contribution; Equals still tells them apart.
@@ -345,11 +343,8 @@ namespace EvteTo.Bindings.vSphere.Model
           hashCode = hashCode * 59 + this.ReplicaSetCount.GetHashCode();
           hashCode = hashCode * 59 + this.ConfigMapCount.GetHashCode();
           hashCode = hashCode * 59 + this.MemoryRequestDefault.GetHashCode();
-          // Hashing the extension data keeps this consistent with Equals, which compares that
-          // object by reference; objects with equal values but separate extension data will not
-          // hash together.
           if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -517,7 +517,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MemoryLimitUnset == input.MemoryLimitUnset ||
                     (this.MemoryLimitUnset.Equals(input.MemoryLimitUnset))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -584,7 +584,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // the one built from the 36 properties above.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Username != null && this.Username.Equals(input.Username))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -107,14 +107,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Seed 41 and multiplier 59, unchecked so overflow wraps. For example, a null
-                // Username and no extras give 41.
+                // Seed 41 and multiplier 59, unchecked so overflow wraps.
                 int hashCode = 41;
                 if (this.Username != null) {
                    hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

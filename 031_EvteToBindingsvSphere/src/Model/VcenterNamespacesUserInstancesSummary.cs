@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // The string fields are compared by value, with null equal to null.
-            // AdditionalProperties is compared by reference, so summaries that each carry extra
-            // fields are unequal unless they share the same cached object.
             return 
                 (
                     this.Namespace == input.Namespace ||
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.MasterHost != null && this.MasterHost.Equals(input.MasterHost))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                    hashCode = (hashCode * 59) + this.MasterHost.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -78,7 +78,7 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
                 this.Project.Equals(input.Project))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -98,7 +98,7 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
             if (this.Project != null)
                 hashCode = (hashCode * 59) + this.Project.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

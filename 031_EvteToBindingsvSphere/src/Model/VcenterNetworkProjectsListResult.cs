@@ -77,7 +77,7 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
                 Projects.SequenceEqual(input.Projects))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -97,7 +97,7 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
                 foreach (var item in this.Projects)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -96,7 +96,7 @@ public class VcenterNetworkProjectsProjectInfo : EvteTo.Binding.OpenApi.Model.IE
                 this.Id.Equals(input.Id))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -120,7 +120,7 @@ public class VcenterNetworkProjectsProjectInfo : EvteTo.Binding.OpenApi.Model.IE
             if (this.Id != null)
                 hashCode = (hashCode * 59) + this.Id.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

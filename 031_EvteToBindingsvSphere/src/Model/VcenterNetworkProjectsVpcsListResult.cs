@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Vpcs.SequenceEqual(input.Vpcs)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -99,15 +99,14 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // With Vpcs null and no extension data the result is 41. With only Vpcs set it is 41 * 59 +
-      // Vpcs hash = 2419 + Vpcs hash.
+      // With only Vpcs set it is 41 * 59 + Vpcs hash = 2419 + Vpcs hash.
       unchecked {
         int hashCode = 41;
         if (this.Vpcs != null)
           foreach (var item in this.Vpcs)
               hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

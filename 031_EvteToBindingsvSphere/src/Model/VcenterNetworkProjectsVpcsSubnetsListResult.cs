@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null)
         return false;
 
-      // Subnets compare element by element, but AdditionalProperties compare by reference, so two
-      // results carrying the same unknown fields as separate objects are not equal.
       return
         (
           this.Subnets == input.Subnets ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Subnets.SequenceEqual(input.Subnets)
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
               hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 
         return hashCode;

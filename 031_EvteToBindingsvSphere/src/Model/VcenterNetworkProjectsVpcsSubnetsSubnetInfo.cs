@@ -91,9 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null)
         return false;
 
-      // Strings compare by ordinal value, and a null matches only null; AdditionalProperties
-      // compare by reference, so differing objects with the same unknown fields make instances
-      // unequal.
       return
         (
           this.Name == input.Name ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Id.Equals(input.Id)
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -135,9 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           hashCode = hashCode * 59 + this.Id.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-          // Reference-based hash of the ExpandoObject, matching the reference comparison in
-          // Equals.
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 
         return hashCode;

@@ -92,9 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null)
         return false;
 
-      // Field values compare by ordinal value with null matching only null; the extra-properties
-      // check is by reference, so two separately deserialized objects with unknown fields are
-      // never equal.
       return
         (
           this.Name == input.Name ||
@@ -112,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           this.Id.Equals(input.Id)
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -137,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         if (this.AdditionalProperties != null) {
           // Reference hash, consistent with the reference check in Equals.
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
 
         return hashCode;

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.VirtualSystemId.Equals(input.VirtualSystemId))
                 ) &&
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Uses the reference hash of the expando, which agrees with the reference
-                    // comparison in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each nested object is compared with its own Equals, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so it matches only when both are null
-            // or both are the same object.
             return 
                 (
                     this.Target == input.Target ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CreateSpec.Equals(input.CreateSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         if (this.CreateSpec != null)
                         hashCode = (hashCode * 59) + this.CreateSpec.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

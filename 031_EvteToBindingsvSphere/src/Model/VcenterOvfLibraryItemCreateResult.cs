@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Each reference field counts as equal when both values are null or Equals holds.
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // converted extension data are unequal.
             return 
                 (
                     this.OvfLibraryItemId == input.OvfLibraryItemId ||
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Succeeded.Equals(input.Succeeded))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Succeeded.GetHashCode();
                 // Reading AdditionalProperties here can trigger the lazy conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two nulls are equal through the reference check. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two instances that both carry extra
-            // fields are unequal even when those fields match.
+            // Two nulls are equal through the reference check.
             return
                 (
                     this.LibraryItemId == input.LibraryItemId ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,10 +131,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.LibraryItemId.GetHashCode();
                 if (this.LibraryId != null)
                     hashCode = hashCode * 59 + this.LibraryId.GetHashCode();
-                // This uses the ExpandoObject's reference hash, which matches how Equals treats
-                // it.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

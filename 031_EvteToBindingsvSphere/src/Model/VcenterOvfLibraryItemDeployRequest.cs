@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Nested objects compare through their own Equals. The ExpandoObject comparison is by
-            // reference, so any extra fields make two instances unequal.
+            // Nested objects compare through their own Equals.
             return
                 (
                     this.DeploymentSpec == input.DeploymentSpec ||
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Target != null)
                     hashCode = hashCode * 59 + this.Target.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Succeeded.Equals(input.Succeeded))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,10 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Error.GetHashCode();
                     // Succeeded is a bool and can never be null, so it is mixed in on every call.
                     hashCode = hashCode * 59 + this.Succeeded.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, which keeps it consistent
-                // with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

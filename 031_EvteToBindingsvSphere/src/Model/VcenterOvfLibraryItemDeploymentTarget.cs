@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HostId.Equals(input.HostId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,10 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.FolderId.GetHashCode();
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
-                // The reference hash of the ExpandoObject matches the reference equality used in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StorageGroups != null && input.StorageGroups != null && this.StorageGroups.SequenceEqual(input.StorageGroups)) &&
                 (this.Networks == input.Networks ||
                     this.Networks != null && input.Networks != null && this.Networks.SequenceEqual(input.Networks)) && (this.Annotation == input.Annotation ||
-                    this.Annotation != null && this.Annotation.Equals(input.Annotation)) && (this.AdditionalProperties == input.AdditionalProperties);
+                    this.Annotation != null && this.Annotation.Equals(input.Annotation)) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Flags != null && input.Flags != null && this.Flags.SequenceEqual(input.Flags)) &&
                 (this.StorageProfileId == input.StorageProfileId ||
                     this.StorageProfileId != null && this.StorageProfileId.Equals(input.StorageProfileId)) && (this.Name == input.Name ||
-                    this.Name != null && this.Name.Equals(input.Name)) && (this.AdditionalProperties == input.AdditionalProperties);
+                    this.Name != null && this.Name.Equals(input.Name)) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

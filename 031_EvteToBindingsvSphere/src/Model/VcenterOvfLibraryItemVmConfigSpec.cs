@@ -97,9 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with equal Xml and
-            // Provider but separately deserialized extra fields compare unequal; both null
-            // compares equal.
             return
                 (
                     Xml == input.Xml ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Provider != null &&
                     Provider.Equals(input.Provider))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,11 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + Xml.GetHashCode();
                 if (Provider != null)
                     hashCode = hashCode * 59 + Provider.GetHashCode();
-                // ExpandoObject hashes by reference, so the hash only agrees across instances that
-                // share the same AdditionalProperties object, matching the reference check in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

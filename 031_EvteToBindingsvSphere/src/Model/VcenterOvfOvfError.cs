@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Strings are compared by value and nested models through their own Equals. Issues
             // must match element by element in the same order; one null list and one empty list
-            // are unequal. AdditionalProperties is compared by reference, so separately
-            // deserialized extra fields make otherwise equal errors unequal.
+            // are unequal.
             return
                 (
                     Category == input.Category ||
@@ -240,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Name != null &&
                     Name.Equals(input.Name))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -268,10 +267,8 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
-                // ExpandoObject also hashes by reference, in line with the reference check in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

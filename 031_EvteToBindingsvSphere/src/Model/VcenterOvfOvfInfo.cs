@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Messages must match element by element in the same order, using each message's
-            // Equals; a null list and an empty list are unequal. AdditionalProperties is compared
-            // by reference.
+            // Equals; a null list and an empty list are unequal.
             return
                 (
                     Messages == input.Messages ||
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Messages != null &&
                     Messages.SequenceEqual(input.Messages)
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in Messages)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Name == input.Name ||
                     (this.Name != null && this.Name.Equals(input.Name))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

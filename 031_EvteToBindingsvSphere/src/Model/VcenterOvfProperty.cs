@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                   (this.UiOptional != null && this.UiOptional.Equals(input.UiOptional))
                 ) &&
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // so null still shifts the result by a factor of 59.
                 hashCode = (hashCode * 59) + this.UiOptional.GetHashCode();
                     if (this.AdditionalProperties != null) {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

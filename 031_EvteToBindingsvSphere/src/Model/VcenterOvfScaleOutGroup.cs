@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Id.Equals(input.Id))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Id != null)
                     hashCode = hashCode *59 + this.Id.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode *59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode *59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,10 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Each field matches when both sides are null or the values are equal. The unknown
-            // fields are compared by reference through the cached AdditionalProperties, so two
-            // separately deserialized instances are equal only when neither carried unknown
-            // fields.
+            // Each field matches when both sides are null or the values are equal.
             return (this.Type == input.Type ||
                     (this.Type != null &&
                      this.Type.Equals(input.Type))) &&
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.ApproximateDownloadSize.Equals(input.ApproximateDownloadSize))) &&
                     (this.ApproximateSparseDeploymentSize == input.ApproximateSparseDeploymentSize ||
                (this.ApproximateSparseDeploymentSize != null &&
-                this.ApproximateSparseDeploymentSize.Equals(input.ApproximateSparseDeploymentSize))) && (this.AdditionalProperties == input.AdditionalProperties);
+                this.ApproximateSparseDeploymentSize.Equals(input.ApproximateSparseDeploymentSize))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -159,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -95,14 +95,13 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // A name matches when both are null or the strings are equal ordinally and
-            // case-sensitively. The unknown fields compare by reference, so separately
-            // deserialized instances match only when neither carried unknown fields.
+            // case-sensitively.
             return (this.CategoryName == input.CategoryName ||
                     (this.CategoryName != null &&
                      this.CategoryName.Equals(input.CategoryName))) &&
                     (this.TagName == input.TagName ||
                     (this.TagName != null &&
-                     this.TagName.Equals(input.TagName))) && (this.AdditionalProperties == input.AdditionalProperties);
+                     this.TagName.Equals(input.TagName))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 // Reading this property can build and cache the ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;
@@ -329,7 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.Tags.SequenceEqual(input.Tags))) &&
                     (this.Type == input.Type ||
                     (this.Type != null &&
-                     this.Type.Equals(input.Type))) && (this.AdditionalProperties == input.AdditionalProperties);
+                     this.Type.Equals(input.Type))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -349,9 +348,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 }
 
-                // Reading this property can create and cache the ExpandoObject.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

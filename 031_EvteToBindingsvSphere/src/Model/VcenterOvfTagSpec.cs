@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Nulls on both sides count as equal. AdditionalProperties is compared by reference,
-            // so two instances with their own unknown members are unequal even when the contents
-            // match.
+            // Nulls on both sides count as equal.
             return 
                 (
                     this.TagNameSpec == input.TagNameSpec ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.TagId != null &&
                     this.TagId.Equals(input.TagId))
                 )
-                && (AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -141,10 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.TagNameSpec.GetHashCode();
                     if (this.TagId != null)
                     hashCode = hashCode * 59 + this.TagId.GetHashCode();
-                    // Reference-based hash of the cached ExpandoObject, which matches the
-                    // reference comparison in Equals.
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

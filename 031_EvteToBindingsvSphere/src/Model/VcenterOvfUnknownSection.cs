@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Tag and Info use ordinal, case-sensitive string equality; AdditionalProperties is
-            // compared by reference, so instances carrying unknown members rarely compare equal.
             return 
                 (
                     this.Tag == input.Tag ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Info != null &&
                     this.Info.Equals(input.Info))
                 )
-                && (AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -129,10 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();
                     if (this.Info != null)
                     hashCode = hashCode * 59 + this.Info.GetHashCode();
-                    // Hashes the ExpandoObject by reference, consistent with the reference check
-                    // in Equals.
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.UnknownSections != null &&
                     this.UnknownSections.SequenceEqual(input.UnknownSections))
                 )
-                && (AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.UnknownSections)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CreatedEntity.Equals(input.CreatedEntity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CreatedEntity != null)
                     hashCode = hashCode * 59 + this.CreatedEntity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PullFromEsx.Equals(input.PullFromEsx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -322,9 +322,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 hashCode = hashCode * 59 + this.PullFromEsx.GetHashCode();
 
-                // Reference hash of the expando, matching the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

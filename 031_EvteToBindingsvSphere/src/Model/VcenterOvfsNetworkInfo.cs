@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Network.Equals(input.Network))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -135,15 +135,14 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Seed 41 and multiplier 59 combine fields in order, so swapping NetType and
-                // Network values changes the hash. With both null and no extras the hash is 41.
+                // Network values changes the hash.
                 int hashCode = 41;
                 if (this.NetType != null)
                     hashCode = hashCode * 59 + this.NetType.GetHashCode();
                 if (this.Network != null)
                     hashCode = hashCode * 59 + this.Network.GetHashCode();
-                // Reference hash of the expando, matching the reference equality used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           ServerCertificate.Equals(input.ServerCertificate))
         ) &&
         (
-          AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (ServerCertificate != null)
           hashCode = hashCode * 59 + ServerCertificate.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           Id.Equals(input.Id))
         ) &&
         (
-          AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (Id != null)
           hashCode = hashCode * 59 + Id.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                   (this.DefaultEnabled.Equals(input.DefaultEnabled))
                 ) &&
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59 fold in each field in order. With HealthUpdateInfo
-                // null, DefaultEnabled true and no extra members, the result is 41 * 59 + 1 =
-                // 2420. Null fields are skipped rather than hashed.
+                // Seed 41 and multiplier 59 fold in each field in order. Null fields are
+                // skipped rather than hashed.
                 int hashCode = 41;
                 if (this.HealthUpdateInfo != null)
                 {
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.DefaultEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RegisteredHsmKeys.SequenceEqual(input.RegisteredHsmKeys)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59 fold in each non-null field. With no keys and no extra
-                // members, the hash stays 41.
+                // Seed 41 and multiplier 59 fold in each non-null field.
                 int hashCode = 41;
                 if (this.RegisteredHsmKeys != null)
                 {
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ManagedHosts.SequenceEqual(input.ManagedHosts))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
             if (AdditionalProperties != null)
                 {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
             }

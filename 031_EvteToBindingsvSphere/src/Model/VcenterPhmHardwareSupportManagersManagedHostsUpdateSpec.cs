@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     HostsToAdd.SequenceEqual(input.HostsToAdd))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
             if (AdditionalProperties != null)
                 {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
             }

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     VendorResourceInfos.SequenceEqual(input.VendorResourceInfos))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
             if (AdditionalProperties != null)
                 {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
             }

@@ -98,13 +98,12 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Messages != null &&
                     this.Messages.SequenceEqual(input.Messages)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
         /// <summary>
-        /// Dictionary and ExpandoObject give reference hashes, so equal objects do not always hash
-        /// alike; avoid using them as keys in hashed collections.
+        /// Gets the hash code
         /// </summary>
         override public int GetHashCode() {
             unchecked // Overflow is fine, just wrap
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Messages)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.BundleToChange != null &&
                     this.BundleToChange.SequenceEqual(input.BundleToChange)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.BundleToChange)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

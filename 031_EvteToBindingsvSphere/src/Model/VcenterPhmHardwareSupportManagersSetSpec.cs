@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Strings compare by value and the list compares element by element. Null matches only
-            // null. The additional properties are compared as references, so two instances that
-            // each hold unknown members are equal only if they share the same view object.
+            // null.
             return 
             (
                 this.BaseUrl == input.BaseUrl ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.ServerCertificate != null && this.ServerCertificate.Equals(input.ServerCertificate))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ServerCertificate != null)
                     hashCode = hashCode * 59 + this.ServerCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.ExpandedAccessToken != null && this.ExpandedAccessToken.Equals(input.ExpandedAccessToken))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ExpandedAccessToken != null)
                     hashCode = hashCode * 59 + this.ExpandedAccessToken.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

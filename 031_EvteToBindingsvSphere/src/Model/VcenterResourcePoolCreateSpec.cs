@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (this.Parent != null && this.Parent.Equals(input.Parent))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Parent != null)
                     hashCode = hashCode * 59 + this.Parent.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

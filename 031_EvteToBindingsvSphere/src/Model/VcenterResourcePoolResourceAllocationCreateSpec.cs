@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each nullable field counts as equal when both sides are null or both hold the same
-            // value. AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra members are still unequal unless both have none.
+            // value.
             return
                 (
                     this.ExpandableReservation == input.ExpandableReservation ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Shares.Equals(input.Shares))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Shares != null)
                     hashCode = hashCode * 59 + this.Shares.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

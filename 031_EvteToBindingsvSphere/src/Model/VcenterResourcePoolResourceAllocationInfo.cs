@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Fields here are non-nullable, so the second check in each value group adds nothing
-            // to the first. Shares compares by value with null handling; AdditionalProperties
-            // compares by reference.
+            // to the first.
             return
                 (
                     this.ExpandableReservation == input.ExpandableReservation ||
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Shares.Equals(input.Shares))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,10 +157,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Reservation.GetHashCode();
                 if (this.Shares != null)
                     hashCode = (hashCode * 59) + this.Shares.GetHashCode();
-                // Hashes the cached expando by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,9 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // unknown fields are never equal here unless they share the same ExpandoObject; they
-            // are equal on this term only when both sides are null.
             return
                 (
                     ExpandableReservation == input.ExpandableReservation ||
@@ -147,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Shares == input.Shares ||
                     (Shares != null &&
                     Shares.Equals(input.Shares))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -171,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Shares != null)
                     hashCode = hashCode * 59 + Shares.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

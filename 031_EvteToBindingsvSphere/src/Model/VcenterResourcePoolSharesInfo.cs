@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so instances that both carry unknown
-            // fields compare unequal unless they hold the same ExpandoObject.
             return
                 (
                     Shares == input.Shares ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Level == input.Level ||
                     (Level != null &&
                     Level.Equals(input.Level))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Level != null)
                     hashCode = hashCode * 59 + Level.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Both fields use ordinal string equality, and AdditionalProperties is compared by
-            // reference, so any unknown fields make two separately read summaries unequal.
             return
                 (
                     ResourcePool == input.ResourcePool ||
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Name == input.Name ||
                     (Name != null &&
                     Name.Equals(input.Name))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Name != null)
                     hashCode = hashCode * 59 + Name.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.StartupType.Equals(input.StartupType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash starts from 41, and each non-null member adds as hash * 59 +
-                // memberHash. When StartupType is null and there are no extra fields, the result
-                // is 41.
+                // memberHash.
                 int hashCode = 41;
                 if (this.StartupType != null)
                 {
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

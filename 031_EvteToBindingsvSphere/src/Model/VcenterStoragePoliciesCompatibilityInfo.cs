@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CompatibleDatastores.SequenceEqual(input.CompatibleDatastores)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,17 +117,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is built from 41 and multiplied by 59 per non-null member; an object with
-            // no list and no extra members hashes to 41.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.CompatibleDatastores != null)
                     foreach (var item in this.CompatibleDatastores)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                    // AdditionalProperties (System.Dynamic.ExpandoObject) 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

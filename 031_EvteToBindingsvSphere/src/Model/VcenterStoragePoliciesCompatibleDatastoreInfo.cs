@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 if (this.Datastore != null)
                     hashCode = hashCode * 59 + this.Datastore.GetHashCode();
-                    // AdditionalProperties (System.Dynamic.ExpandoObject) 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.SequenceEqual(input.Status)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     foreach (var item in this.Status)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                    // AdditionalProperties (System.Dynamic.ExpandoObject) 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
 
             // Disks entries are compared in enumeration order with SequenceEqual. VmHome uses
-            // ordinal string equality. Two nulls count as equal. AdditionalProperties is compared
-            // with ==, so it matches only when both are null or both are the same instance.
+            // ordinal string equality. Two nulls count as equal.
             return
                 (
                     this.Disks == input.Disks ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.VmHome != null &&
                     this.VmHome.Equals(input.VmHome))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.VmHome.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

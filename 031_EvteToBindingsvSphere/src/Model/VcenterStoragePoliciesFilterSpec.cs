@@ -91,8 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Policies are compared element by element in list order. A list with the same ids in
-            // a different order counts as unequal. AdditionalProperties is compared with ==, so it
-            // matches only when both are null or both are the same instance.
+            // a different order counts as unequal.
             return 
                 (
                     this.Policies == input.Policies ||
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     input.Policies != null &&
                     this.Policies.SequenceEqual(input.Policies)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

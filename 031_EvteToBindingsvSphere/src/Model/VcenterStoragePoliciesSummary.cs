@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Each string uses ordinal equality, and two nulls count as equal.
-            // AdditionalProperties is compared with ==, so it matches only when both are null or
-            // both are the same instance.
             return
                 (
                     this.Name == input.Name ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Policy != null &&
                     this.Policy.Equals(input.Policy))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Policy.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

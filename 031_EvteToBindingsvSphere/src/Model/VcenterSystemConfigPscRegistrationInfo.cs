@@ -104,9 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances built from separate
-            // JSON reads are equal only when both have no extra members and it is null on both
-            // sides.
             return 
                 (
                     this.HttpsPort == input.HttpsPort ||
@@ -123,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SsoDomain.Equals(input.SsoDomain))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,10 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 if (this.SsoDomain != null)
                     hashCode = (hashCode * 59) + this.SsoDomain.GetHashCode();
-                // The ExpandoObject hash is based on reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

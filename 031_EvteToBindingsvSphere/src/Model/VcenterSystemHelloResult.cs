@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so any extra JSON members make two
-            // separately deserialized results unequal.
             return 
                 (
                     this.ApiRelease == input.ApiRelease ||
@@ -98,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ApiRelease.Equals(input.ApiRelease))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,12 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null ApiRelease adds nothing, which leaves the hash at the seed of 41 when
-                // there are no extras.
                 if (this.ApiRelease != null)
                     hashCode = (hashCode * 59) + this.ApiRelease.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

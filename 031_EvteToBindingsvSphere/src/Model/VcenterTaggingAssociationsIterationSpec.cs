@@ -103,16 +103,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The null-safe string checks make two null markers equal. Extra fields count as equal
-            // only when both sides hold the same ExpandoObject instance, which two separately read
-            // objects never do unless both are null.
+            // The null-safe string checks make two null markers equal.
             return 
                 ( 
                     Marker == input.Marker ||
                     (Marker != null &&
                     Marker.Equals(input.Marker))
                 ) && 
-                    (AdditionalProperties == input.AdditionalProperties); // Simple instance check
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     
         }
 
@@ -133,9 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null) 
                 {
-                   // ExpandoObject uses reference hashing, which matches the reference check in
-                   // Equals.
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

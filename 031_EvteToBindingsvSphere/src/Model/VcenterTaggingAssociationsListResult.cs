@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Associations compare element by element in order, so the same items in a different
-            // order are not equal. Each element uses its own Equals, and extra fields count only
-            // when both sides hold the same instance.
+            // order are not equal.
             return 
                 (
                     Associations == input.Associations ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Marker != null &&
                     Marker.Equals(input.Marker))
                 ) && 
-                    (AdditionalProperties == input.AdditionalProperties); // Simple instance check
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     
         }
 
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null) 
                 {
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

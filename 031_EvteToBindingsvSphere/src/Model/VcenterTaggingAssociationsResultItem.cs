@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // TagCategoryNameInfo uses that type's own Equals. Strings use ordinal, case-sensitive
-            // equality, and two nulls match. Extra fields match only when both sides hold the same
-            // instance or both are null.
+            // equality, and two nulls match.
             return 
                 (
                     TagCategoryNameInfo == input.TagCategoryNameInfo ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Operation != null &&
                     Operation.Equals(input.Operation))
                 ) && 
-                    (AdditionalProperties == input.AdditionalProperties); // Simple instance check
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null) 
                 {
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

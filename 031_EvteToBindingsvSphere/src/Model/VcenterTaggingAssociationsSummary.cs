@@ -123,7 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each member matches when both are null or when the left one is non-null and equal.
-            // The extra fields are compared as object references, not by content.
             return
                 (
                     this.Tag == input.Tag ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Object.Equals(input.Object))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Object != null)
                     hashCode = hashCode * 59 + this.Object.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Both names must match, with two nulls counting as equal. The extra fields are
-            // compared by reference, not by content.
+            // Both names must match, with two nulls counting as equal.
             return
                 (
                     this.CategoryName == input.CategoryName ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TagName.Equals(input.TagName))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TagName != null)
                     hashCode = hashCode * 59 + this.TagName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // TagId and Operation compare as strings. TagCategoryNameInfo compares by its own
-            // value equality. Two nulls match in each case. Extra fields must be the same object.
+            // value equality. Two nulls match in each case.
             return
                 (
                     this.TagId == input.TagId ||
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Operation.Equals(input.Operation))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Operation != null)
                     hashCode = hashCode * 59 + this.Operation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Object.GetHashCode();
                 // Reading AdditionalProperties here may build the cached expando.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

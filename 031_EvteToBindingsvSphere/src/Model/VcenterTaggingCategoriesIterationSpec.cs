@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Marker.Equals(input.Marker))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 wrap on overflow; for example, a null PageSize and null
-            // Marker with no extra fields give 41 * 59 + 0 = 2419.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Marker != null)
                     hashCode = hashCode * 59 + Marker.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				) && 
 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					// Like Equals, this uses the reference hash of the ExpandoObject, not a hash
-					// of its contents.
-					hash = (hash * 59) + this.AdditionalProperties.GetHashCode();
+					hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hash;
 			}

@@ -109,14 +109,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
         public override int GetHashCode()
         {
-            // Wraps on overflow instead of throwing. With Types set and no extras the result is
-            // 41*59 + the list hash.
+            // Wraps on overflow instead of throwing.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Types)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,9 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances that each hold
-            // unknown fields are unequal even when those fields match; they compare equal only
-            // when both have none.
             return 
                 (
                     this.Domain == input.Domain ||
@@ -132,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type == input.Type ||
                     (this.Type != null && this.Type.Equals(input.Type))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -165,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject also hashes per instance, like the list above.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so instances that each carry unknown
-            // fields never compare equal.
             return 
                 (
                     this.Type == input.Type ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ClientAffinity == input.ClientAffinity ||
                     (this.ClientAffinity != null && this.ClientAffinity.Equals(input.ClientAffinity))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -148,8 +146,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.ReplicationPartners != null)
                 {
-                    // List and ExpandoObject hash per instance, so equal objects with distinct but
-                    // matching lists can hash differently.
                     foreach (var item in this.ReplicationPartners)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
@@ -163,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

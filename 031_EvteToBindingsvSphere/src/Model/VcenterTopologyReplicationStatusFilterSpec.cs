@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Nodes must hold the same names in the same order; a null list is not equal to an
-            // empty one. AdditionalProperties compares by reference, so instances that each hold
-            // unknown fields are never equal.
+            // empty one.
             return 
                 (
                     this.Nodes == input.Nodes ||
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Nodes != null &&
                     this.Nodes.SequenceEqual(input.Nodes))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -109,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, multiplier 59; a null member is skipped. The list and ExpandoObject
-                // hash per instance, so equal specs can still hash differently.
+                // Seed 41, multiplier 59; a null member is skipped.
                 int hashCode = 41;
                 if (this.Nodes != null)
                 {
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

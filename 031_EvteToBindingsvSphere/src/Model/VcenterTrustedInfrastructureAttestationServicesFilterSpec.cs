@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Address.SequenceEqual(input.Address)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.TrustedCA.Equals(input.TrustedCA))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // effect.
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field matches when both sides are null or when the values are equal. Address
-            // uses its own Equals. The extension objects are compared by reference.
+            // uses its own Equals.
             return 
                 (
                     Service == input.Service ||
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Address != null && Address.Equals(input.Address))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Address != null)
                     hashCode = hashCode * 59 + Address.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,8 +115,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string member matches when both sides are null, or when this side is non-null
-            // and ordinal string equality holds. The final clause then compares the
-            // AdditionalProperties of both sides.
+            // and ordinal string equality holds.
             return
                 (
                     this.Key == input.Key ||
@@ -131,7 +130,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 )
 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +166,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             // extension data, so computing the hash can populate the cached ExpandoObject.
             if(this.AdditionalProperties!=null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
                 return hashCode;
             }

@@ -155,7 +155,7 @@ namespace  EvteTo.Bindings.vSphere.Model
                 )
 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,9 +169,6 @@ namespace  EvteTo.Bindings.vSphere.Model
             // builds.
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts at the seed 41, and each non-null member contributes as hash *
-                // 59 + memberHash, in the fixed order PublicArea, PolicyPcr, PrivateArea, Seed,
-                // AdditionalProperties.
                 int hashCode = 41;
 
             if(this.PublicArea !=null)
@@ -200,7 +197,7 @@ namespace  EvteTo.Bindings.vSphere.Model
             // extension data.
             if(this.AdditionalProperties!=null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
                 return hashCode;
             }

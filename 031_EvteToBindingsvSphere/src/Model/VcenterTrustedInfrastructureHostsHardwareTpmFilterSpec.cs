@@ -78,15 +78,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Active is a nullable bool, so two nulls count as equal. The extra properties are
-            // compared by reference, so two separately deserialized specs with extra members are
-            // never equal.
+            // Active is a nullable bool, so two nulls count as equal.
             return 
                 (
                     this.Active == input.Active ||
                     (this.Active != null &&
                     this.Active.Equals(input.Active))
-                ) && (object)AdditionalProperties == (object)input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
     
         public override int GetHashCode()
@@ -98,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // here.
                 hashCode = hashCode * 59 + this.Active.GetHashCode();
                 if (AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // MinorVersion and MajorVersion are Int64 and Active is a bool, so their null checks
             // never apply. Banks must match item by item, and a null list equals only another null
-            // list. AdditionalProperties is compared by reference, so any extension data makes two
-            // separately built objects unequal.
+            // list.
             return 
                 (
                     this.MinorVersion == input.MinorVersion ||
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.MajorVersion == input.MajorVersion ||
                     this.MajorVersion.Equals(input.MajorVersion)
-                ) && (object)AdditionalProperties == (object)input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
     
         public override int GetHashCode()
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.MajorVersion.GetHashCode();
                 // Reading this property here may build the expando cache as a side effect.
                 if (AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

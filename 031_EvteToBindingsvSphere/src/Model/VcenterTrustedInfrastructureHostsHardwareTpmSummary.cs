@@ -89,9 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Each value-type clause repeats the same test twice; only the Tpm and
-            // AdditionalProperties clauses matter for nulls, and AdditionalProperties is compared
-            // by reference, so any extra members make two separate instances unequal.
             return
                 (
                     this.MajorVersion == input.MajorVersion ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Tpm.Equals(input.Tpm))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,12 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.MajorVersion.GetHashCode();
                 hashCode = hashCode * 59 + this.Active.GetHashCode();
                 hashCode = hashCode * 59 + this.MinorVersion.GetHashCode();
-                // Tpm and AdditionalProperties are skipped when null rather than contributing a
-                // constant.
                 if (this.Tpm != null)
                     hashCode = hashCode * 59 + this.Tpm.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Address and TrustedCA delegate to their own Equals, so equality here is only as deep
-            // as those types define it; AdditionalProperties is compared by reference.
             return
                 (
                     this.TrustAuthorityCluster == input.TrustAuthorityCluster ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.TrustedCA.Equals(input.TrustedCA))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.TrustedCA != null)
                     hashCode = hashCode * 59 + this.TrustedCA.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

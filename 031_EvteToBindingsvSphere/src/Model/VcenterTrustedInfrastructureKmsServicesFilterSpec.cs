@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Address != null) && this.Address.SequenceEqual(input.Address)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Address)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

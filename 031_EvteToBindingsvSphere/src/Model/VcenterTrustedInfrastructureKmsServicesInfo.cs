@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TrustedCA.Equals(input.TrustedCA))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,10 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
                 if (this.TrustedCA != null)
                     hashCode = hashCode * 59 + this.TrustedCA.GetHashCode();
-                // An ExpandoObject hashes by reference, so instances with unknown fields rarely
-                // share a hash code.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,9 +125,6 @@ namespace EvteTo.Bindings.vSphere.Model
                                 if (input == null)
                                         return false;
 
-                                // Each field matches when both sides are null or hold equal
-                                // values; Address is compared by its own Equals, so nested unknown
-                                // fields take part too.
                                 return
                                         
                         (
@@ -159,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                         )
                                         && 
                         (
-                                                this.AdditionalProperties == input.AdditionalProperties
+                                                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                                         )
                                 ;
                         }
@@ -190,11 +187,8 @@ namespace EvteTo.Bindings.vSphere.Model
                                                 hashCode = hashCode * 59 + this.Group.GetHashCode();
                                                         if (this.Address != null)
                                                 hashCode = hashCode * 59 + this.Address.GetHashCode();
-                                        // The ExpandoObject hash is based on the instance, so two
-                                        // models with the same unknown fields can still hash
-                                        // differently.
                                         if (this.AdditionalProperties != null)
-                                                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                                         return hashCode;
                                 }
                         }

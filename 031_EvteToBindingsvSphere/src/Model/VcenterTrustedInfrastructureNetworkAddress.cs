@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                         )
                                         && 
                         (
-                                                this.AdditionalProperties == input.AdditionalProperties
+                                                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                                         )
                                 ;
                         }
@@ -148,10 +148,8 @@ namespace EvteTo.Bindings.vSphere.Model
                                         hashCode = hashCode * 59 + this.Port.GetHashCode();                                // Suitable nullity checks 
                                         if (this.Hostname != null)
                                                 hashCode = hashCode * 59 + this.Hostname.GetHashCode();
-                                        // The ExpandoObject hash is per instance, so equal unknown
-                                        // fields do not give equal hashes.
                                         if (this.AdditionalProperties != null)
-                                                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                                         return hashCode;
                                 }
                         }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                                         )
                                         && 
                         (
-                                                this.AdditionalProperties == input.AdditionalProperties
+                                                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                                         )
                                 ;
                         }
@@ -179,9 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
                                                 hashCode = hashCode * 59 + this.Issuer.GetHashCode();
                                                         if (this.Name != null)
                                                 hashCode = hashCode * 59 + this.Name.GetHashCode();
-                                        // The ExpandoObject hash is also per instance.
                                         if (this.AdditionalProperties != null)
-                                                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                                         return hashCode;
                                 }
                         }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null strings count as equal. AdditionalProperties is compared by reference.
+            // Two null strings count as equal.
             return
                 (
                     this.Version == input.Version ||
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Health != null && Health.Equals(input.Health))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may run its one-time conversion from the
                 // extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // CertChain is compared through its own Equals. Two nulls count as equal, and
-            // AdditionalProperties is compared by reference.
+            // CertChain is compared through its own Equals.
             return
                 (
                     this.Name == input.Name ||
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.CertChain != null && CertChain.Equals(input.CertChain))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CertChain != null)
                     hashCode = hashCode * 59 + this.CertChain.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

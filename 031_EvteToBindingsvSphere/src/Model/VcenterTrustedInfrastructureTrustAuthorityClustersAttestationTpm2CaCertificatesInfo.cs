@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Health and CertChain are compared by value, Details element by element in order, and
-            // AdditionalProperties by reference.
             return
                 (
                     this.Health == input.Health ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CertChain.Equals(input.CertChain))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.CertChain != null)
                     hashCode = hashCode * 59 + this.CertChain.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PublicKey.Equals(input.PublicKey))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.PublicKey != null)
                 hashCode = hashCode * 59 + this.PublicKey.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The extra properties are compared by reference. Two instances with their own
-            // non-null extra data are therefore never equal, even when the contents match.
             return
                 (
                     this.Certificate == input.Certificate ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Certificate.Equals(input.Certificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,10 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
             if (this.Certificate != null)
                 hashCode = hashCode * 59 + this.Certificate.GetHashCode();
-            // This uses the reference hash of the ExpandoObject, which matches the reference
-            // comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Both strings are compared by value, with either side allowed to be null. The extra
-            // properties are compared by reference, so separately filled ones never match.
+            // Both strings are compared by value, with either side allowed to be null.
             return 
                 (
                     this.PrivateKey == input.PrivateKey ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Certificate.Equals(input.Certificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Certificate != null)
                 hashCode = hashCode * 59 + this.Certificate.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

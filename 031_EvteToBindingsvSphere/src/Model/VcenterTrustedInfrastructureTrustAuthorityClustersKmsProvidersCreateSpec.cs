@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string or object member matches when both sides are null or when Equals agrees.
-            // AdditionalProperties is compared by reference, so two instances with equal unknown
-            // members still differ unless they share one cached object.
             return 
                 ( 
                     this.Provider == input.Provider ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.MasterKeyId != null && this.MasterKeyId.Equals(input.MasterKeyId))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 );
         }
@@ -170,10 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 hashCode = (hashCode * 59) + this.MasterKeyId.GetHashCode();
             }
-            // ExpandoObject hashes by reference, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

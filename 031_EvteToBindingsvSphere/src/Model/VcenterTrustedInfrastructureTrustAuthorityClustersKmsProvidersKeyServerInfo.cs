@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A field matches when both sides hold the same reference or equal values, and a null
             // here matches only a null there. Two separate "KMIP" strings match through
-            // string.Equals. Extra properties match only when both sides return the same
-            // ExpandoObject instance or both are null, because ExpandoObject does not compare by
-            // content.
+            // string.Equals.
             return 
                 (
                     this.Type == input.Type ||
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,11 +189,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 }
-                // The ExpandoObject gives a reference-based hash, in line with the reference check
-                // in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

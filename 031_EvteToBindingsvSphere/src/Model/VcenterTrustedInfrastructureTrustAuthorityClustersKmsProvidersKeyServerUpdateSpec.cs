@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A field matches when both sides hold the same reference or equal values, and a null
             // here matches only a null there. ConnectionTimeout 5000 against 5000 matches by
-            // value. Extra properties match only when both sides return the same ExpandoObject
-            // instance or both are null.
+            // value.
             return 
                 (
                     this.Type == input.Type ||
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Description != null && this.Description.Equals(input.Description))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,11 +190,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 }
-                // The ExpandoObject gives a reference-based hash, in line with the reference check
-                // in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties || 
                 (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
                
             // Reading AdditionalProperties can populate its cache as a side effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Address.Equals(input.Address))
 				)&&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -129,10 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				    hashCode = hashCode * 59 + this.Name.GetHashCode();
 				if (this.Address != null)
 				    hashCode = hashCode * 59 + this.Address.GetHashCode();
-				// ExpandoObject hashes by reference, so equal extra fields still yield different
-				// hash codes.
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // getter keeps returning null until the deserializer has stored some.
                 if (_jsonExtensionExpandoObject == null)
                 {
-                    // The conversion allocates a new ExpandoObject. Reference comparisons in
-                    // Equals therefore only match when both sides are the same instance.
+                    // The conversion allocates a new ExpandoObject.
                     _jsonExtensionExpandoObject = _jsonExtensionData?.ToObject<ExpandoObject>();
                 }
 
@@ -129,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The lists count as equal when both are null, or when both hold the same items in the
             // same order. A null list and an empty list differ, and so do [a, b] and [b, a].
-            // AdditionalProperties is compared by reference, so two specs read from identical JSON
-            // that both carry extra fields compare unequal.
             return 
                 (
                     this.Groups == input.Groups ||
@@ -153,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Address.SequenceEqual(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Members are compared with their own Equals. Both null counts as equal, and null
-            // against a value does not. AdditionalProperties is compared by reference, so two
-            // infos read separately that both carry unknown fields are never equal.
+            // against a value does not.
             return 
                 (
                     this.Cluster == input.Cluster ||
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TrustedCA.Equals(input.TrustedCA))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,9 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    // This is the reference hash of the cached ExpandoObject, so it matches only
-                    // for the same instance.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Two nulls count as equal per member; AdditionalProperties is compared with
-        /// ExpandoObject.Equals, which is reference equality, so two instances with extra members
-        /// are equal only if they share the same cached object.
+        /// Two nulls count as equal per member.
         /// </summary>
         public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
         {
@@ -156,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+                    AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

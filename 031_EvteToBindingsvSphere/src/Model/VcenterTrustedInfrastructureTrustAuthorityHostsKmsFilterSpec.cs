@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+                    AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.TrustedCA.Equals(input.TrustedCA))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -193,9 +193,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.Address.GetHashCode();
 				if (this.TrustedCA != null)
 					hashCode = hashCode * 59 + this.TrustedCA.GetHashCode();
-				// Uses the expando's reference hash, matching the reference comparison in Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

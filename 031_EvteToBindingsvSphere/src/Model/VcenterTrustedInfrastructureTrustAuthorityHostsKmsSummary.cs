@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Cluster.Equals(input.Cluster))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.Cluster != null)
 					hashCode = hashCode * 59 + this.Cluster.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

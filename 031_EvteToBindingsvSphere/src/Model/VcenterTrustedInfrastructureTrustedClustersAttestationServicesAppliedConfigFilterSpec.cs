@@ -102,9 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Each list matches if both are null, if both are the same instance, or if both have
-            // the same elements in the same order. A null list never equals an empty list. The
-            // extra-properties clause compares references only, so two separately deserialized
-            // objects with unknown fields compare unequal.
+            // the same elements in the same order. A null list never equals an empty list.
             return
                 (
                     this.Health == input.Health ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Address)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

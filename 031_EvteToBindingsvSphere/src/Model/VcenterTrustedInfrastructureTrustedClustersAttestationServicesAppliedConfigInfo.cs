@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Lists compare by element order. A null list never equals an empty one. Address,
-            // Service and Health use their own Equals, and Health matches case-sensitively. The
-            // extra-properties clause compares references only, so objects carrying unknown fields
-            // compare unequal unless they share the same instance.
+            // Service and Health use their own Equals, and Health matches case-sensitively.
             return
                 (
                     this.TrustedcAs == input.TrustedcAs ||
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Groups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Address)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

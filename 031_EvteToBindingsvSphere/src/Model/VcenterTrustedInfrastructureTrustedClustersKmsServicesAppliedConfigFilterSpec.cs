@@ -104,12 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Lists compare element by element, so the same items in a different order are
-            // unequal; two null lists are equal, null against empty is not. AdditionalProperties
-            // compares by reference, so two separately deserialized instances with any extra
-            // members are never equal.
+            // unequal; two null lists are equal, null against empty is not.
             return (this.Health == input.Health || this.Health != null && input.Health != null && this.Health.SequenceEqual(input.Health)) &&
                 (this.Address == input.Address || this.Address != null && input.Address != null && this.Address.SequenceEqual(input.Address)) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -136,15 +136,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Lists compare element by element and order-sensitively, so the same certificate
             // chains or groups in another order are unequal. Address, Service and Health use their
-            // own Equals. AdditionalProperties compares by reference, so two separately
-            // deserialized instances with any extra members are never equal.
+            // own Equals.
             return (this.TrustedcAs == input.TrustedcAs || this.TrustedcAs != null && input.TrustedcAs != null && this.TrustedcAs.SequenceEqual(input.TrustedcAs)) &&
                 (this.Address == input.Address || (this.Address != null && this.Address.Equals(input.Address))) &&
                 (this.Details == input.Details || this.Details != null && input.Details != null && this.Details.SequenceEqual(input.Details)) &&
                 (this.Service == input.Service || (this.Service != null && this.Service.Equals(input.Service))) &&
                 (this.Health == input.Health || (this.Health != null && this.Health.Equals(input.Health))) &&
                 (this.Groups == input.Groups || this.Groups != null && input.Groups != null && this.Groups.SequenceEqual(input.Groups)) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Two nulls count as equal for each field, and strings compare ordinally.
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // extra JSON members are equal only when they share the same cached object.
             return 
                 (
                     this.Health == input.Health ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = hashCode * 59 + this.Address.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

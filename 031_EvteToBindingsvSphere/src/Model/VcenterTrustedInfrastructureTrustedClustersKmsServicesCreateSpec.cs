@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Two nulls count as equal for each field, and strings compare ordinally.
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // extra JSON members are equal only when they share the same cached object.
             return 
                 (
                     this.Type == input.Type ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.TrustAuthorityCluster.Equals(input.TrustAuthorityCluster))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.TrustAuthorityCluster != null)
                     hashCode = hashCode * 59 + this.TrustAuthorityCluster.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     input.CertChain != null &&
                     this.CertChain.SequenceEqual(input.CertChain))
                 ) 
-                 && (this.AdditionalProperties == input.AdditionalProperties);
+                 && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
         /// Gets the hash code
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -77,8 +77,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with extra members are never equal even when those members match.
             return
                 (
                     this.Algorithm == input.Algorithm ||
@@ -92,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Pcrs.SequenceEqual(input.Pcrs)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.Pcrs)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 this.Password == input.Password ||
                 (this.Password != null && 
                 this.Password.Equals(input.Password))
-            )  && (this.AdditionalProperties == input.AdditionalProperties);
+            )  && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         /// <summary>
         /// Gets the hash code
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Password.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // Two lists match when both are null or hold the same items in the same order, so [80,
-            // 443] does not equal [443, 80]. AdditionalProperties are compared by reference.
+            // 443] does not equal [443, 80].
             return 
                 (
                     this.Ports == input.Ports ||
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Services.SequenceEqual(input.Services)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Services)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

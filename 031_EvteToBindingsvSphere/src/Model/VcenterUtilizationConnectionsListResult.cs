@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // Criteria are compared with the filter's Equals. Servers must match item by item in
-            // order, using each server's Equals. AdditionalProperties match only when they are the
-            // same instance or both null.
+            // order, using each server's Equals.
             return 
                 (
                     this.UnknownCriteria == input.UnknownCriteria ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Servers.SequenceEqual(input.Servers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Servers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // additionalProperties
-            if (this.AdditionalProperties != input.AdditionalProperties)
+            if (!JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                    return false;
 
             // This is reached only when both counts and the extra-field object all match.
@@ -147,15 +146,12 @@ namespace EvteTo.Bindings.vSphere.Model
             // OverflowException in a checked build.
             unchecked // Overflow is fine, just wrap
             {
-                // The seed is 41 and each field is folded in with a factor of 59. With both counts
-                // at 0 and no extra fields, the result is 41*59 = 2419, then 2419*59 = 142721.
+                // The seed is 41 and each field is folded in with a factor of 59.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ActiveRequests.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaxOutstandingRequests.GetHashCode();
-                // Extra fields are skipped when absent, so an instance without unknown members
-                // hashes on its two counts alone.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // additionalProperties
-            if (this.AdditionalProperties != input.AdditionalProperties)
+            if (!JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                    return false;
 
             // This is reached only when the services and the extra-field object both match.
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Unchecked lets the hash arithmetic wrap instead of throwing in a checked build.
             unchecked // Overflow is fine, just wrap
             {
-                // The seed is 41 with a factor of 59 per present field. With no services and no
-                // extra fields, the hash stays 41.
+                // The seed is 41 with a factor of 59 per present field.
                 int hashCode = 41;
                 // A null Services contributes nothing, so it hashes the same as having no field at
                 // all.
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Services)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // additionalProperties
-            if (this.AdditionalProperties != input.AdditionalProperties)
+            if (!JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                    return false;
 
             // This is reached only when the proxies, the criteria and the extra-field object all
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.UnknownCriteria != null)
                     hashCode = (hashCode * 59) + this.UnknownCriteria.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

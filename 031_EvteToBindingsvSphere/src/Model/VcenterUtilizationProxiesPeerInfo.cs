@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, and each side builds its own
-            // ExpandoObject, so two separately deserialized instances with unknown fields are
-            // never equal here. Without unknown fields both sides are null and compare equal.
             return 
                 (
                     this.ActiveRequests == input.ActiveRequests ||
@@ -110,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // effect, and its hash is reference-based, matching the reference comparison in
                 // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Path.Equals(input.Path))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Path != null)
                     hashCode = (hashCode * 59) + this.Path.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

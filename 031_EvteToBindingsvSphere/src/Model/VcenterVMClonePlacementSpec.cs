@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,10 +247,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Cluster.GetHashCode();
                 if (this.ResourcePool != null)
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
-                // Reference hash of the expando, so equal-looking unknown fields still give
-                // different hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -155,7 +155,7 @@ public override bool Equals(object input)
 
             // Strings and the nullable flag compare by value. The dictionary and list compare
             // element by element in enumeration order, so two equal maps with different insertion
-            // order may not match. AdditionalProperties compares by reference only.
+            // order may not match.
             return 
                 (
                     this.DisksToUpdate == input.DisksToUpdate ||
@@ -193,7 +193,7 @@ public override bool Equals(object input)
                     this.PowerOn.Equals(input.PowerOn))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,10 +227,8 @@ public override bool Equals(object input)
                 // This line has no null guard because Nullable<bool>.GetHashCode returns 0 when
                 // empty rather than throwing.
                 hashCode = hashCode * 59 + this.PowerOn.GetHashCode();
-                // This reads the lazy property, so hashing may trigger the one-time ExpandoObject
-                // conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

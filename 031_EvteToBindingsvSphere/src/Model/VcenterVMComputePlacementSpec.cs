@@ -124,8 +124,7 @@ public override bool Equals(object input)
             if (input == null)
                 return false;
 
-            // The three identifiers compare by ordinal string value. AdditionalProperties compares
-            // by reference only.
+            // The three identifiers compare by ordinal string value.
             return 
                 (
                     this.Host == input.Host ||
@@ -143,7 +142,7 @@ public override bool Equals(object input)
                     this.ResourcePool.Equals(input.ResourcePool))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +156,6 @@ public override bool Equals(object input)
             // exception.
             unchecked // Overflow is fine, just wrap
             {
-                // With all members null and no extension data, no step runs and the result is 41.
                 // Host "a" alone gives 41 * 59 + "a".GetHashCode().
                 int hashCode = 41;
                 if (this.Host != null)
@@ -169,7 +167,7 @@ public override bool Equals(object input)
                 // This reads the lazy property, so the ExpandoObject conversion may happen as a
                 // side effect of hashing.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Datastore != null)
                     hashCode = hashCode * 59 + this.Datastore.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -85,10 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two separately deserialized specs
-            // with the same extra members are unequal unless both have none.
             return (Name == input.Name || (Name != null && Name.Equals(input.Name))) 
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -103,9 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (AdditionalProperties != null)
             {
-                // Uses the ExpandoObject's reference hash, which matches the reference comparison
-                // in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

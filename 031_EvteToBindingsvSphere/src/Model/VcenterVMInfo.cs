@@ -344,7 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Hardware.Equals(input.Hardware))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -450,11 +450,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 {
                     hashCode = (hashCode * 59) + this.Hardware.GetHashCode();
                 }
-                // Unknown fields take part in the hash once they exist, so two instances with the
-                // same known members but different extra JSON usually hash differently.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 // Any change to a member that takes part here changes the hash, so an instance
                 // should not be mutated while it is a key in a hashed collection.

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Folder.Equals(input.Folder))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Folder != null)
                     hashCode = hashCode * 59 + this.Folder.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

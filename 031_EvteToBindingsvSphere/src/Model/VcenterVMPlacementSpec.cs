@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each string member is equal when both are null or when ordinal Equals holds; all
-            // five must match along with the extension data.
             return 
                 (
                     this.Folder == input.Folder ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ResourcePool.Equals(input.ResourcePool))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ResourcePool != null)
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

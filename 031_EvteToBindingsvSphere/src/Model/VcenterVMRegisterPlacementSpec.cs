@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A string member matches when both sides are null or when ordinal Equals holds; all
-            // four members and the extension data must match.
             return 
                 (
                     this.Folder == input.Folder ||
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ResourcePool.Equals(input.ResourcePool))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ResourcePool != null)
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Placement.Equals(input.Placement))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.Placement != null)
                 hashCode = hashCode * 59 + this.Placement.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (this.Policy != null)
                 hashCode = hashCode * 59 + this.Policy.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

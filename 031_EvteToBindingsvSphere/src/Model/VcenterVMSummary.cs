@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances with equal unknown
-            // fields are equal only when both have none, since each builds its own ExpandoObject.
             return
                 (
                     this.CpuCount == input.CpuCount ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ((this.Vm != null && this.Vm.Equals(input.Vm)))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,11 +183,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Vm.GetHashCode();
                 }
 
-                // ExpandoObject uses reference hashing, consistent with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

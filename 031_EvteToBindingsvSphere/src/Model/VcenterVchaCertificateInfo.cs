@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The extension data is matched by reference, so separately built instances are equal
-            // only when neither has unknown fields.
             return
                 (
                     this.SslCertificate == input.SslCertificate ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ((this.SslThumbprint != null && this.SslThumbprint.Equals(input.SslThumbprint)))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,11 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.SslThumbprint.GetHashCode();
                 }
 
-                // The ExpandoObject hash is by reference, in line with the reference test in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

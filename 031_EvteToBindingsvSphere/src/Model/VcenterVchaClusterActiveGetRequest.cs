@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // VcSpec is compared through its own Equals; AdditionalProperties only by reference,
-            // so requests carrying unknown fields never equal a separately built copy.
             return
                 (
                     this.VcSpec == input.VcSpec ||
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     ((this.Partial != null && this.Partial.Equals(input.Partial)))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Partial.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Null-on-both-sides counts as a match, and each message's own Equals decides
-            // otherwise. The extension bags match only by reference.
+            // otherwise.
             return
                 (
                     Error == input.Error ||
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Recommendation.Equals(input.Recommendation))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Reading this may build the expando on first call.
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

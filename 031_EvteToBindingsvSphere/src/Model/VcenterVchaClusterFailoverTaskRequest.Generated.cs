@@ -113,15 +113,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The two checks on Planned are equivalent for a bool. AdditionalProperties is
-            // compared by reference, so two instances that each hold their own unknown members are
-            // never equal, while two with none (both null) can be.
+            // The two checks on Planned are equivalent for a bool.
             return
                 (
                     Planned == input.Planned ||
                     (Planned.Equals(input.Planned))) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties);
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -137,9 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                // Uses the ExpandoObject's reference hash, which matches the reference comparison
-                // in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // VcSpec equality depends on VcenterVchaCredentialsSpec.Equals. Partial, as a bool?,
-            // matches when both are null or both hold the same value. AdditionalProperties is
-            // compared by reference.
+            // matches when both are null or both hold the same value.
             return
                 (
                     VcSpec == input.VcSpec ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (Partial != null &&
                     Partial.Equals(input.Partial))) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties);
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

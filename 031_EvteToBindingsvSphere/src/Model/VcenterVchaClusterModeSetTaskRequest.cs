@@ -100,15 +100,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Mode is compared by value. AdditionalProperties is compared by reference only,
-            // because ExpandoObject does not override Equals, so two separately deserialized
-            // instances with extra fields are never equal.
+            // Mode is compared by value.
             return 
                 (
                     this.Mode == input.Mode ||
                     (this.Mode != null &&
                     this.Mode.Equals(input.Mode))
-                ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
     
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine
             {
                 // Starting at 41 and multiplying by 59 for each non-null member mixes the fields
-                // in order. With Mode null and no extra fields the hash stays 41.
+                // in order.
                 int hashCode = 41;
                 if (this.Mode != null)
                 {
@@ -129,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // This is a reference-based hash, which matches the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each member counts as equal when both sides are null or its Equals returns true.
-            // AdditionalProperties is compared by reference only, so instances that carry extra
-            // JSON fields equal only themselves.
             return 
                 (
                     this.HaIp == input.HaIp ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FailoverIp == input.FailoverIp ||
                     (this.FailoverIp != null &&
                     this.FailoverIp.Equals(input.FailoverIp))
-                ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
     
         }
 
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // State and Role are compared as ordinal, case-sensitive strings, and Placement
-            // through its own Equals. AdditionalProperties is compared by reference only, so
-            // instances that carry extra JSON fields equal only themselves.
+            // through its own Equals.
             return 
                 (
                     this.Placement == input.Placement ||
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Role == input.Role ||
                     (this.Role != null &&
                     this.Role.Equals(input.Role))
-                ) && (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
     
         }
 
@@ -144,8 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine
             {
-                // Only non-null members are folded in, in this order: Placement, State, Role, then
-                // extra fields. With all of them null the hash is 41.
+                // Only non-null members are folded in, in this order: With all of them null the
+                // hash is 41.
                 int hashCode = 41;
                 if (this.Placement != null)
                 {
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

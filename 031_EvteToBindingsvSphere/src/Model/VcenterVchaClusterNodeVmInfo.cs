@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Vm.Equals(input.Vm))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Vm != null)
                     hashCode = hashCode * 59 + this.Vm.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Each member matches when both sides are the same reference or both null, or when the
-            // left side's Equals agrees. AdditionalProperties takes part as well, so two specs
-            // with identical known fields but different extra data can differ.
+            // left side's Equals agrees.
             return
                 (
                     this.HaIp == input.HaIp ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -173,9 +172,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // FailoverIp is folded in last among the typed members.
                 if (this.FailoverIp != null)
                     hashCode = (hashCode * 59) + this.FailoverIp.GetHashCode();
-                // Extra fields also feed the hash, which matches their part in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result is stable only while no member is mutated. Changing a property after
                 // inserting into a hash set breaks the lookup.
                 return hashCode;

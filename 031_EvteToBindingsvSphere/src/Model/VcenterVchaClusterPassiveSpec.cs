@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Members are equal when both are null, the same reference, or when the left side's
-            // Equals returns true. Extra fields take part, so identical typed members alone are
-            // not enough for equality.
+            // Equals returns true.
             return
                 (
                     this.HaIp == input.HaIp ||
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -159,9 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // FailoverIp is included only when set.
                 if (this.FailoverIp != null)
                     hashCode = (hashCode * 59) + this.FailoverIp.GetHashCode();
-                // Unknown fields contribute to the hash, mirroring Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The hash is stable only while members are not mutated.
                 return hashCode;
             }

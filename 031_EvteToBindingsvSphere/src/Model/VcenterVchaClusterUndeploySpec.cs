@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // ForceDelete is a nullable bool, so == already handles null on either side. Extra
-            // fields take part in equality as well.
+            // ForceDelete is a nullable bool, so == already handles null on either side.
             return
                 (
                     this.ForceDelete == input.ForceDelete ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -156,9 +155,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Vms contributes only when set.
                 if (this.Vms != null)
                     hashCode = (hashCode * 59) + this.Vms.GetHashCode();
-                // Extra fields are mixed in last, mirroring Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Stable only while the members are left unchanged.
                 return hashCode;
             }

@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each pair matches when both are null or Equals agrees. AdditionalProperties is an
-            // ExpandoObject, which has no value equality, so two instances with extra members are
-            // equal only when they share the same cached object.
+            // Each pair matches when both are null or Equals agrees.
             return
             (
                 this.Witness == input.Witness ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
             && 
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
-                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -153,10 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Witness.GetHashCode();
                 if (this.Passive != null)
                     hashCode = hashCode * 59 + this.Passive.GetHashCode();
-                // Uses the ExpandoObject's reference hash, so this matches the reference-based
-                // test in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

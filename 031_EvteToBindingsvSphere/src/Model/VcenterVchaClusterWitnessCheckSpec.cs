@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Null-safe member comparison; both null counts as equal. AdditionalProperties matches
-            // only by reference.
+            // Null-safe member comparison; both null counts as equal.
             return
             (
                 this.VcSpec == input.VcSpec ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             && 
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
-                (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Placement != null)
                     hashCode = hashCode * 59 + this.Placement.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

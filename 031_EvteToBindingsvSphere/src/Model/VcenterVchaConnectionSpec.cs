@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Strings are compared ordinally and with case sensitivity, and two nulls count as
-            // equal. AdditionalProperties is compared by ExpandoObject reference equality, so two
-            // objects that each captured unknown fields are equal only if they share the same
-            // expando instance.
+            // equal.
             return
                 (
                     this.Password == input.Password ||
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -211,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SslThumbprint != null)
                     hashCode = hashCode * 59 + this.SslThumbprint.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // ActiveLocation is compared through VcenterVchaConnectionSpec.Equals, so every field,
-            // including Password, has to match. AdditionalProperties is compared by reference.
+            // including Password, has to match.
             return
                 (
                     this.ActiveLocation == input.ActiveLocation ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ActiveLocation != null)
                     hashCode = hashCode * 59 + this.ActiveLocation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

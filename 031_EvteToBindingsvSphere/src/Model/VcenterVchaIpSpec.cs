@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Ipv4 != null && 
                 this.Ipv4.Equals(input.Ipv4))
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = (hashCode * 59) + this.Ipv4.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                // Reference hash of the expando, in line with the reference check in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field counts as equal when both sides are null or when the values match.
-            // AdditionalProperties is compared by reference, so two specs parsed separately with
-            // the same unknown fields are unequal; they are equal only when both have none and
-            // both sides are null.
             return 
                 (
                     this.SubnetMask == input.SubnetMask ||
@@ -116,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

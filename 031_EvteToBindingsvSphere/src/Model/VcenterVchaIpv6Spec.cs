@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Prefix is a non-nullable long, so it needs no null check and defaults to 0 when it
-            // was never set. AdditionalProperties is compared by reference, so separately parsed
-            // objects with unknown members never match.
+            // was never set.
             return 
                 (
                     this.Prefix == input.Prefix ||
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Address.Equals(input.Address))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Address != null)
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The lists count as equal when both are the same reference or both are null, or when
             // they hold the same items in the same order. The same names in a different order make
-            // the objects unequal. AdditionalProperties is compared by reference.
+            // the objects unequal.
             return 
                 (
                     this.Disabled == input.Disabled ||
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Active.SequenceEqual(input.Active)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Active)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -212,8 +212,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // Each member matches when both sides are the same reference or both null, or when the
             // left value is non-null and its Equals agrees. Strings compare by ordinal value.
             // Members are checked in declaration order and the check stops at the first mismatch.
-            // AdditionalProperties is compared with ==, which for ExpandoObject is reference
-            // identity.
             return 
                 (
                     this.Storage == input.Storage ||
@@ -301,7 +299,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.HaNetworkName.Equals(input.HaNetworkName))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -355,10 +353,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.VmName.GetHashCode();
                 if (this.HaNetworkName != null)
                     hashCode = hashCode * 59 + this.HaNetworkName.GetHashCode();
-                // Reading AdditionalProperties here can fill its cache. Because ExpandoObject uses
-                // its reference hash, equal content in two instances does not give the same value.
+                // Reading AdditionalProperties here can fill its cache.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result is computed from the current property values, so changing a property
                 // after the object is stored in a hashed collection changes its hash.
                 return hashCode;

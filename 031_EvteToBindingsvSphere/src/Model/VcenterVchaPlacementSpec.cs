@@ -154,8 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each member matches when both sides are null or the same reference, or when the left
-            // value is non-null and its Equals agrees. AdditionalProperties matches only when both
-            // sides return the same ExpandoObject instance, or both return null.
+            // value is non-null and its Equals agrees.
             return 
                 (
                     this.Host == input.Host ||
@@ -203,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ManagementNetworkType.Equals(input.ManagementNetworkType))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -238,10 +237,9 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
                 if (this.ManagementNetworkType != null)
                     hashCode = hashCode * 59 + this.ManagementNetworkType.GetHashCode();
-                // Reading AdditionalProperties may fill its cache, and it contributes a reference
-                // hash only.
+                // Reading AdditionalProperties may fill its cache.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

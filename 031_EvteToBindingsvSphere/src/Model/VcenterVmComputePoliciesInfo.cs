@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
                   input.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Status != null)
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

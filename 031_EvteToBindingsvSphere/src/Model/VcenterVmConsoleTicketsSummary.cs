@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
                  this.AdditionalProperties == input.AdditionalProperties ||
                  (this.AdditionalProperties != null &&
                   input.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Ticket != null)
                 hashCode = (hashCode * 59) + this.Ticket.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         this.Description == input.Description ||
         (this.Description != null && this.Description.Equals(input.Description))
       )
-      &&  (AdditionalProperties == input.AdditionalProperties);
+      &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <inheritdoc/>
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Reading AdditionalProperties here builds and caches the ExpandoObject.
         if (this.AdditionalProperties != null)
         {
-          hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+          hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hash;
       }

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         (this.Guest != null && this.Guest.Equals(input.Guest))
 
       )
-      &&  (AdditionalProperties == input.AdditionalProperties);
+      &&  (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <inheritdoc/>
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Reading AdditionalProperties here builds and caches the ExpandoObject.
         if (this.AdditionalProperties != null)
         {
-          hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+          hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hash;
       }

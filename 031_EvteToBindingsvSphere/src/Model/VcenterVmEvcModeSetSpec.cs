@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Unknown properties are compared by reference, not by content. Two separately built
-            // instances with extension data are therefore never equal, even when the JSON matches.
             return 
                 (
                     this.EvcMode == input.EvcMode ||
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.EvcMode.Equals(input.EvcMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

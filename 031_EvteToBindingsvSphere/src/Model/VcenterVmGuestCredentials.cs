@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // String fields use ordinal, case-sensitive equality, and two nulls count as equal.
-            // Unknown properties compare by reference only, so instances carrying extension data
-            // are equal only when they share the same object.
             return 
                 (
                     this.Type == input.Type ||
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SamlToken.Equals(input.SamlToken))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

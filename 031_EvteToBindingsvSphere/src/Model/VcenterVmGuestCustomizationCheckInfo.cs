@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Nullable bools compare by value, and two nulls are equal. Unknown properties compare
-            // by reference only.
+            // Nullable bools compare by value, and two nulls are equal.
             return 
                 (
                     this.SupportedGuestOs == input.SupportedGuestOs ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CheckStatus.Equals(input.CheckStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Password.Equals(input.Password))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Seed 41 and multiplier 59 fold the members in order, and unchecked lets the
-                // arithmetic wrap. With both strings and the extension data null, no step runs and
-                // the result stays 41.
+                // arithmetic wrap.
                 int hashCode = 41;
                 // A null member is skipped rather than mixed in as zero.
                 if (this.UserName != null)
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
 	        return false;
 	      }
 	        
-	      // Extra fields are compared by reference, so two instances that each parsed extra fields
-	      // are unequal even when those fields match.
 	      return 
             (
 		        this.Ipv4Enabled == input.Ipv4Enabled ||
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
               )
               && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -105,14 +103,12 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // Example: with both flags false and no extra fields, the hash is (41*59+0)*59+0 = 142721.
         int hashCode = 41;
 	      hashCode = hashCode * 59 + this.Ipv4Enabled.GetHashCode();
 	      hashCode = hashCode * 59 + this.Ipv6Enabled.GetHashCode();
-            // Skipped when null, so an instance with no extra fields hashes on the flags alone.
             if (this.AdditionalProperties != null)
          {
-	                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+	                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 	      }
 
         return hashCode;

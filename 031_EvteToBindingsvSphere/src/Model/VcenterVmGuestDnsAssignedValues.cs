@@ -74,8 +74,6 @@ namespace EvteTo.Bindings.vSphere.Model
 	        return false;
 	      }
 	        
-	      // Names are compared ordinally and case-sensitively, and two nulls count as equal; extra
-	      // fields are compared by reference.
 	      return 
             (
 		        this.HostName == input.HostName ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
               )
               && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	      }
             if (this.AdditionalProperties != null)
          {
-	                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+	                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 	      }
 
         return hashCode;

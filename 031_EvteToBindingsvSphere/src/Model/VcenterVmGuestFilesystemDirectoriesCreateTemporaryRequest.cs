@@ -112,9 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares the declared fields by value, treating two nulls as equal, but
-            // AdditionalProperties by reference. Two instances with non-null extension data,
-            // parsed separately, are therefore never equal.
             return 
                 (
                     this.Prefix == input.Prefix ||
@@ -137,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ParentPath.Equals(input.ParentPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.ParentPath != null)
                     hashCode = (hashCode * 59) + this.ParentPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

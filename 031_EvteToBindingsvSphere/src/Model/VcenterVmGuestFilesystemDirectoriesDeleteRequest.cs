@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // Declared fields are compared by value with null equal to null. Recursive compares as
-            // a nullable bool, so unset differs from false. AdditionalProperties is compared by
-            // reference, so separately parsed extension data never matches.
+            // a nullable bool, so unset differs from false.
             return 
                 (
                     this.Path == input.Path ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Credentials.Equals(input.Credentials))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Credentials != null)
                     hashCode = (hashCode * 59) + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

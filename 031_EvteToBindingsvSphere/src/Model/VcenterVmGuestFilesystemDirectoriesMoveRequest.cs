@@ -86,9 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
         {
             if (input == null) return false;
-            // AdditionalProperties is compared by reference, so two instances deserialized from
-            // identical JSON that carries unknown members are unequal, while instances with no
-            // unknown members on either side compare their declared properties only.
             return (
                 this.Path == input.Path ||
                     (this.Path != null && this.Path.Equals(input.Path))
@@ -102,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.NewPath != null && this.NewPath.Equals(input.NewPath))
                 ) 
                 && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,11 +123,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.NewPath.GetHashCode();
                 }
-                // Hashing the expando uses its reference hash, so this agrees with Equals only
-                // because Equals also compares that member by reference.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
         {
             if (input == null) return false;
-            // The expando is compared by reference, so instances whose JSON carried unknown
-            // members are equal only when they share the same object.
             return (
                 this.FilePath == input.FilePath ||
                     (this.FilePath != null && this.FilePath.Equals(input.FilePath))
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Reason != null && this.Reason.Equals(input.Reason))
                 ) 
                 && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,11 +108,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     hashCode = (hashCode * 59) + this.Reason.GetHashCode();
                 }
-                // Uses the expando's reference hash, which keeps this consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

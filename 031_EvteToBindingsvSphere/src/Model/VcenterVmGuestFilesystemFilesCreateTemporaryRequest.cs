@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmGuestFilesystemFilesCreateTemporaryRequest input)
         {
             if (input == null) return false;
-            // ParentPath takes part even though it is not marked required; the expando is compared
-            // by reference, so unknown JSON members make otherwise identical instances unequal.
             return (
                 this.Prefix == input.Prefix ||
                     (this.Prefix != null && this.Prefix.Equals(input.Prefix))
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ParentPath != null && this.ParentPath.Equals(input.ParentPath))
                 ) 
                 && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -106,14 +106,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, and each instance builds its own
-            // ExpandoObject, so two requests that both carry unknown fields are never equal; they
-            // are equal only when neither has any.
             return
                 (Credentials == input.Credentials ||
                     (Credentials != null && Credentials.Equals(input.Credentials))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -159,8 +159,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The DateTime checks are null-free because the values cannot be null.
-            // AdditionalProperties uses reference equality on per-instance objects, so two
-            // instances are equal only when neither carries unknown fields.
             return
                 (WinAttributes == input.WinAttributes ||
                     (WinAttributes != null && WinAttributes.Equals(input.WinAttributes))
@@ -180,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (LastAccessed == input.LastAccessed ||
                     (LastAccessed.Equals(input.LastAccessed))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -222,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

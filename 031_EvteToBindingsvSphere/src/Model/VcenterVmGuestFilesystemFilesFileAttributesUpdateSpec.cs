@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Posix.Equals(input.Posix))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,10 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.LastAccessed.GetHashCode();
                 if (this.Posix != null)
                     hashCode = hashCode * 59 + this.Posix.GetHashCode();
-                // Hashes the cached ExpandoObject by reference, which agrees with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

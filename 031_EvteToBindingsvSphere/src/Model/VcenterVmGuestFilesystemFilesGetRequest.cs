@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Credentials.Equals(input.Credentials))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Credentials != null)
                     hashCode = hashCode * 59 + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				    (this.Size.Equals(input.Size))
 				) && 
 				(
-				    this.AdditionalProperties == input.AdditionalProperties
+				    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -152,8 +152,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			unchecked // Overflow is fine, just wrap
 			{
-				// Example: with Type null, Attributes null, Size 0 and no extra fields, the result
-				// is (41 * 59) * 59 + 0 = 142739.
 				int hashCode = 41;
 				if (this.Type != null)
 				    hashCode = (hashCode * 59) + this.Type.GetHashCode();
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = (hashCode * 59) + this.Size.GetHashCode();
 				// Reading AdditionalProperties here builds and caches the expando.
 				if (AdditionalProperties != null)
-				    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

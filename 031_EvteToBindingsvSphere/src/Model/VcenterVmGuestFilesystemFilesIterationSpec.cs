@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				    this.Index.Equals(input.Index))
 				) && 
 				(
-				    this.AdditionalProperties == input.AdditionalProperties
+				    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				hashCode = (hashCode * 59) + this.Size.GetHashCode();
 				hashCode = (hashCode * 59) + this.Index.GetHashCode();
 				if (AdditionalProperties != null)
-				    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

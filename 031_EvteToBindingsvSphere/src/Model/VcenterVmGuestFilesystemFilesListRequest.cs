@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
             ) 
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 	 
             );
         }
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Filter != null)
                     result = result * 59 + this.Filter.GetHashCode();
                 if (AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             ) 
             && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 	 
             );
         }
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Status != null)
                     result = result * 59 + this.Status.GetHashCode();
                 if (AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so equality holds only when neither
-            // side has extra members or both share the same object.
             return 
                 (
                     GroupId == input.GroupId ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Permissions != null)
                     hashCode = hashCode * 59 + Permissions.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

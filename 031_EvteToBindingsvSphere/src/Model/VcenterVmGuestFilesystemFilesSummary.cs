@@ -128,9 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals. Two separately deserialized instances that carry extra fields
-            // therefore never compare equal.
             return 
                 (
                     this.Type == input.Type ||
@@ -149,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -172,10 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 hashCode = hashCode * 59 + this.Size.GetHashCode();
 
-                // This mixes in the reference hash of the cached object, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

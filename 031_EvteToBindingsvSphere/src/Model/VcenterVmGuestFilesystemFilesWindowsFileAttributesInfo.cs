@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.ReadOnly.Equals(input.ReadOnly)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,10 +164,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.Created.GetHashCode();
                 hashCode = hashCode * 59 + this.Hidden.GetHashCode();
                 hashCode = hashCode * 59 + this.ReadOnly.GetHashCode();
-                // Null extra fields are skipped, so an object with none and one that never
-                // converted them hash the same.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

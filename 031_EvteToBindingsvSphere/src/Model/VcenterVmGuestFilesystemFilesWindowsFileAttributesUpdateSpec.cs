@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.Hidden.Equals(input.Hidden))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,9 +146,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 // unlike reference members.
                 hashCode = hashCode * 59 + this.ReadOnly.GetHashCode();
                 hashCode = hashCode * 59 + this.Hidden.GetHashCode();
-                // Absent extra fields contribute nothing to the hash.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The extra-member check compares references only, so two specs with the same unknown
-            // fields loaded separately are unequal unless both have none.
             return
             (
                 this.Path == input.Path || (this.Path != null && this.Path.Equals(input.Path))
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Attributes == input.Attributes || (this.Attributes != null && this.Attributes.Equals(input.Attributes))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -147,9 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                // This uses the ExpandoObject reference hash, which agrees with the reference
-                // comparison in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

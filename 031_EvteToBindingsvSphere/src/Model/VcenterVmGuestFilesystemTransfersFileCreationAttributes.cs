@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Size is a non-nullable long, so 0 cannot be told apart from an unset size. Extra
-            // members are compared by reference, so equal unknown fields from separate
-            // deserializations make the objects unequal.
+            // Size is a non-nullable long, so 0 cannot be told apart from an unset size.
             return
             (
                 this.LastModified == input.LastModified || (this.LastModified != null && this.LastModified.Equals(input.LastModified))
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Windows == input.Windows || (this.Windows != null && this.Windows.Equals(input.Windows))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -209,9 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                // Uses the ExpandoObject reference hash, consistent with the reference comparison
-                // in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -103,9 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The AdditionalProperties comparison is by reference. Two instances that each carry
-            // their own extension data therefore compare unequal even if the content matches. Two
-            // instances with no extra members both hold null and pass.
             return
                 (
                     this.GroupId == input.GroupId ||
@@ -123,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Permissions.Equals(input.Permissions))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Permissions != null)
                     hashCode = hashCode * 59 + this.Permissions.GetHashCode();
                 if (this.AdditionalProperties!= null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

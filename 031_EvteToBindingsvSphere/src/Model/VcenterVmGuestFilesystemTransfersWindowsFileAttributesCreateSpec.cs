@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Null and a value are unequal, but two nulls are equal. AdditionalProperties is
-            // compared by reference, so two separately deserialized instances with extra members
-            // are unequal.
+            // Null and a value are unequal, but two nulls are equal.
             return
                 (
                     this.ReadOnly == input.ReadOnly ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Hidden.Equals(input.Hidden))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + this.ReadOnly.GetHashCode();
                 hashCode = hashCode * 59 + this.Hidden.GetHashCode();
                 if (this.AdditionalProperties!= null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

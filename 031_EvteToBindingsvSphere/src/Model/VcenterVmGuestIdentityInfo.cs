@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // FullName is compared through its own Equals, whose behaviour is defined by its type.
-            // AdditionalProperties is compared by reference, so separately deserialized instances
-            // with extra members never compare equal.
             return
                 (
                     this.FullName == input.FullName ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Name.Equals(input.Name))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties!= null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

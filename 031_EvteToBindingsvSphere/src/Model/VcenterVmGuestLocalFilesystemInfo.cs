@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
               (this.Capacity.Equals(input.Capacity))
             ) && 
                 (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = (hashCode * 59) + this.Capacity.GetHashCode();
             // Reading AdditionalProperties here fills the cached ExpandoObject as a side effect.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
               this.Disk.Equals(input.Disk))
             ) && 
                 (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
 
         /// <summary>
@@ -93,15 +93,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts at 41 and combines each field with the multiplier 59. With Disk null and no
-            // extras the result stays 41.
+            // Starts at 41 and combines each field with the multiplier 59.
             var hashCode = 41;
             if (this.Disk != null)
                 hashCode = (hashCode * 59) + this.Disk.GetHashCode();
-            // This reads AdditionalProperties, so it builds the cached ExpandoObject if it does
-            // not exist yet.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

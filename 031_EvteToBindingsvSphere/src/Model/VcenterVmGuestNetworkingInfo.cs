@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Null-safe check for each member: both null counts as equal, and otherwise Equals is
-            // called on this side. AdditionalProperties is compared by reference only, so two
-            // instances that each built their own cache are unequal even when the content matches.
+            // called on this side.
             return 
                 (
                     this.Dns == input.Dns ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DnsValues.Equals(input.DnsValues))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.DnsValues != null)
                     hashCode = hashCode * 59 + this.DnsValues.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

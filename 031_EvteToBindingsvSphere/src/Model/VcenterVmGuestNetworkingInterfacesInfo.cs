@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Dns.Equals(input.Dns))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Dns != null)
                     hashCode = hashCode * 59 + this.Dns.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // PrefixLength is a value type, so no null check is needed. The "==" test already
-            // decides the result, and the Equals call gives the same answer. AdditionalProperties
-            // is compared by reference.
+            // decides the result, and the Equals call gives the same answer.
             return 
                 (
                     this.State == input.State ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PrefixLength.Equals(input.PrefixLength)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Always mixed in, even when 0, because a long can never be null.
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with extra members are not equal unless both bags are null.
             return
                 (
                     InteractiveGuestOperationsReady == input.InteractiveGuestOperationsReady ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     GuestOperationsReady.Equals(input.GuestOperationsReady)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,12 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + InteractiveGuestOperationsReady.GetHashCode();
                 hashCode = (hashCode * 59) + GuestOperationsReady.GetHashCode();
-                // Skipped when null so an instance without extra members hashes from the two flags
-                // alone; the bag's hash is reference-based, matching the reference comparison in
-                // Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

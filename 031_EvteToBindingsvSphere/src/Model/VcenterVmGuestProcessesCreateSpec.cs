@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.EnvironmentVariables != null && input.EnvironmentVariables != null && this.EnvironmentVariables.SequenceEqual(input.EnvironmentVariables)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     foreach (var item in this.EnvironmentVariables)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

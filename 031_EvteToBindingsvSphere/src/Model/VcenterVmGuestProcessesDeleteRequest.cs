@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Credentials equality falls to that type's Equals. Extra members compare by reference
-        /// only.
+        /// Credentials equality falls to that type's Equals.
         /// </summary>
         public bool Equals(VcenterVmGuestProcessesDeleteRequest input)
         {
@@ -55,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Credentials.Equals(input.Credentials))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -64,11 +63,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked
             {
                 int hashCode = 41;
-                // Example with Credentials set and no extras: 41 * 59 + Credentials' hash.
+                // 41 * 59 + Credentials' hash.
                 if (this.Credentials != null)
                     hashCode = hashCode * 59 + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

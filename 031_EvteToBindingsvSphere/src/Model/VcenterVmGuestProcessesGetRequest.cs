@@ -40,8 +40,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Extra members match only when both sides hold the same expando instance, or both
-            // hold none.
             return 
                 (
                     this.Credentials == input.Credentials ||
@@ -49,7 +47,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Credentials.Equals(input.Credentials))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -62,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Credentials != null)
                     hashCode = hashCode * 59 + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Started is a non-nullable DateTime, so its null check always passes.
-            // AdditionalProperties compares ExpandoObject by reference, so two instances carrying
-            // the same unknown fields are equal only if both have none.
-            return ((this.Finished == input.Finished || (this.Finished != null && this.Finished.Equals(input.Finished))) && (this.ExitCode == input.ExitCode || (this.ExitCode != null && this.ExitCode.Equals(input.ExitCode))) && (this.Started == input.Started || (this.Started != null && this.Started.Equals(input.Started))) && (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name))) && (this.Command == input.Command || (this.Command != null && this.Command.Equals(input.Command))) && (this.Owner == input.Owner || (this.Owner != null && this.Owner.Equals(input.Owner))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))));
+            return ((this.Finished == input.Finished || (this.Finished != null && this.Finished.Equals(input.Finished))) && (this.ExitCode == input.ExitCode || (this.ExitCode != null && this.ExitCode.Equals(input.ExitCode))) && (this.Started == input.Started || (this.Started != null && this.Started.Equals(input.Started))) && (this.Name == input.Name || (this.Name != null && this.Name.Equals(input.Name))) && (this.Command == input.Command || (this.Command != null && this.Command.Equals(input.Command))) && (this.Owner == input.Owner || (this.Owner != null && this.Owner.Equals(input.Owner))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))));
         }
 
         /// <summary>
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here may build and cache the expando from the
                 // unknown fields.
                 if (this.AdditionalProperties != null)
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The ExpandoObject check is by reference, so equal unknown fields on two separate
-            // instances make them unequal unless both are null.
-            return (this.Credentials == input.Credentials || (this.Credentials != null && this.Credentials.Equals(input.Credentials))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+            return (this.Credentials == input.Credentials || (this.Credentials != null && this.Credentials.Equals(input.Credentials))) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -89,12 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int result = 41;
-                // A null Credentials or AdditionalProperties is skipped, leaving the seed 41 when
-                // both are absent.
                 if (this.Credentials != null)
                     result = (result * 59) + this.Credentials.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

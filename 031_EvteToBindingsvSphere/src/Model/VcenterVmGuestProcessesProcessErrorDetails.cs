@@ -101,14 +101,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances match on it only when
-            // both have no unknown properties, or when they share the same cached object.
             return (
                 Pid == input.Pid ||
                 Pid.Equals(input.Pid)
             )
             && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         
@@ -117,14 +115,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59. For Pid 7 with no extra properties: 41 * 59 + 7 = 2426.
-            // Larger values wrap silently in the default unchecked context.
+            // Seed 41 and multiplier 59. 41 * 59 + 7 = 2426. Larger values wrap silently in the
+            // default unchecked context.
             var hashCode = 41;
             hashCode = (hashCode * 59) + Pid.GetHashCode();
             // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
             // effect.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 Command.Equals(input.Command))
             )
             && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + Command.GetHashCode();
             // Reading AdditionalProperties here builds and caches the ExpandoObject.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 PciSlotNumber.Equals(input.PciSlotNumber))
             )
             && (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
         
@@ -128,14 +128,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // No null checks are needed: a null long? hashes to 0. With Bus 1, slot null and no
-            // extras: (41 * 59 + 1) * 59 + 0 = 142780.
+            // No null checks are needed: a null long? hashes to 0. (41 * 59 + 1) * 59 + 0 =
+            // 142780.
             var hashCode = 41;
             hashCode = (hashCode * 59) + Bus.GetHashCode();
             hashCode = (hashCode * 59) + PciSlotNumber.GetHashCode();
             // Reading AdditionalProperties here builds and caches the ExpandoObject.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

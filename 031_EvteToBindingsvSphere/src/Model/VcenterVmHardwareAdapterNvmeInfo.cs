@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.PciSlotNumber.Equals(input.PciSlotNumber))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.PciSlotNumber.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, matching the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

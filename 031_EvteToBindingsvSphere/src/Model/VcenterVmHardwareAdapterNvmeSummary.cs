@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Adapter.Equals(input.Adapter))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked
             {
-                // Seed 41, multiplier 59; null members add nothing, so a null Adapter with no
-                // extras hashes to 41.
                 int hashCode = 41;
                 if (this.Adapter != null)
                 {
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Bus.Equals(input.Bus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             hashCode = hashCode * 59 + this.Bus.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (Sharing != null)
                 hashCode = hashCode * 59 + Sharing.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Each member is equal when both sides are null, or when it matches by Equals. All
-            // members plus the extra fields must agree.
+            // Each member is equal when both sides are null, or when it matches by Equals.
             return 
                 (
                     this.Adapter == input.Adapter ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 // Calling AdditionalProperties here may build and cache the expando on first use.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Sharing matches when both values are null or when they are equal by string Equals,
-            // which is case-sensitive. The extra fields must also match.
+            // which is case-sensitive.
             return 
                 (
                     this.Sharing == input.Sharing ||
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -134,9 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Sharing != null)
                     hashCode = hashCode * 59 + this.Sharing.GetHashCode();
 
-                // Reading this property may create and cache the expando object.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

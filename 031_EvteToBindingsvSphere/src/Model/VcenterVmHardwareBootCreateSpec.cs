@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each nullable member is equal when both are null or the values match. String members
-            // compare case-sensitively. All seven plus the extra fields must agree.
+            // compare case-sensitively.
             return 
                 (
                     this.EfiLegacyBoot == input.EfiLegacyBoot ||
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -190,8 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Unchecked allows the repeated *59 folds to wrap on overflow without an exception.
             unchecked // Overflow is fine, just wrap
             {
-                // Start at 41. For example, with every member null and no extra fields, the four
-                // unconditional steps and the one for EnterSetupMode each add 0, giving 41*59^5.
+                // Start at 41.
                 int hashCode = 41;
                 // A nullable value type returns 0 for GetHashCode when empty, so the fold needs no
                 // null check and always runs.
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.EnterSetupMode.GetHashCode();
                 // Reading this may build the cached expando as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

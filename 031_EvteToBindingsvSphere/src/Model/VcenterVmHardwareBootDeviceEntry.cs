@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Disks != null &&
                     input.Disks != null &&
                     this.Disks.SequenceEqual(input.Disks)
-                ) && ( ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ); // Simple reference equals until there is better way to compare
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Disks)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -74,20 +74,18 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Type == input.Type ||
                     (this.Type != null &&
                     this.Type.Equals(input.Type))
-                ) && ( ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ); // Simple reference equals until there is better way to compare
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
         {
-            // Starts at 41 and multiplies by 59 per non-null field; with a null Type and no extra
-            // properties the hash is 41.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

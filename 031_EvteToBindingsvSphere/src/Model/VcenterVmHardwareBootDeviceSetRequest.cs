@@ -88,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Devices != null &&
                     this.Devices.SequenceEqual(input.Devices)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode()); 
                 }
                 if (this.AdditionalProperties != null) { 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 }
                 return hashCode;
             }

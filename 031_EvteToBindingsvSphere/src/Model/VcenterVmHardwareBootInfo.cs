@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.EnterSetupMode == input.EnterSetupMode ||
                     this.EnterSetupMode.Equals(input.EnterSetupMode)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnterSetupMode.GetHashCode();
                 if (this.AdditionalProperties != null) { 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 }
                 return hashCode;
             }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.IsoFile.Equals(input.IsoFile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,10 +166,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.DeviceAccessType.GetHashCode();
                 if (this.IsoFile != null)
                     hashCode = hashCode * 59 + this.IsoFile.GetHashCode();
-                // Uses the reference hash of the expando object, matching the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Ide.Equals(input.Ide))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,9 +189,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Ide != null)
                     hashCode = hashCode * 59 + this.Ide.GetHashCode();
-                // Reference hash of the expando, consistent with reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null Cdrom values count as equal; AdditionalProperties is compared by reference,
-            // so any unknown fields make separately read instances unequal.
             return 
                 (
                     this.Cdrom == input.Cdrom ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,12 +131,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seed 41, multiplier 59: Cdrom null and no unknown fields leaves 41.
+            // Seed 41, multiplier 59:
             int hashCode = 41;
             if (this.Cdrom != null)
                 hashCode = hashCode * 59 + this.Cdrom.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

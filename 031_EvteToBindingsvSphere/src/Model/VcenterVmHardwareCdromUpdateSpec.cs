@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -181,10 +181,8 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.AllowGuestControl.GetHashCode();
             if (this.Backing != null)
                 hashCode = hashCode * 59 + this.Backing.GetHashCode();
-                // ExpandoObject hashes by reference, consistent with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,16 +142,13 @@ namespace EvteTo.Bindings.vSphere.Model
             // intermediate values be accepted.
             unchecked // Overflow is fine, just wrap
             {
-                // A null nullable hashes to 0. With StartConnected true and AllowGuestControl
-                // null, the result is 41*59+1 = 2420, then 2420*59+0 = 142780, before any
-                // extension data.
+                // A null nullable hashes to 0.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + StartConnected.GetHashCode();
                 hashCode = (hashCode * 59) + AllowGuestControl.GetHashCode();
-                // Extension data is mixed in only when the payload carried unknown fields.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (AllowGuestControl == input.AllowGuestControl ||
                  (AllowGuestControl != null && AllowGuestControl.Equals(input.AllowGuestControl))) &&
 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             
             return hashCode;

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (AllowGuestControl == input.AllowGuestControl ||
                  AllowGuestControl.Equals(input.AllowGuestControl)) &&
 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             
             return hashCode;

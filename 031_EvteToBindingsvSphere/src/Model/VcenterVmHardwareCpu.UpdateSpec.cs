@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,10 +190,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + HotRemoveEnabled.GetHashCode();
                 hashCode = (hashCode * 59) + HotAddEnabled.GetHashCode();
                 hashCode = (hashCode * 59) + Count.GetHashCode();
-                // Extension data enters the hash only when unknown fields were read.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

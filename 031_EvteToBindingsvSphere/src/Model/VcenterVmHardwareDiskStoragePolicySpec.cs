@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Policy matches when both values are null or both strings are equal ordinally.
-            // AdditionalProperties is compared with the reference operator, so two separately
-            // built expando objects never match.
             return 
                 (
                     this.Policy == input.Policy ||
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here can create and cache the expando object as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Disk matches when both are null or both strings are equal ordinally.
-            // AdditionalProperties uses reference equality, so two separately created expando
-            // objects are unequal.
             return 
                 (
                     this.Disk == input.Disk ||
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Disk.Equals(input.Disk))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Disk.GetHashCode();
                 // This getter may build and cache the expando object while the hash is computed.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

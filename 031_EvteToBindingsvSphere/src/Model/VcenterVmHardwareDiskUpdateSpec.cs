@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Backing matches when both are null, or through Backing's own Equals.
-            // AdditionalProperties uses reference equality, so only the same cached instance, or
-            // null on both sides, matches.
             return 
                 (
                     this.Backing == input.Backing ||
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Backing.Equals(input.Backing))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,9 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             int hashCode = 41;
                 if (this.Backing != null)
                     hashCode = (hashCode * 59) + this.Backing.GetHashCode();
-                // Reading this property may create the cached expando object.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The strings are compared ordinally and case-sensitively, and two nulls count as
-            // equal. AdditionalProperties is compared with ExpandoObject.Equals, which is not
-            // overridden, so only the same cached instance matches. If input is a JsonWrapper,
-            // reading its properties throws NotSupportedException.
+            // equal. If input is a JsonWrapper, reading its properties throws
+            // NotSupportedException.
             return
                 (
                     this.Network == input.Network ||
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -185,9 +185,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Nullable members compare equal when both are unset. Backing uses the backing spec's
-            // own value equality. AdditionalProperties uses ExpandoObject.Equals, which is not
-            // overridden, so only the same cached instance matches. If input is a JsonWrapper,
-            // reading its properties throws NotSupportedException.
+            // own value equality. If input is a JsonWrapper, reading its properties throws
+            // NotSupportedException.
             return
                 (
                     this.AllowGuestControl == input.AllowGuestControl ||
@@ -242,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -276,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Type != null)
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

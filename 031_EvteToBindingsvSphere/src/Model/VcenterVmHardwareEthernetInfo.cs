@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
                         this.AdditionalProperties == input.AdditionalProperties ||
                         (this.AdditionalProperties != null &&
                         input.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -289,10 +289,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Type.GetHashCode();
                     if (this.State != null)
                     hashCode = (hashCode * 59) + this.State.GetHashCode();
-                    // Instances with no captured extension data add nothing here, which keeps
-                    // their hash equal to one computed from the declared members alone.
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two members match when both are null or hold equal values; AdditionalProperties is
-            // compared by reference.
             return 
                 (
                     this.Type == input.Type ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // A null AutoDetect hashes to 0, so no null check is needed.
                 hashCode = (hashCode * 59) + this.AutoDetect.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

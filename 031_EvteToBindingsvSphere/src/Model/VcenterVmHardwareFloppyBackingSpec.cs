@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances with extra fields
-            // therefore differ even when the fields match, unless both sides are null. Only the
-            // three declared strings are compared by value.
+            // Only the three declared strings are compared by value.
             return 
                 (
                     this.Type == input.Type ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.ImageFile.Equals(input.ImageFile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,10 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.HostDevice.GetHashCode();
                 if (this.ImageFile != null)
                     hashCode = hashCode * 59 + this.ImageFile.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so this adds a per-instance value.
-                // That keeps the hash consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

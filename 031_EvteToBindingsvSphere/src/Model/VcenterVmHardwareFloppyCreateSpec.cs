@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Backing equality is delegated to VcenterVmHardwareFloppyBackingSpec.Equals, so the
-            // backing's extension data is also compared by reference.
             return 
                 (
                     this.StartConnected == input.StartConnected ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Backing.Equals(input.Backing))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Backing != null)
                     hashCode = hashCode * 59 + this.Backing.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The bool fields need no null guard. Label and State are compared ordinally by string
-            // Equals. AdditionalProperties is compared by reference, so instances deserialized
-            // separately with extra fields are never equal.
+            // Equals.
             return 
                 (
                     this.StartConnected == input.StartConnected ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Backing.Equals(input.Backing))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Backing != null)
                     hashCode = hashCode * 59 + this.Backing.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Floppy.Equals(input.Floppy))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Floppy != null)
                     hashCode = hashCode * 59 + this.Floppy.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                         this.Backing.Equals(input.Backing))
                     ) &&
                     (
-                        AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Backing != null)
                     hashCode = hashCode * 59 + this.Backing.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

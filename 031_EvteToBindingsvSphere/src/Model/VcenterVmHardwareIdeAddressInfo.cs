@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The Equals alternative after == never changes the result for a bool; equality comes
-            // down to both flags matching and the AdditionalProperties reference check.
             return
                 (
                     this.Master == input.Master ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Primary.Equals(input.Primary))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,13 +125,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
                 // Suitable nullity checks etc, of course:
                 int hashCode = 41;
-                // The bool hash codes are 1 for true and 0 for false. For example, with Master
-                // true, Primary false and no extras, the hash is (41 * 59 + 1) * 59, which is
-                // 142780.
+                // The bool hash codes are 1 for true and 0 for false.
                 hashCode = hashCode * 59 + this.Master.GetHashCode();
                 hashCode = hashCode * 59 + this.Primary.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.UpgradeError.Equals(input.UpgradeError))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = (hashCode * 59) + this.UpgradeError.GetHashCode();
 
                 if (this.AdditionalProperties != null) {
-                    		hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    		hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.HotAddEnabled == input.HotAddEnabled ||
 					this.HotAddEnabled.Equals(input.HotAddEnabled)
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -174,11 +174,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				hash = hash * 59 + this.HotAddIncrementSizeMiB.GetHashCode();
 				hash = hash * 59 + this.HotAddLimitMiB.GetHashCode();
 				hash = hash * 59 + this.HotAddEnabled.GetHashCode();
-				// With no unknown fields the extension part is skipped, so the hash depends on the
-				// four typed fields alone.
 				if (this.AdditionalProperties != null)
 				{
-					hash = hash * 59 + this.AdditionalProperties.GetHashCode();						
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);						
 				}
 
 				return hash;

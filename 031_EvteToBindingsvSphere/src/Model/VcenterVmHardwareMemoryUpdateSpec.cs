@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					this.SizeMiB != null &&
 					this.SizeMiB.Equals(input.SizeMiB)
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -144,10 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				// the seed.
 				hash = hash * 59 + this.HotAddEnabled.GetHashCode();
 				hash = hash * 59 + this.SizeMiB.GetHashCode();
-				// Unknown fields take part in the hash only when any were read.
 				if (this.AdditionalProperties != null)
 				{
-					hash = hash * 59 + this.AdditionalProperties.GetHashCode();						
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);						
 				}
 
 				return hash;

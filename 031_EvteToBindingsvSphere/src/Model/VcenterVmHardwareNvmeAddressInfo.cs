@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Unit == input.Unit ||
 					this.Unit.Equals(input.Unit)
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
 
@@ -137,10 +137,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				// different hash than Bus 2 and Unit 1.
 				hash = hash * 59 + this.Bus.GetHashCode();
 				hash = hash * 59 + this.Unit.GetHashCode();
-				// The extension part is skipped when no unknown fields exist.
 				if (this.AdditionalProperties != null)
 				{
-					hash = hash * 59 + this.AdditionalProperties.GetHashCode();						
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);						
 				}
 
 				return hash;

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Unit.Equals(input.Unit))
                 ) &&
                 (
-                    (object)this.AdditionalProperties == (object)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // nullable returns 0.
                 hashCode = hashCode * 59 + this.Unit.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.File.Equals(input.File))
                 ) &&
                 (
-                    (object)this.AdditionalProperties == (object)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.File != null)
                     hashCode = hashCode * 59 + this.File.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     File.Equals(input.File))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Type != null) hashCode = (hashCode * 59) + Type.GetHashCode();
                 if (HostDevice != null) hashCode = (hashCode * 59) + HostDevice.GetHashCode();
                 if (File != null) hashCode = (hashCode * 59) + File.GetHashCode();
-                if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareParallelCreateSpec input)
         {
             if (input == null) return false;
-            // Nullable flags are equal when both are null or both hold the same value. Backing
-            // uses the backing spec's Equals, and the extra fields compare by reference.
+            // Nullable flags are equal when both are null or both hold the same value.
             return 
                 (
                     StartConnected == input.StartConnected ||
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Backing.Equals(input.Backing))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // An empty nullable bool hashes as 0, so both flags are always folded in. With
-                // both unset and no backing or extra fields, the hash is (41*59+0)*59+0 = 142721.
+                // An empty nullable bool hashes as 0, so both flags are always folded in.
                 int hashCode = 41;
                 // A nullable GetHashCode does not throw when the value is empty, so no null check
                 // is needed here.
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + AllowGuestControl.GetHashCode();
                 // Backing may be a JSON wrapper, and its hash comes from the raw text.
                 if (Backing != null) hashCode = (hashCode * 59) + Backing.GetHashCode();
-                if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

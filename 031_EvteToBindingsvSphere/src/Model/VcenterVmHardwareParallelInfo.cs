@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) return false;
             // The bool flags compare by value. Label and State compare ordinally, with two nulls
-            // counted as equal. Backing uses its own Equals, and the extra fields compare by
-            // reference.
+            // counted as equal.
             return 
                 (
                     StartConnected == input.StartConnected ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Backing.Equals(input.Backing))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + AllowGuestControl.GetHashCode();
                 // Backing may be a JSON wrapper, and its hash then comes from the raw text.
                 if (Backing != null) hashCode = (hashCode * 59) + Backing.GetHashCode();
-                if (AdditionalProperties != null) hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Port is compared by string value. AdditionalProperties is compared by reference, so two
-        /// instances that each carry extra fields are never equal unless they share one object;
-        /// instances without extra fields compare on Port alone.
+        /// Port is compared by string value.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelSummary input) {
             if (input == null) {
@@ -97,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Port.Equals(input.Port))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + Port.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

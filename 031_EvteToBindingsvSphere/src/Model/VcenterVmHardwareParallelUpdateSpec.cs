@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Nullable flags are equal when both are null or both hold the same value. Backing is
-        /// compared with its own Equals. AdditionalProperties is compared by reference, so
-        /// instances that both carry unknown fields only match when they share one object.
+        /// compared with its own Equals.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
             if (input == null) {
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Backing.Equals(input.Backing))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 hashCode = hashCode * 59 + Backing.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Bus and Unit are non-nullable longs, so the null checks never hold and each pair is
-        /// equal only on identical values. AdditionalProperties is compared by reference.
+        /// equal only on identical values.
         /// </summary>
         public bool Equals(VcenterVmHardwareSataAddressInfo input) {
             if (input == null) {
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Unit.Equals(input.Unit))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             hashCode = hashCode * 59 + Bus.GetHashCode();
             hashCode = hashCode * 59 + Unit.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

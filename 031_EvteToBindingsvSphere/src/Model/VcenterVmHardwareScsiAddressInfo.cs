@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,15 +126,14 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Example: Bus 0, Unit 0, no extra members gives 41*59+0 = 2419, then 2419*59+0 =
-                // 142721.
+                // Example:
                 hashCode = (hashCode * 59) + this.Bus.GetHashCode();
                 #pragma warning disable CS0472
                 // Unit cannot be null in this type, so this step always adds its value hash.
                 hashCode = (hashCode * 59) + this.Unit.GetHashCode();
                 #pragma warning restore CS0472
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

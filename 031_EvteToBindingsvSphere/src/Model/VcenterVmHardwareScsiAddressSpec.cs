@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,15 +127,14 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Example: Bus 3, Unit 1, no extra members gives 41*59+3 = 2422, then 2422*59+1 =
-                // 142899.
+                // Example:
                 hashCode = (hashCode * 59) + this.Bus.GetHashCode();
                 #pragma warning disable CS0472
                 // A null Unit contributes 0 rather than throwing.
                 hashCode = (hashCode * 59) + this.Unit.GetHashCode();
                 #pragma warning restore CS0472
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

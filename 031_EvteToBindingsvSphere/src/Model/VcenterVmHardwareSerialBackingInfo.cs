@@ -138,10 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals. Two separately deserialized objects that both carry extra fields
-            // are therefore unequal. Only when both have none, and both yield null, do their extra
-            // fields count as matching.
             return 
             (
                 this.NetworkLocation == input.NetworkLocation ||
@@ -186,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -218,11 +214,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + this.AutoDetect.GetHashCode();
                 if (this.File != null)
                     hashCode = hashCode * 59 + this.File.GetHashCode();
-                // The ExpandoObject hash depends on the object's identity. Objects that carry
-                // extra fields hash by instance, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

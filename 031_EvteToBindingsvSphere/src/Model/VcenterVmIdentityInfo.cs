@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -149,11 +149,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                   hashCode = (hashCode * 59) + this.InstanceUuid.GetHashCode();
                 }
-                // Uses the ExpandoObject reference hash, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

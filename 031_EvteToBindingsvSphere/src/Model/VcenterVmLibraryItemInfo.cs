@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // 41 and 59 are the seed and multiplier of the usual prime-based combining scheme.
-            // With a null CheckOut and no extras the result is 41; with a CheckOut whose hash is h
-            // it is 41*59 + h, which is 2419 + h.
             int hashCode = 41;
             if (CheckOut != null)
             {
@@ -122,9 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (AdditionalProperties != null)
             {
-                // The ExpandoObject hash is based on reference identity, so the same JSON read
-                // into two instances hashes differently whenever extra fields are present.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,14 +118,11 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // No null check is needed for the nullable bool, because GetHashCode on a null bool?
-            // returns 0. A null CleanPowerOff therefore still runs the multiply step: with a null
-            // State and no extras the hash is 41*59 = 2419.
+            // returns 0.
             hashCode = hashCode * 59 + this.CleanPowerOff.GetHashCode();
             if (AdditionalProperties != null)
             {
-                // The ExpandoObject hash depends on reference identity, which matches the
-                // reference comparison in Equals.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,12 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // VmHome is always mixed in: true.GetHashCode() is 1 and false.GetHashCode() is 0.
-            // With null Disks and no extras the hash is 41*59 + 1 = 2420 for true, or 2419 for
-            // false.
             hashCode = hashCode * 59 + this.VmHome.GetHashCode();
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

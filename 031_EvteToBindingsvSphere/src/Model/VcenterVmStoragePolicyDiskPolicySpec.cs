@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.Policy.Equals(input.Policy))
             ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Disks are compared pair by pair in enumeration order. Each DiskPolicySpec value is
-            // compared with its own Equals, so a spec carrying unknown fields makes the pair
-            // unequal. VmHome is compared through its own Equals when it is non-null.
+            // Disks are compared pair by pair in enumeration order. VmHome is compared through
+            // its own Equals when it is non-null.
             return 
             (
                 this.Disks == input.Disks ||
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.VmHome.Equals(input.VmHome))
             ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.VmHome != null)
                     hashCode = hashCode * 59 + this.VmHome.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

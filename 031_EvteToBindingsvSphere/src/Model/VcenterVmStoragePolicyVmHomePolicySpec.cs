@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null strings count as equal. Extra fields are compared by reference only,
-            // because ExpandoObject does not override Equals, so two separately deserialized
-            // instances with the same extra fields are not equal.
+            // Two null strings count as equal.
             return 
                 (
                     this.Type == input.Type ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && (
                 this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null
-                && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,10 +136,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
 
-                // This uses the ExpandoObject's reference hash, which matches the reference
-                // comparison done in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two null messages count as equal. Extra fields are compared by reference only, so
-            // separately deserialized instances that both carry extra fields are not equal.
+            // Two null messages count as equal.
             return 
                 (
                     this.Message == input.Message ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && (
                 this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null
-                && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,14 +119,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41 and multiplier 59. With a null message and no extra fields the hash
-                // stays 41.
+                // Seed 41 and multiplier 59.
                 int hashCode = 41;
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

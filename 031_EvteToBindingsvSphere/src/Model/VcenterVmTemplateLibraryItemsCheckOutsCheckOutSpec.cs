@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Placement equality relies on that type's own Equals. PoweredOn null equals only
-            // null, and extra fields are compared by reference.
+            // Placement equality relies on that type's own Equals.
             return 
                 (
                     this.Placement == input.Placement ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 )
                 && (
                 this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null
-                && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

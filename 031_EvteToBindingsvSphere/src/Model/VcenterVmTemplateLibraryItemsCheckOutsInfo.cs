@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two records with the same unknown
-            // members are equal only if both have none and the property is null on both.
             return 
                 (
                     this.Time == input.Time ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.User.Equals(input.User))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,15 +131,13 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Time is a value type and always contributes; 41 and 59 are mixing constants, for
-                // example an empty user and no extras give 41 * 59 + Time hash.
                 hashCode = (hashCode * 59) + this.Time.GetHashCode(); 
                 // Null members are skipped rather than hashed, so a null user and an absent one
                 // hash alike.
                 if (this.User != null)
                     hashCode = (hashCode * 59) + this.User.GetHashCode(); 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,9 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Strings compare by ordinal value. The ExpandoObject at the end compares by
-            // reference, so two instances with equal unknown fields are still unequal unless both
-            // sets are null.
+            // Strings compare by ordinal value.
             return
             (
                 this.Folder == input.Folder ||
@@ -156,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.AdditionalProperties ==
                 input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -180,10 +178,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Cluster.GetHashCode();
                 if (this.ResourcePool != null)
                     hashCode = hashCode * 59 + this.ResourcePool.GetHashCode();
-                // AdditionalProperties has a reference-based hash, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

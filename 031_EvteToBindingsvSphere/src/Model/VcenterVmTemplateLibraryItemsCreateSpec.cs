@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.AdditionalProperties ==
                 input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -219,8 +219,6 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // AdditionalProperties hashes by reference, so two equal instances give different
-                // hashes.
                 if (this.DiskStorageOverrides != null)
                     foreach (var item in this.DiskStorageOverrides)
                         hashCode = hashCode * 59 + item.GetHashCode();
@@ -241,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.VmHomeStorage != null)
                     hashCode = hashCode * 59 + this.VmHomeStorage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Two instances are equal only when both members match and AdditionalProperties refer to
-        /// the same object. ExpandoObject compares by reference, so two separately read objects
-        /// with identical unknown fields are not equal unless both have none (both null).
+        /// Two instances are equal only when both members and the extension data match.
         /// </summary>
         public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStorage input)
         {
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Datastore == input.Datastore || (Datastore != null && Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,16 +115,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
                 int hashCode = 41;
-                // Null members are skipped rather than mixed in as zero. For example, with both
-                // members null and no extra fields the hash is just 41.
+                // Null members are skipped rather than mixed in as zero.
                 if (StoragePolicy != null)
                     hashCode = (hashCode * 59) + StoragePolicy.GetHashCode();
                 if (Datastore != null)
                     hashCode = (hashCode * 59) + Datastore.GetHashCode();
-                // AdditionalProperties contributes a reference-based hash, which matches the
-                // reference comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Type and Policy are compared with ordinal, case-sensitive string equality, where two
-        /// nulls count as equal. AdditionalProperties match only by reference, or when both are
-        /// null.
+        /// nulls count as equal.
         /// </summary>
         public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy input)
         {
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Policy == input.Policy || (Policy != null && Policy.Equals(input.Policy))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Policy != null)
                     hashCode = (hashCode * 59) + Policy.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

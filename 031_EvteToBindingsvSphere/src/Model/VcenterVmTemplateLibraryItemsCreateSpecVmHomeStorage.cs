@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// A null input is never equal. StoragePolicy compares by value through its own Equals.
-        /// AdditionalProperties compare by reference, so any two independently deserialized objects
-        /// that carry extra fields are unequal.
         /// </summary>
         public bool Equals(VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage input)
         {
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Datastore == input.Datastore || (Datastore != null && Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Datastore != null)
                     hashCode = (hashCode * 59) + Datastore.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The == test covers two nulls and the same reference; Equals is called only when the
-            // left side is non-null. Note that AdditionalProperties is an ExpandoObject compared
-            // by reference, so two separately deserialized instances with the same extra fields
-            // are unequal.
+            // left side is non-null.
             return 
                 (
                     Type == input.Type ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null && 
-                    AdditionalProperties.Equals(input.AdditionalProperties)));
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -180,11 +178,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + Policy.GetHashCode();
             }
         
-            // ExpandoObject hashes by reference, which matches the reference comparison used in
-            // Equals.
             if (AdditionalProperties !=null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

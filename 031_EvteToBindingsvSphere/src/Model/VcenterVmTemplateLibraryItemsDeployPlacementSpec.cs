@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each string is equal when both are null or when the values match with ordinal
-            // comparison. AdditionalProperties compares by reference, so instances that both carry
-            // extra fields are equal only if they share the same object.
+            // comparison.
             return 
                 (
                     Folder == input.Folder ||
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 ) && 
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null && 
-                    AdditionalProperties.Equals(input.AdditionalProperties)));
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -206,11 +205,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = hashCode * 59 + ResourcePool.GetHashCode();
             }
         
-            // Uses the reference hash of the ExpandoObject, which matches the reference comparison
-            // in Equals.
             if (AdditionalProperties !=null)
             { 
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

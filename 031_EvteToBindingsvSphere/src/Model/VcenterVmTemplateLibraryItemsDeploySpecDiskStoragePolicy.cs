@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // both are null
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
-                // The expando hashes by reference, matching the reference comparison in Equals.
                 if (null != this.AdditionalProperties)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // both are null
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Datastore != null)
                     hashCode = hashCode * 59 + this.Datastore.GetHashCode();
                 if (null != this.AdditionalProperties)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.Policy.Equals(input.Policy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties // both are null
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Policy != null)
                     hashCode = hashCode * 59 + this.Policy.GetHashCode();
                 if (null != this.AdditionalProperties)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

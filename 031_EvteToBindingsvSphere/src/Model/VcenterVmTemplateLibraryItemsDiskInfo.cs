@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DiskStorage.Equals(input.DiskStorage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,10 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 hashCode = (hashCode * 59) + this.Capacity.GetHashCode();
                 if (this.DiskStorage != null)
                     hashCode = (hashCode * 59) + this.DiskStorage.GetHashCode();
-                // Hashes the ExpandoObject by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.StoragePolicy.GetHashCode();
                 if (this.Datastore != null)
                     hashCode = (hashCode * 59) + this.Datastore.GetHashCode();
-                // Reference hash of the ExpandoObject, matching the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Capacity.Equals(input.Capacity)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,9 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
                     // Always mixed in since a long cannot be null. Example: Capacity 0 gives 41 *
                     // 59 + 0 = 2419.
                     hashCode = (hashCode * 59) + this.Capacity.GetHashCode();
-                // Reference hash of the ExpandoObject, in step with Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

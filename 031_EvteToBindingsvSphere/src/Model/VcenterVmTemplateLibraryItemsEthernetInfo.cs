@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
     
             // Strings compare ordinally and case-sensitively; two nulls count as equal.
-            // ExpandoObject has no value equality, so extra properties match only when both are
-            // null or are the same instance.
             return
                 (
                     this.Network == input.Network ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null) &&
                     (input.AdditionalProperties != null) &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -171,9 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                // This is a reference hash, in line with the reference equality used for extra
-                // properties in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
     
-            // Ordinal, case-sensitive string equality with null-safe handling. Extra properties
-            // compare by reference, so two deserialized objects with identical extra fields are
-            // still unequal.
+            // Ordinal, case-sensitive string equality with null-safe handling.
             return
                 (
                     this.Network == input.Network ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null) &&
                     (input.AdditionalProperties != null) &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -155,9 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                // This is a reference-based hash, consistent with the reference comparison in
-                // Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

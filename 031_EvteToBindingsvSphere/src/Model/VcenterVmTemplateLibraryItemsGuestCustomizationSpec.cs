@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
     
-            // Name compares ordinally and case-sensitively, and two nulls are equal. Extra
-            // properties must be the same instance or both null.
+            // Name compares ordinally and case-sensitively, and two nulls are equal.
             return
                 (
                     this.Name == input.Name ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null) &&
                     (input.AdditionalProperties != null) &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -123,8 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // With Name null and no extension data, the hash is 41; otherwise 41*59 plus the Name
-            // hash.
             int hashCode = 41;
             if (this.Name != null)
             {
@@ -132,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Two nulls count as equal through ==, and a one-sided null fails the null check.
-            // Extra fields compare by ExpandoObject reference, so two separately deserialized
-            // objects with extra fields are unequal even when the content matches.
             return
                 (
                 this.TagNameSpec == input.TagNameSpec ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 this.TagId.Equals(input.TagId))
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The strings compare ordinally and with case. Extra fields compare by ExpandoObject
-            // reference, so only identical or both-null sets match.
+            // The strings compare ordinally and with case.
             return 
                 (
                     this.VmTemplate == input.VmTemplate ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.VmTemplate.Equals(input.VmTemplate))
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

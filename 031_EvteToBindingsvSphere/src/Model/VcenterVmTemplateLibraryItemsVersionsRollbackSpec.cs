@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Null on both sides counts as a match through ==. The extra-field comparison is by
-            // reference, so a round-tripped copy with unknown fields is not equal to its source.
+            // Null on both sides counts as a match through ==.
             return 
                 (
                     this.Message == input.Message ||
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Message.Equals(input.Message))
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -115,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Null members add nothing: a spec with no message and no extra fields hashes to
-            // exactly 41.
             int hashCode = 41;
 
             if (this.Message != null)
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

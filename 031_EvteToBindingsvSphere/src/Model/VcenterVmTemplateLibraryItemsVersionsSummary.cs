@@ -123,9 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Strings are compared by ordinal value, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so two objects that each carry extra
-            // fields are never equal, even when those fields match. Objects with no extra fields
-            // compare null to null.
             return 
                 (
                     this.VmTemplate == input.VmTemplate ||
@@ -138,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,11 +162,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 }
 
-                // Reading AdditionalProperties here may build and cache the expando. Its hash is
-                // by reference, which matches the reference comparison in Equals.
+                // Reading AdditionalProperties here may build and cache the expando.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

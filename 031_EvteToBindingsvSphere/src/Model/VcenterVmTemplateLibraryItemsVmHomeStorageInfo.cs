@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Strings are compared by ordinal value, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so any two instances that both carry
-            // extra fields are never equal.
             return 
                 (
                     this.StoragePolicy == input.StoragePolicy ||
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Datastore.Equals(input.Datastore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,11 +174,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.Datastore.GetHashCode();
                 }
 
-                // Reading AdditionalProperties here may build and cache the expando. Its hash is
-                // by reference, which matches Equals.
+                // Reading AdditionalProperties here may build and cache the expando.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.RebootRequested == input.RebootRequested ||
                     (this.RebootRequested.Equals(input.RebootRequested))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.RequestTimestamp.GetHashCode();
             hashCode = hashCode * 59 + this.RebootRequested.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.InstallAttemptCount != null &&
                     this.InstallAttemptCount.Equals(input.InstallAttemptCount))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A missing attempt count contributes 0, the same as an explicit count of zero.
             hashCode = hashCode * 59 + this.InstallAttemptCount.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -92,16 +92,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, and each instance builds its own
-            // ExpandoObject, so two objects whose unknown fields are both present only compare
-            // equal when both are null.
             return 
                 (
                     this.IsConnected == input.IsConnected ||
                     (this.IsConnected.Equals(input.IsConnected))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,12 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 int hashCode = 41;
                 
-                    // A bool is never null, so it is always mixed in; with no extra fields the
-                    // hash is 41 * 59 + IsConnected.GetHashCode(), e.g. 2419 + 1 = 2420 for true.
+                    // 2419 + 1 = 2420 for true.
                     hashCode = (hashCode * 59) + this.IsConnected.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The string comparison is ordinal and case-sensitive; two null policies count as
-            // equal through the first test. AdditionalProperties is compared by reference only.
+            // equal through the first test.
             return 
                 (
                     this.UpgradePolicy == input.UpgradePolicy ||
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.UpgradePolicy.Equals(input.UpgradePolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,13 +119,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null policy leaves the hash unchanged, so with no extra fields a default
-                // instance hashes to 41.
                 if (this.UpgradePolicy != null)
                     hashCode = (hashCode * 59) + this.UpgradePolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Options are compared ordinally and case-sensitively, with both null counting as
-            // equal; the AdditionalProperties test is a reference comparison.
             return 
                 (
                     this.CommandLineOptions == input.CommandLineOptions ||
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.CommandLineOptions.Equals(input.CommandLineOptions))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,12 +117,11 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Null options are skipped, so null options and no extra fields give a hash of 41.
                 if (this.CommandLineOptions != null)
                     hashCode = (hashCode * 59) + this.CommandLineOptions.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -99,9 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals. Two requests with the same extra JSON members are therefore unequal
-            // unless both have none.
             return 
                 (
                     Path == input.Path ||
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -150,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // check is needed here.
                 hashCode = hashCode * 59 + Overwrite.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

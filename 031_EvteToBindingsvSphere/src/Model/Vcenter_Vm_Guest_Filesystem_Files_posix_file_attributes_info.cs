@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // Owner and Group are non-nullable longs, so their null checks are always true and the
-            // values are compared directly. AdditionalProperties is compared by reference.
+            // values are compared directly.
             return 
                 (
                     Owner == input.Owner ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (Group != null)
                     hashCode = hashCode * 59 + Group.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     CidMid == input.CidMid ||
                     (CidMid != default(VstatsCidMid) && CidMid.Equals(input.CidMid))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         public override int GetHashCode()
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
                 if (AdditionalProperties != default(ExpandoObject))
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Memo == input.Memo ||
                     (Memo != default(string) && Memo.Equals(input.Memo))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         public override int GetHashCode()
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
                 if (AdditionalProperties != default(ExpandoObject))
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

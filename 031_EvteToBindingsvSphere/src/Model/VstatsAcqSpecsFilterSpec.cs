@@ -75,15 +75,14 @@ namespace EvteTo.Bindings.vSphere.Model {
                     Page == input.Page ||
                     (Page != default(string) && Page.Equals(input.Page))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
         
         public override int GetHashCode()
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With Page null and no extra fields, the hash is 41. With only Page set, it is
-                // 41*59 + Page.GetHashCode().
+                // With only Page set, it is 41*59 + Page.GetHashCode().
                 int hashCode = 41;
                 if (Page != default(string))
                 {
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
                 if (AdditionalProperties != default(ExpandoObject))
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

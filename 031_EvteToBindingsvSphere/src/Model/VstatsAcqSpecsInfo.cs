@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Resources.SequenceEqual(input.Resources)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     // Reading AdditionalProperties here may build and cache the expando view as a
                     // side effect.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

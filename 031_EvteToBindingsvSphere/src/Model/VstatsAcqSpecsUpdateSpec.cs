@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Memo.Equals(input.Memo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Memo != null)
                     hashCode = (hashCode * 59) + this.Memo.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each string field counts as equal when both values are null or hold the same ordinal
-            // text. All eight declared fields must match, and the AdditionalProperties objects
-            // must also pass the == check.
+            // text.
             return 
                 (
                     this.Cid == input.Cid ||
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

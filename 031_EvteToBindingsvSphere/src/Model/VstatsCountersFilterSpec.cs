@@ -104,9 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Reference comparison of AdditionalProperties means two instances that both carry
-            // extra fields are never equal, even with identical content; they are equal only when
-            // both sides have none and the value stays null.
             return
                 (Cid == input.Cid ||
                     (Cid != null &&
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (Metric == input.Metric ||
                     (Metric != null &&
                      Metric.Equals(input.Metric))) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -134,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Metric != null)
                     hash = hash * 59 + Metric.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -108,9 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so instances with any extra fields
-            // only ever equal themselves. IsRequired on the members is enforced only by the
-            // serializer, not here, so null fields compare as equal.
+            // IsRequired on the members is enforced only by the serializer, not here, so null
+            // fields compare as equal.
             return
                 (Metric == input.Metric ||
                     (Metric != null &&
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (Cid == input.Cid ||
                     (Cid != null &&
                      Cid.Equals(input.Cid))) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Cid != null)
                     hash = hash * 59 + Cid.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -124,7 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Val and Ts are value types, so the null checks are always true and these reduce to
             // plain comparisons. Val uses double ==, so NaN values never match each other.
-            // AdditionalProperties is compared by reference.
             return
                 (Rid == input.Rid ||
                     (Rid != null &&
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (Mid == input.Mid ||
                     (Mid != null &&
                      Mid.Equals(input.Mid))) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (Mid != null)
                     hash = hash * 59 + Mid.GetHashCode();
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

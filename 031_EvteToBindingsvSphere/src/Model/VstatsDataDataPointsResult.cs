@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null)
         return false;
       // Lists are compared item by item in order, using each point's Equals. Two null lists count
-      // as equal. AdditionalProperties are compared by reference, so separately parsed extras
-      // never match.
+      // as equal.
       return 
           (
               this.DataPoints == input.DataPoints ||
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

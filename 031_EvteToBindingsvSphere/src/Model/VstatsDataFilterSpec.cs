@@ -170,8 +170,6 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null)
         return false;
       // Strings are compared ordinally and case-sensitively, and nullable longs by value.
-      // AdditionalProperties are compared by reference, so two specs with extra members read
-      // separately are never equal.
       return 
           (
               this.Cid == input.Cid ||
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -245,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
           // Reading this builds the cached extras object as a side effect, and it hashes by
           // reference.
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					(this.QueryOptions != null &&
 					this.QueryOptions.Equals(input.QueryOptions))
 				) && 
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -156,10 +156,8 @@ namespace EvteTo.Bindings.vSphere.Model
 					hashCode = hashCode * 59 + this.Key.GetHashCode();
 				if (this.QueryOptions != null)
 					hashCode = hashCode * 59 + this.QueryOptions.GetHashCode();
-				// The ExpandoObject hash is by reference, matching the reference comparison in
-				// Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -104,15 +104,13 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Page equality is null-safe; the extra properties must be the same object or both
-			// null.
 			return 
 				(
 					this.Page == input.Page ||
 					(this.Page != null &&
 					this.Page.Equals(input.Page))
 				) && 
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -121,15 +119,13 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Seed 41, multiplier 59, wrapping on overflow; a null Page leaves the hash at 41
-			// before the extras.
 			unchecked // Overflow is fine
 			{
 				int hashCode = 41;
 				if (this.Page != null)
 					hashCode = hashCode * 59 + this.Page.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					input.ResourceIds != null &&
 					this.ResourceIds.SequenceEqual(input.ResourceIds))
 				) && 
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.ResourceIds)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -96,9 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Description and Label match when both are null or when Equals holds;
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with identical extra members still compare unequal.
             return
                 (
                     this.Description == input.Description ||
@@ -109,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (this.Label != null && this.Label.Equals(input.Label))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,10 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Label != null)
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
 
-                // ExpandoObject hashes by reference, in line with the reference comparison used in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

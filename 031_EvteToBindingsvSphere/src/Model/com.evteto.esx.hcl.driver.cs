@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.Name != null &&
                 this.Name.Equals(input.Name))
             ) && 
-            (this.AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.Name != null)
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
 

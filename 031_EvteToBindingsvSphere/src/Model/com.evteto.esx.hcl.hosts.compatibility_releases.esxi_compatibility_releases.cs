@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 (this.CurrentCompatibilityRelease != null &&
                 this.CurrentCompatibilityRelease.Equals(input.CurrentCompatibilityRelease))
             ) && 
-            (this.AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (this.CurrentCompatibilityRelease != null)
                     hashCode = (hashCode * 59) + this.CurrentCompatibilityRelease.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
 

@@ -305,7 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MinVersion.Equals(input.MinVersion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -316,9 +316,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash starts at 41, and each non-null member folds in as hash * 59 + memberHash.
-            // Null members are skipped. With MinVersion and AdditionalProperties both null, the
-            // hash is 41. With only MinVersion set to a string whose hash is h, the hash is 2419 +
-            // h, wrapping on overflow in the default unchecked context.
+            // Null members are skipped. With only MinVersion set to a string whose hash is h, the
+            // hash is 2419 + h, wrapping on overflow in the default unchecked context.
             int hashCode = 41;
 
             if (this.MinVersion != null)
@@ -328,7 +327,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;
@@ -623,7 +622,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Name.Equals(input.Name))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -659,7 +658,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

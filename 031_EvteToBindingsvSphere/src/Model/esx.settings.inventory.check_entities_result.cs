@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.FolderResults.SequenceEqual(input.FolderResults)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.FolderResults)
                         hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Notifications.Equals(input.Notifications))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Notifications != null)
                     hashCode = (hashCode * 59) + this.Notifications.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

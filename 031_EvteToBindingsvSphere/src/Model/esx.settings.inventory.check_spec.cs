@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SoftwareSpec.Equals(input.SoftwareSpec))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SoftwareSpec != null)
                     hashCode = (hashCode * 59) + this.SoftwareSpec.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -105,8 +105,6 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
 		// Each property counts as equal when both sides are null or the values are equal.
-		// AdditionalProperties is compared with ==, so it matches only when both are null or both
-		// refer to the same ExpandoObject.
 		return input != null &&
 		(
 			this.FileId == input.FileId ||
@@ -139,7 +137,7 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
 			this.AuthenticationSpec.Equals(input.AuthenticationSpec))
 		) &&
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		);
 	}
 
@@ -166,7 +164,7 @@ public class EsxSettingsDepotsOfflineCreateSpec : IExtensionData, IEquatable<Esx
 			if (this.AuthenticationSpec != null)
 				hashCode = hashCode * 59 + this.AuthenticationSpec.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 	}

@@ -70,8 +70,7 @@ public class EsxSettingsDepotsOfflineDeleteResult : IExtensionData, IEquatable<E
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteResult object</param>
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
-		// Notifications match when both are null or Equals holds. AdditionalProperties matches
-		// only when both are null or both are the same object.
+		// Notifications match when both are null or Equals holds.
 		return input != null &&
 		(
 			this.Notifications == input.Notifications ||
@@ -79,7 +78,7 @@ public class EsxSettingsDepotsOfflineDeleteResult : IExtensionData, IEquatable<E
 			this.Notifications.Equals(input.Notifications))
 		) &&
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		);
 	}
 
@@ -95,7 +94,7 @@ public class EsxSettingsDepotsOfflineDeleteResult : IExtensionData, IEquatable<E
 			if (this.Notifications != null)
 				hashCode = hashCode * 59 + this.Notifications.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 	}

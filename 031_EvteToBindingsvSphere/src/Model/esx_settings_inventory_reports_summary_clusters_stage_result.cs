@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Each clause treats two nulls as equal, and otherwise falls back to the value's own
-            // Equals. AdditionalProperties is compared by reference, so two instances with
-            // separately built extension objects compare unequal even when their contents match.
+            // Equals.
             return
                 (
                     this.LastStageTime == input.LastStageTime ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.StageStatus != null && this.StageStatus.Equals(input.StageStatus))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,12 +181,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = (hashCode * 59) + this.StageStatus.GetHashCode();
                 }
                 // Reading AdditionalProperties here creates the cached ExpandoObject as a side
-                // effect. Its hash is reference-based, matching the reference comparison in
-                // Equals.
+                // effect.
                 if (this.AdditionalProperties != null)
                 {
-                    // Hash AdditionalProperties
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

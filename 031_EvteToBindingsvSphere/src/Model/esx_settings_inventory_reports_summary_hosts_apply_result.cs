@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Two nulls count as equal in each clause. AdditionalProperties uses reference
-            // equality, so separately deserialized instances with identical extra fields are
-            // unequal.
+            // Two nulls count as equal in each clause.
             return
                 (
                     this.LastApplyTime == input.LastApplyTime ||
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.ApplyStatus != null && this.ApplyStatus.Equals(input.ApplyStatus))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,12 +176,10 @@ namespace EvteTo.Bindings.vSphere.Model
                     // Hash ApplyStatus
                     hashCode = (hashCode * 59) + this.ApplyStatus.GetHashCode();
                 }
-                // Reading AdditionalProperties builds and caches the ExpandoObject. Its hash is
-                // per-instance, consistent with the reference check in Equals.
+                // Reading AdditionalProperties builds and caches the ExpandoObject.
                 if (this.AdditionalProperties != null)
                 {
-                    // Hash AdditionalProperties
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.DisplayName.Equals(input.DisplayName))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing.
             unchecked // Overflow is fine, just wrap
             {
-                // Starts at 41 and mixes in each non-null field times 59, so a spec with a null
-                // name and no extension data always hashes to 41.
                 int hashCode = 41;
                 if (this.DisplayName != null)
                 {
@@ -144,9 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Uses the reference hash of the ExpandoObject, which matches the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

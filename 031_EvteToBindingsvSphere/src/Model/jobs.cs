@@ -198,8 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Each string is equal when both are null or when the ordinal values match. The final
-            // term compares the extension objects by reference.
+            // Each string is equal when both are null or when the ordinal values match.
             return 
                 (
                     Host == input.Host ||
@@ -217,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Operation.Equals(input.Operation))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -249,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
@@ -501,8 +500,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Strings match when both are null or equal ordinally. Extension data is compared by
-            // reference.
+            // Strings match when both are null or equal ordinally.
             return 
                 (
                     Host == input.Host ||
@@ -520,7 +518,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     Operation.Equals(input.Operation))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -549,7 +547,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

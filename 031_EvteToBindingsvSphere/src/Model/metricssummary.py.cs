@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Metric != null &&
                     this.Metric.Equals(input.Metric))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Metric != null)
                     hashCode = hashCode * 59 + this.Metric.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

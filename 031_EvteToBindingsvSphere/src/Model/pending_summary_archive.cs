@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.EstimatedTimeToUpdate != null && this.EstimatedTimeToUpdate.Equals(input.EstimatedTimeToUpdate))
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.EstimatedTimeToUpdate.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;
@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.WarningCount.Equals(input.WarningCount)
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.vSphere.Model
             hashCode = hashCode * 59 + this.WarningCount.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Scheme != null &&
                     this.Scheme.Equals(input.Scheme))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Scheme != null)
                     hashCode = hashCode * 59 + this.Scheme.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     hash = hash * 59 + this.DisplayName.GetHashCode();
                 // Reading AdditionalProperties here may build the expando as a side effect.
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     input.Schema != null &&
                     this.Schema.SequenceEqual(input.Schema)
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     foreach (var item in this.Schema)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

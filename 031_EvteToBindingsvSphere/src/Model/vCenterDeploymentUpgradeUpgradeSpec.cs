@@ -195,8 +195,6 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
             return false;
 
         // Each clause counts two nulls as a match and otherwise uses the member's own Equals.
-        // AdditionalProperties is an ExpandoObject, whose Equals is reference equality, so two
-        // instances only match here when neither captured any extra JSON.
         return 
         (
             this.SkipProductsPrechecks == input.SkipProductsPrechecks ||
@@ -246,7 +244,7 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
         (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -279,11 +277,8 @@ public class VcenterDeploymentUpgradeUpgradeSpec : IExtensionData, IEquatable<Vc
                 hash = hash * 59 + this.Psc.GetHashCode();
             if (this.SourceAppliance != null)
                 hash = hash * 59 + this.SourceAppliance.GetHashCode();
-            // This uses a reference hash, which matches the reference comparison in Equals. Two
-            // specs that carry extra JSON therefore hash differently even when their content is
-            // equal.
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
     }

@@ -97,7 +97,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpec : IExtensionData, IEquatab
             return false;
 
         // The null tests on CeipEnabled always compare a bool with null, so only the first
-        // equality decides. The expando comparison is by reference.
+        // equality decides.
         return 
         (
             this.CeipEnabled == input.CeipEnabled ||
@@ -107,7 +107,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpec : IExtensionData, IEquatab
         (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -123,7 +123,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpec : IExtensionData, IEquatab
             // Suitable nullity checks etc, of course :)
             hash = hash * 59 + this.CeipEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
     }

@@ -206,15 +206,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Notifications are equal when both are null or when Equals reports them equal. Extra
-            // properties use the == operator on the cached objects.
+            // Notifications are equal when both are null or when Equals reports them equal.
             return 
                 (
                     Notifications == input.Notifications ||
                     (Notifications != null && Notifications.Equals(input.Notifications))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -225,9 +224,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked {
 
-                // Starts from 41 and folds in each non-null part as hash * 59 + part. With no
-                // notifications and no extra fields the result stays 41. The unchecked block lets
-                // the multiplication wrap instead of throwing.
+                // Starts from 41 and folds in each non-null part as hash * 59 + part. The
+                // unchecked block lets the multiplication wrap instead of throwing.
                 int hashCode = 41;
                 if (Notifications != null) {
                     hashCode = hashCode * 59 + Notifications.GetHashCode();
@@ -236,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 // Reading AdditionalProperties here builds and caches the expando object as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -419,7 +417,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     (Force != null && Force.Equals(input.Force))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -431,11 +429,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             unchecked {
 
                 int hashCode = 41;
-                // A null Force hashes as 0, giving 41 * 59 = 2419 before any extra fields are
-                // mixed in.
                 hashCode = hashCode * 59 + Force.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -600,15 +596,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Notifications are equal when both are null or when Equals reports them equal. Extra
-            // properties use the == operator on the cached objects.
+            // Notifications are equal when both are null or when Equals reports them equal.
             return 
                 (
                     Notifications == input.Notifications ||
                     (Notifications != null && Notifications.Equals(input.Notifications))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -627,7 +622,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.SupportBundleToken.Equals(input.SupportBundleToken))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.SupportBundleToken != null)
                     hashCode = hashCode * 59 + this.SupportBundleToken.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Token.Equals(input.Token))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -407,7 +407,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Token != null)
                     hashCode = hashCode * 59 + this.Token.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.Zone.Equals(input.Zone))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -690,7 +690,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Zone != null)
                     hashCode = hashCode * 59 + this.Zone.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 			// Type matches when both sides are null or the strings are equal. The lists must both
 			// be null or hold equal elements in the same order, so an empty list and a null list
-			// are unequal. AdditionalProperties must be the same instance.
+			// are unequal.
 			return 
 				(
 					this.Type == input.Type ||
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.Gateways.SequenceEqual(input.Gateways)
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					foreach (var item in this.Gateways)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}
@@ -439,8 +439,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
 			// Prefix is compared by value. IpAddress must be null on both sides or be an equal
-			// string, compared by ordinal case-sensitive rules. AdditionalProperties must be the
-			// same instance.
+			// string, compared by ordinal case-sensitive rules.
 			return 
 				(
 					this.Prefix == input.Prefix ||
@@ -452,7 +451,7 @@ namespace EvteTo.Bindings.vSphere.Model
 					this.IpAddress.Equals(input.IpAddress))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -469,7 +468,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				if (this.IpAddress != null)
 					hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

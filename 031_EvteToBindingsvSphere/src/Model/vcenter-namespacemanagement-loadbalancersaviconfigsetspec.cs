@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Each field matches when both sides are null, are the same reference, or compare
-            // equal by value. AdditionalProperties is an ExpandoObject, which compares by
-            // reference, so two instances that each read unknown fields are unequal even when
-            // those fields match.
+            // equal by value.
             return 
                 (
                     this.CertificateAuthorityChain == input.CertificateAuthorityChain ||
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }       
 
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

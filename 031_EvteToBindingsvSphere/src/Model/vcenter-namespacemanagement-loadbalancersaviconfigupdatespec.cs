@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Matches a field when both are null, are the same reference, or compare equal.
-            // AdditionalProperties compares by reference, so instances holding separately read
-            // unknown fields never match.
             return 
                 (
                     this.CertificateAuthorityChain == input.CertificateAuthorityChain ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }       
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (this.Username != null)
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -131,7 +131,7 @@ public class EsxSettingsClustersVmsOvfResource : EvteTo.Binding.OpenApi.Model.IE
               this.LocationType.Equals(input.LocationType))
           ) && 
           (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           )
       );
   }
@@ -157,10 +157,8 @@ public class EsxSettingsClustersVmsOvfResource : EvteTo.Binding.OpenApi.Model.IE
             hashCode = hashCode * 59 + this.Certificate.GetHashCode();
         if (this.LocationType != null)
             hashCode = hashCode * 59 + this.LocationType.GetHashCode();
-        // Hashing the ExpandoObject uses its reference identity, which matches the reference
-        // comparison in Equals.
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
   }

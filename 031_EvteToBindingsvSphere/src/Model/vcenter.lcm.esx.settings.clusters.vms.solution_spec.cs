@@ -239,7 +239,7 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
               this.VmDiskType.Equals(input.VmDiskType))
           ) && 
           (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           )
       );
   }
@@ -293,7 +293,7 @@ public class EsxSettingsClustersVmsSolutionSpec : EvteTo.Binding.OpenApi.Model.I
         if (this.VmDiskType != null)
             hashCode = hashCode * 59 + this.VmDiskType.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
   }

@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     this.MasterDNSSearchDomains.SequenceEqual(input.MasterDNSSearchDomains)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 // Reading AdditionalProperties here can trigger its lazy conversion, so hashing
                 // may allocate the cached expando as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

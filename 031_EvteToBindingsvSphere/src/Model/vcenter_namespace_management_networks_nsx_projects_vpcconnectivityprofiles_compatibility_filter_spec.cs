@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Cluster != null &&
                     this.Cluster.Equals(input.Cluster))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Cluster != null)
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Profile != null &&
                     this.Profile.Equals(input.Profile))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Profile != null)
                     hashCode = (hashCode * 59) + this.Profile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (this.Supervisor != null &&
                     this.Supervisor.Equals(input.Supervisor))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Supervisor != null)
                     hashCode = (hashCode * 59) + this.Supervisor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

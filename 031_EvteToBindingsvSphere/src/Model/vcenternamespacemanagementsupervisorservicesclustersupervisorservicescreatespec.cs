@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					(this.YamlServiceConfig != null &&
 					this.YamlServiceConfig.Equals(input.YamlServiceConfig))
 				) && (
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		/// <summary>
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 				   hashCode = (hashCode * 59) + this.YamlServiceConfig.GetHashCode();
 				}
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 					(this.CurrentVersion != null &&
 					this.CurrentVersion.Equals(input.CurrentVersion))
 				) && (
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		/// <summary>
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 				   hashCode = (hashCode * 59) + this.CurrentVersion.GetHashCode();
 				}
 				if (this.AdditionalProperties != null) {
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                     this.DisplayVersion.Equals(input.DisplayVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -235,10 +235,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayVersion != null)
                     hash = hash * 59 + this.DisplayVersion.GetHashCode();
-                // AdditionalProperties is read through the getter, so hashing can trigger the
-                // one-time build of the expando.
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

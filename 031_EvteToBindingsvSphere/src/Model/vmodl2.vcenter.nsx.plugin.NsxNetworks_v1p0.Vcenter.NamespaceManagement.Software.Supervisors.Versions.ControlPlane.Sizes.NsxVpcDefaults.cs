@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (
                         AdditionalProperties == input.AdditionalProperties ||
                         (AdditionalProperties != null &&
-                        AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     )
                 );
         }
@@ -150,17 +150,14 @@ namespace EvteTo.Bindings.vSphere.Model
             // throwing in a checked build.
             unchecked // Overflow is fine
             {
-                // Seed 41 and factor 59 are mixing constants only. With both CIDRs null and no
-                // extra members the result stays 41.
+                // Seed 41 and factor 59 are mixing constants only.
                 int hashCode = 41;
                 if (this.DefaultPrivateCidr != null)
                     hashCode = hashCode * 59 + this.DefaultPrivateCidr.GetHashCode();
                 if (this.DefaultServiceCidr != null)
                     hashCode = hashCode * 59 + this.DefaultServiceCidr.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so this term uses the reference
-                // identity of the cached instance.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     (
                         AdditionalProperties == input.AdditionalProperties ||
                         (AdditionalProperties != null &&
-                        AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     )
                 );
         }
@@ -224,8 +224,6 @@ namespace EvteTo.Bindings.vSphere.Model
             // from throwing.
             unchecked // Overflow is fine
             {
-                // With every reference field null, zero counts and no extra members, the five
-                // value terms give 41 followed by five steps of hashCode * 59 + 0.
                 int hashCode = 41;
                 if (this.NsxVpcDefaults != null)
                     hashCode = hashCode * 59 + this.NsxVpcDefaults.GetHashCode();
@@ -245,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 if (this.Identifier != null)
                     hashCode = hashCode * 59 + this.Identifier.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

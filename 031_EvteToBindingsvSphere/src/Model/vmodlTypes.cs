@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.Version.Equals(input.Version)
                     )
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -115,15 +115,14 @@ namespace EvteTo.Bindings.vSphere.Model
             // Unchecked lets it wrap around instead of throwing OverflowException.
             unchecked // Overflow is fine, just wrap
             {
-                // Null members are skipped rather than mixed in. With no Version and no unknown
-                // fields, the result is just 41. With a Version whose hash is h, it is 41 * 59 + h
-                // = 2419 + h, wrapped on overflow.
+                // Null members are skipped rather than mixed in. With a Version whose hash is h,
+                // it is 41 * 59 + h = 2419 + h, wrapped on overflow.
                 int hashCode = 41;
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
 
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -391,7 +390,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.Version.Equals(input.Version)
                     )
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -412,7 +411,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
 
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -694,7 +693,7 @@ namespace EvteTo.Bindings.vSphere.Model
                      this.Description.Equals(input.Description)
                     )
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
     
         /// <summary>
@@ -705,7 +704,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Members are folded in the order Check, Name, Description, then unknown fields.
                 // Each non-null member does hashCode * 59 + its hash, with wrapping.
                 int hashCode = 41;
                 if (this.Check != null)
@@ -716,7 +714,7 @@ namespace EvteTo.Bindings.vSphere.Model
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
 
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
