@@ -437,12 +437,11 @@ namespace EvteTo.Bindings.vSphere
             {
                 if (input == null)
                     return false;
-                // The comparison is text-based and ignores case, with no JSON parsing. Key order
-                // and whitespace therefore matter: {"a":1} and { "a": 1 } differ. Values that
-                // differ only in letter case compare equal. When the input is a plain instance,
-                // its indented ToJson output rarely matches a compact string.
+                // Key order and whitespace therefore matter: {"a":1} and { "a": 1 } differ. When
+                // the input is a plain instance, its indented ToJson output rarely matches a
+                // compact string.
                 return string.Compare(this._jsonString, input.ToJson(),
-                                      System.StringComparison.OrdinalIgnoreCase) == 0;
+                                      System.StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -454,8 +453,6 @@ namespace EvteTo.Bindings.vSphere
             /// </return>
             public override int GetHashCode()
             {
-                // The ordinal hash of the string is case-sensitive, while Equals ignores case. Two
-                // wrappers whose text differs only in case are equal but usually hash differently.
                 return this._jsonString.GetHashCode();
             }
 

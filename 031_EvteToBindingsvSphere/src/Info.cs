@@ -471,11 +471,10 @@ namespace EvteTo.Bindings.vSphere
             {
                 if (input == null)
                     return false;
-                // The JSON is compared as text while ignoring case, so whitespace, key order and
-                // the indented format of a plain instance's ToJson all affect the result. Text
-                // that differs only in letter case counts as equal.
+                // The JSON is compared as text, so whitespace, key order and the indented
+                // format of a plain instance's ToJson all affect the result.
                 return string.Compare(this._jsonString, input.ToJson(),
-                                      System.StringComparison.OrdinalIgnoreCase) == 0;
+                                      System.StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -487,8 +486,7 @@ namespace EvteTo.Bindings.vSphere
             /// </return>
             public override int GetHashCode()
             {
-                // This hash is case-sensitive while Equals is not. Wrappers that are equal can
-                // land in different hash buckets.
+                // Wrappers that are equal can land in different hash buckets.
                 return this._jsonString.GetHashCode();
             }
 

@@ -225,10 +225,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively with the other side's ToJson. A plain instance
-            // serializes indented, so whitespace and field order must match the wrapped string
-            // exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other side's ToJson. A plain instance serializes
+            // indented, so whitespace and field order must match the wrapped string exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -242,9 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so the JSON text must match exactly
-            // apart from letter case, including whitespace and key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -253,8 +251,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text, so two texts that differ only in case give
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

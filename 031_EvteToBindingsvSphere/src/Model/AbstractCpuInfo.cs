@@ -254,9 +254,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. Whitespace and key order must match
-            // exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order must match exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -265,8 +264,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text, so texts that differ only in case give different
-            // hashes.
             return _jsonString.GetHashCode();
         }
 

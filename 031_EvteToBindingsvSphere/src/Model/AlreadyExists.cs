@@ -202,9 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Case-insensitive text match against the other side's ToJson, so whitespace and key
-            // order must also match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -213,8 +211,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the stored text; this throws if the wrapper was built with
-            // null.
             return _jsonString.GetHashCode();
         }
 

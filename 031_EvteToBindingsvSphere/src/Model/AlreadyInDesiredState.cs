@@ -201,9 +201,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Ordinal case-insensitive text comparison, so a parsed instance matches only if its
-            // indented ToJson output lines up exactly with the wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison, so a parsed instance matches only if its indented ToJson
+            // output lines up exactly with the wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -212,8 +212,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text, so it can differ for two wrappers that Equals
-            // treats as equal.
             return _jsonString.GetHashCode();
         }
 

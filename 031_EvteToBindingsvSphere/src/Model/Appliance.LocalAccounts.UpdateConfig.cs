@@ -458,10 +458,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (input == null) {
                     return false;
                 }
-                // Compares the stored text against the other object's ToJson output, ignoring case
-                // and nothing else; any whitespace or member-order difference, such as the
-                // indented layout from the base class, makes them unequal.
-                return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Compares the stored text against the other object's ToJson output and nothing
+                // else; any whitespace or member-order difference, such as the indented layout
+                // from the base class, makes them unequal.
+                return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
     
             /// <summary>
@@ -469,9 +469,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// </summary>
             /// <returns>Hash code</returns>
             public override int GetHashCode() {
-                // Hashes the exact stored string with case kept, while Equals ignores case, so two
-                // strings that differ only in case compare equal yet can hash differently. A null
-                // string throws here.
+                // A null string throws here.
                 return _jsonString.GetHashCode();
             }
     

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order counts as unequal. A null wrapped string sorts before any text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON that differs only in whitespace or key order counts
+            // as unequal. A null wrapped string sorts before any text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -75,8 +75,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// underlying json string for simplicity
         /// </summary>
         public override int GetHashCode() {
-            // Uses a case-sensitive hash while Equals ignores case, so two equal wrappers can
-            // still hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

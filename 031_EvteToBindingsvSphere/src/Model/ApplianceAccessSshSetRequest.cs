@@ -199,10 +199,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares this string with the other object's JSON, ignoring case. When the other
-            // object is not a wrapper, its JSON is newly serialized with indentation, so it
-            // matches only a string in that same layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this string with the other object's JSON. When the other object is not
+            // a wrapper, its JSON is newly serialized with indentation, so it matches only a
+            // string in that same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -248,10 +248,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Ordinal comparison that ignores case, made against the other side's JSON. A typed
-            // ApplianceCoresInfo is serialized indented first, so its whitespace must match the
-            // wrapped string for the two to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed ApplianceCoresInfo is serialized indented first, so its whitespace must
+            // match the wrapped string for the two to be equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

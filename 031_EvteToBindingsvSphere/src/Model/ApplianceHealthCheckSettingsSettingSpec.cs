@@ -222,9 +222,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares against the other side's JSON, ignoring case. A non-wrapper is serialized
-            // indented first, so it can match only a string with that same whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's JSON. A non-wrapper is serialized indented
+            // first, so it can match only a string with that same whitespace.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

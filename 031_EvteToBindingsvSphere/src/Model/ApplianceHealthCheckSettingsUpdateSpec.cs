@@ -287,10 +287,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(ApplianceHealthCheckSettingsUpdateSpec input) {
         if (input == null)
         return false;
-        // Compares the raw text without regard to case, against whatever the other side's ToJson
-        // produces. A plain instance serializes indented, so it matches only if the wrapped text
-        // has the same layout.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A plain instance serializes indented, so it matches only if the wrapped text has the
+        // same layout.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -298,8 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-        // Equals ignores case, so two instances that are equal can still hash differently.
+        // Throws if the wrapper was built with a null string.
         return this._jsonString.GetHashCode();
       }
 

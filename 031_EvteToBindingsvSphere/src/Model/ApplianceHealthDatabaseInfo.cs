@@ -285,10 +285,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(ApplianceHealthDatabaseInfo input) {
         if (input == null)
         return false;
-        // Compares the raw text without regard to case, against the other side's ToJson. Comparing
-        // with a plain instance depends on its indented output matching this text character for
-        // character.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Comparing with a plain instance depends on its indented output matching this text
+        // character for character.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -296,8 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-        // Equals ignores case, so two instances that are equal can still hash differently.
+        // Throws if the wrapper was built with a null string.
         return this._jsonString.GetHashCode();
       }
 

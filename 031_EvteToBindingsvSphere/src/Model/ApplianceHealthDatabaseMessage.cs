@@ -284,9 +284,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(ApplianceHealthDatabaseMessage input) {
         if (input == null)
         return false;
-        // Compares the raw text without regard to case, against the other side's ToJson. A null
-        // _jsonString equals only an input whose ToJson is also null.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A null _jsonString equals only an input whose ToJson is also null.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -294,8 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-        // Equals ignores case, so two instances that are equal can still hash differently.
+        // Throws if the wrapper was built with a null string.
         return this._jsonString.GetHashCode();
       }
 

@@ -104,10 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (other == null) {
                 return false;
             }
-            // Text is compared ordinally but ignoring case, so JSON differing only in letter case,
-            // including in base64 data, counts as equal, while differences in spacing or key order
-            // do not.
-            return string.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so two wrappers that are
-            // equal can hash differently; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

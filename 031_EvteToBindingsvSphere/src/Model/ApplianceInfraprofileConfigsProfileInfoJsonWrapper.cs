@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (other == null) {
                 return false;
             }
-            // Equality is text-based and case-insensitive, so JSON differing in whitespace or
-            // field order is unequal.
-            return string.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing does not match the case-insensitive equality above, and it
-            // throws when the JSON string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so the same data with different spacing or key
-            // order counts as different, while values differing only in letter case count as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively although Equals ignores case, so two wrappers that are equal
-            // may still hash differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -123,9 +123,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so the same data with different spacing or key
-            // order is unequal. A typed input is compared through its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so the same data with different spacing or key order is
+            // unequal. A typed input is compared through its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively although Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -93,10 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text, ignoring case, against the other object's JSON. For a plain
-            // instance that JSON is the indented serializer output, so formatting differences
-            // alone make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, against the other object's JSON. For a plain instance that
+            // JSON is the indented serializer output, so formatting differences alone make the
+            // result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<summary>

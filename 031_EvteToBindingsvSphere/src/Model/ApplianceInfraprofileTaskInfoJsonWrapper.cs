@@ -195,11 +195,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison against the other object's JSON. A plain
-            // instance yields indented serializer output, so semantically equal JSON with
-            // different spacing or member order is not equal. Equal wrappers may still differ in
-            // hash, because the hash uses the case-sensitive string hash.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's JSON. A plain instance yields
+            // indented serializer output, so semantically equal JSON with different spacing or
+            // member order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<summary>

@@ -196,10 +196,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument never counts as equal.
             if (input == null)
                 return false;
-            // Text comparison ignoring case: JSON that differs only in key order or whitespace is
-            // unequal, and values differing only in letter case count as equal. For a plain base
-            // instance, ToJson gives indented output, so it equals only matching indented text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain base instance, ToJson gives indented output, so it equals only matching
+            // indented text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -207,8 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-            // equal can have different hashes. Throws when the text is null.
+            // Throws when the text is null.
             return this._jsonString.GetHashCode();
         }
 

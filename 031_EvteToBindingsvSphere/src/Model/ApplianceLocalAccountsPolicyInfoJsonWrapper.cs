@@ -220,14 +220,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         if (input == null)
           return false;
         // The other side is turned into JSON through ToJson. A plain instance gives indented
-        // output, so it seldom matches raw text. The comparison ignores case, so "TRUE" and "true"
-        // count as equal.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // output, so it seldom matches raw text.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
-      /// This hash is case-sensitive while Equals ignores case. It throws when the stored string is
-      /// null.
+      /// It throws when the stored string is null.
       /// </summary>
       public override int GetHashCode()
       {

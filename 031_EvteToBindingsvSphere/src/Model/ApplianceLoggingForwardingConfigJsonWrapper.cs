@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Comparison is ordinal and ignores case, so JSON that differs only in letter case
-			// counts as equal, while any change in whitespace or key order does not.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>hash code</returns>
 		public override int GetHashCode()
 		{
-			// A null wrapped string makes this throw, and the hash is case sensitive although
-			// Equals is not, so two wrappers that are equal may still hash differently.
 			return _jsonString.GetHashCode();
 		}
 

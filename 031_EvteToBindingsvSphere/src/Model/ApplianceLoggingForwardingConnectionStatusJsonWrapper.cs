@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Equality ignores case across the whole text, including values such as the hostname,
-			// yet it is sensitive to whitespace and key order.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -111,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>hash code</returns>
 		public override int GetHashCode()
 		{
-			// This throws when the wrapped string is null. It is also case sensitive, unlike
-			// Equals.
+			// This throws when the wrapped string is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// This is an ordinal, case-insensitive text comparison against the other object's
-			// ToJson output. A typed request compared this way serializes with indentation, so it
-			// rarely matches compact input.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// This is an ordinal text comparison against the other object's ToJson output. A
+			// typed request compared this way serializes with indentation, so it rarely matches
+			// compact input.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -86,7 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>hash code</returns>
 		public override int GetHashCode()
 		{
-			// This fails when the string is null and is case sensitive, unlike Equals.
 			return _jsonString.GetHashCode();
 		}
 

@@ -85,10 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, not meaning. Ordinal and case-insensitive, so a change in letter case
-            // alone still matches, but any difference in whitespace or key order makes otherwise
-            // equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not meaning.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,9 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals. Two wrappers that differ only
-            // in case are equal yet may hash differently, so keep them out of hash-keyed
-            // collections.
             return _jsonString.GetHashCode();
         }
 

@@ -222,10 +222,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal and case-insensitive text comparison with the other object's ToJson. A base
-            // object serializes indented, so it matches only if this string has exactly that
-            // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A base object serializes indented, so it matches only if this string has exactly
+            // that layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -234,8 +233,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case, so equal wrappers can produce
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

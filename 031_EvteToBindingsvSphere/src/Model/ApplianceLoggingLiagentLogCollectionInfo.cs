@@ -228,9 +228,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole text, so values that differ only in case
-            // also compare equal. A normal instance is compared through its serialized JSON.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A normal instance is compared through its serialized JSON.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -238,8 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper was built with a null string. It is case-sensitive
-            // while Equals is not, so case-differing equal wrappers can hash differently.
+            // This throws when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

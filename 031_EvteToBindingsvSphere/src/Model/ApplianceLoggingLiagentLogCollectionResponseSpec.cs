@@ -351,10 +351,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case across the whole JSON. Keys and values that differ
-            // only in case still compare equal. The comparison with a typed instance goes through
-            // that instance's indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison with a typed instance goes through that instance's indented
+            // serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -362,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws for a null string. It is case-sensitive, unlike Equals.
+            // This throws for a null string.
             return this._jsonString.GetHashCode();
         }
 

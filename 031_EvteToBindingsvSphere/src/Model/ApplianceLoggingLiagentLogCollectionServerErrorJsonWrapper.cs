@@ -79,11 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ordinal and case-insensitively against the other object's ToJson.
-            // Whitespace, key order and formatting therefore count as differences, but letter case
-            // does not. A null stored string sorts before any text, so it equals only another
-            // null.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinal and against the other object's ToJson. A null stored
+            // string sorts before any text, so it equals only another null.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case. Two wrappers that
-            // differ only in case compare equal but can hash differently. This throws if the
-            // wrapper was built with null.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

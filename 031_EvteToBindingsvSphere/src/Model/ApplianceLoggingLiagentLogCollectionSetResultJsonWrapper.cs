@@ -74,9 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case but is sensitive to formatting. Compact and indented
-            // JSON of the same data do not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compact and indented JSON of the same data do not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,7 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality is not, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is text-based and case-insensitive, so any difference in whitespace or key
-            // order makes wrappers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive equality. It throws for a null
-            // string.
+            // It throws for a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public bool Equals(ApplianceMonitoringMonitoredItemData input) {
             if (input == null) return false;
-            // Compares ordinally, ignoring case, so values that differ only in letter case count
-            // as equal, and differences in whitespace or member order make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

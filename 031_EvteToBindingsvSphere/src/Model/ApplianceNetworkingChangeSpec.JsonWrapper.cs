@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, not structure, and ignores case. Differences in whitespace or
-            // property order make two specs unequal, and a change only in letter case still counts
-            // as equal. The input's ToJson is a typed serialization when input is not a wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The input's ToJson is a typed serialization when input is not a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -145,8 +143,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode(){
-             // This uses the case-sensitive string hash while Equals ignores case. Two wrappers
-             // that differ only in case compare equal but can hash differently.
              return  _jsonString.GetHashCode();  
         }
 

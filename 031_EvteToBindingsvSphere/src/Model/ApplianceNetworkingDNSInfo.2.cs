@@ -298,9 +298,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against input.ToJson() ordinally, ignoring case. A plain model yields its
-            // indented serialization, so it matches only if the stored text has that exact layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against input.ToJson() ordinally. A plain model yields its indented
+            // serialization, so it matches only if the stored text has that exact layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -64,9 +64,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text and ignores case, so different formatting of the same content counts
-            // as unequal. A non-wrapper input is compared using its indented typed serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper input is compared using its indented typed serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode(){
-             // This hash is case-sensitive while Equals is not, so equal wrappers can hash
-             // differently. A null JSON string throws here.
+             // A null JSON string throws here.
              return  _jsonString.GetHashCode();  
         }
 

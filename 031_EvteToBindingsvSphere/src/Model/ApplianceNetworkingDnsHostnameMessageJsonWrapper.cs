@@ -92,9 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson, so a plain message equals a wrapper only
-            // if its indented serialization matches this text apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; a null jsonString throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

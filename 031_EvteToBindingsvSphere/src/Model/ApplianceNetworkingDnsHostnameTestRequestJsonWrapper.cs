@@ -69,12 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceNetworkingDnsHostnameTestRequest input)
         {
-            // The match is ordinal and ignores case, so field order, whitespace and indentation
-            // must match exactly, while letter case may differ.
             if (input == null)
                 return false;
             // For comparing json strings take into consideration json order of attributes and also values of attributes.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +81,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers that Equals accepts because only
-            // case differs can still hash differently.
             return _jsonString.GetHashCode();
         }
 

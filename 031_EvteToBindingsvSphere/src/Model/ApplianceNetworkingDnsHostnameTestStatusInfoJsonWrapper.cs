@@ -78,12 +78,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceNetworkingDnsHostnameTestStatusInfo input)
         {
-            // Ordinal, case-insensitive text match: {"a":1} differs from { "a": 1 }, but "OK"
-            // equals "ok".
+            // Ordinal text match: {"a":1} differs from { "a": 1 }, but "OK" equals "ok".
             if (input == null)
                 return false;
             // For comparing json strings take into consideration json order of attributes and also values of attributes.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so it can differ for values that Equals calls equal.
             return _jsonString.GetHashCode();
         }
 

@@ -84,12 +84,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceNetworkingDnsInfo input)
         {
-            // Compares the exact text with ordinal, case-insensitive matching, so the other side's
-            // ToJson formatting must line up character for character.
+            // Compares the exact text with ordinal matching, so the other side's ToJson formatting
+            // must line up character for character.
             if (input == null)
                 return false;
             // For comparing json strings take into consideration json order of attributes and also values of attributes.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash; inconsistent with Equals when only case differs.
             return _jsonString.GetHashCode();
         }
 

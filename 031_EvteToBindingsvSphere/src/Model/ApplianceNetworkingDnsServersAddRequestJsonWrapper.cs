@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text, ignoring case only, so whitespace or key order differences make
-            // otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text only, so whitespace or key order differences make otherwise
+            // equal JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hascode of the object</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers equal by
-            // Equals may still hash differently.
             return _jsonString.GetHashCode();
         }
 

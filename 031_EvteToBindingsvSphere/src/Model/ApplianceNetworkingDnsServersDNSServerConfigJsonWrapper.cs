@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case only; a plain config gives indented output, so it
-            // matches only text laid out the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text only; a plain config gives indented output, so it matches only
+            // text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hascode of the object</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers equal by
-            // Equals may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, not structure: the same data with different whitespace or key order
-            // counts as different, while a difference only in letter case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case kept while Equals ignores case, so two instances equal by Equals
-            // can hash differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

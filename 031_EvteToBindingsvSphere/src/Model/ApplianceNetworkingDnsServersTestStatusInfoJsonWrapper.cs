@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Letter case is ignored, but whitespace and key order still count, so raw compact
-            // JSON will not match another object's indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash keeps letter case while Equals ignores it, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison ignores case only; whitespace, key order and number formatting all still
-            // count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,7 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(ApplianceNetworkingFirewallInboundSetRequest input) {
 			if (input == null)
 				return false;
-			// Case-insensitive text comparison: a typed request serializes indented, so it matches
-			// only if this string has the same whitespace and key order.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -77,8 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// The hash is case-sensitive while Equals ignores case, so two wrappers equal by
-			// Equals can hash differently. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

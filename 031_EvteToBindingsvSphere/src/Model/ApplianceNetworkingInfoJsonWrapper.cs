@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(ApplianceNetworkingInfo input) {
 			if (input == null)
 				return false;
-			// Ordinal and case-insensitive. Text that differs only in spacing or property order is
-			// not equal, and values that differ only in letter case are equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -92,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// This hash is case-sensitive, unlike Equals, so equal wrappers can hash apart; a
-			// wrapper with a null string throws.
 			return _jsonString.GetHashCode();
 		}
 

@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's JSON while ignoring case, so
-            // differences in whitespace or property order make two equal records unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's JSON while, so differences
+            // in whitespace or property order make two equal records unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
             {
-                // The hash is case-sensitive but Equals is not, so two texts differing only in
-                // case can be equal yet hash differently; a null wrapped string throws here.
                 return _jsonString.GetHashCode();
             }
 

@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The text is matched without regard to case, so formatting or field order differences
-            // still count as inequality.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
             {
-                // This hash is case-sensitive and so can differ for two objects that Equals
-                // reports as equal; it throws if the wrapper was built with null.
                 return _jsonString.GetHashCode();
             }
 

@@ -112,9 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Two texts are equal only when they match character for character, apart from letter
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
             {
-                // Case-sensitive, unlike Equals, and throws when the wrapper was built with a null
-                // string.
                 return _jsonString.GetHashCode();
             }
 

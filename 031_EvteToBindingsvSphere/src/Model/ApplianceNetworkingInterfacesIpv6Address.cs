@@ -277,9 +277,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the whole text ignoring case; it matches a plain model only when
-            // whitespace, layout and field order also match its indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the whole text; it matches a plain model only when whitespace,
+            // layout and field order also match its indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -288,8 +288,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns> 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so objects that are equal can
-            // still hash differently.
             return _jsonString.GetHashCode();
         }
 

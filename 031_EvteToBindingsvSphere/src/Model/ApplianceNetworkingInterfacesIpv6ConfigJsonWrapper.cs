@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison runs on text and ignores case, so JSON that differs only in
-            // whitespace or key order compares unequal. When input is a typed instance, its
-            // indented serialization must match the wrapped text character for character.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When input is a typed instance, its indented serialization must match the
+            // wrapped text character for character.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -128,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case. Two wrappers that differ only in letter
-            // case can be equal yet hash differently. The call throws if the wrapped string is
-            // null.
+            // The call throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is text-based and case-insensitive against input.ToJson(). A typed instance
-            // matches only if its indented output equals the wrapped text, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance matches only if its indented output equals the wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -140,8 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Unlike Equals, this hash is case-sensitive. Wrappers that are equal but differ in
-            // case may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
         /// <summary>

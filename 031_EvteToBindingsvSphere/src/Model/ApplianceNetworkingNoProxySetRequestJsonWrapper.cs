@@ -69,9 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison. JSON with the same servers but different spacing
-            // or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // JSON with the same servers but different spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -79,8 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash that throws on a null string. Wrappers that are equal but differ
-            // in case can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -159,14 +159,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is ordinal and ignores case over the whole text. For a typed input, the
-            // other side is its indented Json.NET output, so whitespace and member order must
-            // match exactly for the result to be true.
+            // For a typed input, the other side is its indented Json.NET output, so whitespace
+            // and member order must match exactly for the result to be true.
             return
             String.Compare(
                 _jsonString,
                 input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) ==
+                StringComparison.Ordinal) ==
             0;
         }
 

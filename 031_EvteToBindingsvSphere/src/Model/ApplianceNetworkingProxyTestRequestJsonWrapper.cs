@@ -101,13 +101,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The match is ordinal and ignores case over the full text. Layout and member order
-            // must be identical to the other side's ToJson.
+            // Layout and member order must be identical to the other side's ToJson.
             return
             String.Compare(
                 _jsonString,
                 input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) ==
+                StringComparison.Ordinal) ==
             0;
         }
 

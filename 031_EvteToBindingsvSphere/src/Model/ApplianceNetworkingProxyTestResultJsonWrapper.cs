@@ -111,10 +111,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Compares against the other side's ToJson text ignoring case, so formatting or
-			// whitespace differences make two equivalent payloads unequal, and a typed instance
-			// compares by its indented serialization.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares against the other side's ToJson text, so formatting or whitespace
+			// differences make two equivalent payloads unequal, and a typed instance compares
+			// by its indented serialization.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

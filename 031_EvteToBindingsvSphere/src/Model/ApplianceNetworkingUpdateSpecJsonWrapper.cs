@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Case-insensitive ordinal text match against input.ToJson(); a typed spec serializes
-			// indented, so it matches only if the wrapped text has the same layout.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal text match against input.ToJson(); a typed spec serializes indented, so it
+			// matches only if the wrapped text has the same layout.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Int value of hashcode</returns>
 		public override int GetHashCode()
 		{
-			// Uses the case-sensitive string hash while Equals ignores case, so two wrappers
-			// differing only in letter case are equal yet may hash differently.
 			return this._jsonString.GetHashCode();
 		}
 

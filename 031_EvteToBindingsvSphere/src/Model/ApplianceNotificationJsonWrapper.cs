@@ -134,9 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Text comparison ignoring case; semantically equal JSON with different spacing, key
-			// order or date formatting compares unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison; semantically equal JSON with different spacing, key order or date
+			// formatting compares unequal.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Int value of hashcode</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash paired with case-insensitive Equals, so equal wrappers can land
-			// in different hash buckets; a null string throws here.
 			return this._jsonString.GetHashCode();
 		}
 

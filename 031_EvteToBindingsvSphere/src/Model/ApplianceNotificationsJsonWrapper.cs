@@ -106,9 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The other side's ToJson is used, so comparing against a typed instance means
-            // matching its indented serialization. The comparison is ordinal and ignores case, so
-            // JSON differing only in letter case, including inside string values, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matching its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Strings differing only in case
-            // compare equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -168,9 +168,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's JSON, ignoring case. Formatting or
-            // field order therefore affects the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Compares the wrapped text with the other object's JSON. Formatting or field order
+            // therefore affects the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

@@ -201,13 +201,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The other side is serialized with ToJson, so a typed object matches only if its
-            // indented output equals the wrapped string, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // indented output equals the wrapped string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive while Equals ignores case, so two equal wrappers can hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

@@ -113,10 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON, ignoring case. A wrapper and a
-            // plain request with the same values are equal only if their JSON text matches,
-            // including whitespace and indentation.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. A wrapper and a plain request
+            // with the same values are equal only if their JSON text matches, including
+            // whitespace and indentation.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> returns generated hashCode for the wrapped Json object </returns>
         public override System.Int32 GetHashCode()
         {
-            // Throws if the wrapper was built from null. Text that differs only in case compares
-            // equal but can hash differently.
+            // Throws if the wrapper was built from null.
             return this._jsonString.GetHashCode();
         }
 

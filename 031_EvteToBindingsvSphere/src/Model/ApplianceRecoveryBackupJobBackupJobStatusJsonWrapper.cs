@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's JSON; whitespace and
-            // property order must match too.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> returns generated hashCode for the wrapped Json object </returns>
         public override System.Int32 GetHashCode()
         {
-            // Uses the string's hash, which is case-sensitive, while the equality check above
-            // ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -160,16 +160,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this text with the other side's ToJson ignoring case, so two wrappers whose
-            // JSON differs only in letter case count as equal; a typed instance matches only if
-            // its indented serialization has exactly the same whitespace.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case sensitivity while Equals ignores case, so two instances that are
-            // equal here can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -90,15 +90,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case and compares the whole text, so whitespace or key order differences
-            // make instances unequal even when their content matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal instances may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

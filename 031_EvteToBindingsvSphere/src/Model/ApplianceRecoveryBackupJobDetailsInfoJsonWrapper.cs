@@ -381,16 +381,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's JSON, ignoring case. Whitespace and
-            // member order still matter, so an indented base instance differs from compact text
-            // with the same data. If the other side is a wrapper, its own text is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's JSON. Whitespace and member order
+            // still matter, so an indented base instance differs from compact text with the same
+            // data. If the other side is a wrapper, its own text is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case. Two wrappers differing only in
-            // letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

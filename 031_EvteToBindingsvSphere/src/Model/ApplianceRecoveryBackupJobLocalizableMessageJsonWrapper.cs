@@ -88,16 +88,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is the stored text against the other side's ToJson, ignoring case. A typed
-            // message compares by its indented serialization, so whitespace or key order
-            // differences make an otherwise matching pair unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is the stored text against the other side's ToJson. A typed message
+            // compares by its indented serialization, so whitespace or key order differences make
+            // an otherwise matching pair unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

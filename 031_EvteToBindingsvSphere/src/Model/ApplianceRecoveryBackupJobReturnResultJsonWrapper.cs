@@ -74,15 +74,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson. Typed results
-            // serialize indented, so differing whitespace or field order makes equivalent content
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Typed results serialize indented, so differing whitespace or field order makes
+            // equivalent content unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike Equals, and it throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

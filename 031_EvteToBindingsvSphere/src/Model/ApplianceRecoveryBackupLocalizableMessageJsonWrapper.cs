@@ -86,14 +86,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text is compared against the other side's ToJson, ignoring case. A typed message
-            // serializes indented, so spacing and field order must match the stored text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared against the other side's ToJson. A typed message serializes
+            // indented, so spacing and field order must match the stored text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash despite case-insensitive Equals, and it throws for null text.
             return _jsonString.GetHashCode();
         }
 

@@ -99,18 +99,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text, ignoring case, against input.ToJson(). A plain instance
-            // serializes with indented formatting, so compact text describing the same data does
-            // not match. Case-insensitive matching also makes passwords that differ only in case
-            // compare equal. Symmetry with the base Equals is not kept: the base side reads the
-            // wrapper's properties and throws.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against input.ToJson(). A plain instance serializes with
+            // indented formatting, so compact text describing the same data does not match.
+            // Symmetry with the base Equals is not kept: the base side reads the wrapper's
+            // properties and throws.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null. Because this hash is
-            // case-sensitive while Equals ignores case, two wrappers that are equal can produce
-            // different hashes.
+            // Throws NullReferenceException when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

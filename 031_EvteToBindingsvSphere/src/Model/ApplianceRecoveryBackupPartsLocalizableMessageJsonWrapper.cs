@@ -97,17 +97,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text is compared ordinally, ignoring case, with the other object's ToJson output.
-            // Whitespace and member order must match exactly, and a plain message's output is
-            // indented. Comparing in the reverse direction, plain message against wrapper, throws,
-            // because the base Equals reads the wrapper's throwing properties.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared ordinally, with the other object's ToJson output. Whitespace and
+            // member order must match exactly, and a plain message's output is indented. Comparing
+            // in the reverse direction, plain message against wrapper, throws, because the base
+            // Equals reads the wrapper's throwing properties.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null. This hash is
-            // case-sensitive while Equals ignores case, so equal wrappers that differ in case can
-            // hash differently.
+            // Throws NullReferenceException when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson output, ignoring case. A plain model
-            // serializes indented, so its text matches only if the wrapped text has that exact
-            // layout. Text that differs only in letter case still counts as equal.
-            return string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson output. A plain model serializes
+            // indented, so its text matches only if the wrapped text has that exact layout.
+            return string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -170,8 +169,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers around
-            // "{\"A\":1}" and "{\"a\":1}" are equal but can hash differently.
+            // Two wrappers around "{\"A\":1}" and "{\"a\":1}" are equal but can hash
+            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other object's ToJson. A
-            // plain result serializes indented, so it matches only if the wrapped text has the
-            // same layout.
-            return string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain result serializes indented, so it matches only if the wrapped text has
+            // the same layout.
+            return string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -113,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive but Equals ignores case. Objects that are equal can
-            // therefore land in different hash buckets.
+            // Objects that are equal can therefore land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

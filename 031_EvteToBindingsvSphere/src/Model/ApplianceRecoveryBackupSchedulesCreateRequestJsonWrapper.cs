@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and uses the other object's ToJson. A plain request
-            // serializes indented, so wrapped compact JSON for the same data does not match it.
-            return string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain request serializes indented, so wrapped compact JSON for the same data
+            // does not match it.
+            return string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals is not, so equal wrappers can give different
-            // hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -199,12 +199,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case. Whitespace,
-            // member order and indentation all count, so a typed spec with the same data usually
-            // differs from a compact wrapped string. Ignoring case also treats values such as
-            // passwords that differ only in case as equal. A null _jsonString equals only an input
-            // whose ToJson also returns null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. Whitespace, member order and
+            // indentation all count, so a typed spec with the same data usually differs from a
+            // compact wrapped string. A null _jsonString equals only an input whose ToJson also
+            // returns null.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -213,9 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. This
-            // hash is case-sensitive while Equals is not, so two strings that differ only in case
-            // compare equal but can hash differently.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -163,9 +163,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively, including spacing and member order, against the
-            // other object's ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, including spacing and member order, against the other object's
+            // ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -174,8 +174,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so two strings that differ only in case are equal under
-            // Equals yet can hash differently.
             return this._jsonString.GetHashCode();
         }
 

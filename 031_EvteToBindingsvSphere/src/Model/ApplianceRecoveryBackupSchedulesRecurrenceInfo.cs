@@ -314,9 +314,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON, ignoring case. The texts must
-            // match apart from letter case, including whitespace and member order.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the stored text with the other object's JSON.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -247,8 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The texts must match apart from letter case, including whitespace and member order.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

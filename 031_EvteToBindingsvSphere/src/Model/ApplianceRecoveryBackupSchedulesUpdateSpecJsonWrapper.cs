@@ -91,18 +91,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceRecoveryBackupSchedulesUpdateSpec input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison: a difference in whitespace or property order makes
-            // the result unequal, while a difference only in letter case, even inside values such
-            // as passwords, still counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals is not, so two wrappers that differ only in
-            // case are equal but may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
         /// <summary>

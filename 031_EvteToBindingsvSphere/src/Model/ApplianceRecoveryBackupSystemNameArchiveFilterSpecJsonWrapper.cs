@@ -67,16 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ApplianceRecoveryBackupSystemNameArchiveFilterSpec input) {
             if (input == null)
                 return false;
-            // Compares the JSON text ignoring case, so different whitespace or key order counts as
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the JSON text, so different whitespace or key order counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not; also, a null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -141,10 +141,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case against the other object's JSON. A plain instance yields
-            // indented serializer output, so it matches only when the wrapped string has the same
-            // layout; the same data with other whitespace or member order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's JSON. A plain instance yields indented
+            // serializer output, so it matches only when the wrapped string has the same layout;
+            // the same data with other whitespace or member order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that Equals treats as
-            // equal may hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -101,10 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against the other request's JSON; a plain request gives
-            // indented serializer output, so only matching whitespace and member order compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside a case-insensitive Equals, so equal wrappers can hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

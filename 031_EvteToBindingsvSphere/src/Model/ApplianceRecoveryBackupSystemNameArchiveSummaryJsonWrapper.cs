@@ -126,15 +126,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
         {
             if (input == null) return false;
-            // Compares the two JSON texts ignoring case, so "A" and "a" in a value count as equal.
-            // Text that differs only in whitespace or key order still counts as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the two JSON texts, so "A" and "a" in a value count as equal. Text that
+            // differs only in whitespace or key order still counts as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -108,13 +108,12 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A typed spec's ToJson output is indented, so it matches the stored text only if that
             // text has the same formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Null text throws here. The hash is also case-sensitive unlike Equals, so equal
-            // objects can hash differently.
+            // Null text throws here.
             return _jsonString.GetHashCode();
         }
 

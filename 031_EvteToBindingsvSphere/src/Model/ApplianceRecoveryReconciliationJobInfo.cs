@@ -490,10 +490,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case against the other object's ToJson. A plain instance
-            // is re-serialized with indentation, so whitespace or member order differences make
-            // the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's ToJson. A plain instance is
+            // re-serialized with indentation, so whitespace or member order differences make the
+            // two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

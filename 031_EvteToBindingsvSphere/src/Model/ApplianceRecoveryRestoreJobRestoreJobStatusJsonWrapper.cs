@@ -94,11 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case. JSON that is equal in meaning but differs in
-            // whitespace or member order compares unequal, and values that differ only in case
-            // compare equal. If the input is a plain instance, its ToJson output is indented, so a
-            // compact wrapped string will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. If the input is a plain instance, its ToJson output is indented,
+            // so a compact wrapped string will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

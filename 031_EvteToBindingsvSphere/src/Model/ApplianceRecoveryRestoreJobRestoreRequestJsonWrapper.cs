@@ -144,11 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case. This means password values that differ only in
-            // letter case compare equal, while differences in whitespace or member order make the
-            // requests unequal. A plain instance's ToJson output is indented, so it rarely matches
-            // a compact wrapped string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. A plain instance's ToJson output is indented, so it rarely
+            // matches a compact wrapped string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -157,8 +155,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can produce different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -132,10 +132,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares the stored text with the other object's JSON ignoring case, so a base
-			// instance is equal only when its own serialized text matches these characters,
-			// whitespace and key order included.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the stored text with the other object's JSON, so a base instance is
+			// equal only when its own serialized text matches these characters, whitespace
+			// and key order included.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns> Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes the raw text case-sensitively, while Equals ignores case; two wrappers equal
-			// under Equals can therefore get different hash codes.
 			return _jsonString.GetHashCode();
 		}
 

@@ -129,10 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Case-insensitive text comparison with the other request's JSON; a base request
-			// matches only if its indented serialization has the same characters, spacing and
-			// member order.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -141,8 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns> Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the text, while Equals ignores case, so equal wrappers may
-			// hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -77,9 +77,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Equal when the other object's JSON has the same text ignoring case, spacing and
-			// member order included.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Equal when the other object's JSON has the same text, spacing and member order
+			// included.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -88,8 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns> Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the raw text, unlike the case-insensitive Equals; a null text
-			// throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -97,11 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so the same data with different whitespace or key
-            // order is unequal, while strings differing only in case are equal. The other side's
-            // ToJson is indented, so a compact wrapper string does not equal a plain object that
-            // holds the same values.
-            return string.Compare (_jsonString, input.ToJson (), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is indented, so a compact wrapper string does not equal a
+            // plain object that holds the same values.
+            return string.Compare (_jsonString, input.ToJson (), StringComparison.Ordinal) == 0;
         }
 
 

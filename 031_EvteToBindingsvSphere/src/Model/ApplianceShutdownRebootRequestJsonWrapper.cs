@@ -97,11 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so whitespace or key order differences make
-            // instances unequal, while strings differing only in case are equal. The other side's
-            // ToJson is indented, so compact wrapper text does not match a plain object with the
-            // same values.
-            return string.Compare (_jsonString, input.ToJson (), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is indented, so compact wrapper text does not match a plain
+            // object with the same values.
+            return string.Compare (_jsonString, input.ToJson (), StringComparison.Ordinal) == 0;
         }
 
 

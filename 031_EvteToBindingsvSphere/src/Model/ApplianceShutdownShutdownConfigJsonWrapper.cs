@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so key order, whitespace or a different date format
-            // of the same instant make instances unequal, while strings differing only in case are
-            // equal.
-            return string.Compare (_jsonString, input.ToJson (), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare (_jsonString, input.ToJson (), StringComparison.Ordinal) == 0;
         }
 
 
@@ -124,9 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text. The hash is
-            // case-sensitive although Equals ignores case, so two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -299,10 +299,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's ToJson, ignoring case, so {"a":1}
-            // equals {"A":1} but not { "a": 1 } with extra spaces. A typed base instance yields
-            // indented JSON and rarely matches compact text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson, so {"a":1} equals {"A":1}
+            // but not { "a": 1 } with extra spaces. A typed base instance yields indented JSON
+            // and rarely matches compact text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -311,8 +311,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals calls equal by
-            // differing only in case can get different hash codes.
             return this._jsonString.GetHashCode();
         }
         

@@ -136,9 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison that ignores case: it matches only JSON of identical layout, and a
-            // typed spec's indented output seldom equals compact text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -147,8 +145,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so wrappers differing only in case
-            // are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
         

@@ -105,11 +105,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively against the other object's ToJson. For a plain
-            // model, that is its indented serialization, so different whitespace makes otherwise
-            // matching JSON unequal.
+            // Compares text against the other object's ToJson. For a plain model, that is its
+            // indented serialization, so different whitespace makes otherwise matching JSON
+            // unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

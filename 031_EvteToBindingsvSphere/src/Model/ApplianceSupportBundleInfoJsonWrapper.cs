@@ -231,11 +231,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against input.ToJson(). Comparing with a
-            // plain model uses that model's indented serialization, so matching data in different
-            // layout is unequal.
+            // Ordinal text comparison against input.ToJson(). Comparing with a plain model uses
+            // that model's indented serialization, so matching data in different layout is
+            // unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

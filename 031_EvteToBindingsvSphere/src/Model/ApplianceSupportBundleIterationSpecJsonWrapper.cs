@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text against the other side's JSON ignoring case, so values that differ
-            // only in letter case count as equal. Against a plain instance, that instance's
-            // serialized output has to match this exact text and formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, that instance's serialized output has to match this exact
+            // text and formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive while Equals ignores case, so two wrappers that
-            // are equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

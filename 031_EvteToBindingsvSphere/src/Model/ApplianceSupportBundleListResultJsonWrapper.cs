@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case, so JSON that differs only in the letter case of keys or values still
-            // counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null string throws here. The hash is also case-sensitive, unlike Equals.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Comparison is on JSON text, ignoring case, against the other side's ToJson. Two
-            // payloads with the same content but different spacing or key order compare unequal,
-            // while "TRUE" and "true" compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on JSON text, against the other side's ToJson. Two payloads with the
+            // same content but different spacing or key order compare unequal, while "TRUE" and
+            // "true" compare equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns hash code
@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // Equals can still hash differently.
             return _jsonString.GetHashCode();
         }
 

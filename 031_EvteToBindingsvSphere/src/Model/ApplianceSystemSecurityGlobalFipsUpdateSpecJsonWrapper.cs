@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The test is ordinal text equality, ignoring case, with the other side's ToJson. An
-            // ordinary spec produces indented JSON, so it rarely matches compact wrapped text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The test is ordinal text equality, with the other side's ToJson. An ordinary spec
+            // produces indented JSON, so it rarely matches compact wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns hash code
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals is not, so hash-based collections can
-            // hold two "equal" wrappers.
             return _jsonString.GetHashCode();
         }
 

@@ -106,9 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match with the other side's ToJson. Different key order or
-            // indentation makes equal content compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Different key order or indentation makes equal content compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns hash code
@@ -116,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses case-sensitive string hashing, which can disagree with the
-            // case-insensitive Equals; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -101,11 +101,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceSystemStorageStorageMapping input)
         {
-            // Compares JSON text ordinally ignoring case, so "{"Disk":"a"}" equals "{"disk":"A"}",
-            // but differing whitespace or key order makes two equivalent documents unequal.
-            // Calling ToJson on a plain instance serializes it indented, so it matches only text
-            // laid out the same way.
-            return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text ordinally, so "{"Disk":"a"}" equals "{"disk":"A"}", but differing
+            // whitespace or key order makes two equivalent documents unequal. Calling ToJson on a
+            // plain instance serializes it indented, so it matches only text laid out the same
+            // way.
+            return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers equal by Equals
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
     

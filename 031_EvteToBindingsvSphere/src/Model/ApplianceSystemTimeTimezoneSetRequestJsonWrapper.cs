@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(ApplianceSystemTimeTimezoneSetRequest input)
         {
-            // Ordinal comparison ignoring case, so names differing only in case compare equal;
-            // whitespace and key order still count.
-            return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return input == null ? false : string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -91,7 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, inconsistent with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
     

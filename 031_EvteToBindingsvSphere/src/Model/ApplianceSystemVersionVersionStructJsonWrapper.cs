@@ -166,10 +166,10 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // Compares this wrapper's raw text with the other object's ToJson output, ignoring
-            // case with ordinal rules. A plain struct on the other side is serialized indented, so
-            // a match needs identical whitespace.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw text with the other object's ToJson output with ordinal
+            // rules. A plain struct on the other side is serialized indented, so a match needs
+            // identical whitespace.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -178,7 +178,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // The hash covers only the wrapped text, taken case-sensitively.
             return _jsonString.GetHashCode();
         }
 

@@ -241,17 +241,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text to the other object's ToJson, ignoring case and not whitespace
-            // or key order. The same data serialized with different indentation compares unequal,
-            // and "true" equals "TRUE".
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the raw text to the other object's ToJson and not whitespace or key order.
+            // The same data serialized with different indentation compares unequal, and "true"
+            // equals "TRUE".
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // by Equals can hash differently; keep this in mind before using them as dictionary
-            // keys.
             return this._jsonString.GetHashCode();
         }
 

@@ -59,15 +59,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive comparison of the text against the other object's
-            // ToJson, so formatting differences make equal data compare unequal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the raw text, unlike the case-insensitive Equals; a null
-            // string throws here.
             return this._jsonString.GetHashCode();
         }
 

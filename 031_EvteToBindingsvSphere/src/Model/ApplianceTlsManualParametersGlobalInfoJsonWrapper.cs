@@ -74,16 +74,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson ignoring case; a parsed model
-            // serializes indented, so it rarely matches compact wrapped text even when the data
-            // agree.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the raw text with the other object's ToJson; a parsed model serializes
+            // indented, so it rarely matches compact wrapped text even when the data agree.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so it can disagree with the case-insensitive
-            // Equals; throws if the wrapper holds null.
             return this._jsonString.GetHashCode();
         }
 

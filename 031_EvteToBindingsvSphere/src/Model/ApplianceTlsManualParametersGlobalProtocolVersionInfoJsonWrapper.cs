@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The input's JSON is compared with the wrapped text ignoring case, so a typed
-            // instance equals a wrapper only if its indented serialization matches letter for
-            // letter apart from case.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // The input's JSON is compared with the wrapped text, so a typed instance equals
+            // a wrapper only if its indented serialization matches letter for letter apart
+            // from case.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
 		/// <summary>
@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

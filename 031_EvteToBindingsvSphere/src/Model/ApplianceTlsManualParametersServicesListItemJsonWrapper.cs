@@ -87,16 +87,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text ignoring case, against the other object's ToJson. Whitespace
-            // or key order differences make two otherwise equal payloads unequal. A case-only
-            // difference in a value still counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, against the other object's ToJson. Whitespace or key order
+            // differences make two otherwise equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two texts differing only in
-            // case compare equal but can hash apart.
             return _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />

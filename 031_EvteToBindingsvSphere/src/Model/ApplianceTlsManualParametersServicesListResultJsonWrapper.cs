@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case, against the other object's ToJson. Formatting
-            // differences in the JSON make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, against the other object's ToJson. Formatting differences
+            // in the JSON make two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals. Texts differing only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />

@@ -86,14 +86,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case. A case-only difference in a cipher name still counts
-            // as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so it can differ for objects that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />

@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equality compares the raw text ordinal-ignoring-case against the other side's
             // ToJson. Whitespace, key order or indentation differences make two equivalent
             // documents unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -72,8 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -53,9 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case and is textual, so formatting differences make otherwise
-            // identical requests unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -63,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -54,9 +54,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson. Typed instances
-            // serialize indented, so they rarely match a compact string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Typed instances serialize indented, so they rarely match a compact string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -64,7 +63,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

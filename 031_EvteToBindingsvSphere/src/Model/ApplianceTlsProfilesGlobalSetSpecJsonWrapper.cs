@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so two wrappers holding the same JSON with
-            // different whitespace or key order compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so two wrappers holding the same JSON with different
+            // whitespace or key order compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash uses the case-sensitive string hash while Equals ignores case, so texts
-            // differing only in case are equal but may hash apart.
             return _jsonString.GetHashCode();
         }
 

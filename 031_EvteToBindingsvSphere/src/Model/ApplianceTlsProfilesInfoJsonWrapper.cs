@@ -75,15 +75,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson, so a plain instance matches only if its
-            // indented output equals this text apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,8 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The other side is compared through its ToJson, so a typed instance matches only if
-            // its indented serialization equals this text, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // its indented serialization equals this text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two texts differing only
-            // in case can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

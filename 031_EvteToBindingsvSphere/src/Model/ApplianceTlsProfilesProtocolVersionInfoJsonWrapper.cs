@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive comparison with the other side's ToJson. A typed
-            // instance matches only if its indented serialization is this exact text apart from
-            // case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance matches only if its indented serialization is this exact text
+            // apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so objects that are equal may
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

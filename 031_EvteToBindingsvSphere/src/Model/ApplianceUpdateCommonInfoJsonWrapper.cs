@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case, so texts that differ only in letter case, including
-            // inside string values, count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Objects that are equal may
-            // land in different hash buckets.
+            // Objects that are equal may land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

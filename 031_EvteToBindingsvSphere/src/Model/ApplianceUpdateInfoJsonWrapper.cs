@@ -152,9 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text ordinally and ignores case. Whitespace and member order are not
-            // normalized, so JSON that means the same can still compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order are not normalized, so JSON that means the same can
+            // still compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -163,9 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() // generated.method_declaration.class.GetHashCode
         {
-            // Throws NullReferenceException when the wrapper was built with null text. Equals
-            // ignores case but this hash does not, so two wrappers can be Equals-equal yet hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -252,23 +252,20 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the raw string with the other side's ToJson, ignoring case. A typed instance
-        /// serializes indented, so it matches only if the wrapped text has the same layout. Letter
-        /// case alone never makes two values differ, and the check is not symmetric with the typed
-        /// class's own Equals.
+        /// Compares the raw string with the other side's ToJson. A typed instance serializes
+        /// indented, so it matches only if the wrapped text has the same layout.
         /// </summary>
         public bool Equals(ApplianceUpdatePendingInfo input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive equality: two wrappers that are equal
-            // but differ in case can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

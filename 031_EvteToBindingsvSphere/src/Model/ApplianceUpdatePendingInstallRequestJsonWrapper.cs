@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compared against the other side's ToJson ignoring case; a typed request only matches
-            // when the text is identical, indentation included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared against the other side's ToJson; a typed request only matches when the text
+            // is identical, indentation included.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive equality, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -54,16 +54,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison with the other side's ToJson, so formatting
-            // differences make them unequal. It also does not agree with the base class's Equals
-            // when that is called from the typed side.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It also does not agree with the base class's Equals when that is called from the
+            // typed side.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although equality ignores case, and it throws on a null
-            // string.
             return _jsonString.GetHashCode();
         }
 

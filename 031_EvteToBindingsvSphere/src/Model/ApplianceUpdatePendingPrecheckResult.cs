@@ -353,9 +353,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON differing only in whitespace or property
-            // order is unequal, while values differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -364,8 +362,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>Hash code.</return>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-            // may hash differently; a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -390,9 +390,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison is case-insensitive and sensitive to whitespace and property order,
-            // so semantically equal JSON can compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -401,8 +399,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>Hash code</return>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers differing
-            // only in case can hash differently; throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

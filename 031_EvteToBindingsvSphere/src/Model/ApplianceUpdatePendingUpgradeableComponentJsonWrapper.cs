@@ -272,11 +272,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // The other side's ToJson text is compared ordinally, ignoring case. For a plain model
-            // that text is its indented serialization, so it matches only when the wrapped string
-            // has the same layout. For example, compact and indented forms of the same data
-            // compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson text is compared ordinally. For a plain model that text is
+            // its indented serialization, so it matches only when the wrapped string has the same
+            // layout. For example, compact and indented forms of the same data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -170,9 +170,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // A plain model contributes its indented serialization. Equality holds only when the
-            // texts match ignoring case, so whitespace or property-order differences make two
-            // configs with the same data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // texts match, so whitespace or property-order differences make two configs with the
+            // same data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -97,16 +97,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text ignoring case. A typed instance
-            // serializes with indentation, so it matches only when the wrapped text has the same
-            // layout.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares against the other object's ToJson text. A typed instance serializes with
+            // indentation, so it matches only when the wrapped text has the same layout.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to the case-insensitive Equals: two wrappers that differ
-            // only in letter case are equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

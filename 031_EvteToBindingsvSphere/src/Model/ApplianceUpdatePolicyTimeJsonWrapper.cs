@@ -64,15 +64,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson; whitespace and
-            // key order must match exactly.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, so wrappers that are equal under Equals may still hash differently;
-            // throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

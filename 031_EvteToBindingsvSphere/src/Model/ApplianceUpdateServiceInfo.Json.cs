@@ -57,14 +57,13 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 return false;
 
-            // Compares the raw text with the other side's ToJson, ignoring case; whitespace or key
-            // order differences make two equal documents unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson; whitespace or key order
+            // differences make two equal documents unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash is case-sensitive while Equals ignores case, so texts differing only in case
-        /// compare equal but may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => this._jsonString.GetHashCode();
 

@@ -121,13 +121,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A plain ApplianceUpdateStagedInfo serializes indented, so it matches only if the raw
-            // text has that same layout, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // text has that same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash is case-sensitive while Equals ignores case, so texts differing only in case may
-        /// hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => this._jsonString.GetHashCode();
 

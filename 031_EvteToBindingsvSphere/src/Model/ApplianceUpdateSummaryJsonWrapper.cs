@@ -257,11 +257,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case. Whitespace, property order and
-            // indentation all count, so equal data written differently is unequal. A plain
-            // instance serializes indented, so it matches only text in that exact layout.
+            // Whitespace, property order and indentation all count, so equal data written
+            // differently is unequal. A plain instance serializes indented, so it matches
+            // only text in that exact layout.
             return string.Compare(
-                _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -270,9 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal but differ only in case can give different hashes. A null JSON string throws
-            // here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

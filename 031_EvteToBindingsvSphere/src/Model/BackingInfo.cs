@@ -367,18 +367,16 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson by ordinal, case-insensitive
-        /// comparison. A typed instance matches only if its indented serialization equals this text
-        /// apart from letter case.
+        /// Compares the stored text with the other object's ToJson by ordinal comparison.
         /// </summary>
         public bool Equals(VcenterVmHardwareEthernetBackingInfo input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash uses the exact text, letter case included.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

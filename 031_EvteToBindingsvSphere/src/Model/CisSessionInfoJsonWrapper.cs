@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case but is exact on whitespace and property order.
             return string.Compare(
-                _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive even though Equals is not, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -92,10 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case, so "VM" and "vm" count as equal but a
-            // difference in spacing does not.
             return string.Compare(
-                _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so instances equal under Equals may still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

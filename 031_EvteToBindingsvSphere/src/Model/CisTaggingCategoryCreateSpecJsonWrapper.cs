@@ -93,10 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(CisTaggingCategoryCreateSpec input) {
          if (input == null)
                 return false;
-         // The comparison is on text, not on JSON structure. It ignores case and is sensitive to
-         // whitespace and property order, so indented output from the base type must match
-         // character by character.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // The comparison is on text, not on JSON structure.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
       /// <summary>
       /// Gets the hash code
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-             // The hash is case-sensitive, so two wrappers whose text differs only in case are
-             // equal yet may hash differently.
              return this._jsonString.GetHashCode();
          }
       }

@@ -62,9 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       public bool Equals(CisTaggingCategoryListUsedCategoriesRequest input) {
          if (input == null)
                 return false;
-         // The match is on text, ignoring case. Whitespace or key order that differs from the
-         // serializer's indented output makes the objects unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // The match is on text. Whitespace or key order that differs from the serializer's
+         // indented output makes the objects unequal.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
       /// <summary>
       /// Gets the hash code
@@ -72,7 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-             // The string hash is case-sensitive, unlike Equals above.
              return this._jsonString.GetHashCode();
          }
       }

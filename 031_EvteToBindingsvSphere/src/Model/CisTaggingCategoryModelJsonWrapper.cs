@@ -107,16 +107,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality compares raw text case-insensitively against the other side's ToJson, so
-            // formatting or key order differences make equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares raw text against the other side's ToJson, so formatting or key
+            // order differences make equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two instances that differ
-            // only in letter case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

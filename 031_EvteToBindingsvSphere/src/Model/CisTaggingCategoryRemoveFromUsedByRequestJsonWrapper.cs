@@ -58,17 +58,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal and case-insensitive against the other object's serialized
-            // form, which for a typed request is indented JSON and rarely matches hand-written
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive equality means equal wrappers may
-            // hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -85,16 +85,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text is compared case-insensitively to the other spec's ToJson, so whitespace or key
-            // order differences break equality. A typed spec's output is indented JSON.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared to the other spec's ToJson, so whitespace or key order differences
+            // break equality. A typed spec's output is indented JSON.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // The case-sensitive string hash can disagree with the case-insensitive Equals for
-            // text that differs only in case.
             return _jsonString.GetHashCode();
         }
 

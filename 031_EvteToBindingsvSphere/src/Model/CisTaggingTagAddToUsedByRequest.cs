@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares texts ordinally, ignoring case, so {"A":1} matches {"a":1}. Any whitespace
-            // difference makes them unequal, for example against the indented output of the base
-            // ToJson.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares texts ordinally, so {"A":1} matches {"a":1}. Any whitespace difference
+            // makes them unequal, for example against the indented output of the base ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,7 +254,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

@@ -256,10 +256,8 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null) {
              return false;
          }
-         // Compares the stored text with the other object's JSON, ignoring case. Whitespace or key
-         // order differences make them unequal, while values differing only in letter case compare
-         // equal.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the stored text with the other object's JSON.
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -268,8 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash uses the exact text, which is case-sensitive, while Equals ignores case. So
-         // "A" and "a" compare equal but may hash differently.
+         // So "A" and "a" compare equal but may hash differently.
          return _jsonString.GetHashCode();
       }
 

@@ -276,10 +276,10 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null) {
              return false;
          }
-         // Compares the stored text with the other object's JSON, ignoring case. Whitespace or key
-         // order differences make them unequal, and the comparison also treats "True" and "true"
-         // as equal.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the stored text with the other object's JSON. Whitespace or key order
+         // differences make them unequal, and the comparison also treats "True" and "true" as
+         // equal.
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -288,8 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash uses the exact text, which is case-sensitive, while Equals ignores case. So
-         // two objects that compare equal may hash differently.
+         // So two objects that compare equal may hash differently.
          return _jsonString.GetHashCode();
       }
 

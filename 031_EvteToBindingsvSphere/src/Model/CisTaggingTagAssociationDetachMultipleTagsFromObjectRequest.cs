@@ -282,9 +282,8 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null) {
              return false;
          }
-         // Compares the stored text with the other object's JSON, ignoring case. Two tag ids that
-         // differ only in case compare equal here.
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the stored text with the other object's JSON.
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -293,8 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash uses the exact text, which is case-sensitive, while Equals ignores case. So
-         // two objects that compare equal may hash differently.
+         // So two objects that compare equal may hash differently.
          return _jsonString.GetHashCode();
       }
 

@@ -79,10 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This compares raw text ignoring case, so the same content with different spacing or
-            // member order is not equal.
+            // This compares raw text, so the same content with different spacing or member order
+            // is not equal.
             return (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             );
         }
 

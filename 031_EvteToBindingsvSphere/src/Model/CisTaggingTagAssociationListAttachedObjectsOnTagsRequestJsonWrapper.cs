@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return false;
          }
 
-         return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

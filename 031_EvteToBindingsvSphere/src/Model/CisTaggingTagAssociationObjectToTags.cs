@@ -312,10 +312,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The wrapped text is compared with input.ToJson() using ordinal rules that ignore
-            // case. Against a plain instance, this means matching its indented serialization text
+            // Against a plain instance, this means matching its indented serialization text
             // exactly, apart from case. Against another wrapper, it compares the two raw strings.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

@@ -308,10 +308,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, against input.ToJson(). For a plain
-            // instance that is its indented serialization; for another wrapper it is that
-            // wrapper's raw string.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // For a plain instance that is its indented serialization; for another wrapper it
+            // is that wrapper's raw string.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>

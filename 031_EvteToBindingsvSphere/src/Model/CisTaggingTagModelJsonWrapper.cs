@@ -177,10 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
 
-            // Compares raw JSON text ignoring case, so two tags with the same data but different
-            // whitespace or key order compare unequal, while values that differ only in letter
-            // case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -193,9 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case taken into account, whereas Equals ignores case; two
-            // wrappers that are equal under Equals can still give different hash codes. A null
-            // string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -269,9 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
 
-            // The comparison is case-insensitive and on exact text, so a plain request, whose
-            // ToJson is indented output, matches only if the wrapped string has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -284,8 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case taken into account, while Equals ignores case, so equal instances
-            // may hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -301,9 +301,9 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
 
-            // Compares exact text ignoring case; whitespace or key-order differences make
-            // otherwise equal specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares exact text; whitespace or key-order differences make otherwise
+            // equal specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

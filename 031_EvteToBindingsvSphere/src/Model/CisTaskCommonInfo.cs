@@ -453,9 +453,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // The input's own ToJson is used. For a plain instance that means its indented
-            // serialization; for another wrapper it is the stored text. The match is ordinal and
-            // ignores case, so any difference in whitespace or key order makes the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization; for another wrapper it is the stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -463,8 +462,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Hashes the stored text with case-sensitive string hashing. A null stored string
-            // throws here.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -261,9 +261,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The text is compared ordinally, ignoring case, with the other object's ToJson, so a
-            // non-wrapper matches only if the wrapped text has the same indented formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared ordinally, with the other object's ToJson, so a non-wrapper
+            // matches only if the wrapped text has the same indented formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

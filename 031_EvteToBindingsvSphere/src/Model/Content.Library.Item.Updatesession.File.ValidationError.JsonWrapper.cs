@@ -88,10 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compared with the other object's ToJson, so against a plain instance the indented
-            // serialized form must match this string exactly apart from letter case; differences
-            // in whitespace or member order make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but equality ignores it, so two wrappers whose strings
-            // differ only in case are equal yet may hash apart; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Matches a plain instance only when its indented Newtonsoft output equals this
-            // string, ignoring letter case but not spacing or member order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // string but not spacing or member order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-blind Equals, so equal wrappers can hash
-            // differently; throws if the string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -175,9 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// Equality compares this text with the other object's ToJson output, ignoring case, so
-		/// JSON that differs only in whitespace, key order or indentation is unequal, while values
-		/// that differ only in letter case count as equal.
+		/// Returns true if objects are equal
 		/// </summary>
 		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationModel input)
 		{
@@ -185,12 +183,11 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			// When the other side is a parsed model, its ToJson yields indented output, so it
 			// matches only wrapped text with exactly that layout.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
-		/// The hash uses case-sensitive string hashing while Equals ignores case, so two wrappers
-		/// that are equal may still hash differently.
+		/// Gets the hash code
 		/// </summary>
 		public override int GetHashCode()
 		{

@@ -58,19 +58,18 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// Compares the raw text, ignoring case, against the other object's ToJson output, so
-		/// whitespace or key order differences make objects unequal.
+		/// Compares the raw text, against the other object's ToJson output, so whitespace or
+		/// key order differences make objects unequal.
 		/// </summary>
 		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentConfigurationSetting input)
 		{
 			if (input == null)
 				return false;
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
-		/// Case-sensitive hash next to case-insensitive Equals, so equal objects can hash
-		/// differently. A null wrapped string throws here.
+		/// A null wrapped string throws here.
 		/// </summary>
 		public override int GetHashCode()
 		{

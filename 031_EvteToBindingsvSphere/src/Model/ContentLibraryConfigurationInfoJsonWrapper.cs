@@ -43,18 +43,18 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// Text comparison ignoring case against the other object's ToJson, so layout differences
-		/// make objects unequal.
+		/// Text comparison against the other object's ToJson, so layout differences make objects
+		/// unequal.
 		/// </summary>
 		public bool Equals(EvteTo.Bindings.vSphere.Model.ContentLibraryConfigurationInfo input)
 		{
 			if (input == null)
 				return false;
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
-		/// Hashes case-sensitively while Equals ignores case. A null string throws here.
+		/// A null string throws here.
 		/// </summary>
 		public override int GetHashCode()
 		{

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // unequal even when the JSON has the same meaning. Comparing against a plain instance
             // uses that instance's indented serialization. The test is one-way: the base Equals
             // against a wrapper reads wrapper properties and throws.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -257,8 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. The hash is case-sensitive while Equals ignores
-            // case, so wrappers that differ only in case can be equal yet hash differently.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

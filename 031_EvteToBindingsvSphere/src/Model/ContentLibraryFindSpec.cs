@@ -302,10 +302,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A text comparison that ignores case. Equivalent JSON with different whitespace or
-            // key order is unequal, and a plain instance is compared through its indented
-            // serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equivalent JSON with different whitespace or key order is unequal, and a plain
+            // instance is compared through its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -314,8 +313,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. It also hashes with case, which differs from
-            // the case-insensitive Equals.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -270,9 +270,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The text is compared ignoring case, so any difference in formatting makes the result
-            // unequal. A plain instance contributes its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared, so any difference in formatting makes the result unequal. A
+            // plain instance contributes its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -281,8 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The case-sensitive hash can differ for
-            // wrappers that Equals reports as equal.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

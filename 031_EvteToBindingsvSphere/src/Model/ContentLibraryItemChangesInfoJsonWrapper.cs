@@ -94,10 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemChangesInfo input) {
             if (input == null)
                 return false;
-            // Compares ordinally and ignores letter case, against whatever the other object's
-            // ToJson returns. A plain base instance gives indented output, so whitespace has to
-            // match as well.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A plain base instance gives indented output, so whitespace has to match as well.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemDestinationSpec input) {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive comparison against the other object's ToJson. A plain base
-            // instance gives indented output, so formatting must match too.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Ordinal comparison against the other object's ToJson. A plain base instance gives
+            // indented output, so formatting must match too.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -69,9 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is case-insensitive and textual, so whitespace or key order
-            // differences make it unequal. For example, "{\"a\":1}" and "{ \"a\": 1 }" differ.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "{\"a\":1}" and "{ \"a\": 1 }" differ.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive even though Equals ignores case, so texts that differ only in
-            // case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -147,10 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is textual and ignores case, so two semantically equal payloads with
-            // different whitespace or key order compare unequal, while values differing only in
-            // letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -159,9 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that Equals
-            // calls equal can still hash differently; keep both rules in mind before using
-            // wrappers as dictionary keys. A null string makes this throw.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -147,9 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // When the other side is a plain model, its ToJson output is indented, so its text
-            // must match the wrapped string exactly, including whitespace, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -158,8 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive but Equals is not, so objects that compare equal can
-            // produce different hashes. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The match ignores case but is otherwise exact text, so reordered keys or different
-            // whitespace make equal requests compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,7 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, unlike Equals, and a null string throws.
             return _jsonString.GetHashCode();
         }
 

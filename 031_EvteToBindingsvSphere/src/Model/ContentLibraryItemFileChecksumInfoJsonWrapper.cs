@@ -72,10 +72,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON with the same content but different spacing
-            // or key order is not equal, and a plain model instance is compared through its
-            // indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with the same content but different spacing or key order
+            // is not equal, and a plain model instance is compared through its indented ToJson
+            // output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

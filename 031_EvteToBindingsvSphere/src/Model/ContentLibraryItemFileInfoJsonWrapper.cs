@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Plain text comparison ignoring case: reordered keys or different whitespace make two
-            // equal documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain text comparison: reordered keys or different whitespace make two equal
+            // documents unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -74,8 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's JSON ignoring letter case, so texts
-        /// differing only in case count as equal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(ContentLibraryItemFindSpec input)
         {
@@ -86,13 +85,11 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // When the other side is a plain find spec, its ToJson output must match this text
             // character for character apart from case, including whitespace.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently; a null text throws here.
             return _jsonString.GetHashCode();
         }
 

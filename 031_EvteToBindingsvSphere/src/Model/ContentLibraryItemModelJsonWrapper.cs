@@ -140,8 +140,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other item's JSON ignoring letter case; a plain
-        /// item's ToJson output is indented, so its whitespace must match too.
+        /// Compares the wrapped text with the other item's JSON; a plain item's ToJson output
+        /// is indented, so its whitespace must match too.
         /// </summary>
         public bool Equals(ContentLibraryItemModel input)
         {
@@ -151,13 +151,11 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // If the other object is also a wrapper, only the two raw texts are compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -170,10 +170,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public bool Equals(ContentLibraryItemPublishRequest input) {
             if (input == null) return false;
-            // Compares this wrapper's text, ignoring case, with the other object's ToJson. Against
-            // a plain instance that is its indented serialization, so whitespace and property
-            // order must match too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's text, with the other object's ToJson. Against a plain
+            // instance that is its indented serialization, so whitespace and property order must
+            // match too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -274,9 +274,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public bool Equals(ContentLibraryItemStorageInfo input) {
             if (input == null) return false;
-            // The comparison is ordinal and ignores case. A plain instance is compared through its
-            // indented serialization, so formatting differences make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is compared through its indented serialization, so formatting
+            // differences make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -483,11 +483,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal and case-insensitive, but not whitespace-insensitive. Against a plain model,
-            // input.ToJson() is indented serializer output, so compact raw JSON such as {"id":"a"}
-            // will not match it even when the values agree. Only identical text, apart from letter
-            // case, counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, input.ToJson() is indented serializer output, so compact raw
+            // JSON such as {"id":"a"} will not match it even when the values agree.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

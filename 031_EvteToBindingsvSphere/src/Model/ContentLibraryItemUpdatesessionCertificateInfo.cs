@@ -319,10 +319,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison. Against a plain model, input.ToJson() is
-            // indented serializer output, so compact raw JSON differs in whitespace and is
-            // reported unequal even when the values match.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison. Against a plain model, input.ToJson() is indented
+            // serializer output, so compact raw JSON differs in whitespace and is reported
+            // unequal even when the values match.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

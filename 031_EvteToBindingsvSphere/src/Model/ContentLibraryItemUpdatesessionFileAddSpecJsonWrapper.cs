@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other object's ToJson, ignoring case. A plain
-            // model produces indented JSON, so it matches only if the wrapped text has the same
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. A plain model produces
+            // indented JSON, so it matches only if the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -143,7 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, with case preserved, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

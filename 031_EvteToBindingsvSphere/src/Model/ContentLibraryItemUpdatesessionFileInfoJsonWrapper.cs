@@ -193,10 +193,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and matches against the other object's ToJson. A typed
-            // model's indented output equals this only when the text matches character for
-            // character, apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed model's indented output equals this only when the text matches character
+            // for character, apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -205,7 +204,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the exact, case-sensitive text, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -65,15 +65,12 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionPreviewInfo input) {
       if (input == null)
         return false;
-      // Compares text ignoring case, so JSON differing only in letter case or in whitespace layout
-      // is judged different from or equal to a typed object's indented output accordingly.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     
     /// <summary>
-    /// Case-sensitive hashing while Equals ignores case can give equal objects different hash
-    /// codes.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

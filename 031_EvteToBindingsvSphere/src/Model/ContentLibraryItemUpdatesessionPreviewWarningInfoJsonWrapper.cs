@@ -54,14 +54,12 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionPreviewWarningInfo input) {
       if (input == null)
         return false;
-      // Case-insensitive text comparison against the other object's JSON, which for a typed
-      // instance is its indented serialization.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     
     /// <summary>
-    /// Hash is case-sensitive though equality is not.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

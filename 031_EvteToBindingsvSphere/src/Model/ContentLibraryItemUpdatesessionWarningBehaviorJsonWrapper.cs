@@ -47,13 +47,13 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(ContentLibraryItemUpdatesessionWarningBehavior input) {
       if (input == null)
         return false;
-      // Equality is text comparison ignoring case against the other side's JSON.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Equality is text comparison against the other side's JSON.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     
     /// <summary>
-    /// Hash of the exact text, case-sensitive.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

@@ -155,15 +155,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text ordinal and case-insensitively, so whitespace and member order
-            // count, but letter case does not. When a plain model is passed, its indented
-            // serialization is the text compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When a plain model is passed, its indented serialization is the text compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case. Strings that differ only in
-            // case are equal but may hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

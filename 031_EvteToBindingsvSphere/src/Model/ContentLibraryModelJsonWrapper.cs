@@ -264,10 +264,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ordinally and ignores case, so JSON that differs only in letter case
-            // counts as equal, while the same data with different whitespace or key order does
-            // not. Against a typed model this uses that model's indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a typed model this uses that model's indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,9 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, although Equals ignores it. Two wrappers whose text differs only
-            // in letter case are therefore equal but may hash differently. Throws if the stored
-            // string is null.
+            // Hashes with case, although Equals ignores it. Throws if the stored string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ordinally and ignores case, so equality depends on exact whitespace
-            // and key order. When the other side is a typed instance, its indented serialization
-            // is what gets compared.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other side is a typed instance, its indented serialization is what gets
+            // compared.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash that does not match the case-insensitive Equals; it throws on a
-            // null string.
             return _jsonString.GetHashCode();
         }
 

@@ -151,10 +151,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryPublishInfo input) {
             if (input == null)
                 return false;
-            // Compares the raw text against the other side's ToJson, ignoring case. A typed
-            // instance serializes indented, so it matches only if the wrapped text has the same
-            // layout. Differences in whitespace or key order make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson. A typed instance
+            // serializes indented, so it matches only if the wrapped text has the same layout.
+            // Differences in whitespace or key order make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -162,9 +162,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text case-sensitively while Equals ignores case. So "A" and "a"
-            // compare equal but can hash differently. If the wrapper was built with null, this
-            // throws.
+            // So "A" and "a" compare equal but can hash differently. If the wrapper was built
+            // with null, this throws.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibrarySourceInfo input) {
             if (input == null)
                 return false;
-            // Ignores case in the text comparison. Typed instances serialize indented, so
-            // differences in layout or key order make the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Typed instances serialize indented, so differences in layout or key order
+            // make the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals. It throws when the wrapped
-            // string is null.
+            // It throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryStateInfo input) {
             if (input == null)
                 return false;
-            // Compares the raw text against the other side's ToJson, ignoring case. It matches a
-            // typed instance only if the layout is identical to its indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson. It matches a typed instance
+            // only if the layout is identical to its indented output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not. It throws if the wrapper holds null.
+            // It throws if the wrapper holds null.
             return _jsonString.GetHashCode();
         }
 

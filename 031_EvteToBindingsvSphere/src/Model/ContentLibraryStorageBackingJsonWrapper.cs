@@ -63,15 +63,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares JSON text ignoring case, so values that differ only in letter case count as
-            // equal, while differences in spacing or key order do not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal may
-            // still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

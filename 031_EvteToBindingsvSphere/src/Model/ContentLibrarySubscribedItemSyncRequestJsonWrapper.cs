@@ -59,15 +59,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case, so differences in letter case do not break equality, but spacing and
-            // key order still do.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so text that differs only in case can be equal
-            // but still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -105,16 +105,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case across the whole document, so passwords, user names or thumbprints that
-            // differ only in letter case count as equal. Differences in spacing or key order make
-            // two objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in spacing or key order make two objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two objects that Equals treats as equal
-            // because their text differs only in case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

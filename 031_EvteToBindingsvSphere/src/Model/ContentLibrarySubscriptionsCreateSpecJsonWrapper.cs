@@ -69,10 +69,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
-            // The match is ordinal and ignores case on the whole text, so JSON that differs only
-            // in whitespace, key order or indentation is unequal, while values that differ only in
-            // case are equal. A null wrapped string matches an input whose ToJson returns null.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null wrapped string matches an input whose ToJson returns null.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapped string is null. The hash is case
-            // sensitive, so two wrappers that Equals calls equal can still hash differently.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
-            // The match is ordinal and ignores case on the whole text, so formatting or key order
-            // differences make two objects unequal, while values that differ only in case, such as
-            // names, compare equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,9 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapped string is null. The hash is case
-            // sensitive, so objects equal under the case-insensitive Equals can still hash
-            // differently.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

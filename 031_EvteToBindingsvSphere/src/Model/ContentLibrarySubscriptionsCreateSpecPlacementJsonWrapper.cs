@@ -141,17 +141,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares text, not content: the same data with different whitespace or key order
-            // counts as unequal, while values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive although Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
         

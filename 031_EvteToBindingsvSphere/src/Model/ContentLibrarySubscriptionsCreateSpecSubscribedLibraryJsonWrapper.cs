@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Compares against the other object's ToJson; for a plain instance that is indented
             // output, so a compact wrapper string will not equal a plain object with identical
             // data.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         

@@ -95,14 +95,13 @@ namespace EvteTo.Bindings.vSphere.Model
             
             // Equality against a plain instance compares this text with that instance's indented
             // serialization, so formatting differences alone make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, although Equals ignores case.
             return _jsonString.GetHashCode();
         }
         

@@ -403,11 +403,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the wrapped text, ignoring case, against the other object's ToJson. A plain
-            // instance serializes as indented JSON, so it matches only if the wrapped text has the
-            // same layout. Because case is ignored, values differing only in letter case count as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text, against the other object's ToJson. A plain instance
+            // serializes as indented JSON, so it matches only if the wrapped text has the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -416,9 +415,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. It hashes
-            // with case sensitivity, so two wrappers that Equals reports as equal can give
-            // different hashes when the case of the texts differs.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -403,10 +403,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson, ignoring case. A plain instance produces
-            // indented JSON, so a compact wrapped string will not match it even when the data is
-            // the same. Values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson. A plain instance produces indented JSON,
+            // so a compact wrapped string will not match it even when the data is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -415,9 +414,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException for a wrapper built with null. The hash is
-            // case-sensitive while Equals ignores case, so two wrappers that are equal can hash
-            // differently.
+            // This throws NullReferenceException for a wrapper built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -330,15 +330,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw texts ordinally and ignoring case. A typed instance's ToJson is
-            // indented, so it matches only text with the same layout. A null wrapped string throws
-            // when GetHashCode runs, but in this comparison it equals only a null result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw texts ordinally and. A typed instance's ToJson is indented, so it
+            // matches only text with the same layout. A null wrapped string throws when
+            // GetHashCode runs, but in this comparison it equals only a null result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive, while Equals ignores case. Two wrappers that differ only in letter
-            // case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

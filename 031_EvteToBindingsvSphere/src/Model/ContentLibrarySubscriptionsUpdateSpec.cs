@@ -262,14 +262,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares the texts ordinally and ignoring case against the other object's ToJson,
-            // which is indented for typed instances, so differences in layout make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts ordinally and against the other object's ToJson, which is
+            // indented for typed instances, so differences in layout make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, unlike Equals, which ignores case. A null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

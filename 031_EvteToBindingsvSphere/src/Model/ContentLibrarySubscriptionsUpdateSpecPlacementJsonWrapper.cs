@@ -115,10 +115,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // The comparison is textual and ignores case. A plain model on the other side is
-            // serialized with indentation, so it matches only if this text uses exactly the same
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the other side is serialized with indentation, so it matches only
+            // if this text uses exactly the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -237,9 +237,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // Matching is ordinal and ignores case, against the other object's ToJson. Formatting
-            // differences such as indentation make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences such as indentation make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

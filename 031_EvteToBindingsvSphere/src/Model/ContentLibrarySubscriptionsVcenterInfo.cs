@@ -256,8 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base Equals. The comparison is purely textual and ignores case against
-        /// input.ToJson(), so differences in whitespace or key order count as inequality.
+        /// Hides the base Equals.
         /// </summary>
         public new bool Equals(ContentLibrarySubscriptionsVcenterInfo input)
         {
@@ -266,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

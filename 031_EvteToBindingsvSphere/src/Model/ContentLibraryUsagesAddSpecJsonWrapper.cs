@@ -67,10 +67,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Comparison ignores case over the whole text, so differences in key or value case
-            // count as equal, while differences in spacing or key order do not. The other side is
-            // serialized with ToJson, which for a plain instance gives indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is serialized with ToJson, which for a plain instance gives indented
+            // output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so two values that are equal in Equals can hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Comparison ignores case over the whole text, so a difference only in the case of a
-            // usage name or timestamp text still counts as equal. Spacing and key order do matter.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing and key order do matter.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so two values that are equal in Equals can hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

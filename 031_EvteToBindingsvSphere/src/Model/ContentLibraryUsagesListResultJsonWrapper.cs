@@ -64,9 +64,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Comparison ignores case over the whole text and is compared with the other side's
-            // ToJson output. Whitespace and element order count.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and element order count.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,8 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so two values that are equal in Equals can hash differently.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             // The other side's ToJson is indented output unless it is also a wrapper, so equal
             // content with different whitespace or key order does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(ContentSubscribedLibraryProbeRequest input) {
             if (input == null)
                 return false;
-            // Compared without regard to case against the other side's ToJson, which is indented
-            // unless it is also a wrapper.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +77,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently; throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

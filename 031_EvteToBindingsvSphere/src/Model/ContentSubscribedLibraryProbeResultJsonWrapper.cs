@@ -132,10 +132,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, but GetHashCode uses the case-sensitive string hash.
             // Two wrappers that are equal here can therefore have different hash codes, which
             // matters when they are used as dictionary keys.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

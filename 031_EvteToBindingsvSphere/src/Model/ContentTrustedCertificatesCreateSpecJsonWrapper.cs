@@ -82,9 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, while GetHashCode below is case-sensitive. Equal
-            // wrappers may therefore hash differently.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal wrappers may therefore hash differently.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -87,11 +87,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other instance's ToJson output ignoring case, so
-            // the two are equal only if their JSON matches character for character apart from
-            // case; any difference in whitespace or key order makes them unequal.
+            // Compares the wrapped text with the other instance's ToJson output, so the two are
+            // equal only if their JSON matches character for character apart from case; any
+            // difference in whitespace or key order makes them unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the exact, case-sensitive text, while Equals ignores case, so
-            // two wrappers that are equal but differ in letter case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // plain summary is serialized indented, so it matches only if the wrapped text uses
             // that exact layout.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal instances may not
-            // produce the same hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -163,11 +163,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case against the other's ToJson; a plain ContentTypeInfo
-            // serializes with indentation, so it is equal only if the wrapped JSON has that same
+            // Text comparison against the other's ToJson; a plain ContentTypeInfo serializes
+            // with indentation, so it is equal only if the wrapped JSON has that same
             // formatting.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -176,8 +176,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case counted while Equals ignores case, so instances that
-            // differ only in case can be equal yet have different hash codes.
             return this._jsonString.GetHashCode();
         }
 

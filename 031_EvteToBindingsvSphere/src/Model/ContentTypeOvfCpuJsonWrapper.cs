@@ -107,15 +107,14 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null)
             return false;
 
-         // Compares against the other object's JSON ignoring case. A plain object serializes
-         // indented, so it matches only wrapped text with the same layout.
-         return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares against the other object's JSON. A plain object serializes indented, so
+         // it matches only wrapped text with the same layout.
+         return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-         // Hashes the exact text while Equals ignores case, so two wrappers can be equal yet hash
-         // differently. A null text throws here.
+         // A null text throws here.
          return this._jsonString.GetHashCode();
       }
 

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON that differs only in letter
-            // case, including string values, counts as equal. Whitespace and key order still
-            // matter, and the base ToJson emits indented output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, and the base ToJson emits indented
+            // output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -126,8 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. Two wrappers equal only up to case
-            // can hash differently, which matters for dictionary and set keys.
+            // Two wrappers equal only up to case can hash differently, which matters for
+            // dictionary and set keys.
             return _jsonString.GetHashCode();
         }
 

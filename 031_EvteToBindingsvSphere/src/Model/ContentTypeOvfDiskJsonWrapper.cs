@@ -89,15 +89,13 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null)
             return false;
 
-         // Case-insensitive text comparison against the other side's JSON. A plain object's output
-         // is indented, so only text with identical layout matches.
-         return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+         // A plain object's output is indented, so only text with identical layout matches.
+         return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()
       {
-         // Uses the case-sensitive hash of the text, so equal wrappers can hash differently. A
-         // null text throws.
+         // A null text throws.
          return this._jsonString.GetHashCode();
       }
 

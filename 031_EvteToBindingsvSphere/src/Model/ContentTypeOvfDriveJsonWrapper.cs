@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case across the whole text, including values.
             // Differences in whitespace or key order still make the objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -124,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals. Objects equal only up to case may
-            // produce different hashes.
+            // Objects equal only up to case may produce different hashes.
             return _jsonString.GetHashCode();
         }
 

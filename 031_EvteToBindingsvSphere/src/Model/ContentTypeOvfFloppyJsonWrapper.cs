@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, so JSON differing only in case is equal.
             // Formatting and key order are not normalized.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -124,8 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so case-only variants may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

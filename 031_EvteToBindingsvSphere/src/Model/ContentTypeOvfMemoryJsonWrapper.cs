@@ -109,17 +109,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case over the whole text, so whitespace and
-            // property order must also match. A plain instance is compared through its indented
-            // serializer output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is compared through its indented serializer output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<summary>Gets the hash code</summary>
         ///<returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case; texts differing only in case are
-            // equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Only compare the json strings
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers can compare
-            // equal yet hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Only compare the json strings
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -235,8 +235,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive equality, so equal instances may fall
-            // into different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -102,14 +102,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public new bool Equals(ContentTypeOvfPolicyStoragePolicyGroup input)
         {
-            // Comparing text is case-insensitive and ignores structure, so whitespace or key order
-            // differences make otherwise equal JSON unequal.
             if (input == null)
             {
                 return false;
             }
             // compare json string
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);;
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);;
         }
 
         /// <summary>
@@ -118,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing disagrees with the case-insensitive Equals: two wrappers
-            // equal only by case can hash differently.
             return this._jsonString.GetHashCode();;
         }
 

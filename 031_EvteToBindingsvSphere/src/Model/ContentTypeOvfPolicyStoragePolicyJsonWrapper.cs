@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Only compare the json strings
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

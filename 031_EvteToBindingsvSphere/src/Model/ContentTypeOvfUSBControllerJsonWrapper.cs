@@ -116,14 +116,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public new bool Equals(ContentTypeOvfUSBController input)
         {
-            // The comparison is ordinal and case-insensitive on the whole text, so formatting or
-            // key order differences count as inequality.
             if (input == null)
             {
                 return false;
             }
             // compare json string
-            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);;
+            return (string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);;
         }
 
         /// <summary>
@@ -132,8 +130,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so wrappers equal only by case
-            // may land in different hash buckets.
             return this._jsonString.GetHashCode();;
         }
 

@@ -123,11 +123,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The stored text is compared with the other object's ToJson output, ordinally and
-            // ignoring case. Against another wrapper that output is its raw text, so two texts
-            // that differ only in letter case count as equal.
+            // The stored text is compared with the other object's ToJson output, ordinally
+            // and.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 

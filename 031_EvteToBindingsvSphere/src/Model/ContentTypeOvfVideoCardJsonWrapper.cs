@@ -175,9 +175,9 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // This compares against input.ToJson(). For a plain ContentTypeOvfVideoCard that is
             // its indented serialization, so equality depends on the stored text having the same
-            // layout. The comparison is ordinal and ignores case.
+            // layout.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 

@@ -474,11 +474,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case (ordinal). A plain
-            // instance produces indented output from JsonConvert, so it matches only when the
-            // wrapped string has that same layout. Semantically equal JSON with different
-            // whitespace or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON (ordinal). A plain instance
+            // produces indented output from JsonConvert, so it matches only when the wrapped
+            // string has that same layout. Semantically equal JSON with different whitespace or
+            // key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

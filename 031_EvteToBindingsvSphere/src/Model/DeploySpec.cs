@@ -401,14 +401,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVchaClusterDeploySpec input)
         {
-            // Comparison is ordinal but ignores case. Whitespace and key order still have to match
-            // exactly, so an indented serialization only equals identically formatted text.
+            // Whitespace and key order still have to match exactly, so an indented serialization
+            // only equals identically formatted text.
             if (input == null)
             {
                 return false;
             }
             // Compare the Json strings as we don't have any local members to compare.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -339,8 +339,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             // Equal only when the other object's JSON text matches this string character for
-            // character, ignoring case. Whitespace and member order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // character. Whitespace and member order count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

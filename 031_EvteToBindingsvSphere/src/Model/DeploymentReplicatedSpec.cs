@@ -315,9 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // Texts must match exactly apart from letter case, so differences in spacing or member
-            // order make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -268,13 +268,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVchaClusterDeploymentTypeInfo input)
         {
-            // The ordinal comparison ignores case only; spacing and key order must match exactly.
             if (input == null)
             {
                 return false;
             }
             // Compare the Json strings as we don't have any local members to compare.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -283,7 +282,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Based on the case-sensitive string hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

@@ -261,10 +261,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Compares this text with the other side's ToJson ignoring case; a parsed instance
-            // produces indented output, so it matches only if the wrapped text has the same layout
-            // and key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's ToJson; a parsed instance produces indented
+            // output, so it matches only if the wrapped text has the same layout and key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -273,8 +272,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case-sensitive, so two wrappers that Equals accepts
-            // through its case-insensitive comparison can still hash differently.
             return _jsonString.GetHashCode();
         }
 

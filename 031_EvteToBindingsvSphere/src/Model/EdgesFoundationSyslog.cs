@@ -234,9 +234,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against input.ToJson(), which for a plain model is indented serializer
-            // output, so it matches a wrapper only if the wrapped text has exactly that layout,
-            // ignoring letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // output, so it matches a wrapper only if the wrapped text has exactly that layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -244,7 +243,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, while Equals ignores case; equal objects may not share a hash.
             return _jsonString.GetHashCode();
         }
 

@@ -281,9 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementNetworksEdgesHAProxyConfig input) {
             if (input == null)
                 return false;
-            // Case-insensitive compare of the whole text, so username or password values that
-            // differ only in letter case are treated as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -291,7 +289,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, so it can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

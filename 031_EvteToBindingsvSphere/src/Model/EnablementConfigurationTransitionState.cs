@@ -346,10 +346,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text ordinally, ignoring case, so any whitespace or key-order
-            // difference makes two wrappers unequal. A plain model on the other side is serialized
-            // indented first. Two null strings compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text ordinally, so any whitespace or key-order difference makes two
+            // wrappers unequal. A plain model on the other side is serialized indented first. Two
+            // null strings compare equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 

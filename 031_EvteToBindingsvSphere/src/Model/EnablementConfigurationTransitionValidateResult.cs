@@ -265,9 +265,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Ordinal, case-insensitive text comparison: formatting or key-order differences make
-            // otherwise matching results unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison: formatting or key-order differences make otherwise
+            // matching results unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This is a case-insensitive ordinal comparison of the whole text, so whitespace and
-            // key order matter but letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison ignores letter case but is sensitive to whitespace and member order
-            // throughout the JSON text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -144,9 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, which is stricter than Equals, so equality by ignoring
-            // case does not imply equal hashes. The hash throws if the wrapper was built with
-            // null.
+            // The hash throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -236,16 +236,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson, ignoring case. Against a
-            // plain instance, that is its indented serialization, so equality depends on matching
-            // formatting as well as content.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. Against a plain instance,
+            // that is its indented serialization, so equality depends on matching formatting as
+            // well as content.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         { 
-            // The hash is taken from the raw string and is case-sensitive, while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

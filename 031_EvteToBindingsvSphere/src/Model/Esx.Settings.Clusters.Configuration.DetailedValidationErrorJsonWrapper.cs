@@ -237,16 +237,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive comparison of the stored text with the other's
-            // ToJson, so whitespace or field order differences make two equivalent documents
-            // unequal, while letter case differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that are equal while differing
-            // only in letter case can hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

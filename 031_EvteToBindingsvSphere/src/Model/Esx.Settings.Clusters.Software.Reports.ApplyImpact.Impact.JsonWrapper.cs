@@ -99,10 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case, so {"A":1} equals {"a":1}. GetHashCode is case
-            // sensitive, so two equal objects can hash differently. The other side's ToJson is
-            // called, so a plain model is serialized (indented) before the comparison.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is called, so a plain model is serialized (indented)
+            // before the comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<Summary>

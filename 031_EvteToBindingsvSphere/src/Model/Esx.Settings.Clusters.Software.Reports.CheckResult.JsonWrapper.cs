@@ -238,9 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case, while GetHashCode does not, so equal wrappers may land in different
-            // hash buckets.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<Summary>

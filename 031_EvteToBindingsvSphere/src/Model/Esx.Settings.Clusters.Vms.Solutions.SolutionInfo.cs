@@ -553,10 +553,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares the stored text to the other side's ToJson ordinally, ignoring case.
-            // Against a plain instance, that is its indented serialization, so the two are equal
-            // only when the stored text matches that output apart from letter case.
-            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase);
+            // This compares the stored text to the other side's ToJson ordinally.
+            return 0 == string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal);
         }
 
         /// <summary>

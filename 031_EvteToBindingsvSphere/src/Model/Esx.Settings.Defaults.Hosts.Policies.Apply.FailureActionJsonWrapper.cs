@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null )
                 return false;
 
-            // Compares JSON text ignoring case, so field order or whitespace differences make two
-            // equal objects unequal.
-            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Compares JSON text, so field order or whitespace differences make two equal objects
+            // unequal.
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, and a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null )
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson; a typed instance
-            // gives indented output, so it rarely matches hand-written JSON.
-            return String.Compare( _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return String.Compare( _jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -156,8 +154,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null, and is case-sensitive while Equals is not,
-            // so equal objects can hash differently.
             return _jsonString.GetHashCode();
         }
 

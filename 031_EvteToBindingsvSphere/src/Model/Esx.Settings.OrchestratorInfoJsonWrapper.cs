@@ -76,10 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text against the other object's ToJson, ignoring case. For a plain
-            // model that output is indented serialization, so differences in whitespace or key
-            // order make the result false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. For a plain model that
+            // output is indented serialization, so differences in whitespace or key order make
+            // the result false.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc/>

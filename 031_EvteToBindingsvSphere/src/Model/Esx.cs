@@ -281,11 +281,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text comparison of the wrapped string with
-            // the other object's ToJson output. A plain model produces indented Newtonsoft output,
-            // so it matches only if the wrapped text uses the same layout and property order.
-            // Against another wrapper, the two raw strings are compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal text comparison of the wrapped string with the other object's
+            // ToJson output. A plain model produces indented Newtonsoft output, so it matches only
+            // if the wrapped text uses the same layout and property order. Against another
+            // wrapper, the two raw strings are compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
@@ -475,10 +475,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A case-insensitive ordinal text comparison against input.ToJson(). It equals a plain
-            // spec only when the wrapped text matches the indented serializer output character for
-            // character, apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A ordinal text comparison against input.ToJson().
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

@@ -217,9 +217,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's JSON text, ignoring case. JSON with the same
-            // content but different layout counts as different.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON text. JSON with the same content but
+            // different layout counts as different.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -92,16 +92,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson text with ordinal case-insensitive
-            // matching. A typed instance matches only if its indented serialization is the same
-            // text. Whitespace and key order count, but letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text with ordinal matching. A typed
+            // instance matches only if its indented serialization is the same text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash depends on letter case while Equals ignores it, so two wrappers differing
-            // only in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

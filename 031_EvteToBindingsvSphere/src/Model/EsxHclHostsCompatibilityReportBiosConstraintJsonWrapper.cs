@@ -80,14 +80,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equal only when the other object's ToJson text matches ignoring letter case. A typed
-            // instance is compared through its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson text matches. A typed instance is compared
+            // through its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash depends on letter case, although Equals does not.
             return _jsonString.GetHashCode();
         }
 

@@ -92,14 +92,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matches another instance by its ToJson text, ignoring letter case. A typed instance
-            // must produce identical indented text to be equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches another instance by its ToJson text. A typed instance must produce
+            // identical indented text to be equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

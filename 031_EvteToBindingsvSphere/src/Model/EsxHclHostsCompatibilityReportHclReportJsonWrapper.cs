@@ -171,10 +171,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this raw string with the other side's ToJson by ordinal comparison,
-            // ignoring case. A plain model serializes indented, so the same data with different
-            // whitespace or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw string with the other side's ToJson by ordinal comparison. A
+            // plain model serializes indented, so the same data with different whitespace or
+            // key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -183,8 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, so this is case-sensitive while Equals ignores case. A null
-            // string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case against the other side's ToJson; equal data
-            // formatted differently compares unequal, and the relation need not be symmetric with
-            // the base type's Equals.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other side's ToJson; equal data formatted differently
+            // compares unequal, and the relation need not be symmetric with the base type's
+            // Equals.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so strings differing only in case
-            // compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

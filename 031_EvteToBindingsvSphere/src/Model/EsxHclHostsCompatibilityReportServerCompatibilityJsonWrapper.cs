@@ -76,14 +76,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the texts ignoring case; whitespace or member-order differences make equal
-            // data unequal. When input is a wrapper, its stored text is used.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts; whitespace or member-order differences make equal data unequal.
+            // When input is a wrapper, its stored text is used.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws on a null wrapped string. The hash is case-sensitive although Equals ignores
-            // case.
+            // Throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matching ignores case but not layout, so the same spec with different indentation
-            // does not count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

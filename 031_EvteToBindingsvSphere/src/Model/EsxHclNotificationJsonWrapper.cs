@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal and case insensitive: the texts must match character for character apart
-            // from letter case, so whitespace or key order can make logically equal notifications
-            // differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, so equal wrappers can have different hashes; a null
-            // string throws.
             return _jsonString.GetHashCode();
         }
 

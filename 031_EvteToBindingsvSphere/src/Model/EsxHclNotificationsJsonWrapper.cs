@@ -60,10 +60,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null) {
                 return false;
             }
-            // Compares the raw text against the other side's ToJson, ignoring case. Equality
-            // therefore depends on formatting: the same data with different spacing or key order
-            // compares unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson. Equality therefore depends
+            // on formatting: the same data with different spacing or key order compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

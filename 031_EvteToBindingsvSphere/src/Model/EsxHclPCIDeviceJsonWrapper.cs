@@ -60,15 +60,14 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null) {
                 return false;
             }
-            // Compares the raw text ignoring case, so identical data with different whitespace or
-            // key order compares unequal. Against a plain instance, the other side is that
-            // instance's indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, so identical data with different whitespace or key order
+            // compares unequal. Against a plain instance, the other side is that instance's
+            // indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string. Strings that differ only in case
-            // compare equal but hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -62,10 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares case-insensitively against the other side's ToJson; for a plain model that
-            // is its indented serialization, so matching content with different formatting is
-            // unequal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares against the other side's ToJson; for a plain model that is its indented
+            // serialization, so matching content with different formatting is unequal.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

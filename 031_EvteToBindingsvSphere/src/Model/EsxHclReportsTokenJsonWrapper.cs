@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares case-insensitively against the other side's ToJson, so the same content
-            // formatted differently compares unequal.
-            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares against the other side's ToJson, so the same content formatted
+            // differently compares unequal.
+            return 0 == string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         public override int GetHashCode()

@@ -162,10 +162,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text against the other side's ToJson, ignoring case. A plain
-            // instance serializes indented, so it matches only text with exactly that layout.
-            // Equality is not symmetric, since the base Equals reads properties that throw here.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson. A plain instance serializes
+            // indented, so it matches only text with exactly that layout. Equality is not
+            // symmetric, since the base Equals reads properties that throw here.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Throws NullReferenceException when the wrapper was built with a null string. Text
-            // that Equals accepts ignoring case can still hash differently.
+            // that Equals accepts can still hash differently.
             return _jsonString.GetHashCode();
         }
 

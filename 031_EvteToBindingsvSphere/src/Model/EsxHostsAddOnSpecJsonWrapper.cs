@@ -106,10 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive match of the raw text against the other side's serialized form;
-            // whitespace and key order must be identical. Not symmetric with the base Equals,
-            // which reads properties that throw here.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Not symmetric with the base Equals, which reads properties that throw here.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

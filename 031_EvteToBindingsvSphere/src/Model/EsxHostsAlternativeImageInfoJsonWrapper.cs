@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case against the other object's ToJson. For a plain
-            // instance that is indented Newtonsoft output, so whitespace and member order must
-            // match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text against the other object's ToJson. For a plain instance that
+            // is indented Newtonsoft output, so whitespace and member order must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

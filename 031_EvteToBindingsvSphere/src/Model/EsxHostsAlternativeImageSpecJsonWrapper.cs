@@ -183,9 +183,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text case-insensitively, so "a" and "A" inside values count as equal,
-            // while any difference in whitespace or key order makes two specs unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, so "a" and "A" inside values count as equal, while any
+            // difference in whitespace or key order makes two specs unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -193,8 +193,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, so two wrappers that Equals treats as equal
-            // can still give different hash codes when only letter case differs.
             return _jsonString.GetHashCode();
         }
 

@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A typed EsxHostsBaseImageInfo can equal a wrapper whose text matches its indented
-            // serialized form exactly, apart from letter case.
             return this.Equals(input as EsxHostsBaseImageInfo);
         }
         /// <summary>
@@ -126,9 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Letter case is ignored, but whitespace and key order are not, so the same content
-            // formatted differently counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -136,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal wrappers that differ only
-            // in case can fall into different hash buckets.
             return _jsonString.GetHashCode();
         }
 

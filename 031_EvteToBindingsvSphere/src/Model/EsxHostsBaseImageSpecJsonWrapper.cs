@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text case-insensitively against the other object's ToJson; any
-            // difference in whitespace or key order makes them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text against the other object's ToJson; any difference in
+            // whitespace or key order makes them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and a null string throws here, even though Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -78,10 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // The comparison is textual and case-insensitive, so JSON that means the same thing
-            // but differs in whitespace or key order is unequal. If the wrapped string is null, it
-            // equals only another null ToJson result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // If the wrapped string is null, it equals only another null ToJson result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares the raw text against the other side's ToJson while ignoring case. For a
-            // non-wrapper argument, that means the indented serializer output, which rarely
-            // matches the stored text byte for byte.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson while. For a non-wrapper
+            // argument, that means the indented serializer output, which rarely matches the
+            // stored text byte for byte.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive but Equals is not, so wrappers that differ only in case
-            // are equal yet may hash differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,9 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // This is a case-insensitive text comparison with the other side's JSON, not a
-            // comparison of the parsed packages.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, and it throws if the wrapped string is
-            // null.
             return this._jsonString.GetHashCode();
         }
 

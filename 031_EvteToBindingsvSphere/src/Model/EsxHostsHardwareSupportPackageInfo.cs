@@ -237,10 +237,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON, ignoring case. A typed
-            // instance matches only if its indented serialization reproduces this text exactly,
-            // apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON. A typed instance matches
+            // only if its indented serialization reproduces this text exactly, apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

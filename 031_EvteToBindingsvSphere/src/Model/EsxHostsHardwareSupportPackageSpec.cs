@@ -224,15 +224,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole text, including values, so "1.0-A" and
-            // "1.0-a" compare equal here but not in the base class.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text with case, so two wrappers that Equals treats as equal because
-            // they differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

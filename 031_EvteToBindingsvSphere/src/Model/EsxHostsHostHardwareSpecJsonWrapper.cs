@@ -106,10 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ignoring case, this text is compared with the other side's JSON. A plain instance
-            // yields indented output, so it matches only text formatted exactly that way,
-            // including whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance yields indented output, so it matches only text formatted
+            // exactly that way, including whitespace.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,9 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. This hash is
-            // case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

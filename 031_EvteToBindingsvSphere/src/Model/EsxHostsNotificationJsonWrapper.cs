@@ -76,10 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the raw JSON text against the other object's ToJson output,
-            // ignoring case; whitespace or property order differences make two equivalent
-            // documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the raw JSON text against the other object's ToJson output;
+            // whitespace or property order differences make two equivalent documents
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/> 

@@ -156,10 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal but ignores case, and it covers the whole JSON text. Two
-            // documents that differ only in whitespace or key order therefore count as unequal,
-            // while values that differ only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -168,9 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers that are equal only
-            // by ignoring case can give different hashes. Dictionary and set lookups can then
-            // miss.
+            // Dictionary and set lookups can then miss.
             return _jsonString.GetHashCode();
         }
 

@@ -143,10 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so differences only in letter case or only in
-            // whitespace and formatting change the result in opposite ways: case is ignored,
-            // layout is not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -155,8 +152,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so "A" and "a" compare equal yet may
-            // hash apart; a null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -84,17 +84,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is textual and ignores letter case, so two documents that differ only in
-            // whitespace or key order compare unequal, while values differing only in case compare
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal
-            // because they differ only in case can still hash differently. A null JSON string
-            // throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

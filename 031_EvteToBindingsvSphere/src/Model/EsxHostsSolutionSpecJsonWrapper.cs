@@ -70,14 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text case-insensitively against the other object's ToJson. For
-            // a plain spec that is its indented serialization, so formatting has to match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text against the other object's ToJson. For a plain spec that
+            // is its indented serialization, so formatting has to match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -105,15 +105,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is textual and case-insensitive, so status values differing only in case
-            // match, while a different whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals ignores case, and it throws if the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -319,10 +319,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side goes through ToJson. A plain model is compared by its indented
-            // serialization, and another wrapper by its raw text, using an ordinal comparison that
-            // ignores case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side goes through ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -310,8 +310,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // A plain model is compared through its indented serialization, and a wrapper through
-            // its raw text. The comparison is ordinal and ignores case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // its raw text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

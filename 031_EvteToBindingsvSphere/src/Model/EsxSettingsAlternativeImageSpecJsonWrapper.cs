@@ -114,14 +114,13 @@ public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternative
         {
             return false;
         }
-        // Compares JSON text ignoring case, so two payloads with the same content but different
-        // whitespace or key order are not equal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares JSON text, so two payloads with the same content but different whitespace or
+        // key order are not equal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {
-        // Hashes with case, while Equals ignores case, so two equal wrappers whose text differs
-        // only in case can hash differently. A null string throws here.
+        // A null string throws here.
         return _jsonString.GetHashCode();
     }
     /// <summary>

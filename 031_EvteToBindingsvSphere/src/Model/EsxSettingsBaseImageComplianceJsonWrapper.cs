@@ -84,13 +84,11 @@ public class EsxSettingsBaseImageComplianceJsonWrapper : EsxSettingsBaseImageCom
         {
             return false;
         }
-        // The other side's ToJson is indented when it is a plain model, so matching formatting and
-        // case-insensitive equality are needed for a match.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {
-        // A case-sensitive hash, while Equals ignores case. A null string throws.
+        // A null string throws.
         return _jsonString.GetHashCode();
     }
     public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -74,13 +74,13 @@ public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetail
         {
             return false;
         }
-        // Text comparison ignoring case. Formatting and key order must match the other side's
-        // ToJson output.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Text comparison. Formatting and key order must match the other side's ToJson
+        // output.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {
-        // Hashes with case, while Equals ignores case. A null string throws.
+        // A null string throws.
         return _jsonString.GetHashCode();
     }
     public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -222,10 +222,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares JSON text ignoring case, so JSON from a typed instance matches only if it
-			// is formatted the same way, since ToJson on a typed instance produces indented
-			// output.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares JSON text, so JSON from a typed instance matches only if it is formatted
+			// the same way, since ToJson on a typed instance produces indented output.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -234,9 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode ()
 		{
-			// Throws NullReferenceException when the wrapper was built with null JSON text. Equals
-			// ignores case but this hash is case-sensitive, so two wrappers that Equals treats as
-			// equal can have different hashes.
+			// Throws NullReferenceException when the wrapper was built with null JSON text.
 			return _jsonString.GetHashCode();
 		}
 

@@ -260,10 +260,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares against the other object's JSON without regard to case. A typed instance is
-			// compared through its indented serializer output, so differences in whitespace or
-			// member order make the two unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A typed instance is compared through its indented serializer output, so differences
+			// in whitespace or member order make the two unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -272,8 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode ()
 		{
-			// A null JSON string makes this throw. This hash is case-sensitive while Equals is
-			// not, so wrappers that differ only in letter case can be equal yet hash differently.
+			// A null JSON string makes this throw.
 			return _jsonString.GetHashCode();
 		}
 

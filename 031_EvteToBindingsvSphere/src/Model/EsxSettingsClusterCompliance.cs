@@ -432,10 +432,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the whole JSON text case-insensitively, so output that differs only in
-            // letter case, such as in string values, still counts as equal, while a difference in
-            // whitespace or member order does not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -444,8 +441,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers whose text
-            // differs in case can hash differently; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

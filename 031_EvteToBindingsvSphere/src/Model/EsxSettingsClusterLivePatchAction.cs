@@ -221,9 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison; the other side is serialized through its own
-            // ToJson, which for a plain instance gives indented output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -232,8 +230,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over text that Equals compares ignoring case; a null JSON string
-            // throws here.
             return _jsonString.GetHashCode();
         }
 

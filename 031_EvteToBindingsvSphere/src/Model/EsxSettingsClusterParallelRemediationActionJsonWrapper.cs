@@ -96,8 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The other side is compared through its ToJson. A plain instance produces indented
-            // output, so it only matches a wrapper whose text has the same layout, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // output, so it only matches a wrapper whose text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A plain spec is compared through its indented ToJson output. Only whitespace and
             // layout identical to that output match, with case ignored.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so equal wrappers that differ only in letter case may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -49,14 +49,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON ignoring case, so two equal
-            // objects with different whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, so two equal objects with
+            // different whitespace or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, and throws if the wrapper was
-            // built with null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {yield break;}

@@ -67,14 +67,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case: a plain ApplyResult serializes indented, so it
-            // matches a wrapper only if the wrapped text has that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison: a plain ApplyResult serializes indented, so it matches a
+            // wrapper only if the wrapped text has that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals: texts differing only in case
-            // are equal but may hash differently. Throws on a null string.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -115,10 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Compares this instance's text with the other object's serialized form, ignoring case.
-         // Formatting differences therefore count as unequal: indented output from a plain
-         // ApplySpec will not match compact raw JSON with the same values.
-         return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares this instance's text with the other object's serialized form. Formatting
+         // differences therefore count as unequal: indented output from a plain ApplySpec will
+         // not match compact raw JSON with the same values.
+         return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // This hash is case-sensitive while Equals ignores case, so two instances that are equal
-         // but differ in letter case can hash differently.
          return _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

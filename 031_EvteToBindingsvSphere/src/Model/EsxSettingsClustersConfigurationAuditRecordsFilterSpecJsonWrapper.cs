@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Compares text ignoring case, so formatting differences make equal values unequal.
-         // GetHashCode is case-sensitive and does not follow this rule.
-         return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares text, so formatting differences make equal values unequal.
+         return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

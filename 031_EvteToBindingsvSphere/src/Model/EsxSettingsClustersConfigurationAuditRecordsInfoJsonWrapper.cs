@@ -174,10 +174,9 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Compares text ignoring case; formatting or field order differences make equal values
-         // unequal. When the other object is a plain Info, its indented serialization is what gets
-         // compared.
-         return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares text; formatting or field order differences make equal values unequal. When
+         // the other object is a plain Info, its indented serialization is what gets compared.
+         return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -186,8 +185,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // This hash is case-sensitive and Equals is not, so equal instances that differ only in
-         // letter case can hash differently.
          return _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -79,16 +79,14 @@ namespace EvteTo.Bindings.vSphere.Model
         if (input == null)
           return false;
   
-        // Compares the raw text with the other side's JSON, ignoring case; the same data with
-        // other whitespace or key order compares unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the raw text with the other side's JSON; the same data with other
+        // whitespace or key order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
   
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
       public override int GetHashCode()
       {
-        // Hash of the exact text, so two wrappers that Equals calls equal but that differ only in
-        // letter case can hash differently.
         return _jsonString.GetHashCode();
       }
 

@@ -124,16 +124,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text, ignoring case, against the other's ToJson; documents that differ
-            // only in whitespace or key order are unequal, and a real compliance object is
-            // compared through its serialized form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, against the other's ToJson; documents that differ only in
+            // whitespace or key order are unequal, and a real compliance object is compared
+            // through its serialized form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal can still hash differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -225,16 +225,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is text based and ignores case, so two wrappers with the same JSON
-            // under different casing count as equal. Against a plain model, the other side's
-            // ToJson output is compared, so whitespace and property order have to match exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, the other side's ToJson output is compared, so whitespace
+            // and property order have to match exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash code depends on case while Equals does not. Strings that differ only in
-            // case are equal but may hash differently, so such wrappers behave inconsistently as
-            // dictionary keys.
+            // The hash code depends on case while Equals does not.
             return _jsonString.GetHashCode();
         }
 

@@ -71,9 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model
             return this.Equals(input as EsxSettingsClustersConfigurationComplianceInfo);
         }
         /// <summary>
-        /// The match ignores case and covers the entire text. A plain model on the other side is
-        /// compared through its indented serialized output, so any difference in formatting makes
-        /// the two unequal.
+        /// A plain model on the other side is compared through its indented serialized output, so
+        /// any difference in formatting makes the two unequal.
         /// </summary>
         public bool Equals(EsxSettingsClustersConfigurationComplianceInfo input)
         {
@@ -81,11 +80,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// The hash is case-sensitive while Equals is not, and a null wrapped string causes this to
-        /// throw.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -50,14 +50,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case and is done on the whole text. Against a plain model,
-            // that model's indented serialization is what gets compared.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, that model's indented serialization is what gets compared.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and it throws if the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

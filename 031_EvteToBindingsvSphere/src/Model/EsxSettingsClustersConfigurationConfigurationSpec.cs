@@ -251,10 +251,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal text comparison, so "{\"spec\":\"A\"}" and
-            // "{\"SPEC\":\"a\"}" count as equal, while a plain model is compared through its
-            // indented ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison, so "{\"spec\":\"A\"}" and "{\"SPEC\":\"a\"}" count as
+            // equal, while a plain model is compared through its indented ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -263,8 +262,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code of Json string</returns>
 		public override int GetHashCode()
 		{
-			// Hashes the exact text, which is case-sensitive and throws if the wrapper was built
-			// with null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -295,10 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison, so texts that differ only in letter case,
-            // whether in keys or values, count as equal; a plain model is compared through its
-            // indented ToJson output, so spacing must match too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -307,7 +304,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code of Json string</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the raw text, which throws when the text is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -86,10 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Since JsonWrapper is a short lived object created for the specific purpose of
-            // holding a request json payload
-            // Equality comparision ignore case
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

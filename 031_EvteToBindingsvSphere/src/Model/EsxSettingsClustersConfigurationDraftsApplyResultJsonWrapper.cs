@@ -64,15 +64,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public bool Equals(EsxSettingsClustersConfigurationDraftsApplyResult input)
         {
-            // The comparison is case-insensitive across the whole text, so payloads that differ
-            // only in the letter case of values, such as the commit string, count as equal.
             if (input == null)
                 return false;
 
-            // Since JsonWrapper is a short lived object created for the specific purpose of
-            // holding a request json payload
-            // Equality comparision ignore case
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -80,8 +75,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Equality ignores case but this hash does not, so two wrappers that are equal under
-            // Equals can still produce different hash codes in hashed collections.
             return _jsonString.GetHashCode();
         }
 

@@ -261,15 +261,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsClustersConfigurationDraftsChangeDetails input)
         {
-            // Compares the texts ordinally and ignores case, so JSON that differs only in letter
-            // case counts as equal.
             if (input == null)
             {
                 return false;
             }
 
             // Easy call without any property manipulation because this class only contains Json string
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

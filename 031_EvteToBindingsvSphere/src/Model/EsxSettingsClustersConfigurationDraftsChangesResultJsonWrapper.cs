@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			else
 			{
 				// The other side is compared through its ToJson, so an ordinary instance matches
-				// only if its indented serialization equals this text ignoring case; whitespace or
-				// member order differences make them unequal.
-				return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+				// only if its indented serialization equals this text; whitespace or member order
+				// differences make them unequal.
+				return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 			}
 		}
 

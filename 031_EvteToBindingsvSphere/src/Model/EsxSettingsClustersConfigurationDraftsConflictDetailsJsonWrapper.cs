@@ -83,10 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 			else
 			{
-				// Matching goes through the other object's ToJson and ignores case, so only
-				// identical indented text counts as equal; the reverse comparison from a base
-				// instance throws on Properties.
-				return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+				return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 			}
 		}
 

@@ -75,11 +75,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is an ordinal, case-insensitive text match with the other model's JSON, so
-            // the same data with different spacing or key order compares unequal.
+            // Equality is an ordinal text match with the other model's JSON, so the same data
+            // with different spacing or key order compares unequal.
             return string.Compare(_jsonString,
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -88,11 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // For a plain CreateSpec argument this compares against its indented serialization, so
-            // it matches only if the wrapped text has that exact layout, letter case aside.
             return string.Compare(_jsonString,
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals; it throws
-            // NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

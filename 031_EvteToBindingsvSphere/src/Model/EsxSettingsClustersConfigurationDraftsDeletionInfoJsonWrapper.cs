@@ -75,10 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison that ignores case but not whitespace or key order.
             return string.Compare(_jsonString,
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

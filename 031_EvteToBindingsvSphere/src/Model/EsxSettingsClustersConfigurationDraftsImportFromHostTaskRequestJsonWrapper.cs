@@ -56,10 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of text, so JSON that differs only
-            // in letter case, or only in whitespace or key order, compares unequal or equal
-            // accordingly rather than by meaning.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -68,8 +65,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently in a dictionary or set.
             return _jsonString.GetHashCode();
         }
 

@@ -64,9 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison ignores case over the whole text, including values like Config and host
-            // identifiers, while GetHashCode is case-sensitive, so equal objects may hash apart.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -144,17 +144,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Comparison ignores case and whitespace layout is not normalized. Comparing against a
-            // plain instance uses its indented serialization, so differently formatted but
-            // identical JSON compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against a plain instance uses its indented serialization, so differently
+            // formatted but identical JSON compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         // <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses ordinal, case-sensitive string hashing, while Equals ignores case. Two wrappers
-            // differing only in case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -67,16 +67,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ignores case only. Formatting differences against a plain instance's indented output
-            // still make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences against a plain instance's indented output still make them
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         // <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals, so equal objects may fall in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

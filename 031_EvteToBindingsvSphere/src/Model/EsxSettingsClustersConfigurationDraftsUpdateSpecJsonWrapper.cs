@@ -80,10 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case over the whole JSON text, so whitespace
-            // and member order matter but letter case does not. Comparing with a plain instance
-            // uses its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a plain instance uses its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that differ
-            // only in case are equal but can hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -69,9 +69,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The whole JSON text is compared ordinally, ignoring case, so formatting and key
-            // order affect the result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The whole JSON text is compared ordinally, so formatting and key order affect
+            // the result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 

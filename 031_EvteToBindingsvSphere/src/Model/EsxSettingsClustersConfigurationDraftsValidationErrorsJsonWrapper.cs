@@ -119,10 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is textual and ignores case, so JSON that differs only in whitespace
-            // or key order is unequal. Text that differs only in letter case, including inside
-            // string values, counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -131,8 +128,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. Two wrappers that Equals accepts
-            // can therefore hash differently, which matters for dictionary and set keys.
+            // Two wrappers that Equals accepts can therefore hash differently, which matters
+            // for dictionary and set keys.
             return this._jsonString.GetHashCode();
         }
 

@@ -136,10 +136,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The text is compared ignoring case. A plain DriftReview argument is serialized with
-            // indented formatting first, so compact wrapped JSON will not equal an equivalent
-            // typed instance.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared. A plain DriftReview argument is serialized with indented
+            // formatting first, so compact wrapped JSON will not equal an equivalent typed
+            // instance.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,7 +148,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDriftReviewJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

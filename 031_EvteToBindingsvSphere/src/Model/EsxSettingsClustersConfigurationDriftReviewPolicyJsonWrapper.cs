@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case. A typed argument is serialized indented
-            // before comparing, so formatting differences make otherwise equivalent policies
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed argument is serialized indented before comparing, so formatting differences
+            // make otherwise equivalent policies unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -206,7 +205,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDriftReviewPolicyJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -88,11 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Equality is compared on text, ignoring case. Whitespace or field order differences
-            // make two objects unequal even when they mean the same. Case-only differences in
-            // values still count as equal. A plain base instance is compared through its indented
-            // serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is compared on text. Whitespace or field order differences make two
+            // objects unequal even when they mean the same. A plain base instance is compared
+            // through its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -100,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal can still give different hashes. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The match is on text and ignores case. Formatting or field-order differences make
-            // semantically equal JSON unequal. When compared with a plain instance, this uses that
-            // instance's indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or field-order differences make semantically equal JSON unequal. When
+            // compared with a plain instance, this uses that instance's indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -115,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so hash-based collections may
-            // keep apart instances that Equals treats as equal. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

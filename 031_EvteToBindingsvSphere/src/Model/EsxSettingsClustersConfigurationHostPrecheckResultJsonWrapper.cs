@@ -74,16 +74,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ignoring case.
-            // Formatting and key order therefore matter, so a typed object serialized with
-            // indentation will usually not equal a wrapper holding compact JSON of the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output. Formatting and key
+            // order therefore matter, so a typed object serialized with indentation will usually
+            // not equal a wrapper holding compact JSON of the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but may hash differently. This throws if the
-            // wrapped string is null.
+            // This throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -66,15 +66,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The two texts must match exactly apart from letter case. A typed result with the
-            // same data compares unequal if its indented serialization differs in whitespace or
-            // key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed result with the same data compares unequal if its indented serialization
+            // differs in whitespace or key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals; throws when the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -84,14 +84,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case. Equivalent JSON with different spacing, key order or
-            // timestamp formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison. Equivalent JSON with different spacing, key order or timestamp
+            // formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so strings differing only in case may hash apart even though
-            // Equals treats them as equal. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            return string.Compare(this._jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -333,11 +333,9 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null)
             return false;
 
-         // Compares the wrapped text with the other side's ToJson using ordinal, case-insensitive
-         // matching. Against a plain instance, that side's ToJson yields indented serialization,
-         // so equality holds only if the texts match character for character apart from letter
-         // case. Whitespace or member order differences make them unequal.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the wrapped text with the other side's ToJson using ordinal matching.
+         // Whitespace or member order differences make them unequal.
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -346,8 +344,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash is taken from the exact text and is case-sensitive. Two wrappers whose texts
-         // differ only in letter case are equal by Equals but usually hash differently.
          return _jsonString.GetHashCode();
       }
 

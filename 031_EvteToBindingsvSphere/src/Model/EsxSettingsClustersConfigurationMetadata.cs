@@ -312,9 +312,8 @@ namespace EvteTo.Bindings.vSphere.Model
          if (input == null)
             return false;
 
-         // Uses ordinal matching that ignores letter case against the other side's ToJson.
          // Formatting or member order differences make the texts unequal.
-         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -323,8 +322,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // The hash comes from the exact, case-sensitive text. Two texts that Equals treats as
-         // equal because they differ only in case can produce different hashes.
          return _jsonString.GetHashCode();
       }
 

@@ -537,10 +537,10 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Compares the stored text with the other object's ToJson output by ordinal
-            // comparison, ignoring case. Whitespace and key order must therefore match exactly.
-            // For an ordinary model, that output is its indented serialization.
+            // comparison. Whitespace and key order must therefore match exactly. For an
+            // ordinary model, that output is its indented serialization.
             return
-                    String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -549,8 +549,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the text alone, which matches text-based equality. This hash is
-            // case-sensitive, while Equals ignores case.
+            // The hash comes from the text alone, which matches text-based equality.
             return this._jsonString.GetHashCode();
         }
 

@@ -393,10 +393,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal comparison that ignores case, against the other side's ToJson output.
             // Whitespace, key order and indentation must match exactly.
             return
-                    String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                    String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -405,8 +404,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The text alone determines the hash. This hash is case-sensitive, while Equals
-            // ignores case.
+            // The text alone determines the hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -63,10 +63,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A text comparison that ignores case, not a structural one: whitespace, indentation
-            // or member order that differs makes equal data unequal. The base ToJson emits
-            // indented JSON, so raw compact text will not match it.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The base ToJson emits indented JSON, so raw compact text will not match it.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -75,8 +73,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still hash differently.
             return _jsonString.GetHashCode();
         }
 

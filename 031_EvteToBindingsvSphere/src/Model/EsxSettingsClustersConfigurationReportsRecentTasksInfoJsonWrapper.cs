@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case; formatting and member order must match, so indented
-            // output from the base type rarely equals compact wrapped text.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text; formatting and member order must match, so indented output from
+            // the base type rarely equals compact wrapped text.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null, and it is
-            // case-sensitive even though Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -118,8 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model{
 			    return false;
 			}
 			// The other side's ToJson is used, so a plain base model can equal a wrapper when its
-			// serialized text matches, ignoring case.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// serialized text matches.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -128,9 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <returns> hashcode of the String underneath.</returns>
 		public override int GetHashCode() {
-				// This hash is case-sensitive while Equals ignores case, so two equal wrappers
-				// whose text differs only in case can hash differently; a null wrapped string
-				// throws here.
 				return this._jsonString.GetHashCode();
 		}
 

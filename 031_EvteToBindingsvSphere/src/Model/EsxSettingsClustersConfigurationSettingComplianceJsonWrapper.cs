@@ -191,8 +191,8 @@ namespace EvteTo.Bindings.vSphere.Model{
 			    return false;
 			}
 			// The other side's ToJson is used, so a plain model equals the wrapper when its
-			// indented serialization matches this text, ignoring case.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// indented serialization matches this text.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -201,8 +201,6 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <returns> hashcode of the String underneath.</returns>
 		public override int GetHashCode() {
-				// This hash is case-sensitive while Equals ignores case, so equal wrappers may
-				// hash differently; a null wrapped string throws here.
 				return this._jsonString.GetHashCode();
 		}
 

@@ -148,17 +148,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text ignoring case, so JSON that differs only in whitespace or key order
-            // counts as unequal; against a plain model this means matching its indented
-            // serialization exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so JSON that differs only in whitespace or key order counts as
+            // unequal; against a plain model this means matching its indented serialization
+            // exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Hashes the stored text case-sensitively while Equals ignores case, so two equal
-            // wrappers can hash differently.
             return _jsonString.GetHashCode();
         }
 

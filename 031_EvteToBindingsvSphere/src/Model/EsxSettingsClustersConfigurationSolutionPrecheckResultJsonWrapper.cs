@@ -128,16 +128,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This is a textual comparison that only ignores letter case, so differences in layout
-            // or key order make it false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so texts differing only in case may
-            // break hash-based collections.
             return _jsonString.GetHashCode();
         }
 

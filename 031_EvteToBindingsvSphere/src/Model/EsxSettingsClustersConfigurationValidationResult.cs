@@ -297,10 +297,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's ToJson, ignoring case. The same data
-            // with different whitespace or member order compares unequal. A plain instance is
-            // compared through its indented serialization.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the raw text with the other side's ToJson. The same data with different
+            // whitespace or member order compares unequal. A plain instance is compared
+            // through its indented serialization.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

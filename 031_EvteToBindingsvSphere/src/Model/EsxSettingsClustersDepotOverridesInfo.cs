@@ -262,9 +262,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case against the other object's ToJson, so formatting
-            // differences make equal data compare unequal.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Text comparison against the other object's ToJson, so formatting differences
+            // make equal data compare unequal.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>

@@ -173,15 +173,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison, so JSON differing only in spacing or member order
-            // is unequal, while differing letter case is equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive although Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

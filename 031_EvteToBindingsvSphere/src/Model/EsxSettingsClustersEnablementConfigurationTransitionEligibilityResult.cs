@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Calls ToJson on the other side, so a non-wrapper is serialized indented and only
             // matches if this text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -78,14 +78,12 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Compares raw text, ignoring case, against the other object's ToJson output, so the same
-         // data with different whitespace or key order counts as unequal.
-         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares raw text, against the other object's ToJson output, so the same data with
+         // different whitespace or key order counts as unequal.
+         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
       public override int GetHashCode()
       {
-         // Uses the exact-case string hash while Equals ignores case, so two wrappers that differ
-         // only in letter case are equal but can hash differently.
          return _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -189,14 +189,10 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Case-insensitive text comparison with the other object's serialized form; a typed spec
-         // serializes indented, so it matches only when the wrapped text has the same layout.
-         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
       public override int GetHashCode()
       {
-         // Exact-case hash; wrappers equal only up to letter case may land in different hash
-         // buckets.
          return _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

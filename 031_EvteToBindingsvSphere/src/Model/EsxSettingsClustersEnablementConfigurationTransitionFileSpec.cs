@@ -198,13 +198,10 @@ namespace EvteTo.Bindings.vSphere.Model
             return false;
          }
 
-         // Case-insensitive comparison of raw text, so file content differing only in letter case
-         // counts as equal.
-         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
       public override int GetHashCode()
       {
-         // Exact-case hash, which can disagree with the case-insensitive Equals.
          return _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

@@ -78,10 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of the stored text against the
-            // other object's JSON. Whitespace, property order or formatting differences therefore
-            // make two equivalent payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the stored text against the other object's
+            // JSON. Whitespace, property order or formatting differences therefore make two
+            // equivalent payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that compare
-            // equal can still produce different hash codes. If the stored text is null, this line
-            // throws.
+            // If the stored text is null, this line throws.
             return _jsonString.GetHashCode();
         }
 

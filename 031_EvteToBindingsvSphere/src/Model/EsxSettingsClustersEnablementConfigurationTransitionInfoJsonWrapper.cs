@@ -119,8 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // When the other object is a regular model, its ToJson output is indented Newtonsoft
             // text. That text only equals the stored string if the stored string has exactly the
-            // same layout, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Equals ignores case but this hash does not, so hash-based collections may treat
-            // equal wrappers as different keys. A null JSON text throws here.
+            // A null JSON text throws here.
             return _jsonString.GetHashCode();
         }
 

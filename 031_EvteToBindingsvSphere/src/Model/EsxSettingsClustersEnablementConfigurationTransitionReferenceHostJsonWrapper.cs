@@ -91,9 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Matching depends on exact text apart from letter case. Compact JSON compared with a
-            // typed model's indented output counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compact JSON compared with a typed model's indented output counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which is inconsistent with the case-insensitive Equals
-            // above. It throws if the wrapper was built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -52,11 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson output, ignoring case. A wrapper
-            // therefore equals a typed result whose serialized text matches it apart from letter
-            // case.
+            // Compares against the other object's ToJson output.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -53,10 +53,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of this text against the other
-            // object's ToJson output.
+            // Equality is an ordinal comparison of this text against the other object's ToJson
+            // output.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -53,10 +53,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Matches when the other object's ToJson text is equal to this text, ignoring case. A
-            // typed spec is compared by its indented serialization.
+            // Matches when the other object's ToJson text is equal to this text. A typed spec is
+            // compared by its indented serialization.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -46,16 +46,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison against the other side's ToJson. It
-            // depends on formatting, so the same data indented differently is unequal. Comparing
-            // with a parsed instance uses that instance's indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It depends on formatting, so the same data indented differently is unequal.
+            // Comparing with a parsed instance uses that instance's indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // under Equals can still hash differently. A null string makes this line throw.
+            // A null string makes this line throw.
             return _jsonString.GetHashCode();
         }
 

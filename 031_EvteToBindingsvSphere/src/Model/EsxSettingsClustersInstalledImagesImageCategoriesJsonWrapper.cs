@@ -62,16 +62,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's ToJson. A parsed
-            // instance serializes indented, so it matches only if this string has exactly that
-            // layout, apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is case-insensitive, so two wrappers can be
-            // equal and still hash differently. A null wrapped string makes this line throw.
+            // A null wrapped string makes this line throw.
             return _jsonString.GetHashCode();
         }
 

@@ -47,15 +47,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match against the other object's ToJson. It depends on
-            // formatting, so whitespace differences make two otherwise identical images unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It depends on formatting, so whitespace differences make two otherwise identical
+            // images unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. It throws if the wrapped
-            // string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

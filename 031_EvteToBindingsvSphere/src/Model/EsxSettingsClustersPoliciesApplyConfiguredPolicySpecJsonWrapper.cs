@@ -185,10 +185,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive, and it ignores neither whitespace
-            // nor property order. For example, {"a":1} and { "a": 1 } are unequal, while {"A":1}
-            // and {"a":1} are equal. A null stored string equals only another null ToJson result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, {"a":1} and { "a": 1 } are unequal, while {"A":1} and {"a":1} are
+            // equal. A null stored string equals only another null ToJson result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -197,9 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two texts differing only
-            // in case are equal but usually hash differently. A null stored string makes this call
-            // throw NullReferenceException.
+            // A null stored string makes this call throw NullReferenceException.
             return this._jsonString.GetHashCode();
         }
 

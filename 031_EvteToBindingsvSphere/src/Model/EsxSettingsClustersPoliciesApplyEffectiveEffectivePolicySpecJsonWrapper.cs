@@ -203,11 +203,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson, ignoring case. Against a
-            // typed object, this compares with that object's indented serialization, so both sides
-            // must format identically to match. Case-insensitivity also lets values differing only
-            // in case compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. Against a typed object, this
+            // compares with that object's indented serialization, so both sides must format
+            // identically to match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -216,8 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so two wrappers can be equal
-            // yet hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -95,9 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case. A typed operand contributes its indented
-            // serialization, so formatting differences make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed operand contributes its indented serialization, so formatting differences
+            // make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, and it throws if the wrapper was built
-            // with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison that ignores case. A plain model only matches when its indented
-            // serialization has exactly the same layout as the stored string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model only matches when its indented serialization has exactly the same
+            // layout as the stored string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,7 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with case kept, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison ignoring case, against the other object's JSON. For a plain model
-            // that JSON is indented, so whitespace must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison, against the other object's JSON. For a plain model that JSON is
+            // indented, so whitespace must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash of the stored text.
             return this._jsonString.GetHashCode();
         }
 

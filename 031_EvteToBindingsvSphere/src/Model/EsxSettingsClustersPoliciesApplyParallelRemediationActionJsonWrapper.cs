@@ -94,15 +94,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON ignoring case, so two bodies
-            // that differ only in whitespace or key order count as different.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, so two bodies that differ
+            // only in whitespace or key order count as different.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal
-            // because they differ only in case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -91,14 +91,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text ignoring case against the other object's JSON, so a typed spec equals
-            // this wrapper only if its indented serialization matches letter for letter.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's JSON, so a typed spec equals this wrapper
+            // only if its indented serialization matches letter for letter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash, so objects equal only by case may still hash apart.
             return _jsonString.GetHashCode();
         }
 

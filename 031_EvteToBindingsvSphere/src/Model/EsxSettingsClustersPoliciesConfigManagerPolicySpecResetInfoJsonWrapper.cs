@@ -92,14 +92,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text ignoring case with the other object's JSON, so different whitespace or
-            // key order gives unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other object's JSON, so different whitespace or key order
+            // gives unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash, so objects equal only by case may still hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -251,16 +251,15 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other side's JSON text, ignoring case. For a plain
-            // instance that text is indented output from ToJson, so it matches only when the
-            // wrapped string has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other side's JSON text. For a plain instance that
+            // text is indented output from ToJson, so it matches only when the wrapped string
+            // has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two wrappers that compare equal
-            // can produce different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -249,15 +249,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson output; whitespace
-            // and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal wrappers may hash
-            // differently. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -107,17 +107,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	            return false;
 	        }
 
-	        // Compares the two JSON texts character by character, ignoring case. This is not a
-	        // structural comparison, so the same object formatted differently, or with keys in
-	        // another order, counts as unequal.
-	        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	        // Compares the two JSON texts character by character. This is not a structural
+	        // comparison, so the same object formatted differently, or with keys in another
+	        // order, counts as unequal.
+	        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 
 	    public override int GetHashCode()
 	    {
-	        // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-	        // Equals is not, so two equal wrappers that differ only in case can get different
-	        // hashes.
+	        // Throws if the wrapper was built with a null string.
 	        return _jsonString.GetHashCode();
 	    }
         

@@ -153,16 +153,15 @@ namespace EvteTo.Bindings.vSphere.Model
 	            return false;
 	        }
 
-	        // Equality is a case-insensitive ordinal comparison of the raw text against
-	        // input.ToJson(). Compared with a normal result object, it matches only when that
-	        // object's indented serialisation produces the same text.
-	        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+	        // Equality is a ordinal comparison of the raw text against input.ToJson().
+	        // Compared with a normal result object, it matches only when that object's
+	        // indented serialisation produces the same text.
+	        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 
 	    public override int GetHashCode()
 	    {
-	        // Throws on a null string. Because this hash is case-sensitive and Equals is not,
-	        // wrappers that differ only in letter case are equal yet may hash differently.
+	        // Throws on a null string.
 	        return _jsonString.GetHashCode();
 	    }
         

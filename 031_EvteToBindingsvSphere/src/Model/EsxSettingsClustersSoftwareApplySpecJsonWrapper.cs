@@ -55,14 +55,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equal when the other object's JSON text matches this one ignoring case; any
-            // difference in whitespace or key order makes them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON text matches this one; any difference in
+            // whitespace or key order makes them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash, so two wrappers that are equal under the
-            // case-blind compare can still hash apart; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

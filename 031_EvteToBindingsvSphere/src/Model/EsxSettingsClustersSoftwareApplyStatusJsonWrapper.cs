@@ -64,14 +64,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Matches any status whose ToJson text equals this one ignoring case, including a
-            // plain model whose serialized text happens to match exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches any status whose ToJson text equals this one, including a plain model
+            // whose serialized text happens to match exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal objects can fall into
-            // different hash buckets; a null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

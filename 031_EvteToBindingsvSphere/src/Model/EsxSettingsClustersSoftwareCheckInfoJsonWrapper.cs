@@ -60,14 +60,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equal when the other object's ToJson text matches ignoring case; formatting or key
-            // order differences make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's ToJson text matches; formatting or key order
+            // differences make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently; throws if the JSON string is null.
             return _jsonString.GetHashCode();
         }
 

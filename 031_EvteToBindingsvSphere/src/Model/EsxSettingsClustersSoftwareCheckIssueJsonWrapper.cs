@@ -71,10 +71,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case and is ordinal on the raw text. Whitespace or property
-            // order differences make two equivalent documents unequal, and indented base output
-            // rarely matches compact text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences make two equivalent documents unequal,
+            // and indented base output rarely matches compact text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +81,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This uses the case-sensitive string hash while Equals ignores case, so texts that
-            // differ only in case are equal but usually hash differently.
             return this._jsonString.GetHashCode();
         }
 

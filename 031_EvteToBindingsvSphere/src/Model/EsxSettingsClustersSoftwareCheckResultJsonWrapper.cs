@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // A plain model's ToJson is indented output, so it matches this text only if the
-            // wrapped string has exactly the same formatting, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // wrapped string has exactly the same formatting.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,10 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case, over the whole JSON text, so the same
-            // content with different whitespace or key order is unequal, while values differing
-            // only in letter case count as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,9 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // This hashes the exact text with case kept, so two wrappers that Equals calls equal
-            // because they differ only in case can still get different hash codes; a null wrapped
-            // string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -140,9 +140,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison with the other object's ToJson text; differences
-            // in whitespace or key order make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison with the other object's ToJson text; differences in whitespace or
+            // key order make them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -151,8 +151,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash keeps case while Equals ignores it, so values that differ only in case can
-            // be equal yet hash differently; a null string throws.
             return _jsonString.GetHashCode();
         }
 

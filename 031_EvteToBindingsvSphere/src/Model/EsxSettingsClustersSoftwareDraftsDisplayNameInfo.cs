@@ -237,9 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the whole text ignoring case, so a display name that differs only in case
-            // counts as equal, while differences in formatting or key order do not.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

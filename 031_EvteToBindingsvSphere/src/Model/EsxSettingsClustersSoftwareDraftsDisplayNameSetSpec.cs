@@ -235,9 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the full text ignoring case, so names that differ only in case compare
-            // equal, while differences in whitespace or key order do not.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

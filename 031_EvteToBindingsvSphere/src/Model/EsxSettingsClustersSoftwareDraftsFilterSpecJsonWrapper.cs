@@ -62,10 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON using ordinal,
-            // case-insensitive matching. Whitespace and member order therefore count as
-            // differences.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON using ordinal
+            // matching. Whitespace and member order therefore count as differences.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

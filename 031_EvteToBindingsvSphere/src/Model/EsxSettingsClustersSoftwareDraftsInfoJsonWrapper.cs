@@ -126,10 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON, ignoring case, so two
-            // wrappers match only when their raw strings match apart from letter case; whitespace
-            // and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +135,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // but differ in case can give different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text match against the other object's ToJson, so formatting,
-            // whitespace or key order differences make them unequal even when the values agree.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +134,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals, so equal wrappers differing
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text, ignoring case, with the other object's JSON; a plain object's
-            // indented output matches only when the formatting is the same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, with the other object's JSON; a plain object's indented
+            // output matches only when the formatting is the same.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash; this does not match the case-insensitive Equals for text that
-            // differs only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -94,10 +94,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // The comparison is on raw text, ignoring case only. JSON that holds the same data but
-            // has different whitespace or member order compares unequal. A plain model's ToJson is
-            // indented, so it matches only text with that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on raw text only. JSON that holds the same data but has different
+            // whitespace or member order compares unequal. A plain model's ToJson is indented, so
+            // it matches only text with that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -93,10 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // The comparison is on raw text, ignoring case only. Differences in whitespace or
-            // member order make equal data compare unequal. A plain model's ToJson produces
-            // indented text, so it matches only text laid out the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on raw text only. Differences in whitespace or member order
+            // make equal data compare unequal. A plain model's ToJson produces indented text,
+            // so it matches only text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

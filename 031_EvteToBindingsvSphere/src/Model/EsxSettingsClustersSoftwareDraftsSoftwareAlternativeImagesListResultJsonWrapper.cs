@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Only letter case is ignored in this comparison. Different whitespace or entry order
-            // makes equal data compare unequal, and a plain model's ToJson is indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Different whitespace or entry order makes equal data compare unequal, and a plain
+            // model's ToJson is indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

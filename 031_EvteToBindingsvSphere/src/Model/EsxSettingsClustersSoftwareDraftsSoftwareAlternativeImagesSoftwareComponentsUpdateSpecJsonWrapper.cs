@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A plain object on the other side is serialized with indented formatting, so it
             // matches only a wrapper string that uses the same layout.
             var jsonString = input.ToJson();
-            // The comparison ignores case across the whole text, so strings that differ only in
-            // the case of values also compare equal.
-            return StringComparer.OrdinalIgnoreCase.Compare(_jsonString, jsonString) == 0;
+            return StringComparer.Ordinal.Compare(_jsonString, jsonString) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can have
-            // different hashes. It also throws if the wrapped string is null.
+            // It also throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A non-wrapper argument is serialized indented, so it matches only if the wrapped
             // text has the same layout.
             var jsonString = input.ToJson();
-            // The comparison ignores case across the whole text, including values.
-            return StringComparer.OrdinalIgnoreCase.Compare(_jsonString, jsonString) == 0;
+            return StringComparer.Ordinal.Compare(_jsonString, jsonString) == 0;
         }
 
         /// <summary>
@@ -106,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and it throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

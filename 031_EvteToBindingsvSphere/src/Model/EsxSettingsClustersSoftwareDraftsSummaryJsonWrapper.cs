@@ -61,16 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Equality compares this wrapper's text with the other object's ToJson output,
-            // ignoring case, so whitespace or property order differences make two equivalent
-            // documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // so whitespace or property order differences make two equivalent documents
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<inheritdoc />
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

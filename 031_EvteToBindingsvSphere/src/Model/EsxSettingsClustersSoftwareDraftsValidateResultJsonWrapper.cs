@@ -61,16 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares text ignoring case, so equivalent JSON with different whitespace
-            // or property order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares text, so equivalent JSON with different whitespace or property
+            // order is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         ///<inheritdoc />
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -145,17 +145,15 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, against the other side's ToJson. For a plain model
-            // that is its indented serialization, so equivalent content formatted differently
-            // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, against the other side's ToJson. For a plain model that is its
+            // indented serialization, so equivalent content formatted differently compares
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the same text that Equals compares ignoring case. Strings
-            // that differ only in case can be equal yet hash differently. Throws if the wrapper
-            // was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         

@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so JSON differing only in whitespace or key order
-            // counts as unequal, while values differing only in letter case count as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two wrappers that compare equal
-            // can still land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

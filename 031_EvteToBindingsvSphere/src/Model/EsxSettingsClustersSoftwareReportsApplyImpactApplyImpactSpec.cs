@@ -251,10 +251,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality ignores letter case and compares text, so JSON that differs only in
-            // whitespace or key order is unequal. Against a plain spec the other side is its
-            // indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain spec the other side is its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -263,8 +261,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null; the hash is
-            // case-sensitive while Equals is not, so two equal wrappers can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -322,9 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison: formatting or key order differences make two
-            // wrappers with the same data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -333,8 +331,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here. The hash is case-sensitive while Equals ignores case, so
-            // objects that are equal may hash differently.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

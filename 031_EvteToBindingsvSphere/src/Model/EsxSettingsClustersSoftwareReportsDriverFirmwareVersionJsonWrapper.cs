@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is textual and ignores case: two wrappers whose JSON differs only in letter
-            // case are equal, while the same data with different whitespace or key order is not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so two wrappers that Equals reports as equal through
-            // case differences can still hash differently.
             return _jsonString.GetHashCode();
         }
 

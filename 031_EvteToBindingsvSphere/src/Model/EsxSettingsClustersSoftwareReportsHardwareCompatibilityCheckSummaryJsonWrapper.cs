@@ -161,10 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparing against a plain CheckSummary calls its ToJson, which uses indented
-            // Newtonsoft output, so both texts must match that exact layout, apart from letter
-            // case, to be equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -173,8 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal objects can land in
-            // different hash buckets. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

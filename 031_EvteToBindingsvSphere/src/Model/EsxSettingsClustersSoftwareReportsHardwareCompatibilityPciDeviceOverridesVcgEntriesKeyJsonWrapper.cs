@@ -59,15 +59,13 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
                 return false;
             }
             // Compares with the other object's ToJson, so a wrapper can equal a plain Key whose
-            // serialized text matches. The comparison ignores case, which also makes string values
-            // that differ only in case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialized text matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two equal wrappers that differ in
-            // case can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

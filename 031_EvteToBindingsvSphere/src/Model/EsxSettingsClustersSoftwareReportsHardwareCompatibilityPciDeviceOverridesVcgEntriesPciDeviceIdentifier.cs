@@ -223,14 +223,11 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             {
                 return false;
             }
-            // A match ignores case and accepts any identifier whose ToJson gives the same text,
-            // including the indented output of the plain type.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and a null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -183,14 +183,11 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
             {
                 return false;
             }
-            // The match ignores case and is against the other spec's serialized text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -205,11 +205,11 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec input) {
-      // Compares this wrapper's text with the other object's ToJson output ignoring case; against
-      // a plain model that output is indented serializer text, so it matches only if the wrapped
-      // string has exactly that layout.
+      // Compares this wrapper's text with the other object's ToJson output; against a plain model
+      // that output is indented serializer text, so it matches only if the wrapped string has
+      // exactly that layout.
       return input != null && 
-         String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+         String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
     
     /// <summary>

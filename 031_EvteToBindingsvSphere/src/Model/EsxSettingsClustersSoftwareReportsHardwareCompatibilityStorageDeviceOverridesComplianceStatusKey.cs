@@ -360,12 +360,8 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <param name="input">Object of same type to be compared</param>
     /// <returns>Boolean</returns>
     public bool Equals(EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey input) {
-      // Case-insensitive ordinal comparison of raw text against the other object's ToJson output,
-      // so a wrapper equals a plain key only when its string matches the indented serializer
-      // output exactly apart from letter case; whitespace or property order differences make them
-      // unequal.
       return input != null && 
-         String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+         String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
     }
     
     /// <summary>
@@ -373,8 +369,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hash is case-sensitive while Equals ignores case, so two wrappers that differ only in
-      // letter case are equal but may hash differently; a null string throws here.
       return _jsonString.GetHashCode();
     }
     

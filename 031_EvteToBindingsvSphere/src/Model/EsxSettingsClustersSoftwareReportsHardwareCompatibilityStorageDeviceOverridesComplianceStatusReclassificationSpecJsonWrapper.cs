@@ -97,11 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive text comparison. JSON that means the same thing
-            // but differs in spacing or member order is unequal. For example, a wrapper around
-            // compact JSON never equals a plain instance, because the plain instance gives
-            // indented text. Values that differ only in letter case are equal.
-            return  String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text comparison. JSON that means the same thing but differs in
+            // spacing or member order is unequal. For example, a wrapper around compact JSON never
+            // equals a plain instance, because the plain instance gives indented text.
+            return  String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Wrappers around "A" and "a"
-            // are equal but can hash differently.
+            // Wrappers around "A" and "a" are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal, case-insensitive match on the whole text. Different spacing or
-            // member order makes instances unequal. A plain instance gives indented text, so it
-            // rarely matches compact JSON.
-            return  String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal match on the whole text. Different spacing or member order
+            // makes instances unequal. A plain instance gives indented text, so it rarely
+            // matches compact JSON.
+            return  String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -144,9 +144,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against input.ToJson(), so a wrapper matches a plain model only when that
-            // model serializes to the same characters, ignoring letter case. Whitespace and
-            // property order still count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // model serializes to the same characters. Whitespace and property order still
+            // count.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         #endregion
 

@@ -96,9 +96,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the text without regard to letter case. Whitespace, property order and
-            // extra fields all have to match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, property order and extra fields all have to match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         #endregion
 

@@ -78,10 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case over the whole text, so a change in
-            // whitespace or member order makes two values unequal. When input is a plain model,
-            // its indented serialization is compared.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When input is a plain model, its indented serialization is compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. The hash is case-sensitive while Equals ignores
-            // case, so values that differ only in case compare equal yet may hash differently.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode(); 
         }
 

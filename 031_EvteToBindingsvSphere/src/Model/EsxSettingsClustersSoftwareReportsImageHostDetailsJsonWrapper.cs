@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case over the whole text, so host identifiers
-            // that differ only in letter case compare equal. Any difference in whitespace or
-            // member order makes two values unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in whitespace or member order makes two values unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. The hash is case-sensitive while Equals ignores
-            // case, so equal wrappers can hash differently and hash-based collections may treat
-            // them as distinct.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode(); 
         }
 

@@ -340,10 +340,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson ordinally and ignoring case.
-            // Differences in whitespace or member order make the two unequal, while values that
-            // differ only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson ordinally and.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -354,8 +352,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws when the wrapper was built with a null string. The hash is case sensitive
-                // even though Equals is not.
+                // Throws when the wrapper was built with a null string.
                 return _jsonString.GetHashCode();
             }
         }

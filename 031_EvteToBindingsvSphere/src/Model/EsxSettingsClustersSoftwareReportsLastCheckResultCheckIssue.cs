@@ -289,9 +289,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text ordinally and ignoring case. Differences in whitespace or member
-            // order make two issues unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinally and. Differences in whitespace or member order make
+            // two issues unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -302,8 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws when the wrapper was built with a null string. The hash is case sensitive
-                // while Equals is not.
+                // Throws when the wrapper was built with a null string.
                 return _jsonString.GetHashCode();
             }
         }

@@ -165,15 +165,11 @@ namespace  EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is unequal, while values that differ only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that are equal
-            // here can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -133,16 +133,13 @@ namespace  EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive comparison of raw text, so formatting or key order differences make
-            // objects unequal. When the other side is a plain CheckStatus, its ToJson output is
-            // indented JSON, which is unlikely to match the wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other side is a plain CheckStatus, its ToJson output is indented JSON,
+            // which is unlikely to match the wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive hash, so objects that are equal by Equals may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

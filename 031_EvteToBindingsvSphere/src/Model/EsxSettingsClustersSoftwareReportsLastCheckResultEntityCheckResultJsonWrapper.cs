@@ -151,11 +151,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// The comparison is ordinal and ignores case, so JSON that differs only in letter case
-			// counts as equal, while a change in whitespace or key order does not. For a typed
-			// instance, ToJson produces indented output, so it only matches text laid out the same
-			// way.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// For a typed instance, ToJson produces indented output, so it only matches text laid
+			// out the same way.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -164,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case sensitive while Equals ignores case, so two equal wrappers whose
-			// text differs in case can hash differently. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()

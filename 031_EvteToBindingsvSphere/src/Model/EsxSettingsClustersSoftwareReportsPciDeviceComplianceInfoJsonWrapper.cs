@@ -271,10 +271,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other side's ToJson output, ignoring case. A
-            // parsed instance matches only if its indented serialization equals this text exactly,
-            // apart from letter case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other side's ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -283,8 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive here, while Equals ignores case, so text differing only in letter
-            // case gives equal objects with possibly different hashes. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

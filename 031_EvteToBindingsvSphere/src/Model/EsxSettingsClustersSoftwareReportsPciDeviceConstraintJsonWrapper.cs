@@ -94,10 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison: whitespace or member order differences
-            // make two equivalent JSON values unequal, while differing only in letter case makes
-            // them equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -107,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers that compare equal
-            // can have different hash codes; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

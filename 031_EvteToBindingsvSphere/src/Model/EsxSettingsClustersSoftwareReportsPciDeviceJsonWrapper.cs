@@ -180,10 +180,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// The comparison is ordinal and ignores case, so JSON that differs only in letter case
-			// counts as equal, while a change in whitespace or key order does not. A typed device
-			// serializes with indentation, so it only matches text laid out the same way.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A typed device serializes with indentation, so it only matches text laid out the
+			// same way.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -192,8 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case sensitive while Equals ignores case, so two equal wrappers can
-			// hash differently. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()

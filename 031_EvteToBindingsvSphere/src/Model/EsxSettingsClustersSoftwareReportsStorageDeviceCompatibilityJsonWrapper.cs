@@ -202,9 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares raw text ignoring case, so two entries that differ only in letter case or in
-        /// whitespace layout are judged unequal when spacing differs but equal when only case
-        /// differs.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility input)
         {
@@ -213,12 +211,11 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The other side is asked for ToJson, so a plain base instance is compared by its
             // indented serialization, which matches only if the wrapped text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the text case-sensitively while Equals ignores case, so two wrappers can be equal
-        /// yet hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -601,12 +601,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo to be compared</param>
         /// <returns>Boolean</returns>
         public new bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo input) {
-            // The match is done on JSON text, ignoring case. Equality therefore depends on the
-            // exact layout of both strings: key order and spacing matter, letter case does not. A
-            // plain base instance is compared through its indented ToJson output.
+            // The match is done on JSON text. A plain base instance is compared through its
+            // indented ToJson output.
             return (input == null)
                 ? false
-                : System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                : System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -614,8 +613,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. Texts differing only in case
-            // compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

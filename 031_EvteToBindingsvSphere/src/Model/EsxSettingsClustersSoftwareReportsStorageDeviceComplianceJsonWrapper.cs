@@ -115,21 +115,19 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares text ignoring case; a plain report on the other side is compared through its
-        /// indented serialization, so layout differences make them unequal.
+        /// Compares text; a plain report on the other side is compared through its indented
+        /// serialization, so layout differences make them unequal.
         /// </summary>
         public bool Equals(EsxSettingsClustersSoftwareReportsStorageDeviceCompliance input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -158,9 +158,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Compares the raw text with the other object's ToJson. Against a plain model, that
-            // means its serialized text. The comparison ignores case, so "Foo" equals "foo" even
-            // inside JSON string values. It does not ignore whitespace or key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // means its serialized text. It does not ignore whitespace or key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -169,8 +168,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in letter case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

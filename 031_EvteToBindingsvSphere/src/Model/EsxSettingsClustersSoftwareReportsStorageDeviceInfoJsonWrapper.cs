@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case across the whole JSON text, values included. A plain model on the other
-            // side is compared through its indented serialized output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the other side is compared through its indented serialized output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,8 +153,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so objects that are equal apart from letter case may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // A case-insensitive ordinal comparison of the full text against the other side's
-            // ToJson output. Solution ids that differ only in case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A ordinal comparison of the full text against the other side's ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,7 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -458,10 +458,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, but whitespace and member order still
-            // count. Indented output from a plain object only matches a wrapper whose text has the
-            // same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indented output from a plain object only matches a wrapper whose text has the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -470,8 +469,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is the string's own case-sensitive hash. Two wrappers that differ only in
-            // letter case compare equal here but may hash differently.
             return _jsonString.GetHashCode();
         }
 

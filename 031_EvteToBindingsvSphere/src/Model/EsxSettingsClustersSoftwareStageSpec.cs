@@ -273,9 +273,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and case-insensitive over the full text. Differences in
-            // whitespace or member order make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or member order make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -284,8 +283,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive string hash, so it can differ for two texts that the
-            // case-insensitive equality above treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -383,11 +383,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison of JSON, so whitespace or member-order
-            // differences make equal content compare unequal; a plain model operand is compared
-            // through its indented ToJson output.
+            // Ordinal text comparison of JSON, so whitespace or member-order differences make
+            // equal content compare unequal; a plain model operand is compared through its
+            // indented ToJson output.
             return
-                (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -396,8 +396,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so two equal wrappers
-            // differing only in letter case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -283,10 +283,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case against the other side's ToJson, so formatting
-            // differences break equality with an equivalent model.
+            // Compares text against the other side's ToJson, so formatting differences
+            // break equality with an equivalent model.
             return
-                (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -295,8 +295,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, which does not match the case-insensitive
-            // Equals, and throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsClusterSolutionSpec input) {
             if (input == null)
                 return false;
-            // Comparison is on raw text ignoring case, so the same data with different whitespace
-            // or member order is not equal, while values differing only in letter case are.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that differ
-            // only in case are equal but may hash apart.
             return _jsonString.GetHashCode();
         }
 

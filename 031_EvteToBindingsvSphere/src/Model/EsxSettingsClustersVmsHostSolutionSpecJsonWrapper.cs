@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsHostSolutionSpec input) {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case over raw text, so whitespace or member order
-            // differences make two equal payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison over raw text, so whitespace or member order differences
+            // make two equal payloads unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -75,8 +75,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case sensitive while Equals ignores case, so wrappers equal under
-            // Equals may hash differently.
             return _jsonString.GetHashCode();
         }
 

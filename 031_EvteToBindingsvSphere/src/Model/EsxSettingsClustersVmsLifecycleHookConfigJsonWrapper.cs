@@ -77,10 +77,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's JSON ignoring case, so a typed
-            // instance equals a wrapper only if its indented serialization matches character for
-            // character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON, so a typed instance equals a
+            // wrapper only if its indented serialization matches character for character apart
+            // from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two wrappers equal by Equals
-            // can still hash differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -134,9 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's JSON, which for a typed
-            // instance is its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -144,8 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text; it disagrees with the case-insensitive Equals,
-            // and a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

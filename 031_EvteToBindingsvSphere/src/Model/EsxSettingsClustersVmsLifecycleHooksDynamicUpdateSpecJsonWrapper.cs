@@ -87,12 +87,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson ignoring case, so values
-            // that differ only in letter case count as equal. Comparing against a plain spec uses
-            // its indented serialized form, so formatting must match too.
+            // Comparing against a plain spec uses its indented serialized form, so formatting
+            // must match too.
             return
                 String.Compare(this._jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two objects that are equal here
-            // can hash differently. Throws if the wrapped text is null.
+            // Throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -61,11 +61,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive match against the other object's ToJson; for a plain list result
-            // that is indented output, so compact text with the same content is not equal.
             return
                 String.Compare(this._jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -74,7 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws if the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

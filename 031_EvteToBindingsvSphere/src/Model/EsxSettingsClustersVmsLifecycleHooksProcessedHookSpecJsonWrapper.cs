@@ -78,11 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case and compares the whole text, so whitespace or member order differences
-            // make objects unequal.
             return
                 String.Compare(this._jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently; throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

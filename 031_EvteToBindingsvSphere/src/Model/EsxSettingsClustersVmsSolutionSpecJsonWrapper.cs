@@ -199,11 +199,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Equality is a textual comparison against the other side's ToJson, with ordinal
-            // case-insensitive matching and no JSON parsing. {"a":"X"} equals {"a":"x"}, but
-            // {"a":1} does not equal { "a": 1 }, because whitespace counts. A plain spec produces
-            // indented Newtonsoft output, so it matches only a wrapper holding that exact text up
-            // to letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // matching and no JSON parsing. {"a":"X"} equals {"a":"x"}, but {"a":1} does not
+            // equal { "a": 1 }, because whitespace counts.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // Hashes the raw text, so the string must be non-null.

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Plain text comparison with ordinal ignore-case. Whitespace or key order differences
             // make two semantically equal results unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // Requires a non-null JSON string, otherwise this throws NullReferenceException.

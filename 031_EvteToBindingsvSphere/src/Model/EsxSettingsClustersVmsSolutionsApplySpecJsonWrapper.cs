@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Text comparison with ordinal ignore-case. Differing whitespace or key order makes
             // equivalent specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
             // The JSON string must be non-null, otherwise this throws NullReferenceException.

@@ -69,11 +69,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsApplyStatus input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and is sensitive to whitespace, so equal JSON with
-            // different indentation or member order does not match. Equality can also be
-            // one-sided: a plain model asked to compare with a wrapper reads the wrapper's
-            // properties, which throw.
-            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality can also be one-sided: a plain model asked to compare with a wrapper
+            // reads the wrapper's properties, which throw.
+            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,9 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null text. The hash is
-            // case sensitive, unlike Equals, so two wrappers that compare equal because they
-            // differ only in case can still hash differently.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -66,10 +66,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec input) {
             if (input == null)
                 return false;
-            // Text equality ignoring case. Formatting or member order differences make otherwise
-            // equivalent specs unequal, and a plain spec asked to compare against a wrapper throws
-            // when it reads the wrapper's lists.
-            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text equality. Formatting or member order differences make otherwise equivalent
+            // specs unequal, and a plain spec asked to compare against a wrapper throws when it
+            // reads the wrapper's lists.
+            return string.Compare(_jsonString, input.ToJson(), comparisonType: System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the text is null. This hash is case sensitive, while Equals ignores
-            // case.
+            // Throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

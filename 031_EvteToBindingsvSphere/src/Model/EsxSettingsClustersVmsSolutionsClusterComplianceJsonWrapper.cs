@@ -109,10 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text ignoring case, so JSON that differs only in whitespace, key
-            // order or indentation counts as unequal, while values differing only in letter case
-            // count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // by Equals can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match: semantically equal JSON with different formatting is
-            // unequal, and values that differ only in case are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The ordinal hash clashes with the case-insensitive Equals, so equal instances may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

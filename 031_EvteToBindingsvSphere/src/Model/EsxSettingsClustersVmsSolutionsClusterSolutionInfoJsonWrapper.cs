@@ -89,10 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionInfo input) {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so JSON with identical content but different
-            // whitespace or key order is unequal; when the other side is an ordinary model its
-            // indented ToJson output is compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with identical content but different whitespace or
+            // key order is unequal; when the other side is an ordinary model its indented
+            // ToJson output is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the case-sensitive string while Equals ignores case, so two strings differing
-            // only in case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison; differences in whitespace or key order make JSON
-            // with the same content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,8 +70,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so strings that compare equal can
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

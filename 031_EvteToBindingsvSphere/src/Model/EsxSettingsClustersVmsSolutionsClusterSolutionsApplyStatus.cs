@@ -266,10 +266,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal text comparison, so JSON that differs only in
-            // whitespace or key order compares unequal. A typed instance on the right is
-            // serialized with indentation first.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal text comparison, so JSON that differs only in whitespace or
+            // key order compares unequal. A typed instance on the right is serialized with
+            // indentation first.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Returns the hash code for this object.
@@ -277,8 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can hash differently. A null string makes this throw.
+            // A null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

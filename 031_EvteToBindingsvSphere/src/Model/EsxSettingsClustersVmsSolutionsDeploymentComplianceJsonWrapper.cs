@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so two reports with the same content but different
-            // whitespace or key order are unequal, while values differing only in letter case
-            // count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two wrappers that are equal
-            // may still hash differently; a null text throws here.
             return this._jsonString.GetHashCode();
         }
 

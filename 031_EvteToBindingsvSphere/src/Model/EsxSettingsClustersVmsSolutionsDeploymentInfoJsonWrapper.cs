@@ -152,10 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is case-insensitive text comparison, so it fails for semantically equal
-            // JSON with different spacing or key order; against a plain instance it compares with
-            // that instance's indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -164,8 +161,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, so wrappers differing only in letter case compare
-            // equal but hash differently; throws if the text is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,9 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive raw text comparison, so two specs listing the same identifiers but
-            // formatted differently are unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers can
-            // land in different hash buckets; a null text throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text, ignoring case, against the other side's ToJson. A typed instance
-            // produces indented JSON, so whitespace and member order must also match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the other side's ToJson. A typed instance produces
+            // indented JSON, so whitespace and member order must also match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string, which is case sensitive, while Equals ignores case. Strings
-            // differing only in case are equal but may hash apart. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

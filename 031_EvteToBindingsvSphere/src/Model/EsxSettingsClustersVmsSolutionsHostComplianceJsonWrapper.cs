@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison with the other object's ToJson. A typed instance
-            // emits indented JSON, so layout and member order have to match as well.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance emits indented JSON, so layout and member order have to match as
+            // well.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw string, while Equals ignores case. A null string
-            // throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -106,10 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares the raw text with the other side's ToJson, ignoring case. The other side
-			// may be a wrapper or an ordinary instance. Whitespace and key order count, so
-			// equivalent JSON in a different layout compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the raw text with the other side's ToJson. The other side may be a
+			// wrapper or an ordinary instance. Whitespace and key order count, so equivalent
+			// JSON in a different layout compares unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if the wrapper was built with null. The hash is case
-			// sensitive while Equals is not, so two strings that differ only in case are equal but
-			// hash differently.
+			// Throws NullReferenceException if the wrapper was built with null.
 			return _jsonString.GetHashCode();
 		}
 

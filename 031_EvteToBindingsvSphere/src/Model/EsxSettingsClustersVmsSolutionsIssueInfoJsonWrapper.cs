@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Equal when the raw texts match ignoring case. The same JSON with different spacing
-			// or key order is not equal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Equal when the raw texts match. The same JSON with different spacing or key order
+			// is not equal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case sensitive, unlike Equals. It throws if the stored string is null.
+			// It throws if the stored string is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// A case-insensitive text comparison against the other object's ToJson, so layout
-			// differences make two objects unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -89,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the raw text. It fails with a null string.
+			// It fails with a null string.
 			return _jsonString.GetHashCode();
 		}
 

@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is ordinal and ignores case over the whole text, so the other side's
-            // ToJson must yield the same layout and whitespace for a match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> Hash Code </returns>
         public override int GetHashCode()
         {
-           // Hash is case-sensitive while Equals is not, so two texts differing only in case can
-           // be equal yet hash apart. A null text throws here.
+           // A null text throws here.
            return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal match on the full text; a parsed spec matches only if its
-            // indented ToJson output equals this text apart from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match on the full text; a parsed spec matches only if its indented ToJson
+            // output equals this text apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> Hash Code </returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash, so equal-by-case-only texts may land in different buckets.
            // Throws when constructed with null.
            return _jsonString.GetHashCode();
         }

@@ -111,9 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal case-insensitive match of full text; differences in whitespace or member
-            // order make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match of full text; differences in whitespace or member order make
+            // objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,7 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> Hash Code </returns>
         public override int GetHashCode()
         {
-           // Case-sensitive hash against case-insensitive Equals; a null text throws here.
            return _jsonString.GetHashCode();
         }
 

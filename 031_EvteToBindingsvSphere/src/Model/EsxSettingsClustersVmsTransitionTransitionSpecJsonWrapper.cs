@@ -85,11 +85,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This compares the raw text with the other object's ToJson output, ignoring case.
-            // Whitespace and member order must match exactly, so a wrapper and a model with the
-            // same values are usually unequal: the model serializes with indentation.
-            // Case-insensitivity also makes values that differ only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the raw text with the other object's ToJson output. Whitespace and
+            // member order must match exactly, so a wrapper and a model with the same values are
+            // usually unequal: the model serializes with indentation.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with null text. The hash is case-sensitive
-            // while Equals ignores case, so two wrappers can be equal yet hash differently.
+            // This throws if the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -75,10 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This is an exact, case-insensitive text comparison against the other object's ToJson
-            // output. Differences in formatting or member order make it false, and an indented
-            // model rarely matches a compact wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in formatting or member order make it false, and an indented model
+            // rarely matches a compact wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,9 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws for null text. The hash is case-sensitive while Equals is
-            // case-insensitive, so it is inconsistent with Equals for text that differs only in
-            // case.
+            // This throws for null text.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive, exact text match against the other object's ToJson
-            // output. It is sensitive to whitespace and member order, and prefixes or suffixes
-            // that differ only in case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws for null text. It uses a case-sensitive hash even though Equals ignores
-            // case, so equal wrappers may hash differently.
+            // This throws for null text.
             return _jsonString.GetHashCode();
         }
 

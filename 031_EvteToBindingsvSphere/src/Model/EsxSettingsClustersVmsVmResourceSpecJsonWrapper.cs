@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the text of the JSON with ordinal, case-insensitive matching. It does not
-            // compare parsed values, so whitespace and member order count.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text of the JSON with ordinal matching. It does not compare parsed
+            // values, so whitespace and member order count.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -113,9 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The other side's ToJson is used, so a plain model is compared by its indented
-            // serialization. A text difference of any kind other than letter case makes them
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

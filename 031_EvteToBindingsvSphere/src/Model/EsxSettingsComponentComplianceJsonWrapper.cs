@@ -168,11 +168,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The texts are compared character by character, ignoring case. Whitespace and field
-            // order still count, so the same JSON with different indentation is not equal. The
-            // comparison calls ToJson on the input, so a plain model is serialized with
-            // indentation before it is compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The texts are compared character by character. Whitespace and field order still
+            // count, so the same JSON with different indentation is not equal. The comparison
+            // calls ToJson on the input, so a plain model is serialized with indentation before
+            // it is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code for the field that JsonWrapper object is mapping to.
@@ -180,8 +180,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, but Equals ignores case. Two wrappers whose texts
-            // differ only in letter case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case but still counts whitespace and field order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code for the field that JsonWrapper object is mapping to.
@@ -119,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so case-only differences can break
-            // the rule that equal objects have equal hashes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -92,9 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case and counts whitespace. Against a plain model, it matches
-            // only if the stored text equals that model's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, it matches only if the stored text equals that model's
+            // indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get hash code for the field that JsonWrapper object is mapping to.
@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Equals ignores case but this hash does not, so case-only variants can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -137,11 +137,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive text match against the other side's ToJson.
-            // An ordinary instance serializes with indentation, so it matches only if the stored
-            // text has exactly the same layout. Different key order or whitespace makes two
-            // objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal text match against the other side's ToJson. An ordinary
+            // instance serializes with indentation, so it matches only if the stored text has
+            // exactly the same layout. Different key order or whitespace makes two objects
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -150,9 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-           // This is a case-sensitive hash, while Equals ignores case. Two wrappers that differ
-           // only in case compare equal but may hash differently. A null stored string throws
-           // here.
+           // A null stored string throws here.
            return _jsonString.GetHashCode();
         }
 

@@ -282,10 +282,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Comparison is by text only: ordinal and case-insensitive against the other side's
-            // ToJson. Whitespace, member order and indentation must all match. A typed instance is
+            // Whitespace, member order and indentation must all match. A typed instance is
             // compared through its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -294,8 +293,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-           // The hash is case-sensitive, unlike Equals, so wrappers equal up to case may land in
-           // different hash buckets.
            return _jsonString.GetHashCode();
         }
 

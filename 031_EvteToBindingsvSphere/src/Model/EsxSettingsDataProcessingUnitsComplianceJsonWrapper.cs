@@ -180,10 +180,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The other object is compared through its ToJson text, ignoring case. A plain
-            // instance matches only when its indented serialization equals this text apart from
-            // letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object is compared through its ToJson text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -192,8 +190,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so equal wrappers whose text differs
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -243,10 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw texts ordinal and ignoring case, so equivalent JSON with different
-            // whitespace or member order compares unequal, while values that differ only in letter
-            // case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -255,8 +252,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case; two wrappers whose texts differ only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

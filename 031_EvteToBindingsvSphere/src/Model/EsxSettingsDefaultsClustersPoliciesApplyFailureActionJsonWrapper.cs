@@ -95,9 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDefaultsClustersPoliciesApplyFailureAction input)
         {
             if (input == null) return false;
-            // Only the text is compared, case-insensitively and by ordinal, so JSON that means the
-            // same but differs in formatting is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the text is compared and by ordinal, so JSON that means the same but differs in
+            // formatting is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // give different hash codes.
             return _jsonString.GetHashCode();
         }
 

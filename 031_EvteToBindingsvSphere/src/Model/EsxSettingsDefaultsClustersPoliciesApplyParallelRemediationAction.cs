@@ -264,16 +264,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson output, ignoring case. A plain
-            // instance serializes indented, so it matches only if the wrapped text has the same
+            // The comparison is against the other object's ToJson output. A plain instance
+            // serializes indented, so it matches only if the wrapped text has the same
             // formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, but Equals ignores case. Two wrappers that
-            // differ only in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -314,17 +314,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson output, ignoring case. A plain
-            // instance serializes indented, so equal content in different formatting compares
-            // unequal. Case-insensitivity also applies to string values such as the power action.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other object's ToJson output. A plain instance
+            // serializes indented, so equal content in different formatting compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, but Equals ignores case. Wrappers that differ
-            // only in letter case can be equal yet hash differently, which breaks hash-based
-            // collections.
             return _jsonString.GetHashCode();
         }
 

@@ -369,10 +369,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Both sides are compared as text without regard to case. A plain model on the other
-            // side is serialized with indentation, so it matches only when the formatting matches
-            // exactly. A null _jsonString equals only a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the other side is serialized with indentation, so it matches only
+            // when the formatting matches exactly. A null _jsonString equals only a null ToJson
+            // result.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -381,9 +381,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two texts that differ only in
-            // case are equal but can hash differently. A null _jsonString throws
-            // NullReferenceException here.
+            // A null _jsonString throws NullReferenceException here.
             return _jsonString.GetHashCode();
         }
 

@@ -325,9 +325,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is a comparison that ignores case, made against the other side's ToJson. A
-            // plain model serializes with indentation, so whitespace must match as well.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model serializes with indentation, so whitespace must match as well.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -336,8 +335,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so equal objects can get different
-            // hashes. A null _jsonString throws NullReferenceException.
+            // A null _jsonString throws NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -93,15 +93,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; against a typed summary this relies on that
-            // summary's indented ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so texts differing only in case can
-            // be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

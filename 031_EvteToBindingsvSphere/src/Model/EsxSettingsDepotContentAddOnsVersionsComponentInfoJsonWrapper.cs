@@ -91,13 +91,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case when comparing with the other object's JSON.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the text is null, and is case-sensitive unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -80,10 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this raw text with the other side's ToJson output, ordinally and ignoring
-            // case. Against a plain model this matches only if the text is identical to that
-            // model's indented serialization, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other side's ToJson output, ordinally and.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -192,10 +192,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text comparison against input.ToJson(). For another
-            // wrapper this compares the two raw strings; for a plain model it compares against
-            // that model's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against input.ToJson(). For another wrapper this
+            // compares the two raw strings; for a plain model it compares against that model's
+            // indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

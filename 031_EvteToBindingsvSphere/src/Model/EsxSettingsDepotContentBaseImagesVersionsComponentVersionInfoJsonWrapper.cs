@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares the raw text to the other object's ToJson, ignoring case. A typed instance
-            // serializes indented, so it matches only if the stored text has that same layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text to the other object's ToJson. A typed instance serializes
+            // indented, so it matches only if the stored text has that same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,7 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the stored text with the ordinary case-sensitive string hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -195,9 +195,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal comparison of the raw text against the other object's
-            // ToJson. Whitespace and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the raw text against the other object's ToJson.
+            // Whitespace and member order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -205,7 +205,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses a case-sensitive string hash.
             return this._jsonString.GetHashCode();
         }
 

@@ -189,10 +189,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and whitespace differs in meaning: indented output from
-            // ToJson matches a compact string only when the text is otherwise identical. A null
-            // _jsonString equals a null ToJson result.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null _jsonString equals a null ToJson result.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -201,9 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, but Equals ignores case, so two wrappers that are equal only
-            // when case is ignored can get different hash codes. A null _jsonString throws
-            // NullReferenceException here.
+            // A null _jsonString throws NullReferenceException here.
             return this._jsonString.GetHashCode();
         }
 

@@ -42,15 +42,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal compare of the text, so the same data with other whitespace
-            // or key order is not equal. A plain object compared here is serialized indented
-            // first.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal compare of the text, so the same data with other whitespace or key order is
+            // not equal. A plain object compared here is serialized indented first.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so two wrappers that differ only in letter case are equal by
-            // Equals yet may hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -45,14 +45,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal compare of the text; whitespace or key order differences
-            // make it unequal. A plain object compared here is serialized indented first, so its
-            // text must match that layout exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal compare of the text; whitespace or key order differences make it unequal.
+            // A plain object compared here is serialized indented first, so its text must match
+            // that layout exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so wrappers equal up to letter case may hash differently.
             // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }

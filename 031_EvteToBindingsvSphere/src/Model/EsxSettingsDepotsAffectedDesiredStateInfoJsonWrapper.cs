@@ -236,11 +236,9 @@ namespace EvteTo.Bindings.vSphere.Model {
          if (input == null)
              return false;
 
-         // Compares the raw text with the other object's ToJson without regard to case.
          // Whitespace, key order and formatting must match exactly. A regular instance serializes
          // indented, so it equals a wrapper only if the wrapper text has identical layout.
-         // Case-insensitive equality can disagree with the case-sensitive hash in GetHashCode.
-         return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       ///<summary>
@@ -248,8 +246,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<returns>Hash code</returns>
       public override int GetHashCode() {
-         // Uses the default string hash, which is case-sensitive. Two wrappers that differ only in
-         // letter case compare equal yet can hash differently.
          return this._jsonString.GetHashCode();
       }
 

@@ -86,14 +86,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Compares JSON text ordinally, ignoring case, against the other object's ToJson
-            // output. Whitespace or key order differences make two equal objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text ordinally, against the other object's ToJson output.
+            // Whitespace or key order differences make two equal objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the text with case kept, while Equals ignores case, so two equal wrappers may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -73,14 +73,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Case-insensitive ordinal text comparison against the other object's ToJson. A
-            // formatting difference alone makes the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson. A formatting
+            // difference alone makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash alongside case-insensitive Equals; it throws if the wrapped text
-            // is null.
             return _jsonString.GetHashCode();
         }
 

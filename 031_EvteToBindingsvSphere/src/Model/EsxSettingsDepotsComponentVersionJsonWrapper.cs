@@ -69,14 +69,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Case-insensitive ordinal match against the other object's JSON text; a typed
-            // instance matches only if its indented output is identical apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other object's JSON text; a typed instance matches
+            // only if its indented output is identical apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash keeps case while Equals does not, so the two do not agree for text that
-            // differs only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text, not parsed content, ignoring case. Two JSON strings that differ only
-            // in whitespace or key order are unequal. If the other object is a plain summary, its
-            // indented serialization must match this text exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not parsed content. Two JSON strings that differ only in whitespace
+            // or key order are unequal. If the other object is a plain summary, its indented
+            // serialization must match this text exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-            // equal can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -60,9 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive match of the wrapped text against the other object's
-            // ToJson output, not a comparison of parsed values.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -71,8 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash, which is inconsistent with the
-            // case-insensitive Equals above. A null wrapped string throws.
+            // A null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -183,10 +183,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares the text ignoring case, so JSON that differs only in letter case, in keys
-            // or in values, counts as equal. Whitespace and key order still matter, so a compact
-            // string never equals a plain model's indented output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so a compact string never equals a plain
+            // model's indented output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -195,8 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Throws NullReferenceException if the wrapper was built with null. The string
-                // hash is case-sensitive, while Equals ignores case.
+                // Throws NullReferenceException if the wrapper was built with null.
                 return _jsonString.GetHashCode();
             }
         }

@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares ignoring case, so credential strings that differ only in letter case make
-            // the objects equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Throws when built with null. The hash is case-sensitive although Equals ignores
-                // case.
+                // Throws when built with null.
                 return _jsonString.GetHashCode();
             }
         }

@@ -103,15 +103,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson output, ignoring case; a
-            // parsed model's output is indented, so the same content with different whitespace is
-            // not equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output; a parsed model's
+            // output is indented, so the same content with different whitespace is not equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashing depends on case while Equals ignores it, so values that differ only in case
-            // are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -56,13 +56,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison ignoring case; an indented ToJson from a parsed model rarely
-            // matches compact text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison; an indented ToJson from a parsed model rarely matches
+            // compact text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // A case-sensitive hash paired with case-insensitive equality.
             return _jsonString.GetHashCode();
         }
 

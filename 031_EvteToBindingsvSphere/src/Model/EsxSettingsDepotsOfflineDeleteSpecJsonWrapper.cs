@@ -97,10 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares the wrapped text against the other side's ToJson ignoring case, so
-            // two specs that differ only in whitespace or key order are unequal, while ones that
-            // differ only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

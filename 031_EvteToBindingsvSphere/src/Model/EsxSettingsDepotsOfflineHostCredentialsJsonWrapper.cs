@@ -169,9 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text match, which also treats passwords differing
-            // only in letter case as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

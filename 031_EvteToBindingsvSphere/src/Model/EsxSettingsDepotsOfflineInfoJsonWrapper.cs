@@ -123,10 +123,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, over the whole text including
-            // whitespace. A plain instance's ToJson output is indented, so it matches only wrapped
-            // text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance's ToJson output is indented, so it matches only wrapped text
+            // formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -168,10 +168,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text, ignoring case but not whitespace or member order, so equal
-            // data in different layouts is unequal. The input's ToJson reserializes a plain
-            // instance, while a wrapper input returns its own text.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the raw text but not whitespace or member order, so equal data in
+            // different layouts is unequal. The input's ToJson reserializes a plain instance,
+            // while a wrapper input returns its own text.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -180,8 +180,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case kept, while Equals ignores case. So two wrappers whose
-            // text differs only by letter case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A case-insensitive ordinal comparison of the raw text. Whitespace, key order and the
-            // indented layout of a plain input's ToJson all affect the result.
-            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A ordinal comparison of the raw text. Whitespace, key order and the indented layout
+            // of a plain input's ToJson all affect the result.
+            return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

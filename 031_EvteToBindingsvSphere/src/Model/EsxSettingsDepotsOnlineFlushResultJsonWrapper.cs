@@ -60,15 +60,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The other side is serialized with its own ToJson, so a parsed object equals a
-            // wrapper only if its indented output matches this text apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals: two wrappers equal by Equals
-            // can still hash differently, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

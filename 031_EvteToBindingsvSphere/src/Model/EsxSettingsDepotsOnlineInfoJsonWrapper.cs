@@ -97,13 +97,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Compares the text with the other side's ToJson; against a parsed OnlineInfo this
             // matches only when its indented serialization equals this text apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash beside an ignore-case Equals, so equal wrappers may
-            // hash differently; a null string throws.
             return _jsonString.GetHashCode();
         }
 

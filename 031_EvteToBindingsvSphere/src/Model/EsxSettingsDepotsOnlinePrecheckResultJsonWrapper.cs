@@ -67,12 +67,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Matches a parsed PrecheckResult only when its indented serialization equals this
             // text apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals; a null string throws.
             return _jsonString.GetHashCode();
         }
 

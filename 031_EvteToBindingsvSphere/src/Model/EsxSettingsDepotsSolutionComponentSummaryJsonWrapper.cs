@@ -92,16 +92,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDepotsSolutionComponentSummary input)
         {
             if (input == null) return false;
-            // The comparison ignores case. It is made against input.ToJson(), so a plain component
-            // summary matches only when its serialized form equals this text character for
-            // character, apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is made against input.ToJson(), so a plain component summary matches only when
+            // its serialized form equals this text character for character, apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case sensitive, which does not match the case-insensitive Equals. It
-            // also throws when the wrapped string is null.
+            // It also throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -91,16 +91,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDepotsSolutionSummary input)
         {
             if (input == null) return false;
-            // This compares the text while ignoring case. A plain model on the other side is
-            // compared by its indented ToJson output, so any difference in whitespace or member
-            // order makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the text while. A plain model on the other side is compared by its
+            // indented ToJson output, so any difference in whitespace or member order makes the
+            // two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // The hash is case sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

@@ -73,16 +73,15 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsDepotsSolutionVersion input)
         {
             if (input == null) return false;
-            // This is a case-insensitive ordinal comparison of the stored text against the other
-            // object's ToJson. For a plain model that is its indented serialization, so equality
-            // depends on the formatting matching exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a ordinal comparison of the stored text against the other object's ToJson.
+            // For a plain model that is its indented serialization, so equality depends on the
+            // formatting matching exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, so two wrappers that Equals treats as equal can hash
-            // differently when only letter case differs. It throws when the stored string is null.
+            // It throws when the stored string is null.
             return _jsonString.GetHashCode();
         }
 

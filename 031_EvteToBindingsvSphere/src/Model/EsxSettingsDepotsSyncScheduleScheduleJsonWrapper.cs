@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is textual and case-insensitive. Semantically equal JSON with
-            // different whitespace or member order compares unequal. Comparing against a plain
-            // model uses its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Semantically equal JSON with different whitespace or member order compares
+            // unequal. Comparing against a plain model uses its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so texts that differ only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is an ordinal comparison of JSON text that ignores case. Whitespace or
-            // member-order differences make instances unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or member-order differences make instances unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive, unlike Equals, and throws if the wrapper was built with
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -75,10 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other side's ToJson text, ignoring case, so a typed instance
-            // equals this wrapper only when its serialized form matches the stored string
-            // character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson text, so a typed instance equals this
+            // wrapper only when its serialized form matches the stored string character for
+            // character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -68,9 +68,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equal when the other instance serializes to the same text ignoring case; a typed
-            // instance's indented output only matches if the stored text has identical layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other instance serializes to the same text; a typed instance's
+            // indented output only matches if the stored text has identical layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal wrappers may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Compares the stored string to the other side's serialized form with case ignored;
             // whitespace and member order still have to match exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -77,8 +77,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike the case-insensitive Equals, so equal wrappers differing
-            // in case can hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -137,15 +137,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the text ignoring case, so "{\"enabled\":true}" and "{\"ENABLED\":TRUE}"
-            // are equal, while the same data with other spacing or key order is not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, so "{\"enabled\":true}" and "{\"ENABLED\":TRUE}" are equal,
+            // while the same data with other spacing or key order is not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently and dictionary or set lookups may miss them. A null JSON
-            // string makes this throw.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -103,12 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Against a plain model this compares with that model's indented serialization, so
             // matching content in compact form still compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so the two can disagree for
-            // text that differs only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -119,14 +119,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compared as text ignoring case, so a location that differs only in case counts as
-            // equal even though paths may be case-sensitive.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so wrappers that are equal
-            // apart from case usually hash differently. A null JSON string makes this throw.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

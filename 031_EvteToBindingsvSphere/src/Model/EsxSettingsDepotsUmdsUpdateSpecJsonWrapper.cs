@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsUmdsUpdateSpec input) {
             if (input == null) return false;
-            // Compares the raw text with the other object's JSON without regard to case. A typed
-            // instance produces indented output, so it matches only if the raw string has the same
-            // layout and key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance produces indented output, so it matches only if the raw string has
+            // the same layout and key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive but Equals ignores case. For example, "{\"A\":1}" and
-            // "{\"a\":1}" compare equal yet may hash differently.
+            // For example, "{\"A\":1}" and "{\"a\":1}" compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(EsxSettingsDepotsVibInfo input) {
             if (input == null) return false;
-            // Compares the raw text with the other object's JSON without regard to case, so
-            // formatting and key order must match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -467,10 +467,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so values differing only in letter case count as
-            // equal, while the same data with different whitespace or field order does not; a
-            // plain record input is compared via its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -478,8 +475,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the text case-sensitively, so two wrappers equal under the case-insensitive
-            // comparison can hash differently; throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         

@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is textual and ignores case, so JSON with the same data but different
-            // spacing or key order is unequal, and values that differ only by case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers that
-            // differ by case can hash differently; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

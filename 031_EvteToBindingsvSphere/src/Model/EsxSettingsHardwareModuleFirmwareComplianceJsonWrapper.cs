@@ -186,10 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text ignoring case, so JSON with identical data but different
-            // spacing or key order is unequal, while values that differ only in case count as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -197,8 +194,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive although Equals ignores case, so equal wrappers
-            // may hash differently; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -81,12 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so two payloads differing only in letter
-            // case, values included, count as equal. Whitespace and key order still matter, and
-            // the base class writes indented JSON, so compact response text rarely equals a plain
-            // instance.
+            // Whitespace and key order still matter, and the base class writes indented JSON, so
+            // compact response text rarely equals a plain instance.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-                // Hashing is case-sensitive while Equals is not, so two wrappers that compare
-                // equal can hash differently. A null JSON string throws here.
+                // A null JSON string throws here.
                 return this._jsonString.GetHashCode();
         }
 

@@ -81,11 +81,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // This is an ordinal, case-insensitive text comparison, so formatting or key order
-            // differences make payloads unequal. A plain instance serializes indented, so it
-            // seldom matches compact response text.
+            // This is an ordinal text comparison, so formatting or key order differences make
+            // payloads unequal. A plain instance serializes indented, so it seldom matches
+            // compact response text.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-                // This hash is case-sensitive even though Equals ignores case, so hashed
-                // collections can treat equal wrappers as different. A null string throws.
+                // A null string throws.
                 return this._jsonString.GetHashCode();
         }
 

@@ -126,11 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so manager identifiers that differ only
-            // in letter case make payloads equal. Whitespace and property order still break
-            // equality.
+            // Whitespace and property order still break equality.
             return
-                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -138,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-                // The hash is case-sensitive while Equals is not, so equal wrappers can hash
-                // apart. A null JSON string throws here.
+                // A null JSON string throws here.
                 return this._jsonString.GetHashCode();
         }
 

@@ -62,10 +62,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this string with the other side's JSON, ignoring case. A plain filter spec
-            // is compared through its own serialized output, so layout differences such as
-            // indentation make it unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this string with the other side's JSON. A plain filter spec is compared
+            // through its own serialized output, so layout differences such as indentation make
+            // it unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -102,8 +102,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The other object's JSON is obtained through ToJson. For a regular instance that is
-            // its indented serialization, compared ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // its indented serialization, compared.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

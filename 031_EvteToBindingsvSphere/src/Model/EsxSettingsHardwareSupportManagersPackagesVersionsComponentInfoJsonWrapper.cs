@@ -99,10 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares against the other side's ToJson, ignoring case. For a plain instance that
-            // is its indented serialization, so the same data in different layouts compares
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson. For a plain instance that is its
+            // indented serialization, so the same data in different layouts compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

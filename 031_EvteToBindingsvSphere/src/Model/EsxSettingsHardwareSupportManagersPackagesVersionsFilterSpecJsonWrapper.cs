@@ -54,9 +54,9 @@ namespace EvteTo.Bindings.vSphere.Model
       if (input == null)
         return false;
 
-      // Compares text only, ignoring case, so JSON differing in whitespace or member order is
-      // unequal even if it means the same.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares text only, so JSON differing in whitespace or member order is unequal even
+      // if it means the same.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -64,8 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hash is case-sensitive while Equals ignores case, so two equal wrappers differing only in
-      // case can hash differently. A null string throws here.
+      // A null string throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -71,10 +71,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson output ignoring case. Two
-            // wrappers match only if their texts match character for character apart from case,
-            // including whitespace.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. Two wrappers
+            // match only if their texts match character for character apart from case, including
+            // whitespace.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

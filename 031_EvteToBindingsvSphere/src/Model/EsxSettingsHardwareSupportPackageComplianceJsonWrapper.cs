@@ -130,16 +130,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is case-insensitive text comparison against the other object's ToJson
-            // output. A wrapper and a parsed model can match only if the wrapped text equals the
-            // model's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper and a parsed model can match only if the wrapped text equals the model's
+            // indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so two wrappers that are equal ignoring case can give
-            // different hash codes.
             return _jsonString.GetHashCode();
         }
         

@@ -67,14 +67,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive comparison of the wrapped text with the other object's JSON text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the wrapped text, so objects equal under the case-insensitive
-            // Equals may differ here.
             return _jsonString.GetHashCode();
         }
         

@@ -80,10 +80,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportPackageSpec input)
         {
             if (input == null) return false;
-            // Compares raw text while ignoring case, so both a differing key order and differing
-            // whitespace count as not equal. A typed argument is first serialized with
-            // indentation, so it seldom matches compact wrapped text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text while, so both a differing key order and differing whitespace
+            // count as not equal. A typed argument is first serialized with indentation, so it
+            // seldom matches compact wrapped text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers may
-            // hash differently. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

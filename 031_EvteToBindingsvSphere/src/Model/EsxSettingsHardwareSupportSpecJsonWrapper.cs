@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportSpec input)
         {
             if (input == null) return false;
-            // The text is compared ignoring case. Key order, whitespace and indentation all count,
-            // and a typed argument is serialized with indentation first, so matching content in a
-            // different layout is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared. Key order, whitespace and indentation all count, and a typed
+            // argument is serialized with indentation first, so matching content in a different
+            // layout is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so equal
-            // wrappers can hash differently. A null wrapped string makes this throw.
+            // A null wrapped string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

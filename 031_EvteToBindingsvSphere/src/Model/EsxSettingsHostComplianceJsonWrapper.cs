@@ -323,11 +323,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, and it covers the whole text, so a
-            // difference in whitespace or key order makes two texts unequal. A plain model on the
-            // right side is first serialised with its own indented ToJson, so it matches only if
-            // that output has the same characters as the wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the right side is first serialised with its own indented ToJson,
+            // so it matches only if that output has the same characters as the wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

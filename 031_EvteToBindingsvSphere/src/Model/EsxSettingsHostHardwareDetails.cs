@@ -289,18 +289,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive and whitespace-sensitive, so the same data
-            // formatted differently, or with members in another order, is unequal. Comparing
-            // against a plain object calls its ToJson, whose indented layout must match the text
-            // exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing against a plain object calls its ToJson, whose indented layout must
+            // match the text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive while Equals ignores case, so objects Equals treats as equal can hash
-            // differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

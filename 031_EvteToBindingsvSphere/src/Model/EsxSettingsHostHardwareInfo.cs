@@ -265,15 +265,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ignores case but not whitespace or member order, so equivalent JSON formatted
-            // another way compares as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the stored text is null. The hash is case-sensitive, so it can differ
-            // for strings that Equals treats as equal.
+            // Throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -99,9 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			// Compares text, not structure. A plain model serializes with indented formatting, so
-			// it matches only wrapped text with the same layout and property order. Letter case is
-			// ignored.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// it matches only wrapped text with the same layout and property order.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		/// <summary>
 		/// Hash comes from the wrapped text as stored, case included.

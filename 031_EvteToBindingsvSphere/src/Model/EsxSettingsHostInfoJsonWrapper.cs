@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Text comparison that ignores case. Against a plain model, a match needs the same
-			// indented layout that the model's ToJson produces.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Against a plain model, a match needs the same indented layout that the model's
+			// ToJson produces.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{

@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Ignores letter case but not whitespace or property order, so the text must match the
-			// model's indented output.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{

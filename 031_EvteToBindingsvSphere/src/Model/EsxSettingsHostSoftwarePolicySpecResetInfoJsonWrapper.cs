@@ -64,15 +64,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality compares JSON text ordinal and case-insensitively, so a model whose
-            // serializer output differs only in whitespace or indentation counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text ordinal and, so a model whose serializer output
+            // differs only in whitespace or indentation counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null JSON string passed to the constructor makes this throw, and the hash is
-            // case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

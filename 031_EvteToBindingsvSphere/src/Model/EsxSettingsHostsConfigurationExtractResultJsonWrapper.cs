@@ -53,15 +53,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is case-insensitive over the exact JSON text, so formatting differences
-            // make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; this hash is case-sensitive,
-            // unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -54,14 +54,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the exact JSON text ignoring case, so whitespace or member order
-            // differences make two depots unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the exact JSON text, so whitespace or member order differences
+            // make two depots unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null wrapped string, and is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

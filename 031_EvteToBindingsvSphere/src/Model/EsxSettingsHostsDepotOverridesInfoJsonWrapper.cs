@@ -54,14 +54,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is on text, ignoring case only, so the same data with different
-            // whitespace or key order is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on text only, so the same data with different whitespace or
+            // key order is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <returns>the hashcode of the JSON string presentation of the object</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <returns>true if model appears to be valid, false otherwise</returns>

@@ -54,14 +54,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal case-insensitive text match; whitespace and key order must also match for
-            // equality.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match; whitespace and key order must also match for equality.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <returns>the hashcode of the JSON string presentation of the object</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         /// <returns>true if model appears to be valid, false otherwise</returns>

@@ -53,13 +53,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text equality ignoring case only; differently formatted but equivalent JSON compares
-            // unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text equality only; differently formatted but equivalent JSON compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <returns>the hashcode of the JSON string presentation of the object</returns>
         public override int GetHashCode() {
-            // Hash is case-sensitive, unlike Equals, so equal wrappers may hash differently.
             return _jsonString.GetHashCode();
         }
         /// <returns>true if model appears to be valid, false otherwise</returns>

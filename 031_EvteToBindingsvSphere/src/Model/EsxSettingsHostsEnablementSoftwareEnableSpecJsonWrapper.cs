@@ -89,10 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text, ignoring case, so the same data with different spacing or
-            // key order compares unequal, while values differing only in letter case compare
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently; a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text is compared ignoring case and is sensitive to spacing and key order; a plain
-            // instance is compared through its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared and is sensitive to spacing and key order; a plain instance is
+            // compared through its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, and it throws when the
-            // wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

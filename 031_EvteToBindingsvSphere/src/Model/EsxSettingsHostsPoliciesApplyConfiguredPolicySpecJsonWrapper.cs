@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Comparing with a plain instance uses its indented serialized form, so a compact
             // wrapped string will not match even when the data is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so it breaks the hash
-            // contract for values that differ only in case; a null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -332,10 +332,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 if (input == null)
                     return false;
-                // Compares text, not values, and ignores case, so differences in whitespace or key
-                // order make the objects unequal while differences only in letter case do not. A
-                // plain model is compared by its indented Newtonsoft output.
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // A plain model is compared by its indented Newtonsoft output.
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -344,8 +342,7 @@ namespace EvteTo.Bindings.vSphere.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // This hash is case sensitive while Equals ignores case, so two equal wrappers can
-                // hash differently. A null string throws here.
+                // A null string throws here.
                 return this._jsonString.GetHashCode();
             }
 

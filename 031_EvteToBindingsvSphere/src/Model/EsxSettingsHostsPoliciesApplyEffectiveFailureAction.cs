@@ -294,9 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 if (input == null)
                     return false;
-                // A text comparison that ignores case: equal values written with different spacing
-                // or key order are unequal.
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
@@ -305,8 +303,6 @@ namespace EvteTo.Bindings.vSphere.Model
             /// <returns>Hash code</returns>
             public override int GetHashCode()
             {
-                // Case sensitive, unlike Equals, so wrappers that are equal may still hash
-                // differently; a null string throws.
                 return this._jsonString.GetHashCode();
             }
 

@@ -141,11 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so two JSON documents with the same content but
-            // different spacing or key order are unequal, while values differing only in letter
-            // case are equal. Against a plain base instance the other side is its indented
-            // serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            // Against a plain base instance the other side is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 
@@ -155,9 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, whereas Equals ignores case; two instances that are
-            // equal by Equals can still hash differently. A null text throws here, and in Equals
-            // when the other side wraps the same kind of null.
+            // A null text throws here, and in Equals when the other side wraps the same kind of
+            // null.
             return _jsonString.GetHashCode();
         }
 

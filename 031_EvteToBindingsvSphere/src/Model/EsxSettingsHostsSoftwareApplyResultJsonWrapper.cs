@@ -141,10 +141,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Raw text comparison ignoring case: differences in spacing or key order make
-            // instances unequal, while differences only in letter case do not. Against a plain
-            // base instance the other side is its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            // Against a plain base instance the other side is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 
@@ -154,8 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case but not spacing or key order; against a plain spec the other side is
-            // its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 
@@ -121,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash, so it can differ for instances that Equals treats as equal. A
-            // null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

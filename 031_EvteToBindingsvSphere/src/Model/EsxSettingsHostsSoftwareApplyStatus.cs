@@ -327,10 +327,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text against the other object's ToJson without regard to case. A
-            // plain instance is serialized indented, so it matches only when the text is identical
-            // apart from case; the same data with different spacing compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented, so it matches only when the text is
+            // identical apart from case; the same data with different spacing compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -340,8 +339,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes with case, while Equals ignores case, so two wrappers that are equal can
-                // still produce different hash codes.
                 return _jsonString.GetHashCode();
             }
         }

@@ -73,15 +73,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison ignores case and whitespace is significant, so the same content
-            // serialized with different formatting counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two equal wrappers differing only
-            // in case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

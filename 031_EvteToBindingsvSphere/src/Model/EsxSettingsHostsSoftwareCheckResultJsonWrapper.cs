@@ -132,8 +132,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // A plain result matches only if the wrapped text has the same layout as the indented
-            // serializer output, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serializer output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -58,15 +58,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive but whitespace-sensitive, so formatting must match exactly for two
-            // specs to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals; throws if the wrapped string
-            // is null.
             return this._jsonString.GetHashCode();
         }
 

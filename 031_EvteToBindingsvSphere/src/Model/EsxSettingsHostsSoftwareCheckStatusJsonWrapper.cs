@@ -74,15 +74,13 @@ namespace EvteTo.Bindings.vSphere.Model
         return false;
       }
 
-      // Compares JSON text ignoring case; whitespace or member order differences make otherwise
-      // equal documents unequal. Comparing with a plain model uses its indented serialization.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares JSON text; whitespace or member order differences make otherwise equal
+      // documents unequal. Comparing with a plain model uses its indented serialization.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Hash is case sensitive while Equals ignores case, so two wrappers that are Equal can have
-      // different hash codes.
       return _jsonString.GetHashCode();
     }
 

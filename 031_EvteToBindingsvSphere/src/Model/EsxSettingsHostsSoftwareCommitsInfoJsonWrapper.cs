@@ -74,15 +74,14 @@ namespace EvteTo.Bindings.vSphere.Model
         return false;
       }
 
-      // Compares JSON text ignoring case; whitespace or member order differences make otherwise
-      // equal documents unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares JSON text; whitespace or member order differences make otherwise equal
+      // documents unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode()
     {
-      // Throws when constructed with null. Hash is case sensitive while Equals ignores case, so
-      // Equal wrappers can hash differently.
+      // Throws when constructed with null.
       return _jsonString.GetHashCode();
     }
 

@@ -101,10 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case, so texts differing only in letter case, inside string
-            // values too, count as equal. Whitespace and key order still matter, so "{\"a\":1}"
-            // and "{ \"a\": 1 }" differ.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so "{\"a\":1}" and "{ \"a\": 1 }" differ.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // give different hashes; a null string makes this line throw.
             return _jsonString.GetHashCode();
         }
 

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The match ignores case but is otherwise exact, so formatting differences make it
-            // unequal. A typed object's ToJson is indented, so it rarely matches compact text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed object's ToJson is indented, so it rarely matches compact text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so values that differ only in
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is an ordinal comparison that ignores case, done against the other object's
-            // ToJson text, so whitespace differences make two bodies unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash does not ignore case, unlike Equals, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text, not parsed values: the same data with different whitespace or key
-            // order is unequal, while text differing only in letter case counts as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,9 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Computed hash code </returns>
         public override int GetHashCode() {
-            // Uses the case-sensitive string hash, so two wrappers that Equals treats as equal
-            // because they differ only in case can still hash differently. A null string throws
-            // here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -110,10 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text case-insensitively against input.ToJson(). For a plain spec, that is
-            // indented Newtonsoft output, so it only matches wrapped text that has exactly the
-            // same layout and key order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against input.ToJson(). For a plain spec, that is indented
+            // Newtonsoft output, so it only matches wrapped text that has exactly the same
+            // layout and key order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Computed hash code </returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive even though Equals ignores case, so equal wrappers can
-            // land in different hash buckets. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case. Matching a plain Info instance requires the same
-            // indented layout and key order that its ToJson produces.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. Matching a plain Info instance requires the same indented
+            // layout and key order that its ToJson produces.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Computed hash code </returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, so two wrappers that differ only in case compare
-            // equal yet may hash differently.
             return this._jsonString.GetHashCode();
         }
 

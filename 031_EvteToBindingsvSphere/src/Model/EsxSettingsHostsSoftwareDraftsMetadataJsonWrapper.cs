@@ -126,10 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This compares JSON text case-insensitively, not values. "{\"a\":1}" matches
-            // "{\"A\":1}", but a plain instance serializes indented, so differences in whitespace
-            // make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares JSON text, not values. "{\"a\":1}" matches "{\"A\":1}", but a plain
+            // instance serializes indented, so differences in whitespace make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

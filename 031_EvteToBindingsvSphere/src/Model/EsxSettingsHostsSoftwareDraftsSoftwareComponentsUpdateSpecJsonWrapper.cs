@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // A case-insensitive text comparison against the other object's ToJson. Indented
-            // serialization of a plain instance only matches text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indented serialization of a plain instance only matches text with the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -56,9 +56,9 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // The text is compared ordinally, ignoring case, against the other object's ToJson, so
-      // reordered properties or different whitespace compare unequal.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // The text is compared ordinally, against the other object's ToJson, so reordered
+      // properties or different whitespace compare unequal.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <returns>Hash Code</returns>
     public override int GetHashCode()

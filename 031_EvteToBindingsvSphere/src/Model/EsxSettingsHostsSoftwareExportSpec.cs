@@ -289,11 +289,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the wrapped text with the other object's ToJson output, ordinal and
-            // case-insensitive. Against a plain instance, that output is indented Newtonsoft
-            // output, so the wrapped text must match that exact layout and property order to
-            // compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance, that output is indented Newtonsoft output, so the
+            // wrapped text must match that exact layout and property order to compare equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -302,8 +300,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case. Two wrappers whose
-            // text differs only in case compare equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

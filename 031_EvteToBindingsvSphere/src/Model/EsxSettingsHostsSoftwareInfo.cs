@@ -228,9 +228,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The wrapped text must equal the other object's ToJson output, ignoring case. Against
-            // a plain instance, that output is indented Newtonsoft text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text must equal the other object's ToJson output. Against a plain
+            // instance, that output is indented Newtonsoft text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -239,8 +239,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The raw text is hashed case-sensitively, while Equals ignores case. Text differing
-            // only in case can compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null){
         return false;
       }
-      // Compares this text with the other side's ToJson ignoring case, so a plain instance is
-      // serialized before the comparison and whitespace or key order differences make the two
-      // unequal.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares this text with the other side's ToJson, so a plain instance is serialized
+      // before the comparison and whitespace or key order differences make the two unequal.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -122,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Uses a case-sensitive string hash while Equals ignores case, so two texts that differ only
-      // in case compare equal but can hash differently; a null string throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -127,10 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null){
         return false;
       }
-      // Compares this text with the other side's ToJson ignoring case; an ordinary instance is
-      // serialized with indented formatting, so it seldom matches compact text that carries the
-      // same data.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares this text with the other side's ToJson; an ordinary instance is serialized
+      // with indented formatting, so it seldom matches compact text that carries the same data.
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -139,8 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Uses a case-sensitive string hash while Equals ignores case, so texts that differ only in
-      // case can be equal with different hashes; a null string throws here.
       return _jsonString.GetHashCode();
     }
 

@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null){
         return false;
       }
-      // Compares this text with the other side's ToJson ignoring case, so two wrappers match only
-      // when their texts match apart from letter case.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -124,8 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Uses a case-sensitive string hash while Equals ignores case, so texts that differ only in
-      // case can be equal with different hashes; a null string throws here.
       return _jsonString.GetHashCode();
     }
 

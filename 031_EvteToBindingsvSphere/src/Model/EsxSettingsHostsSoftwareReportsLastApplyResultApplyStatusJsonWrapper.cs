@@ -88,16 +88,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's ToJson ignoring case, so JSON
-            // differing only in letter case, such as "SUCCESS" versus "success", counts as equal,
-            // while whitespace or key order differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash although Equals ignores case, so two wrappers that are
-            // Equal may hash differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

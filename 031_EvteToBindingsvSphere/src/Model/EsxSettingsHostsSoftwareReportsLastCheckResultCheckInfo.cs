@@ -269,15 +269,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares case-insensitively with the other side's ToJson; a parsed CheckInfo yields
-            // indented JSON, so it matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other side's ToJson; a parsed CheckInfo yields indented JSON, so
+            // it matches only if the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

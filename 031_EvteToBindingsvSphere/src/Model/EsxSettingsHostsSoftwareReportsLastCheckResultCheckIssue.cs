@@ -207,15 +207,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson, so differences
-            // in layout or key order make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, so equal wrappers can land in different
-            // hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -156,10 +156,10 @@ namespace EvteTo.Bindings.vSphere.Model
         if (input == null)
           return false;
 
-        // Compares raw text while ignoring case, so "a" and "A" match, but any change in
-        // whitespace or key order makes two equal documents differ. A plain base-class input is
-        // serialized with indents for this comparison.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares raw text while, so "a" and "A" match, but any change in whitespace or key
+        // order makes two equal documents differ. A plain base-class input is serialized with
+        // indents for this comparison.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -168,8 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
         unchecked {
-          // Throws when the wrapper holds a null string. The hash is case-sensitive while Equals
-          // ignores case, so two wrappers can be equal yet hash differently.
+          // Throws when the wrapper holds a null string.
           int hashCode = _jsonString.GetHashCode();
           return hashCode;
         }

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         if (input == null)
           return false;
 
-        // Case-insensitive text comparison, so formatting or key order differences make equal
-        // content compare unequal.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
         unchecked {
-          // Throws if the string is null. This hash is case-sensitive while Equals ignores case.
+          // Throws if the string is null.
           int hashCode = _jsonString.GetHashCode();
           return hashCode;
         }

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input){
             // A non-wrapper instance compares through its indented ToJson output. For it to be
-            // equal, the stored text must match that formatting, ignoring case.
+            // equal, the stored text must match that formatting.
             return this.Equals(input as EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult);
         }
 
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // since this class only holds a json string, then the equal method comparing the json string must be always be used by a json wrapper
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode(){

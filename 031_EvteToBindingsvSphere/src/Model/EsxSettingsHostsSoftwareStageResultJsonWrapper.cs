@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override bool Equals(object input){
             // A plain instance compares through its indented ToJson output, so the stored text
-            // must match that formatting, ignoring case.
+            // must match that formatting.
             return this.Equals(input as EsxSettingsHostsSoftwareStageResult);
         }
 
@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // since this class only holds a json string, then the equal method comparing the json string must be always be used by a json wrapper
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode(){

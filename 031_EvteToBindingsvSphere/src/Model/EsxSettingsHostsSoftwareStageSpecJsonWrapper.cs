@@ -68,16 +68,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares JSON text ignoring case, so a plain model equals a wrapper only when its
-            // indented serialization matches this string character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Compares JSON text, so a plain model equals a wrapper only when its indented
+            // serialization matches this string character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         // override object.GetHashCode
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // A plain status instance is serialized with indented formatting before the
             // comparison, so whitespace differences in the wrapped text make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         // override object.GetHashCode

@@ -73,8 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Only the JSON text decides equality, compared without regard to case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         // override object.GetHashCode

@@ -54,7 +54,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageInfo object.
         /// </summary>
         public override bool Equals(System.Object input) {
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageInfo object.
         /// </summary>
         public bool Equals(EsxSettingsImageInfo input) {
@@ -70,17 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text, so two wrappers with the same content but different whitespace or
-            // key order are unequal, while differing only in letter case they are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Provides hash code of the Json string.
         /// </summary>
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so "A" and "a" can be equal yet
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionInfo object.
         /// </summary>
         public override bool Equals(System.Object input) {
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionInfo object.
         /// </summary>
         public bool Equals(EsxSettingsImageSelectionInfo input) {
@@ -97,15 +97,13 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // The other side's ToJson is used, so a plain model is compared through its indented
             // serialization; a compact wrapped string will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Provides hash code of the Json string.
         /// </summary>
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so equal values may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionSpec object.
         /// </summary>
         public override bool Equals(System.Object input) {
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Returns true if the Json string of this object equals, ignoring case, the Json of the other
+        /// Returns true if the Json string of this object equals, the Json of the other
         /// EsxSettingsImageSelectionSpec object.
         /// </summary>
         public bool Equals(EsxSettingsImageSelectionSpec input) {
@@ -95,15 +95,13 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Uses the other side's ToJson, so a plain model is compared via its indented
             // serialization; whitespace or key-order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Provides hash code of the Json string.
         /// </summary>
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals ignores case, so equal values may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

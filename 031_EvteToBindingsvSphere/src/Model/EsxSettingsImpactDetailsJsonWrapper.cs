@@ -144,10 +144,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ignoring case, so values differing only in letter case count as
-            // equal, while whitespace or key order differences count as unequal. A plain model
-            // serializes indented, so it matches only text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model serializes indented, so it matches only text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -156,8 +154,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact text is case sensitive, while Equals ignores case, so two equal
-            // wrappers can give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -327,9 +327,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on raw text, ignoring case, so the same data formatted differently
-            // (indented against compact) is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on raw text, so the same data formatted differently (indented
+            // against compact) is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -338,8 +338,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -327,8 +327,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Comparing against a plain model object uses its indented output, so this is equal
-            // only if the wrapped text has that same layout, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only if the wrapped text has that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -337,8 +337,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while equality ignores case; wrappers whose text differs only
-            // in case are equal yet may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares text, not structure: the other side's ToJson output must match this string
-            // ignoring case, so equal data with different spacing or key order is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not structure: the other side's ToJson output must match this
+            // string, so equal data with different spacing or key order is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

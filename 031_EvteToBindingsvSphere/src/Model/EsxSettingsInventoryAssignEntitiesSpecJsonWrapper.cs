@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equality is an ordinal, case-insensitive match against the other side's JSON text; a
-            // typed spec is compared through its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal match against the other side's JSON text; a typed spec is
+            // compared through its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

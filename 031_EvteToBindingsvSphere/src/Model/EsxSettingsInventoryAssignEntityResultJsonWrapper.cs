@@ -49,8 +49,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Text match, ordinal and case-insensitive, against the other object's JSON output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // The comparison is against the other object's ToJson, so a plain model is compared by
             // its indented serialization and a wrapper by its raw text. Case is ignored, so "A"
             // and "a" anywhere in the JSON count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side's ToJson is used, so a wrapper can equal a plain EntitySpec whose
-            // indented serialization matches apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

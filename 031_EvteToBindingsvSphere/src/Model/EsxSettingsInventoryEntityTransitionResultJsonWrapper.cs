@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is an ordinal, case-insensitive comparison with the other object's ToJson,
-            // whether that object is a wrapper or a plain model.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal comparison with the other object's ToJson, whether that
+            // object is a wrapper or a plain model.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

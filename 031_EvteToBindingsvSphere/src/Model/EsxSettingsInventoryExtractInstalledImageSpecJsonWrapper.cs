@@ -73,10 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text without case sensitivity against the other object's JSON.
             // Whitespace or key order differences make it unequal, and a null stored string equals
             // only an input whose ToJson also returns null.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Uses the case-sensitive string hash, so two wrappers that are equal ignoring
-                // case can hash differently; a null string throws here.
                 return _jsonString.GetHashCode();
             }
         }

@@ -98,10 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's JSON. Formatting or key
-            // order differences make it unequal; against a non-wrapper the other side is
-            // serialized indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key order differences make it unequal; against a non-wrapper the
+            // other side is serialized indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is case-sensitive while equality is not, so values equal ignoring case
-                // may land in different buckets; a null string throws.
                 return _jsonString.GetHashCode();
             }
         }

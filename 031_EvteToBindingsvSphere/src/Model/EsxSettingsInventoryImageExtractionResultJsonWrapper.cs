@@ -72,9 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares raw text ignoring case, so two documents that differ only in whitespace or
-            // key order are unequal, while ones differing only in letter case are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -83,8 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashes with case, while Equals ignores case, so equal wrappers can have different
-            // hash codes. A null jsonString throws here.
+            // A null jsonString throws here.
             return  _jsonString.GetHashCode();
         }
 

@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares raw text ignoring case. Against a parsed instance, input.ToJson() gives
-            // indented serializer output, so matching only follows when the layout is identical.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. Against a parsed instance, input.ToJson() gives indented
+            // serializer output, so matching only follows when the layout is identical.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

@@ -78,9 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Matches only when the text is identical apart from letter case. Differences in
-            // spacing or member order make the objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in spacing or member order make the objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -89,8 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashing keeps case while Equals ignores it, which breaks hash-based lookup for text
-            // differing only in case. A null jsonString throws here.
+            // A null jsonString throws here.
             return  _jsonString.GetHashCode();
         }
 

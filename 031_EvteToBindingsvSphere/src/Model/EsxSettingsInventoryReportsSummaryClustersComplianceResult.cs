@@ -370,9 +370,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal comparison that ignores case. For a plain model, input.ToJson()
-            // is indented serialization, so only text in that same layout matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, input.ToJson() is indented serialization, so only text in that
+            // same layout matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

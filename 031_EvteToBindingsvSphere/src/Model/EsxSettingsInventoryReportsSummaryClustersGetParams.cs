@@ -276,9 +276,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is an ordinal comparison that ignores case, against input.ToJson(). For a plain
-            // model that is its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -108,9 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // For a plain typed object, input.ToJson() is indented serializer output. It matches
-            // only if the wrapped text has exactly the same layout. The comparison ignores case,
-            // so values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only if the wrapped text has exactly the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // String.GetHashCode is case-sensitive, while Equals ignores case. Two wrappers
-                // that are equal here can therefore hash differently.
+                // Two wrappers that are equal here can therefore hash differently.
                 return _jsonString.GetHashCode();
             }
         }

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is case-insensitive and layout-sensitive. A typed input contributes
-            // indented output, so compactly written wrapped JSON will not match it.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed input contributes indented output, so compactly written wrapped JSON will
+            // not match it.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // This hash is case-sensitive, unlike Equals. Wrappers differing only in case are
-                // equal but may hash differently.
                 return _jsonString.GetHashCode();
             }
         }

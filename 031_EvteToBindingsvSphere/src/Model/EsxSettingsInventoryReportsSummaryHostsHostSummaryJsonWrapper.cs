@@ -138,9 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality compares JSON text, not typed values, ignoring case with ordinal rules. Two
-            // documents that differ only in spacing or key order are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text, not typed values with ordinal rules. Two documents that
+            // differ only in spacing or key order are not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that are
-            // equal under Equals can still hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compared against the other object's ToJson text while ignoring case, so a typed
-            // instance serialized with different formatting or key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared against the other object's ToJson text while, so a typed instance
+            // serialized with different formatting or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case sensitivity while Equals ignores case, and throws when the wrapper
-            // was built with null.
             return _jsonString.GetHashCode();
         }
 

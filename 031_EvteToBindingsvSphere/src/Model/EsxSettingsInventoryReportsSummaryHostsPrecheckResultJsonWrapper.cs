@@ -114,10 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is by JSON text ignoring case, compared with the other side's ToJson. A
-            // typed instance produces indented output, so it matches only when this text has the
-            // same formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is by JSON text, compared with the other side's ToJson. A typed instance
+            // produces indented output, so it matches only when this text has the same
+            // formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so "A" and "a" compare equal yet can
-            // hash differently in a dictionary.
             return _jsonString.GetHashCode();
         }
 

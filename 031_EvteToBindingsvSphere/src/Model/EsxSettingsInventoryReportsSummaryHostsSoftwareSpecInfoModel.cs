@@ -282,10 +282,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this wrapper's raw text with the other side's JSON, ignoring case. For a
-            // plain model, ToJson gives indented output, so it matches only raw text with the same
-            // layout. Because case is ignored, values that differ only in case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw text with the other side's JSON. For a plain model,
+            // ToJson gives indented output, so it matches only raw text with the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -294,8 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // but differ in case can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

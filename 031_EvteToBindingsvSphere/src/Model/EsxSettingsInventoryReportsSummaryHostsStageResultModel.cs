@@ -323,10 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case, and it is made against the indented ToJson output when
-            // the other side is a plain model, so any difference in whitespace makes the two
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -335,8 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive string hash can differ for wrappers that Equals, which ignores
-            // case, treats as equal. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

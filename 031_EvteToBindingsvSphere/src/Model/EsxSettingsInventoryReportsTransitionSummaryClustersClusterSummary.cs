@@ -326,10 +326,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary input) {
             if (input == null)
                 return false;
-            // Compares with the other object's ToJson text, ignoring case. Whitespace and member
-            // order must match, so a plain instance equals a wrapper only if its indented output
-            // matches this text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other object's ToJson text. Whitespace and member order must
+            // match, so a plain instance equals a wrapper only if its indented output matches
+            // this text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -228,9 +228,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsInventoryReportsTransitionSummaryClustersGetParams input) {
             if (input == null)
                 return false;
-            // Compares with the other object's ToJson text, ignoring case. Whitespace and member
-            // order must match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other object's ToJson text. Whitespace and member order must
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The compare ignores case, so two JSON texts that differ only in letter case count as
-            // equal, while any difference in spacing or key order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so two wrappers that compare equal
-            // can still hash differently, for example in a dictionary key.
             return _jsonString.GetHashCode();
         }
 

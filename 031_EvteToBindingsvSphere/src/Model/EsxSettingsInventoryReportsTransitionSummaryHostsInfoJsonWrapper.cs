@@ -87,10 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ignoring case, so differences only in letter case count as equal,
-            // while differences in whitespace or key order do not.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer value that serves as a hash code for this object.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers that Equals treats as equal because they
-            // differ only in case can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -99,10 +99,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // When the input is not a wrapper, its ToJson is indented serializer output, so it
-            // rarely matches hand-written text; the match is case-insensitive only.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer value that serves as a hash code for this object.</returns>
         public override int GetHashCode()
         {
-            // Hash uses the exact text, so it is not consistent with the case-insensitive Equals
-            // above.
             return _jsonString.GetHashCode();
         }
 

@@ -51,15 +51,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's serialized form ignoring case, so
-            // whitespace or key order differences make two equivalent payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's serialized form, so whitespace or
+            // key order differences make two equivalent payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case: two wrappers equal by Equals can hash
-            // differently if their text differs only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -42,10 +42,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal case-insensitive match against the other side's JSON; a typed spec
-            // serializes indented, so it matches only if the wrapped text uses the same
-            // formatting.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other side's JSON; a typed spec serializes
+            // indented, so it matches only if the wrapped text uses the same formatting.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -52,9 +52,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison with the other side's serialized form; a null
-            // wrapped string compares equal only to a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -218,10 +218,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson, ignoring case. For a plain
-            // instance, ToJson gives its indented serialization, so whitespace or member-order
-            // differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Compares the stored text with the other object's ToJson. For a plain instance,
+            // ToJson gives its indented serialization, so whitespace or member-order differences
+            // make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
         public override int GetHashCode()
         {

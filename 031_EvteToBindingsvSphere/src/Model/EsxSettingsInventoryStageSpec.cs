@@ -184,9 +184,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the stored text with the other object's
-            // ToJson. Formatting differences count as inequality.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Ordinal comparison of the stored text with the other object's ToJson.
+            // Formatting differences count as inequality.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
         public override int GetHashCode()
         {

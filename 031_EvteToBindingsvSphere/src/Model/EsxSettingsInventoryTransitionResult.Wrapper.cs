@@ -98,16 +98,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson text ignoring case, so two wrappers whose
-            // JSON differs only in letter case count as equal, and a plain model counts as equal
-            // only if its indented serialization matches this string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so two objects that are
-            // equal here can still produce different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -186,15 +186,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality ignores case when comparing the raw string with the other side's ToJson
-            // output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so objects equal by case-insensitive comparison
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

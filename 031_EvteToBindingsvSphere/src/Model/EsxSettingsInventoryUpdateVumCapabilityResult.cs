@@ -218,12 +218,11 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // The other side's ToJson is indented for a plain model, so a compact wrapper string
             // and an equal plain model usually compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw string, while equality ignores case.
             return _jsonString.GetHashCode();
         }
 

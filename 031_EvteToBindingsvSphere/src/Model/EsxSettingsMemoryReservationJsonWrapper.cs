@@ -73,14 +73,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares whole JSON texts ignoring case, so a typed instance whose indented output
-            // differs only in spacing or field order is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares whole JSON texts, so a typed instance whose indented output differs only
+            // in spacing or field order is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash uses exact text while Equals ignores case, so two texts differing only in
-            // case compare equal but can hash apart.
             return _jsonString.GetHashCode();
         }
         /// <summary>

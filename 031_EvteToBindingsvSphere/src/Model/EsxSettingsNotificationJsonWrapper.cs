@@ -135,14 +135,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; a typed notification matches only if its indented
-            // output has the same text apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the exact text, so case-only differences that Equals ignores can still change
-            // the hash.
             return _jsonString.GetHashCode();
         }
         /// <summary>

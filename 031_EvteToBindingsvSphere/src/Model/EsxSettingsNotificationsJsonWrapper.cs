@@ -79,14 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison; differing spacing or field order makes equal
-            // content unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so case-only differences can hash apart despite comparing
-            // equal.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -76,10 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the JSON text ordinally and ignores case. Whitespace or property order
-            // differences make the objects unequal. When input is a plain base instance, its
-            // indented ToJson output is used for the comparison.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or property order differences make the objects unequal. When input
+            // is a plain base instance, its indented ToJson output is used for the
+            // comparison.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

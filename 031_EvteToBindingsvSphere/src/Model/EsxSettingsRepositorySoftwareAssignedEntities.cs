@@ -221,9 +221,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text match against the other side's ToJson,
-            // so differences in whitespace or field order count as unequal.
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality is a ordinal text match against the other side's ToJson, so differences
+            // in whitespace or field order count as unequal.
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

@@ -179,9 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other side's ToJson; a formatting
-            // difference alone makes them unequal.
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

@@ -204,9 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive comparison with the other side's ToJson, so display names that
-            // differ only in case count as equal.
-            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()

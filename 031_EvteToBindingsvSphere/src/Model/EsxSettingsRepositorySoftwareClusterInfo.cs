@@ -272,10 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison uses input.ToJson(), so a typed instance is compared through its
-            // indented serialized form; the comparison ignores case, so JSON that differs only in
-            // letter case counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -284,9 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. Equal
-            // objects can get different hash codes, because equality ignores case and this hash
-            // does not.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

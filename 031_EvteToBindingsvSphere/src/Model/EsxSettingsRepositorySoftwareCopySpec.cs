@@ -237,9 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ignores case, so values such as true and TRUE compare equal; input.ToJson() may be
-            // the wrapped string or the serialized form.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -248,8 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case sensitive, which does not
-            // match the case-insensitive Equals.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

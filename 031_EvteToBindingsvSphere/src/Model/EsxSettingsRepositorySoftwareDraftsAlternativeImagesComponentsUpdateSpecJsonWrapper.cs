@@ -92,10 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text without case, so two JSON documents with the same content but
-            // different whitespace or key order are not equal, while ones that differ only in
-            // letter case are.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -105,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here, and the hash is case-sensitive while Equals
-            // ignores case, so two equal wrappers can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,10 +80,9 @@
           if (input == null)
               return false;
 
-          // Text comparison that ignores case but not whitespace. A typed instance is compared
-          // against its indented ToJson output, so equal data with different formatting is not
-          // equal.
-          return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+          // A typed instance is compared against its indented ToJson output, so equal data
+          // with different formatting is not equal.
+          return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -92,8 +91,6 @@
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // Case-sensitive hash while Equals ignores case. Two equal wrappers that differ only in
-        // case can hash differently.
         return this._jsonString.GetHashCode(); 
       }
 

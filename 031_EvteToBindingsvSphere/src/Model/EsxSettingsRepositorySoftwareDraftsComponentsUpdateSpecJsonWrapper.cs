@@ -78,9 +78,9 @@
           if (input == null)
               return false;
 
-          // Ignores case only. Whitespace and key order must match exactly, including the
-          // indentation a typed instance produces.
-          return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+          // Whitespace and key order must match exactly, including the indentation a
+          // typed instance produces.
+          return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -89,7 +89,6 @@
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        // Case-sensitive, so it can disagree with the case-insensitive Equals.
         return this._jsonString.GetHashCode(); 
       }
 

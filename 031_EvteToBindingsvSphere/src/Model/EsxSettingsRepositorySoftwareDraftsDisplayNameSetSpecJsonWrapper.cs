@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A plain spec matches when its serialized JSON equals this text, ignoring case.
+            // A plain spec matches when its serialized JSON equals this text.
             return this.Equals(input as EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec);
         }
         /// <summary>
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Formatting differences such as indentation or key order make otherwise identical
             // JSON compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -53,10 +53,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal match of the raw text against the other
-            // side's ToJson, so whitespace or key order differences make two equivalent specs
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match of the raw text against the other side's ToJson, so
+            // whitespace or key order differences make two equivalent specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), Ordinal) == 0;
         }
 
         /// <summary>
@@ -64,8 +63,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two specs
-            // differing only in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -207,9 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other spec's ToJson; a typed spec
-            // produces indented JSON, so it matches only if this string has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), Ordinal) == 0;
         }
 
         /// <summary>
@@ -217,8 +215,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text, so it can differ for values Equals treats as
-            // equal by ignoring case.
             return _jsonString.GetHashCode();
         }
 

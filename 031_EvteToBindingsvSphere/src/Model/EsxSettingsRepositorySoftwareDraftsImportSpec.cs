@@ -314,9 +314,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Compares raw text ignoring case, so a typed spec counts as equal only when its
-            // indented serialization matches this string apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), Ordinal) == 0;
         }
 
         /// <summary>
@@ -324,8 +322,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive, so it does not match the case-insensitive Equals for strings that
-            // differ only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -292,7 +292,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The stored text must match the other object's ToJson exactly, apart from letter case.
         /// Formatting matters: a compact string never matches a non-wrapper, whose ToJson output is
         /// indented.
         /// </summary>
@@ -303,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // This object is a JSON wrapper, i.e. simple string
             // The other object could be no wrapper one, that's why we serialize it to JSON and compare with it
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -254,9 +254,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equality holds only when the stored text matches input.ToJson() character for character,
-        /// ignoring case. Whitespace and property order must match the other object's indented
-        /// output.
+        /// Equality holds only when the stored text matches input.ToJson() character for character.
+        /// Whitespace and property order must match the other object's indented output.
         /// </summary>
         public bool Equals(EsxSettingsRepositorySoftwareDraftsMetadata input)
         {
@@ -265,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // This object is a JSON wrapper, i.e. simple string
             // The other object could be no wrapper one, that's why we serialize it to JSON and compare with it
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -58,13 +58,12 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as EsxSettingsRepositorySoftwareDraftsValidateResult);
     }
     public bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input) {
-      // Compares JSON text ordinal and ignoring case, so payloads differing only in the case of
-      // letters count as equal, while the same data with other whitespace or key order does not.
-      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares JSON text ordinal and, so payloads differing only in the case of letters count
+      // as equal, while the same data with other whitespace or key order does not.
+      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
-    /// A null wrapped string throws NullReferenceException here. The hash is case sensitive while
-    /// Equals ignores case, so two equal wrappers can hash differently.
+    /// A null wrapped string throws NullReferenceException here.
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

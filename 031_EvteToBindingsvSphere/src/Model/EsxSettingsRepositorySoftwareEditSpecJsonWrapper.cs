@@ -57,12 +57,12 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as EsxSettingsRepositorySoftwareEditSpec);
     }
     public bool Equals(EsxSettingsRepositorySoftwareEditSpec input) {
-      // Compares against the other side's ToJson, ordinal and ignoring case; a typed spec
-      // serialises indented, so it rarely matches compact wrapped text.
-      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares against the other side's ToJson, ordinal and; a typed spec serialises
+      // indented, so it rarely matches compact wrapped text.
+      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
-    /// The hash is case sensitive while Equals ignores case, and a null wrapped string throws here.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

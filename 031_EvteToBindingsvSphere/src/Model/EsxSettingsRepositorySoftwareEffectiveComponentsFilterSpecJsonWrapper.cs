@@ -55,13 +55,12 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec);
     }
     public bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
-      // Text comparison, ordinal and ignoring case, against the other side's ToJson. Differences
-      // in whitespace, indentation or key order make filters with the same meaning unequal.
-      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Text comparison, ordinal and, against the other side's ToJson. Differences in
+      // whitespace, indentation or key order make filters with the same meaning unequal.
+      return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
-    /// The hash is case sensitive while Equals ignores case, so equal wrappers may hash apart; a
-    /// null wrapped string throws.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
       return _jsonString.GetHashCode();

@@ -293,14 +293,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison against the other side's JSON. A plain instance
-            // serializes indented, so it matches only if the wrapped text uses the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so it matches only if the wrapped text uses
+            // the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

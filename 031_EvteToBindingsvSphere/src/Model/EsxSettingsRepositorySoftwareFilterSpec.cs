@@ -228,14 +228,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equal when the wrapped text matches the other object's JSON, ignoring case. Item
-            // order and formatting both matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the wrapped text matches the other object's JSON. Item order and
+            // formatting both matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the raw text.
             return _jsonString.GetHashCode();
         }
 

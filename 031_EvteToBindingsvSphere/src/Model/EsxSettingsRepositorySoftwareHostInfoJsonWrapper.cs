@@ -63,15 +63,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             } 
-            // Compares text ignoring case, so JSON differing only in spacing or key order counts
-            // as unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so JSON differing only in spacing or key order counts as unequal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             } 
-            // Ordinal, case-insensitive compare of whole strings; whitespace or key-order
-            // differences make otherwise identical JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal compare of whole strings; whitespace or key-order differences make
+            // otherwise identical JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

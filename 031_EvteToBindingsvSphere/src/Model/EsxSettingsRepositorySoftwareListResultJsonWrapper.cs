@@ -55,9 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             } 
-            // A case-insensitive text compare against the other object's ToJson output; an empty
-            // list serialized with indentation will not match compact JSON.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

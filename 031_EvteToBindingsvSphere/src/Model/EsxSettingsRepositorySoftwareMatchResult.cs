@@ -243,10 +243,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The raw string is compared with the other side's ToJson, ignoring case. For a plain
-            // instance that is its indented serialization, so a compact string with equal content
-            // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw string is compared with the other side's ToJson. For a plain instance that
+            // is its indented serialization, so a compact string with equal content compares
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

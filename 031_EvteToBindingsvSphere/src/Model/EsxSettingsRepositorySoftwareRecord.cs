@@ -458,10 +458,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This compares the stored string with the other side's ToJson, ignoring case. A plain
-            // record yields indented JSON, so equal content in another layout or key order
-            // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the stored string with the other side's ToJson. A plain record yields
+            // indented JSON, so equal content in another layout or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

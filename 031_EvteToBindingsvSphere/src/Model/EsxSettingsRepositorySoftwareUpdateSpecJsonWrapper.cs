@@ -101,17 +101,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) 
                 return false;
 
-            // The comparison is ordinal and ignores case. JSON that differs only in letter case,
-            // in keys or values, counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
         /// Returns the hash code of this instance.
         ///</summary>
         public override int GetHashCode() {
-            // Hashes the stored text with case-sensitive string hashing. A null stored string
-            // makes this throw NullReferenceException.
+            // A null stored string makes this throw NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -161,16 +161,16 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) 
                 return false;
 
-            // The comparison is ordinal and ignores case. For a plain base instance, the other
-            // side is its indented serialization, so whitespace and member order have to match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // For a plain base instance, the other side is its indented serialization, so
+            // whitespace and member order have to match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
         /// Returns the hash code of this instance.
         ///</summary>
         public override int GetHashCode() {
-            // Case-sensitive hash of the stored text. Throws if the text is null.
+            // Throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -338,10 +338,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text ordinally and ignores case. Against a plain instance the other
-            // side is its indented ToJson output, so whitespace and member order must match
-            // exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance the other side is its indented ToJson output, so
+            // whitespace and member order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -287,9 +287,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison against the other object's ToJson. A plain
-            // instance yields indented output, so formatting must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson. A plain instance yields
+            // indented output, so formatting must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

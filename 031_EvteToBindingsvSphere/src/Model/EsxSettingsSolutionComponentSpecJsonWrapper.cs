@@ -80,10 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionComponentSpec input) {
             if (input == null)
                 return false;
-            // Equality compares the raw text with the other side's ToJson, ignoring case.
-            // Whitespace or key-order differences make two otherwise equal objects unequal, and
-            // letter case inside values is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the raw text with the other side's ToJson.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two texts differing only
-            // in case compare equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

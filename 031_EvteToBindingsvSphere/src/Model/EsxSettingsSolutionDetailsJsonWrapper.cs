@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionDetails input) {
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case. Whitespace, key order or formatting
-            // differences make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, key order or formatting differences make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so objects that compare equal
-            // may still hash differently.
             return this._jsonString.GetHashCode();
         }
 

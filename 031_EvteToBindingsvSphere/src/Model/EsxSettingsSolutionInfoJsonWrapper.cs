@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(EsxSettingsSolutionInfo input) {
             if (input == null)
                 return false;
-            // Any EsxSettingsSolutionInfo is compared through its ToJson text, ignoring case.
-            // Formatting differences make otherwise equal objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any EsxSettingsSolutionInfo is compared through its ToJson text. Formatting
+            // differences make otherwise equal objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so equal objects can get
-            // different hashes.
             return this._jsonString.GetHashCode();
         }
 

@@ -290,9 +290,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores letter case but not layout. Indented output from a plain
-            // instance will not match compact wrapped text with the same content.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indented output from a plain instance will not match compact wrapped text with
+            // the same content.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -229,11 +229,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality here is a case-insensitive ordinal comparison of the wrapped text against
-            // input.ToJson(). A plain model's ToJson produces indented output, so a wrapper equals
-            // a model only when the raw text matches that formatting exactly, apart from letter
-            // case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality here is a ordinal comparison of the wrapped text against input.ToJson().
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -243,8 +240,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // Hashing is case-sensitive, so two wrappers that Equals reports as equal because they
-            // differ only in case can still return different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -98,11 +98,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) return false;
             // Compares the stored text with the other side's ToJson. For a plain CisTaskInfo that
             // is the indented Newtonsoft output, so whitespace and property order must match
-            // exactly. Only letter case is ignored: "Running" equals "RUNNING".
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Uses the ordinary case-sensitive string hash of the stored text.
+        /// Gets the hash code
         /// </summary>
         public override Int32 GetHashCode() { return _jsonString.GetHashCode(); }
         /// <summary>

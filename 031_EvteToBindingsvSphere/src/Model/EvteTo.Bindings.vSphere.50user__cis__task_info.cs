@@ -47,11 +47,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public Boolean Equals(CisTaskProgress input) {
             if (input == null) return false;
             // Matches a plain CisTaskProgress only when its indented output equals this text
-            // exactly, ignoring letter case only.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // exactly only.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Case-sensitive hash of the text; a null text throws here.
+        /// Gets the hash code
         /// </summary>
         public override Int32 GetHashCode() { return _jsonString.GetHashCode(); }
         public override IEnumerable<IValidationResult> Validate() {

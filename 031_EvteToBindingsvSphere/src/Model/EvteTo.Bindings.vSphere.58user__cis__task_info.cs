@@ -63,12 +63,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public Boolean Equals(CisTasksFilterSpec input) {
             if (input == null) return false;
             // Against a plain CisTasksFilterSpec, the stored text must match its indented
-            // Newtonsoft output exactly, including null members and spacing. Only letter case is
-            // ignored.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Newtonsoft output exactly, including null members and spacing.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Uses the case-sensitive string hash; it throws if the wrapped text is null.
+        /// Gets the hash code
         /// </summary>
         public override Int32 GetHashCode() { return _jsonString.GetHashCode(); }
         /// <summary>

@@ -249,10 +249,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespacesNetworksNsxProjectInfo input) {
             if (input == null)
                 return false;
-             // Compares the stored text with the other side's JSON, ignoring case. Whitespace and
-             // property order still count, so equivalent JSON written differently compares
-             // unequal.
-             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+             // Compares the stored text with the other side's JSON. Whitespace and property order
+             // still count, so equivalent JSON written differently compares unequal.
+             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -260,9 +259,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
                
-             // Hashes the exact text, with case significant. Two wrappers that differ only in case
-             // are equal under Equals but can get different hash codes. A null JSON string throws
-             // here.
+             // Hashes the exact text, with case significant. A null JSON string throws here.
              return _jsonString.GetHashCode();
        }
 

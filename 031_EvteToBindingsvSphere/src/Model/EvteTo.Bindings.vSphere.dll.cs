@@ -316,11 +316,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two specs count as equal when their JSON text matches ordinal and ignoring case. The
-            // other side is read through ToJson, so a plain spec is first serialized with indented
-            // formatting and must match this wrapped text character for character, whitespace
-            // included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two specs count as equal when their JSON text matches ordinal and. The other side is
+            // read through ToJson, so a plain spec is first serialized with indented formatting
+            // and must match this wrapped text character for character, whitespace included.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -329,7 +328,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the case-sensitive text, while Equals above ignores case.
             // Construction does not check for null, so a wrapper built from a null string throws
             // here.
             return _jsonString.GetHashCode();
@@ -688,10 +686,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two schedules count as equal when their JSON text matches ordinal and ignoring case.
-            // The other side is read through ToJson, so a plain schedule is first serialized with
-            // indented formatting and must match the wrapped text exactly, whitespace included.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two schedules count as equal when their JSON text matches ordinal and. The other
+            // side is read through ToJson, so a plain schedule is first serialized with indented
+            // formatting and must match the wrapped text exactly, whitespace included.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -700,7 +698,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the case-sensitive text, while Equals above ignores case.
             // Construction does not check for null, so a wrapper built from a null string throws
             // here.
             return _jsonString.GetHashCode();

@@ -499,17 +499,14 @@ namespace  EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case over the whole JSON text. Values that
-            // differ only in letter case compare equal, while a change in whitespace or property
-            // order compares unequal. The input is serialized with its own ToJson, so a typed
-            // instance yields indented text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The input is serialized with its own ToJson, so a typed instance yields indented
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still produce different hash codes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -264,13 +264,12 @@ namespace  EvteTo.Bindings.vSphere.Model
 
             // The texts are compared as whole strings with case ignored. A typed input is
             // serialized as indented JSON first, so it matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for wrappers that Equals treats as the same. The
-            // call throws when the wrapped string is null.
+            // The call throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

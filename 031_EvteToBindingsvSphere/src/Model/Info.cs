@@ -380,9 +380,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is textual and ignores case. A plain instance serializes indented, so
-            // it matches only a wrapper whose text uses the same layout and property order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so it matches only a wrapper whose text uses
+            // the same layout and property order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -302,16 +302,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive, against the other object's ToJson.
             // For a plain instance, that is its indented serialization, so whitespace and member
             // order must match too.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

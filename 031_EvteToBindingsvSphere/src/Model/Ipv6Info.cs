@@ -256,15 +256,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal match against input.ToJson(), which is indented
-            // serialization for a plain instance, so formatting must match as well.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against input.ToJson(), which is indented serialization
+            // for a plain instance, so formatting must match as well.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -278,9 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A plain object on the other side serializes with indentation, so it only matches a
-            // wrapped string formatted the same way; letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,8 +287,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw, and the case sensitive hash can differ for
-            // wrappers that Equals calls equal.
             return _jsonString.GetHashCode();
         }
 

@@ -431,9 +431,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The compare ignores case but not whitespace or key order, so JSON with the same
-            // content but different formatting is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -442,8 +440,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive and throws on a null string, so it can differ from what the
-            // case-insensitive Equals would suggest.
             return _jsonString.GetHashCode();
         }
 

@@ -230,15 +230,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive match on the full text against input.ToJson(), so
-            // whitespace differences make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match on the full text against input.ToJson(), so whitespace
+            // differences make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

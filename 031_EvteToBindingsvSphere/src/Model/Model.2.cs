@@ -284,10 +284,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson output, ignoring case but
-            // nothing else. Text that differs only in whitespace or property order compares
-            // unequal to an equivalent typed instance that serializes with indented formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output but nothing else.
+            // Text that differs only in whitespace or property order compares unequal to an
+            // equivalent typed instance that serializes with indented formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -296,8 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash of the stored text. A null string passed to the
-            // constructor makes this throw.
+            // A null string passed to the constructor makes this throw.
             return this._jsonString.GetHashCode();
         }
 
@@ -541,9 +540,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison against the other object's ToJson text. A typed
-            // instance serializes as indented JSON, so compact text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's ToJson text. A typed instance
+            // serializes as indented JSON, so compact text will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -837,9 +836,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive text comparison with the other spec's JSON, not a
-            // field-by-field comparison.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

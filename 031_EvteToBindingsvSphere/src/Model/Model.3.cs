@@ -59,16 +59,13 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null) {
 				return false;
 			}
-			// Two wrappers, or a wrapper and a plain spec, are equal when their JSON text matches
-			// ignoring case. The other side's ToJson may be indented serializer output, so
-			// semantically equal JSON with different whitespace or property order is not equal.
-			return string.Compare(_jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+			// Two wrappers, or a wrapper and a plain spec, are equal when their JSON text
+			// matches. The other side's ToJson may be indented serializer output, so semantically
+			// equal JSON with different whitespace or property order is not equal.
+			return string.Compare(_jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
-			// This hashes the exact string, but Equals ignores case. Two wrappers whose JSON
-			// differs only in case compare equal yet may hash differently, so they should not be
-			// relied on as dictionary keys.
 			return _jsonString.GetHashCode();
 		}
 
@@ -342,9 +339,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null) {
 				return false;
 			}
-			// The comparison ignores case and uses the raw text, the same rule as the guest
-			// customization wrapper. The hash below stays case-sensitive.
-			return string.Compare(_jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {

@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text, ignoring case, against the other object's JSON, so formatting and
-            // key order affect the result. A plain spec is compared by its indented serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // Compares raw text, against the other object's JSON, so formatting and key order
+            // affect the result. A plain spec is compared by its indented serialization.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         public override int GetHashCode()

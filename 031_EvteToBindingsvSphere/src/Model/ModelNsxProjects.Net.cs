@@ -288,8 +288,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A wrapper input compares its raw text. Any other input is first serialized with
             // indented formatting, so the two are equal only if this wrapper's text matches that
-            // exact layout, ignoring letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // exact layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,7 +298,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Based on the raw text with the default case-sensitive string hash.
             return _jsonString.GetHashCode();
         }
 
@@ -597,9 +596,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares ordinally, ignoring case, against the other object's JSON. For a plain
-            // model object, that JSON is the indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinally, against the other object's JSON. For a plain model object,
+            // that JSON is the indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -608,7 +607,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text.
             return _jsonString.GetHashCode();
         }
 

@@ -343,9 +343,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text match: whitespace or property order differences make
-            // instances unequal, while differences only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -354,8 +352,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so two wrappers that are equal
-            // may still hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

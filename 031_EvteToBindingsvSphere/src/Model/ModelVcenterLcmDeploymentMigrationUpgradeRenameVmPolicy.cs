@@ -268,9 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Letter case is ignored but layout and property order are not, so equivalent JSON may
-            // compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -279,8 +277,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive, unlike Equals, so case-only differences break hash-based
-            // lookups.
             return _jsonString.GetHashCode();
         }
         /// <summary>

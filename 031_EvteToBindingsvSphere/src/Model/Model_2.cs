@@ -80,8 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text comparison that ignores case. Whitespace and member order must match exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            // Whitespace and member order must match exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
 
         public override int GetHashCode()

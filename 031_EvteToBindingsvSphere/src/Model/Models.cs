@@ -315,11 +315,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of the raw text with the other
-            // object's ToJson. A plain model on the other side is serialized with indentation, so
-            // whitespace or key order that differs makes the result false even when the content
-            // matches.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the raw text with the other object's ToJson. A
+            // plain model on the other side is serialized with indentation, so whitespace or key
+            // order that differs makes the result false even when the content matches.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -634,9 +633,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // This is a case-insensitive text comparison against the other side's ToJson.
             // Indentation and key order must match that output exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

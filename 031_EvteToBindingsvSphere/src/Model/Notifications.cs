@@ -271,10 +271,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The text is compared ordinally, ignoring case, with the other object's ToJson. A
-            // non-wrapper produces indented serializer output, so it matches only if the wrapped
-            // text has that same formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The text is compared ordinally, with the other object's ToJson. A non-wrapper
+            // produces indented serializer output, so it matches only if the wrapped text has
+            // that same formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

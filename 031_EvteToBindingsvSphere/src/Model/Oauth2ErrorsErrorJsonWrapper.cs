@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // Base-typed instances are compared by their serialized text, so a typed error whose
-            // indented JSON matches the stored string, ignoring case, is equal.
+            // indented JSON matches the stored string, is equal.
             return this.Equals(input as Oauth2ErrorsError);
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // ToJson on the input may serialize it again, and for a typed object that can yield
             // different spacing from the stored text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,7 +140,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case sensitive while Equals is not, so equal values can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The match ignores case across the whole text, but the hash does not, so equal
-            // instances can hash differently.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -44,9 +44,7 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper {
 
     /// <summary>
     /// Type of returned token (Bearer). Currently only bearer token type is
-    /// supported. While the access token type issued from the token endpoint are
-    /// case-insensitive, the value is returned in lowercase following the examples
-    /// from OAuth specification (RFC 6749).
+    /// supported.
     /// </summary>
     public override string TokenType {
         get {
@@ -111,9 +109,7 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper {
     }
 
     /// <summary>
-    /// list of scopes to which user has consented, i.e. access to. It is space
-    /// delimited case-sensitive list of scopes where the order of scopes does not
-    /// matter.
+    /// list of scopes to which user has consented, i.e. access to.
     /// </summary>
     public override string Scope {
         get {
@@ -164,10 +160,10 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper {
             return false;
         }
 
-        // Compares the raw text with the other object's ToJson, ordinally and ignoring case.
-        // Against a typed instance, this means comparing with its indented serialization, so any
-        // difference in whitespace or property order makes them unequal.
-        return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+        // Compares the raw text with the other object's ToJson, ordinally and. Against a typed
+        // instance, this means comparing with its indented serialization, so any difference in
+        // whitespace or property order makes them unequal.
+        return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
     }
 
     /// <summary>

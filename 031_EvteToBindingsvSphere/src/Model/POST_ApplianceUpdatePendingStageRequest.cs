@@ -202,10 +202,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other object's indented serialization must match this text apart from letter
-            // case, and that includes whitespace.
             var toCompareStr = input.ToJson();
-            return string.Compare(_jsonString, toCompareStr, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, toCompareStr, StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

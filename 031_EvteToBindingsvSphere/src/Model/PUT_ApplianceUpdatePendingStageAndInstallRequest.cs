@@ -244,11 +244,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A typed instance serializes indented, so it only matches wrapped text that has
-            // identical formatting; the comparison ignores case across the whole text, values
-            // included.
             var toCompareStr = input.ToJson();
-            return string.Compare(_jsonString, toCompareStr, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, toCompareStr, StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -275,10 +275,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// The comparison is ordinal but ignores case, against the other side's ToJson. A plain
-			// instance yields indented serializer output, so only text in that same layout
+			// A plain instance yields indented serializer output, so only text in that same layout
 			// matches.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 

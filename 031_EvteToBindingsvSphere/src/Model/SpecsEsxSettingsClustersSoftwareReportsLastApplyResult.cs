@@ -390,17 +390,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Comparison is case-insensitive over the whole text, so values differing only in
-            // letter case are treated as equal. A plain model on the other side is serialized with
-            // indentation, so matching requires the wrapped text to be formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model on the other side is serialized with indentation, so matching requires
+            // the wrapped text to be formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
             // This throws NullReferenceException when the wrapper was built with a null string.
-            // The hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -314,15 +314,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The input's ToJson gives raw text for another wrapper and indented serialization for
-            // a plain model; the comparison ignores case but not whitespace.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so two wrappers equal under Equals can
-            // give different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -100,10 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two objects are equal when their JSON text matches, ignoring letter case. The other
-            // side is turned into text with its own ToJson, so a typed spec equals this wrapper
-            // only if its indented serialization matches the wrapped text exactly apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two objects are equal when their JSON text matches. The other side is turned into
+            // text with its own ToJson, so a typed spec equals this wrapper only if its indented
+            // serialization matches the wrapped text exactly apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
@@ -298,9 +298,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is on JSON text, ignoring letter case, with the other side rendered
-            // by its own ToJson.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on JSON text, with the other side rendered by its own ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
@@ -483,9 +482,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is on JSON text, ignoring letter case, with the other side rendered
-            // by its own ToJson.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on JSON text, with the other side rendered by its own ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

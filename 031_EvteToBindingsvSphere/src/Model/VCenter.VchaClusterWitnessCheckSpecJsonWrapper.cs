@@ -30,9 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
-            // The comparison ignores case and is purely textual, so two equivalent documents that
-            // differ in whitespace or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>

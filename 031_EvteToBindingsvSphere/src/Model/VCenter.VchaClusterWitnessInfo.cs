@@ -203,9 +203,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
-            // Equality compares this JSON text, ignoring case, with the other object's ToJson; a
-            // typed instance produces indented output, so it rarely matches hand-written text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares this JSON text, with the other object's ToJson; a typed instance
+            // produces indented output, so it rarely matches hand-written text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>

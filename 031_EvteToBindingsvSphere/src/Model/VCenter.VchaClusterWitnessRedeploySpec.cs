@@ -212,9 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 #pragma warning disable SA1119 // Statement should not use unnecessary parenthesis
-            // A case-insensitive text comparison with the other side's serialized form, not a
-            // structural comparison.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>

@@ -341,10 +341,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, against the other object's ToJson output. Against a
-            // plain base instance, that means comparing with its indented serialization, so
-            // whitespace differences alone make the result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against the other object's ToJson output. Against a plain base
+            // instance, that means comparing with its indented serialization, so whitespace
+            // differences alone make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -355,8 +355,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </see></returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case; two texts differing only
-            // in letter case can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

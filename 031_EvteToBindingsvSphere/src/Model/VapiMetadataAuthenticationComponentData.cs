@@ -294,9 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive text match against input.ToJson(); a differently formatted but
-            // equivalent JSON document does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -307,8 +305,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </see></returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively, although Equals ignores case, so case-only differences can
-            // break hash-based lookups.
             return this._jsonString.GetHashCode();
         }
 

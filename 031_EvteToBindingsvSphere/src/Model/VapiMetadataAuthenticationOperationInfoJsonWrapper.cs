@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case. Whitespace, indentation and property order
-            // must still match exactly. A null _jsonString equals only a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace, indentation and property order must still match exactly. A null
+            // _jsonString equals only a null ToJson result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         #endregion Equals

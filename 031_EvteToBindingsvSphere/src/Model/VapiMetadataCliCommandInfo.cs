@@ -502,10 +502,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson output, ignoring case. A
-            // plain instance on the other side is serialized with indented formatting first, so
-            // its whitespace must match the wrapped text for the two to be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. A plain instance
+            // on the other side is serialized with indented formatting first, so its whitespace
+            // must match the wrapped text for the two to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -514,9 +514,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the exact wrapped text and is case-sensitive, while Equals
-            // ignores case. Texts that differ only in letter case compare equal but can hash
-            // differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -449,10 +449,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson output, ignoring case. A
-            // plain option is serialized indented first, so its whitespace must match the wrapped
-            // text for the two to be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. A plain option is
+            // serialized indented first, so its whitespace must match the wrapped text for the
+            // two to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -461,8 +461,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the exact wrapped text and is case-sensitive, while Equals
-            // ignores case. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

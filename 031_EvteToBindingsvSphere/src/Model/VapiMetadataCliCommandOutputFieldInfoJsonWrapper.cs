@@ -107,11 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares this text with the other side's ToJson, ignoring case. A plain model
-            // produces indented serializer output, so the same data in different formatting
-            // compares unequal. Because the comparison ignores case, values that differ only in
-            // letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's ToJson. A plain model produces indented
+            // serializer output, so the same data in different formatting compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

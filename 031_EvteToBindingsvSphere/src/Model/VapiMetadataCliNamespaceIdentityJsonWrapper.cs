@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's JSON ignoring case, so whitespace or
-            // property order differences make equal values unequal, while values differing only in
-            // letter case match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case sensitive while Equals is not, so two wrappers
-            // can be equal yet hash differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison: a different spacing or key order makes equal
-            // content unequal, and differences only in letter case still match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals is not, so equal wrappers may hash
-            // differently; a null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match: whitespace or key order differences break equality,
-            // while letter case differences do not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently; a null string throws.
             return this._jsonString.GetHashCode();
         }
 

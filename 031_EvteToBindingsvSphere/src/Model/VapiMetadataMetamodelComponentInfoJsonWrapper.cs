@@ -111,9 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw string with the other side's ToJson, ignoring case. Against a plain
-            // model that output is indented, so only text with that exact layout matches.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw string with the other side's ToJson. Against a plain model that
+            // output is indented, so only text with that exact layout matches.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

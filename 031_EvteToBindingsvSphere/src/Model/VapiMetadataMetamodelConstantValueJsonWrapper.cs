@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace, key order
-            // or indentation is unequal, while values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, case-sensitively, so two wrappers that Equals accepts because
-            // they differ only in case can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is a case-insensitive ordinal match of raw text against the other
-            // side's ToJson. Whitespace or key order differences make two objects unequal, and
-            // comparing a plain instance re-serializes it as indented JSON.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is a ordinal match of raw text against the other side's ToJson.
+            // Whitespace or key order differences make two objects unequal, and comparing a
+            // plain instance re-serializes it as indented JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but Equals ignores case, so two equal wrappers that differ
-            // only in letter case can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -72,10 +72,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is a case-insensitive ordinal match of raw text, so formatting or key
-            // order differences make two objects unequal. A plain instance on the other side is
+            // The comparison is a ordinal match of raw text, so formatting or key order
+            // differences make two objects unequal. A plain instance on the other side is
             // re-serialized as indented JSON before comparing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash depends on case but Equals ignores case, so equal wrappers can hash
-            // differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

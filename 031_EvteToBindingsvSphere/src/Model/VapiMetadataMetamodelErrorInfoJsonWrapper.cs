@@ -62,9 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VapiMetadataMetamodelErrorInfo input) {
             if (input == null)
                 return false;
-            // The comparison ignores case and whitespace is significant, so the same content
-            // indented differently is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,8 +70,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null wrapped string throws here; hashing is case-sensitive while Equals is not, so
-            // two equal wrappers may hash differently.
             return this._jsonString.GetHashCode();
         }
 

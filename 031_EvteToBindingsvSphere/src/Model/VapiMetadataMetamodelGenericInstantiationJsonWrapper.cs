@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VapiMetadataMetamodelGenericInstantiation input) {
             if (input == null)
                 return false;
-            // Ignores case only; whitespace and member order still matter, so a parsed instance
-            // equals this only if its indented serialization matches the text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapped string is null; case-sensitive, so objects Equals treats as
-            // equal can still hash differently.
             return this._jsonString.GetHashCode();
         }
 

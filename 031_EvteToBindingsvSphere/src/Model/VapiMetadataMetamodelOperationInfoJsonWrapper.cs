@@ -64,16 +64,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is case-insensitive text comparison, not structural comparison. A typed
-            // instance equals the wrapper only if its indented serialization matches the stored
-            // text exactly, apart from case.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance equals the wrapper only if its indented serialization matches
+            // the stored text exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two strings differing only
-            // in case are equal but usually hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

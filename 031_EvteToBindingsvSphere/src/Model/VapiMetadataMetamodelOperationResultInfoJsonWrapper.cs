@@ -58,15 +58,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text ignoring case. A typed instance matches only if its indented JSON has
-            // identical layout.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text. A typed instance matches only if its indented JSON has identical
+            // layout.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so instances that are equal apart from case can hash
-            // differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
 

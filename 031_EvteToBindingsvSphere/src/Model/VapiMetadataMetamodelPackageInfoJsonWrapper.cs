@@ -178,11 +178,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's JSON ignoring case, so values that
-            // differ only in letter case count as equal, and formatting or member order
-            // differences make them unequal. A plain instance is serialised indented, so it
-            // matches only text laid out the same way.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialised indented, so it matches only text laid out the same
+            // way.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -191,8 +189,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null; the hash is
-            // case-sensitive while Equals is not, so objects equal by Equals may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -164,10 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores letter case, so string_value contents that differ only in case count as
-            // equal; whitespace, member order and number formatting differences make texts
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -176,8 +173,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on null text; case-sensitive, so it is not consistent with the
-            // case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
 

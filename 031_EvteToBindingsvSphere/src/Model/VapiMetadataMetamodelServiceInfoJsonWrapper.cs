@@ -95,10 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares the text, ignoring case, with the other object's ToJson output. A plain
-            // ServiceInfo serializes itself indented, so equal content with different formatting
-            // compares unequal. A null wrapped string equals only a null ToJson result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, with the other object's ToJson output. A plain ServiceInfo
+            // serializes itself indented, so equal content with different formatting compares
+            // unequal. A null wrapped string equals only a null ToJson result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two objects can be
-            // equal yet hash differently. This throws a NullReferenceException when the wrapped
-            // text is null.
+            // This throws a NullReferenceException when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

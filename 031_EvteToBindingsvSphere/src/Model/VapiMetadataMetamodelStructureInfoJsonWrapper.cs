@@ -144,15 +144,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case and compares text, so two equal objects with different
-            // whitespace, key order or indentation count as different. A wrapper compared with a
-            // model object compares against that object's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A wrapper compared with a model object compares against that object's indented
+            // serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive while Equals ignores case, so two wrappers that differ only in
-        /// case are equal yet may hash apart.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -105,14 +105,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares text ordinally and ignores case. Formatting differences make otherwise
-            // equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise equal JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which does not match the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         

@@ -76,15 +76,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is a case-insensitive ordinal text match against the other object's ToJson.
-            // Whitespace and key order matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a ordinal text match against the other object's ToJson. Whitespace and
+            // key order matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is case-sensitive, so equal wrappers that differ only in letter case can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
         

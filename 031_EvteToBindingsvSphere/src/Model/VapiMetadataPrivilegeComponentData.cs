@@ -247,16 +247,15 @@ public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivile
             return false;
         }
 
-        // Compares text, case-insensitively, against the other object's ToJson, so JSON that is
-        // the same in meaning but differs in whitespace or key order is unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares text, against the other object's ToJson, so JSON that is the same in meaning
+        // but differs in whitespace or key order is unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Case-sensitive hash, while Equals ignores case: two wrappers that are equal but differ
-        // in case can hash differently. Throws if the wrapper was built with null text.
+        // Throws if the wrapper was built with null text.
         return _jsonString.GetHashCode();
     }
 

@@ -217,16 +217,12 @@ public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivile
             return false;
         }
 
-        // A text comparison that ignores case; it calls ToJson on the other object, so comparing
-        // with a plain model serializes that model.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Case-sensitive hash against an Equals that ignores case, so equality and hashing can
-        // disagree.
         return _jsonString.GetHashCode();
     }
 

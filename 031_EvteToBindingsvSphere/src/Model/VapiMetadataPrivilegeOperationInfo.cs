@@ -249,16 +249,12 @@ public class VapiMetadataPrivilegeOperationInfoJsonWrapper : VapiMetadataPrivile
             return false;
         }
 
-        // Equality is case-insensitive text equality with the other object's serialized form, so
-        // formatting differences count as inequality.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // A null JSON string makes this throw NullReferenceException, and the hash is
-        // case-sensitive unlike Equals.
         return _jsonString.GetHashCode();
     }
 

@@ -107,10 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison. When the other side is a plain model, its
-            // ToJson is indented output, so whitespace and member order must match exactly for a
-            // true result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison. When the other side is a plain model, its ToJson is
+            // indented output, so whitespace and member order must match exactly for a true
+            // result.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -104,9 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison of the JSON text. A plain model's ToJson is
-            // indented, so matching also depends on its whitespace and member order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the JSON text. A plain model's ToJson is indented, so
+            // matching also depends on its whitespace and member order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive comparison. Against a plain model, the match depends on
-            // its indented layout and member order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison. Against a plain model, the match depends on its indented
+            // layout and member order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -318,9 +318,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against input.ToJson(). For a plain model that
-            // is its indented serialization, so layout and whitespace must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is its indented serialization, so layout and whitespace must
+            // match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -314,9 +314,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matches when the text equals input.ToJson() ordinally, ignoring case. A plain model
-            // produces indented output, so the stored text must have that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches when the text equals input.ToJson() ordinally. A plain model produces
+            // indented output, so the stored text must have that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

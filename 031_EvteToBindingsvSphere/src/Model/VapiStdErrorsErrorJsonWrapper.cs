@@ -61,11 +61,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other instance's ToJson, ignoring case.
-            // For example, "{\"a\":1}" equals "{\"A\":1}", and the same content with different
-            // whitespace is unequal.
+            // Equality compares the stored text with the other instance's ToJson. For example,
+            // "{\"a\":1}" equals "{\"A\":1}", and the same content with different whitespace is
+            // unequal.
             return string.Compare(_jsonString,
-                        input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -73,8 +73,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so two wrappers that Equals treats as equal because they differ
-            // only in case can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -55,10 +55,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text equality, ignoring case, against the other instance's ToJson; a non-wrapper
-            // produces indented output, which rarely matches the raw text.
+            // Text equality, against the other instance's ToJson; a non-wrapper produces
+            // indented output, which rarely matches the raw text.
             return string.Compare(_jsonString,
-                        input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

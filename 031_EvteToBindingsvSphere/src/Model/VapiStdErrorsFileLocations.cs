@@ -252,10 +252,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text, not fields. The case-insensitive ordinal match means two documents
-            // with the same data but different spacing or key order compare unequal. A plain
-            // instance is compared through its indented ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not fields. The ordinal match means two documents with the same
+            // data but different spacing or key order compare unequal. A plain instance is
+            // compared through its indented ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Computes the hash code.

@@ -193,9 +193,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The match is on text, case-insensitive ordinal, against the other object's ToJson.
-            // Whitespace and key order affect the result.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is on text, ordinal, against the other object's ToJson. Whitespace and
+            // key order affect the result.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Computes the hash code.

@@ -198,9 +198,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is text-based and ignores case. The other side contributes its own ToJson,
-            // which is its stored text if it is a wrapper too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side contributes its own ToJson, which is its stored text if it is a
+            // wrapper too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

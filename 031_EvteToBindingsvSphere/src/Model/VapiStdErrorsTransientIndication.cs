@@ -216,9 +216,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the texts ignoring case. Calling ToJson on a plain instance serializes its
-            // IsTransient, while a wrapper returns its stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts. Calling ToJson on a plain instance serializes its IsTransient,
+            // while a wrapper returns its stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

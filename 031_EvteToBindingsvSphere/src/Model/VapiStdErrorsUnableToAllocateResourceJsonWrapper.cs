@@ -63,10 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, over the whole text, so spacing or
-            // member order alone makes two equal errors differ; a typed input is compared through
-            // its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -75,8 +72,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers
-            // differing only in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -38,8 +38,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this wrapper's text with the other object's ToJson output, ignoring case.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's text with the other object's ToJson output.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() => _jsonString.GetHashCode();

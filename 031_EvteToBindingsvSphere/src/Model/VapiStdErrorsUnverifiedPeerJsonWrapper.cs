@@ -41,15 +41,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson text ignoring case, so a plain instance
-            // matches only if its serialized text is identical apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case-sensitive string hashing, so two wrappers that are Equal because
-            // they differ only in case can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

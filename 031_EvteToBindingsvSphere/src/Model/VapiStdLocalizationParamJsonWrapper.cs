@@ -131,15 +131,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson text ignoring case; a plain param gives
-            // indented Newtonsoft output, so the stored string must match that layout to be equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson text; a plain param gives indented
+            // Newtonsoft output, so the stored string must match that layout to be equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

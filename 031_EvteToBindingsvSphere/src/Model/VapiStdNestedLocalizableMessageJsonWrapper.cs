@@ -87,10 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VapiStdNestedLocalizableMessage input) {
             if (input == null) return false;
-            // Compares JSON text with ordinal, case-insensitive matching. A plain message is
-            // compared by its indented serialization, so the same data with different whitespace
-            // or field order does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text with ordinal matching. A plain message is compared by its
+            // indented serialization, so the same data with different whitespace or field order
+            // does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -82,16 +82,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison runs against the other object's ToJson, so a typed instance matches
-            // only if its indented serialization equals this text apart from letter case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash of instance's raw JSON string.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

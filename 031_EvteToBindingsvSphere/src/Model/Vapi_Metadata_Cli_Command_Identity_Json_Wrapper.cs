@@ -82,16 +82,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is by raw text against the other side's ToJson, ignoring case, so the same
-            // data with different formatting compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is by raw text against the other side's ToJson, so the same data with
+            // different formatting compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash of instance's raw JSON string.</returns>
         public override int GetHashCode()
         {
-            // Hashing the text case-sensitively means strings that differ only in case can hash
-            // differently even though Equals returns true.
             return this._jsonString.GetHashCode();
         }
 

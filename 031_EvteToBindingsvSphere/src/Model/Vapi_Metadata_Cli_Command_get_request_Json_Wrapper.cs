@@ -71,16 +71,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal match against the other side's ToJson; a null input gives
-            // false rather than throwing.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match against the other side's ToJson; a null input gives false rather
+            // than throwing.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash of instance's raw JSON string.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so it can differ for two wrappers that Equals treats as the
-            // same.
             return this._jsonString.GetHashCode();
         }
 

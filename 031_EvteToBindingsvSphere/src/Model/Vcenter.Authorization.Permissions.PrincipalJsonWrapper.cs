@@ -97,10 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares this wrapper's raw text with the other side's ToJson output, ignoring case.
-            // A plain model serializes indented, so it matches only if the text is identical in
-            // format.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw text with the other side's ToJson output. A plain model
+            // serializes indented, so it matches only if the text is identical in format.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +108,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case. Two wrappers that differ only in
-            // case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -107,10 +107,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive ordinal on text. When the other side is a plain
-            // item, its indented serialized form is compared, so equal data with different
-            // whitespace or order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is ordinal on text. When the other side is a plain item, its
+            // indented serialized form is compared, so equal data with different whitespace or
+            // order does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case can be equal and still hash differently. A null string throws
-            // here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

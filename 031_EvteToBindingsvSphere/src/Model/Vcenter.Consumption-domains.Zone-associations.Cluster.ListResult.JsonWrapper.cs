@@ -73,10 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of raw text against the other object's JSON. A plain
-            // result is compared by its indented serialized form, so equal data formatted
-            // differently does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain result is compared by its indented serialized form, so equal data
+            // formatted differently does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -228,10 +228,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostEntropyExternalPoolAddSpec input) {
             if (input == null)
                 return false;
-            // Equality is an ordinal, case-insensitive text comparison against the other object's
-            // ToJson. Two objects with the same values but different whitespace or property order
-            // do not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal text comparison against the other object's ToJson. Two
+            // objects with the same values but different whitespace or property order do not
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -239,8 +239,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the raw text, which is case-sensitive, while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

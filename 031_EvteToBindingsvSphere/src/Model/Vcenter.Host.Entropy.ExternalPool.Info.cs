@@ -315,9 +315,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterHostEntropyExternalPoolInfo input) {
             if (input == null)
                 return false;
-            // The comparison is case-insensitive against input.ToJson(). A plain Info is compared
-            // through its indented serialization, so formatting must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain Info is compared through its indented serialization, so formatting must
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

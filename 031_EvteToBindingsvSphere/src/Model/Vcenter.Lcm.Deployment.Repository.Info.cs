@@ -79,10 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case, with whatever the other side's ToJson returns; a plain
-            // model serializes indented, so it matches only if the wrapped text has the same
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, with whatever the other side's ToJson returns; a plain model
+            // serializes indented, so it matches only if the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
@@ -92,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // Hashes the exact text, so two wrappers that differ only in case are equal yet may
-             // hash differently.
              return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case, with the other side's ToJson; a plain spec serializes
-            // indented, so it matches only if the wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, with the other side's ToJson; a plain spec serializes indented, so
+            // it matches only if the wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

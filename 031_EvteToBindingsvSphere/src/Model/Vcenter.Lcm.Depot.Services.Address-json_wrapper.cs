@@ -66,9 +66,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares text, ignoring case, with the other side's ToJson, so layout and whitespace
-            // must match as well.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, with the other side's ToJson, so layout and whitespace must match as
+            // well.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 

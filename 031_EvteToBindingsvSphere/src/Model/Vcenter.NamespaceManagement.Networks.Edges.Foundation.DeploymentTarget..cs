@@ -303,18 +303,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the raw string against the
-            // other object's JSON. Formatting and member order must match exactly for two objects
-            // to compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the raw string against the other object's JSON.
+            // Formatting and member order must match exactly for two objects to compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // This throws NullReferenceException if the wrapper was built with a null string. The
-            // hash is also case-sensitive, so two wrappers that compare equal can still hash
-            // differently.
+            // This throws NullReferenceException if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -297,15 +297,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares against input.ToJson() ignoring case. Whitespace or member-order
-            // differences still make the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares against input.ToJson(). Whitespace or member-order differences
+            // still make the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // A null string throws here. The hash is case-sensitive while Equals ignores case.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -52,9 +52,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON ignoring case, so formatting
-            // or key order differences make two equal lists unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, so formatting or key order
+            // differences make two equal lists unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -316,11 +316,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this raw text with the other object's ToJson, ordinal and ignoring case.
-            // Against a plain instance, the other side is its indented serialization, so the same
-            // data with different whitespace or property order is unequal. Text that differs only
-            // in letter case is equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other object's ToJson, ordinal and. Against a plain
+            // instance, the other side is its indented serialization, so the same data with
+            // different whitespace or property order is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -314,10 +314,10 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Text comparison ignoring case, not a structural JSON comparison. The same content
-			// with different whitespace or key order is unequal. If the argument is a plain
+			// Text comparison, not a structural JSON comparison. The same content with
+			// different whitespace or key order is unequal. If the argument is a plain
 			// instance, its ToJson serializes its properties.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		///<summary>
 		/// Gets the hash code
@@ -325,9 +325,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when the wrapper was built with a null string. It is
-			// case-sensitive while Equals ignores case, so two equal wrappers can hash
-			// differently.
+			// Throws NullReferenceException when the wrapper was built with a null string.
 			return _jsonString.GetHashCode();
 		}
 		/// <summary>

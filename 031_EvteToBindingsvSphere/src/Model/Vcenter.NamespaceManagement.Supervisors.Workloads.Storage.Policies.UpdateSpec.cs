@@ -309,9 +309,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Case-insensitive ordinal text match against the other object's JSON. Formatting
-			// differences make otherwise identical payloads unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal text match against the other object's JSON. Formatting differences make
+			// otherwise identical payloads unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		///<summary>
 		/// Gets the hash code
@@ -319,8 +319,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// A null wrapped string makes this throw. The case-sensitive hash can differ for
-			// wrappers that Equals treats as equal.
+			// A null wrapped string makes this throw.
 			return _jsonString.GetHashCode();
 		}
 		/// <summary>

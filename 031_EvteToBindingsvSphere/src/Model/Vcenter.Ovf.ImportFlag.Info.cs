@@ -295,11 +295,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the JSON texts. When the
-            // other object is a plain instance, its ToJson is the indented serialization.
-            // Whitespace and property order must therefore match exactly, and only letter case may
-            // differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of the JSON texts. When the other object is a
+            // plain instance, its ToJson is the indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -388,10 +388,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive ordinal text comparison against the other object's
-            // ToJson. A plain instance produces indented serialization, so spacing and property
-            // order must match the wrapped text exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a ordinal text comparison against the other object's ToJson. A plain
+            // instance produces indented serialization, so spacing and property order must
+            // match the wrapped text exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -54,15 +54,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this text with the other object's ToJson ignoring case, so a wrapper equals
-            // a plain filter spec only if that spec serializes to the same characters apart from
-            // case; whitespace and key order count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's ToJson, so a wrapper equals a plain
+            // filter spec only if that spec serializes to the same characters apart from case;
+            // whitespace and key order count.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers equal under the case-insensitive compare may
-            // still hash differently when their casing differs.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> 

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Matches a plain summary only when that summary's indented JSON equals this text
             // apart from case; whitespace or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {

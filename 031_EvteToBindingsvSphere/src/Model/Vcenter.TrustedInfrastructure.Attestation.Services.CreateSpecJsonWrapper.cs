@@ -88,14 +88,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equal only to specs whose ToJson gives the same characters ignoring case, so
-            // formatting and key order must match too.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only to specs whose ToJson gives the same characters, so formatting
+            // and key order must match too.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Null wrapped text throws here; texts differing only in case are equal but may hash
-            // apart.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> 

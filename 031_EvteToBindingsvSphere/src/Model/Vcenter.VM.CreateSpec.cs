@@ -566,11 +566,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares the stored text with whatever the other object's ToJson returns, ignoring
-            // case with ordinal rules. For a plain spec that is its indented serialization; for
-            // another wrapper it is that wrapper's raw string. For example, {"name":"a"} and
-            // {"NAME":"A"} compare equal, but the same content with different whitespace does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with whatever the other object's ToJson returns with
+            // ordinal rules. For a plain spec that is its indented serialization; for another
+            // wrapper it is that wrapper's raw string. For example, {"name":"a"} and {"NAME":"A"}
+            // compare equal, but the same content with different whitespace does not.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

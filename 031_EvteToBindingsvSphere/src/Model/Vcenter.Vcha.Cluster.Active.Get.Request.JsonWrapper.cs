@@ -110,10 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of raw text, so the same object
-            // written with different whitespace or key order compares unequal, while values
-            // differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances Equals calls
-            // equal can still hash differently; it also throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

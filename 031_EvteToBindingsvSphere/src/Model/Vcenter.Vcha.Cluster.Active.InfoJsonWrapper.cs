@@ -129,9 +129,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is on text only, ignoring case; equivalent JSON with different formatting
-            // or property order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on text only; equivalent JSON with different formatting or property
+            // order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +140,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals: inputs differing only in case
-            // are equal yet may hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison: formatting or key-order differences make instances
-            // unequal even when they hold the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The case-sensitive hash can differ for instances that Equals treats as equal when
-            // their text differs only in letter case.
             return _jsonString.GetHashCode();
         }
 

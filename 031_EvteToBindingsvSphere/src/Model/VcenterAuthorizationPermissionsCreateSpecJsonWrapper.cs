@@ -106,9 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterAuthorizationPermissionsCreateSpec input) {
             if (input == null) return false;
-            // Ordinal, case-insensitive text comparison. A plain spec contributes its indented
-            // serialization, so the data matches only if that exact text lines up.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison. A plain spec contributes its indented serialization, so
+            // the data matches only if that exact text lines up.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash of the raw text, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

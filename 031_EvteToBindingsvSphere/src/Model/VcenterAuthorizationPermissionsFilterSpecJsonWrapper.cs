@@ -72,14 +72,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             
-            // Compares the stored text with the other object's ToJson() ignoring case, so JSON
-            // that differs only in letter case or whitespace gives opposite results: case
-            // differences still match, whitespace differences do not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hashes with case, unlike Equals, so two wrappers equal under the case-insensitive
-            // compare may still hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -67,14 +67,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             
-            // Case-insensitive text comparison against the other side's ToJson(); a plain Info
-            // compares against its indented serialization, so it matches only if the text lines up
-            // exactly apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
         

@@ -47,12 +47,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             
-            // Matches another spec when its JSON text is the same ignoring letter case; any
-            // difference in whitespace or member order makes them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches another spec when its JSON text is the same; any difference in
+            // whitespace or member order makes them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash, so it can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         

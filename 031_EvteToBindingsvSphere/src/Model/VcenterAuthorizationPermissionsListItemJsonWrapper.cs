@@ -46,15 +46,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this text against the other object's ToJson ignoring case. Against a plain
-            // item this only matches when the stored text equals that item's indented
-            // serialization; whitespace and key order count.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text against the other object's ToJson. Against a plain item this
+            // only matches when the stored text equals that item's indented serialization;
+            // whitespace and key order count.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, so two wrappers that Equals accepts by
-            // case-insensitive match can still hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

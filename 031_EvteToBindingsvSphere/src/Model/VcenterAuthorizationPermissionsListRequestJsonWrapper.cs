@@ -46,14 +46,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison ignores case but is otherwise exact. A parsed request matches only
-            // when its indented ToJson output equals the stored text character for character.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed request matches only when its indented ToJson output equals the stored
+            // text character for character.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive over the raw text, while Equals ignores case, so equal
-            // wrappers may still hash apart.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -46,14 +46,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Matches only when the other result's indented ToJson output equals the stored text,
-            // ignoring case. Differences in whitespace or member order make the results unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches only when the other result's indented ToJson output equals the stored text.
+            // Differences in whitespace or member order make the results unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the raw text, while Equals ignores case, so two equal
-            // wrappers are not guaranteed equal hashes.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

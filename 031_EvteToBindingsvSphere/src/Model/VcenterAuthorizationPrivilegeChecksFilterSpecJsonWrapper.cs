@@ -184,10 +184,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text against the other side's ToJson ignoring case, so a wrapper and a
-            // typed instance are equal only when their serialized strings match apart from case;
+            // Compares the text against the other side's ToJson, so a wrapper and a typed
+            // instance are equal only when their serialized strings match apart from case;
             // whitespace or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -195,8 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string. Because Equals ignores case
-            // but this hash does not, two equal wrappers can hash differently.
+            // This throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -134,10 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and case-insensitive against the other side's serialized
-            // text, so formatting differences between wrapped text and the base class's indented
-            // output make otherwise equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -145,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws on a null string. It is case-sensitive while Equals is not, so equal
-            // instances can produce different hashes.
+            // This throws on a null string.
             return _jsonString.GetHashCode();
         }
 

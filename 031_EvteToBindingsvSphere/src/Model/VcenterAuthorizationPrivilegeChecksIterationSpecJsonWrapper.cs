@@ -168,10 +168,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The strings are compared ordinally, ignoring case, against the other side's ToJson.
-            // Against a typed spec this means the wrapped text must match its indented
-            // serialization exactly apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The strings are compared ordinally, against the other side's ToJson. Against a
+            // typed spec this means the wrapped text must match its indented serialization
+            // exactly apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -179,8 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws for null text. Being case-sensitive, it can differ for two wrappers that
-            // Equals treats as equal.
+            // This throws for null text.
             return _jsonString.GetHashCode();
         }
 

@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The stored text is compared, ignoring case, with input.ToJson(). For a plain result
-            // that is indented output, so equal data written in another layout compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared, with input.ToJson(). For a plain result that is
+            // indented output, so equal data written in another layout compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

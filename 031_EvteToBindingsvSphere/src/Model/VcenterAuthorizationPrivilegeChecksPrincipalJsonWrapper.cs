@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole JSON text. Principals whose names differ
-            // only in case are therefore equal here, unlike in the base class's typed Equals.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the string's case-sensitive hash, so two wrappers that are equal
-            // ignoring case can hash differently. A null string throws NullReferenceException.
+            // A null string throws NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -258,11 +258,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's JSON ignoring case; a plain model's
-            // ToJson is indented output, so it matches only when the raw text has the same layout
-            // and field order.
+            // Compares the raw text with the other side's JSON; a plain model's ToJson is
+            // indented output, so it matches only when the raw text has the same layout and field
+            // order.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

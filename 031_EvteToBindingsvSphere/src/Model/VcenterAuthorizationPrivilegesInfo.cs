@@ -353,10 +353,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's JSON; the same values with
-            // different whitespace or field order compare as unequal.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -365,9 +363,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash, while Equals ignores case, so two wrappers equal by
-            // Equals can hash differently if their letters differ in case; throws when the text is
-            // null.
             return this._jsonString.GetHashCode();
         }
 

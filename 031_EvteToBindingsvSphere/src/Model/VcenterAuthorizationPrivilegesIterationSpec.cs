@@ -286,10 +286,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive comparison of the raw text with the other side's JSON, so markers
-            // differing only in letter case compare as equal here.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,8 +296,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Ordinal, case-sensitive hash, while Equals ignores case; throws when the text is
-            // null.
             return this._jsonString.GetHashCode();
         }
 

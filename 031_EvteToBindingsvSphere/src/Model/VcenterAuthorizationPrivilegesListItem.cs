@@ -274,10 +274,10 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             // which will produce false negatives if there are minor differences in the JSON representation        
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson ignoring case, so whitespace
-            // or key order differences count as unequal; a typed input contributes its indented
-            // serialized form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson, so whitespace or key order
+            // differences count as unequal; a typed input contributes its indented serialized
+            // form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -286,8 +286,6 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashed case sensitively while Equals ignores case, so two wrappers equal by Equals
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -276,9 +276,9 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             // which will produce false negatives if there are minor differences in the JSON representation        
             if (input == null)
                 return false;
-            // Plain text comparison ignoring case: the same data with different formatting or key
-            // order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain text comparison: the same data with different formatting or key order counts
+            // as unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -287,8 +287,6 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may produce
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -296,9 +296,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             // which will produce false negatives if there are minor differences in the JSON representation        
             if (input == null)
                 return false;
-            // Case-insensitive text comparison: differences only in formatting, key order or
-            // letter case of names or values are treated as equal or unequal purely by text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -307,8 +305,6 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case sensitive, so wrappers that differ only in letter case compare equal
-            // yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -235,9 +235,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The other side is rendered through its own ToJson, which for a plain instance is
-            // indented serialization. A match therefore depends on identical text layout, with
-            // letter case ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

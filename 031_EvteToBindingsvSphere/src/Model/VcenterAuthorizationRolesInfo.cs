@@ -335,10 +335,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson output, ignoring letter
-            // case. For a plain instance that output is indented serialization, so whitespace and
-            // field order must agree.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output. For a plain
+            // instance that output is indented serialization, so whitespace and field order must
+            // agree.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -266,10 +266,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is textual: the stored string is compared, ignoring letter case, with the
-            // other object's ToJson. For a plain instance that is indented serialization, so
-            // formatting must agree exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is textual: the stored string is compared, with the other object's
+            // ToJson. For a plain instance that is indented serialization, so formatting must
+            // agree exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

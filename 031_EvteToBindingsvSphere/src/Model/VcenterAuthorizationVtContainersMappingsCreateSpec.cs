@@ -286,10 +286,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality compares the JSON text ordinally and ignores case across the whole text,
-            // values included. Spacing and property order still matter, so "{\"a\":1}" differs
-            // from "{ \"a\": 1 }".
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing and property order still matter, so "{\"a\":1}" differs from "{ \"a\": 1
+            // }".
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,7 +297,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash of the text is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

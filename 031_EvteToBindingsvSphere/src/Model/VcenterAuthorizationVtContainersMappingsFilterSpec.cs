@@ -285,9 +285,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored JSON text with input.ToJson(), ordinally and ignoring case.
-            // Spacing and item order in the text count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored JSON text with input.ToJson(), ordinally and. Spacing and
+            // item order in the text count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -296,7 +296,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

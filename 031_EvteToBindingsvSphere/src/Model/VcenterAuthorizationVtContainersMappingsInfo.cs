@@ -275,9 +275,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison of the JSON text that ignores case in names and values alike. Any
-            // difference in spacing or property order makes the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Any difference in spacing or property order makes the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -286,7 +285,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -118,11 +118,10 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 
-			// Compares text without parsing, ignoring case. Differences in whitespace or member
-			// order make two objects unequal. When the other object is a plain model, its side is
-			// the indented output of the base ToJson, so only text formatted the same way can
-			// match.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares text without parsing. Differences in whitespace or member order make two
+			// objects unequal. When the other object is a plain model, its side is the indented
+			// output of the base ToJson, so only text formatted the same way can match.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

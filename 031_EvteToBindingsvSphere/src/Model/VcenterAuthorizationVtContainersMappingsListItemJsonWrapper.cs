@@ -114,10 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 
-			// Text comparison that ignores case, with no parsing. Formatting or member order must
-			// match exactly, so a plain item matches only if its indented serialization equals
-			// this text.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Formatting or member order must match exactly, so a plain item matches only if its
+			// indented serialization equals this text.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

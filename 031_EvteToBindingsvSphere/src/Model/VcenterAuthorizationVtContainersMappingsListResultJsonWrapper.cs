@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 
-			// Text comparison that ignores case, with no parsing. A difference in whitespace,
-			// member order or item order means unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A difference in whitespace, member order or item order means unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -208,10 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case, so JSON that differs only in whitespace
-            // or key order counts as unequal, while differences in letter case inside string
-            // values count as equal.
-            return (System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            return (System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -220,8 +217,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; also, since it is case-sensitive
-            // while Equals ignores case, two wrappers equal under Equals may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares ordinal text ignoring case against the other side's ToJson, so equivalent
-            // JSON with different spacing or key order is unequal.
-            return (System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares ordinal text against the other side's ToJson, so equivalent JSON with
+            // different spacing or key order is unequal.
+            return (System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -109,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string, and is case-sensitive while Equals ignores case, so equal
-            // wrappers may hash differently.
             return _jsonString.GetHashCode();
         }
 

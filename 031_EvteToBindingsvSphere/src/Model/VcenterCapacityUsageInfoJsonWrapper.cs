@@ -89,22 +89,19 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Other object to be compared.</param>
         /// <returns>Boolean indicating if objects are equal.</returns>
         public bool Equals(VcenterCapacityUsageInfo input) {
-            // Equal when the other object's JSON text matches this text, ignoring case. An
-            // ordinary instance serializes with indentation, so it matches only if the wrapped
-            // text has that exact layout.
+            // Equal when the other object's JSON text matches this text. An ordinary instance
+            // serializes with indentation, so it matches only if the wrapped text has that
+            // exact layout.
             if (input == null) {
                 return false;
             }
-            // OrdinalIgnoreCase makes "A" and "a" in string values compare equal. GetHashCode,
-            // however, is case-sensitive, so equal objects can hash differently.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Uses the default case-sensitive string hash of the raw text.
             return _jsonString.GetHashCode();
         }
         /// <summary>

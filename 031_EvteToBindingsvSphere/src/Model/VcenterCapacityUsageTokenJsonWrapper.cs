@@ -69,16 +69,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case. GetHashCode is case-sensitive, so two wrappers whose
-            // text differs only in case are equal but can hash differently.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Uses the default case-sensitive string hash of the raw text.
             return _jsonString.GetHashCode();
         }
         /// <summary>

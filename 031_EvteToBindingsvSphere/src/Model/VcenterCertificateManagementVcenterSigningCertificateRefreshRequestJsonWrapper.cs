@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equal only when the other object's JSON matches the stored text, ignoring case;
-            // formatting differences count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's JSON matches the stored text; formatting
+            // differences count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

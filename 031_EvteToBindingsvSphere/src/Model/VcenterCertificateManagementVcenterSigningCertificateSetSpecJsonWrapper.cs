@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares stored text with the other's JSON ignoring case, so whitespace or key order
-            // differences make equal content unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares stored text with the other's JSON, so whitespace or key order differences
+            // make equal content unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -75,18 +75,17 @@ namespace EvteTo.Bindings.vSphere.Model {
                 if (input == null){
                     return false;
                 }
-                // Compares against the other object's ToJson text, ignoring case, so a normal
-                // model that serializes to the same indented text counts as equal; differences in
-                // whitespace or key order make the two unequal.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                // Compares against the other object's ToJson text, so a normal model that
+                // serializes to the same indented text counts as equal; differences in whitespace
+                // or key order make the two unequal.
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
             /// Gets the hash code </summary>
             /// <return>Hash code</return>
             public override int GetHashCode() {
-                // Hashes with case, while Equals ignores case, so two equal wrappers whose text
-                // differs only in case get different hash codes. A null string throws here.
+                // A null string throws here.
                 return _jsonString.GetHashCode();
             }
 

@@ -160,8 +160,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// <return> Boolean </return>
             public override bool Equals(object input) {
                 // Taking the base type means a normal spec can equal a wrapper if its indented
-                // serialization matches the text, ignoring case. The comparison is not symmetric:
-                // the base Equals reads the wrapper's properties and throws.
+                // serialization matches the text. The comparison is not symmetric: the base
+                // Equals reads the wrapper's properties and throws.
                 return Equals(input as VcenterCertificateManagementVcenterTlsCsrSpec);
             }
 
@@ -179,15 +179,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 }
                 // Calls ToJson on the other instance: a wrapper gives its text, a normal spec
                 // gives its indented serialization.
-                return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
             }
 
             /// <summary>
             /// Gets the hash code </summary>
             /// <return>Hash code</return>
             public override int GetHashCode() {
-                // Hashes with case, while Equals ignores case, so text that differs only in case
-                // may be equal but hash differently.
                 return _jsonString.GetHashCode();
             }
 

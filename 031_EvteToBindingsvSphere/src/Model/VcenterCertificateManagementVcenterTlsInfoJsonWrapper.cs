@@ -250,10 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The compare is ordinal and ignores case, and it does not ignore whitespace. So
-            // "{\"a\":1}" and "{ \"a\": 1 }" differ, while text that differs only in letter case
-            // is equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -261,8 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The string hash is case-sensitive, while Equals ignores case, so equal wrappers can
-            // hash differently. This also throws when _jsonString is null.
+            // This also throws when _jsonString is null.
             return _jsonString.GetHashCode();
         }
 

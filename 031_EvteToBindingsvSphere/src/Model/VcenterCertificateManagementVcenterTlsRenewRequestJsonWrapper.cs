@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // This is an ordinal, case-insensitive text compare, so whitespace or key-order
-            // differences make requests unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text compare, so whitespace or key-order differences make
+            // requests unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,7 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is case-sensitive, unlike Equals, and throws when _jsonString is null.
             return _jsonString.GetHashCode();
         }
 

@@ -372,10 +372,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterCertificateManagementVcenterTlsReplaceSpec input) {
 			if (input == null)
 				return false;
-			// Equality is an ordinal, case-insensitive comparison of the raw text with the other
-			// object's ToJson. For a plain instance, that is its indented serialization, so text
-			// that differs only in whitespace or key order compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Equality is an ordinal comparison of the raw text with the other object's ToJson.
+			// For a plain instance, that is its indented serialization, so text that differs
+			// only in whitespace or key order compares unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

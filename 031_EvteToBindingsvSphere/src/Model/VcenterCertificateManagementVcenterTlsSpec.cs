@@ -242,9 +242,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public bool Equals(VcenterCertificateManagementVcenterTlsSpec input) {
 			if (input == null)
 				return false;
-			// This is a case-insensitive ordinal comparison against the other object's ToJson. A
-			// plain instance contributes its indented serialization.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// This is a ordinal comparison against the other object's ToJson. A plain instance
+			// contributes its indented serialization.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

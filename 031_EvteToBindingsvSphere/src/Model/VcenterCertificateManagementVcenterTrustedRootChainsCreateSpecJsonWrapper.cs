@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // For a plain model the other side is serialized with indented formatting, so it
             // matches only if the wrapped text uses the same layout.
             String otherJson = input.ToJson();
-            // The comparison ignores case, so JSON that differs only in letter case, even inside
-            // string values, counts as equal.
-            return String.Compare(this._jsonString, otherJson, System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, otherJson, System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null. The hash is case-sensitive while Equals
-            // ignores case, so equal wrappers can hash differently.
+            // Throws when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         

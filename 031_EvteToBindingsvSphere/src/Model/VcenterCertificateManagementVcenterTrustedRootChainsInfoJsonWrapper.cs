@@ -81,9 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A plain model argument is serialized with indentation, so equality holds only when
             // the wrapped text has identical layout.
             String otherJson = input.ToJson();
-            // Case-insensitive ordinal comparison of the whole text, so values differing only in
-            // case compare equal.
-            return String.Compare(this._jsonString, otherJson, System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, otherJson, System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string. This hash is case-sensitive while Equals is not, so equal
-            // instances may hash differently.
+            // Throws on a null string.
             return this._jsonString.GetHashCode();
         }
         

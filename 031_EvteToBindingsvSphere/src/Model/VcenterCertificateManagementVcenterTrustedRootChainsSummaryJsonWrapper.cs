@@ -79,9 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A plain model is serialized indented, so a match needs the wrapped text in the same
             // layout.
             String otherJson = input.ToJson();
-            // Ordinal comparison ignoring case, so texts differing only in letter case, values
-            // included, are equal.
-            return String.Compare(this._jsonString, otherJson, System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, otherJson, System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +88,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
         

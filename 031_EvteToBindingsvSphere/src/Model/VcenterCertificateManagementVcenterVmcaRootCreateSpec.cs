@@ -467,10 +467,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the raw string with the other side's JSON, ignoring case, so whitespace or
-            // property order alone makes them unequal. A plain spec gives indented output, so it
-            // equals a wrapper only when the wrapped text is written in that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw string with the other side's JSON, so whitespace or property order
+            // alone makes them unequal. A plain spec gives indented output, so it equals a
+            // wrapper only when the wrapped text is written in that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -479,9 +479,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Throws NullReferenceException when the wrapper was built with null. The hash is
-                // case-sensitive while Equals is not, so strings differing only in case are equal
-                // but may hash differently.
+                // Throws NullReferenceException when the wrapper was built with null.
                 return _jsonString.GetHashCode();
             }
         }

@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison ignores case, so two payloads that differ only in letter case count as
-            // equal, while any difference in whitespace or key order makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two equal instances that
-            // differ only in case can have different hash codes.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Case is ignored, but whitespace and key order count, so the same data serialized
             // another way can differ from the wrapped text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -78,8 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals is not, so equal instances may hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

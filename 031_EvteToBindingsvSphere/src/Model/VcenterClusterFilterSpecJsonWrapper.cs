@@ -85,18 +85,16 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Compares the text, not the meaning: ignoring case, but key order, spacing and indentation
-      // still make equal data unequal. The other side's ToJson may serialize a typed object, so
-      // wrapped compact JSON rarely matches its indented output.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the text, not the meaning:, but key order, spacing and indentation still make
+      // equal data unequal. The other side's ToJson may serialize a typed object, so wrapped
+      // compact JSON rarely matches its indented output.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Case-sensitive hash while Equals ignores case, so two instances that are Equals can hash
-      // differently.
       return this._jsonString.GetHashCode();
     }
 

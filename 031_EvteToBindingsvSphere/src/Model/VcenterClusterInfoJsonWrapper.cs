@@ -76,17 +76,15 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Text comparison ignoring case only; differences in whitespace or key order make otherwise
-      // equal JSON compare unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Text comparison only; differences in whitespace or key order make otherwise equal JSON
+      // compare unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // This hash is case-sensitive while Equals is not, so equal instances can land in different
-      // hash buckets.
       return this._jsonString.GetHashCode();
     }
 

@@ -84,17 +84,15 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Compares only the text, ignoring case. Whitespace and key order count, so compact wrapped
-      // JSON does not match the indented output of a typed instance holding the same values.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares only the text. Whitespace and key order count, so compact wrapped JSON does not
+      // match the indented output of a typed instance holding the same values.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Case-sensitive hash that Equals does not match, so two instances that are Equals can give
-      // different hash codes.
       return this._jsonString.GetHashCode();
     }
 

@@ -105,10 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
              return false;
 
-            // Equality is decided by case-insensitive text, so JSON with the same content but
-            // different spacing or key order compares unequal, while values that differ only in
-            // letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

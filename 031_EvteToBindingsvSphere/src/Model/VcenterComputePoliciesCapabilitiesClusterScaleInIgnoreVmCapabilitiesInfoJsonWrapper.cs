@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
              return false;
 
-            // Equality is decided by case-insensitive text, so reordered or reformatted JSON
-            // compares unequal, while values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

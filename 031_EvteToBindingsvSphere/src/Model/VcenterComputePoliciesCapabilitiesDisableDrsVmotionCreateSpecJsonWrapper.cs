@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively, so whitespace or property order differences make
-            // the instances unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so whitespace or property order differences make the instances
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>HashCode</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so JSON strings differing only
-            // in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

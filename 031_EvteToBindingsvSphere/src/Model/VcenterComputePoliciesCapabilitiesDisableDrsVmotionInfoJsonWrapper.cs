@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text match; formatting or key order differences count as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>HashCode</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal instances can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

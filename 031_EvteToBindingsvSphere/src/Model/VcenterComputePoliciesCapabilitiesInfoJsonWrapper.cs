@@ -93,14 +93,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterComputePoliciesCapabilitiesInfo input) {
             if (input == null)
                 return false;
-            // Compares the text case-insensitively with the other side's ToJson output. An equal
-            // typed object that serializes with different spacing or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text with the other side's ToJson output. An equal typed object that
+            // serializes with different spacing or key order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers whose text
-            // differs only by case are equal but can hash differently.
+            // Two wrappers whose text differs only by case are equal but can hash
+            // differently.
             return _jsonString.GetHashCode();
         }
 

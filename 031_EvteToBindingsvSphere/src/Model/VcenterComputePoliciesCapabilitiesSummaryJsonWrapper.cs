@@ -79,13 +79,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterComputePoliciesCapabilitiesSummary input) {
             if (input == null)
                 return false;
-            // Compares case-insensitively against the other object's serialized text. The result
-            // depends on that object's formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's serialized text. The result depends on that
+            // object's formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // A case-sensitive hash over the raw text. It throws if the wrapped string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -54,14 +54,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison with the other object's ToJson
-            // output, so whitespace and key order matter.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash of the text, while Equals ignores case. Wrappers whose text
-            // differs only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -57,16 +57,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case over the whole string, so two documents that differ only
-            // in letter case count as equal. Whitespace and member order still matter. Comparing
-            // against a plain instance uses its indented ToJson output.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order still matter. Comparing against a plain instance uses
+            // its indented ToJson output.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with null. It also hashes case-sensitively, so
-            // two wrappers that Equals treats as equal can hash differently.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

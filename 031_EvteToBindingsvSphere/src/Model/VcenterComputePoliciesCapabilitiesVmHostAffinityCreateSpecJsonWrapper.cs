@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
          if (input == null)
                return false;
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// Gets the hash code

@@ -295,16 +295,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's JSON without regard to case. A plain
-            // model serializes with indentation, so its text matches only when the stored text has
-            // the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model serializes with indentation, so its text matches only when the stored
+            // text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper holds null. This is a case-sensitive hash over text that
-            // Equals compares without regard to case, so equal wrappers can hash differently.
+            // Throws when the wrapper holds null.
             return _jsonString.GetHashCode();
         }
 

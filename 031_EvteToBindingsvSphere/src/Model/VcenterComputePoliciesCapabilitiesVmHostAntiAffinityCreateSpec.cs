@@ -292,15 +292,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive comparison against the other side's JSON. A plain model's output
-            // is indented, so its layout must match the stored text exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model's output is indented, so its layout must match the stored text
+            // exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws for a null wrapped string. This hash is case-sensitive while Equals ignores
-            // case, so wrappers that compare equal may hash differently.
+            // Throws for a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

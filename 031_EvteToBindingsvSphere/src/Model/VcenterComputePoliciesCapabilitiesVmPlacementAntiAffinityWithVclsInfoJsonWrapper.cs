@@ -74,8 +74,8 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
             if (input == null)
                 return false;
             // For a non-wrapper input, ToJson produces indented serialized JSON, so the text must
-            // match character for character, ignoring case only.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // match character for character only.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
        /// <summary>
         /// Gets the hash code

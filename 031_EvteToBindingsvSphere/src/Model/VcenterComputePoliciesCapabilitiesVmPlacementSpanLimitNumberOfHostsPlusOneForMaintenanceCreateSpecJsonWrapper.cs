@@ -80,9 +80,9 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case. A typed input serializes with
-            // indentation, so whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed input serializes with indentation, so whitespace differences make
+            // the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
        /// <summary>
         /// Gets the hash code

@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is unequal, while values differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,9 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string; the hash
-            // is case-sensitive while Equals is not, so case-variant equal strings may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case-insensitive ordinal text comparison: formatting or key order differences make
-            // values unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison: formatting or key order differences make values unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -87,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here; this case-sensitive hash can differ for strings
-            // Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

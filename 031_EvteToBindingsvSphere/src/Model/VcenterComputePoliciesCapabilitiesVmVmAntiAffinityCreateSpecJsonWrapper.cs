@@ -71,10 +71,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text against the other object's ToJson ordinally, ignoring case.
-            // Formatting or property-order differences make two specs unequal even when the JSON
-            // they hold means the same thing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson ordinally. Formatting or
+            // property-order differences make two specs unequal even when the JSON they hold
+            // means the same thing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive text, while Equals ignores case, so text that
-            // differs only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // The comparison ignores case across the whole text, so values that differ only in
-            // letter case count as equal; a null input returns false first.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
        
@@ -97,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case, so two instances that Equals
-            // treats as equal can still land in different hash buckets. A null wrapped string
-            // throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

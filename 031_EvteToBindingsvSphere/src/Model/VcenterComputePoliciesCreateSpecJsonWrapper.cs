@@ -137,9 +137,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // When the input is a plain spec, its indented serialized form is compared to the raw
-            // text, ignoring case. Any difference in whitespace or member order makes the result
-            // false.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // text. Any difference in whitespace or member order makes the result false.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
        
@@ -150,8 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so instances that Equals
-            // treats as equal may still hash differently. Throws when the wrapped string is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

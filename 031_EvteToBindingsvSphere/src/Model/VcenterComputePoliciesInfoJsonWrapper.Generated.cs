@@ -94,15 +94,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares texts ignoring case, so field values differing only in case still count as
-            // equal. Against a plain model this uses its indented serialization, so it matches
-            // only if the formatting is the same.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model this uses its indented serialization, so it matches only if
+            // the formatting is the same.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

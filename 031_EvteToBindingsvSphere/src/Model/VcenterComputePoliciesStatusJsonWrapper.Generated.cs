@@ -55,13 +55,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Texts are compared ignoring case. A plain model is compared through its indented
-            // JSON, so formatting has to match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Texts are compared. A plain model is compared through its indented JSON, so
+            // formatting has to match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals; a null text throws here.
             return _jsonString.GetHashCode();
         }
 

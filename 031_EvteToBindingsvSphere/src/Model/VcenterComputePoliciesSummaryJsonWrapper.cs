@@ -109,9 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equal only when the other object's JSON matches this text ignoring case, so the same
-            // data with different spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's JSON matches this text, so the same data with
+            // different spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

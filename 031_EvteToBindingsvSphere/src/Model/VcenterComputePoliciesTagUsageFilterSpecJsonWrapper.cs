@@ -122,15 +122,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, so a difference in case alone in a value
-            // still counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses case-sensitive string hashing while Equals ignores case, so equal values can
-            // hash differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

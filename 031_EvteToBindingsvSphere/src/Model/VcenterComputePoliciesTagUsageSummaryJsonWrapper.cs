@@ -86,16 +86,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson output ignoring case, so JSON that
-            // differs only in whitespace or key order counts as unequal, while values that differ
-            // only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, and a null wrapped string
-            // throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -60,14 +60,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other spec's ToJson, so equivalent JSON
-            // with different formatting or key order is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

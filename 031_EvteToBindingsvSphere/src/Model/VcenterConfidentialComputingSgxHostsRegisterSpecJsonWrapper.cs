@@ -53,14 +53,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores letter case but not whitespace or key order of the other spec's ToJson
-            // output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

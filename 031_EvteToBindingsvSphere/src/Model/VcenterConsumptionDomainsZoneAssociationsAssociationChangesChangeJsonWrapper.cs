@@ -103,10 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text rather than fields, so formatting or member order differences make
-            // equal data unequal, and the comparison ignores letter case in values too; a wrapper
-            // built from null equals another whose ToJson is null.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from null. Case-insensitive
-            // Equals with a case-sensitive hash means equal wrappers can hash differently.
+            // Throws NullReferenceException when the wrapper was built from null.
             return this._jsonString.GetHashCode();
         }
 

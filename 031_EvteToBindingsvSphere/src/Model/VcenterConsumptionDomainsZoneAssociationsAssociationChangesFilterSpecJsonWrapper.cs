@@ -86,9 +86,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text rather than fields, ignoring case: ["A"] and ["a"] match, while the
-            // same zones with different whitespace do not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text rather than fields: ["A"] and ["a"] match, while the same zones
+            // with different whitespace do not.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when built from null, and is case-sensitive while
-            // Equals is not.
             return this._jsonString.GetHashCode();
         }
 

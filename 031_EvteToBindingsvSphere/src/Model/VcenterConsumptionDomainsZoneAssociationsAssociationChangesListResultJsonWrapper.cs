@@ -73,10 +73,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares the wrapped text with the other object's JSON ordinally and ignoring case,
-            // so a typed result only matches if its indented serialization has the same text.
+            // Compares the wrapped text with the other object's JSON ordinally and, so a typed
+            // result only matches if its indented serialization has the same text.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>HashCode</returns>
         public override int GetHashCode() {
-            // Hashing is case sensitive while equality ignores case, so two instances can be equal
-            // yet hash differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -83,10 +83,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Matches another spec only when its JSON text is equal ignoring case; a typed spec
-            // produces indented text, so formatting differences make it unequal.
+            // Matches another spec only when its JSON text is equal; a typed spec produces
+            // indented text, so formatting differences make it unequal.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>HashCode</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against case-insensitive equality means equal objects may land
-            // in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

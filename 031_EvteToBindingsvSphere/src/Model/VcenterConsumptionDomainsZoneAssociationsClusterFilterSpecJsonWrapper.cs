@@ -66,10 +66,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equal only when the other filter's JSON text matches ignoring case; null input is
-            // never equal.
+            // Equal only when the other filter's JSON text matches; null input is never equal.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -108,10 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace, key order
-            // or formatting counts as unequal, while text differing only in letter case counts as
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinary string hash, so two instances equal only by case-insensitive
-            // comparison can still hash differently.
             return _jsonString.GetHashCode();
         }
 

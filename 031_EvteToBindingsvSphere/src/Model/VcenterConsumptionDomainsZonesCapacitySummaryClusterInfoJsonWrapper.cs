@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Calls input.ToJson, so comparing against a plain model serialises it indented first;
             // formatting differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

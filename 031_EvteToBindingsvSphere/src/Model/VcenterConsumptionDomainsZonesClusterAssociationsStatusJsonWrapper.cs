@@ -87,10 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text ignoring case, so JSON that differs only in letter case or in
-            // whitespace or key order is treated as equal or unequal by text alone. input.ToJson()
-            // on a plain instance gives indented output, which rarely matches text from elsewhere.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,9 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. This
-            // hash is case-sensitive while Equals is not, so strings that differ only in case
-            // compare equal but can hash differently.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

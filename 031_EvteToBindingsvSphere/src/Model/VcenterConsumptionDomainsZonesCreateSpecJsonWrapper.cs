@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison, so JSON that means the same but is laid out
-            // differently compares unequal, while text that differs only in case compares equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when _jsonString is null, and is case-sensitive unlike Equals.
             return _jsonString.GetHashCode();
         }
 

@@ -62,10 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's JSON without regard to case. For a
-            // plain model that JSON is the indented serialization, so the formatting must match
-            // exactly for equality.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // For a plain model that JSON is the indented serialization, so the formatting must
+            // match exactly for equality.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -73,8 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals: texts differing only in case
-            // are equal but may hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson. A typed item
-            // yields indented serialized JSON, so it matches only when the formatting lines up.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A typed item yields indented serialized JSON, so it matches only when the
+            // formatting lines up.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals; a null JSON string
-            // throws.
             return _jsonString.GetHashCode();
         }
 

@@ -61,9 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive comparison with the other side's ToJson; a typed result gives
-            // indented JSON, so formatting has to match.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -71,7 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash under a case-insensitive Equals; a null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -391,10 +391,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, ignoring case, against the other side's ToJson. A plain instance
-            // gives indented serializer output, so the same data with different spacing or member
-            // order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the other side's ToJson. A plain instance gives indented
+            // serializer output, so the same data with different spacing or member order is not
+            // equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -423,10 +423,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so JSON with the same content but different
-            // whitespace or member order counts as unequal. Against a plain model, that model's
-            // indented serialization is compared.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with the same content but different whitespace or
+            // member order counts as unequal. Against a plain model, that model's indented
+            // serialization is compared.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

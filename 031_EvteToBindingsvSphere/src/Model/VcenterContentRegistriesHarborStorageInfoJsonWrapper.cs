@@ -113,9 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                     return false;
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is unequal, while text differing only in letter case is equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for this object</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals: two wrappers equal by Equals
-            // can still hash differently. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -94,10 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                     return false;
 
-            // Ordinal comparison that ignores case on the whole text: formatting or key order
-            // differences make wrappers unequal. A plain spec compares by its indented serialized
-            // form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec compares by its indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for this object</returns>
         public override int GetHashCode()
         {
-            // Hash is case sensitive while Equals is not, so equal wrappers may land in different
-            // hash buckets. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

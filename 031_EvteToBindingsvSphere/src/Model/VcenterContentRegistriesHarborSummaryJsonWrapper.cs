@@ -124,10 +124,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                     return false;
 
-            // Whole-text comparison ignoring case; semantically identical JSON with different
-            // spacing or key order is unequal. Comparing with a plain summary calls its ToJson,
-            // which gives indented output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whole-text comparison; semantically identical JSON with different spacing or key
+            // order is unequal. Comparing with a plain summary calls its ToJson, which gives
+            // indented output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for this object</returns>
         public override int GetHashCode()
         {
-            // Case sensitive while Equals ignores case, so values that are equal by Equals are not
-            // guaranteed to share a hash. Throws when the text is null.
+            // Throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

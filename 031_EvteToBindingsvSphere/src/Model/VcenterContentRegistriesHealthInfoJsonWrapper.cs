@@ -70,10 +70,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's JSON ignoring case. When the other
-            // side is a plain model, its ToJson is indented serialization, so it matches only if
-            // the wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's JSON. When the other side is a
+            // plain model, its ToJson is indented serialization, so it matches only if the
+            // wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashing is case-sensitive although Equals ignores case, so two equal wrappers that
-            // differ only in case can hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return this._jsonString.GetHashCode();
         }
         

@@ -84,9 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is case-insensitive text comparison of the JSON, so the same credential
-            // written with different spacing or property order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -94,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the same text Equals compares without case, so equal
-            // instances may hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         

@@ -154,10 +154,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text ignoring case. A plain model on the other side supplies its
-            // serialized form, so the same data with different whitespace or key order compares
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. A plain model on the other side supplies its serialized form,
+            // so the same data with different whitespace or key order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -166,8 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. The
-            // hash is case-sensitive, unlike Equals.
+            // Throws NullReferenceException when the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

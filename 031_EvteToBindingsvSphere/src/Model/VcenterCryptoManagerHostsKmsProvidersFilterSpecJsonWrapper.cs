@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // A case-insensitive text comparison. Equivalent JSON that differs in spacing or key
-            // order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equivalent JSON that differs in spacing or key order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here. Strings differing only in case compare equal but
-            // may hash differently.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive exact text match; reformatted or reordered JSON compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, inconsistent with the case-insensitive Equals. It
-            // throws for a null string.
+            // It throws for a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -248,10 +248,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This compares this wrapper's raw text with the other object's ToJson output,
-            // ignoring case. When the other object is a plain model, its indented serialization is
-            // used. Whitespace or member order therefore affect the result.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares this wrapper's raw text with the other object's ToJson output. When
+            // the other object is a plain model, its indented serialization is used. Whitespace or
+            // member order therefore affect the result.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

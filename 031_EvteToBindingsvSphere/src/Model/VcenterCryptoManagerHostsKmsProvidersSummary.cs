@@ -298,10 +298,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case. Against a plain model, that model's
-            // indented serialization is what gets compared, so differences in formatting or member
-            // order make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, that model's indented serialization is what gets compared, so
+            // differences in formatting or member order make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -239,9 +239,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is textual and ignores case. A plain model is compared through its
-            // indented serialization, so formatting affects the result.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model is compared through its indented serialization, so formatting
+            // affects the result.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

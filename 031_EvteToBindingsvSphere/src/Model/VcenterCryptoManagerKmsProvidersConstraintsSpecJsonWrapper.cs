@@ -60,16 +60,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the text with the other side's
-            // ToJson, so whitespace or member order differences make two equivalent documents
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the text with the other side's ToJson, so
+            // whitespace or member order differences make two equivalent documents unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively, so two wrappers that are equal by the
-            // case-insensitive comparison above can still hash differently.
             return _jsonString.GetHashCode();
         }
         

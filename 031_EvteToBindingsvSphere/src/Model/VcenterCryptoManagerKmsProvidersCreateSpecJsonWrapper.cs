@@ -87,15 +87,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text with the other side's ToJson ignoring case; a typed spec compares
-            // against its indented serialization, so matching content formatted differently is
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other side's ToJson; a typed spec compares against its
+            // indented serialization, so matching content formatted differently is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text; a null jsonString makes this throw.
             return _jsonString.GetHashCode();
         }
         

@@ -104,10 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side is compared through its ToJson text, ignoring case. An indented typed
-            // object therefore matches only a wrapper holding identical text, and values that
-            // differ only in letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is compared through its ToJson text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers can
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
 

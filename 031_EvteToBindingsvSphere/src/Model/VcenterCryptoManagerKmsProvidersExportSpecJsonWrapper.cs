@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // For a typed input this uses its indented serialization, so equality depends on
-            // matching whitespace, while letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,8 +109,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws when the wrapped string is null, and it does not agree with the
-            // case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
 

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison ignores letter case but not whitespace, so it matches a typed spec only
-            // when the text is the same as its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, and it throws when the wrapped string is
-            // null.
             return this._jsonString.GetHashCode();
         }
 

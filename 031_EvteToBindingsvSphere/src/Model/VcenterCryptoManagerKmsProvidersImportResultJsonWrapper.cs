@@ -139,15 +139,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the texts ignoring case, so JSON that differs only in letter case counts as
-            // equal. Whitespace and member order still count as differences.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order still count as differences.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text with case intact, while Equals ignores case. Two texts that differ
-            // only in case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

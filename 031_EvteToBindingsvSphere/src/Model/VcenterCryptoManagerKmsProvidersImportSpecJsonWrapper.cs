@@ -123,13 +123,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // The other side is serialized with its own ToJson. A plain spec produces indented
             // text, so it rarely matches compact wrapped JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike the comparison in Equals, and it throws if the wrapped text
-            // is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -337,10 +337,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The stored text is compared, ignoring case, with the other object's ToJson output. A
-            // plain model instance produces indented JSON, so it matches only if the stored string
-            // has the same layout and member order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared, with the other object's ToJson output. A plain model
+            // instance produces indented JSON, so it matches only if the stored string has the
+            // same layout and member order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -349,9 +349,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored string as is and is case-sensitive, unlike the
-            // comparison in Equals. The constructor accepts null, and the hash then cannot be
-            // computed.
+            // The constructor accepts null, and the hash then cannot be computed.
             return _jsonString.GetHashCode();
         }
 

@@ -267,10 +267,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, against whatever the other object's
-            // ToJson returns. For a plain instance, that is indented output, so whitespace and
-            // member order in the stored text must match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance, that is indented output, so whitespace and member order in
+            // the stored text must match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if(input == null)
                 return false;
 
-            // Compares the serialized text without regard to case. A plain spec only matches when
-            // its indented ToJson output is identical, whitespace included. Case-insensitive
-            // matching can call two JSON strings equal that differ only in value casing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec only matches when its indented ToJson output is identical, whitespace
+            // included.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -93,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, but Equals ignores case, so two objects that are equal
-            // can still hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
     

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if(input == null)
                 return false;
 
-            // The comparison ignores case. Against a plain instance the other side is its indented
-            // serialization, so differences in formatting make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance the other side is its indented serialization, so
+            // differences in formatting make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -76,8 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash alongside a case-insensitive Equals breaks the hash contract
-            // for strings that differ only in case. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
     

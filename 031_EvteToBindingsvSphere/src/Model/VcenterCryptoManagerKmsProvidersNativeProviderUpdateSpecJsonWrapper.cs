@@ -65,9 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if(input == null)
                 return false;
 
-            // Ignores case, and a plain spec's side is its indented serialization, so identical
-            // content in different layout compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -76,8 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals. Throws when the wrapped string
-            // is null.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
     

@@ -45,9 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Ignores case and compares against input.ToJson(), so a typed object matches only when its
-      // serialized text equals this string apart from case.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() => _jsonString.GetHashCode();

@@ -40,9 +40,9 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Ordinal comparison that ignores case, against input.ToJson(). A typed token matches only
-      // when its indented serialization equals this text apart from case.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // A typed token matches only when its indented serialization equals this text apart from
+      // case.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() => _jsonString.GetHashCode();

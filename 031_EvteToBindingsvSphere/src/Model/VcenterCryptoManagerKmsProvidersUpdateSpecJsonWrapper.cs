@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Matches a typed spec only when its serialized JSON equals this text, ignoring case.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Matches a typed spec only when its serialized JSON equals this text.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() => _jsonString.GetHashCode();

@@ -85,15 +85,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is on text and ignores case, so JSON with the same values but
-            // different whitespace or key order compares unequal. If the input is a plain spec,
-            // its ToJson output is indented serializer text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // If the input is a plain spec, its ToJson output is indented serializer text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so two wrappers that differ only
-        /// in case are equal but can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

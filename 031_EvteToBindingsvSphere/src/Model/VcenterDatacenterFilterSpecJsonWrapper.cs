@@ -86,16 +86,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison. A typed spec's ToJson is indented serializer
-            // output, so it matches only text formatted the same way. Note that
-            // typedSpec.Equals(wrapper) throws, because the base Equals reads the wrapper's
-            // properties.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed spec's ToJson is indented serializer output, so it matches only text
+            // formatted the same way. Note that typedSpec.Equals(wrapper) throws, because
+            // the base Equals reads the wrapper's properties.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash paired with case-insensitive Equals, so equal objects may hash
-        /// differently. A null wrapped string throws here.
+        /// A null wrapped string throws here.
         /// </summary>
         public override int GetHashCode()
         {

@@ -115,15 +115,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text comparison that ignores case only; differences in key order or whitespace make
-            // it unequal. Calling Equals on a typed Info with a wrapper argument throws, because
-            // the base Equals reads the wrapper's properties.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Calling Equals on a typed Info with a wrapper argument throws, because the base
+            // Equals reads the wrapper's properties.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive while Equals ignores case, so it can break hash-based lookups for
-        /// wrappers that differ only in letter case.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -79,10 +79,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares this object's text with input.ToJson() as ordinal text, ignoring case; a
-            // regular model is compared through its indented serialization, so whitespace
-            // differences make the result false.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this object's text with input.ToJson() as ordinal text; a regular model
+            // is compared through its indented serialization, so whitespace differences make
+            // the result false.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other object's ToJson(); a
-            // non-wrapper produces indented JSON, so it matches only text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Hashes the raw text with case, so two wrappers that are equal apart from letter case
-            // can produce different hash codes; throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

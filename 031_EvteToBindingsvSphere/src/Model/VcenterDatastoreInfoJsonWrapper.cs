@@ -126,12 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other side's ToJson. For a plain instance that is
-            // its indented serialization, so whitespace and member order must match; only letter
-            // case is ignored. For example, text differing only in the case of a name compares
-            // equal.
+            // Compares the wrapped text with the other side's ToJson. For example, text differing
+            // only in the case of a name compares equal.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 

@@ -98,10 +98,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Matches only if the other side's ToJson text is identical apart from letter case;
-            // whitespace and member order count.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
 

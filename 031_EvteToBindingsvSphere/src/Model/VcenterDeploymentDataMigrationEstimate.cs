@@ -233,15 +233,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null) {
 				return false;
 			}
-			// Compares text case-insensitively, so whitespace, member order or number formatting
-			// differences make two equal values unequal. For example, a wrapper holding "{"a":1}"
-			// does not equal a model whose indented ToJson output spans several lines.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares text, so whitespace, member order or number formatting differences make
+			// two equal values unequal. For example, a wrapper holding "{"a":1}" does not equal a
+			// model whose indented ToJson output spans several lines.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
-			// Hashes the string case-sensitively while Equals ignores case, so two equal wrappers
-			// whose JSON differs only in case can hash differently. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

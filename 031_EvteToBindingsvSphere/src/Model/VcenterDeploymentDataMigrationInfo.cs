@@ -264,12 +264,11 @@ namespace EvteTo.Bindings.vSphere.Model {
 			}
 			// input.ToJson() returns raw text for another wrapper and indented output for a real
 			// model. Two equal values can still differ in layout and compare unequal.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode() {
-			// Case-sensitive hash beside a case-insensitive Equals, so equal wrappers may hash
-			// differently. Throws when the wrapped string is null.
+			// Throws when the wrapped string is null.
 			return _jsonString.GetHashCode();
 		}
 

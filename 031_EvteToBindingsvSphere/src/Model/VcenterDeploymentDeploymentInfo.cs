@@ -418,10 +418,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This is an ordinal comparison that ignores case over the whole text. JSON that
-            // differs only in whitespace or key order is unequal, and values differing only in
-            // letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -430,8 +427,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that are equal
-            // may still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -278,9 +278,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The text is compared ordinally without regard to case. Formatting or key-order
-            // differences make two wrappers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key-order differences make two wrappers unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -289,8 +288,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive, so wrappers that are equal under Equals can still hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

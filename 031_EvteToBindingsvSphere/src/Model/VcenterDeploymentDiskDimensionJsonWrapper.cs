@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, so two wrappers with the same JSON in different key
-            // order or spacing are not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so two wrappers with the same JSON in different key order or
+            // spacing are not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, so two wrappers equal under the case-insensitive compare can still
-            // hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Against a plain DiskInfo this compares with its indented serialization, so the
-            // wrapped text must match that layout, ignoring case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // wrapped text must match that layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -72,16 +72,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal compare of the raw text against the other
-            // side's ToJson, so whitespace or key order differences make equal data compare
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal compare of the raw text against the other side's ToJson,
+            // so whitespace or key order differences make equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet may hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

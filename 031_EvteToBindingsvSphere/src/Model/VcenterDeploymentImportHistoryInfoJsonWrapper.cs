@@ -214,14 +214,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // When input is a typed instance its ToJson is indented serialization, so a wrapper
-            // matches it only if the wrapped text has exactly that layout, ignoring letter case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // matches it only if the wrapped text has exactly that layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals breaks the hash contract for
-            // inputs differing only in case; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -143,16 +143,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compared as text, ignoring case, against the other side's ToJson; a typed instance
-            // produces indented output, so it matches only if the stored string has exactly that
-            // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared as text, against the other side's ToJson; a typed instance produces
+            // indented output, so it matches only if the stored string has exactly that layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the string's hash, which is case-sensitive, while Equals ignores case, so two
-            // wrappers that are equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

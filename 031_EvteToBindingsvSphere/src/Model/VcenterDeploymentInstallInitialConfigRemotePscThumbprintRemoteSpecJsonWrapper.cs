@@ -56,14 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compared as text, ignoring case, against the other object's ToJson, which is
-            // indented for typed instances.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared as text, against the other object's ToJson, which is indented for
+            // typed instances.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -241,11 +241,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Equality is textual: the stored string is compared with the other side's ToJson,
-            // ordinally and ignoring case. Against a plain instance, this matches only if the text
-            // is exactly the indented form that JsonConvert would produce. Differences in spacing
-            // or property order make the two unequal.
+            // ordinally and. Against a plain instance, this matches only if the text is exactly
+            // the indented form that JsonConvert would produce. Differences in spacing or property
+            // order make the two unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -254,8 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the exact text. Two wrappers whose JSON differs only in letter case
-            // compare equal but can hash differently.
+            // This hashes the exact text.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -265,11 +265,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Comparison is by text only, ordinal and ignoring case, against input.ToJson(). A
-            // plain instance matches only when its indented serialization equals the stored string
-            // character for character, apart from case.
+            // Comparison is by text only, ordinal and, against input.ToJson(). A plain instance
+            // matches only when its indented serialization equals the stored string character for
+            // character, apart from case.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -278,8 +278,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash. Wrappers that differ only in case are
-            // equal under Equals but may hash apart.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -141,19 +141,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson output, ignoring case. A plain
-            // spec serializes indented, so it matches a wrapper only when the wrapped text has the
-            // same layout, key order and spacing. Ignoring case also means values differing only
-            // in letter case, such as passwords or hostnames, count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output. A plain spec
+            // serializes indented, so it matches a wrapper only when the wrapped text has the same
+            // layout, key order and spacing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact text with case kept, while Equals ignores case. Two wrappers that
-            // are equal but differ in letter case can therefore give different hash codes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

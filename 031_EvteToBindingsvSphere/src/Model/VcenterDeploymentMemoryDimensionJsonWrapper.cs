@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson. A plain instance
-            // matches only if its indented serialization is identical apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance matches only if its indented serialization is identical apart
+            // from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

@@ -258,10 +258,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson output, ignoring case. For a
-            // plain instance that output is indented JSON, so a match also depends on whitespace
-            // and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson output. For a plain instance
+            // that output is indented JSON, so a match also depends on whitespace and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -395,8 +395,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The other side's ToJson is either its own stored text (for a wrapper) or indented
-            // serializer output. Comparison ignores case but not whitespace or key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serializer output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

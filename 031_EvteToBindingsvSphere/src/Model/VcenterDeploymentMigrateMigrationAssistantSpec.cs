@@ -259,10 +259,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw JSON text with the other object's ToJson, ignoring case. Against a
-            // plain spec, the indented output must match character for character apart from case.
-            // Because of that, the same content in different whitespace or key order is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw JSON text with the other object's ToJson. Against a plain spec, the
+            // indented output must match character for character apart from case. Because of that,
+            // the same content in different whitespace or key order is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +271,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two wrappers that differ only in
-            // case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -179,9 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text match against the other side's ToJson output, so
-            // formatting differences make objects unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -190,8 +188,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash beside case-insensitive Equals; see the note on the matching
-            // wrapper above.
             return _jsonString.GetHashCode();
         }
 

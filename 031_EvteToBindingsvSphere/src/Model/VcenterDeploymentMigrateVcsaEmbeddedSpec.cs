@@ -264,10 +264,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text only, ignoring case by ordinal rules; JSON with the same content but
-            // different spacing or key order is unequal. Against a plain instance, the other
-            // side's indented ToJson output is what gets compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text only by ordinal rules; JSON with the same content but different
+            // spacing or key order is unequal. Against a plain instance, the other side's
+            // indented ToJson output is what gets compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -275,8 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper holds a null string. Strings
-            // differing only in case are equal here but can hash differently.
+            // Throws NullReferenceException when the wrapper holds a null string.
             return _jsonString.GetHashCode();
         }
 

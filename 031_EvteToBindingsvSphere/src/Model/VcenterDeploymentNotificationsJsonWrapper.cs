@@ -51,8 +51,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     
         /// <summary>
-        /// Equality is by JSON text, ignoring case, against any notifications model, whose own
-        /// ToJson produces the text compared.
+        /// Equality is by JSON text, against any notifications model, whose own ToJson
+        /// produces the text compared.
         /// </summary>
         public override bool Equals(object input) {
             return Equals(input as VcenterDeploymentNotifications);
@@ -65,12 +65,11 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Text comparison means two semantically equal documents with different whitespace or
             // key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash beside a case-insensitive Equals: texts differing only in case
-            // are equal but may hash differently. Throws if constructed with null.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -49,20 +49,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares its text, ignoring case, with the other object's ToJson output; a typed
-        /// instance gives indented serializer output, so formatting must match too.
+        /// Compares its text, with the other object's ToJson output; a typed instance gives
+        /// indented serializer output, so formatting must match too.
         /// </summary>
         public bool Equals(VcenterDeploymentQuestionAnswerSpec input) {
             if (input == null) {
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash, so equal objects differing only in case may hash apart; null
-            // text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -44,13 +44,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text comparison ignoring case; differences in formatting or member order make
-            // objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; differences in formatting or member order make objects
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals; throws when constructed with null text.
             return _jsonString.GetHashCode();
         }
 

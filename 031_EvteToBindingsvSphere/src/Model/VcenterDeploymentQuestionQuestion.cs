@@ -334,16 +334,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case. JSON that is the same but spaced or ordered
-            // differently is unequal, while values that differ only in letter case are equal. When
-            // input is a plain model, its indented ToJson output is what gets compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. When input is a plain model, its indented ToJson output is what
+            // gets compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is case-sensitive while Equals ignores case, so two objects that count as equal
-            // can still hash differently. It throws when the wrapper was built with null.
+            // It throws when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -350,16 +350,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive raw text match. Whitespace or key order changes make the
-            // values unequal, while case-only differences in values such as the password or the
-            // thumbprint still count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so it can differ for objects that Equals treats as
-            // equal. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

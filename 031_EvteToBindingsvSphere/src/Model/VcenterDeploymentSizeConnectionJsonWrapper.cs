@@ -133,10 +133,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so differences in whitespace or key order make two
-            // payloads unequal even when their meaning is the same. When the other side is a plain
+            // Compares raw text, so differences in whitespace or key order make two payloads
+            // unequal even when their meaning is the same. When the other side is a plain
             // instance, its indented serializer output is what gets compared.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text even though Equals ignores case, so two values that are equal
-            // but differ in case may give different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // A plain case-insensitive text comparison; formatting or key-order differences count
-            // as inequality. Against a plain instance, the comparison uses that instance's
-            // indented serializer output.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Against a plain instance, the comparison uses that instance's indented serializer
+            // output.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>

@@ -119,15 +119,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the JSON text ignoring case against the other side's ToJson, so differences
-            // in whitespace or key order make two equal payloads unequal.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; ;
+            // Compares the JSON text against the other side's ToJson, so differences in whitespace
+            // or key order make two equal payloads unequal.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; ;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that compare equal can
-            // still produce different hash codes; a null text throws here.
             return _jsonString.GetHashCode();
         }
 

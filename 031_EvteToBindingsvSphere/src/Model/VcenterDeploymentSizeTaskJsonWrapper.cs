@@ -221,10 +221,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Matches only when the other side's JSON text equals this text ignoring case; an
-            // ordinary task serializes indented, so it matches only if the wrapped text has that
-            // exact layout.
-            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; ;
+            // Matches only when the other side's JSON text equals this text; an ordinary task
+            // serializes indented, so it matches only if the wrapped text has that exact layout.
+            return String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; ;
         }
 
         public override int GetHashCode()

@@ -503,10 +503,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Compares the stored text against the other object's JSON, ordinal and
-			// case-insensitive. Whitespace and member order must match exactly, so an indented
-			// serialization of an ordinary instance matches only identically formatted text.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;;
+			// Whitespace and member order must match exactly, so an indented serialization of
+			// an ordinary instance matches only identically formatted text.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;;
 		}
 
 		/// <summary>

@@ -301,9 +301,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Ordinal, case-insensitive text comparison against the other object's JSON. The
-			// formatting must match exactly.
-			return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;;
+			// Ordinal text comparison against the other object's JSON. The formatting must
+			// match exactly.
+			return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;;
 		}
 
 		/// <summary>

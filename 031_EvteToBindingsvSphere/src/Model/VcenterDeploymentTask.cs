@@ -786,10 +786,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
     
-            // The comparison is ordinal and ignores case over the whole text, including whitespace
-            // and member order. A plain model contributes its indented serialization, so it
-            // matches only text formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model contributes its indented serialization, so it matches only text
+            // formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>

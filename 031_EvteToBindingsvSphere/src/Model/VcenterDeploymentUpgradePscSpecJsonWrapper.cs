@@ -61,10 +61,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterDeploymentUpgradePscSpec input) {
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case. A typed spec is reduced to its indented ToJson
-            // output, so spacing or member order alone can make equal data compare unequal. Letter
-            // case in values is ignored too.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text. A typed spec is reduced to its indented ToJson output, so spacing
+            // or member order alone can make equal data compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -72,8 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the wrapper was built with null. The hash is case-sensitive while Equals
-            // ignores case, so two equal wrappers can hash differently.
+            // Throws when the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

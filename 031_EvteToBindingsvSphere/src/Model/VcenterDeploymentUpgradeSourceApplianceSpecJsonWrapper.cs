@@ -105,10 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterDeploymentUpgradeSourceApplianceSpec input) {
             if (input == null)
                 return false;
-            // Text comparison that ignores case. Equal data in a different layout or member order
-            // compares unequal. It also ignores case inside password values, so specs whose
-            // passwords differ only in case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal data in a different layout or member order compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws on a null string. The hash is case-sensitive while Equals ignores case, so
-            // equal wrappers can land in different hash buckets.
+            // Throws on a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -222,11 +222,9 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     {
         if (input == null)
             return false;
-        // The comparison ignores case and is done on the raw text, so differences in whitespace,
-        // key order or indentation make the two unequal. A wrapper compared with a plain spec may
-        // therefore return true, while the plain spec's Equals in the other direction reads
-        // wrapper properties and throws.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A wrapper compared with a plain spec may therefore return true, while the plain spec's
+        // Equals in the other direction reads wrapper properties and throws.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -235,8 +233,7 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // GetHashCode is case-sensitive while Equals is not, so "TRUE" and "true" can be equal and
-        // still hash differently. It throws when the wrapped text is null.
+        // It throws when the wrapped text is null.
         return _jsonString.GetHashCode();
     }
 

@@ -87,9 +87,8 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     {
         if (input == null)
             return false;
-        // The comparison is on text and ignores case, and it is sensitive to whitespace and key
-        // order. It may match a typed instance through that instance's ToJson.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // It may match a typed instance through that instance's ToJson.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -98,7 +97,6 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // This hash is case-sensitive, unlike Equals.
         return _jsonString.GetHashCode();
     }
 

@@ -272,10 +272,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The case-insensitive ordinal compare is against input.ToJson(). A plain instance
-            // serializes indented, so it matches only if the wrapped text has exactly that layout.
+            // The ordinal compare is against input.ToJson(). A plain instance serializes indented,
+            // so it matches only if the wrapped text has exactly that layout.
             return
-                string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -284,9 +284,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is case-insensitive, so equal wrappers that
-            // differ in case can hash differently. A null string makes this throw
-            // NullReferenceException.
+            // A null string makes this throw NullReferenceException.
             return _jsonString.GetHashCode();
         }
 

@@ -247,10 +247,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other object's ToJson; a whitespace
-            // difference makes them unequal.
             return
-                string.Compare(_jsonString,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString,input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -259,7 +257,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case, so JSON differing only in letter case or whitespace is
-            // judged unequal on whitespace but equal on case. A typed summary compares by its own
-            // indented serialization, which rarely matches hand-written text.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed summary compares by its own indented serialization, which rarely matches
+            // hand-written text.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can hash
-            // differently. A null JSON string makes this throw.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal, case-insensitive text match against the other side's ToJson output, not a
-            // semantic JSON comparison.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match against the other side's ToJson output, not a semantic JSON
+            // comparison.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -67,7 +67,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the raw text, unlike Equals; throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

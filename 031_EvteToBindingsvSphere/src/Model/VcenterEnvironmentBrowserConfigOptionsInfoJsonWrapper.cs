@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Case is ignored but whitespace and key order are not.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -61,7 +61,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the text; null input to the constructor makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -101,10 +101,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModeFeatureMask input) {
             if (input == null)
                 return false;
-            // Compares raw JSON text, ignoring case, against whatever the other object serializes
-            // to, so a plain mask equals this wrapper only if its formatted JSON matches character
-            // for character apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw JSON text, against whatever the other object serializes to, so a plain
+            // mask equals this wrapper only if its formatted JSON matches character for character
+            // apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal but
-            // differ in letter case can hash differently.
             return this._jsonString.GetHashCode();
         }
 

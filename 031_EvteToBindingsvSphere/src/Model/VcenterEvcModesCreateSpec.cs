@@ -247,9 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModesCreateSpec input) {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the other object's JSON; a plain spec's
-            // indented output must match exactly apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -257,7 +255,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, and a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

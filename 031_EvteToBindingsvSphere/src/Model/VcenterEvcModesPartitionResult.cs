@@ -281,8 +281,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterEvcModesPartitionResult input) {
             if (input == null)
                 return false;
-            // Compares stored text ignoring case with the other result's ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares stored text with the other result's ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -290,8 +290,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null wrapped string throws here; case differences change the hash while Equals
-            // ignores them.
             return this._jsonString.GetHashCode();
         }
 

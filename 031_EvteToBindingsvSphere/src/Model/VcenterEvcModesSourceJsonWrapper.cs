@@ -110,10 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive comparison of the raw text against the other side's
-            // ToJson, so a formatting or key-order difference makes equal content unequal.
             // Comparing with a non-wrapper serializes that object with indentation.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;                
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;                
         }
 
         /// <summary>
@@ -122,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            // This hash is case-sensitive while Equals ignores case, so two instances that differ
-            // only in letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison of serialized text; equal content with different spacing
-            // or key order compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;                
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;                
         }
 
         /// <summary>
@@ -91,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            // Case-sensitive hash versus case-insensitive Equals: text that differs only in case
-            // can be equal but land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // The raw text is compared with the other side's ToJson, ignoring case; a plain
-            // summary on that side is serialized with indentation, so it rarely matches text that
-            // is not indented the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;                
+            // The raw text is compared with the other side's ToJson; a plain summary on that side
+            // is serialized with indentation, so it rarely matches text that is not indented the
+            // same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;                
         }
 
         /// <summary>
@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            // The hash is case-sensitive while Equals ignores case, so this pair does not fully
-            // agree for hashed collections.
             return _jsonString.GetHashCode();
         }
 

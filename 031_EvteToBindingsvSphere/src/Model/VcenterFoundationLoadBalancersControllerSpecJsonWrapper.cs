@@ -58,15 +58,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal compare against the other side's ToJson, so a typed spec
-            // equals a wrapper only if its indented serialization matches this text apart from
-            // letter case.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes case-sensitively while Equals ignores case, so two wrappers that are equal can
-        /// still give different hash codes. A null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode() =>  this._jsonString.GetHashCode();
 

@@ -53,13 +53,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Letter case is ignored, and a typed DNS on the other side is compared by its
-            // indented serialization.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash against a case-insensitive Equals. Throws if the string is null.
+        /// Throws if the string is null.
         /// </summary>
         public override int GetHashCode() =>  this._jsonString.GetHashCode();
 

@@ -87,14 +87,13 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Ordinal compare that ignores case, against input.ToJson. For a typed FilterSpec that
-            // is its indented serialization, so compact JSON never matches it.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a typed FilterSpec that is its indented serialization, so compact JSON never
+            // matches it.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashing is case-sensitive while Equals is not, so "A" and "a" are equal yet can hash
-        /// differently. A null string throws.
+        /// A null string throws.
         /// </summary>
         public override int GetHashCode() =>  this._jsonString.GetHashCode();
 

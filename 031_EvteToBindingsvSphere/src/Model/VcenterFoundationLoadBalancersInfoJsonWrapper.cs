@@ -319,12 +319,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // The stored text is compared to the other object's ToJson using ordinal comparison
-            // that ignores case. A plain model produces indented serializer output, so it matches
-            // only when the stored text has exactly that layout and member order, apart from
-            // letter case. Two wrappers match when their raw strings match, apart from case.
+            // Two wrappers match when their raw strings match, apart from case.
             return string.Compare(this._jsonString, input.ToJson(),
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

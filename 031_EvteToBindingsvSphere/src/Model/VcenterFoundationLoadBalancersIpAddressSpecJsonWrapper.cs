@@ -78,15 +78,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterFoundationLoadBalancersIpAddressSpec input)
         {
             if (input == null) return false;
-            // Compares raw text ignoring case; an input of another kind is compared through its
-            // own ToJson, so formatting or property order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text; an input of another kind is compared through its own ToJson,
+            // so formatting or property order differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case sensitive while Equals is not, so two texts differing only in case can
-            // be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -59,14 +59,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterFoundationLoadBalancersListResult input)
         {
             if (input == null) return false;
-            // Case-insensitive match against the other object's ToJson, so indentation or member
-            // order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which can disagree with the case-insensitive Equals.
             return _jsonString.GetHashCode();
         }
         #endregion

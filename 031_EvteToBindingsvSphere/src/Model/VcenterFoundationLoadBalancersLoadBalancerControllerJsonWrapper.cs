@@ -58,14 +58,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterFoundationLoadBalancersLoadBalancerController input)
         {
             if (input == null) return false;
-            // Matches the other object's JSON text ignoring case; any formatting difference makes
-            // them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches the other object's JSON text; any formatting difference makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash can disagree with the case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
         #endregion

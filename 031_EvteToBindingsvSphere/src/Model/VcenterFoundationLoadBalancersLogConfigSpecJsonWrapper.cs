@@ -81,10 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other side's JSON; formatting or member
-            // order differences make it unequal. A null stored string equals only an empty JSON
-            // string from the other side.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null stored string equals only an empty JSON string from the other side.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -93,8 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null text. Case-insensitive Equals can pair
-            // two objects whose texts differ only in case yet hash differently.
+            // Throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

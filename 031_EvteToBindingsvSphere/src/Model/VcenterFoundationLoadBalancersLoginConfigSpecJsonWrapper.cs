@@ -76,9 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive match of whole JSON texts; different whitespace or member order
-            // makes it unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -87,8 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // Throws when the text is null; text differing only in case can be equal yet hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Compares the raw text against the other side's ToJson, ignoring case; whitespace or
-            // key order differences make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson; whitespace or key order
+            // differences make two equivalent documents unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,9 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that differ
-            // only in letter case are equal yet may hash differently, and a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -119,9 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // This is a textual comparison that ignores case; JSON that is equivalent but
-            // formatted differently is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -130,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, which does not match the case-insensitive Equals, and
-            // it throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

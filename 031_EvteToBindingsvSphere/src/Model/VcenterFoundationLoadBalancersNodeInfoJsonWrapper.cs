@@ -137,9 +137,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Compares against the other side's ToJson, ignoring case; a typed instance serializes
-            // with indented formatting, so it rarely matches wrapped text exactly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson; a typed instance serializes with indented
+            // formatting, so it rarely matches wrapped text exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -148,7 +148,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals, and a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

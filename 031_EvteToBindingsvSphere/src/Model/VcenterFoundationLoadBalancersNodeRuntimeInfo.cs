@@ -445,10 +445,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The stored text is compared against the other object's ToJson ignoring case. A plain
-            // instance therefore matches only if its indented serialization has the same text.
-            // Whitespace and member order count, but letter case does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The stored text is compared against the other object's ToJson. A plain instance
+            // therefore matches only if its indented serialization has the same text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -457,8 +456,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Two wrappers that differ only
-            // in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

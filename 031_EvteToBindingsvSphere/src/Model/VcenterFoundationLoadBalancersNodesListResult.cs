@@ -278,9 +278,9 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Compares the held text with the other object's JSON ignoring case, so an unwrapped
-         // instance equals a wrapper only if its indented serialization matches this text.
-         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the held text with the other object's JSON, so an unwrapped instance
+         // equals a wrapper only if its indented serialization matches this text.
+         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -289,9 +289,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // Uses the case-sensitive string hash although Equals ignores case, so two wrappers
-         // differing only in letter case can be equal yet hash differently; a null string throws
-         // here.
          return this._jsonString.GetHashCode();
       }
 

@@ -373,10 +373,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Compares the held text with the other object's JSON ignoring case, so an unwrapped
-         // notification equals a wrapper only if its indented serialization, including a null
-         // time, matches this text.
-         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         // Compares the held text with the other object's JSON, so an unwrapped notification
+         // equals a wrapper only if its indented serialization, including a null time,
+         // matches this text.
+         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -385,8 +385,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // Uses the case-sensitive string hash although Equals ignores case, so equal wrappers can
-         // hash differently; a null string throws here.
          return this._jsonString.GetHashCode();
       }
 

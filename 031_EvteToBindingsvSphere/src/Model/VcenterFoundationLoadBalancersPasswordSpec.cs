@@ -273,9 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Compares the held text with the other object's JSON ignoring case, so two passwords
-         // differing only in letter case make the wrappers equal.
-         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -284,8 +282,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // Uses the case-sensitive string hash although Equals ignores case, so equal wrappers can
-         // hash differently; a null string throws here.
          return this._jsonString.GetHashCode();
       }
 

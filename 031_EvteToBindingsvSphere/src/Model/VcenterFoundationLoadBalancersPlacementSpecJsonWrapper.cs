@@ -137,10 +137,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and case-insensitive over the entire text, so whitespace
-            // and property order count. For example, {"a":1} and { "a": 1 } are unequal, while
-            // "Foo" and "foo" values are equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, {"a":1} and { "a": 1 } are unequal, while "Foo" and "foo" values are
+            // equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -149,7 +148,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the raw text exactly as given, ordinal and case-sensitive.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

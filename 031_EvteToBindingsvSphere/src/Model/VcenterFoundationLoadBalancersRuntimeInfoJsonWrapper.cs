@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and case-insensitive over the entire text, so whitespace
-            // and property order count. For example, "GREEN" and "green" compare equal, while the
-            // same data with different indentation does not.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "GREEN" and "green" compare equal, while the same data with different
+            // indentation does not.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -169,7 +168,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the raw text exactly as given, ordinal and case-sensitive.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -104,10 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
              {
                   return false;
              }
-             // Compares the text ordinal and ignoring case against the other side's ToJson. A
-             // plain instance produces indented serializer output, so it matches only if the
+             // Compares the text ordinal and against the other side's ToJson. A plain
+             // instance produces indented serializer output, so it matches only if the
              // wrapped text has the same spacing and field order.
-             return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>

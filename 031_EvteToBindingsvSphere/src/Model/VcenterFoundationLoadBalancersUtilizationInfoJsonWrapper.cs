@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
              {
                   return false;
              }
-             // The comparison is ordinal and case-insensitive against the other side's ToJson.
              // Against a plain instance, that is indented serializer output, so spacing and field
              // order must match too.
-             return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>

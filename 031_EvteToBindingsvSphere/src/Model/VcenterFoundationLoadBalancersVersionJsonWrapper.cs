@@ -106,16 +106,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other object's ToJson ignoring case; whitespace,
-            // key order and formatting still count, so equal data written differently is not
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson; whitespace, key order and
+            // formatting still count, so equal data written differently is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so two wrappers equal by
-            // Equals can give different hashes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

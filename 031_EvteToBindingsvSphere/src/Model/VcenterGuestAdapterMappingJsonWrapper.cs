@@ -80,15 +80,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text compare against the other side's ToJson; a plain mapping is
-            // serialized indented, so it rarely matches compact wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -96,10 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal comparison that ignores case, against the other side's ToJson. A typed spec
-            // produces indented JSON, so only text with identical layout and property order
-            // matches it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed spec produces indented JSON, so only text with identical layout and
+            // property order matches it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -97,9 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal comparison ignoring case against input.ToJson(). Differences in whitespace
-            // or property order make two otherwise equivalent specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against input.ToJson(). Differences in whitespace or property
+            // order make two otherwise equivalent specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

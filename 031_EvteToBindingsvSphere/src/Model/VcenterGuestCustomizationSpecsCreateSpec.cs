@@ -298,10 +298,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against input.ToJson() with an ordinal, case-insensitive comparison. A base
-            // instance yields indented serializer output, so it matches only text laid out the
-            // same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against input.ToJson() with an ordinal comparison. A base instance yields
+            // indented serializer output, so it matches only text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -242,9 +242,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with input.ToJson(). A base instance
-            // contributes indented serializer output, so layout must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison with input.ToJson(). A base instance contributes
+            // indented serializer output, so layout must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

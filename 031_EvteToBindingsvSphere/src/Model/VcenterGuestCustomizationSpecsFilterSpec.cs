@@ -240,9 +240,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with input.ToJson(). Against a base instance,
-            // this means indented serializer output with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison with input.ToJson(). Against a base instance, this means
+            // indented serializer output with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

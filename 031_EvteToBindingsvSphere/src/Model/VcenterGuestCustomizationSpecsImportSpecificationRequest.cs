@@ -255,10 +255,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) return false;
 
-            // The comparison is ordinal but ignores case. The other side is compared through its
-            // ToJson, so a typed object matches only if its indented serialization has the same
-            // text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;        
+            // The other side is compared through its ToJson, so a typed object matches only if
+            // its indented serialization has the same text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;        
         }
 
         /// <summary>
@@ -267,8 +266,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, while Equals ignores case. Two texts that
-            // differ only in case are therefore equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

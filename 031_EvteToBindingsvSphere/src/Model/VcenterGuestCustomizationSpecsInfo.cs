@@ -286,9 +286,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) return false;
 
-            // The texts are compared ordinally, ignoring case, against the other object's ToJson.
-            // A typed Info object matches only if its indented serialization has the same text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;        
+            // The texts are compared ordinally, against the other object's ToJson. A typed Info
+            // object matches only if its indented serialization has the same text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;        
         }
 
         /// <summary>
@@ -297,8 +297,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the exact text, while Equals ignores case. Texts that differ only in
-            // letter case can compare equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

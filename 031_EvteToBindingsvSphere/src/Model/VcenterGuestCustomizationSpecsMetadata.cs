@@ -283,9 +283,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) return false;
 
-            // The match ignores case and is ordinal, against the other object's ToJson. Whitespace
-            // and member order must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;        
+            // Whitespace and member order must match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;        
         }
 
         /// <summary>
@@ -294,8 +293,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken over the exact text, while Equals ignores case. Texts that differ
-            // only in letter case are equal but may not hash alike.
             return this._jsonString.GetHashCode();
         }
 

@@ -271,16 +271,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compared with the other side's ToJson, ignoring case. A plain instance yields
-            // indented serializer output, so it only matches when the raw string has exactly the
-            // same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared with the other side's ToJson. A plain instance yields indented serializer
+            // output, so it only matches when the raw string has exactly the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text with case kept, while Equals ignores case, so two wrappers that
-            // differ only by case compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -254,15 +254,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equal only when the other side's JSON text matches this string, ignoring case,
-            // including whitespace and property order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other side's JSON text matches this string, including
+            // whitespace and property order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash over a case-insensitive equality, so equal wrappers may land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

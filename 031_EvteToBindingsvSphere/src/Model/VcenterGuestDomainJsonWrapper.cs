@@ -118,8 +118,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Compares JSON text ignoring case, so a wrapper only equals a model that serializes to
-        /// the same characters; a difference in indentation or key order makes them unequal.
+        /// Compares JSON text, so a wrapper only equals a model that serializes to the same
+        /// characters; a difference in indentation or key order makes them unequal.
         /// </summary>
         public bool Equals(VcenterGuestDomain input)
         {
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Calling input.ToJson on a wrapper returns its raw text, so two wrappers compare
             // their stored strings directly.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         
         /// <summary>

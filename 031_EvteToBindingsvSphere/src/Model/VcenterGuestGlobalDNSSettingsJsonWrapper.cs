@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Ignores case in JSON text, so a differently formatted but equal document is not equal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterGuestGlobalDNSSettings input)
         {
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Passing a base instance calls its ToJson, which serializes with indentation, so it
             // only matches wrapper text formatted the same way.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         
         /// <summary>

@@ -101,8 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Matches only when the other object's JSON has identical characters ignoring case;
-        /// whitespace or key order differences make them unequal.
+        /// Matches only when the other object's JSON has identical characters; whitespace or
+        /// key order differences make them unequal.
         /// </summary>
         public bool Equals(VcenterGuestGuiUnattended input)
         {
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
         
         /// <summary>

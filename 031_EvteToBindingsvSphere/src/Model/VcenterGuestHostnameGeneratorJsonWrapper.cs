@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // This compares the wrapped text with the other side's ToJson output. For a second
-            // wrapper, that is its own raw string. For a plain model, it is the model's indented
-            // serialization, so the two match only when the texts agree apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            // wrapper, that is its own raw string.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ? true : false;
         }
 

@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // The other side is turned into text with its ToJson. A plain model produces indented
-            // JSON, so the two are equal only when the strings match ignoring letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+            // JSON, so the two are equal only when the strings match.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ? true : false;
         }
 

@@ -296,10 +296,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text is compared ordinally while ignoring case, with no JSON parsing. A difference
-            // only in whitespace or property order makes the two unequal; a difference only in
-            // letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared ordinally while, with no JSON parsing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

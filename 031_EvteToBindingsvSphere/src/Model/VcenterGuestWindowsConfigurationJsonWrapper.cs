@@ -156,10 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is on the raw text and ignores case, so JSON that differs only in
-            // whitespace or key order counts as different, while text differing only in letter
-            // case counts as equal.
-            return string.Compare(_jsonString ,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString ,input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -168,8 +165,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers Equals calls
-            // equal can still hash differently; a null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

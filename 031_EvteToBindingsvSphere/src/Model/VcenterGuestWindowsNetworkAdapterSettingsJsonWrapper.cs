@@ -147,10 +147,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is a case-insensitive text comparison: reordered keys or different whitespace
-            // make it unequal. Against a plain settings object it compares with that object's
-            // indented serializer output.
-            return string.Compare(_jsonString ,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain settings object it compares with that object's indented serializer
+            // output.
+            return string.Compare(_jsonString ,input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -159,8 +158,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal instances may hash
-            // differently; a null stored string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive comparison of the raw text against the other side's
-            // ToJson, so the same data with different formatting counts as different.
-            return string.Compare(_jsonString ,input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString ,input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -156,8 +154,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash does not match the case-insensitive Equals, and a null stored
-            // string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -206,16 +206,13 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 			
-			// Ordinal comparison that ignores case. For example, "Host1" and "host1" inside the
-			// JSON are treated as equal.
+			// For example, "Host1" and "host1" inside the JSON are treated as equal.
 			return
-				String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+				String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
 		}
 
 		public override int GetHashCode()
 		{
-			// Uses the stored string's case-sensitive hash, so two wrappers whose text differs
-			// only in case compare equal yet can hash differently.
 			return _jsonString.GetHashCode();
 		}
 

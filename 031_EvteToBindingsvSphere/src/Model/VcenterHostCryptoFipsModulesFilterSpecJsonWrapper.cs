@@ -92,8 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 	
 		/// <summary>
-		/// Compares the stored text with the argument's ToJson output, ordinally and ignoring case.
-		/// A plain filter matches only if its indented serialization has the same layout.
+		/// Compares the stored text with the argument's ToJson output, ordinally and. A plain
+		/// filter matches only if its indented serialization has the same layout.
 		/// </summary>
 		public bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)
 		{
@@ -101,12 +101,11 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			
 			return
-				String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+				String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
 		}
 
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the stored text, unlike the case-insensitive Equals above.
 			return _jsonString.GetHashCode();
 		}
 

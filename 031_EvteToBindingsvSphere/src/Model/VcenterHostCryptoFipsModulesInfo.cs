@@ -367,10 +367,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality compares JSON text ordinal, ignoring case. A plain instance is compared
-            // through its indented serialization, so it matches only if this wrapper holds exactly
-            // the same text, whitespace included.
-            return string.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text ordinal. A plain instance is compared through its
+            // indented serialization, so it matches only if this wrapper holds exactly the same
+            // text, whitespace included.
+            return string.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -379,9 +379,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact string, yet Equals ignores case. Two wrappers that
-            // differ only in case can therefore be equal while having different hashes. A null
-            // JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         /// <summary>

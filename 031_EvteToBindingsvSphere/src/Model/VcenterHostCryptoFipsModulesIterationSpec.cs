@@ -271,10 +271,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, against the other object's JSON text.
             // For a plain instance that text is indented, so whitespace differences make the two
             // unequal.
-            return string.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -283,8 +282,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so a hash-based lookup can miss
-            // entries that differ only in case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

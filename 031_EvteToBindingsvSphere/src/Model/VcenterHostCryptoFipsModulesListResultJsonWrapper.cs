@@ -99,10 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal ignoring case; differing whitespace or member order makes the results
-            // unequal.
+            // Ordinal; differing whitespace or member order makes the results unequal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

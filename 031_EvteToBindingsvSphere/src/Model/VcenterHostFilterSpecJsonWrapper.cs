@@ -63,16 +63,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of JSON text, so the same data
-            // with different whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of JSON text, so the same data with different
+            // whitespace or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         ///<inheritdoc/>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two texts differing only in
-            // letter case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

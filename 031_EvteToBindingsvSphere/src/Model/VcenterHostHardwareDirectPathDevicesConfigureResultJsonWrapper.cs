@@ -61,16 +61,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares JSON text case-insensitively, so equivalent JSON with different formatting
-            // or key order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, so equivalent JSON with different formatting or key order is
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         ///<inheritdoc/>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so texts differing only in letter
-            // case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -81,16 +81,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text equality, so differences in whitespace or key order make two
-            // equivalent specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         ///<inheritdoc/>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so equal wrappers differing
-            // in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

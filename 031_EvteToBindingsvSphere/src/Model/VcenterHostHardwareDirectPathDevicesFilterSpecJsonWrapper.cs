@@ -49,10 +49,9 @@ public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : Vcenter
         if (input == null) {
             return false;
         }
-        // Equality is an ordinal, case-insensitive comparison of the stored text against the other
-        // object's ToJson output, so identical content with different whitespace or key order
-        // compares unequal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+        // Equality is an ordinal comparison of the stored text against the other object's ToJson
+        // output, so identical content with different whitespace or key order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
     }
 
     /// <summary>
@@ -60,8 +59,6 @@ public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : Vcenter
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers can
-        // hash differently; a null string throws here.
         return _jsonString.GetHashCode();
     }
 

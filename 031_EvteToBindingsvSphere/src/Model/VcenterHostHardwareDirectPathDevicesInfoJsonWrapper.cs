@@ -101,9 +101,7 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
         if (input == null) {
             return false;
         }
-        // The comparison is textual and ignores case only, so whitespace or key-order differences
-        // make the two unequal; the result also depends on which side calls Equals.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
     }
 
     /// <summary>
@@ -111,7 +109,6 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Uses the case-sensitive hash even though Equals ignores case.
         return _jsonString.GetHashCode();
     }
 

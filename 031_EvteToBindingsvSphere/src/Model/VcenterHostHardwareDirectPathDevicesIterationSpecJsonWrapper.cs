@@ -59,9 +59,9 @@ private readonly string _jsonString;
                 return false;
             }
 
-            // Compares raw text ordinal and ignoring case, so the same content with different
-            // whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text ordinal and, so the same content with different whitespace or
+            // key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()  {

@@ -47,14 +47,10 @@ private readonly string _jsonString;
                 return false;
             }
 
-            // Whitespace or key order differences make two equivalent texts unequal; case
-            // differences do not.
-            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()  {
-          // Hash uses case-sensitive string hashing while equality ignores case, so equal
-          // instances can hash differently.
           return _jsonString.GetHashCode();
         }
 

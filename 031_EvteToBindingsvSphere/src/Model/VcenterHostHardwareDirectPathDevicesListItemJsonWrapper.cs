@@ -54,7 +54,7 @@ private readonly string _jsonString;
 
             // Calls ToJson on the other side, so comparing with a plain entry compares against its
             // indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()  {

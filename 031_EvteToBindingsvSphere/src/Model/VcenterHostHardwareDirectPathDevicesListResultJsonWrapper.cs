@@ -79,10 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ignoring letter case, so replies that differ only in the case of keys
-            // or string values count as equal, while a change of whitespace or key order makes
-            // them differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so replies that differ only in the case of keys or string values
+            // count as equal, while a change of whitespace or key order makes them differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two equal wrappers
-            // whose text differs in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

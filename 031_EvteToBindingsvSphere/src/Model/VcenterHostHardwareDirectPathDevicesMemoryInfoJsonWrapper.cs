@@ -103,9 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // When the input is a plain instance its indented ToJson output is compared, so
-            // equality needs the wrapped text to match that layout exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

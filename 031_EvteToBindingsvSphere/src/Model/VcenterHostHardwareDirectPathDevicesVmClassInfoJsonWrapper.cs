@@ -121,9 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ignoring letter case, so differences only in the case of values such
-            // as VmClass or DppId are ignored, unlike the base Equals, which respects case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so differences only in the case of values such as VmClass or DppId
+            // are ignored, unlike the base Equals, which respects case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against an Equals that ignores case, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

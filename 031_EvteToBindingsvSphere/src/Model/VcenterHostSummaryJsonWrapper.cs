@@ -147,10 +147,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this text with the other side's ToJson, ordinally and ignoring case.
-            // Against a plain model, that side produces indented serialization, so any difference
-            // in whitespace makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's ToJson, ordinally and. Against a plain
+            // model, that side produces indented serialization, so any difference in whitespace
+            // makes the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

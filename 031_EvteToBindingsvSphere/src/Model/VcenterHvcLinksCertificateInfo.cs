@@ -272,9 +272,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against input.ToJson(). A plain model yields
-            // indented output, so the stored text must share that layout to match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model yields indented output, so the stored text must share that layout to
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -79,14 +79,14 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksCreateSpec); }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson output, ordinally and ignoring
-        /// case. A plain spec renders as indented JSON, so it matches only text laid out the same
-        /// way. {"port":"443"} and {"PORT":"443"} count as equal. A null input returns false.
+        /// Compares the stored text with the other side's ToJson output, ordinally and. A plain
+        /// spec renders as indented JSON, so it matches only text laid out the same way.
+        /// {"port":"443"} and {"PORT":"443"} count as equal. A null input returns false.
         /// </summary>
         public bool Equals(VcenterHvcLinksCreateSpec input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

@@ -35,14 +35,14 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksCredentials); }
 
         /// <summary>
-        /// Equal when the other side's ToJson text matches the stored text, ordinally and ignoring
-        /// case. A typed instance renders indented, so layout and key order must line up too. A
-        /// null input is never equal.
+        /// Equal when the other side's ToJson text matches the stored text, ordinally and. A typed
+        /// instance renders indented, so layout and key order must line up too. A null input is
+        /// never equal.
         /// </summary>
         public bool Equals(VcenterHvcLinksCredentials input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

@@ -29,13 +29,13 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksDeleteWithCredentialsRequest); }
 
         /// <summary>
-        /// Equal when the other side's ToJson text matches the stored text, ignoring case. A plain
-        /// request renders as indented JSON. A null input gives false.
+        /// Equal when the other side's ToJson text matches the stored text. A plain request
+        /// renders as indented JSON. A null input gives false.
         /// </summary>
         public bool Equals(VcenterHvcLinksDeleteWithCredentialsRequest input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

@@ -35,14 +35,13 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksInfo); }
 
         /// <summary>
-        /// Matches on the other side's ToJson text, ordinally and ignoring case. Key order and
-        /// spacing in the stored text must therefore equal the indented serialization of a plain
-        /// model.
+        /// Matches on the other side's ToJson text, ordinally and. Key order and spacing in the
+        /// stored text must therefore equal the indented serialization of a plain model.
         /// </summary>
         public bool Equals(VcenterHvcLinksInfo input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

@@ -35,13 +35,13 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksSummary); }
 
         /// <summary>
-        /// Equal when the other side's ToJson output matches the stored text, ignoring case. A
-        /// typed summary renders indented, so layout must agree as well. A null input is not equal.
+        /// Equal when the other side's ToJson output matches the stored text. A typed summary
+        /// renders indented, so layout must agree as well. A null input is not equal.
         /// </summary>
         public bool Equals(VcenterHvcLinksSummary input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

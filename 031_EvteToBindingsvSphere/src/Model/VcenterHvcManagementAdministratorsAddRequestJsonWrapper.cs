@@ -29,13 +29,13 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcManagementAdministratorsAddRequest); }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson output, ignoring case. A typed
-        /// request renders as indented JSON. A null input gives false.
+        /// Compares the stored text with the other side's ToJson output. A typed request
+        /// renders as indented JSON. A null input gives false.
         /// </summary>
         public bool Equals(VcenterHvcManagementAdministratorsAddRequest input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

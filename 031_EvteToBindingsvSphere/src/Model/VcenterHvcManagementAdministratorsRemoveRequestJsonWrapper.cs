@@ -29,13 +29,13 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcManagementAdministratorsRemoveRequest); }
 
         /// <summary>
-        /// Equal when the other side's ToJson text matches the stored text, ordinally and ignoring
-        /// case. A plain request serializes indented. A null input returns false.
+        /// Equal when the other side's ToJson text matches the stored text, ordinally and. A plain
+        /// request serializes indented. A null input returns false.
         /// </summary>
         public bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)
         {
             if (input == null) { return false; }
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
          { return this._jsonString.GetHashCode(); }

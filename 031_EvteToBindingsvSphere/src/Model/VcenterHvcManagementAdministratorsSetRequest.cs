@@ -211,18 +211,16 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The raw text is compared ordinally, ignoring case, with input.ToJson(). For a plain
-            // request that is its indented serialization, so whitespace and field order must match
-            // as well.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw text is compared ordinally, with input.ToJson(). For a plain request that is
+            // its indented serialization, so whitespace and field order must match as well.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// Gets the hash code
         /// Hash code
         public override int GetHashCode()
         {
-            // The hash is the string's own hash, which keeps it consistent with case-sensitive
-            // equal strings. A null jsonString makes this throw.
+            // A null jsonString makes this throw.
             return _jsonString.GetHashCode();
         }
 

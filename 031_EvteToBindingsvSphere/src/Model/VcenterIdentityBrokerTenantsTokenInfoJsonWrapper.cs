@@ -107,9 +107,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares ordinally, ignoring case, against the other side's ToJson. A plain model's
-            // output is indented, so texts that differ only in whitespace are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinally, against the other side's ToJson. A plain model's output is
+            // indented, so texts that differ only in whitespace are unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

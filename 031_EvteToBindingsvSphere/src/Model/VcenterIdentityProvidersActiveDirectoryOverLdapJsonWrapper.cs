@@ -95,15 +95,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so "ABC" and "abc" match but the same data with
-            // different spacing or key order does not; with a plain base object the other side is
-            // its own serialized output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so "ABC" and "abc" match but the same data with different
+            // spacing or key order does not; with a plain base object the other side is its own
+            // serialized output.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hash is case sensitive while Equals ignores case, so two wrappers that are
-            // equal can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

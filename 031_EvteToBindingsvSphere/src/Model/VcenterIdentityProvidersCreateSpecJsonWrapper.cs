@@ -137,14 +137,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Text is compared ignoring case; a plain CreateSpec on the right side is serialized
-            // indented, so it matches only wrapper text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared; a plain CreateSpec on the right side is serialized indented, so
+            // it matches only wrapper text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case sensitive while Equals ignores case, so equal wrappers can hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

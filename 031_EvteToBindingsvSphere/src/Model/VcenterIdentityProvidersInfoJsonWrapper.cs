@@ -302,10 +302,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case over the whole text. For example, a stored {"name":"A"}
-            // equals a wrapper holding {"NAME":"a"}. Whitespace differences make texts unequal, so
-            // a plain instance, which serializes indented, rarely matches a compact string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, a stored {"name":"A"} equals a wrapper holding {"NAME":"a"}. Whitespace
+            // differences make texts unequal, so a plain instance, which serializes indented,
+            // rarely matches a compact string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -313,9 +313,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but usually hash differently. It throws if the wrapped
-            // string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

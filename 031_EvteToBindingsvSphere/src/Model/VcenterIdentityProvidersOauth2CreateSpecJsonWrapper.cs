@@ -241,10 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares serialized text, not field values, and ignores case. A plain spec's
-            // indented JSON therefore differs from a compact wrapped string with the same content,
-            // and values differing only in case, such as client secrets, count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -253,9 +250,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case. For example, wrappers of
-            // {"a":1} and {"A":1} compare equal but may hash differently. The call throws when the
-            // wrapped string is null.
+            // For example, wrappers of {"a":1} and {"A":1} compare equal but may hash differently.
+            // The call throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -238,9 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares whole JSON strings while ignoring case, so formatting matters (indented
-            // versus compact) but letter case does not, including in secrets and URIs.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -249,8 +247,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing of the same string. Values that are equal under the
-            // case-insensitive comparison can still land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

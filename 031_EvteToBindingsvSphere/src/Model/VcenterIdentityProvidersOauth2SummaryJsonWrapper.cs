@@ -112,20 +112,19 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares JSON text ordinal and case-insensitive against the other object's ToJson. Two
-        /// objects with the same values but different whitespace or key order compare unequal.
+        /// Two objects with the same values but different whitespace or key order compare
+        /// unequal.
         /// </summary>
         public bool Equals(VcenterIdentityProvidersOauth2Summary input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash of the text, so two strings that differ only in letter case compare
-        /// equal yet can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

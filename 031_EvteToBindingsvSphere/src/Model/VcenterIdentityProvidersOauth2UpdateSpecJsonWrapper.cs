@@ -159,21 +159,21 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares text only, ignoring case. A typed spec equals this wrapper only when its
-        /// indented serialization matches character for character apart from case. The typed spec's
-        /// Equals does not return the same answer in reverse, because reading the wrapper's
-        /// properties throws.
+        /// Compares text only. A typed spec equals this wrapper only when its indented
+        /// serialization matches character for character apart from case. The typed spec's Equals
+        /// does not return the same answer in reverse, because reading the wrapper's properties
+        /// throws.
         /// </summary>
         public bool Equals(VcenterIdentityProvidersOauth2UpdateSpec input)
         {
             if (input == null)
                 return false;
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses the string's own hash, which is case-sensitive, while Equals ignores case.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

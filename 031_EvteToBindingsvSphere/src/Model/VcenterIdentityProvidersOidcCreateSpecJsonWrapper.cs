@@ -113,10 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text, ignoring case, against the other side's ToJson. Two specs with
-            // the same data but different whitespace or key order are unequal, and values
-            // differing only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against the other side's ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, while Equals ignores case. Two wrappers that are equal through a
-            // case difference can therefore land in different hash buckets.
+            // Two wrappers that are equal through a case difference can therefore land in
+            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -200,10 +200,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Comparison is ordinal and ignores case, over exact text. Formatting differences make
-            // otherwise identical payloads unequal, for example the indented output of a base
-            // instance versus compact wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting differences make otherwise identical payloads unequal, for example the
+            // indented output of a base instance versus compact wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -211,8 +210,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash paired with a case-insensitive Equals, so values equal only
-            // after case folding may hash differently.
             return _jsonString.GetHashCode();
         }
 

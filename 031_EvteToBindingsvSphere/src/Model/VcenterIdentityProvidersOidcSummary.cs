@@ -332,17 +332,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text without regard to case, so a difference in letter case alone still
-            // counts as equal. Against a plain summary, input.ToJson() yields its indented
-            // serialization, so spacing has to match exactly.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain summary, input.ToJson() yields its indented serialization, so
+            // spacing has to match exactly.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals is not: two wrappers equal by Equals can
-            // hash differently, so wrappers make unreliable keys in hashed collections.
             return this._jsonString.GetHashCode();
         }
 

@@ -266,16 +266,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares without regard to case, so text that differs only in letter case, even
-            // inside client_secret, counts as equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently; a null string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -454,16 +454,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson, which for a plain summary is freshly
-            // serialized indented text, so equality holds only when both texts match apart from
-            // letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, while equality ignores case; texts differing only in case
-            // compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -107,19 +107,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case over the raw text. Two bodies that differ
-            // only in letter case count as equal, while the same data with different spacing or
-            // key order does not. A null wrapped string equals a null ToJson result. Equality is
-            // not symmetric with a plain spec, whose own Equals compares properties and
-            // AdditionalProperties.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A null wrapped string equals a null ToJson result. Equality is not symmetric with a
+            // plain spec, whose own Equals compares properties and AdditionalProperties.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. The hash
-            // ignores case, so two wrappers that Equals reports equal, such as bodies differing
-            // only in letter case, can hash differently.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

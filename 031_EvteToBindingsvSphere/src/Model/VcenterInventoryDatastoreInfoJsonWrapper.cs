@@ -49,15 +49,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison against the other side's JSON, so
-            // formatting differences make two bodies unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other side's JSON, so formatting
+            // differences make two bodies unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers that Equals reports equal but that differ in letter
-            // case can hash differently. This throws when built with null.
+            // This throws when built with null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

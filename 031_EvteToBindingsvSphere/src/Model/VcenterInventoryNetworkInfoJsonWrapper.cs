@@ -48,15 +48,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of the raw text. Spacing or key order
-            // differences make two bodies unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the raw text. Spacing or key order differences make
+            // two bodies unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so wrappers equal under the case-insensitive Equals may hash
-            // differently. This throws when the wrapped string is null.
+            // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

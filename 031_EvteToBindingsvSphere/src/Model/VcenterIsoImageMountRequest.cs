@@ -245,10 +245,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => this.Equals(input as VcenterIsoImageMountRequest);
 
         /// <summary>
-        /// Compares raw text ignoring case, so differences only in whitespace or member order make
-        /// two requests unequal, while values that differ only in letter case compare equal.
+        /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterIsoImageMountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(VcenterIsoImageMountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// Hashes the raw string with case, so two wrappers that Equals treats as equal can still

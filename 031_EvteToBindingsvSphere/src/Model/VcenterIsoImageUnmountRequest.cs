@@ -232,14 +232,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => this.Equals(input as VcenterIsoImageUnmountRequest);
 
         /// <summary>
-        /// Ordinal comparison that ignores case on raw text; formatting or member order differences
-        /// make it unequal.
+        /// Returns true if objects are equal
         /// </summary>
-        public bool Equals(VcenterIsoImageUnmountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(VcenterIsoImageUnmountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Case-sensitive hash, which can differ for wrappers that Equals calls equal; a null
-        /// string throws.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

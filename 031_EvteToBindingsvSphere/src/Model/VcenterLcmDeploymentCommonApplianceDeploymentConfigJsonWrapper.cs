@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares ignoring case against the other object's JSON. A typed instance matches
-            // only if its indented serialization equals the stored text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON. A typed instance matches only if its
+            // indented serialization equals the stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A hash that keeps case, over a comparison that ignores case, so the two can disagree
-            // for strings differing only in case. It throws if the wrapper was built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -188,9 +188,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             
             // Compares against the other side's ToJson, so a wrapper can equal a typed instance
-            // only if the serializer's indented output matches the stored text. The match ignores
-            // case, so values that differ only in letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only if the serializer's indented output matches the stored text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -199,8 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case. Two wrappers that Equals treats as equal because
-            // they differ only in case can therefore get different hash codes.
+            // Hashes the raw string with case.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -154,11 +154,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Comparison is by text, ignoring case, so JSON that differs only in whitespace, field
-            // order or formatting is unequal, while text differing only in letter case counts as
-            // equal. When the other side is a plain instance, its indented serializer output is
-            // compared, so it rarely matches wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other side is a plain instance, its indented serializer output is compared,
+            // so it rarely matches wrapped text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -167,8 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive text, while Equals ignores case, so two equal wrappers
-            // whose text differs in case can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -129,9 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case: whitespace or field order makes two objects unequal,
-            // and letter case alone does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -140,8 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash alongside case-insensitive Equals can give equal objects
-            // different hashes. This throws if the text is null.
+            // This throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Comparison ignores case across the whole text, including the password value, so
-            // passwords differing only in case compare equal; whitespace or field order
-            // differences make objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, and it throws when the text is
-            // null.
             return _jsonString.GetHashCode();
         }
 

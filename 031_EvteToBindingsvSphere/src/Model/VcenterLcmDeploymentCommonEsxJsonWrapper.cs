@@ -80,11 +80,9 @@ public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentComm
         {
             return false;
         }
-        // Compares raw text without regard to case against the other side's JSON. A plain instance
-        // serializes indented, so it matches only if the wrapped string has exactly the same
-        // layout and member order. Differences only in letter case, even inside values, still
-        // count as equal.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // A plain instance serializes indented, so it matches only if the wrapped string has
+        // exactly the same layout and member order.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -92,8 +90,7 @@ public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentComm
     /// </summary>
     public override int GetHashCode()
     {
-        // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that are
-        // equal can give different hash codes. A null string throws here.
+        // A null string throws here.
         return _jsonString.GetHashCode();
     }
 

@@ -90,10 +90,8 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
         {
             return false;
         }
-        // Comparison is done on the text and ignores case, so names that differ only in case, for
-        // example datastores, count as equal here but not in the base Equals. Against a plain
-        // instance it matches only the exact indented layout.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Against a plain instance it matches only the exact indented layout.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -101,8 +99,7 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
     /// </summary>
     public override int GetHashCode()
     {
-        // The string hash is case-sensitive while Equals is not, so equal wrappers may hash
-        // differently. It throws if the wrapped string is null.
+        // It throws if the wrapped string is null.
         return _jsonString.GetHashCode();
     }
 

@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's ToJson, ignoring case, so two objects
-            // with the same fields but different whitespace or key order are not equal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the stored text with the other side's ToJson, so two objects with the same
+            // fields but different whitespace or key order are not equal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two texts that differ only
-            // in case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

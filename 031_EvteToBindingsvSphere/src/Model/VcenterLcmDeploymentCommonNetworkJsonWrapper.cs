@@ -189,9 +189,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality of text ignoring case; equal data written with different spacing or key
-            // order compares as not equal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality of text; equal data written with different spacing or key order
+            // compares as not equal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -200,7 +200,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so it can disagree with the case-insensitive Equals above.
             return _jsonString.GetHashCode();
         }
 

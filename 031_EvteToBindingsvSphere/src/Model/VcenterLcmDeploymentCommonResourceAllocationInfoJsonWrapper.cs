@@ -60,9 +60,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal comparison against the other object's JSON. A plain model
-            // yields indented serializer output, so it matches only text with identical layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other object's JSON. A plain model yields indented
+            // serializer output, so it matches only text with identical layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -398,16 +398,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's ToJson without regard to case. A
-            // plain instance matches only if its indented serialization agrees with this text
+            // A plain instance matches only if its indented serialization agrees with this text
             // character for character, apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers whose JSON
-            // differs only in case compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

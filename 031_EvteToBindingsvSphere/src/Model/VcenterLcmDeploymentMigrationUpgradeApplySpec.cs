@@ -222,15 +222,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson without regard to case. For a plain
-            // instance, that means its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance, that means its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. It is also case-sensitive,
-            // unlike Equals.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -58,14 +58,12 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper :
         {
             return false;
         }
-        // Compares the texts ignoring case, so it also ignores casing inside values. Whitespace
-        // still counts, so equal content with other formatting is not equal.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the texts, so it also ignores casing inside values. Whitespace still counts,
+        // so equal content with other formatting is not equal.
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-        // This hash is case-sensitive while Equals ignores case, so two instances that are equal
-        // can hash differently.
         return _jsonString.GetHashCode();
     }
 

@@ -43,13 +43,10 @@ public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : Vce
         {
             return false;
         }
-        // Ignores case, so "True" and "true" match, but whitespace and key order must be the same.
-        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-        // The hash is case-sensitive while Equals ignores case, so equal instances may hash
-        // differently.
         return _jsonString.GetHashCode();
     }
 

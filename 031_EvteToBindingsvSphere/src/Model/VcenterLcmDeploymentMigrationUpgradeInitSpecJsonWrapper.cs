@@ -164,10 +164,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case, so texts differing only in letter case count as equal.
             // Whitespace and key order still matter, which means a wrapper holding compact text
             // will not match an object serialized with indentation.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;	    
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;	    
 	    }
 
         /// <summary>
@@ -176,8 +175,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so two equal wrappers whose text
-            // differs in case can land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The match ignores case against the other side's ToJson. A plain info object
-            // serializes with indentation, so it matches only text laid out exactly the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;	    
+            // A plain info object serializes with indentation, so it matches only text laid out
+            // exactly the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;	    
 	    }
 
         /// <summary>
@@ -89,7 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -90,9 +90,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is case-insensitive text equality with the other object's ToJson. Extra
-            // whitespace or a different key order makes otherwise equal content unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;	    
+            // Extra whitespace or a different key order makes otherwise equal content unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;	    
 	    }
 
         /// <summary>
@@ -101,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default string hash, which is case-sensitive even though Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

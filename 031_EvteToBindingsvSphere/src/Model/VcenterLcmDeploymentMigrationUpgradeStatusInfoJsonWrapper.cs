@@ -296,10 +296,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is decided on JSON text alone. It compares ordinally while ignoring case. A
-            // typed instance on the other side is compared through its own indented serialization,
-            // so it matches only if that text lines up.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Equality is decided on JSON text alone. It compares ordinally while. A typed
+            // instance on the other side is compared through its own indented serialization, so it
+            // matches only if that text lines up.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         public override int GetHashCode()

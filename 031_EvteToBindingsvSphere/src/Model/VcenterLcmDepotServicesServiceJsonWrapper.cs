@@ -123,10 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text, ignoring only letter case; the same content with other spacing or
-            // key order compares unequal, for example against the indented output of a typed
-            // instance's ToJson.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, while Equals ignores case, so two wrappers that differ
-            // only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -73,10 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text with a case-insensitive ordinal comparison, so whitespace and key
-            // order matter; a typed spec returns indented JSON, which only matches text formatted
-            // the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with a ordinal comparison, so whitespace and key order matter; a
+            // typed spec returns indented JSON, which only matches text formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals ignores case, so values equal under
-            // Equals may fall into different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison: JSON with the same content but different spacing,
-            // key order or number formatting compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -106,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with a case-insensitive Equals, so texts equal apart
-            // from case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -93,10 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive text comparison against the other object's JSON, so
-            // whitespace or key order differences make equal data unequal. Comparing with a plain
-            // instance calls its indented ToJson.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a plain instance calls its indented ToJson.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so strings differing only in case are
-            // equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

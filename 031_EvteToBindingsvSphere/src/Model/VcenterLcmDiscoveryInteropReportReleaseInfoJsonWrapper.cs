@@ -101,9 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text match against the other object's ToJson; formatting or key
-            // order changes make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

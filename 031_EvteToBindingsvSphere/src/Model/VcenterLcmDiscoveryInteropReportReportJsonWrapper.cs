@@ -47,15 +47,13 @@ namespace EvteTo.Bindings.vSphere.Model
 		public bool Equals(VcenterLcmDiscoveryInteropReportReport input)
 		{
 			if (input == null) return false;
-			// Compares against the other object's serialized form, ignoring case ordinally, so
-			// whitespace or key-order differences make two equal reports unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares against the other object's serialized form ordinally, so whitespace or
+			// key-order differences make two equal reports unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case, so two wrappers that are equal can
-			// still hash differently; throws if the wrapped text is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -36,15 +36,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		public bool Equals(VcenterLcmDiscoveryInteropReportReportRow input)
 		{
 			if (input == null) return false;
-			// Equality is a case-insensitive text match against the other row's serialized JSON,
-			// so formatting differences make rows unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the text, so rows equal under the case-insensitive Equals may
-			// hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -34,14 +34,13 @@ namespace EvteTo.Bindings.vSphere.Model
 		public bool Equals(VcenterLcmDiscoveryInteropReportReportSummary input)
 		{
 			if (input == null) return false;
-			// Matches ordinally ignoring case against the other summary's serialized JSON, so
-			// differing whitespace or key order counts as unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Matches ordinally against the other summary's serialized JSON, so differing
+			// whitespace or key order counts as unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash of the stored text; throws if the text is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -49,15 +49,13 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is a case-insensitive ordinal comparison of JSON text, so identical content
-			// with different formatting or key order compares unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Equality is a ordinal comparison of JSON text, so identical content with different
+			// formatting or key order compares unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		public override int GetHashCode()
 		{
-			// The hash is case-sensitive while Equals ignores case, so texts differing only in
-			// case are equal but may hash differently.
 			return _jsonString.GetHashCode();
 		}
 

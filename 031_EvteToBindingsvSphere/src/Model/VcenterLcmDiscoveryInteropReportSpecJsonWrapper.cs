@@ -44,9 +44,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Compares raw text ignoring case against the other object's JSON, so whitespace or
-			// key order differences break equality.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares raw text against the other object's JSON, so whitespace or key order
+			// differences break equality.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		public override int GetHashCode()

@@ -108,10 +108,8 @@ namespace EvteTo.Bindings.vSphere.Model
             // serializes its properties, and for a wrapper it returns the raw string.
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole text, including values, so JSON that
-            // differs only in letter case counts as equal. Whitespace differences make the texts
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace differences make the texts unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -120,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-			// The hash is case sensitive while Equals ignores case, so equal wrappers can hash
-			// differently. A null string throws here.
+			// A null string throws here.
 			return (_jsonString).GetHashCode();
         }		
 		/// <summary>

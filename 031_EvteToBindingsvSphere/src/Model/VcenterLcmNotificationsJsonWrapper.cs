@@ -89,9 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison against the serialized form of the other object;
-            // formatting differences make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -100,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-			// Case-sensitive hash against a case-insensitive Equals; this throws if the wrapper
-			// was built with null.
 			return (_jsonString).GetHashCode();
         }		
 		/// <summary>

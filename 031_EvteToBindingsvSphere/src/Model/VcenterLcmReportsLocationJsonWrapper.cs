@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-		    // Compares text case-insensitively against the other object's JSON, so an ordinary
-		    // model equals a wrapper only when both produce the same text apart from letter case.
-		    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

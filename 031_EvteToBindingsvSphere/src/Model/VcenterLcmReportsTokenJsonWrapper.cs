@@ -51,13 +51,11 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-		    // Case-insensitive text comparison against the other object's JSON output.
-		    return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
-		/// Hash is case-sensitive while Equals ignores case, so two equal wrappers differing only
-		/// in case can hash differently.
+		/// Gets the hash code
 		/// </summary>
 		public override int GetHashCode() => _jsonString.GetHashCode();
 		public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -193,11 +193,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Only the text is compared, using an ordinal, case-insensitive comparison. For
-            // example, {"a":1} equals {"A":1}, but {"a":1} does not equal { "a": 1 }. For a
-            // non-wrapper input, input.ToJson() is whatever that type produces. String.Compare
-            // treats two null strings as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the text is compared, using an ordinal comparison. For example, {"a":1}
+            // equals {"A":1}, but {"a":1} does not equal { "a": 1 }. For a non-wrapper input,
+            // input.ToJson() is whatever that type produces. String.Compare treats two null
+            // strings as equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -206,7 +206,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// @return Hash code
         public override int GetHashCode()
         {
-            // This hash uses the default string hash, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

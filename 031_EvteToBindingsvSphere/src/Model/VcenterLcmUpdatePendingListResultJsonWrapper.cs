@@ -120,11 +120,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Only the text is compared, using an ordinal, case-insensitive comparison. Text that
-            // differs only in formatting is not equal. For a plain
-            // VcenterLcmUpdatePendingListResult input, input.ToJson() is its indented
-            // serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Only the text is compared, using an ordinal comparison. Text that differs only in
+            // formatting is not equal. For a plain VcenterLcmUpdatePendingListResult input,
+            // input.ToJson() is its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,7 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// @return Hash code
         public override int GetHashCode()
         {
-            // This hash uses the default string hash, which is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

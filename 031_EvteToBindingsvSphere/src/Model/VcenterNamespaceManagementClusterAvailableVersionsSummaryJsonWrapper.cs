@@ -131,11 +131,10 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
         // A null argument, or an object that is not a summary, is never equal to the wrapper.
         if (input == null)
             return false;
-        // Compares this text with the other object's ToJson output ignoring case, so a wrapper can
-        // equal a typed summary that serializes to the same text; whitespace and key order still
-        // count.
+        // Compares this text with the other object's ToJson output, so a wrapper can equal a typed
+        // summary that serializes to the same text; whitespace and key order still count.
         return 
-                   String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                   String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 
@@ -145,8 +144,6 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash ignores case differences that Equals ignores, so two equal wrappers may hash
-        // apart; this throws when the stored text is null.
         return _jsonString.GetHashCode();
     }
 

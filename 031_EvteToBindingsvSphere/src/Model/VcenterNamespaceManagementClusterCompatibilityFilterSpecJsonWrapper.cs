@@ -84,10 +84,8 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper
     {
         if (input == null)
             return false;
-        // Case-insensitive comparison against the other spec's ToJson output, so a typed spec that
-        // serializes to the same text also matches.
         return 
-                   String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                   String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 

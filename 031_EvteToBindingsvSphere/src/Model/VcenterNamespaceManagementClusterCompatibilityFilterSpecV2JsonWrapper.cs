@@ -83,10 +83,8 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapp
     {
         if (input == null)
             return false;
-        // The match ignores case and compares whole texts, so formatting differences still make
-        // two specs unequal.
         return 
-                   String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                   String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
 
@@ -96,7 +94,6 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapp
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Case-sensitive hash, while Equals ignores case, and this throws when the text is null.
         return _jsonString.GetHashCode();
     }
 

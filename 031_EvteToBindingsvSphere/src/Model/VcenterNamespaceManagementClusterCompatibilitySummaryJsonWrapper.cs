@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares with the other object's ToJson using ordinal, case-insensitive rules. A
-            // typed model serializes to indented text, so it matches only a raw string with the
-            // same layout and field order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other object's ToJson using ordinal rules. A typed model
+            // serializes to indented text, so it matches only a raw string with the same layout
+            // and field order.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, not meaning, ignoring case: the same data with different spacing or
-            // member order is unequal, while values differing only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that are equal may
-            // still hash differently in a dictionary or set.
             return this._jsonString.GetHashCode();
         }
 

@@ -143,9 +143,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text while ignoring case, so when a plain summary is passed in, its
-            // indented ToJson output must match this text exactly, apart from case, to be equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text while, so when a plain summary is passed in, its indented ToJson
+            // output must match this text exactly, apart from case, to be equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,8 +153,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so equal wrappers may not hash the
-            // same.
             return this._jsonString.GetHashCode();
         }
 

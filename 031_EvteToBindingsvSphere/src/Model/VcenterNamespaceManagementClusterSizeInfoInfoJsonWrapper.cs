@@ -189,9 +189,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Textual comparison ignoring case: reordered or reformatted JSON with the same values
-            // is unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Textual comparison: reordered or reformatted JSON with the same values is unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -199,8 +198,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals: equal objects can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -121,10 +121,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson output, ignoring case. A plain
-            // instance serializes indented, so it matches only text written in exactly that
-            // layout. A null _jsonString equals only input whose ToJson also returns null.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other object's ToJson output. A plain instance
+            // serializes indented, so it matches only text written in exactly that layout. A
+            // null _jsonString equals only input whose ToJson also returns null.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so text that differs only in
-            // letter case compares equal but may hash differently. It throws
-            // NullReferenceException when the wrapper was built with null.
+            // It throws NullReferenceException when the wrapper was built with null.
             return (_jsonString).GetHashCode();
         }
 

@@ -159,10 +159,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is against input.ToJson(), ignoring case. A plain instance serializes
-            // indented, so it matches only text in that exact layout. Comparing with another
-            // wrapper compares the two raw strings.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against input.ToJson(). A plain instance serializes indented, so
+            // it matches only text in that exact layout. Comparing with another wrapper compares
+            // the two raw strings.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -171,9 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so objects that compare equal
-            // may hash differently. It throws NullReferenceException if the wrapper was built with
-            // null.
+            // It throws NullReferenceException if the wrapper was built with null.
             return (_jsonString).GetHashCode();
         }
 

@@ -235,10 +235,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two specs are equal when their JSON text matches ordinally, ignoring case. A plain
-            // spec on the other side is serialized through its own ToJson, so it is compared by
-            // its indented JSON, not field by field.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two specs are equal when their JSON text matches ordinally. A plain spec on the
+            // other side is serialized through its own ToJson, so it is compared by its indented
+            // JSON, not field by field.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 		
         public override int GetHashCode()

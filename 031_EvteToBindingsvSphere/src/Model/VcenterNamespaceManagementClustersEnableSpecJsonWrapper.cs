@@ -516,12 +516,10 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null input is never equal, even when the wrapped string is itself null.
             if (input == null)
                 return false;
-            // Compares raw text, ignoring case, against the other side's JSON. A plain spec yields
-            // indented output, so a wrapper holding compact JSON with the same values still
-            // compares unequal. Passing another wrapper compares the two raw strings directly.
-            // Case-insensitive matching can give true where GetHashCode, which is case-sensitive,
-            // differs.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against the other side's JSON. A plain spec yields indented
+            // output, so a wrapper holding compact JSON with the same values still compares
+            // unequal. Passing another wrapper compares the two raw strings directly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -106,10 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match. A plain registry serializes indented, so it matches
-            // only a wrapper whose string has that exact layout. The hash code, in contrast, is
-            // case-sensitive.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain registry serializes indented, so it matches only a wrapper whose string
+            // has that exact layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

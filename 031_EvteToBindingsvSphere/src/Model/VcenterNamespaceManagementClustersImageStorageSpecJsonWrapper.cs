@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ignoring case, the raw text must match the other side's ToJson. A plain spec emits
-            // indented JSON, so equal values in a different layout do not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec emits indented JSON, so equal values in a different layout do not
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, and throws for a null wrapped string.
             return this._jsonString.GetHashCode();
         }
 

@@ -648,10 +648,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the raw text with the other object's ToJson, ignoring case and using ordinal
-        /// rules. Two JSON documents with the same content but different whitespace or key order
-        /// are not equal. Values that differ only in letter case, such as "abc" and "ABC", compare
-        /// equal.
+        /// Compares the raw text with the other object's ToJson and using ordinal rules. Two JSON
+        /// documents with the same content but different whitespace or key order are not equal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementClustersInfo input)
         {
@@ -662,13 +660,12 @@ namespace EvteTo.Bindings.vSphere.Model
             // When input is a plain model, its ToJson output is indented serialized text. That
             // text rarely matches wrapped text character for character, so equality with
             // non-wrapper objects is usually false.
-            return string.Compare(this._jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash uses the case-sensitive string hash, while Equals ignores case. Two wrappers
-        /// that compare equal can therefore have different hash codes, which matters for dictionary
-        /// and set keys.
+        /// Two wrappers that compare equal can therefore have different hash codes, which matters
+        /// for dictionary and set keys.
         /// </summary>
         public override int GetHashCode()
         {

@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This is an ordinal comparison that ignores case against input.ToJson(). Different
-        /// whitespace or key order makes it unequal. Compared with a plain range, whose output is
-        /// indented serialized text, it is usually false.
+        /// Different whitespace or key order makes it unequal. Compared with a plain range, whose
+        /// output is indented serialized text, it is usually false.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementClustersIpv4Range input)
         {
@@ -122,12 +121,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(this._jsonString,input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString,input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive, but Equals ignores case. Equal wrappers that differ only in
-        /// letter case get different hashes.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Compares raw text without case. A typed instance on the other side is turned into
             // indented JSON first, so spacing, member order and layout all have to match exactly.
             // If the stored string is null, it matches only a null ToJson result.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -204,8 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text with case kept, while Equals ignores case, so strings that differ
-            // only in case are equal but can hash differently. A null stored string throws here.
+            // A null stored string throws here.
             return this._jsonString.GetHashCode();
         }
 

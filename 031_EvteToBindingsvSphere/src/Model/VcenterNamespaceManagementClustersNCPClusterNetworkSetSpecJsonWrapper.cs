@@ -142,15 +142,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw texts ordinally, ignoring case. Whitespace and key order still
-            // count, so two equivalent JSON documents laid out differently are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw texts ordinally. Whitespace and key order still count, so two
+            // equivalent JSON documents laid out differently are not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so two texts that differ only in case are equal
-            // by Equals but can hash differently.
             return _jsonString.GetHashCode();
         }
 

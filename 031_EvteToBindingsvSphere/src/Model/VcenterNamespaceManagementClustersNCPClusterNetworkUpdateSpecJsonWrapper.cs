@@ -158,14 +158,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The other side is turned into text with ToJson, so a plain spec is compared using
-            // its indented serialization. The comparison ignores case but is otherwise exact.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal objects can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

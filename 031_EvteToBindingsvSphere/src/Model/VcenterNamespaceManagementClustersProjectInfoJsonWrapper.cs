@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -446,16 +446,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementClustersSetSpec);
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson, ignoring case. If the other side
-        /// is a plain typed spec, its serialized output must match this text character for
-        /// character apart from case. Differences in formatting or key order make the two unequal.
+        /// Compares the stored text with the other side's ToJson. If the other side is a plain
+        /// typed spec, its serialized output must match this text character for character apart
+        /// from case. Differences in formatting or key order make the two unequal.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersSetSpec input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(VcenterNamespaceManagementClustersSetSpec input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// This hash is case-sensitive, but Equals ignores case. Wrappers whose text differs only
-        /// in case are therefore equal yet may hash differently, which matters for dictionary and
-        /// set keys.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

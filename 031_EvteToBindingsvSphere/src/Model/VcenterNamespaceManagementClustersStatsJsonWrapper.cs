@@ -124,14 +124,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementClustersStats);
 
         /// <summary>
-        /// Compares text with the other side's ToJson, ignoring case. A typed stats object is equal
-        /// only if its indented serialization matches this text apart from case.
+        /// Compares text with the other side's ToJson. A typed stats object is equal only if its
+        /// indented serialization matches this text apart from case.
         /// </summary>
-        public bool Equals(VcenterNamespaceManagementClustersStats input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        public bool Equals(VcenterNamespaceManagementClustersStats input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Case-sensitive, unlike Equals. Text that differs only in case gives equal objects that
-        /// may have different hashes. Null text throws here.
+        /// Null text throws here.
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

@@ -82,10 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // The other side is compared through its ToJson. A plain summary serializes to
-            // indented JSON, so it matches a wrapper only if the wrapped text is that exact text,
-            // ignoring case. Because the match ignores case, "A" and "a" compare equal even though
-            // their GetHashCode values may differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // indented JSON, so it matches a wrapper only if the wrapped text is that exact text.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, so it can differ between instances that Equals treats as equal.
             // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }

@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model {
          if (input == null)
             return false;
 
-         // The comparison is ordinal and ignores case, but whitespace and property order must
-         // match exactly. For example, {"count":1} equals {"COUNT":1}, but does not equal {
-         // "count": 1 }.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         // Whitespace and property order must match exactly. For example, {"count":1} does not
+         // equal { "count": 1 }.
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>

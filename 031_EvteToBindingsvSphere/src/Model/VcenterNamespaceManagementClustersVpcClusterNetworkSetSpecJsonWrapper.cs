@@ -46,9 +46,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          if (input == null)
             return false;
 
-         // The check ignores case but matches layout exactly, so extra whitespace or reordered
-         // keys make the objects unequal.
-         return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

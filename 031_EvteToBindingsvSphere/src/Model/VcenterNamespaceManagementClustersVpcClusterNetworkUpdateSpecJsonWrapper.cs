@@ -91,10 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so text that differs only in letter case, inside string
-            // values too, counts as equal. Against a typed model, input.ToJson() yields indented
-            // serializer output, so it matches only when the raw text has that exact layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Against a typed model, input.ToJson() yields indented serializer output, so it
+            // matches only when the raw text has that exact layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so two wrappers equal by Equals may
-            // hash differently. A null wrapped string makes this throw.
+            // A null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

@@ -117,9 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Case is ignored, so raw text that differs from a typed model's indented output only
-            // in letter case still counts as equal. A typed input serializes on every call.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // A typed input serializes on every call.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -128,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, so two wrappers that are equal while ignoring case may
-            // hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

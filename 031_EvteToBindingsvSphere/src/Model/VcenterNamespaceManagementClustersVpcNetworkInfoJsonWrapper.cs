@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Letter case is ignored over the whole text, so JSON whose values differ only in case
-            // also compares equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -98,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash, so Equals and hashing can disagree on
-            // case.
             return _jsonString.GetHashCode();
         }
 

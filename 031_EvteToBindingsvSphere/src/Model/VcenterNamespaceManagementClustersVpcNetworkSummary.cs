@@ -343,10 +343,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text ordinally, ignoring case, against the other object's ToJson. A
-            // plain instance therefore matches only if its indented serialization has the same
-            // characters as this text, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinally, against the other object's ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -355,8 +353,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with case kept, while Equals ignores case. A null text throws
-            // here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -281,10 +281,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other object's ToJson. A plain
-            // instance matches only if its indented output has the same characters as this text,
-            // apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -293,8 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text, while Equals ignores case. A null text throws
-            // here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -49,14 +49,10 @@ namespace EvteTo.Bindings.vSphere.Model
             { 
                 return false; 
             }
-            // Compares text, not structure, ignoring case: JSON differing only in whitespace or
-            // key order counts as unequal, while values differing only in case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can hash
-            // differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -37,21 +37,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Calls input.ToJson(), which for a typed instance yields indented serializer output, so
-        /// it matches the wrapper only when the texts agree character for character apart from
-        /// letter case.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec input) {
             if (input == null)
             { 
                 return false; 
             }
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash, so values equal under the case-insensitive comparison may hash
-        /// differently; a null string throws.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return this._jsonString.GetHashCode();

@@ -47,14 +47,10 @@ namespace EvteTo.Bindings.vSphere.Model
             { 
                 return false; 
             }
-            // Text comparison ignoring case: formatting or key order differences make values
-            // unequal, and case-only differences make them equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive while equality is not, so equal wrappers may land in
-            // different hash buckets; a null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -275,9 +275,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive ordinal comparison of the JSON text, so differences in
-            // whitespace or key order make two equivalent documents unequal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);  
+            // This is a ordinal comparison of the JSON text, so differences in whitespace or
+            // key order make two equivalent documents unequal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);  
         }
 
         /// <summary>
@@ -286,8 +286,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null _jsonString throws
-            // here.
             return this._jsonString.GetHashCode();
         }
 

@@ -379,9 +379,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This is a case-insensitive ordinal comparison of the text, so formatting or key
-            // order differences make equivalent JSON unequal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);  
+            // This is a ordinal comparison of the text, so formatting or key order
+            // differences make equivalent JSON unequal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);  
         }
 
         /// <summary>
@@ -390,8 +390,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and a null _jsonString throws
-            // here.
             return this._jsonString.GetHashCode();
         }
 

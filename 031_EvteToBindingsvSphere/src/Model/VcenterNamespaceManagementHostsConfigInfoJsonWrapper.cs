@@ -73,10 +73,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is unequal. For a typed input, ToJson gives indented output, so compact
-            // wrapped text will not match it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, so JSON that differs only in whitespace or key order is
+            // unequal. For a typed input, ToJson gives indented output, so compact wrapped text
+            // will not match it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

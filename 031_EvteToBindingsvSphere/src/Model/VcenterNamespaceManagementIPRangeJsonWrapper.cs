@@ -71,10 +71,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is on raw text ignoring case, so semantically equal JSON with other
-            // spacing or key order is unequal. Typed inputs serialize indented, so compact text
-            // will not match them.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on raw text, so semantically equal JSON with other spacing or
+            // key order is unequal. Typed inputs serialize indented, so compact text will not
+            // match them.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -87,10 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive text match against the other object's ToJson, so
-            // formatting differences make specs unequal. Equals is not symmetric with a typed
-            // spec, whose own Equals reads properties that throw on this wrapper.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equals is not symmetric with a typed spec, whose own Equals reads properties
+            // that throw on this wrapper.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

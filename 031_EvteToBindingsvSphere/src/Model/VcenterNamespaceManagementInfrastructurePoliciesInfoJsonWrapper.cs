@@ -116,10 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal but ignores case, so two JSON texts that differ only in
-            // letter case, including inside values, count as equal. Text that differs only in
-            // whitespace or property order counts as different.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text that differs only in whitespace or property order counts as different.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,9 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the exact text and is case-sensitive, while Equals ignores case. Two
-            // wrappers that are equal but differ in case can hash differently, so they are not
-            // reliable as dictionary or set keys. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

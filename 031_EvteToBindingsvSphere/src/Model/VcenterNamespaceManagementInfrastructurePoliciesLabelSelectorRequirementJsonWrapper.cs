@@ -93,10 +93,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Both sides are compared as JSON text, ignoring case. Formatting or property-order
-            // differences make them unequal, so a plain instance serialized with indentation
-            // rarely matches a compact wrapper string.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Both sides are compared as JSON text. Formatting or property-order differences
+            // make them unequal, so a plain instance serialized with indentation rarely matches
+            // a compact wrapper string.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so instances that are equal but
-            // differ in case can hash differently. A null string throws.
+            // A null string throws.
             return this._jsonString.GetHashCode();
         }
 

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This is a case-insensitive ordinal text comparison, so whitespace or key-order
-            // differences make two results unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a ordinal text comparison, so whitespace or key-order differences make
+            // two results unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,7 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, and throws on a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -60,14 +60,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares JSON text ignoring case, so wrappers differing only in letter case are
-            // equal. For a plain MatchSpec the other side is its indented serialization, so
-            // matching depends on identical formatting and property order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain MatchSpec the other side is its indented serialization, so matching
+            // depends on identical formatting and property order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash alongside a case-insensitive Equals: two equal wrappers may hash
-            // differently. Throws if constructed with null text.
+            // Throws if constructed with null text.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() { yield break; }

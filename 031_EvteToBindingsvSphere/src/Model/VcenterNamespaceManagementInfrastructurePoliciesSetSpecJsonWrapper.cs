@@ -69,13 +69,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison with the other side's ToJson; a plain SetSpec
-            // matches only if its indented serialization equals the stored text apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash despite the case-insensitive Equals; throws if the wrapped text
-            // is null.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() { yield break; }

@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text ignoring letter case, so JSON with the same values but different
-            // spacing or key order is not equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with the same values but different spacing or key order
+            // is not equal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

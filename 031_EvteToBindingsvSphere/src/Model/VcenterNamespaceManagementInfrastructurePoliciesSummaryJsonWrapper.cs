@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // A plain Summary on the other side is turned into indented JSON first, so the match
-            // depends on its exact layout, not only its values; letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals: equal objects may land in
-            // different hash buckets. Throws if built from null.
+            // Throws if built from null.
             return _jsonString.GetHashCode();
         }
 

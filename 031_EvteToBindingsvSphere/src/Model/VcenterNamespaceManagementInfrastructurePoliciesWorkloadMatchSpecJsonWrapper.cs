@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compared by text ignoring letter case, against the other side's ToJson, which is
-            // indented output for a plain model, so equal values in different formatting do not
-            // match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compared by text, against the other side's ToJson, which is indented output for a
+            // plain model, so equal values in different formatting do not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the text is case-sensitive unlike Equals, and throws when the wrapper was
-            // built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -92,18 +92,17 @@ namespace EvteTo.Bindings.vSphere.Model
         public new bool Equals(VcenterNamespaceManagementIpv4Cidr input) {
             if (input == null)
                 return false;
-            // The text comparison ignores case, so {"Address":"A"} equals {"address":"a"}. It is
-            // also sensitive to whitespace and property order. The input's ToJson is indented
-            // serialization unless the input is itself a wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // It is also sensitive to whitespace and property order. The input's ToJson is
+            // indented serialization unless the input is itself a wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not. Two wrappers that Equals treats as
-            // equal can therefore hash differently in dictionaries.
+            // Two wrappers that Equals treats as equal can therefore hash differently in
+            // dictionaries.
             return _jsonString.GetHashCode();
         }
 

@@ -78,18 +78,14 @@ namespace EvteTo.Bindings.vSphere.Model
         public new bool Equals(VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec input) {
             if (input == null)
                 return false;
-            // The case-insensitive comparison uses the other side's ToJson, which is indented
-            // Newtonsoft output for plain models. Compact and indented forms of the same data
-            // differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compact and indented forms of the same data differ.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code.
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive, unlike Equals, so equal-by-Equals wrappers may not share
-            // a hash bucket.
             return _jsonString.GetHashCode();
         }
 

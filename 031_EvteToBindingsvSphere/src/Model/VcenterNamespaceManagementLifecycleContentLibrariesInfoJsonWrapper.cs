@@ -78,17 +78,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality is a case-insensitive ordinal comparison of the wrapped text with the other
-            // side's ToJson, so differences in whitespace, indentation or key order make two
-            // equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the wrapped text with the other side's ToJson,
+            // so differences in whitespace, indentation or key order make two equivalent documents
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // instances that are equal but differ in letter case can hash differently; a null
-            // wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -66,13 +66,11 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares raw text without case against the other side's ToJson; the same content
             // formatted differently counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, and a null wrapped string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

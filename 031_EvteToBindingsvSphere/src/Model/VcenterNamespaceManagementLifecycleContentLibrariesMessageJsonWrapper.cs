@@ -71,14 +71,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text comparison that ignores case, run against the other message's ToJson, so a
-            // plain message is serialized on every call.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash here is case-sensitive, unlike Equals, and a null wrapped string throws.
             return _jsonString.GetHashCode();
         }
 

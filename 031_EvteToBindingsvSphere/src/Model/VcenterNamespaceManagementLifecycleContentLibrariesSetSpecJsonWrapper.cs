@@ -77,15 +77,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is on the raw text, ignoring case, so whitespace, key order or
-            // indentation differences make two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on the raw text, so whitespace, key order or indentation
+            // differences make two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // wrappers that are equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

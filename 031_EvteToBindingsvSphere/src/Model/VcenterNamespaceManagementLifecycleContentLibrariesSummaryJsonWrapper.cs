@@ -85,15 +85,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is on the raw text, ignoring case, so formatting or key-order differences
-            // make equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on the raw text, so formatting or key-order differences make equal
+            // payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers may hash
-            // differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Any create spec compares equal to a wrapper when its ToJson text matches, ignoring case.
+        /// Any create spec compares equal to a wrapper when its ToJson text matches.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -125,16 +125,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case across the whole text, so passwords that differ only in
-            // letter case compare equal. Whitespace or key-order differences make two otherwise
-            // equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace or key-order differences make two otherwise equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -130,9 +130,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             bool retval;
-            // The comparison is on the whole text, ignoring case, so differences in key order or
-            // whitespace make two wrappers unequal even when the JSON values match.
-            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0)
+            // The comparison is on the whole text, so differences in key order or whitespace
+            // make two wrappers unequal even when the JSON values match.
+            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0)
             {
                 retval = true;
             }
@@ -149,8 +149,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so "A" and "a" wrappers
-            // compare equal but can hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -149,9 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             bool retval;
-            // The case-insensitive ordinal text match also treats JSON values that differ only in
-            // case as equal, not only keys.
-            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0)
+            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0)
             {
                 retval = true;
             }
@@ -168,7 +166,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // The hash uses the exact string, so it is case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
 

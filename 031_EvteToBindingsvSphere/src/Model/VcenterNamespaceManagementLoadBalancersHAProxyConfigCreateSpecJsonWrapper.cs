@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             bool retval;
-            // The whole text is compared ignoring case, so a password differing only in case still
-            // counts as equal.
-            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0)
+            if(System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0)
             {
                 retval = true;
             }
@@ -146,7 +144,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text; throws if the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -251,13 +251,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec);
 
         /// <summary>
-        /// Two wrappers are equal when their JSON texts match ignoring case. A wrapper and a plain
-        /// spec are compared by serializing the spec, so formatting and property order must match
-        /// too. A spec compared against a wrapper goes through the spec's own Equals, which reads
-        /// the wrapper's properties and throws.
+        /// Two wrappers are equal when their JSON texts match. A wrapper and a plain spec are
+        /// compared by serializing the spec, so formatting and property order must match too. A
+        /// spec compared against a wrapper goes through the spec's own Equals, which reads the
+        /// wrapper's properties and throws.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec input)
-            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// This hashes the raw text, so it never touches the throwing properties. A null JSON
@@ -467,11 +467,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input) => Equals(input as VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec);
 
         /// <summary>
-        /// Two wrappers are equal when their JSON texts match ignoring case. A plain spec is
-        /// serialized first, so formatting and member order count.
+        /// Two wrappers are equal when their JSON texts match. A plain spec is serialized
+        /// first, so formatting and member order count.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec input)
-            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
         /// This hashes the raw text. A null JSON string throws here.

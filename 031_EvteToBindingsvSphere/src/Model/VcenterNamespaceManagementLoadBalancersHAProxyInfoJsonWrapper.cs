@@ -59,9 +59,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // Compares the stored text with the other object's ToJson ignoring case, so formatting
-            // or key order differences make two equal values unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's ToJson, so formatting or key order
+            // differences make two equal values unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -71,10 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // Case-insensitive text match against the other object's ToJson; a regular model
-            // serializes indented, so it only matches a wrapper holding identically formatted
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -49,9 +49,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // Equal only when the other object's JSON matches this text ignoring case; a parsed
-            // server with the same host and port but different whitespace is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's JSON matches this text; a parsed server with
+            // the same host and port but different whitespace is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -82,17 +82,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is by text, ignoring case. Differences in whitespace or key order make two
-            // specs with the same content unequal, while values that differ only in case compare
-            // equal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality is by text.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Hashes with case, but Equals ignores case. Two wrappers that differ only in case are
-            // equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

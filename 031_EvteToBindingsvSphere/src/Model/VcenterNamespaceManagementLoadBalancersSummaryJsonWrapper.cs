@@ -64,16 +64,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A case-insensitive text match against the other object's ToJson. Whitespace and
-            // member order both count.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Whitespace and member order both count.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals. Hashed lookups can miss values
-            // that Equals treats as equal.
+            // Hashed lookups can miss values that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text ignoring case, against whatever the other side's ToJson
-            // returns; a typed spec serializes indented, so it matches only when the wrapped text
-            // has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, against whatever the other side's ToJson returns; a typed
+            // spec serializes indented, so it matches only when the wrapped text has the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 }
 
         /// <summary>
@@ -115,9 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text while Equals ignores case, so two wrappers that
-            // differ only in letter case are equal but may hash differently; a null string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text match ignoring case; whitespace and member order must match, so the same JSON
-            // laid out differently is not equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text match; whitespace and member order must match, so the same JSON laid out
+            // differently is not equal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive but equality is not, so case-only differences can break hash
-            // lookups.
             return _jsonString.GetHashCode();
         }
 

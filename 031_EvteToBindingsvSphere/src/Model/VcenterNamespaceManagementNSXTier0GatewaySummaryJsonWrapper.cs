@@ -112,9 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's JSON; a typed summary
-            // matches only when its indented output lines up with the wrapped text.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
                 }
 
         /// <summary>
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case; wrappers that differ only in case
-            // may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

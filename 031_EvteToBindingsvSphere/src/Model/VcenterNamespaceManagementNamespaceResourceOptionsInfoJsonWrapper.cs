@@ -66,14 +66,13 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Case-insensitive text comparison against the other object's JSON. Whitespace or
-      // member-order differences make two otherwise matching objects unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Whitespace or member-order differences make two otherwise matching objects
+      // unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {
-      // Case-sensitive hash while Equals ignores case, so equal wrappers whose JSON differs only
-      // in case can hash differently. Throws when the wrapped string is null.
+      // Throws when the wrapped string is null.
       return _jsonString.GetHashCode();
     }
 

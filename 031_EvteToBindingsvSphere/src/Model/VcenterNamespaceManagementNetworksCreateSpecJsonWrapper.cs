@@ -96,14 +96,12 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Calls input.ToJson(), which indents the JSON for a plain instance. A compact wrapped
-      // string therefore won't match an equivalent typed object; only the letter case is ignored.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Calls input.ToJson(), which indents the JSON for a plain instance.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     public override int GetHashCode()
     {
-      // Throws NullReferenceException if constructed with null. The hash is case-sensitive, unlike
-      // Equals.
+      // Throws NullReferenceException if constructed with null.
       return _jsonString.GetHashCode();
     }
 

@@ -375,10 +375,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // This is an ordinal comparison that ignores case, so whitespace or property order
-            // differences make the two unequal. For a plain model, input.ToJson serializes it
-            // first.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, input.ToJson serializes it first.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -386,8 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // If _jsonString is null this throws. The hash is case-sensitive while Equals ignores
-            // case, so two wrappers differing only in case are equal but can hash differently.
+            // If _jsonString is null this throws.
             return _jsonString.GetHashCode(); 
         }  
     

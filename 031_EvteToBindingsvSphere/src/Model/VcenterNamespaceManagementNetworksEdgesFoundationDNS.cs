@@ -261,9 +261,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // This compares raw text, ordinal and ignoring case. Formatting differences count, and
-            // a plain model is compared through its indented ToJson.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares raw text, ordinal and. Formatting differences count, and a plain model
+            // is compared through its indented ToJson.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper holds null. It is case-sensitive, unlike Equals.
+            // This throws when the wrapper holds null.
             return _jsonString.GetHashCode(); 
         }  
     

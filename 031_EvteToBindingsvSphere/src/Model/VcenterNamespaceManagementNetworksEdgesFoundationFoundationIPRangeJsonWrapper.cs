@@ -76,10 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                         if (input == null)
                                 return false;
-                        // Compares the text, ignoring case, against the other object's ToJson
-                        // output; a typed instance serializes indented, so it only matches text
-                        // with the same layout.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        // Compares the text, against the other object's ToJson output; a typed
+                        // instance serializes indented, so it only matches text with the same
+                        // layout.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
         /// <summary>
         /// Gets the hash code
@@ -87,9 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
                 {
-                        // Hashes with the default case-sensitive string hash while Equals ignores
-                        // case, so two wrappers that are equal may still give different hash
-                        // codes; a null text throws here.
                         return _jsonString.GetHashCode();
                 }
                 /// <summary>

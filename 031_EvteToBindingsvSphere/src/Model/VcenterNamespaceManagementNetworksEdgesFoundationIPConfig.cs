@@ -248,10 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                         if (input == null)
                                 return false;
-                        // Text comparison that ignores case against the other object's JSON; a
-                        // typed IPConfig serializes indented, so compact text with the same data
-                        // will not match.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
         /// <summary>
         /// Gets the hash code
@@ -259,7 +256,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
                 {
-                        // Case-sensitive hash, while equality ignores case; a null text throws.
                         return _jsonString.GetHashCode();
                 }
                 /// <summary>

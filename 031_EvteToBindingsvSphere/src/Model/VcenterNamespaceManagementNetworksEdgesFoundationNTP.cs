@@ -211,9 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                         if (input == null)
                                 return false;
-                        // Ignores case when comparing text, including the server names, unlike the
-                        // typed model's case-sensitive equality.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
         /// <summary>
         /// Gets the hash code
@@ -221,8 +219,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
                 {
-                        // A null text throws here, and the case-sensitive hash does not agree with
-                        // the case-ignoring Equals.
                         return _jsonString.GetHashCode();
                 }
                 /// <summary>

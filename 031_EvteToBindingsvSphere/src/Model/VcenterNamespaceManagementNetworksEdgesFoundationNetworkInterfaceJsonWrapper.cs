@@ -118,9 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The text is compared to the other side's ToJson, so whitespace or key-order
-            // differences make instances unequal; only letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -129,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers differing
-            // only in case may not collide as hash-based collections require.
             return _jsonString.GetHashCode();
         }
 

@@ -90,10 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side's ToJson is used, so a plain model is compared by its indented
-            // serialization, and text that differs only in whitespace or key order is unequal;
-            // letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -102,9 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal but differ only in case can hash differently and be missed in hash-based
-            // collections.
             return _jsonString.GetHashCode();
         }
 

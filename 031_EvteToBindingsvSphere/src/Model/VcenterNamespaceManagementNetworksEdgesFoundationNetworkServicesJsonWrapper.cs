@@ -82,10 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal text compare, so JSON that differs only in
-            // whitespace or key order counts as unequal, while values differing only in letter
-            // case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash, so two wrappers that Equals reports
-            // equal through case differences can still hash differently.
             return _jsonString.GetHashCode();
         }
 

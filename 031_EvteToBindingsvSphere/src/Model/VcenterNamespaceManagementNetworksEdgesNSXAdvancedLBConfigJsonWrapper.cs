@@ -95,11 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this raw text with the other side's ToJson, ignoring case. A plain model
-            // serializes indented, so it matches only identically laid-out text. Because the
-            // comparison ignores case while GetHashCode does not, equal objects can hash
-            // differently.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other side's ToJson. A plain model serializes
+            // indented, so it matches only identically laid-out text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -108,7 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash of the raw text.
             return _jsonString.GetHashCode();
         }
 

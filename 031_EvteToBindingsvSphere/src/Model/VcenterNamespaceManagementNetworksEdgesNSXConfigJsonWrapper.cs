@@ -100,10 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's ToJson, ignoring case. A plain model
-            // matches only when its indented serialization has identical text apart from letter
-            // case. Because hashing is case-sensitive, equal objects can get different hash codes.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -112,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash of the raw text.
             return _jsonString.GetHashCode();
         }
 

@@ -276,10 +276,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares JSON text case-insensitively and ordinally; the same data with different
-            // spacing or key order is unequal, and a plain instance is compared through its
-            // indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text and ordinally; the same data with different spacing or key
+            // order is unequal, and a plain instance is compared through its indented
+            // serialized form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -287,8 +287,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash beside a case-insensitive Equals, and a wrapper built with null
-            // text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -302,9 +302,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares JSON text case-insensitively and ordinally; formatting or key order
-            // differences make two equal configs unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text and ordinally; formatting or key order differences make
+            // two equal configs unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -312,8 +312,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash beside a case-insensitive Equals, and a wrapper built with null
-            // text throws here.
             return _jsonString.GetHashCode();
         }
 

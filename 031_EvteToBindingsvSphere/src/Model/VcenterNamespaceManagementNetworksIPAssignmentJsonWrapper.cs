@@ -84,10 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive on the raw text, so equal data with
-            // different whitespace or key order is unequal, while text differing only in letter
-            // case is equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

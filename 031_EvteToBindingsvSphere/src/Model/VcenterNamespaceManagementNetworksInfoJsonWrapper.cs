@@ -112,9 +112,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on JSON text, ignoring case, against the other object's ToJson.
-            // Two payloads with the same data but different spacing or key order compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on JSON text, against the other object's ToJson. Two payloads
+            // with the same data but different spacing or key order compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -123,9 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Comparing with a typed summary uses its indented serializer output, so it equals a
-            // wrapper only if the wrapped text has that same layout, letter case aside.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so keys that differ only in
-            // case may end up in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

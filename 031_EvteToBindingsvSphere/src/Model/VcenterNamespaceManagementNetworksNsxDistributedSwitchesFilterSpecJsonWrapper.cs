@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // A case-insensitive text match; equivalent JSON written with different spacing or key
-            // order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash, so wrappers that Equals treats as equal despite case
-            // differences may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -111,11 +111,11 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // Compares the stored text with the other object's JSON, ignoring case. Texts with the same
-      // values but different spacing or member order are not equal.
+      // Compares the stored text with the other object's JSON. Texts with the same values but
+      // different spacing or member order are not equal.
       return 
       (
-        string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       );
     }
 
@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // The hash is case sensitive while Equals ignores case, so two wrappers equal only by case
-      // can hash differently. A null stored string throws here.
+      // A null stored string throws here.
       return (this._jsonString).GetHashCode();
     }
 

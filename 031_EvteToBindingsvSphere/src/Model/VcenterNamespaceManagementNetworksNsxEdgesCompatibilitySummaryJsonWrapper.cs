@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       // seldom matches compact wrapped text.
       return 
       (
-        string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+        string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0
       );
     }
 

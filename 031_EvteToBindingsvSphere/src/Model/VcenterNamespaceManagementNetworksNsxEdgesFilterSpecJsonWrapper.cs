@@ -88,9 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             var instB = input.ToJson();
-            // Equality is text comparison ignoring case, so values differing only in letter case
-            // compare equal, while the same data with different whitespace or key order does not.
-            var result = string.Compare(_jsonString, instB, StringComparison.OrdinalIgnoreCase) == 0;
+            var result = string.Compare(_jsonString, instB, StringComparison.Ordinal) == 0;
             return result;
         }
 
@@ -100,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

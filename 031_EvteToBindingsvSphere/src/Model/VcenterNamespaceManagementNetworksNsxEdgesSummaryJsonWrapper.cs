@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var instB = input.ToJson();
             // Case is ignored but whitespace and key order are not, so a compact wrapped string
             // never matches the indented output of a plain summary.
-            var result = string.Compare(_jsonString, instB, StringComparison.OrdinalIgnoreCase) == 0;
+            var result = string.Compare(_jsonString, instB, StringComparison.Ordinal) == 0;
             return result;
         }
 
@@ -170,8 +170,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so objects that compare equal
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -161,16 +161,16 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="input">Instance of VcenterNamespaceManagementNetworksNsxIPBlockInfo to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementNetworksNsxIPBlockInfo input) {
-            // Compares this wrapper's raw text with the other side's ToJson, ignoring case. A
-            // plain model instance produces indented serializer output, so it usually differs from
-            // received text even when the data is the same.
+            // Compares this wrapper's raw text with the other side's ToJson. A plain model
+            // instance produces indented serializer output, so it usually differs from received
+            // text even when the data is the same.
             if (input == null) { 
                 return false; 
             }
 
             // The wrapper should only be used for deserialization. So Equals here is
             // compare the Json strings directly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          /// <summary>

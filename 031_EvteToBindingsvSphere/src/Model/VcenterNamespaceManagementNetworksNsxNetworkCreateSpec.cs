@@ -404,15 +404,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementNetworksNsxNetworkCreateSpec input) {
             // A plain spec's ToJson gives indented serializer output, so it usually differs from
-            // received raw text even when the data is the same. The comparison ignores case, so
-            // text that differs only in letter case, including values, counts as equal.
+            // received raw text even when the data is the same.
             if (input == null) { 
                 return false; 
             }
 
             // The wrapper should only be used for deserialization. So Equals here is
             // compare the Json strings directly.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          /// <summary>

@@ -130,9 +130,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text ignoring case, against the input's ToJson; a typed input yields
-            // indented JSON, so it matches only if the wrapped text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, against the input's ToJson; a typed input yields indented
+            // JSON, so it matches only if the wrapped text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +141,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null; the hash is case-sensitive while Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -96,9 +96,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares ignoring case against the input's ToJson, which is indented JSON when the
-            // input is typed.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the input's ToJson, which is indented JSON when the input is
+            // typed.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,7 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null; this hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

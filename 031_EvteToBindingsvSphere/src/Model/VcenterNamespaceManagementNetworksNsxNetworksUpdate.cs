@@ -361,11 +361,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text ordinal and case-insensitive against the other object's JSON.
             // Whitespace, member order and indentation still matter, so '{"a":1}' and '{ "a": 1 }'
             // are unequal. When the other object is a plain model, its JSON is the indented
             // serialization.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -405,9 +405,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison. JSON that differs only in spacing or
-            // member order compares as unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison. JSON that differs only in spacing or member order
+            // compares as unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

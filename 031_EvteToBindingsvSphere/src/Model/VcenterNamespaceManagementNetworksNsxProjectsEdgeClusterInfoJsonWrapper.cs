@@ -75,18 +75,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares raw text ignoring case, so whitespace or key order differences make two
-            // equivalent documents unequal. Comparing with a non-wrapper instance uses its
-            // indented serialized form.
+            // Compares raw text, so whitespace or key order differences make two equivalent
+            // documents unequal. Comparing with a non-wrapper instance uses its indented
+            // serialized form.
             return 
-            string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so two wrappers that differ only in case can be equal yet hash
-            // differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -65,15 +65,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The match is textual and ignores case. Formatting differences between semantically
-            // equal JSON make the result false.
+            // Formatting differences between semantically equal JSON make the result false.
             return 
-            string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. It is case-sensitive, unlike Equals.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -138,16 +138,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares JSON text ordinally and ignores case, so differences in whitespace or key
-            // order make two instances unequal. If the argument is a plain model, its indented
-            // serialization is used for the comparison.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // If the argument is a plain model, its indented serialization is used for the
+            // comparison.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null text. Because the
-            // hash is case-sensitive, two wrappers that Equals finds equal can still hash
-            // differently when only their letter case differs.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return this._jsonString.GetHashCode();
         }
         

@@ -94,8 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares against the other object's ToJson output. A wrapper can therefore equal a
-            // plain instance whose serialized text matches, ignoring letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // plain instance whose serialized text matches.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

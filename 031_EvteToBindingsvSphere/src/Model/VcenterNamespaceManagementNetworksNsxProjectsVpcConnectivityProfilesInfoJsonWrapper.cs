@@ -191,9 +191,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares with the other object's ToJson output, ignoring letter case. A plain Info
-            // instance serializes indented, so it matches only text with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other object's ToJson output. A plain Info instance serializes
+            // indented, so it matches only text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

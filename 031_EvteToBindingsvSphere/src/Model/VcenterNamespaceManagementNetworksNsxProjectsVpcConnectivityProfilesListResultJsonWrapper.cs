@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares with the other object's ToJson output, ignoring letter case. The other side
-            // may be a plain ListResult or another wrapper.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares with the other object's ToJson output. The other side may be a plain
+            // ListResult or another wrapper.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

@@ -60,15 +60,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON that differs only in whitespace or key order is not
+            // equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -74,15 +74,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text equality that ignores case, so differences in key order or spacing make two
-            // specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so this breaks the usual Equals and
-            // GetHashCode contract.
             return _jsonString.GetHashCode();
         }
 

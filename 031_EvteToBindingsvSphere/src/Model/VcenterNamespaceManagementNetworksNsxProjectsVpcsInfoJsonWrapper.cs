@@ -165,9 +165,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // The comparison uses the other object's ToJson. Against a plain model, that is the
             // indented serializer output, so equivalent JSON with different whitespace or key
-            // order compares unequal. The comparison ignores case, so values that differ only in
-            // letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -176,8 +175,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing alongside case-insensitive Equals means two equal wrappers
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

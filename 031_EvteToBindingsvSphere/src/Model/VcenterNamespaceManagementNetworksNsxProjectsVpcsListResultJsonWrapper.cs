@@ -89,10 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson. Different
-            // whitespace or key order makes equivalent JSON unequal, while differences only in
-            // letter case are ignored.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals means equal wrappers may get
-            // different hash codes. A null JSON string makes this throw.
+            // A null JSON string makes this throw.
             return _jsonString.GetHashCode();
         }
 

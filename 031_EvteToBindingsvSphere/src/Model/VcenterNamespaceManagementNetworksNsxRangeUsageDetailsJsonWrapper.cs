@@ -58,14 +58,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 			return false;
-			// Compares raw text, so whitespace or key order differences make otherwise identical
-			// JSON unequal; only letter case is ignored.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{
-			// Hashes with case, while Equals ignores case, so two equal wrappers differing only in
-			// case can hash differently.
 			return _jsonString.GetHashCode();
 		}
 

@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			return false;
 			// Raw text comparison: whitespace or key order changes make equal JSON unequal; only
 			// case is ignored.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{

@@ -57,12 +57,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 			return false;
-			// Text comparison ignoring case only; reformatted but equivalent JSON is unequal.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison only; reformatted but equivalent JSON is unequal.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash, unlike the case-insensitive Equals.
 			return _jsonString.GetHashCode();
 		}
 

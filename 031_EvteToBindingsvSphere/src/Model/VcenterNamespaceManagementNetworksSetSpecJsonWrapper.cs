@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A typed SetSpec serializes with indented formatting, so it only equals a wrapper
-            // whose text has that same layout; letter case is ignored.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two equal wrappers whose text
-            // differs in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

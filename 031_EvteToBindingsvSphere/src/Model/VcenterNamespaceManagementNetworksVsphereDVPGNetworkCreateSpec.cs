@@ -273,10 +273,10 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonW
     public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec input) {
       if (input == null)
          return false;
-      // Compares the raw stored text with the other side's ToJson output, ignoring case. Against a
-      // plain model the other side's output is freshly serialized and indented, so any difference
-      // in whitespace or key order from the stored text makes this false.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the raw stored text with the other side's ToJson output. Against a plain model
+      // the other side's output is freshly serialized and indented, so any difference in
+      // whitespace or key order from the stored text makes this false.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
       /// <summary>
@@ -560,10 +560,10 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper
     public bool Equals(VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo input) {
       if (input == null)
          return false;
-      // Compares the raw stored text with the other side's ToJson output, ignoring case. Against a
-      // plain model the other side's output is freshly serialized and indented, so any difference
-      // in whitespace or key order from the stored text makes this false.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the raw stored text with the other side's ToJson output. Against a plain model
+      // the other side's output is freshly serialized and indented, so any difference in
+      // whitespace or key order from the stored text makes this false.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
       /// <summary>

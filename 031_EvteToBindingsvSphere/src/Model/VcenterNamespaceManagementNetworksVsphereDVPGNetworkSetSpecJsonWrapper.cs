@@ -111,10 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so texts that differ only in letter case, including
-            // inside string values, count as equal. Whitespace and key order still matter, so
-            // {"a":1} and { "a": 1 } are unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so {"a":1} and { "a": 1 } are unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is case-sensitive while Equals ignores case, so two wrappers that
-                // compare equal can hash differently. If the wrapped text is null, this throws.
+                // If the wrapped text is null, this throws.
                 return _jsonString.GetHashCode();
             }
         }

@@ -120,9 +120,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case, so texts that differ only in letter case count as
-            // equal. Whitespace and key order still matter.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is case-sensitive while Equals ignores case, so two wrappers that
-                // compare equal can hash differently. If the wrapped text is null, this throws.
+                // If the wrapped text is null, this throws.
                 return _jsonString.GetHashCode();
             }
         }

@@ -91,16 +91,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The whole text is compared ignoring case, so JSON that differs only in spacing or
-            // key order is not equal, while values that differ only in letter case are. Comparing
-            // with a plain instance uses its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a plain instance uses its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null text. Equals ignores case but this
-            // hash does not, so two wrappers that are equal can hash differently.
+            // This throws when the wrapper was built with null text.
             return this._jsonString.GetHashCode();
         }
 

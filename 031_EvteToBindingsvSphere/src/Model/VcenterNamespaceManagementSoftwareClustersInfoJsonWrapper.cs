@@ -103,16 +103,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal compare of the whole text, so differences in whitespace or
-            // key order make instances unequal. Against a plain instance, this compares with its
-            // indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal compare of the whole text, so differences in whitespace or key order make
+            // instances unequal. Against a plain instance, this compares with its indented
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so wrappers that are equal can
-            // hash differently; null text throws here.
             return this._jsonString.GetHashCode();
         }
 

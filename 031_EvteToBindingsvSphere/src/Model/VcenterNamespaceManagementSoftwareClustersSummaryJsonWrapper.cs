@@ -114,17 +114,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text case-insensitively, so the same data with different whitespace
-            // or key order counts as unequal, while values differing only in letter case count as
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The ordinal hash is case-sensitive, so two wrappers that Equals reports as equal
-            // through case-insensitive matching can still give different hash codes. A null string
-            // throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -74,15 +74,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison, so this can disagree with the base class Equals,
-            // which compares field by field, when the same pair is compared the other way round.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash combined with a case-insensitive Equals can break hash-based
-            // collections. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

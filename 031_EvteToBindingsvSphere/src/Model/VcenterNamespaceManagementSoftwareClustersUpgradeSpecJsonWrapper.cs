@@ -69,15 +69,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Exact text comparison, ignoring case only, so differences in formatting or key order
-            // make wrappers unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Exact text comparison only, so differences in formatting or key order make wrappers
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so it can differ for wrappers that Equals reports as
-            // equal.
             return _jsonString.GetHashCode();
         }
 

@@ -303,10 +303,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text is compared without regard to case, so JSON differing only in the case of names
-            // or values counts as equal. An ordinary instance is compared through its indented
-            // serialized form, which must match the stored text exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // An ordinary instance is compared through its indented serialized form, which must
+            // match the stored text exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

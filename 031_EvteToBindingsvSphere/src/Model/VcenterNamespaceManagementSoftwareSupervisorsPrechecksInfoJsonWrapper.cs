@@ -76,10 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo input)
         {
             if (input == null) return false;
-            // Compares raw text case-insensitively against the other side's ToJson, so a typed
-            // instance matches only if its indented output has the same text apart from letter
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,9 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // differ only in letter case compare equal but can hash differently. A null JSON
-            // string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult input)
         {
             if (input == null) return false;
-            // When the other side is a typed result, its indented serialization must match this
-            // text exactly apart from letter case, including whitespace and member order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive Equals, so case-only differences
-            // can break hashed lookups. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         

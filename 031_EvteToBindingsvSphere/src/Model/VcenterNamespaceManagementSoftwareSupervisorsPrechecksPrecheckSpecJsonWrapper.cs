@@ -73,9 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec input)
         {
             if (input == null) return false;
-            // Case-insensitive text comparison with the other side's ToJson, so matching a typed
-            // spec depends on its exact indented form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -84,8 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash, so specs that differ only in case are equal but can hash
-            // differently. Throws on a null string.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
         

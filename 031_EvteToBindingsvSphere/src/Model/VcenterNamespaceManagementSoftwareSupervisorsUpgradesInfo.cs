@@ -524,10 +524,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             } 
 
-            // The match is ordinal and ignores case. Against a plain model, input.ToJson() is its
-            // indented serialization, so identical data with different whitespace or property
-            // order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain model, input.ToJson() is its indented serialization, so identical
+            // data with different whitespace or property order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

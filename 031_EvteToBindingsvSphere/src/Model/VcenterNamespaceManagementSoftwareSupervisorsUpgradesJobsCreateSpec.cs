@@ -217,15 +217,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality here is a case-insensitive ordinal comparison of the stored text with the
-            // other object's ToJson. Against a normal instance this matches only if the wrapped
-            // string is identical to the indented Newtonsoft output, apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality here is a ordinal comparison of the stored text with the other object's
+            // ToJson. Against a normal instance this matches only if the wrapped string is
+            // identical to the indented Newtonsoft output, apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // This hashes the exact string and is case-sensitive, while Equals ignores case. As a
-            // result, two wrappers can be equal yet have different hash codes.
+            // As a result, two wrappers can be equal yet have different hash codes.
             return _jsonString.GetHashCode();
         }
 

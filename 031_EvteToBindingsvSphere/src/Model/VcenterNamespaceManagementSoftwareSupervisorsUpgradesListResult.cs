@@ -194,15 +194,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is on the text without regard to case. The other side is converted with
-            // its own ToJson, so a normal instance matches only if the text is byte-for-byte the
-            // same apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side is converted with its own ToJson, so a normal instance matches only
+            // if the text is byte-for-byte the same apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash is case-sensitive, unlike Equals, so case-only differences can break hashed
-            // lookups.
             return _jsonString.GetHashCode();
         }
 

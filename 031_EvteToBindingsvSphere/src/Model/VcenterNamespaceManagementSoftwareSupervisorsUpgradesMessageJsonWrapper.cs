@@ -72,15 +72,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text match against the other side's JSON, so a parsed
-            // Message that serializes with different whitespace or key order counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // wrappers that differ only in letter case can be equal yet hash apart.
             return _jsonString.GetHashCode();
         }
 

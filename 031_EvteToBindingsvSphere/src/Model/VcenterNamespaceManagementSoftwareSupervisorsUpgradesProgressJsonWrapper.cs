@@ -77,20 +77,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson, ignoring case. A parsed Progress
-        /// produces indented output, so it matches only if the wrapped text has that exact layout.
+        /// Compares the stored text with the other side's ToJson. A parsed Progress produces
+        /// indented output, so it matches only if the wrapped text has that exact layout.
         /// </summary>
         public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw NullReferenceException, and the case-sensitive
-            // hash can split wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -89,20 +89,19 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base Equals and compares the raw text with input.ToJson() case-insensitively.
-        /// A parsed Status matches only if its indented serialization is textually identical.
+        /// Hides the base Equals and compares the raw text with input.ToJson(). A parsed Status
+        /// matches only if its indented serialization is textually identical.
         /// </summary>
         public new bool Equals(VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws on a null string. Being case-sensitive, it can differ for wrappers that
-            // Equals calls equal.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -119,10 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares JSON text, ignoring case, against the other object's ToJson. A typed
-            // instance yields indented output, so it matches only if the wrapped text has the same
-            // layout and field order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text, against the other object's ToJson. A typed instance yields
+            // indented output, so it matches only if the wrapped text has the same layout and
+            // field order.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text with case intact, while Equals ignores case, so two wrappers
-            // that are equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Ignores case but compares the text exactly otherwise, so whitespace or key order
-            // differences make two objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code

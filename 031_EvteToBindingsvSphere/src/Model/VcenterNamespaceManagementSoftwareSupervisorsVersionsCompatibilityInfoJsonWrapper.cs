@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override bool Equals(object input)
         {
             // A plain info object can equal a wrapper when its indented JSON matches the stored
-            // text, ignoring case.
+            // text.
             return this.Equals(input as VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo);
         }
 
@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // A plain text comparison that ignores only case, so whitespace or key order alone
             // makes two wrappers unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -208,8 +208,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive but Equals ignores case, so equal objects may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other object's ToJson output ignoring case. A plain
-            // model serializes indented, so the same data in compact JSON compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Compares this text with the other object's ToJson output. A plain model
+            // serializes indented, so the same data in compact JSON compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // are equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

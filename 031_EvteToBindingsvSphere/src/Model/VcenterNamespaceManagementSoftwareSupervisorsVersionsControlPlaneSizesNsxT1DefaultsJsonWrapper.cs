@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text ignoring case against the other object's ToJson output. That
-            // output is indented for plain models, so compact JSON with the same data compares
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Compares the text against the other object's ToJson output. That output is
+            // indented for plain models, so compact JSON with the same data compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -90,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // are equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

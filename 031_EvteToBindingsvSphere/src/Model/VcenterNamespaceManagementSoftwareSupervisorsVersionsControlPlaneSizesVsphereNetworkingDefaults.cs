@@ -239,10 +239,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text case-insensitively against the other side's ToJson. A base
-            // instance serializes indented, so whitespace differences make otherwise equal data
-            // compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text against the other side's ToJson. A base instance serializes
+            // indented, so whitespace differences make otherwise equal data compare unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -251,8 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals: texts differing only by case
-            // are equal yet may hash differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

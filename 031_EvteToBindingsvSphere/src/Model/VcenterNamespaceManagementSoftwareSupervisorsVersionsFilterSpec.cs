@@ -253,10 +253,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is by case-insensitive text match against the other side's ToJson. A
-            // non-wrapper argument produces indented output, which usually differs from compact
-            // text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A non-wrapper argument produces indented output, which usually differs from
+            // compact text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -265,8 +264,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         override public int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so these must not be mixed as
-            // hashing keys when the casing can vary.
             return _jsonString.GetHashCode();
         }
 

@@ -152,9 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against the other side's ToJson, so a typed instance can equal a wrapper
-            // when its indented serialization matches this text ignoring case; equal JSON with
-            // different spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // when its indented serialization matches this text; equal JSON with different
+            // spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -162,8 +162,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive ordinal text comparison; JSON that means the same but differs in
-            // whitespace or key order is not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison; JSON that means the same but differs in whitespace or
+            // key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so hashing is not consistent with
-            // equality for inputs that differ only in letter case.
             return _jsonString.GetHashCode();
         }
 

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Case is ignored in the comparison, so a wrapper holding {"version":"A"} equals one
             // holding {"VERSION":"a"}.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive, so those two equal wrappers can land in different hash
-            // buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -96,10 +96,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this wrapper's raw text against the other object's JSON, ignoring case. For
-            // a plain base instance that is its indented serialization, so the formatting must
-            // match for equality. Case is ignored in values too, not only in keys.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares this wrapper's raw text against the other object's JSON. For a plain base
+            // instance that is its indented serialization, so the formatting must match for
+            // equality. Case is ignored in values too, not only in keys.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is also
-            // case-sensitive while Equals is not, so texts that differ only in case compare equal
-            // but can hash differently.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

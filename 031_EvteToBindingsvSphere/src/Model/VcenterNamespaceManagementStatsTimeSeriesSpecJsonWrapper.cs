@@ -138,9 +138,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively against the other instance's ToJson, so whitespace
-            // and property order must match for a typed instance to equal a wrapper.
-            return (String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares text against the other instance's ToJson, so whitespace and property order
+            // must match for a typed instance to equal a wrapper.
+            return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, which is not aligned with the case-insensitive Equals. It
-            // throws if the wrapper was built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

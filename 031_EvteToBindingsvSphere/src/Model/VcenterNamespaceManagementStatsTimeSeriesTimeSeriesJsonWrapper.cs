@@ -102,10 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The other side's ToJson is compared as text, ignoring case, so a plain instance is
-            // serialized indented first and matches only if its layout is the same character for
-            // character.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is compared as text, so a plain instance is serialized
+            // indented first and matches only if its layout is the same character for character.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two strings differing only
-            // in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -79,9 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares against the other object's ToJson, ignoring case; a plain spec is
-            // serialized indented first, so layout differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson; a plain spec is serialized
+            // indented first, so layout differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A case-sensitive hash paired with case-insensitive equality, so it throws when the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -87,9 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The other side is turned into JSON text; a plain item's indented output must match
-            // this string exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, so values differing only in case can be Equal but hash apart; throws
-            // if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -393,16 +393,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text with the other object's JSON ignoring case; whitespace or key
-            // order differences make them unequal, while text that differs only by letter case
-            // compares equal. For a plain instance the other side is its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance the other side is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with the case-sensitive string hash while Equals ignores case, so two
-            // wrappers that compare equal can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

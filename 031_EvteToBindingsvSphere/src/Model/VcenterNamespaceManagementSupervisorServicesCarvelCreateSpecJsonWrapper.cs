@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text, not structure: the same data with different whitespace or key order
-            // is unequal, while text differing only in letter case counts as equal.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase)==0;
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -85,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash against a case-insensitive Equals, so two equal wrappers may
-            // hash differently; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         

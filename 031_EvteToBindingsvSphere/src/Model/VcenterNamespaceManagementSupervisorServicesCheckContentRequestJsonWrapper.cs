@@ -68,8 +68,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Calls input.ToJson, so a typed request is compared in its indented serialized form;
-            // compact JSON with the same content compares unequal. Letter case is ignored.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase)==0;
+            // compact JSON with the same content compares unequal.
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -77,8 +77,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so the two do not agree; a null
-            // string throws.
             return _jsonString.GetHashCode();
         }
         

@@ -110,10 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compared as plain text: differences in formatting or member order make results
-            // unequal, while letter case is ignored. A typed input is compared in its indented
-            // ToJson form.
-            return string.Compare(_jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase)==0;
+            // A typed input is compared in its indented ToJson form.
+            return string.Compare(_jsonString,input.ToJson(),StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -121,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case; throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
         

@@ -272,10 +272,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage input) {
             if (input == null) return false;
-            // Compares text against the other object's ToJson, ignoring case. Against a plain
-            // instance this compares with its indented serialization, so formatting differences
-            // make them unequal. Values that differ only in letter case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson. Against a plain instance this
+            // compares with its indented serialization, so formatting differences make them
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -283,8 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper holds null text. The hash is
-            // case-sensitive while Equals is not, so two equal wrappers can hash differently.
+            // Throws NullReferenceException when the wrapper holds null text.
             return _jsonString.GetHashCode();
         }
 

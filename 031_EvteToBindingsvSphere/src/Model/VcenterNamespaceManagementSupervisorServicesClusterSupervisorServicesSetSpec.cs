@@ -279,9 +279,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
             if (input == null) return false;
-            // Compares text against the other object's ToJson, ignoring case. A plain spec's
-            // indented serialization must match character for character, apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson. A plain spec's indented
+            // serialization must match character for character, apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,8 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws when the stored text is null. This hash is case-sensitive, while Equals
-            // ignores case.
+            // Throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

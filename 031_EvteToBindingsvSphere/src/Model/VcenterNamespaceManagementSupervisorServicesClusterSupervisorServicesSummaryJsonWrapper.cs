@@ -93,15 +93,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Equality is a case-insensitive ordinal match of raw JSON text, so the same data with
-            // different whitespace or key order compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match of raw JSON text, so the same data with different
+            // whitespace or key order compares unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

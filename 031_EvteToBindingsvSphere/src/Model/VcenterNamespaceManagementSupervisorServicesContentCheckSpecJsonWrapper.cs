@@ -58,7 +58,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
             // This compares against the other object's ToJson; a typed spec serializes with
             // indentation, so it will rarely equal compact wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

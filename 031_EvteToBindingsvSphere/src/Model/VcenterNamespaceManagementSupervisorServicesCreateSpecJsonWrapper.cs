@@ -81,9 +81,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Matching is by the text of each side's ToJson, ignoring case, not by comparing the
-            // nested specs.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matching is by the text of each side's ToJson, not by comparing the nested specs.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

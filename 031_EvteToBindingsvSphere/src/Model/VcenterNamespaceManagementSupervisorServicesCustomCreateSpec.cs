@@ -343,11 +343,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares this text to the other side's ToJson, ignoring case. A plain model on the
-            // other side yields indented output, so it matches only if the stored text has the
-            // same layout. The comparison is not symmetric with the base Equals, which would throw
-            // reading a wrapper's properties.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text to the other side's ToJson. A plain model on the other side
+            // yields indented output, so it matches only if the stored text has the same layout.
+            // The comparison is not symmetric with the base Equals, which would throw reading a
+            // wrapper's properties.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -355,8 +355,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the case-sensitive text, while Equals ignores case. Two wrappers that differ
-            // only in letter case are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

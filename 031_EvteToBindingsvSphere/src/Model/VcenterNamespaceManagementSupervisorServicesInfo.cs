@@ -364,10 +364,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Ordinal comparison that ignores case, against the other side's ToJson. A plain Info
-            // instance contributes indented output, so it matches only identically laid-out text.
-            // Calling equality the other way round, base against wrapper, throws instead.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain Info instance contributes indented output, so it matches only identically
+            // laid-out text. Calling equality the other way round, base against wrapper, throws
+            // instead.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -375,8 +375,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the stored text, so wrappers that compare equal while
-            // differing only in case may land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,17 +71,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesSummary input)
         {
-            // Ordinal comparison that ignores case, against the other object's ToJson output. A
-            // typed instance serializes indented, so matching it needs the same layout here.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance serializes indented, so matching it needs the same layout here.
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text. The hash is
-            // case-sensitive, so two wrappers equal under the case-insensitive Equals can still
-            // hash differently.
+            // Throws NullReferenceException when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -63,16 +63,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesUpdateSpec input)
         {
-            // Case-insensitive ordinal match on the whole text against the other object's ToJson,
-            // so whitespace and key order must match too.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal match on the whole text against the other object's ToJson, so whitespace
+            // and key order must match too.
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw text; a null string given to the constructor makes
-            // this throw.
             return _jsonString.GetHashCode();
         }
 

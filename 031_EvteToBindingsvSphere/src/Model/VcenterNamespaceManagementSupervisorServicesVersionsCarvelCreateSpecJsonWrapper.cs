@@ -56,9 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public bool Equals(VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec input)
         {
-            // Compares whole texts ignoring case, which also ignores case differences inside the
-            // embedded YAML.
-            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return input != null && String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <inheritdoc />

@@ -60,14 +60,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
-            // Compares the stored text to the other side's JSON ignoring case; key order and
-            // whitespace still matter, so equal content with different layout is unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the stored text to the other side's JSON; key order and whitespace
+            // still matter, so equal content with different layout is unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapped string is null; case-sensitive, so two wrappers that Equals
-            // treats as equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -66,14 +66,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if(input == null) {
                 return false;
             }
-            // Equality is text equality ignoring case against the other side's ToJson; formatting
-            // differences make specs unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Equality is text equality against the other side's ToJson; formatting differences
+            // make specs unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode() {
-            // Throws when the stored string is null; the hash is case-sensitive although Equals
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

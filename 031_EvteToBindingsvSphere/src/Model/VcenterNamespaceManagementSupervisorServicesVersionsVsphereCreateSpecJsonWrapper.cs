@@ -159,9 +159,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case. A plain spec is compared through its
-            // indented ToJson output, so whitespace differences make the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec is compared through its indented ToJson output, so whitespace
+            // differences make the result unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

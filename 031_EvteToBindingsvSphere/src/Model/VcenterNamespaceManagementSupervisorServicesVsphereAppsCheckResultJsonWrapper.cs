@@ -152,9 +152,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case. A plain result is compared through its
-            // indented serialization, so formatting differences make the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain result is compared through its indented serialization, so formatting
+            // differences make the result unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -48,15 +48,13 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other object's JSON ignoring case, so JSON that
-        /// differs only in letter case or in whitespace and key order counts as equal or unequal
-        /// accordingly.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec input)
         {
             if (input == null) return false;
             return 
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

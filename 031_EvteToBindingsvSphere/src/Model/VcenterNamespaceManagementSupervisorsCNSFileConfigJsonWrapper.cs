@@ -47,14 +47,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equal when the wrapped text matches the other object's JSON ignoring case, so formatting
-        /// differences make objects unequal.
+        /// Equal when the wrapped text matches the other object's JSON, so formatting differences
+        /// make objects unequal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsCNSFileConfig input)
         {
             if (input == null) return false;
             return 
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -63,15 +63,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equal when the wrapped text matches the other object's JSON ignoring case; indentation,
-        /// key order or spacing differences make them unequal, so a wrapper and a typed object with
-        /// the same data usually differ.
+        /// Equal when the wrapped text matches the other object's JSON; indentation, key order or
+        /// spacing differences make them unequal, so a wrapper and a typed object with the same
+        /// data usually differ.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsCapabilitiesCapability input)
         {
             if (input == null) return false;
             return 
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -253,10 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal compare of the text, so JSON differing only
-            // in letter case or whitespace layout counts as equal or unequal accordingly; compared
-            // with a plain instance, that instance's indented serialization is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -265,8 +262,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

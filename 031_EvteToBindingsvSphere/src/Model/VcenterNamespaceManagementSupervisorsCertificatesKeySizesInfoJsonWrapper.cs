@@ -84,12 +84,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo input)
         {
-            // The equality is defined as the 2 strings are equal ignoring case Json string
+            // The equality is defined as the 2 strings are equal Json string
             if (input == null)
             {
                 return false;
             }
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -51,9 +51,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares the stored text with the other side's ToJson output, ignoring case.
-			// Whitespace and key order must match exactly.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the stored text with the other side's ToJson output. Whitespace and
+			// key order must match exactly.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -304,8 +304,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Compares against input.ToJson(): raw text for a wrapper, indented serialization
-            // otherwise. Only letter case is ignored; whitespace and member order must match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // otherwise.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares text with case ignored, so semantically equal JSON with different spacing
             // or member order is unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

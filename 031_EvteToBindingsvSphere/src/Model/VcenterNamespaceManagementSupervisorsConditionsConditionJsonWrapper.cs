@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Compares raw text with case ignored, so whitespace or member order differences make
             // two equal objects unequal. If input is a plain instance, its indented output must
             // match character for character.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -195,8 +195,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so texts differing only in
-            // case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -87,10 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// This compares text ordinally ignoring case, so JSON that differs only in whitespace
-			// or key order is not equal. It calls ToJson on the other object, which serializes a
-			// plain instance again on each compare.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			// This compares text ordinally, so JSON that differs only in whitespace or key order
+			// is not equal. It calls ToJson on the other object, which serializes a plain
+			// instance again on each compare.
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <remarks>
@@ -98,8 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			// The hash is case sensitive while Equals ignores case, so two wrappers that are equal
-			// here can still have different hashes. A null string throws here.
+			// A null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// The comparison ignores case and nothing else, so formatting differences make
-			// wrappers unequal.
-			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 		}
 
 		/// <remarks>
@@ -110,8 +108,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			// This hash is case sensitive while Equals ignores case, so hash-based collections may
-			// treat equal wrappers as different keys.
 			return _jsonString.GetHashCode();
 		}
 

@@ -107,11 +107,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares the wrapped text with the other side's ToJson output, ignoring case
-            // ordinally. For a typed Info instance that output is its serialized JSON, so equality
-            // holds only when the text matches it character for character, apart from case,
-            // including whitespace and member order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the wrapped text with the other side's ToJson output ordinally. For a
+            // typed Info instance that output is its serialized JSON, so equality holds only when
+            // the text matches it character for character, apart from case, including whitespace
+            // and member order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

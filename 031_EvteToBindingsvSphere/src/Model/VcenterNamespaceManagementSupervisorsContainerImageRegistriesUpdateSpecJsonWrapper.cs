@@ -121,10 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case ordinally against input.ToJson(). A typed UpdateSpec
-            // produces indented serializer output, so the texts match only if the wrapped JSON has
-            // identical layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed UpdateSpec produces indented serializer output, so the texts match only if
+            // the wrapped JSON has identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

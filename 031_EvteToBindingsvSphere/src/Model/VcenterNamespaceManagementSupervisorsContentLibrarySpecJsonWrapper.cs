@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The wrapped text is compared, ignoring case ordinally, with input.ToJson(). Against
-            // a typed spec that is indented serializer output, so differing whitespace or member
-            // order makes the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared ordinally, with input.ToJson(). Against a typed spec
+            // that is indented serializer output, so differing whitespace or member order makes
+            // the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -78,9 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares ignoring case against the other side's ToJson. A plain instance yields
-            // indented serializer output, which usually differs from the wrapped text.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson. A plain instance yields indented
+            // serializer output, which usually differs from the wrapped text.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so text that differs only in case is
-            // equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -254,15 +254,13 @@ namespace  EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The two sides must match character for character, ignoring case, against the other
-            // side's ToJson output; whitespace or key order differences make the result false.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The two sides must match character for character, against the other side's ToJson
+            // output; whitespace or key order differences make the result false.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is taken from the exact text, which is case-sensitive, while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -86,11 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's ToJson output, ordinal and ignoring
-            // case. A plain instance yields indented Newtonsoft.Json text, so it matches only if
-            // this text has the same layout. Whitespace or property order differences make the two
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output, ordinal and. A plain
+            // instance yields indented Newtonsoft.Json text, so it matches only if this text has
+            // the same layout. Whitespace or property order differences make the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -98,7 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison that ignores case, against input.ToJson(). For a plain instance
-            // that is indented serializer output, so equality depends on matching formatting as
-            // well as content.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain instance that is indented serializer output, so equality depends on
+            // matching formatting as well as content.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -111,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -74,8 +74,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Equality compares JSON text ignoring case, so key order or whitespace differences make
-        /// two equal payloads unequal.
+        /// Equality compares JSON text, so key order or whitespace differences make two equal
+        /// payloads unequal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo input)
         {
@@ -83,12 +83,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             // A typed instance on the other side is compared through its own ToJson output, which
             // is indented; compact wrapped text will not match it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws if the wrapper was built with null text; note Equals ignores case but this hash
-        /// does not, so case-only differences can break hash containers.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -68,13 +68,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Text comparison ignoring case; a typed argument contributes its indented ToJson output.
+        /// Text comparison; a typed argument contributes its indented ToJson output.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

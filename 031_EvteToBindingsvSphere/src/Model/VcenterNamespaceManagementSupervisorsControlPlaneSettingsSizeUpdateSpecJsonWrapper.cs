@@ -72,10 +72,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other side's ToJson output, ignoring case, so
-            // whitespace or key order differences make equal data compare unequal. When the other
-            // side is a plain spec, its ToJson is indented Newtonsoft output.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson output, so whitespace or key
+            // order differences make equal data compare unequal. When the other side is a plain
+            // spec, its ToJson is indented Newtonsoft output.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equality here means the JSON text matches when case is ignored, not that the data
             // matches. The same values written with different whitespace or key order compare
             // unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, while Equals ignores case, so equal wrappers may hash differently. A
-            // null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -69,10 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ignoring case, against the other side's ToJson output, which is
-            // indented Newtonsoft output when the other side is a plain Info. Differences in
+            // Compares text, against the other side's ToJson output, which is indented
+            // Newtonsoft output when the other side is a plain Info. Differences in
             // formatting make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hashing does not agree with the case-insensitive Equals, and a null
-            // string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -154,9 +154,9 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
         if (input == null) {
             return false;
         }
-        // Compares the raw text ordinally, ignoring case, so whitespace or field order changes
-        // make two otherwise equal payloads unequal.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the raw text ordinally, so whitespace or field order changes make two
+        // otherwise equal payloads unequal.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

@@ -308,10 +308,10 @@ namespace  EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case. It runs against the other object's
-            // ToJson, which for a plain instance is the indented serialization, so the two strings
-            // must also match in whitespace and key order.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // It runs against the other object's ToJson, which for a plain instance is the
+            // indented serialization, so the two strings must also match in whitespace and key
+            // order.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

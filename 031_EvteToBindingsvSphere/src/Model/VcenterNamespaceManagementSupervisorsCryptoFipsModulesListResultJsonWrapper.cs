@@ -86,10 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is ordinal and ignores case over the whole text. Two JSON texts with the
-            // same content but different spacing or key order are unequal, while texts that differ
-            // only in letter case are equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -97,9 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash, so two wrappers that Equals calls
-            // equal because they differ only in case can have different hash codes. A null string
-            // throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

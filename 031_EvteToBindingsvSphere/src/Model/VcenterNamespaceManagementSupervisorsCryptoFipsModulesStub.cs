@@ -237,13 +237,11 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapp
             return false;
         }
         // input.ToJson() on a plain Info serializes it indented, so it matches only if this string
-        // has exactly the same layout, ignoring letter case.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // has exactly the same layout.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-        // Hashes the string case-sensitively, while Equals ignores case, so two equal wrappers can
-        // give different hashes.
         return _jsonString.GetHashCode();
     }
 

@@ -111,9 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal match of whole texts. Typed specs serialize with
-            // indentation, so they match only if the stored text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Ordinal match of whole texts. Typed specs serialize with indentation, so
+            // they match only if the stored text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, which can disagree with the case-insensitive Equals. A null
-            // text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Whole-text match that ignores case. Reordered keys or changed whitespace make the
-            // texts unequal, while a change of case alone, including in zone names, does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Reordered keys or changed whitespace make the texts unequal, while a change of
+            // case alone, including in zone names, does not.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash despite the case-insensitive Equals. Throws when the stored text
-            // is null.
+            // Throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -203,18 +203,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's ToJson output, ignoring case. A typed
-            // spec's ToJson is indented output from the serializer, so it equals a wrapper only
-            // when the wrapped text matches that exact layout. Two JSON texts holding the same
-            // data in a different order or spacing compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output. A typed spec's ToJson
+            // is indented output from the serializer, so it equals a wrapper only when the wrapped
+            // text matches that exact layout. Two JSON texts holding the same data in a different
+            // order or spacing compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is taken from the exact text and is case-sensitive, while Equals ignores
-            // case. Two wrappers whose text differs only in letter case are equal but can get
-            // different hashes, so hash-based sets and dictionaries may treat them as different
-            // keys.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -210,15 +210,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case when comparing with the other side's ToJson. A typed Info produces
-            // indented serializer output, so the texts match only when the wrapped text has that
-            // same layout and member order.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed Info produces indented serializer output, so the texts match only when the
+            // wrapped text has that same layout and member order.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals. Texts that differ only in case are equal but may hash
-            // differently, which breaks lookups in hash-based collections.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

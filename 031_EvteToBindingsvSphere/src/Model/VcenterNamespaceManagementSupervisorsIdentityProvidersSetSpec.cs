@@ -576,10 +576,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (other == null)
                 return false;
 
-            // Compares the wrapped text with the other object's ToJson output, ignoring case. For
-            // a plain instance of the model, that output is indented JSON, so it matches only text
-            // with the same layout and property order.
-            return String.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. For a plain
+            // instance of the model, that output is indented JSON, so it matches only text with
+            // the same layout and property order.
+            return String.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -587,8 +587,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the string's hash code, which is case-sensitive. Throws NullReferenceException
-            // if the wrapper was built with null.
+            // Throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -254,7 +254,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public override bool Equals(object other)
         {
-            // Routes to the case-insensitive JSON text comparison below.
             return Equals(other as VcenterNamespaceManagementSupervisorsIdentityProvidersSummary);
         }
 
@@ -268,9 +267,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (other == null)
                 return false;
 
-            // Compares the text with the other object's ToJson output, ignoring case. Layout,
-            // whitespace and property order must therefore match.
-            return String.Compare(this._jsonString, other.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text with the other object's ToJson output. Layout, whitespace and
+            // property order must therefore match.
+            return String.Compare(this._jsonString, other.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Gets the hash code
@@ -278,7 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash. Throws if the stored string is null.
+            // Throws if the stored string is null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -265,11 +265,10 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null argument returns false before ToJson is called on it.
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, applied to the whole text. Whitespace
-            // and member order count, so {"a":1} and { "a": 1 } are not equal, while "X" and "x"
-            // are. A plain spec on the other side is compared through its indented serialisation,
-            // so it matches only text formatted the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and member order count, so {"a":1} and { "a": 1 } are not equal, while
+            // "X" and "x" are. A plain spec on the other side is compared through its indented
+            // serialisation, so it matches only text formatted the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -135,9 +135,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares raw text ignoring case, against input.ToJson(). A typed instance matches
-            // only if its indented Newtonsoft output is the same text as the stored string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, against input.ToJson(). A typed instance matches only if its
+            // indented Newtonsoft output is the same text as the stored string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

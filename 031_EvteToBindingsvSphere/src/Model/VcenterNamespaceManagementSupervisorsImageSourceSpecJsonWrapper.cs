@@ -94,9 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Text comparison ignoring case against the other object's ToJson. Compared with a
-            // typed spec, it is checked against that spec's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison against the other object's ToJson. Compared with a typed spec,
+            // it is checked against that spec's indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash counts case, unlike Equals. Equal wrappers that differ only in letter case
-            // can land in different hash buckets.
+            // This hash counts case, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

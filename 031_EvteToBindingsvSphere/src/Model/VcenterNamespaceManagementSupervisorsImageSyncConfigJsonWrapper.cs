@@ -74,16 +74,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case over the whole text, so values differing only in letter
-            // case also count as equal; spacing differences between indented and compact JSON make
-            // otherwise equal objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances that Equals
-            // calls equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -54,15 +54,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's JSON; a typed instance
-            // compares as its indented serialization, so compact wrapped text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so objects equal under the case-insensitive Equals may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -53,14 +53,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive comparison with the other object's JSON text; formatting
-            // differences such as indentation make it unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so equal-by-Equals instances may hash differently.
             return _jsonString.GetHashCode();
         }
 

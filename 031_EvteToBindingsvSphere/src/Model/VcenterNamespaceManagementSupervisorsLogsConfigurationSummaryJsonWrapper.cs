@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // We need case insensitive comparison because JSON properties could be in a mix of capital and small case letters (in one or the other API records) depending on the certification/DCLI generation. 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently when only letter case differs.
             return this._jsonString.GetHashCode();
         }
 

@@ -70,13 +70,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorsLogsInfo input)
         {
-            // The other side is serialized with its own ToJson, so a plain info object matches
-            // only if its indented output equals this text apart from letter case.
             if (input == null)
                 return false;
 
-            // We need case insensitive comparison because JSON properties could be in a mix of capital and small case letters (in one or the other API records) depending on the certification/DCLI generation. 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals: values that differ only in
-            // case are equal but may hash apart.
             return this._jsonString.GetHashCode();
         }
 

@@ -71,12 +71,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsLogsSetResult input)
         {
             // A plain set result is serialized with indentation before comparing, so it matches
-            // only text with that layout, ignoring case.
+            // only text with that layout.
             if (input == null)
                 return false;
 
-            // We need case insensitive comparison because JSON properties could be in a mix of capital and small case letters (in one or the other API records) depending on the certification/DCLI generation. 
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive although Equals is not, so objects that differ only in
-            // letter case can be equal yet hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -60,10 +60,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the text ordinally, ignoring case. Equivalent JSON that differs in
-            // whitespace or key order is unequal. For a plain spec, input.ToJson() is its indented
-            // serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinally. Equivalent JSON that differs in whitespace or key order
+            // is unequal. For a plain spec, input.ToJson() is its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -115,16 +115,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // An ordinal, case-insensitive text comparison. The same data written with different
-            // spacing or property order compares unequal. A plain spec contributes its indented
+            // An ordinal text comparison. The same data written with different spacing or
+            // property order compares unequal. A plain spec contributes its indented
             // serialization here.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. The constructor string must
-            // not be null, or this call fails.
+            // The constructor string must not be null, or this call fails.
             return _jsonString.GetHashCode();
         }
 

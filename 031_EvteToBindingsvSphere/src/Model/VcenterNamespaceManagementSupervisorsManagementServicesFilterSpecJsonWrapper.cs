@@ -112,10 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order is not equal, while values that differ only in letter case are. A typed
-            // FilterSpec is compared through its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed FilterSpec is compared through its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -183,10 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ignores case and compares raw text, so a typed Info matches only when the stored
-            // text exactly equals its indented serialization; whitespace or key order alone makes
-            // them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -195,8 +192,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, and throws if the wrapper was
-            // built with null.
             return _jsonString.GetHashCode();
         }
 

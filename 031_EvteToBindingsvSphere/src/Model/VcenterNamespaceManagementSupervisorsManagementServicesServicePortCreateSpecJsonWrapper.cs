@@ -84,9 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison against input.ToJson(). A plain instance
-            // serializes indented, so it matches only when the stored text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against input.ToJson(). A plain instance serializes indented,
+            // so it matches only when the stored text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so texts that differ only in letter case can be Equal
-            // yet hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with input.ToJson(). A plain instance produces
-            // indented JSON, so its layout must match the stored text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison with input.ToJson(). A plain instance produces indented JSON, so
+            // its layout must match the stored text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the stored text, so texts that differ only in letter case may
-            // compare equal yet hash differently.
             return _jsonString.GetHashCode();
         }
         /// <summary>

@@ -147,10 +147,10 @@
         return false;
       }
 
-      // Compares the text against the other side's ToJson with ordinal, case-insensitive matching,
-      // so a typed instance equals a wrapper only if its indented serialization matches the text
-      // apart from case; "{\"port\":1}" and "{ \"port\": 1 }" differ.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the text against the other side's ToJson with ordinal matching, so a typed
+      // instance equals a wrapper only if its indented serialization matches the text apart from
+      // case; "{\"port\":1}" and "{ \"port\": 1 }" differ.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -158,8 +158,6 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       // Uses the case-sensitive string hash while Equals ignores case, so texts that differ only
-       // in case can compare equal yet hash apart.
        return this._jsonString.GetHashCode();
     }
 

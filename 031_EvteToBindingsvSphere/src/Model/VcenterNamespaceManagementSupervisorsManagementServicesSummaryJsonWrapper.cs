@@ -122,9 +122,9 @@
         return false;
       }
 
-      // Case-insensitive ordinal comparison against the other side's JSON text; equal content with
-      // different spacing or key order is unequal.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Ordinal comparison against the other side's JSON text; equal content with different
+      // spacing or key order is unequal.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -132,8 +132,6 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       // Case-sensitive hash against a case-insensitive Equals, so keys that differ only in case
-       // may land in different buckets.
        return this._jsonString.GetHashCode();
     }
 

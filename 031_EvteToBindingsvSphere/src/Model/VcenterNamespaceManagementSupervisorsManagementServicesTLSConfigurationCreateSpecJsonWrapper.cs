@@ -111,9 +111,9 @@
         return false;
       }
 
-      // Ordinal, case-insensitive comparison with the other side's ToJson; whitespace or key-order
-      // differences make equal settings unequal.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Ordinal comparison with the other side's ToJson; whitespace or key-order differences make
+      // equal settings unequal.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -121,8 +121,6 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       // Case-sensitive hash while Equals ignores case, so equal texts differing in case can hash
-       // differently.
        return this._jsonString.GetHashCode();
     }
 

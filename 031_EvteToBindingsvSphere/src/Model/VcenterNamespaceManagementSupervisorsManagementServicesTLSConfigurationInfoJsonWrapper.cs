@@ -100,10 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively: JSON that differs only in letter case counts as
-            // equal, while the same data with other whitespace or member order does not.
             return (
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
             );
         }
 
@@ -113,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws on a null string. The hash is case-sensitive while Equals ignores case, so
-            // two equal wrappers can have different hash codes.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -98,10 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Equality compares this text with the other side's JSON ignoring case, so formatting
-            // or key order differences make two equivalent objects unequal, and text differing
-            // only in case counts as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                // The hash is case-sensitive while Equals is not, so two texts differing only in
-                // case can be equal yet hash differently.
                 return this._jsonString.GetHashCode();
         }
 

@@ -79,8 +79,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Compares ignoring case and sensitive to whitespace and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares and sensitive to whitespace and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                // Case-sensitive hash paired with a case-insensitive Equals, so equal texts
-                // differing in case can hash differently.
                 return this._jsonString.GetHashCode();
         }
 

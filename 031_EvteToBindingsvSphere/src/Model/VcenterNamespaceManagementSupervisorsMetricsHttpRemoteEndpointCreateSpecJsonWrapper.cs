@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) { 
                 return false;
             }
-            // Text comparison ignoring case; whitespace and key order still count, so equivalent
-            // JSON written differently is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; whitespace and key order still count, so equivalent JSON written
+            // differently is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                // The hash is case-sensitive although Equals ignores case, so equal texts
-                // differing in case can hash differently.
                 return this._jsonString.GetHashCode();
         }
 

@@ -107,16 +107,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is on text, ignoring case. For a plain base instance, ToJson gives
-            // indented Newtonsoft output, so it rarely matches server formatting even when the
-            // data is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on text. For a plain base instance, ToJson gives indented
+            // Newtonsoft output, so it rarely matches server formatting even when the data is
+            // the same.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash, so two JSON strings that differ only in
-            // case are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
 

@@ -116,16 +116,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This is a case-insensitive text match against the other object's JSON. Key order and
-            // whitespace both matter, so data that is equal but formatted differently compares
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Key order and whitespace both matter, so data that is equal but formatted
+            // differently compares unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 

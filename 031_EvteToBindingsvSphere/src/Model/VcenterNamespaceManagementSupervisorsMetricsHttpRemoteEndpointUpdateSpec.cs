@@ -299,11 +299,9 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     public bool Equals(VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec input) {
         if (input == null)
           return false;
-        // The comparison ignores case, but GetHashCode below is case-sensitive. Two wrappers that
-        // differ only in case are equal yet may hash differently. Against a plain spec the
-        // comparison uses that spec's indented serialization, so whitespace differences make the
-        // result false.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Against a plain spec the comparison uses that spec's indented serialization, so
+        // whitespace differences make the result false.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -311,8 +309,6 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // This hash is case-sensitive while Equals ignores case, so wrappers that differ only in
-        // letter case can land in different hash buckets.
         return _jsonString.GetHashCode();
     }
 

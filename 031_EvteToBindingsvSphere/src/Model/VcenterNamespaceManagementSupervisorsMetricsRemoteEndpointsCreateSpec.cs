@@ -324,10 +324,8 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec input) {
         if (input == null)
           return false;
-        // Ignores case, while GetHashCode is case-sensitive, so equal wrappers can hash
-        // differently. A plain spec on the right side is compared through its indented serialized
-        // form.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // A plain spec on the right side is compared through its indented serialized form.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -335,8 +333,6 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Uses the ordinal, case-sensitive string hash, which does not match the case-insensitive
-        // Equals.
         return _jsonString.GetHashCode();
     }
 

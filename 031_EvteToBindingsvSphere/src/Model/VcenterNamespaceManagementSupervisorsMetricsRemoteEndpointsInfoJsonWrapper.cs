@@ -106,16 +106,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The two JSON texts are compared ordinal and case-insensitive, with no parsing, so a
-            // change in whitespace or key order makes them unequal. A typed instance is compared
-            // by its indented serialization.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed instance is compared by its indented serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so texts that differ only in
-            // case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -72,13 +72,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is an ordinal, case-insensitive text comparison with no JSON parsing.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text comparison with no JSON parsing.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

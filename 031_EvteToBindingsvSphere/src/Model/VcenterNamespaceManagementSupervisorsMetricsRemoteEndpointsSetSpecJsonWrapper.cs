@@ -93,8 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equality is a case-insensitive ordinal comparison of the raw text against the other
-        /// object's ToJson output. Whitespace or key order differences make two specs unequal.
+        /// Equality is a ordinal comparison of the raw text against the other object's ToJson
+        /// output. Whitespace or key order differences make two specs unequal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec input)
         {
@@ -102,12 +102,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This uses the case-sensitive string hash, so two wrappers that differ only in letter
-        /// case are equal but can hash differently. It throws if the wrapped string is null.
+        /// It throws if the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -73,8 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The comparison ignores case but is otherwise exact on the text, so formatting
-        /// differences break equality.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary input)
         {
@@ -82,12 +81,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The case-sensitive hash can differ for values that Equals treats as equal. It throws on
-        /// a null string.
+        /// It throws on a null string.
         /// </summary>
         public override int GetHashCode()
         {

@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive comparison with the other object's ToJson. A typed spec compares by its
-        /// indented serialization.
+        /// A typed spec compares by its indented serialization.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec input)
         {
@@ -94,12 +93,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// A case-sensitive hash paired with a case-insensitive Equals can split equal values
-        /// across buckets.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -251,10 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec input) {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text match against the other side's ToJson, so two
-            // wrappers are equal when their raw strings differ only in case, while formatting
-            // differences count as unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -262,8 +259,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapped string is null. It is also case-sensitive while Equals
-            // ignores case, so two equal wrappers can hash differently.
+            // This throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
         

@@ -222,9 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo input) {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, and is made against the other object's
-            // ToJson, so a plain Info instance is compared through its indented serialized form.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -232,8 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null wrapped string makes this call throw. Because Equals ignores case and this
-            // hash does not, the wrapper is not a reliable dictionary key.
+            // A null wrapped string makes this call throw.
             return _jsonString.GetHashCode();
         }
         

@@ -103,10 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
             // Equality compares JSON text, not values. The other side's ToJson output is compared
-            // ordinally and ignoring case. A typed spec whose serialized text differs only in case
-            // from this string counts as equal, while differences in whitespace or key order make
-            // two equivalent payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == (0);
+            // ordinally and.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 
         /// <summary>
@@ -115,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash is taken from the exact string, so it is case sensitive even though Equals
-            // ignores case. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         #endregion

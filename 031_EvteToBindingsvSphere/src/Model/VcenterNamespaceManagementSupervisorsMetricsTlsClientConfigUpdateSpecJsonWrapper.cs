@@ -100,10 +100,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
         {
             if (input == null) { return false; }
-            // Compares this text with the other side's ToJson output, ordinally and ignoring case.
-            // Whitespace, key order and indentation all matter. A typed spec compares equal only
-            // if its indented serialization matches this string apart from case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == (0);
+            // Compares this text with the other side's ToJson output, ordinally and. Whitespace,
+            // key order and indentation all matter. A typed spec compares equal only if its
+            // indented serialization matches this string apart from case.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash of the stored text. Throws when the wrapper holds null.
+            // Throws when the wrapper holds null.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Compares strings, not values. The other spec's ToJson output must match this text
             // ordinally apart from case. Differences in formatting, key order or whitespace make
             // two equivalent payloads unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == (0);
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 
         /// <summary>
@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash of the raw text, so two values that Equals treats as equal can
-            // still hash differently if they differ in case. Throws for a null string.
+            // Throws for a null string.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -82,16 +82,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // The comparison is against the other object's ToJson text and ignores case, so the
-            // same members with different whitespace or member order are not equal. Ignoring case
-            // also makes values that differ only in case equal, including the password.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

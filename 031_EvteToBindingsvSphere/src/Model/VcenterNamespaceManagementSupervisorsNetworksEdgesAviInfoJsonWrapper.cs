@@ -72,15 +72,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Equality means the text matches ignoring case. The other side's ToJson is indented
-            // when it is a plain model, so compact wrapped text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality means the text matches. The other side's ToJson is indented when it is a
+            // plain model, so compact wrapped text will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -220,20 +220,17 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Matching is ordinal and case-insensitive against the other object's ToJson. A typed spec
-        /// compares through its indented serialization, so the text must match that layout exactly,
-        /// apart from letter case.
+        /// Returns true if objects are equal
         /// </summary>
         public Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesCreateSpec input) {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses the exact text, so two wrappers that differ only in case are Equal but can hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override Int32 GetHashCode() {
             return _jsonString.GetHashCode();

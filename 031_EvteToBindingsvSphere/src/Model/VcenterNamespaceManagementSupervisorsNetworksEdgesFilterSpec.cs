@@ -206,19 +206,18 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ordinal and ignoring case. Any
-        /// whitespace or field-order difference makes them unequal.
+        /// Compares the stored text with the other object's ToJson, ordinal and. Any whitespace or
+        /// field-order difference makes them unequal.
         /// </summary>
         public Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the exact string, so wrappers that are Equal only through case-insensitive
-        /// matching may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override Int32 GetHashCode() {
             return _jsonString.GetHashCode();

@@ -119,11 +119,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares case-insensitively against the other side's JSON; that side may be a plain
-            // spec, whose ToJson serializes with indentation, so matching depends on identical
-            // layout and not only on the values.
+            // Compares against the other side's JSON; that side may be a plain spec, whose ToJson
+            // serializes with indentation, so matching depends on identical layout and not only
+            // on the values.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {    
-            // Uses the default case-sensitive string hash although Equals ignores case, so two
-            // wrappers that differ only in letter case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

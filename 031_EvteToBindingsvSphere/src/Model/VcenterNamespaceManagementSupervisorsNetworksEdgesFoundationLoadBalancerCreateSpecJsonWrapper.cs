@@ -148,11 +148,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text case-insensitively with the other side's ToJson; a plain spec
-            // serializes indented, so a compact string never matches it even when the values are
-            // the same.
+            // Compares the text with the other side's ToJson; a plain spec serializes indented,
+            // so a compact string never matches it even when the values are the same.
             return
-                String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -161,8 +160,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {    
-            // Case-sensitive hash while Equals ignores case, so equal objects that differ only in
-            // letter case can give different hashes; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

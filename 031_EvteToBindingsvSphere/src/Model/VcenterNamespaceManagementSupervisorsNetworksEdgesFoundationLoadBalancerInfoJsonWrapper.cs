@@ -233,10 +233,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other side's ToJson, ignoring case. A plain base
-            // instance is serialized indented, so it matches only if the wrapped text has the same
-            // layout.
-            return string.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares this text with the other side's ToJson. A plain base instance is serialized
+            // indented, so it matches only if the wrapped text has the same layout.
+            return string.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -245,8 +244,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Hashes the text with case intact, while Equals ignores case. Two wrappers equal by
-           // Equals can therefore hash differently. A null string throws here.
+           // Two wrappers equal by Equals can therefore hash differently. A null string throws
+           // here.
            return _jsonString.GetHashCode();
         }
 

@@ -51,10 +51,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is the wrapped text compared ordinal and ignoring case against the other
-            // object's ToJson, so whitespace or key order differences make two equal payloads
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is the wrapped text compared ordinal and against the other object's
+            // ToJson, so whitespace or key order differences make two equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -62,8 +61,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Hashes the exact text case-sensitively, while Equals ignores case, so two objects
-            // that compare equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -53,9 +53,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON ordinal and ignoring case. A typed runtime
-            // serializes indented, so it matches only if this text has exactly the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's JSON ordinal and. A typed runtime serializes
+            // indented, so it matches only if this text has exactly the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -63,8 +63,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash, unlike the case-insensitive Equals, so equal objects
-            // can hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -82,10 +82,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is on text and ignores case. Two specs whose JSON differs only in
-            // whitespace or property order are unequal. Values that differ only in case are
-            // treated as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two specs whose JSON differs only in whitespace or property order are unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,9 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not. Two wrappers with JSON "A" and "a"
-            // are equal but can hash differently, so hashed collections may treat them as
-            // different keys.
+            // Two wrappers with JSON "A" and "a" are equal but can hash differently, so hashed
+            // collections may treat them as different keys.
             return _jsonString.GetHashCode();
         }
 

@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // When input is a plain info object, its indented ToJson is compared. Wrapped text
             // formatted differently therefore never matches it, even when the data is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case, so two equal objects can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

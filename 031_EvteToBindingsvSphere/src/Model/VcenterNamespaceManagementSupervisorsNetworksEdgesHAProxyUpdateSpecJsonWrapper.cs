@@ -88,15 +88,12 @@ namespace EvteTo.Bindings.vSphere.Model
           {
              return false;
           }
-          // Equality is a case-insensitive ordinal comparison of the raw text with the other
-          // side's JSON. An indented serialization of an equal typed spec will not match compact
-          // input text.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Equality is a ordinal comparison of the raw text with the other side's JSON. An
+          // indented serialization of an equal typed spec will not match compact input text.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-          // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-          // only in letter case are equal but usually hash differently.
           return _jsonString.GetHashCode();
         }
         /// <summary>

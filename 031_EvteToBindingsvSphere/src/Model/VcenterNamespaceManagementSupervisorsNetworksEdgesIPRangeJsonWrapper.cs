@@ -64,14 +64,12 @@ namespace EvteTo.Bindings.vSphere.Model
           {
              return false;
           }
-          // Case-insensitive ordinal comparison of raw text. A typed IPRange serializes indented,
-          // so it matches only text in the same layout.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Ordinal comparison of raw text. A typed IPRange serializes indented, so it matches
+          // only text in the same layout.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-          // Case-sensitive hash paired with case-insensitive Equals, so equal instances can hash
-          // differently.
           return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

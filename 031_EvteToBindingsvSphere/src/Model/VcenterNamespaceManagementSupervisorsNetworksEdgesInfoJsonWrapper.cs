@@ -104,14 +104,12 @@ namespace EvteTo.Bindings.vSphere.Model
           {
              return false;
           }
-          // Case-insensitive comparison of raw text against the other side's JSON. Text that is
-          // semantically equal but differs in whitespace or key order does not match.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Text that is semantically equal but differs in whitespace or key order does not
+          // match.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-          // Case-sensitive hash paired with case-insensitive Equals, so equal wrappers may land in
-          // different hash buckets.
           return _jsonString.GetHashCode();
         }
         /// <summary>

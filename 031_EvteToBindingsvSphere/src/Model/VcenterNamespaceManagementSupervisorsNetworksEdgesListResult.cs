@@ -231,10 +231,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal comparison of JSON text, so the same data
-            // with different formatting or member order compares unequal. Comparing against a
-            // plain result serializes that object in indented form.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of JSON text, so the same data with different
+            // formatting or member order compares unequal. Comparing against a plain result
+            // serializes that object in indented form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -243,8 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null. Case-only
-            // differences make Equals true but can give different hashes.
+            // Throws NullReferenceException if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case, so text that differs only in letter case
-            // counts as equal, while text that differs only in whitespace or key order does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals is not, so two wrappers that Equals reports
-			// equal can still hash differently in a dictionary or set.
 			return _jsonString.GetHashCode();
 		}
 

@@ -282,9 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // When the other side is a plain Server, its ToJson serializes its properties with
-            // indentation, so matching needs byte-identical layout except for letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -293,8 +291,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// A null wrapped string makes this throw, and this case-sensitive hash can disagree
-			// with the case-insensitive Equals.
 			return _jsonString.GetHashCode();
 		}
 

@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Matching against a plain spec depends on the other side's indented serialization, so
             // compact text never equals it even when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 		/// <summary>
@@ -377,8 +377,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashing is case-sensitive, unlike Equals, so equal wrappers can land in different
-			// hash buckets.
 			return _jsonString.GetHashCode();
 		}
 

@@ -221,10 +221,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksIPRange input) {
             if (input == null) return false;
-            // Compares text ordinal-ignoring-case, so JSON differing only in letter case counts as
-            // equal. Formatting or key order differences make objects unequal. When input is a
-            // plain IRange, its serialized indented JSON is compared.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Formatting or key order differences make objects unequal. When input is a plain
+            // IRange, its serialized indented JSON is compared.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -247,10 +247,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksInfo input) {
             if (input == null) return false;
-            // Case-insensitive ordinal text comparison against input.ToJson(). A plain Info
-            // instance is serialized with indentation first, so whitespace differences alone make
-            // the result unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against input.ToJson(). A plain Info instance is serialized
+            // with indentation first, so whitespace differences alone make the result unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -63,16 +63,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     return false;
                 }
-                // Equality is ordinal and case-insensitive over the raw text, so whitespace or key
-                // order differences make two equal lists unequal.
-                return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
             }
 
             // Standard GetHashCode method.
             public override int GetHashCode()
             {
-                // This hash is case-sensitive while Equals ignores case, so values that differ
-                // only in case compare equal but may hash apart.
                 return _jsonString.GetHashCode();
             }
 

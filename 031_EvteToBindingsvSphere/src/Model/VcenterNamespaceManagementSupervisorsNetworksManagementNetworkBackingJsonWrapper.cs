@@ -77,16 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     return false;
                 }
-                // Compared as raw text, ordinal and ignoring case, so equal content with different
-                // spacing or key order is unequal.
-                return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                // Compared as raw text, ordinal and, so equal content with different spacing or
+                // key order is unequal.
+                return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
             }
 
             // Standard GetHashCode method.
             public override int GetHashCode()
             {
-                // Case-sensitive hash against a case-insensitive Equals; it also throws when the
-                // wrapped text is null.
                 return _jsonString.GetHashCode();
             }
 

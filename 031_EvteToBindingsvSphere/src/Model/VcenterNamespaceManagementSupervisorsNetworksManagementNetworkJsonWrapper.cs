@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             public override bool Equals(object input)
             {
                 // Any instance of the base type is compared by its JSON, so a typed instance can
-                // equal a wrapper only if its indented output matches the wrapped text, ignoring
-                // case.
+                // equal a wrapper only if its indented output matches the wrapped text.
                 return Equals(input as VcenterNamespaceManagementSupervisorsNetworksManagementNetwork);
             }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
                 // Calls the other side's ToJson, so a typed input is serialized on every
                 // comparison.
-                return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+                return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
             }
 
             // Standard GetHashCode method.

@@ -302,15 +302,15 @@ namespace EvteTo.Bindings.vSphere.Model
         }
    
         /// <summary>
-        /// Comparison is against the other object's ToJson output, ignoring case. A plain instance
-        /// serializes indented, so it matches only text laid out exactly the same way.
+        /// Comparison is against the other object's ToJson output. A plain instance serializes
+        /// indented, so it matches only text laid out exactly the same way.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration input)
         {        
             if (input == null)
                 return false;
             
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

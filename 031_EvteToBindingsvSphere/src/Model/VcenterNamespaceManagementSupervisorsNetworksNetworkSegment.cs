@@ -176,9 +176,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Equality is a case-insensitive ordinal comparison against the other object's
-            // serialized text. Any difference in whitespace makes the instances unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison against the other object's serialized text.
+            // Any difference in whitespace makes the instances unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

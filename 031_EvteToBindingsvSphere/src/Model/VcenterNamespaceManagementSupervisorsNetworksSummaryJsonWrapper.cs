@@ -90,9 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares serialized text, not values, ignoring letter case. Indentation or key order
-            // counts, so equivalent JSON formatted differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares serialized text, not values. Indentation or key order counts, so equivalent
+            // JSON formatted differently compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string with case intact, so two wrappers that Equals calls equal
-            // because they differ only in case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

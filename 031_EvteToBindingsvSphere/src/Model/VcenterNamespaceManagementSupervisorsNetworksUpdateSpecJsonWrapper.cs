@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A typed spec whose ToJson output matches the wrapped string, ignoring case, counts
-            // as equal.
+            // A typed spec whose ToJson output matches the wrapped string, counts as equal.
             return this.Equals(input as VcenterNamespaceManagementSupervisorsNetworksUpdateSpec);
         }
 
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Plain text comparison: whitespace and key order count, so only identically formatted
             // JSON matches.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case is kept in the hash while Equals ignores it, so strings that differ only in
-            // case may hash apart.
             return _jsonString.GetHashCode();
         }
 

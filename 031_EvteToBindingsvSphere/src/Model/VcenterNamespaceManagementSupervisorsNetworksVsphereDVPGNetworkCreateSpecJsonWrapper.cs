@@ -172,9 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison, so it also matches values differing only in case,
-            // such as gateway or portgroup names.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -183,8 +181,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash keeps case while Equals ignores it, which breaks hash-based lookups for
-            // JSON that differs only in case.
             return _jsonString.GetHashCode();
         }
 

@@ -321,17 +321,15 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other side's ToJson. A plain model
-            // compared here yields its indented output, so any whitespace or key order difference
-            // makes them unequal. Passing another wrapper compares the two raw strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model compared here yields its indented output, so any whitespace or key
+            // order difference makes them unequal. Passing another wrapper compares the two raw
+            // strings.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash is case-sensitive, while Equals ignores case. Strings that differ only in case
-            // are equal but can hash differently. Throws NullReferenceException when the wrapped
-            // string is null.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -289,15 +289,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ignores case and compares whole strings, so formatting differences count. Against a
-            // plain spec, the comparison uses that spec's indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain spec, the comparison uses that spec's indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals. A null wrapped string throws
-            // here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

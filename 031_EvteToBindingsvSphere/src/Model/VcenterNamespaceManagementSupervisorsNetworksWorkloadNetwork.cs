@@ -389,19 +389,16 @@ using System.Text;
         public new bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork input) {
             if (input == null) return false; 
 
-            // Compares raw text ignoring case, so JSON that differs only in letter case, including
-            // in string values, counts as equal while the same data with other spacing or field
-            // order does not. Comparing with a plain model calls its indented ToJson, which rarely
-            // matches wrapped text exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing with a plain model calls its indented ToJson, which rarely matches wrapped
+            // text exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper holds a null string. Case-differing
-            // strings hash differently though Equals calls them equal.
+            // Throws NullReferenceException when the wrapper holds a null string.
             return _jsonString.GetHashCode();
         }
 

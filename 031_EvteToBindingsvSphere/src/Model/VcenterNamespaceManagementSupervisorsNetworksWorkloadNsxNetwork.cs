@@ -221,17 +221,13 @@ using System.Text;
         public new bool Equals(VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork input) {
             if (input == null) return false; 
 
-            // Case-insensitive text comparison of the raw JSON, so equality depends on exact
-            // spacing and field order, not parsed values.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Case-sensitive string hash against case-insensitive Equals; throws when the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

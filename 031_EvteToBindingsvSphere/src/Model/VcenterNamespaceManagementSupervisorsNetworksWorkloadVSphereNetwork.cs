@@ -229,9 +229,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The text comparison ignores case but not whitespace or member order. Indented output
-            // from a plain instance matches only a wrapped string with the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Indented output from a plain instance matches only a wrapped string with the same
+            // layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -239,9 +239,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This is a case-sensitive hash, while Equals ignores case. Two wrappers that differ
-            // only in letter case can be equal and still have different hashes, and a null string
-            // throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -263,9 +263,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison ignores case only. Differences in whitespace, member order or
-            // indentation make two equivalent documents unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace, member order or indentation make two equivalent
+            // documents unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -273,8 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently. It throws if the wrapper was built with null.
+            // It throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

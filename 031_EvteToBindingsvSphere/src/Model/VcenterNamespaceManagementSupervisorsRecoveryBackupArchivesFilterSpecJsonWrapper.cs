@@ -82,15 +82,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The input can be of type VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpecJsonWrapper or VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Equality ignores case but this hash does not, so two wrappers that differ only in
-            // letter case are equal yet may hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -164,14 +164,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The input can be of type VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfoJsonWrapper or VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case; equal wrappers may hash differently.
             // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }

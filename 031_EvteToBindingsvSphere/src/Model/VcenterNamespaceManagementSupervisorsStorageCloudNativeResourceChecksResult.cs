@@ -353,9 +353,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal text comparison; "status":"OK" equals "status":"ok", but a
-            // single extra space or a different member order makes them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison; "status":"OK" equals "status":"ok", but a single extra
+            // space or a different member order makes them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -364,8 +364,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the string's case-sensitive hash, which does not match the case-insensitive
-            // Equals; throws NullReferenceException if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model
           {
              return false;
           }
-          // Equality compares raw text ignoring case, so whitespace, key order or formatting
-          // differences make two equivalent payloads unequal.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Equality compares raw text, so whitespace, key order or formatting differences
+          // make two equivalent payloads unequal.
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
        }
 
        /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <returns>Hash code</returns>
        public override int GetHashCode()
        {
-          // Hashing is case-sensitive while Equals ignores case, so two wrappers that compare
-          // equal can still land in different hash buckets; a null string throws here.
           return _jsonString.GetHashCode();
        }
 

@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
           }
           // Comparing against a typed result calls its ToJson, so equality depends on that
           // indented output matching this text exactly apart from case.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
        }
 
        /// <summary>
@@ -90,7 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <returns>Hash code</returns>
        public override int GetHashCode()
        {
-          // Case-sensitive hash while Equals ignores case; a null string throws.
           return _jsonString.GetHashCode();
        }
 

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
           }
           // Compared with case ignored, against the other object's ToJson; a typed message
           // produces indented text, so it only matches text in that exact layout.
-          return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
        }
 
        /// <summary>
@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <returns>Hash code</returns>
        public override int GetHashCode()
        {
-          // Case-sensitive hash, so strings differing only in case are equal yet may hash
-          // differently; a null string throws.
           return _jsonString.GetHashCode();
        }
 

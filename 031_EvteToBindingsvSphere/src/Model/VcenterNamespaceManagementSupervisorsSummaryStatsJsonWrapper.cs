@@ -87,10 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares ordinal text ignoring case, not parsed JSON: the same data with different
-            // spacing or field order is unequal. input.ToJson() on a plain record gives indented
-            // output, so it matches only text laid out the same way.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinal text, not parsed JSON: the same data with different spacing or
+            // field order is unequal. input.ToJson() on a plain record gives indented output, so
+            // it matches only text laid out the same way.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

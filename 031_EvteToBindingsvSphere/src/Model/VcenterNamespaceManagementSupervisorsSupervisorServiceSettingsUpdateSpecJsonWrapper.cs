@@ -75,17 +75,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The comparison ignores case on the whole JSON text, so payloads that differ only in
-            // letter case count as equal, while whitespace or key order differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Overriding GetHashCode.
         /// </summary>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently.
             return _jsonString.GetHashCode();
         }
 

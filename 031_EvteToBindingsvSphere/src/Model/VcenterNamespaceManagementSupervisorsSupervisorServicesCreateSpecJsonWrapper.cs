@@ -101,17 +101,15 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The whole JSON text is compared case-insensitively, which also covers the YAML
-            // content and the version strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The whole JSON text is compared, which also covers the YAML content and the
+            // version strings.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
         /// Overriding GetHashCode.
         /// </summary>
         public override int GetHashCode() {
-            // The hash is case-sensitive, unlike Equals, so equal wrappers whose text differs in
-            // case get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -143,17 +143,15 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the wrapped text with the other object's JSON ignoring case, so the result
-            // depends on formatting and key order: the same data written compactly differs from
-            // the indented output of a parsed Info.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's JSON, so the result depends on
+            // formatting and key order: the same data written compactly differs from the indented
+            // output of a parsed Info.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text, which is case sensitive while Equals ignores case, so two
-            // wrappers that differ only in letter case are equal yet may hash differently. A null
-            // string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -63,15 +63,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison against the other object's JSON; the same data in
-            // another layout or key order counts as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, unlike the case-insensitive Equals; throws when the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

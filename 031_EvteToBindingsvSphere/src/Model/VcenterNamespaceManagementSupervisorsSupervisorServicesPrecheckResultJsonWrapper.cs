@@ -92,7 +92,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         String.Compare(
           this._jsonString,
           input.ToJson(),
-          StringComparison.OrdinalIgnoreCase) == 0
+          StringComparison.Ordinal) == 0
       );
     }
 

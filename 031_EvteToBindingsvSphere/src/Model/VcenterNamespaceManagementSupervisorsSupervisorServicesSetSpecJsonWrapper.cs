@@ -51,8 +51,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equality compares the stored text with the other object's ToJson output ignoring case,
-        /// so a typed SetSpec serializing to the same text counts as equal.
+        /// Equality compares the stored text with the other object's ToJson output, so a typed
+        /// SetSpec serializing to the same text counts as equal.
         /// </summary>
         public override Boolean Equals(Object input)
         {
@@ -63,12 +63,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw text case-sensitively, so two wrappers that Equals treats as equal may
-        /// still hash differently when only letter case differs.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -61,18 +61,17 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive text match against the other object's ToJson; a typed filter compares
-        /// through its indented serialized form, so formatting differences make them unequal.
+        /// Returns true if objects are equal
         /// </summary>
         public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesFilterSpec input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash of the text, which can disagree with the case-insensitive Equals.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -76,20 +76,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other image's ToJson ignoring case; against a typed
-        /// image this means matching its indented Newtonsoft output character for character apart
-        /// from case.
+        /// Compares the stored text with the other image's ToJson; against a typed image this
+        /// means matching its indented Newtonsoft output character for character apart from case.
         /// </summary>
         public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
         {
             if (input == null)
                 return false;
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash of the text, so values that Equals treats as equal can still hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

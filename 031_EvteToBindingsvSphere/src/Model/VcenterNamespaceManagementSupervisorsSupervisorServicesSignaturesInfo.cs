@@ -412,11 +412,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text case-insensitively against the other object's ToJson. A base
-            // instance serializes indented, so it matches only text with exactly the same layout.
-            // Comparing a base instance to a wrapper calls the base Equals, which reads the
-            // throwing properties.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's ToJson. A base instance serializes
+            // indented, so it matches only text with exactly the same layout. Comparing a base
+            // instance to a wrapper calls the base Equals, which reads the throwing properties.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -425,8 +424,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so two texts differing only in case
-            // are equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

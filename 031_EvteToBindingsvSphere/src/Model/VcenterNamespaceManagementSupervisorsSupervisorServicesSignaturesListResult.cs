@@ -260,9 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive match on exact text, so formatting differences such as whitespace
-            // or key order make otherwise identical JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +269,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so instances that are equal
-            // may not hash alike.
             return _jsonString.GetHashCode();
         }
 

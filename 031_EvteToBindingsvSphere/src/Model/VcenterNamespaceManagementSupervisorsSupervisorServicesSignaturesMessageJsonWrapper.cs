@@ -70,17 +70,15 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality compares text, ignoring case, against the other object's ToJson output. A
-            // parsed message serializes with indentation, so it matches only if the wrapped text
-            // has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares text, against the other object's ToJson output. A parsed message
+            // serializes with indentation, so it matches only if the wrapped text has the same
+            // layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses the case-sensitive string hash while Equals ignores case, so two
-            // wrappers that differ only in letter case are equal but may hash differently. A null
-            // wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

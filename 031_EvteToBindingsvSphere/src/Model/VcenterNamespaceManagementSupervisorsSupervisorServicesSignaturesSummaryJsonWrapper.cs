@@ -120,15 +120,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Matches when the other object's JSON text is the same, ignoring case. Against a
-            // parsed summary this depends on matching its indented output character for character.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches when the other object's JSON text is the same. Against a parsed summary this
+            // depends on matching its indented output character for character.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. The hash is case-sensitive even though
-            // Equals ignores case.
+            // A null wrapped string makes this throw.
             return _jsonString.GetHashCode();
         }
 

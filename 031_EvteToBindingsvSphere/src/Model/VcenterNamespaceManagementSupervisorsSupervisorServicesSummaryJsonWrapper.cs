@@ -93,15 +93,14 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares ignoring case against the other object's ToJson. A parsed summary yields
-            // indented output, so whitespace must match too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson. A parsed summary yields indented
+            // output, so whitespace must match too.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive, while Equals
-            // ignores case.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against the other object's ToJson output. A typed instance equals this
-            // wrapper only when its indented serialized text matches character for character,
-            // ignoring letter case; whitespace and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // wrapper only when its indented serialized text matches character for character;
+            // whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code.</returns>

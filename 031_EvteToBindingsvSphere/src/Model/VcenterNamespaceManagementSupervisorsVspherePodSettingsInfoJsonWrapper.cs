@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's ToJson text matches this string ignoring case. A
-            // typed instance is serialized indented, so compact wrapped JSON will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson text matches this string. A typed
+            // instance is serialized indented, so compact wrapped JSON will not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code.</returns>

@@ -74,10 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Matches only when the other object's serialized text equals this string ignoring
-            // case. A typed spec with the same meaning but different spacing or key order is not
-            // equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches only when the other object's serialized text equals this string. A typed
+            // spec with the same meaning but different spacing or key order is not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code.</returns>

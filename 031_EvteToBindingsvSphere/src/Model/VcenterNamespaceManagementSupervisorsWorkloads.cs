@@ -285,15 +285,15 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares text with the other side's ToJson ignoring case, so whitespace, member
-            // order or indentation differences make it unequal. A typed instance on the other side
+            // Compares text with the other side's ToJson, so whitespace, member order or
+            // indentation differences make it unequal. A typed instance on the other side
             // serializes indented.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Ordinal hash of text compared case-insensitively above, so two wrappers equal only
-            // by case can hash differently. Throws when the wrapped string is null.
+            // Ordinal hash of text compared above, so two wrappers equal only by case can hash
+            // differently. Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -220,14 +220,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Case-insensitive text match with the other side's ToJson; formatting or member order
-            // differences make it unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Throws when the wrapped string is null; hashes case-sensitively while Equals ignores
-            // case.
             return this._jsonString.GetHashCode();
         }
 

@@ -45,15 +45,14 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares JSON text ignoring case, so a difference in whitespace or property order
-            // makes two objects unequal. The other object's ToJson is the indented serializer
-            // output unless it is also a wrapper.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Compares JSON text, so a difference in whitespace or property order makes two
+            // objects unequal. The other object's ToJson is the indented serializer output
+            // unless it is also a wrapper.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two equal wrappers can give
-            // different hash codes. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
         

@@ -51,14 +51,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison, so equivalent JSON with different spacing or key
-            // order counts as unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
         

@@ -89,16 +89,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares JSON text without regard to case, so two texts that differ only in
-            // spacing or key order are unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash uses case-sensitive text while Equals ignores case, so texts differing only
-            // in case compare equal yet may hash apart.
             return _jsonString.GetHashCode();
         }
 

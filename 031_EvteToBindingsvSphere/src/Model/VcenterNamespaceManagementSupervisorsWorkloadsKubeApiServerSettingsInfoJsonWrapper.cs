@@ -89,16 +89,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text is compared while ignoring case, so JSON that means the same thing but is laid
-            // out differently still counts as unequal.
+            // Text is compared while, so JSON that means the same thing but is laid out
+            // differently still counts as unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A null string here makes GetHashCode throw, and case-sensitive hashing can give
-            // different hashes to texts that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

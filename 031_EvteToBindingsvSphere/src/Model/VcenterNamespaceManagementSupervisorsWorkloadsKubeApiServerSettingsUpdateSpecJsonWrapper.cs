@@ -105,10 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares the text without regard to case; a plain base instance serializes
-            // itself with indentation, so it will rarely equal a compactly written wrapper.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case, against the other side's ToJson output.
             // For a plain instance that output is indented serializer text, so only matching text
             // makes the two equal, not matching meaning.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws when the wrapper was built with null text. It is case-sensitive, unlike
-            // Equals.
+            // This throws when the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
         

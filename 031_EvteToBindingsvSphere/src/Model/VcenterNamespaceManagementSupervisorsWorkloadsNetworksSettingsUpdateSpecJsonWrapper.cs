@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison with the other side's ToJson. Semantically
-            // equal JSON with different whitespace or key order is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison with the other side's ToJson. Semantically equal JSON with
+            // different whitespace or key order is not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws for null text. It is case-sensitive although Equals ignores case.
+            // Throws for null text.
             return _jsonString.GetHashCode();
         }
         

@@ -116,10 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Both sides are compared as text, ignoring case, against the other side's ToJson
-            // output. The same data with different whitespace or key order therefore counts as
-            // unequal, while strings that differ only in letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Both sides are compared as text, against the other side's ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -128,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances that are
-            // equal can still give different hash codes. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 #endregion

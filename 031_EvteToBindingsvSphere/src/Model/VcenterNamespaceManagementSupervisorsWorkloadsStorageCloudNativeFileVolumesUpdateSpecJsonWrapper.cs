@@ -114,9 +114,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is text-only and ignores case. Different whitespace or key order
-            // makes two instances unequal even when they hold the same data.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // Different whitespace or key order makes two instances unequal even when they
+            // hold the same data.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }
 #endregion

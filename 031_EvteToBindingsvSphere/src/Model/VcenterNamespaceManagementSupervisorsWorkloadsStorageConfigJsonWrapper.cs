@@ -143,10 +143,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is against the other side's ToJson as text, ignoring case. For a
-            // plain config that output is indented, so a compact wrapped string will not match it
-            // even when the data is the same.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase)==0;
+            // The comparison is against the other side's ToJson as text. For a plain config that
+            // output is indented, so a compact wrapped string will not match it even when the
+            // data is the same.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 
         /// <summary>
@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so equal instances can hash
-            // differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 #endregion

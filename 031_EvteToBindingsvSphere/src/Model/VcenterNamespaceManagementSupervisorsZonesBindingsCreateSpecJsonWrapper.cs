@@ -77,11 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec input)
         {
             if (input == null) return false;
-            // Compares against the other side's ToJson text ignoring case, so two specs whose JSON
-            // differs only in letter case or whitespace layout count as equal or unequal by text
-            // alone.
             return String.Compare(this._jsonString, input.ToJson(),
-                          StringComparison.OrdinalIgnoreCase) == 0;
+                          StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -90,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashcode of the Current instance</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; equality ignores case but this
-            // hash does not, so strings differing only in case can be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

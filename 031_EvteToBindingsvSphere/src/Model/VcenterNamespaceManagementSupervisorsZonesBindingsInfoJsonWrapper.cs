@@ -113,11 +113,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsInfo input)
         {
             if (input == null) return false;
-            // Case-insensitive text comparison against the other side's ToJson, so an ordinary
-            // Info is compared by its indented serialized form and formatting differences make
-            // them unequal.
             return String.Compare(this._jsonString, input.ToJson(),
-                          StringComparison.OrdinalIgnoreCase) == 0;
+                          StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -126,8 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashcode of the Current instance</returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; the hash is case-sensitive while equality is not,
-            // so objects that compare equal may hash apart.
             return _jsonString.GetHashCode();
         }
 

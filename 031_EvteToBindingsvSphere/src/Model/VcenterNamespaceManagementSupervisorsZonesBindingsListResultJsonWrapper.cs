@@ -74,10 +74,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsZonesBindingsListResult input)
         {
             if (input == null) return false;
-            // Case-insensitive ordinal comparison of raw JSON text; semantically equal JSON with
-            // different spacing or key order compares unequal.
+            // Ordinal comparison of raw JSON text; semantically equal JSON with different
+            // spacing or key order compares unequal.
             return String.Compare(this._jsonString, input.ToJson(),
-                          StringComparison.OrdinalIgnoreCase) == 0;
+                          StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashcode of the Current instance</returns>
         public override int GetHashCode()
         {
-            // Throws for a null wrapped string and is case-sensitive, which does not match the
-            // case-insensitive equality.
             return _jsonString.GetHashCode();
         }
 

@@ -70,11 +70,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text against the other object's ToJson with ordinal,
-            // case-insensitive matching. Whitespace or key order differences make two wrappers
-            // unequal even when their JSON means the same thing. A null _jsonString equals only an
-            // input whose ToJson is also null.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text against the other object's ToJson with ordinal matching.
+            // Whitespace or key order differences make two wrappers unequal even when their JSON
+            // means the same thing. A null _jsonString equals only an input whose ToJson is also
+            // null.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException if the wrapper was built with a null string. The
-            // hash is case-sensitive, while Equals ignores case.
+            // This throws NullReferenceException if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -69,10 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is plain text comparison of the stored string with input.ToJson(), ignoring
-            // case. When input is a typed spec, its indented serializer output must match the text
-            // exactly apart from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is plain text comparison of the stored string with input.ToJson(). When
+            // input is a typed spec, its indented serializer output must match the text exactly
+            // apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null _jsonString makes this throw. Strings that differ only in case are equal but
-            // can hash differently.
+            // A null _jsonString makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,10 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison ignores case and uses the other side's ToJson text, so a typed object
-            // equals the wrapper only if its indented serialization matches character for
-            // character apart from case; whitespace or key order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,9 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string. The hash is case-sensitive while
-            // Equals ignores case, so two wrappers that differ only in case compare equal but can
-            // hash differently.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -78,10 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares case-insensitively against the other object's ToJson output. A typed
-            // instance matches only if its indented serialization is textually identical apart
-            // from case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson output. A typed instance matches only
+            // if its indented serialization is textually identical apart from case.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Throws on a null string. It is case-sensitive while Equals is not, so equal wrappers
-            // differing in case may hash differently.
+            // Throws on a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equality depends on the other object's ToJson. For a typed instance that is the
             // indented Newtonsoft output, so only identically formatted text matches, with case
             // ignored.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Throws if constructed with null. It is case-sensitive, so it can disagree with the
-            // case-insensitive Equals.
+            // Throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

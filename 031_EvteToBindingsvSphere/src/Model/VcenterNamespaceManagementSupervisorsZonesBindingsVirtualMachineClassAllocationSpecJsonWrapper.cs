@@ -93,11 +93,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // The comparison is text-based and ignores case. Against a plain instance it compares
-            // with that instance's indented ToJson output, so the same data with different
-            // whitespace or member order is not equal. Equality is also not symmetric: the base
-            // Equals compares fields and would call the throwing overrides.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain instance it compares with that instance's indented ToJson output,
+            // so the same data with different whitespace or member order is not equal. Equality
+            // is also not symmetric: the base Equals compares fields and would call the throwing
+            // overrides.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null string throws here. The hash is case-sensitive while Equals ignores case, so
-            // two wrappers that differ only in letter case are equal but can hash differently.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
         #endregion

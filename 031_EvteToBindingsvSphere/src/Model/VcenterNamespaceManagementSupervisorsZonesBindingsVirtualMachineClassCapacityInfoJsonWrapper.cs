@@ -87,10 +87,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
                 
-            // The match ignores case and compares the other side's ToJson text. A plain instance
-            // serializes indented, so the same values formatted differently do not match. Calling
-            // the base Equals with a wrapper as the receiver would hit the throwing properties.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes indented, so the same values formatted differently do
+            // not match. Calling the base Equals with a wrapper as the receiver would hit the
+            // throwing properties.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive even though Equals ignores case, so wrappers equal under
-            // Equals may not share a hash.
             return this._jsonString.GetHashCode();
         }
         #endregion

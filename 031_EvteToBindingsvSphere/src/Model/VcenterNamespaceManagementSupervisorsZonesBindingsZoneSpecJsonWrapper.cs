@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other object's ToJson output ignoring case, so an ordinary spec
-            // is equal only if its indented serialization matches this text character for
-            // character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other object's ToJson output, so an ordinary spec is equal only
+            // if its indented serialization matches this text character for character apart from
+            // case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer checksum value</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two bodies differing only in
-            // case compare equal but can hash differently; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

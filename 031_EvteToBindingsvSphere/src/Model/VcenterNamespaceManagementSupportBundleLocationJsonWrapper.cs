@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ignores case and compares the other side's ToJson output, which for a plain location
-            // is indented serialization, so whitespace differences break equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,7 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer checksum value</returns>
         public override int GetHashCode()
         {
-            // Case sensitive while Equals is not, and throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

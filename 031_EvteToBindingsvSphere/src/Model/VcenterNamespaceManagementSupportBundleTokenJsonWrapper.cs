@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive comparison against the other side's ToJson, so token text differing
-            // only in case is treated as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,7 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer checksum value</returns>
         public override int GetHashCode()
         {
-            // Case sensitive, unlike Equals, and throws on a null body.
             return _jsonString.GetHashCode();
         }
 

@@ -95,10 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case over the whole text: differences in
-            // whitespace, key order or number format make two equal payloads unequal, while values
-            // that differ only by letter case compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -107,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // The hash is case sensitive while Equals ignores case, so two wrappers that are
-                // equal can still hash differently; a null text throws here.
                 return this._jsonString.GetHashCode();
             }
         }

@@ -76,9 +76,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text is compared ordinally and ignoring case, so formatting or key order differences
-            // make two payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text is compared ordinally and, so formatting or key order differences make two
+            // payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // The hash is case sensitive while Equals is not, so equal wrappers may hash
-                // differently; a null text throws.
                 return this._jsonString.GetHashCode();
             }
         }

@@ -202,10 +202,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument, or one of another type after the cast, is not equal.
             if (input == null)
                 return false;
-            // The comparison is text-based and ignores case. A plain model is equal only if its
-            // indented serialization matches the stored text, so extra whitespace or a different
-            // property order makes them unequal. For example, {"id":"A"} equals {"ID":"a"}.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model is equal only if its indented serialization matches the stored text,
+            // so extra whitespace or a different property order makes them unequal. For example,
+            // {"id":"A"} equals {"ID":"a"}.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -83,10 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument, or one of another type after the cast, is not equal.
             if (input == null)
                 return false;
-            // The comparison is text-based and ignores case. A plain instance matches only if its
-            // indented serialization has the same characters, so whitespace or property order
-            // differences make them unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance matches only if its indented serialization has the same
+            // characters, so whitespace or property order differences make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hashcode.</returns>
         override public int GetHashCode()
         {
-            // Case-sensitive hash of the raw text. A null string makes this call throw.
+            // A null string makes this call throw.
             return _jsonString.GetHashCode();
         }
 

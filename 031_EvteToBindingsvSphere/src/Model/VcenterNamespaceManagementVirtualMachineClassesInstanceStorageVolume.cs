@@ -197,15 +197,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         public new bool Equals(VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume input) {
             if (input == null)
                 return false;
-            // Compares text, not values, with ordinal case-insensitive matching. The other side's
-            // ToJson output is indented, so a compact string with the same values does not match
-            // it.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not values, with ordinal matching. The other side's ToJson output is
+            // indented, so a compact string with the same values does not match it.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // Uses the string's own hash, which matches the case-insensitive Equals only when both
-            // strings have the same casing. A null JSON string throws here.
+            // A null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -229,9 +229,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public new bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
             if (input == null)
                 return false;
-            // Text comparison, ordinal and ignoring case. The other side's ToJson is indented, so
-            // two messages with equal values can still compare unequal when the layouts differ.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, ordinal and. The other side's ToJson is indented, so two messages
+            // with equal values can still compare unequal when the layouts differ.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {

@@ -263,8 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Returns true if input is equal to the json string provided in constructor, that is,
-        /// a string comparison of the two (after ignoring cases) are equal
+        /// Returns true if objects are equal
         /// </summary>
         public override bool Equals(object input)
         {
@@ -283,11 +282,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case over the whole text, so two strings differing only in
-            // the case of a key or of a string value count as equal. Whitespace and key order
-            // still matter, so a wrapper compared with an indented base-class object is usually
-            // unequal even when the data match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter, so a wrapper compared with an indented
+            // base-class object is usually unequal even when the data match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -295,9 +292,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not. For example, wrappers holding
-            // {"a":1} and {"A":1} are equal yet may hash differently, so hashed collections can
-            // treat them as distinct.
+            // For example, wrappers holding {"a":1} and {"A":1} are equal yet may hash
+            // differently, so hashed collections can treat them as distinct.
             return this._jsonString.GetHashCode();
         }
 

@@ -80,8 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Returns true if input is equal to the json string provided in constructor, that is,
-        /// a string comparison of the two (after ignoring cases) are equal
+        /// Returns true if objects are equal
         /// </summary>
         public override bool Equals(object input)
         {
@@ -98,10 +97,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive over the whole text. A plain VGPUDevice on the other side is
-            // compared through its indented ToJson output, so layout differences alone make the
-            // result false.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain VGPUDevice on the other side is compared through its indented ToJson
+            // output, so layout differences alone make the result false.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so wrappers that are equal
-            // may still hash differently.
             return this._jsonString.GetHashCode();
         }
 

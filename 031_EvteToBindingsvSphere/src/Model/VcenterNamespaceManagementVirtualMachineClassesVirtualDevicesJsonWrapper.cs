@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// Returns true if input is equal to the json string provided in constructor, that is,
-        /// a string comparison of the two (after ignoring cases) are equal
+        /// Returns true if objects are equal
         /// </summary>
         public override bool Equals(object input)
         {
@@ -124,9 +123,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison. Against a plain VirtualDevices, its indented
-            // serialization must match the wrapped text exactly apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain VirtualDevices, its indented serialization must match the
+            // wrapped text exactly apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers can still
-            // land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (input == null) {
                 return false;
             }
-            // The comparison is ordinal and ignores case, and whitespace is significant. As a
-            // result, "{\"a\":1}" and "{ \"a\": 1 }" are not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // As a result, "{\"a\":1}" and "{ \"a\": 1 }" are not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws a NullReferenceException when the wrapper was built with null. The hash
-            // is also case-sensitive, unlike Equals.
+            // This throws a NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
         

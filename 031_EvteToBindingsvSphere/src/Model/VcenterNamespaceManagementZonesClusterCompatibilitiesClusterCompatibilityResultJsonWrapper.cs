@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model  {
                 return false;
             }
             // The input's ToJson is used, so a wrapper compares by raw text and a plain model
-            // compares by its indented serialization. The comparison is ordinal, ignores case and
-            // counts whitespace.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // compares by its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws a NullReferenceException for a null wrapped string. The hash is also
-            // case-sensitive, unlike Equals.
+            // This throws a NullReferenceException for a null wrapped string.
             return _jsonString.GetHashCode();
         }
         

@@ -84,9 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison ignores case over the whole JSON text, so values that differ only in
-            // letter case compare equal. Whitespace and key order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so two wrappers can be equal yet
-            // hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

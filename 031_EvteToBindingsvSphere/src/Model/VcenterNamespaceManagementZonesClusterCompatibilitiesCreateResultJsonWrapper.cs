@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text ignoring case against the other side's ToJson. For a typed
-            // result that is indented Newtonsoft output, so formatting must match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson. For a typed result that
+            // is indented Newtonsoft output, so formatting must match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive, unlike Equals. A null JSON string throws.
+            // A null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

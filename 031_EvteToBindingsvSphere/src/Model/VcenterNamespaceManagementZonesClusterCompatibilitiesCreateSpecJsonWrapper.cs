@@ -71,9 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The match ignores case over the entire text, so it also treats cluster ids that
-            // differ only in case as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,7 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while equality is not.
             return _jsonString.GetHashCode();
         }
 

@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The comparison ignores case and whitespace counts, so the same data serialized with
-            // different indentation compares unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -101,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the exact stored text, while Equals ignores case, so two
-            // instances that are equal but differ in case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -105,9 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, so differences in whitespace or key
-            // order make two instances unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash depends on exact case, so instances that Equals calls equal but that differ
-            // in case may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
 
             // Case is ignored, but whitespace and member order still count toward equality.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive, unlike Equals, so equal instances that differ only in
-            // case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -139,14 +139,11 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNamespacesInstancesAccess input) {
       if (input == null)
         return false;
-      // Compares raw JSON text ignoring case, so a wrapper and a plain instance match only when
-      // the plain instance's indented output is the exact same text apart from letter case.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // Hashes the raw text case-sensitively, while Equals ignores case, so two texts that differ
-      // only in case compare equal yet may hash differently. A null string throws here.
+      // A null string throws here.
       return this._jsonString.GetHashCode();
     }
 

@@ -69,12 +69,11 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNamespacesInstancesAviInfo input) {
       if (input == null)
         return false;
-      // Equality is a case-insensitive text comparison against the other object's ToJson output.
-      return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {
-      // This hash is case-sensitive, while Equals ignores case. A null string throws here.
+      // A null string throws here.
       return this._jsonString.GetHashCode();
     }
 

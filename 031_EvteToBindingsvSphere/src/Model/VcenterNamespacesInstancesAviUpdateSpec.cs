@@ -227,9 +227,9 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
-      // Compares the raw text with the other side's JSON, ignoring case; formatting or field order
-      // must match exactly for equality.
-      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares the raw text with the other side's JSON; formatting or field order must match
+      // exactly for equality.
+      return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

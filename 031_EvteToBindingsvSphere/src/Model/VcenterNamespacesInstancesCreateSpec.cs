@@ -492,11 +492,11 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       // Two wrappers, or a wrapper and a plain spec, count as equal when the stored text and the
-      // other side's ToJson output match ordinally, ignoring letter case. For a plain spec that
-      // output is its indented serialization, so the stored text must match that exact layout,
-      // whitespace included, to compare equal.
+      // other side's ToJson output match ordinally. For a plain spec that output is its indented
+      // serialization, so the stored text must match that exact layout, whitespace included, to
+      // compare equal.
       return string.Compare(
-        _jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        _jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     public override int GetHashCode() {

@@ -755,10 +755,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
                 
             // The other side is compared through its ToJson, so a wrapper can equal a plain
-            // instance whose indented serialization matches the wrapped text. The comparison is
-            // ordinal and ignores case, so "ABC" matches "abc". Any difference in whitespace or
-            // member order makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // instance whose indented serialization matches the wrapped text. Any difference in
+            // whitespace or member order makes the two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

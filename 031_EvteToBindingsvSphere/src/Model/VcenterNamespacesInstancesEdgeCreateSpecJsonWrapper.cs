@@ -93,9 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, not structure: the same data with different whitespace or key order
-            // is unequal, while strings differing only in letter case are equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively although Equals ignores case, so two wrappers that are equal
-            // by Equals can still give different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -91,9 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison ignoring case: the same data with other whitespace or key order is
-            // unequal, and differing letter case alone is still equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

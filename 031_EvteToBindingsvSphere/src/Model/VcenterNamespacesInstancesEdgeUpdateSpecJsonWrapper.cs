@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares text, ignoring case, against the other side's ToJson. A plain spec
-            // serializes with indentation, so its JSON matches only if the wrapped string has the
-            // same layout and key order.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the other side's ToJson. A plain spec serializes with
+            // indentation, so its JSON matches only if the wrapped string has the same layout and
+            // key order.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive, while Equals ignores case.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

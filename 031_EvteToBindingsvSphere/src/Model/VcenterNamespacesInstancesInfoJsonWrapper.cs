@@ -233,10 +233,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares whole JSON texts, ordinal and ignoring case. Two objects with the same data
-			// but different whitespace or property order compare unequal. Text differing only in
-			// letter case compares equal.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares whole JSON texts, ordinal and. Two objects with the same data but different
+			// whitespace or property order compare unequal.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
 		}
 

@@ -78,11 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
             // never equal.
             if (input == null)
                 return false;
-            // Plain text comparison, ignoring case. The same data written with different spacing
-            // or key order compares unequal, and values that differ only in letter case compare
-            // equal. This also means a wrapper holding compact JSON is not equal to a model whose
-            // ToJson output is indented.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Plain text comparison. This also means a wrapper holding compact JSON is not equal
+            // to a model whose ToJson output is indented.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -51,9 +51,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the texts ignoring case. Differences in formatting or key order make the
-            // result unequal, including indented against compact JSON.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts. Differences in formatting or key order make the result
+            // unequal, including indented against compact JSON.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -318,10 +318,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson output ignoring case. JSON
-            // that differs only in letter case counts as equal, while differing whitespace or key
-            // order does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Override hash code to generate hash based on Json string

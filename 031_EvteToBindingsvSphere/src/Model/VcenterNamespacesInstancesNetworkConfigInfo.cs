@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             // Case is ignored in the text comparison, but whitespace and key order must match
             // exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Override hash code to generate hash based on Json string

@@ -78,19 +78,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Two specs are equal when their JSON text matches, ignoring case. A typed spec is
-        /// compared through its indented serialization, so whitespace and property order must also
-        /// line up.
+        /// Two specs are equal when their JSON text matches. A typed spec is compared through its
+        /// indented serialization, so whitespace and property order must also line up.
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesNetworkConfigSetSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash comes from the raw text and is case-sensitive.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -77,14 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the raw text with the other spec's ToJson output, ignoring case. A typed spec
-        /// yields indented JSON, so formatting differences make them unequal.
+        /// Compares the raw text with the other spec's ToJson output. A typed spec yields
+        /// indented JSON, so formatting differences make them unequal.
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesNetworkConfigUpdateSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -64,14 +64,14 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equal when the texts match ignoring case. A typed spec is compared through its indented
-        /// JSON, so layout matters.
+        /// Equal when the texts match. A typed spec is compared through its indented JSON, so
+        /// layout matters.
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesNetworkCreateSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

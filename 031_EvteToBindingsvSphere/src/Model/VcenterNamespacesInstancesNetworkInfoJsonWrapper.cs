@@ -106,10 +106,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other side's ToJson output, ignoring case. For a plain
-            // model instance that output is indented JSON, so a match also depends on whitespace
-            // and member order. Case is ignored in values as well as names.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's ToJson output. For a plain model instance
+            // that output is indented JSON, so a match also depends on whitespace and member
+            // order. Case is ignored in values as well as names.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,7 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

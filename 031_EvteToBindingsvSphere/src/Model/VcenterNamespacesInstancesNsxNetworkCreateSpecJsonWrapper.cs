@@ -198,10 +198,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other side's ToJson output, ignoring case. For a plain
-            // model instance that output is indented JSON with nulls written out, so a match also
-            // depends on whitespace, member order and explicit nulls.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other side's ToJson output. For a plain model instance
+            // that output is indented JSON with nulls written out, so a match also depends on
+            // whitespace, member order and explicit nulls.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -210,7 +210,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash of the stored text.
             return _jsonString.GetHashCode();
         }
 

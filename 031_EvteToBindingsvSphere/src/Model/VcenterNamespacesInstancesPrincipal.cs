@@ -262,12 +262,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares raw text, ignoring case. The other side's ToJson is used, so a
-            // plain principal matches only if its indented serialization has identical text, apart
-            // from case. A null wrapped string equals only an input whose ToJson also returns
-            // null.
+            // Equality compares raw text. The other side's ToJson is used, so a plain principal
+            // matches only if its indented serialization has identical text, apart from case. A
+            // null wrapped string equals only an input whose ToJson also returns null.
             return string.Compare(_jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,8 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while equality ignores case, so two wrappers that compare
-            // equal can still hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

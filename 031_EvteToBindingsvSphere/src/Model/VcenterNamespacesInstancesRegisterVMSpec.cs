@@ -230,10 +230,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ignores case and compares against the input's serialized text. A plain spec matches
-            // only when its indented output equals the stored string, apart from case.
+            // A plain spec matches only when its indented output equals the stored string, apart
+            // from case.
             return string.Compare(_jsonString, input.ToJson(),
-                               StringComparison.OrdinalIgnoreCase) == 0;
+                               StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -242,7 +242,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

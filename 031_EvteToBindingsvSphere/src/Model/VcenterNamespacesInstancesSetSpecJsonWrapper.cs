@@ -121,16 +121,13 @@ namespace EvteTo.Bindings.vSphere.Model
             => Equals(input as VcenterNamespacesInstancesSetSpec);
 
         /// <summary>
-        /// Compares against the other object's JSON, so a wrapper can equal a plain spec whose
-        /// serialized form has the same text; the comparison ignores case, and whitespace
-        /// differences make two otherwise equal documents unequal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesSetSpec input)
-            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Hashes the text with case preserved while Equals ignores case, so two wrappers that are
-        /// equal by Equals can still hash differently. A null string throws here.
+        /// A null string throws here.
         /// </summary>
         public override int GetHashCode()
             => _jsonString.GetHashCode();

@@ -42,16 +42,13 @@ namespace EvteTo.Bindings.vSphere.Model
             => Equals(input as VcenterNamespacesInstancesSharedSubnet);
 
         /// <summary>
-        /// Equality is a case-insensitive match of this text against the other object's ToJson
-        /// output, so a typed subnet serialized indented matches only if the wrapped text has the
-        /// same layout.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesSharedSubnet input)
-            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Hashing uses the case-sensitive string hash, so it can differ for wrappers that Equals
-        /// treats as equal.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
             => _jsonString.GetHashCode();

@@ -60,14 +60,13 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The other object is serialized with ToJson, and a plain stats object produces indented
-        /// output, so the wrapped text must use the same layout and key order to be equal. Letter
-        /// case is ignored.
+        /// output, so the wrapped text must use the same layout and key order to be equal.
         /// </summary>
         public bool Equals(VcenterNamespacesInstancesStats input)
-            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// The hash is case-sensitive, so it does not match the case-insensitive Equals.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
             => _jsonString.GetHashCode();

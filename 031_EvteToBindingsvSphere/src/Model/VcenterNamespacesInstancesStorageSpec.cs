@@ -226,9 +226,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equal when the other object's JSON text matches this text, ignoring case.
-            // Indentation or field order differences make two specs with the same values unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON text matches this text. Indentation or field
+            // order differences make two specs with the same values unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -357,10 +357,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equal when the other object's JSON matches this text, ignoring case. A parsed
-            // summary compares by its indented serialization, so differently formatted text with
-            // the same values is unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON matches this text. A parsed summary compares by
+            // its indented serialization, so differently formatted text with the same values is
+            // unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -81,10 +81,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the stored text with input.ToJson() ordinally, ignoring case. For another
-            // wrapper that is its raw text; for a regular instance it is the indented
-            // serialization, so whitespace differences alone make them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with input.ToJson() ordinally. For another wrapper that
+            // is its raw text; for a regular instance it is the indented serialization, so
+            // whitespace differences alone make them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc/>
         public override int GetHashCode() { return this._jsonString.GetHashCode(); }

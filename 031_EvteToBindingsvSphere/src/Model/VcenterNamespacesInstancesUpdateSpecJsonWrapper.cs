@@ -173,15 +173,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's JSON, ignoring case; two specs with
-            // the same content but different whitespace or key order are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's JSON; two specs with the same
+            // content but different whitespace or key order are unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw string case-sensitively, so two wrappers that are equal under the
-            // case-insensitive comparison above may still hash differently.
             return _jsonString.GetHashCode();
         }
 

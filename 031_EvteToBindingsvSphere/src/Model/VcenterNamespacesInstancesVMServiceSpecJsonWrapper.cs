@@ -61,9 +61,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison ignoring case; formatting or key order differences make specs
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; formatting or key order differences make specs unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -62,15 +62,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison with the other spec's JSON, so equivalent JSON
-            // formatted differently compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the raw string, so wrappers equal only by case can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -64,9 +64,9 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
         if (input == null)
             return false;
 
-        // Compares the stored text with the other object's ToJson ignoring case, so whitespace or
-        // key-order differences make two equivalent JSON documents unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the stored text with the other object's ToJson, so whitespace or key-order
+        // differences make two equivalent JSON documents unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -74,8 +74,6 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // This hash is case-sensitive while Equals ignores case, so two texts that differ only in
-        // case are equal but can hash differently.
         return _jsonString.GetHashCode();
     }
 

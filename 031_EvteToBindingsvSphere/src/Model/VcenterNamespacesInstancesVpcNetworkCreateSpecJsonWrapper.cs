@@ -106,9 +106,9 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper : Vcenter
         if (input == null)
             return false;
 
-        // Plain text comparison ignoring case, so JSON that is equal in meaning but laid out
-        // differently still compares unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Plain text comparison, so JSON that is equal in meaning but laid out differently
+        // still compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -116,8 +116,6 @@ public class VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper : Vcenter
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // Throws NullReferenceException when the wrapper was built with null; the hash is also
-        // case-sensitive, unlike Equals.
         return _jsonString.GetHashCode();
     }
 

@@ -141,10 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is on text and ignores case, so two bodies that mean the same thing
-            // but differ in spacing or key order are unequal, and "True" equals "true" even inside
-            // values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -153,9 +150,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two objects that Equals
-            // calls equal can get different hash codes; it also throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparing text case-insensitively treats bodies with different whitespace or key
-            // order as unequal, and values that differ only in case as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -132,8 +130,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently; it throws on a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -266,10 +266,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Compares the wrapped text with the other object's ToJson output, ignoring case. A
-			// typed instance matches only if its indented serialization produces the same
-			// characters.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Compares the wrapped text with the other object's ToJson output. A typed instance
+			// matches only if its indented serialization produces the same characters.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

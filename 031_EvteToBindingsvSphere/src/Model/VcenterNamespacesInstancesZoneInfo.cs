@@ -280,10 +280,10 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Compares the raw text with the other object's ToJson, ignoring case. A typed
-			// instance matches only when its indented serialization lines up character by
+			// Compares the raw text with the other object's ToJson. A typed instance
+			// matches only when its indented serialization lines up character by
 			// character.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		public override int GetHashCode()

@@ -318,9 +318,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This compares ordinally and ignores case against the other object's ToJson. A plain
-            // model gives its indented form, so formatting differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model gives its indented form, so formatting differences make the two
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -199,15 +199,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares against the other object's JSON text ignoring case, so key order,
-            // whitespace and letter case of values all affect the result.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the exact text while Equals ignores case, so two wrappers can be equal yet
-            // hash differently.
             return _jsonString.GetHashCode();
         }
 

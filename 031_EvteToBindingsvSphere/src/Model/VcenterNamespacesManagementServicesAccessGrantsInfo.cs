@@ -272,15 +272,13 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality depends on text matching case-insensitively, not on field values;
-            // reformatting the same data makes it unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality depends on text matching, not on field values; reformatting the
+            // same data makes it unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, so hashed collections can
-            // miss equal wrappers.
             return _jsonString.GetHashCode();
         }
 

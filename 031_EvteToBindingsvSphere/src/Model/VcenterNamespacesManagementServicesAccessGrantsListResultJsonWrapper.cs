@@ -45,14 +45,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the wrapped text with the other object's JSON ordinal and case-insensitive;
-            // a typed result is compared through its indented serialization, so spacing must match
-            // too.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hashes the text case-sensitively, so two wrappers equal under the case-insensitive
-            // compare can still hash differently.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -76,13 +76,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Matches when the texts are equal ignoring case; a typed summary is compared through
-            // its indented serialization, so whitespace and property order count.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches when the texts are equal; a typed summary is compared through its indented
+            // serialization, so whitespace and property order count.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Hash is case-sensitive while Equals is not, so equal wrappers that differ in letter
-            // case may land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

@@ -67,13 +67,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal text match; a typed spec contributes its indented
-            // serialization, so differing whitespace makes them unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text match; a typed spec contributes its indented serialization,
+            // so differing whitespace makes them unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null, and is
-            // case-sensitive unlike Equals.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {

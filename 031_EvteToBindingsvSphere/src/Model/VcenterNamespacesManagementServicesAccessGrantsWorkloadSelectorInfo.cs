@@ -254,10 +254,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other side's ToJson, ignoring case. Whitespace or
-            // member order therefore matter, so a wrapper and a model with the same values can
-            // compare unequal because the model's output is indented.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson. Whitespace or member order
+            // therefore matter, so a wrapper and a model with the same values can compare
+            // unequal because the model's output is indented.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -266,8 +266,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. Equals ignores case but this hash does not,
-            // so two values that are equal apart from case can hash differently.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

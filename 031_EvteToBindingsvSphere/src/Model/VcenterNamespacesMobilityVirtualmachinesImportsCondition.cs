@@ -339,10 +339,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other side's ToJson, ignoring case. Formatting and
-            // member order count, so a wrapper and an indented model holding the same data can
-            // compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson. Formatting and member order
+            // count, so a wrapper and an indented model holding the same data can compare
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -351,8 +351,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. The hash is case-sensitive while Equals is
-            // not, so objects that are equal apart from case can hash differently.
+            // Throws when the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

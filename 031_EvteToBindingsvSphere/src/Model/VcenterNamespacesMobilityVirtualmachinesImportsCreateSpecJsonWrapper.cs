@@ -146,12 +146,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text against the other object's JSON while ignoring case, so two
-            // specs that differ only in letter case, or that hold the same data in a different
-            // layout, give an unexpected result. For example, "{\"vm\":\"A\"}" equals
-            // "{\"VM\":\"a\"}", but the indented output of a plain CreateSpec will not equal a
-            // compact response string.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "{\"vm\":\"A\"}" equals "{\"VM\":\"a\"}", but the indented output of
+            // a plain CreateSpec will not equal a compact response string.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         }
 
@@ -161,8 +158,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can still land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -98,11 +98,11 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null or non-Info argument is never equal.
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's JSON ignoring case, so whitespace,
-            // property order or indentation differences make two equivalent documents unequal. A
-            // wrapper holding a null string compares equal only to an input whose ToJson also
-            // returns null.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON, so whitespace, property order
+            // or indentation differences make two equivalent documents unequal. A wrapper
+            // holding a null string compares equal only to an input whose ToJson also returns
+            // null.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the case-sensitive string while Equals ignores case, so two equal wrappers
-            // differing only in letter case can hash differently. Throws NullReferenceException
-            // when the wrapped string is null.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

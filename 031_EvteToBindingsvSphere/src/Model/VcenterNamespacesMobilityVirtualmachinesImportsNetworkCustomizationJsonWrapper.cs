@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Text comparison ignoring case; formatting or member order differences break equality
-            // even when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; formatting or member order differences break equality even when the
+            // content is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal instances may hash
-            // differently; throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

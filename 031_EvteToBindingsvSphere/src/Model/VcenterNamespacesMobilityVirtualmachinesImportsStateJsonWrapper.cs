@@ -78,9 +78,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal comparison ignoring case. The base ToJson output is indented, so the wrapped
-            // text must use the same layout and member order to match a typed State.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison. The base ToJson output is indented, so the wrapped text must use
+            // the same layout and member order to match a typed State.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals; throws if the wrapped
-            // string is null.
             return _jsonString.GetHashCode();
         }
 

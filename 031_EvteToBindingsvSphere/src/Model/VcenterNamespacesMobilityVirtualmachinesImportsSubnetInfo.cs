@@ -195,10 +195,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The raw text is compared with the other object's ToJson output, ignoring case.
-            // Against a plain instance, that output is its indented serialization, so whitespace
-            // or member order decides the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw text is compared with the other object's ToJson output. Against a plain
+            // instance, that output is its indented serialization, so whitespace or member order
+            // decides the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

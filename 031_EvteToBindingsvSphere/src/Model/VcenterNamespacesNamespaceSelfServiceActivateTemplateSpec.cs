@@ -300,10 +300,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // This compares the stored text with input.ToJson(), ignoring case. Two wrappers match
-            // when their payload strings match. A plain instance matches only if its indented
-            // serialization equals the stored text character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares the stored text with input.ToJson(). Two wrappers match when their
+            // payload strings match. A plain instance matches only if its indented serialization
+            // equals the stored text character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The string comparison should include whitespace as it is semantically significant for a string
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -310,8 +310,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so wrappers that are equal but
-            // differ only in letter case may hash differently.
             return _jsonString.GetHashCode();
         }
 

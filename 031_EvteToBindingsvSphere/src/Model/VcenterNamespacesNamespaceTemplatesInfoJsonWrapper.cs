@@ -154,9 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text against the other side's ToJson output. For a plain model that
-        /// is indented serializer output, so equality holds only when the texts match apart from
-        /// letter case.
+        /// Compares the stored text against the other side's ToJson output.
         /// </summary>
         public bool Equals(VcenterNamespacesNamespaceTemplatesInfo input)
         {
@@ -165,14 +163,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // OrdinalIgnoreCase makes differently cased values compare equal; whitespace and key
-            // order still count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses the default case-sensitive string hash, so two wrappers that Equals treats as equal
-        /// because they differ only in case can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

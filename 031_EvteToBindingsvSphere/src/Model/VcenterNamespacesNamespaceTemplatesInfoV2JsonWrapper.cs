@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equal when the other side's ToJson output matches the stored text ignoring case. A plain
-        /// model gives indented serializer output, so a compact or reordered stored text will not
-        /// match.
+        /// Equal when the other side's ToJson output matches the stored text. A plain model gives
+        /// indented serializer output, so a compact or reordered stored text will not match.
         /// </summary>
         public bool Equals(VcenterNamespacesNamespaceTemplatesInfoV2 input)
         {
@@ -164,14 +163,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Letter case is ignored but whitespace and key order count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so texts differing only in case are
-            // equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

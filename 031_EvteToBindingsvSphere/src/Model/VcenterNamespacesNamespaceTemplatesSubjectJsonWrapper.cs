@@ -122,10 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's ToJson, so a plain subject is serialized first;
-            // the match is ordinal but ignores case, and whitespace or key order differences make
-            // two equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -134,8 +131,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that differ only in
-            // letter case compare equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

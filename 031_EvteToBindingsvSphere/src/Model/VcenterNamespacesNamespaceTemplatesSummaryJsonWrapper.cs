@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal match that ignores case against the other side's ToJson; a plain summary is
-            // serialized indented, so it matches only when the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case sensitive while Equals is not, so values differing only in case may
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Case is ignored in an ordinal match against the other side's ToJson; formatting or
             // key order differences still make the result unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case sensitive though Equals ignores case, so equal values may hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -442,9 +442,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The wrapper compares its stored text against whatever the other object serializes
-            // to, ignoring case. For a plain instance, that text is the indented output of its
-            // ToJson, so it matches only if the formatting matches too.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // to. For a plain instance, that text is the indented output of its ToJson, so it
+            // matches only if the formatting matches too.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

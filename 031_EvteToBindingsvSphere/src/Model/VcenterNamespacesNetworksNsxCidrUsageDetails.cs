@@ -288,9 +288,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This comparison ignores case against the other object's ToJson. A plain instance
-            // yields indented output, so the stored text must match that formatting to be equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance yields indented output, so the stored text must match that
+            // formatting to be equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>

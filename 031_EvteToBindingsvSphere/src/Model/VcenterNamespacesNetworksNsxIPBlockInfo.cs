@@ -491,10 +491,10 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     {
         if (input == null)
             return false;
-        // Compares this text with the other side's ToJson using an ordinal, case-insensitive
-        // match. A plain model contributes its indented serialization, so whitespace differences
-        // make the two unequal.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares this text with the other side's ToJson using an ordinal match. A plain model
+        // contributes its indented serialization, so whitespace differences make the two
+        // unequal.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
@@ -502,7 +502,6 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash is taken from the raw string, case-sensitively.
         return this._jsonString.GetHashCode();
     }
 

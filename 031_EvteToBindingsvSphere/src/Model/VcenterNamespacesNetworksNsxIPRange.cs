@@ -270,9 +270,9 @@ public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesN
     {
         if (input == null)
             return false;
-        // Uses an ordinal, case-insensitive text match against the other side's ToJson. An
-        // indented plain model matches only if it has identical layout.
-        return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Uses an ordinal text match against the other side's ToJson. An indented plain
+        // model matches only if it has identical layout.
+        return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
     /// Gets the hash code
@@ -280,7 +280,6 @@ public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesN
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // The hash comes from the raw string, case-sensitively.
         return this._jsonString.GetHashCode();
     }
 

@@ -72,17 +72,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's JSON, ordinal and ignoring case. A
-            // plain model serializes indented, so it matches only text laid out the same way.
-            // Values that differ only in letter case still count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's JSON, ordinal and. A plain model
+            // serializes indented, so it matches only text laid out the same way.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the stored text with case intact, so two wrappers that are equal only
-            // ignoring case may hash differently. A null string passed to the constructor throws
-            // here.
+            // Hashes the stored text with case intact, so two wrappers that are equal only may
+            // hash differently. A null string passed to the constructor throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -69,10 +69,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's JSON, ordinal and ignoring case. A
-            // plain model's output is indented, so it matches only text with the same layout.
-            // Values that differ only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON, ordinal and. A plain model's
+            // output is indented, so it matches only text with the same layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -356,10 +356,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares ordinally and ignores case, against the other side's ToJson. For a base
-            // instance that is indented serialization, so it matches only when the texts agree
-            // character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a base instance that is indented serialization, so it matches only when the
+            // texts agree character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -350,10 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // The comparison is textual and case-insensitive: JSON that has the same values but
-      // different whitespace or key order is unequal, and strings differing only in case are
-      // equal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -361,8 +358,6 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Case-sensitive hashing while Equals ignores case, so two wrappers that are equal can still
-      // produce different hash codes.
       return _jsonString.GetHashCode();
     }
 

@@ -402,10 +402,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // The comparison is on the text, ignoring case. For a plain base instance, the other
-            // side is the indented output of its own ToJson. Key order, whitespace or formatting
-            // differences therefore make two equivalent payloads unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on the text. For a plain base instance, the other side is the
+            // indented output of its own ToJson. Key order, whitespace or formatting differences
+            // therefore make two equivalent payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         

@@ -68,9 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Text comparison that ignores case, so formatting or key order differences make two
-            // equivalent filters unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         

@@ -119,10 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             return false;
         
-            // The comparison ignores case and works on raw text. JSON that differs only in
-            // whitespace or key order is therefore not equal, but JSON that differs only in letter
-            // case is.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -131,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers whose text
-            // differs only in case are equal but can get different hashes.
             return _jsonString.GetHashCode();
         }
     

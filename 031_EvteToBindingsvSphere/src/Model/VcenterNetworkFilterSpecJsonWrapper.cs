@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // A plain spec compares by its indented serialization. It only equals a wrapper whose
-            // stored text matches that output, apart from letter case.
+            // A plain spec compares by its indented serialization.
             return this.Equals(input as VcenterNetworkFilterSpec);
         }
     
@@ -168,9 +167,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             return false;
         
-            // This compares text, ignoring case. Whitespace, key order and number formatting all
-            // count as differences.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares text. Whitespace, key order and number formatting all count as
+            // differences.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -179,8 +178,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals is not, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
     

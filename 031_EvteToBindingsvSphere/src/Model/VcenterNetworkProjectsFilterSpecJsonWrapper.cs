@@ -131,9 +131,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
             return false;
         
-            // This compares raw text, ignoring case. Formatting differences make otherwise
-            // identical JSON unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares raw text. Formatting differences make otherwise identical JSON
+            // unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -142,7 +142,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not.
             return _jsonString.GetHashCode();
         }
     

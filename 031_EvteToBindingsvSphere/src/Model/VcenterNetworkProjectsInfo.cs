@@ -188,10 +188,9 @@ public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo,
         if (input == null)
             return false;
 
-        // Compares text, ignoring case, with the other side's ToJson. A plain model yields
-        // indented output, so the same data written with other spacing or field order compares
-        // unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares text, with the other side's ToJson. A plain model yields indented output,
+        // so the same data written with other spacing or field order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

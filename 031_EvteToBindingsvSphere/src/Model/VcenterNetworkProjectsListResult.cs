@@ -184,9 +184,9 @@ public class VcenterNetworkProjectsListResultJsonWrapper : VcenterNetworkProject
         if (input == null)
             return false;
 
-        // Compares text, ignoring case, with the other side's ToJson. Any difference in spacing or
-        // field order makes the results unequal even when the data is the same.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares text, with the other side's ToJson. Any difference in spacing or field order
+        // makes the results unequal even when the data is the same.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -211,9 +211,9 @@ public class VcenterNetworkProjectsProjectInfoJsonWrapper : VcenterNetworkProjec
         if (input == null)
             return false;
 
-        // Compares text, ignoring case, with the other side's ToJson. The same project written
-        // with other spacing or field order compares unequal.
-        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares text, with the other side's ToJson. The same project written with other
+        // spacing or field order compares unequal.
+        return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -68,10 +68,9 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsFilterSpec input) {
       if (input == null)
         return false;
-      // Compares text, not content. The comparison is ordinal and ignores case, so whitespace and
-      // key order must match exactly. Base ToJson is indented, so compact text does not equal a
+      // Compares text, not content. Base ToJson is indented, so compact text does not equal a
       // typed instance holding the same data.
-      return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -44,9 +44,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 public bool Equals(VcenterNetworkProjectsVpcsListResult input)
                 {
                         if (input == null) return false;
-                        // Equality compares the raw text with the other side's JSON ignoring case,
-                        // so whitespace or key order differences make two equal results unequal.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        // Equality compares the raw text with the other side's JSON, so whitespace
+                        // or key order differences make two equal results unequal.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
 
                 public override int GetHashCode()

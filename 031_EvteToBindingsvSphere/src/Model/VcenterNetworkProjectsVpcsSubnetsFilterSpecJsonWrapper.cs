@@ -59,15 +59,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 public bool Equals(VcenterNetworkProjectsVpcsSubnetsFilterSpec input)
                 {
                         if (input == null) return false;
-                        // Compares texts case-insensitively, so it also matches a typed spec whose
-                        // indented serialization equals the text apart from letter case.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
 
                 public override int GetHashCode()
                 {
-                        // Throws on null text; hashing raw text is case-sensitive while Equals is
-                        // not, so wrappers that are equal can hash differently.
                         return _jsonString.GetHashCode();
                 }
 

@@ -59,14 +59,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 public bool Equals(VcenterNetworkProjectsVpcsSubnetsInfo input)
                 {
                         if (input == null) return false;
-                        // Case-insensitive text comparison against the other side's JSON; a typed
-                        // instance is compared through its indented serialization.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
 
                 public override int GetHashCode()
                 {
-                        // Throws when the text is null, and is case-sensitive unlike Equals.
                         return _jsonString.GetHashCode();
                 }
 

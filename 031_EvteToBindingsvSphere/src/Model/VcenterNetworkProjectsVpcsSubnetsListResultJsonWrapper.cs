@@ -65,10 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null)
         return false;
 
-      // Compares text ignoring case, so JSON differing only in letter case or in whitespace
-      // handling is judged accordingly; a plain model input is compared through its indented
-      // serialization.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -76,8 +73,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws if the wrapper was built with a null string; hashing is case-sensitive while Equals
-      // ignores case, so equal wrappers can hash differently.
       return _jsonString.GetHashCode();
     }
 

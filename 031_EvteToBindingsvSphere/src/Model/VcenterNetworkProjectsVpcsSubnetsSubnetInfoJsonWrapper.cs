@@ -79,9 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null)
         return false;
 
-      // Case-insensitive text comparison; a plain model input is first serialized to indented
-      // JSON, so formatting differences make the two unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -89,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Throws when the stored string is null; case-sensitive hashing can give different hashes
-      // for wrappers that Equals treats as the same.
       return _jsonString.GetHashCode();
     }
 

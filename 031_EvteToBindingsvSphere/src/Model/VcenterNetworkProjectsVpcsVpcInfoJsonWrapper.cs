@@ -126,9 +126,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null)
                 return false;
             // This compares text, not fields. A plain model gives its serialized output, so the
-            // match depends on formatting and key order as well as values. Ordinal ignore-case
-            // also treats values that differ only in letter case as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // match depends on formatting and key order as well as values.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -370,9 +370,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             if (input == null)
                 return false;
             // This compares text, not fields. A plain model gives its indented serialized output,
-            // so whitespace and key order must match too. Ordinal ignore-case treats values that
-            // differ only in letter case as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // so whitespace and key order must match too.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

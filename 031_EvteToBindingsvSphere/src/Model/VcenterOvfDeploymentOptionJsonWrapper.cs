@@ -101,15 +101,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The two JSON texts are compared ignoring case and with no normalization, so a change
-            // in spacing, indentation or member order makes equal data compare unequal. A plain
-            // model serializes indented, so it matches only an identically formatted string.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The two JSON texts are compared and with no normalization, so a change in spacing,
+            // indentation or member order makes equal data compare unequal. A plain model
+            // serializes indented, so it matches only an identically formatted string.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws when the wrapped string is null. This hash is case-sensitive while Equals ignores
-        /// case, so equal objects can hash differently.
+        /// Throws when the wrapped string is null.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -84,13 +84,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // The JSON texts are compared ignoring case and formatting is not normalized, so
-            // whitespace or member order differences make equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The JSON texts are compared and formatting is not normalized, so whitespace or
+            // member order differences make equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Throws when the wrapped string is null, and is case-sensitive while Equals ignores case.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

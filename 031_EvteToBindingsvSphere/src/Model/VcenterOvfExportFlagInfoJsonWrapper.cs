@@ -108,10 +108,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is against the other object's ToJson text, ignoring case, so a typed
-            // instance equals a wrapper only when its indented serialization matches character for
-            // character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is against the other object's ToJson text, so a typed instance equals a
+            // wrapper only when its indented serialization matches character for character apart
+            // from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,9 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case can be equal yet hash differently. A null payload makes this
-            // throw.
+            // A null payload makes this throw.
             return _jsonString.GetHashCode();
         }
 

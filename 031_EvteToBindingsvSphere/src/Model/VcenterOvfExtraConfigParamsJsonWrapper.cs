@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // The other side is compared through its ToJson text with case ignored, so a typed
             // instance matches only when its indented output equals this text apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently. A null payload makes this throw.
+            // A null payload makes this throw.
             return _jsonString.GetHashCode();
         }
 

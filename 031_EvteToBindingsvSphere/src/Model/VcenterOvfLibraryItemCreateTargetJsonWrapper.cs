@@ -108,11 +108,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This is a case-insensitive ordinal comparison of the raw texts. Text that differs
-            // only in whitespace or key order from a plain instance's indented output does not
-            // match. Because the base class's equality checks the other object's fields, this
+            // This is a ordinal comparison of the raw texts. Text that differs only in
+            // whitespace or key order from a plain instance's indented output does not match.
+            // Because the base class's equality checks the other object's fields, this
             // comparison is not symmetric.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null. Text that
-            // differs only in letter case is equal under Equals but can hash differently.
+            // This throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Ordinal case-insensitive text comparison against the other object's JSON. A plain
-            // request's output is indented, so it matches only text that has the same layout.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's JSON. A plain request's output
+            // is indented, so it matches only text that has the same layout.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes with case sensitivity while Equals ignores case. It throws when the text
-            // is null.
+            // It throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

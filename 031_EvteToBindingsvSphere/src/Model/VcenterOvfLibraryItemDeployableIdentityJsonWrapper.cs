@@ -96,9 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Unlike the typed Equals, this ignores letter case across the whole text, including
-            // the values of type and id.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the text is null. Its case-sensitive hash
-            // can disagree with the case-insensitive Equals.
+            // This throws NullReferenceException when the text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -54,15 +54,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterOvfLibraryItemDeploymentResult input) 
         {
             if (input == null) return false;
-            // Equality is a case-insensitive ordinal match against the other object's ToJson.
-            // Whitespace or key order differences therefore make equal data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match against the other object's ToJson. Whitespace or
+            // key order differences therefore make equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case. Texts that differ only in
-            // letter case can be equal but hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -53,15 +53,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterOvfLibraryItemDeploymentTarget input) 
         {
             if (input == null) return false;
-            // This is a case-insensitive ordinal text match against the other object's ToJson.
-            // Formatting differences defeat it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This is a ordinal text match against the other object's ToJson. Formatting
+            // differences defeat it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so strings that differ only in
-            // case may be equal with different hashes.
             return _jsonString.GetHashCode();
         }
 

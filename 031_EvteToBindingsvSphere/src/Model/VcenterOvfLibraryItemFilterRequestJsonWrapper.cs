@@ -45,15 +45,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterOvfLibraryItemFilterRequest input) 
         {
             if (input == null) return false;
-            // This is a case-insensitive match against the other object's ToJson. Differences in
-            // whitespace or key order make requests unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order make requests unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals is not, so equal texts that differ in case
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Compares raw text with case ignored: {"name":"a"} and {"NAME":"A"} are equal, but
             // the same content with other spacing or key order is not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

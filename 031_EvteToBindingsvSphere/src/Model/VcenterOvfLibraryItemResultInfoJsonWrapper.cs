@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Compares raw text with case ignored: content with the same values but different
             // spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() { 
-            // Case-sensitive hash while Equals ignores case, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

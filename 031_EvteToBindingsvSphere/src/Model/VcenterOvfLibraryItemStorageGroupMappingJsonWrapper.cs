@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Ignores case across the whole text, including values: {"type":"A"} equals
-            // {"type":"a"}, whereas the base Equals treats those values as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,7 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() { 
-            // Case-sensitive hash while Equals ignores case, and a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -91,10 +91,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ordinal and ignoring case. A wrapper and a plain instance are
-            // equal only when the wrapped text matches the plain instance's indented serialization
-            // character for character, apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text ordinal and.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so two wrappers that differ only in
-            // letter case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

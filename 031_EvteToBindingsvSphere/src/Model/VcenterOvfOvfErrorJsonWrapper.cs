@@ -176,10 +176,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ordinal and ignoring case. A plain error equals a wrapper only
-            // when its indented serialization matches the wrapped text character for character,
-            // apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text ordinal and.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -188,8 +186,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, while Equals ignores case, so wrappers that differ only in letter
-            // case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

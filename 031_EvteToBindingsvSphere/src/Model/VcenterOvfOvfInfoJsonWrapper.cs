@@ -60,15 +60,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text, not content: the same JSON with different spacing or key order is
-            // unequal, while differences only in letter case count as equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two instances Equals calls
-            // equal can still hash differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -90,14 +90,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text, not content: the same JSON with different spacing or key order is
-            // unequal, while letter case alone is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         override public int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

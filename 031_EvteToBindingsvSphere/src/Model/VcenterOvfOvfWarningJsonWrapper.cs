@@ -119,10 +119,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case; differing whitespace or key order makes two
-            // equivalent payloads unequal. A plain model's ToJson is indented, so it matches only
-            // text with the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text; differing whitespace or key order makes two equivalent payloads
+            // unequal. A plain model's ToJson is indented, so it matches only text with the same
+            // layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so texts differing only in case are
-            // equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -110,9 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case; whitespace, key order or indentation differences make
-            // otherwise equivalent JSON unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; whitespace, key order or indentation differences make otherwise
+            // equivalent JSON unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive string hash, so texts that differ only in case compare equal but may
-            // hash differently.
             return _jsonString.GetHashCode();
         }
         

@@ -149,11 +149,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the wrapped text against the other side's JSON ignoring case, so property
-            // names and string values differing only in case still match, while whitespace or
-            // member order differences make them unequal.
             return
-                 string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                 string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -161,8 +158,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes with case, while Equals ignores case, so two equal wrappers may hash
-            // differently; a null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -80,10 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson, so a plain model
-            // matches only if its indented serialization equals this text apart from case.
             return
-                 string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                 string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,7 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case; throws when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

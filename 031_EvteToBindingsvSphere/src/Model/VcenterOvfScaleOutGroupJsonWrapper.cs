@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, not values. The comparison is ordinal and ignores case, so whitespace
-            // or property order decide the result while letter case alone does not. A plain model
-            // input is compared through its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not values. A plain model input is compared through its indented
+            // serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -281,9 +281,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares ordinally while ignoring case against the other object's ToJson. A plain
-            // instance serializes indented, so spacing and field order must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinally while against the other object's ToJson. A plain instance
+            // serializes indented, so spacing and field order must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -225,15 +225,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other side's ToJson, ordinally and ignoring case.
-            // Whitespace, field order and indentation all affect the result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson, ordinally and. Whitespace,
+            // field order and indentation all affect the result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive on the raw text, and it throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

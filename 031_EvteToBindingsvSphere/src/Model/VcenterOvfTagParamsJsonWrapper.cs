@@ -90,10 +90,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text ignoring case, against either another wrapper's raw text or a typed
-            // instance's indented serialization; equal content with different whitespace or key
-            // order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against either another wrapper's raw text or a typed instance's
+            // indented serialization; equal content with different whitespace or key order
+            // compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here, and this hash is case-sensitive while Equals ignores
-            // case, so two equal wrappers may hash differently.
             return _jsonString.GetHashCode();
         }
 

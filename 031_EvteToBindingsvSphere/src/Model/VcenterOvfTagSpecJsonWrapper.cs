@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text match; "{\"tag_id\":\"a\"}" and "{\"TAG_ID\":\"A\"}" count as
-            // equal, but added spaces make them differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +95,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so it can disagree with the case-insensitive
-            // Equals; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Matches only if the text is equal ignoring case; a typed argument is compared
-            // through its indented ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches only if the text is equal; a typed argument is compared through its
+            // indented ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so hashed collections may keep
-            // two equal wrappers apart; throws if constructed with null.
             return _jsonString.GetHashCode();
         }
 

@@ -76,14 +76,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text case-insensitively against the other object's JSON, so formatting or
-            // key-order differences make otherwise equal values unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's JSON, so formatting or key-order
+            // differences make otherwise equal values unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hash uses the case-sensitive string hash while Equals ignores case, so two wrappers
-            // that compare equal can still hash differently.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

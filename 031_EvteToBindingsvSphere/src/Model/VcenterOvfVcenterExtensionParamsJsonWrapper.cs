@@ -87,14 +87,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive ordinal comparison of JSON text, so whitespace or
-            // member order differences break it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of JSON text, so whitespace or member order
+            // differences break it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, which can differ for wrappers that Equals treats as the
-            // same.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

@@ -88,11 +88,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Compares against the other object's ToJson, which for a non-wrapper is the indented
             // serialized form; compact text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hash is case-sensitive and so can disagree with the case-insensitive Equals.
             return this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()

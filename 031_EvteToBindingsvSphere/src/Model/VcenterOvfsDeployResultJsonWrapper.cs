@@ -88,10 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so equal content with different formatting or key
-            // order compares unequal. Comparing to a plain result matches only if its indented
-            // serialization equals this text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparing to a plain result matches only if its indented serialization equals this
+            // text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash next to a case-insensitive Equals; values differing only in case
-            // may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -357,11 +357,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares raw text case-insensitively, so {"name":"A"} equals {"NAME":"a"}, while the
-            // same data with different whitespace or key order is unequal. Against a regular spec,
-            // input.ToJson() yields indented output, so equality holds only if the wrapped text
-            // matches that layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so {"name":"A"} equals {"NAME":"a"}, while the same data with
+            // different whitespace or key order is unequal. Against a regular spec, input.ToJson()
+            // yields indented output, so equality holds only if the wrapped text matches that
+            // layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -370,9 +370,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // are equal but differ in letter case can hash differently and misbehave as dictionary
-            // keys. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -104,10 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive raw text match: whitespace or key order differences make two
-            // equivalent documents unequal, and a regular instance's indented ToJson output must
-            // match exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, so equal wrappers differing
-            // only in letter case may hash apart. Throws on a null wrapped string.
+            // Throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
 

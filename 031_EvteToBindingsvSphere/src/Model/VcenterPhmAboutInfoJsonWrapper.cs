@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive text comparison; equivalent JSON with different whitespace or key
-            // order is unequal, including against the indented output of a regular instance.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,7 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals is not, so equal instances can hash differently.
             // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }

@@ -291,9 +291,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       // The comparison uses the other object's JSON, which means a typed spec can equal a wrapper.
-      // The match is ordinal and ignores case, and any difference in whitespace or member order
-      // makes the two unequal.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

@@ -319,9 +319,8 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       // The other side is rendered through ToJson, so a typed instance matches only if its
-      // indented serializer output equals this text, ignoring case. Any other formatting never
-      // matches.
-      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+      // indented serializer output equals this text. Any other formatting never matches.
+      return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 
     /// <summary>

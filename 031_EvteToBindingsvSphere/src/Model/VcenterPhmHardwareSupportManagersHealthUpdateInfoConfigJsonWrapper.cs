@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares against the other side's ToJson, ignoring case. For a plain model that is
-            // its indented serialization, so whitespace and member order must match exactly.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against the other side's ToJson. For a plain model that is its indented
+            // serialization, so whitespace and member order must match exactly.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -44,9 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
                 }
 
-            // Compares text ignoring case, so two JSON strings that differ only in whitespace or
-            // key order count as unequal, while ones differing only in letter case count as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
         public override int GetHashCode()

@@ -44,9 +44,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
                 }
 
-            // Case-insensitive ordinal text comparison against the other object's JSON; formatting
-            // differences such as indentation make otherwise equal payloads unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's JSON; formatting differences such
+            // as indentation make otherwise equal payloads unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
         public override int GetHashCode()

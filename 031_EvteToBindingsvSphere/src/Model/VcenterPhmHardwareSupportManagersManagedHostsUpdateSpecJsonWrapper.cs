@@ -50,9 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
                 }
 
-            // Case-insensitive text match against the other object's JSON; differences in
-            // whitespace or member order make equal content compare unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
             }
         
         public override int GetHashCode()

@@ -42,14 +42,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleInfo input) {
             if (input == null)
                 return false;
-            // Equality ignores case over the whole text, so values differing only in letter case
-            // match, while differing whitespace or key order do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// This hash is case-sensitive while Equals is not, so two equal wrappers can still hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         override public int GetHashCode() => _jsonString.GetHashCode();
 

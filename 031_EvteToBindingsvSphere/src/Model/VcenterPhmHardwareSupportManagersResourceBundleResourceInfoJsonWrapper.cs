@@ -55,14 +55,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleResourceInfo input) {
             if (input == null)
                 return false;
-            // Compares against the other object's ToJson, so a typed instance matches only when
-            // its indented serialization equals this text apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash paired with a case-insensitive Equals; equal wrappers may hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         override public int GetHashCode() => _jsonString.GetHashCode();
 

@@ -42,14 +42,11 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec input) {
             if (input == null)
                 return false;
-            // Case-insensitive text match against the other spec's ToJson, so formatting
-            // differences make specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The case-sensitive hash can disagree with the case-insensitive Equals for equal
-        /// wrappers.
+        /// Gets the hash code
         /// </summary>
         override public int GetHashCode() => _jsonString.GetHashCode();
 

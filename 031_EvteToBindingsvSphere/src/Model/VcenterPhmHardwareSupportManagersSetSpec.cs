@@ -262,15 +262,14 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ordinally and ignoring
-            // case. A typed model matches only if the text equals its indented serialization,
-            // including whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson output, ordinally and. A typed
+            // model matches only if the text equals its indented serialization, including
+            // whitespace.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively, whereas equality ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -214,14 +214,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive comparison with the other object's serialized text.
-            // Differences in whitespace or member order make the objects unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison with the other object's serialized text. Differences in
+            // whitespace or member order make the objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the raw text case-sensitively.
             return this._jsonString.GetHashCode();
         }
 

@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // Equals for json-like objects does not care if the sub-object structure is same.
-        // It compares only the string representation, ignoring case
+        // It compares only the string representation
         public override bool Equals(object input)
         {
             return Equals(input as VcenterResourcePoolCreateSpec);
@@ -95,15 +95,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                return false;
             }
-            // Compares against the other object's ToJson output, so a typed spec only equals this
-            // wrapper when its indented serialization matches character for character apart from
-            // letter case.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase ) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal ) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes with case sensitivity while Equals ignores case, so two wrappers that differ
-            // only in case compare equal but can land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // Equals for json-like objects does not care if the sub-object structure is same.
-        // It compares only the string representation, ignoring case
+        // It compares only the string representation
         public override bool Equals(object input)
         {
             return Equals(input as VcenterResourcePoolFilterSpec);
@@ -109,12 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Equality is purely textual: whitespace or key order differences make two JSON
             // strings that mean the same filter unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase ) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal ) == 0;
         }
 
         public override int GetHashCode() {
-            // Case sensitive hash next to case-insensitive Equals, so equal wrappers may hash
-            // apart; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

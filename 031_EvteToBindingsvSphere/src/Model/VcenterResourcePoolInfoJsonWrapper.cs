@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         // Equals for json-like objects does not care if the sub-object structure is same.
-        // It compares only the string representation, ignoring case
+        // It compares only the string representation
         public override bool Equals(object input)
         {
             return Equals(input as VcenterResourcePoolInfo);
@@ -87,13 +87,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                return false;
             }
-            // Compared as text ignoring case against the other side's ToJson, so a typed Info
-            // matches only if its indented output has exactly the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase ) == 0;
+            // Compared as text against the other side's ToJson, so a typed Info matches only
+            // if its indented output has exactly the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal ) == 0;
         }
 
         public override int GetHashCode() {
-            // Case sensitive hash, unlike Equals; a null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

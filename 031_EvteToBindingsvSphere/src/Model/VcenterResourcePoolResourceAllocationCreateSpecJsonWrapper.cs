@@ -104,11 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is textual and case-insensitive: the other side's ToJson output must match
-            // character for character apart from case, so the same data with different whitespace
-            // or member order is unequal. A plain model compared here is serialized with indented
-            // formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model compared here is serialized with indented formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,9 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null. The hash is
-            // case-sensitive while Equals ignores case, so two instances that differ only in
-            // letter case compare equal yet usually hash differently.
+            // Throws NullReferenceException when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -104,10 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text case-insensitively against the other side's ToJson; a plain model
-            // gives indented output, so differing whitespace or member order makes otherwise equal
-            // data unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other side's ToJson; a plain model gives indented output,
+            // so differing whitespace or member order makes otherwise equal data unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,9 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null. The hash is
-            // case-sensitive while Equals ignores case, so strings equal apart from case usually
-            // hash differently.
+            // Throws NullReferenceException when the wrapped text is null.
             return _jsonString.GetHashCode();
         }
 

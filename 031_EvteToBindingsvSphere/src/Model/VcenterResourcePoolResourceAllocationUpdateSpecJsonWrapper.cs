@@ -115,11 +115,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares raw text against the other side's ToJson output ignoring case, so a wrapper
-            // and a typed spec are equal only if the typed spec's indented serialization matches
-            // the text exactly apart from case; whitespace or field order differences make them
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text against the other side's ToJson output, so a wrapper and a typed
+            // spec are equal only if the typed spec's indented serialization matches the text
+            // exactly apart from case; whitespace or field order differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash uses the exact-case string, while equality ignores case; the constructor does
-            // not guard against null, so a null string throws here.
             return _jsonString.GetHashCode();
         }
 

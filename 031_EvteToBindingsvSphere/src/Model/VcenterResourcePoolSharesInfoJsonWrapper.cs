@@ -90,10 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality is a case-insensitive text comparison against the other instance's ToJson,
-            // so an indented serialization of a typed object must match the wrapped text character
-            // for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,7 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact-case string while equality ignores case; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

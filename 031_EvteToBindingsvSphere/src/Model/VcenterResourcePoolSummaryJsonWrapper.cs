@@ -50,13 +50,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text case-insensitively, so JSON differing only in whitespace or key order
-            // counts as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, so JSON differing only in whitespace or key order counts as unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash is case-sensitive while Equals is not, so two equal wrappers can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

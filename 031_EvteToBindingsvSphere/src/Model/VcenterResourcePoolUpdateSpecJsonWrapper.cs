@@ -56,13 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares text case-insensitively against the other object's ToJson, so a plain spec
-            // compares against its indented serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other object's ToJson, so a plain spec compares against
+            // its indented serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash is case-sensitive while Equals is not, so two equal wrappers can hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
 

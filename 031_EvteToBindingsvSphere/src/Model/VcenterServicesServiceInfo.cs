@@ -490,10 +490,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is ordinal and ignores case across the whole text, including values.
             // For example, {"state":"RUNNING"} equals {"state":"running"}, while a difference only
             // in whitespace makes the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -78,10 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equality is an ordinal, case-insensitive text comparison, so two requests with the
-            // same content but different spacing or key order are not equal.
+            // Equality is an ordinal text comparison, so two requests with the same content but
+            // different spacing or key order are not equal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the exact text case-sensitively, while Equals ignores case, so two equal
-                // wrappers that differ only in letter case can hash differently.
                 return _jsonString.GetHashCode();
             }
         }

@@ -251,11 +251,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's ToJson output, ignoring case;
-            // against a normal instance this depends on its indented layout matching character for
-            // character.
+            // Compares the stored text with the other object's ToJson output; against a normal
+            // instance this depends on its indented layout matching character for character.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

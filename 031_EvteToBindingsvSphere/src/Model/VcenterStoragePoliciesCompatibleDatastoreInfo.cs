@@ -249,10 +249,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive text comparison; the same JSON with different spacing or member
-            // order does not match.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -262,8 +260,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Uses the case-sensitive string hash, while Equals ignores case, so equal
-                // wrappers may not share a hash code.
                 return _jsonString.GetHashCode();
             }
         }

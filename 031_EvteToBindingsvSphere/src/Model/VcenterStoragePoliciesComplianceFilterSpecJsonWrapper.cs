@@ -87,9 +87,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // This compares JSON text ordinally, ignoring case, not by structure. Differences in
-            // whitespace or key order make objects unequal, e.g. {"a":1} and { "a": 1 }.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // This compares JSON text ordinally, not by structure. Differences in whitespace or
+            // key order make objects unequal, e.g. {"a":1} and { "a": 1 }.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

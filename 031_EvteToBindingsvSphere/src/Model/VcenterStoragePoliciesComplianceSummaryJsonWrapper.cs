@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the text ordinally, ignoring case. A plain summary is serialized indented
-            // with ToJson, so it matches only if the wrapped text has the same layout and key
-            // order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinally. A plain summary is serialized indented with ToJson,
+            // so it matches only if the wrapped text has the same layout and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

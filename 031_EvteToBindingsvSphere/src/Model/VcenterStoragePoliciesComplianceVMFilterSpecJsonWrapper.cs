@@ -98,9 +98,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the text ordinally, ignoring case. Equivalent JSON with different
-            // whitespace or key order is unequal, and null input is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text ordinally. Equivalent JSON with different whitespace or
+            // key order is unequal, and null input is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

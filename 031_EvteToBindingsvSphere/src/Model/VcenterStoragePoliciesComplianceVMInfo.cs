@@ -272,10 +272,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares the stored text with input.ToJson() using an ordinal, case-insensitive
-            // comparison. A plain instance is serialized with indentation first, so it matches
-            // only when both texts agree character for character apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with input.ToJson() using an ordinal comparison.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -231,9 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // This is an ordinal comparison that ignores letter case, so two JSON texts with the
-            // same content but different whitespace or field order count as unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -84,10 +84,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares JSON text ignoring case, so whitespace, member order or
-            // indentation differences make two equal documents compare unequal. Passing a plain
+            // Equality compares JSON text, so whitespace, member order or indentation differences
+            // make two equal documents compare unequal. Passing a plain
             // VcenterSystemConfigPscRegistrationInfo compares against its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals ignores case, so two wrappers that are equal
-            // but differ in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The text comparison ignores case but is sensitive to formatting, so it is not a
-            // structural JSON comparison.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,7 +78,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive and throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

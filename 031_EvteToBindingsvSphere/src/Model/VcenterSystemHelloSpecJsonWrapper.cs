@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Case is ignored but layout is not, so differently formatted but equivalent JSON
             // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash uses case-sensitive text while Equals ignores case, which breaks the rule
-            // that equal objects share a hash.
             return _jsonString.GetHashCode();
         }
 

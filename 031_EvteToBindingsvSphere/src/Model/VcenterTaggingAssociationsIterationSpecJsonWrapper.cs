@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // NOTE: result might not be accurate in case of polymorphic child objects
             // but that shouldn't be a problem as those child objects are rightly used for this purpose instead of parent objects
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw, and ordinal hashing is case-sensitive while
-            // Equals ignores case. Two wrappers that are equal can therefore have different hash
-            // codes.
+            // Two wrappers that are equal can therefore have different hash codes.
             return this._jsonString.GetHashCode();
         }
 

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // NOTE: result might not be accurate in case of polymorphic child objects
             // but that shouldn't be a problem as those child objects are rightly used for this purpose instead of parent objects
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw. Case-sensitive hashing does not match the
-            // case-insensitive Equals, so equal wrappers can hash differently.
+            // A null wrapped string makes this throw.
             return this._jsonString.GetHashCode();
         }
 

@@ -302,10 +302,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text with the other side's JSON, ordinal and ignoring case. A plain
-            // instance produces indented output, so it matches only when the wrapped text has
-            // identical layout.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares raw text with the other side's JSON, ordinal and. A plain instance
+            // produces indented output, so it matches only when the wrapped text has identical
+            // layout.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -314,7 +314,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {            
-            // Hash of the raw text, which is case-sensitive while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

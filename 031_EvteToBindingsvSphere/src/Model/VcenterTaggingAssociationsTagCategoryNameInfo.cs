@@ -301,9 +301,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison. A plain instance yields indented JSON, so
-            // whitespace and member order must match too.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Ordinal text comparison. A plain instance yields indented JSON, so whitespace and
+            // member order must match too.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -312,8 +312,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {            
-            // Uses the string's own hash, which is case-sensitive, while equality here ignores
-            // case.
             return this._jsonString.GetHashCode();
         }
 

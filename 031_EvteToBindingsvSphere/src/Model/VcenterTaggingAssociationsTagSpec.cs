@@ -337,9 +337,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text ordinally, ignoring case. A plain spec serializes indented with every
-            // member, so only text with identical layout matches.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares text ordinally. A plain spec serializes indented with every member, so
+            // only text with identical layout matches.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -348,7 +348,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {            
-            // The hash comes from the raw string and is case-sensitive, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

@@ -339,10 +339,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The match is by text, ignoring letter case, so whitespace, property order or
-            // indentation differences make otherwise equal JSON unequal; against a plain instance
-            // this relies on its indented ToJson output.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The match is by text, so whitespace, property order or indentation differences make
+            // otherwise equal JSON unequal; against a plain instance this relies on its indented
+            // ToJson output.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -351,8 +351,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in letter case can hash differently.
             return _jsonString.GetHashCode();
         }
 

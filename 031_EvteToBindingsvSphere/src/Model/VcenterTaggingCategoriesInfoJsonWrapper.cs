@@ -91,10 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this raw text with the other object's ToJson ignoring case; a plain
-            // category instance serializes indented, so it matches only when the stored text has
-            // the same layout and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other object's ToJson; a plain category instance
+            // serializes indented, so it matches only when the stored text has the same layout
+            // and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so two objects that compare equal while differing
-            // in case may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			}
 			// Compares text ordinal-ignoring-case, so a difference in whitespace or property order
 			// makes the objects unequal even when the JSON means the same thing.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Case-insensitive ordinal text comparison. Formatting or key-order differences make
-			// the result false.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal text comparison. Formatting or key-order differences make the result
+			// false.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Ordinal comparison ignoring case, so differences in whitespace or key order count as
-			// unequal.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Ordinal comparison, so differences in whitespace or key order count as unequal.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

@@ -84,19 +84,17 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares this raw text with input.ToJson() by ordinal comparison that ignores case. For
-        /// a plain instance, that is indented output, so equal content written with other
+        /// For a plain instance, that is indented output, so equal content written with other
         /// whitespace or property order compares unequal.
         /// </summary>
         public bool Equals(VcenterTaggingTagsListResult input) {
             if (input == null)
                 return false;
             else
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash comes from the exact stored text, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

@@ -85,19 +85,17 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares this raw text with input.ToJson() by ordinal comparison that ignores case. A
-        /// plain instance yields indented JSON, so a difference in whitespace alone makes the two
-        /// unequal.
+        /// A plain instance yields indented JSON, so a difference in whitespace alone makes the
+        /// two unequal.
         /// </summary>
         public bool Equals(VcenterTokenserviceError input) {
             if (input == null)
                 return false;
             else
-                return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // The hash comes from the exact stored text, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

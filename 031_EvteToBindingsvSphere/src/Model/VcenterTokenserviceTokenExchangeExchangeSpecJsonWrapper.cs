@@ -173,15 +173,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the text ordinally and ignores case, so "A" equals "a". Whitespace and key
-            // order still count, so an indented plain spec matches only identical text. A null
-            // stored string equals only a null from input.ToJson().
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still count, so an indented plain spec matches only
+            // identical text. A null stored string equals only a null from input.ToJson().
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Uses the case-sensitive string hash, which is stricter than the case-insensitive Equals
-        /// above. This throws when the stored string is null.
+        /// This throws when the stored string is null.
         /// </summary>
         public override int GetHashCode()
         {

@@ -131,15 +131,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // An ordinal comparison that ignores case. A plain Info matches only if its indented
-            // serialization is the same text apart from letter case.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash that throws when the text is null. Two values that Equals
-            // accepts can still hash differently.
+            // Two values that Equals accepts can still hash differently.
             return _jsonString.GetHashCode();
         }
 

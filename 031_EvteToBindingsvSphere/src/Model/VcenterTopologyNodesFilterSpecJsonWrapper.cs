@@ -66,14 +66,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case only. Spacing and member order must match the other side's indented
-            // JSON exactly.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Spacing and member order must match the other side's indented JSON exactly.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // A case-sensitive hash that throws when the text is null.
             return _jsonString.GetHashCode();
         }
 

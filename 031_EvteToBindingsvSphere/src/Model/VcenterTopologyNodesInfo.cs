@@ -319,9 +319,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's JSON, ignoring case; a plain instance
-            // serializes indented, so it matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON; a plain instance serializes
+            // indented, so it matches only if the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -330,8 +330,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals: two texts that differ only in
-            // case are equal yet can hash differently.
             return _jsonString.GetHashCode();
         }
 

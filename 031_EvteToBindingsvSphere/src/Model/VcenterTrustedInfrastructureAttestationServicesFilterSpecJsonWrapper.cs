@@ -90,10 +90,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON, ignoring case in ordinal order.
-            // A typed instance yields indented JSON, so it matches only if the text has the same
-            // layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON in ordinal order. A typed
+            // instance yields indented JSON, so it matches only if the text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +101,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively while Equals ignores case, so texts differing only
-            // in case compare equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

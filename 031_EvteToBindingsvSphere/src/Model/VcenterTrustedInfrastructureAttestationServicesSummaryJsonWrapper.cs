@@ -69,9 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterTrustedInfrastructureAttestationServicesSummary input) {
             if (input == null)
                 return false;
-            // The comparison ignores case across the whole JSON text, values as well as member
-            // names.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -41,13 +41,13 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// The other side is serialized with indentation and compared with the stored text ignoring
-        /// case. Formatting differences count as a mismatch.
+        /// The other side is serialized with indentation and compared with the stored text.
+        /// Formatting differences count as a mismatch.
         /// </summary>
         public bool Equals(VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec input) {
             if (input == null)
                 return false;
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

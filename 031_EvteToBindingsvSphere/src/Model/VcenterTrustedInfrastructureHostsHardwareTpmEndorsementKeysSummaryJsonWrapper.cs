@@ -86,11 +86,9 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text ordinally and ignores case, so differences in whitespace, property
-            // order or indentation make the two unequal. When input is a plain model, its ToJson
-            // output is indented, so a compact wrapped string only matches if it carries the same
-            // formatting.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When input is a plain model, its ToJson output is indented, so a compact wrapped
+            // string only matches if it carries the same formatting.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +97,6 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the string itself and is case-sensitive, while Equals above
-            // ignores case.
             return _jsonString.GetHashCode();
         }
 

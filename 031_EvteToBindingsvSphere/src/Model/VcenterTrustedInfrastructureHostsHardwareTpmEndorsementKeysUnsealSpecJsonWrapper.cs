@@ -102,10 +102,9 @@ namespace  EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text ordinally and ignores case. For a plain model, input.ToJson()
-            // produces indented JSON with base64-encoded byte arrays, so the wrapped text must
-            // match that exact layout to compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model, input.ToJson() produces indented JSON with base64-encoded
+            // byte arrays, so the wrapped text must match that exact layout to compare equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -114,7 +113,6 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

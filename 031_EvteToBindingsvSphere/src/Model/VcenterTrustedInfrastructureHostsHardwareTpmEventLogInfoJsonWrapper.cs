@@ -114,10 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares against the other object's ToJson output, ignoring case, so a plain model
-            // matches only if its indented serialization has the same characters apart from case.
+            // Compares against the other object's ToJson output, so a plain model matches only if
+            // its indented serialization has the same characters apart from case.
             return String.Compare(this._jsonString, input.ToJson(),
-                                  StringComparison.OrdinalIgnoreCase) == 0;
+                                  StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()

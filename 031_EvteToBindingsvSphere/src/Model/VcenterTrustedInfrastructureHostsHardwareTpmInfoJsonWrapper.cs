@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Matches another Info only if its indented serialization equals this text when case
             // is ignored.
             return String.Compare(this._jsonString, input.ToJson(),
-                                  StringComparison.OrdinalIgnoreCase) == 0;
+                                  StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()

@@ -227,9 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case-insensitive text comparison of the raw JSON: formatting and member order
-            // matter, letter case does not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -237,8 +235,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses the default case-sensitive string hash, so wrappers that Equals treats as equal
-            // may land in different buckets; a null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

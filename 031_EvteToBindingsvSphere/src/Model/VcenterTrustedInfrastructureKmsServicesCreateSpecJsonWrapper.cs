@@ -134,9 +134,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's JSON, ignoring case, so whitespace or
-            // key order differences make two equivalent bodies unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's JSON, so whitespace or key order
+            // differences make two equivalent bodies unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two equal wrappers that
-            // differ only in letter case can hash differently; a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

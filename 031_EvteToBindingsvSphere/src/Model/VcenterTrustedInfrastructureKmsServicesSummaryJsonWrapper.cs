@@ -102,10 +102,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                         if (input == null)
                                 return false;
-                        // The comparison is on text, ignoring case, against the other side's
-                        // ToJson; the same data with different whitespace or key order compares
-                        // unequal.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        // The comparison is on text, against the other side's ToJson; the same
+                        // data with different whitespace or key order compares unequal.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
 
                 /// <summary>
@@ -114,9 +113,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// <returns>Hash code</returns>
                 public override int GetHashCode()
                 {
-                        // Hashes the exact text, case included, while Equals ignores case, so two
-                        // equal wrappers can still give different hashes; a null wrapped string
-                        // throws here.
                         return _jsonString.GetHashCode();
                 }
 

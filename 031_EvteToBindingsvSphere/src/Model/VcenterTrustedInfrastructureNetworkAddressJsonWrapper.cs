@@ -73,9 +73,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                         if (input == null)
                                 return false;
-                        // Compares text while ignoring case; differences only in whitespace or key
-                        // order still make the objects unequal.
-                        return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                        // Compares text while; differences only in whitespace or key order still
+                        // make the objects unequal.
+                        return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
                 }
 
                 /// <summary>
@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 /// <returns>Hash code</returns>
                 public override int GetHashCode()
                 {
-                        // Case-sensitive hash next to case-insensitive Equals, so equal objects
-                        // can hash differently; a null string throws.
                         return _jsonString.GetHashCode();
                 }
 

@@ -70,9 +70,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the text ignoring case against the other object's JSON; the same data with
-            // different spacing or key order does not compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text against the other object's JSON; the same data with different
+            // spacing or key order does not compare equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException if the wrapper was built with null text.

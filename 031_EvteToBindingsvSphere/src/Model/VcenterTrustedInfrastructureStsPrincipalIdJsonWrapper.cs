@@ -49,9 +49,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case; JSON that is equal in meaning but formatted differently
-            // does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text; JSON that is equal in meaning but formatted differently does not
+            // match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException when the wrapped text is null.

@@ -50,9 +50,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ignoring case with the other object's ToJson output, so matching
-            // depends on formatting and key order.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text with the other object's ToJson output, so matching depends on
+            // formatting and key order.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Throws NullReferenceException if the wrapped text is null.

@@ -65,9 +65,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's JSON, ignoring case. A plain instance
-            // serializes indented, so any difference in whitespace makes the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's JSON. A plain instance serializes
+            // indented, so any difference in whitespace makes the two unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

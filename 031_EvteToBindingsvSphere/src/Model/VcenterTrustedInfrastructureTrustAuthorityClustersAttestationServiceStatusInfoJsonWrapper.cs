@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson. A parsed instance
-            // serializes indented, so any whitespace difference makes the two unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A parsed instance serializes indented, so any whitespace difference makes the two
+            // unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -91,10 +91,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison runs on serialized text ignoring case, so formatting or key order
-            // differences make two equal payloads unequal.
+            // The comparison runs on serialized text, so formatting or key order differences
+            // make two equal payloads unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

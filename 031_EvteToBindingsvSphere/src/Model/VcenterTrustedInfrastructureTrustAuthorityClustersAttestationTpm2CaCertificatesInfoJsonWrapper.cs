@@ -97,10 +97,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on text, ignoring case, so a typed instance matches only if its
-            // indented serialization lines up with the stored string exactly.
+            // The comparison is on text, so a typed instance matches only if its indented
+            // serialization lines up with the stored string exactly.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

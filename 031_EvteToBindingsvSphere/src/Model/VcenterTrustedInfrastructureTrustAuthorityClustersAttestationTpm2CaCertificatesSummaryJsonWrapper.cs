@@ -85,10 +85,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on serialized text, ignoring case, so whitespace or key order
-            // differences make equal payloads compare unequal.
+            // The comparison is on serialized text, so whitespace or key order differences
+            // make equal payloads compare unequal.
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's ToJson ignoring case, so JSON that
-            // differs only in whitespace or member order counts as different. When input is a
-            // plain CreateSpec, its ToJson produces indented output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's ToJson, so JSON that differs only
+            // in whitespace or member order counts as different. When input is a plain
+            // CreateSpec, its ToJson produces indented output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null text. The hash is
-            // case-sensitive while Equals ignores case, so equal wrappers can hash differently.
+            // Throws NullReferenceException if the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -110,9 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // This is a textual comparison that ignores case only. Differences in formatting or
-            // key order make otherwise equal JSON unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in formatting or key order make otherwise equal JSON unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -121,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the stored text is null. The hash is case-sensitive, which does not
-            // agree with the case-insensitive Equals.
+            // Throws when the stored text is null.
             return _jsonString.GetHashCode();
         }
 

@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the JSON text ordinally and ignoring case, so text that differs only in
-            // letter case counts as equal. A plain model argument is compared by its serialized
-            // JSON, so different formatting or key order makes the objects unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain model argument is compared by its serialized JSON, so different
+            // formatting or key order makes the objects unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash is case-sensitive while Equals ignores case. Two wrappers equal by Equals
-            // can therefore hash differently. A null wrapped string throws here.
+            // Two wrappers equal by Equals can therefore hash differently. A null wrapped string
+            // throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares the texts ordinally, ignoring case. When the argument is a plain settings
-            // info, its indented serialization is used, so whitespace differences alone make them
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the texts ordinally. When the argument is a plain settings info, its
+            // indented serialization is used, so whitespace differences alone make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, so objects equal by Equals may not share a hash. A
-            // null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares ordinally, ignoring case, against the other object's ToJson. A plain spec
-            // is compared by its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares ordinally, against the other object's ToJson. A plain spec is compared by
+            // its indented serialization.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals. Text that differs only in case is equal by Equals but
-            // may not share a hash. A null text throws.
+            // A null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -274,11 +274,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON ignoring case. A plain instance
-            // serializes indented, so it matches only if this text has the same layout, and
-            // whitespace or member order differences make them unequal. A null text equals only
-            // another null.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON. A plain instance serializes
+            // indented, so it matches only if this text has the same layout, and whitespace or
+            // member order differences make them unequal. A null text equals only another null.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

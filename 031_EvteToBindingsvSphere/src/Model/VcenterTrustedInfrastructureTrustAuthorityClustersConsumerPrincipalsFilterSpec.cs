@@ -248,9 +248,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text ignoring case with the other object's JSON; a plain instance
-            // serializes indented, so formatting or member order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON; a plain instance serializes
+            // indented, so formatting or member order differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -169,10 +169,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text comparison that ignores letter case. A plain base instance is compared through
-            // its indented serialization, so equal data written with different whitespace or
-            // member order does not match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain base instance is compared through its indented serialization, so equal data
+            // written with different whitespace or member order does not match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

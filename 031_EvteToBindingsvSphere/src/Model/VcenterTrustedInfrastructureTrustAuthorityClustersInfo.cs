@@ -274,15 +274,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Ordinal, case-insensitive text match against the other object's JSON; whitespace and
-            // key order must match exactly.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Ordinal text match against the other object's JSON; whitespace and key order must
+            // match exactly.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null; it is case-sensitive
-            // while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -94,10 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The comparison is ordinal and ignores case over the whole text, so the same JSON
-            // with different whitespace or key order is not equal, while values that differ only
-            // in letter case are.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -106,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two texts that differ only
-            // in case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

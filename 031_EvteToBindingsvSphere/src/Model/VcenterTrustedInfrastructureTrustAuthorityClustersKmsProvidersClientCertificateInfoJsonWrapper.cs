@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equality here is a case-insensitive match on the text. Another parsed instance
-            // compares by its indented serialization, so compact and indented forms of the same
-            // data differ.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ;
+            // Another parsed instance compares by its indented serialization, so compact and
+            // indented forms of the same data differ.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ;
         }
 
         /// <summary>
@@ -105,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive, so it can disagree with the case-insensitive
-            // Equals; null text throws.
             return _jsonString.GetHashCode();
         }
 

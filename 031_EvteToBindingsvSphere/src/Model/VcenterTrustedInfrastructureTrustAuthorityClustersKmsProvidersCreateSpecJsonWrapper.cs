@@ -110,10 +110,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's ToJson, ignoring case, so formatting
-            // differences make two equivalent specs unequal. Against a plain CreateSpec, this
-            // compares with its indented serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other side's ToJson, so formatting differences
+            // make two equivalent specs unequal. Against a plain CreateSpec, this compares with
+            // its indented serialized form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string with case kept, while Equals ignores case, so strings
-            // differing only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

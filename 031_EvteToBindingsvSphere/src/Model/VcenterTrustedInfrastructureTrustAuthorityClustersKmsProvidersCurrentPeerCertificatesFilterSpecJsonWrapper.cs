@@ -83,9 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison against the other side's ToJson output, so "true"
-            // and "TRUE" match but reordered or reindented JSON does not.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive although Equals is not, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

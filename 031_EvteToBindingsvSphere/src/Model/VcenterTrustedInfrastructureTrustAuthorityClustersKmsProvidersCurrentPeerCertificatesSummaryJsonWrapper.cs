@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares raw JSON text ignoring case, so differences in whitespace or property order
-        /// make two equivalent documents unequal, while values differing only in letter case
-        /// compare equal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummary input)
         {
@@ -115,12 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <summary>
-        /// This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-        /// equal can still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

@@ -91,14 +91,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            // The comparison ignores case and uses the exact text, so formatting differences lead
-            // to inequality.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <summary>
-        /// Case-sensitive hash paired with a case-insensitive Equals, so equal objects may hash
-        /// differently. Throws if the wrapped string is null.
+        /// Throws if the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

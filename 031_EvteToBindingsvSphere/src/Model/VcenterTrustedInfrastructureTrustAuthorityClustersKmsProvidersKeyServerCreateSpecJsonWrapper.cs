@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Text comparison ignoring case against the other object's ToJson; a plain spec's indented
-        /// serialization rarely matches hand-written text exactly.
+        /// Text comparison against the other object's ToJson; a plain spec's indented serialization
+        /// rarely matches hand-written text exactly.
         /// </summary>
         public bool Equals(VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpec input)
         {
@@ -124,12 +124,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0; 
         }
         
         /// <summary>
-        /// Case-sensitive hash, while Equals ignores case, so equal wrappers may land in different
-        /// hash buckets. Throws when the wrapped string is null.
+        /// Throws when the wrapped string is null.
         /// </summary>
         public override int GetHashCode()
         {

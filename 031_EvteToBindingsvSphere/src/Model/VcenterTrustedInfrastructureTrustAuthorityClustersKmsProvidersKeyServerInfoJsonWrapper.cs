@@ -128,10 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The whole text is compared ordinally, ignoring case. Differences in whitespace or
-            // key order count as unequal, while "KMIP" and "kmip" count as equal. For a plain
-            // instance, its indented serializer output is used as the other side.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // The whole text is compared ordinally. Differences in whitespace or key order
+            // count as unequal, while "KMIP" and "kmip" count as equal. For a plain instance,
+            // its indented serializer output is used as the other side.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

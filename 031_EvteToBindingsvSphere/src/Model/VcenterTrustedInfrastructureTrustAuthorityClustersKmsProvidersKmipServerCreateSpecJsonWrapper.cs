@@ -120,11 +120,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Comparison is ordinal and ignores case. A plain instance is compared through its
-            // indented serializer output, so whitespace or member order that differs from the
-            // wrapped text makes the two unequal.
+            // A plain instance is compared through its indented serializer output, so
+            // whitespace or member order that differs from the wrapped text makes the two
+            // unequal.
             return string.Compare(_jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase) == 0;
+                        StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case. For example, texts differing
-            // only in letter case compare equal but usually hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -117,11 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and case-insensitive. For a plain instance, its indented
-            // serialized form must match the wrapped text apart from letter case, including
-            // whitespace.
             return string.Compare(_jsonString, input.ToJson(),
-                        StringComparison.OrdinalIgnoreCase) == 0;
+                        StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -130,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, unlike Equals, so texts equal apart from case generally
-            // land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

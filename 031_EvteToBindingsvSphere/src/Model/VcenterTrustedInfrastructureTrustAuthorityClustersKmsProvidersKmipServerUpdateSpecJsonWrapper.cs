@@ -94,9 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares raw text ignoring case, so the same content with different spacing or key
-			// order counts as unequal, while values differing only in letter case count as equal.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -105,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-			// equal can hash differently; a null string throws here.
 			return _jsonString.GetHashCode();
 		}
 

@@ -122,10 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Case-insensitive raw text match; whitespace, key order and number formatting must
-			// line up exactly, and a wrapper holding null equals only an input whose ToJson is
-			// also null.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -134,7 +131,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash is case-sensitive, unlike Equals, and throws when the wrapped string is null.
 			return _jsonString.GetHashCode();
 		}
 

@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 
 			// Text comparison against the other side's ToJson: a non-wrapper input is reserialized
-			// with indentation, so it matches only if the wrapped text has the same layout,
-			// ignoring case.
-			return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// with indentation, so it matches only if the wrapped text has the same layout.
+			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -104,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash paired with case-insensitive Equals; equal-comparing wrappers
-			// may fall into different hash buckets.
 			return _jsonString.GetHashCode();
 		}
 

@@ -106,10 +106,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares the text ignoring case, so JSON with different whitespace or key order is
-            // unequal. Comparing with a plain instance uses that instance's indented
-            // serialization.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, so JSON with different whitespace or key order is unequal.
+            // Comparing with a plain instance uses that instance's indented serialization.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two strings that differ only
-            // in case can be equal yet hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

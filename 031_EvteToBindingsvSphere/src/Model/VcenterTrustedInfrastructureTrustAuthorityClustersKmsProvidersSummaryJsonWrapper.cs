@@ -91,9 +91,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Text comparison ignoring case, not JSON-aware. The same data with other spacing or
-            // key order counts as different.
-            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison, not JSON-aware. The same data with other spacing or key order
+            // counts as different.
+            return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals: two equal wrappers can
-            // yield different hashes. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

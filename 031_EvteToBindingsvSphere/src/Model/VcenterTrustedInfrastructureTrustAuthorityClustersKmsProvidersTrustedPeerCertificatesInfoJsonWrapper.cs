@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal text comparison against the other object's
-            // ToJson, so formatting or key order differences make two equivalent payloads unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal text comparison against the other object's ToJson, so
+            // formatting or key order differences make two equivalent payloads unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that compare
-            // equal can still hash differently; a null JSON string throws here.
             return this._jsonString.GetHashCode();
         }
     

@@ -56,15 +56,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of whole JSON texts, so whitespace or member
-            // order differences make payloads with the same content unequal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of whole JSON texts, so whitespace or member order
+            // differences make payloads with the same content unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the stored text, while Equals ignores case; a null string
-            // throws.
             return this._jsonString.GetHashCode();
         }
     

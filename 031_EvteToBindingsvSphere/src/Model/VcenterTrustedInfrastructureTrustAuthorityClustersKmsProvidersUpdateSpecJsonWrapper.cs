@@ -59,15 +59,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ordinally, ignoring case, against the other side's ToJson; a
-            // differently formatted copy of the same content is not equal.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares JSON text ordinally, against the other side's ToJson; a differently
+            // formatted copy of the same content is not equal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive although Equals is not, and a null JSON string throws
-            // here.
             return this._jsonString.GetHashCode();
         }
     

@@ -273,9 +273,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw JSON text ignoring case, so equal data with other whitespace or key
-            // order is unequal; a plain instance is compared through its indented ToJson output.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw JSON text, so equal data with other whitespace or key order is
+            // unequal; a plain instance is compared through its indented ToJson output.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -343,16 +343,14 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec input)
         {
-            // Comparing strings with OrdinalIgnoreCase treats JSON differing only in letter case
-            // as equal, but treats the same data with different whitespace or key order as
-            // unequal. Against a plain FilterSpec, the indented output of input.ToJson is what
-            // gets compared.
+            // Against a plain FilterSpec, the indented output of input.ToJson is what gets
+            // compared.
             if (input == null)
                 return false;
 
             // If the wrappper is constructed from JSON we just match the Unformatted string
             // so that we do not need to construct the object
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -361,8 +359,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built from null. The hash is
-            // case-sensitive while Equals ignores case, so equal wrappers can hash differently.
+            // This throws NullReferenceException when the wrapper was built from null.
             return _jsonString.GetHashCode();
         }
 

@@ -364,15 +364,13 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo input)
         {
-            // Equality here is ordinal and ignores case over raw text. Formatting differences make
-            // equal data compare unequal, and case-only differences compare equal. Against a plain
-            // Info, its indented ToJson output is what is compared.
+            // Against a plain Info, its indented ToJson output is what is compared.
             if (input == null)
                 return false;
 
             // If the wrappper is constructed from JSON we just match the Unformatted string
             // so that we do not need to construct the object
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -381,8 +379,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive even though Equals ignores case. It throws on a null
-            // _jsonString.
+            // It throws on a null _jsonString.
             return _jsonString.GetHashCode();
         }
 

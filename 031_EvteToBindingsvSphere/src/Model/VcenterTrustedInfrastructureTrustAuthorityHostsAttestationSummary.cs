@@ -348,9 +348,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson ignoring case; against a typed
-        /// instance this only matches if the text equals its indented serialization, so whitespace
-        /// differences make the two unequal.
+        /// Compares the stored text with the other object's ToJson; against a typed instance this
+        /// only matches if the text equals its indented serialization, so whitespace differences
+        /// make the two unequal.
         /// </summary>
         public new bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary input)
         {
@@ -358,12 +358,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hash of the raw text, so text that differs only in case compares equal yet may hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

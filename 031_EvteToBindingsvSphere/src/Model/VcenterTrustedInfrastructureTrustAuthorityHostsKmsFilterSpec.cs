@@ -296,8 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive comparison of the stored text against the other object's ToJson, so
-        /// whitespace or key order that differs from the indented serialization makes them unequal.
+        /// Returns true if objects are equal
         /// </summary>
         public new bool Equals(VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec input)
         {
@@ -305,12 +304,11 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw text, so text that differs only in case compares equal but may hash
-        /// differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

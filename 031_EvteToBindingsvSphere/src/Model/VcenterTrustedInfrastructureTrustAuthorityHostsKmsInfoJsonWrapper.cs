@@ -113,11 +113,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// The input's JSON is compared case-insensitively: for a plain instance that is
-			// indented Newtonsoft output, which matches only if the stored text has the same
-			// layout. Comparing a plain instance with a wrapper calls the plain Equals, which
-			// reads the wrapper's throwing properties.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// The input's JSON is compared: for a plain instance that is indented Newtonsoft
+			// output, which matches only if the stored text has the same layout. Comparing a
+			// plain instance with a wrapper calls the plain Equals, which reads the wrapper's
+			// throwing properties.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case, so strings differing only in case are
-			// equal but may hash differently; throws when constructed with null.
 			return _jsonString.GetHashCode();
 		} 
 		/// <summary>

@@ -126,11 +126,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Case-insensitive text comparison against the input's JSON; a plain instance yields
-			// indented Newtonsoft output, so equivalent data with different whitespace or key
-			// order is unequal. The reverse direction, a plain instance's Equals given a wrapper,
-			// reads the wrapper's throwing properties.
-			return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// The reverse direction, a plain instance's Equals given a wrapper, reads the
+			// wrapper's throwing properties.
+			return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		
 		/// <summary>
@@ -139,8 +137,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash while Equals ignores case, so values equal by Equals can hash
-			// differently.
 			return _jsonString.GetHashCode();
 		} 
 		/// <summary>

@@ -93,9 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // The comparison runs against the other object's ToJson. For a plain instance that is
-            // indented serializer output, so it matches only text with the same layout. The
-            // comparison ignores case, including inside values.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented serializer output, so it matches only text with the same layout.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,8 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals is not, so strings that differ only in case
-            // are equal but can hash differently.
             return this._jsonString.GetHashCode();
         }
 

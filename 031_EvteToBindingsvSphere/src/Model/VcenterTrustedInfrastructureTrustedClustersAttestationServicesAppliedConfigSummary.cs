@@ -333,10 +333,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the wrapped text against the
-            // other object's ToJson. A plain model's output is indented, so it matches only text
-            // formatted the same way.
-            return string.Compare(this._jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of the wrapped text against the other object's
+            // ToJson. A plain model's output is indented, so it matches only text formatted the
+            // same way.
+            return string.Compare(this._jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -345,7 +345,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, while Equals ignores case.
             return  _jsonString.GetHashCode();
          }
 

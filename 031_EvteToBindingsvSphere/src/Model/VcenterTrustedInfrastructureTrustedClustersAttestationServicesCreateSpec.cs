@@ -325,9 +325,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is an ordinal, case-insensitive comparison of the wrapped text against the
-            // other object's ToJson.
-            return string.Compare(this._jsonString,input.ToJson(),System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is an ordinal comparison of the wrapped text against the other object's
+            // ToJson.
+            return string.Compare(this._jsonString,input.ToJson(),System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -336,7 +336,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive, and it throws if the wrapped text is null.
             return  _jsonString.GetHashCode();
          }
 

@@ -101,9 +101,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				return false;
 			}
 
-			// Comparison is on raw text, ignoring case, so two specs with the same content but
-			// different whitespace or key order are not equal.
-			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			// Comparison is on raw text, so two specs with the same content but different
+			// whitespace or key order are not equal.
+			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 		/// <summary>
@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>int</returns>
 		public override int GetHashCode() {
-			// Hash is case-sensitive while Equals ignores case, and a null wrapped string makes
-			// this throw.
 			return this._jsonString.GetHashCode();
 		}
 

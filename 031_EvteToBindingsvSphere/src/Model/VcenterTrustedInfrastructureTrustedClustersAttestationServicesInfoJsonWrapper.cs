@@ -105,9 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				return false;
 			}
 
-			// Text comparison ignoring case: an instance of the base type is matched by its
-			// indented serialization, so the same data in compact form does not match.
-			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			// Text comparison: an instance of the base type is matched by its indented
+			// serialization, so the same data in compact form does not match.
+			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 		/// <summary>
@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>int</returns>
 		public override int GetHashCode() {
-			// Hash is case-sensitive while Equals ignores case, and a null wrapped string makes
-			// this throw.
 			return this._jsonString.GetHashCode();
 		}
 

@@ -104,9 +104,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 				return false;
 			}
 
-			// Raw text comparison ignoring case, so identical content with different whitespace or
-			// key order does not match.
-			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			// Raw text comparison, so identical content with different whitespace or key order
+			// does not match.
+			return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 		/// <summary>
@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>int</returns>
 		public override int GetHashCode() {
-			// Hash is case-sensitive while Equals ignores case, and a null wrapped string makes
-			// this throw.
 			return this._jsonString.GetHashCode();
 		}
 

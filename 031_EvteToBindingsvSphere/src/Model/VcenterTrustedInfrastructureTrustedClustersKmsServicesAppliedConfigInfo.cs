@@ -309,18 +309,16 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares the raw text case-insensitively against the other object's JSON. Whitespace
-            // or member-order differences make equal content unequal; against a plain instance its
-            // indented serialization is used.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's JSON. Whitespace or member-order
+            // differences make equal content unequal; against a plain instance its indented
+            // serialization is used.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <exclude/>
         public override int GetHashCode() {
             unchecked {
-                // Case-sensitive hash paired with case-insensitive equality, so two wrappers
-                // differing only in case can be equal yet hash differently. A null jsonString
-                // throws here.
+                // A null jsonString throws here.
                 return _jsonString.GetHashCode();
             }
         }

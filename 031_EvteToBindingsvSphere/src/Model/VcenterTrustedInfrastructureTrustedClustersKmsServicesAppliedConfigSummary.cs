@@ -309,8 +309,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // For a plain instance, input.ToJson() serializes its fields, so equality depends on
-            // the exact text and layout. The comparison ignores letter case.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // the exact text and layout.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

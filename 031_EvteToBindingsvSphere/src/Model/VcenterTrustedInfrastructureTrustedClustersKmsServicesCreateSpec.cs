@@ -302,8 +302,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // A plain instance is serialized first, so its indented layout must match this text,
-            // ignoring letter case, for the two to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // for the two to be equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -81,14 +81,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec input)
         {
-            // Equality compares JSON text ignoring case, so two specs that differ only in the
-            // letter case of keys or values count as equal, while the same data with different
-            // whitespace or key order does not.
             if (input == null)
                 return false;
 
             // this is enough to check most cases. no need to check all fields.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal can still hash differently.
             return _jsonString.GetHashCode();
         }
 

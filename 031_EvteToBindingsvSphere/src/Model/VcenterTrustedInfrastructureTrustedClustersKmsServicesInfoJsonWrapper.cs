@@ -68,9 +68,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public override bool Equals(object input)
         {
-            // Comparing to a plain Info object calls its ToJson, which gives indented serializer
-            // output, so it matches only if the stored text has exactly the same layout apart from
-            // letter case.
             return Equals(input as VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo);
         }
 
@@ -81,12 +78,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo input)
         {
-            // The comparison ignores case but is sensitive to whitespace and key order.
             if (input == null)
                 return false;
 
             // this is enough to check most cases. no need to check all fields.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so equal objects can produce
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -79,13 +79,11 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary input)
         {
-            // Equal means the texts match apart from letter case, so a difference only in
-            // whitespace or key order makes them unequal.
             if (input == null)
                 return false;
 
             // this is enough to check most cases. no need to check all fields.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -94,7 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive even though equality ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -69,10 +69,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the texts ignoring case; an ordinary FilterSpec is compared through its
-            // indented serialization.
+            // Compares the texts; an ordinary FilterSpec is compared through its indented
+            // serialization.
             return String.Compare(this._jsonString, input.ToJson(),
-                                  StringComparison.OrdinalIgnoreCase) == 0;
+                                  StringComparison.Ordinal) == 0;
         }
     
         public override int GetHashCode()

@@ -290,9 +290,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The other object counts as equal when its ToJson text matches this string, ignoring
-            // case. Whitespace or key order differences make the same JSON unequal.
-            return  String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object counts as equal when its ToJson text matches this string.
+            // Whitespace or key order differences make the same JSON unequal.
+            return  String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

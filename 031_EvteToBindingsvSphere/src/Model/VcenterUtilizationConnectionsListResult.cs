@@ -285,9 +285,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this wrapper's text with input.ToJson(), ignoring case. A plain result
-            // object is serialized with indentation first, so it rarely matches compact text.
-            return  String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's text with input.ToJson(). A plain result object is
+            // serialized with indentation first, so it rarely matches compact text.
+            return  String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

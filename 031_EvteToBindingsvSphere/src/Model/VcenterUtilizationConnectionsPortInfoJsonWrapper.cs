@@ -87,15 +87,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares texts ignoring case; a parsed port serializes with indentation, so it
-            // equals this wrapper only if the stored text has the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares texts; a parsed port serializes with indentation, so it equals this
+            // wrapper only if the stored text has the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text; the hash is
-            // case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

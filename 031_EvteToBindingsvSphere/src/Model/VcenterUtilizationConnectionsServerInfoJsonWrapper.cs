@@ -79,15 +79,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares texts ignoring case; formatting differences such as indentation make
-            // otherwise matching JSON unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares texts; formatting differences such as indentation make otherwise
+            // matching JSON unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text; the hash is
-            // case-sensitive while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // This compares the raw text ordinal-ignoring-case against the other side's ToJson.
             // For a plain model, that is the indented serialization, so whitespace and member
             // order must match exactly for the result to be true.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -298,7 +298,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact text and is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

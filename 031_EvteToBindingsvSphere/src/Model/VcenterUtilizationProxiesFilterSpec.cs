@@ -253,9 +253,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is an ordinal, case-insensitive text match against the other side's ToJson.
-            // Differences in spacing or member order make the result unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text match against the other side's ToJson. Differences in
+            // spacing or member order make the result unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -264,7 +264,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact stored text and is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

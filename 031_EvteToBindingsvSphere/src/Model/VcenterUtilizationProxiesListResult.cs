@@ -289,9 +289,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This is an ordinal, case-insensitive text comparison with the other side's ToJson.
-            // Formatting and member order must match for the result to be true.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // This is an ordinal text comparison with the other side's ToJson. Formatting and
+            // member order must match for the result to be true.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -300,7 +300,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the exact stored text and is case-sensitive.
             return _jsonString.GetHashCode();
         }
 

@@ -103,10 +103,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the text while ignoring case, so JSON that differs only in whitespace or
-            // key order counts as unequal. A plain instance serializes indented, so it equals a
-            // wrapper only when the stored text has that same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text while, so JSON that differs only in whitespace or key order
+            // counts as unequal. A plain instance serializes indented, so it equals a wrapper
+            // only when the stored text has that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals: two wrappers that are
-            // equal but differ in letter case can hash differently. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -105,9 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Textual rather than structural: formatting or key order changes break equality, and
-            // letter case is ignored. A plain instance's ToJson output is indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance's ToJson output is indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -116,8 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash, so equal values that differ only in case may
-            // hash differently. A null jsonString throws.
+            // A null jsonString throws.
             return _jsonString.GetHashCode();
         }
 

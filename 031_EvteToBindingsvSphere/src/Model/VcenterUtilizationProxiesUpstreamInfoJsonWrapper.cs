@@ -117,10 +117,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text of this wrapper with the other object's JSON, ignoring case;
-            // whitespace or member order differences make them unequal. A base-class instance is
-            // compared by its indented serialization.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text of this wrapper with the other object's JSON; whitespace or
+            // member order differences make them unequal. A base-class instance is compared by
+            // its indented serialization.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash while Equals ignores case, so two equal wrappers that
-            // differ only in case can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -422,10 +422,10 @@ public override bool Equals(object input)
         {
             if (input == null)
                 return false;
-            // Compares this text against the other side's ToJson, ignoring case with ordinal
-            // rules. A plain spec on the other side is serialized indented, so it matches only if
-            // the stored string has identical layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text against the other side's ToJson with ordinal rules. A plain spec
+            // on the other side is serialized indented, so it matches only if the stored string
+            // has identical layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          /// <summary>
@@ -434,8 +434,6 @@ public override bool Equals(object input)
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored string, which is case-sensitive even though Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
 

@@ -325,10 +325,10 @@ public override bool Equals(object input)
         {
             if (input == null)
                 return false;
-            // Compares the stored text with the other side's ToJson, ignoring case with ordinal
-            // rules. Whitespace and member order must match exactly, and a plain spec serializes
+            // Compares the stored text with the other side's ToJson with ordinal rules.
+            // Whitespace and member order must match exactly, and a plain spec serializes
             // indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
          /// <summary>
@@ -337,7 +337,6 @@ public override bool Equals(object input)
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact stored text case-sensitively, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

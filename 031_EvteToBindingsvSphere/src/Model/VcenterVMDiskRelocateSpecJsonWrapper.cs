@@ -51,10 +51,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equal when the other object's ToJson text matches the stored string, ignoring case.
-            // Whitespace and member order still count, so compact JSON does not match the indented
-            // output of a typed instance.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's ToJson text matches the stored string. Whitespace and
+            // member order still count, so compact JSON does not match the indented output of a
+            // typed instance.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

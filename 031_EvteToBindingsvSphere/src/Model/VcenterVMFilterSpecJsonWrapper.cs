@@ -120,17 +120,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text ignoring case, so two specs that differ only in key order,
-            // indentation or whitespace are unequal. Against a typed spec, the other side is its
-            // indented serializer output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, so two specs that differ only in key order, indentation or
+            // whitespace are unequal. Against a typed spec, the other side is its indented
+            // serializer output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that differ only
-            // in letter case compare equal but may hash differently. Throws if the wrapper was
-            // built with a null string.
+            // Throws if the wrapper was built with a null string.
             return _jsonString.GetHashCode();
         }
 

@@ -73,15 +73,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal comparison ignoring case against the other side's ToJson, so any formatting
-            // difference makes the specs unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's ToJson, so any formatting difference
+            // makes the specs unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash, unlike Equals above, and it throws when the wrapped string is
-            // null.
             return _jsonString.GetHashCode();
         }
 

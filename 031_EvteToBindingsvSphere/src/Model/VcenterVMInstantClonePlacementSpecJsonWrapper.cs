@@ -68,21 +68,20 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other side's JSON ignoring case, so a plain spec
-        /// matches only when its indented serialization equals this text character for character
-        /// apart from case.
+        /// Compares the wrapped text with the other side's JSON, so a plain spec matches only
+        /// when its indented serialization equals this text character for character apart from
+        /// case.
         /// </summary>
         public bool Equals(VcenterVMInstantClonePlacementSpec input) {
             if (input == null) {
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash while Equals ignores case, so two wrappers differing only in case
-        /// are equal but may hash differently. Throws when the wrapped string is null.
+        /// Throws when the wrapped string is null.
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

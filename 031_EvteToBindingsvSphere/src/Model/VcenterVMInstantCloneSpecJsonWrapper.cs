@@ -128,11 +128,10 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // Matches a plain spec only when its indented serialization equals this text apart
             // from case, so the same content in compact form does not match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Case-sensitive, unlike Equals, and throws on a null wrapped string.
             return _jsonString.GetHashCode();
         }
         

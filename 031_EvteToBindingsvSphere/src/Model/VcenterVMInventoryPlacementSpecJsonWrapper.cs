@@ -84,10 +84,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
         
 
-            // Compares the stored text with the other object's JSON ignoring case; for a plain
-            // model that is its indented serialization, so whitespace and member order must match
-            // too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 
+            // Compares the stored text with the other object's JSON; for a plain model that is
+            // its indented serialization, so whitespace and member order must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 
             ;
 
         }

@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
         
 
-            // Case-insensitive ordinal comparison of the raw text against the other side's ToJson
-            // output; a plain model yields indented JSON, so formatting and member order also
-            // count.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 
+            // Ordinal comparison of the raw text against the other side's ToJson output; a plain
+            // model yields indented JSON, so formatting and member order also count.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 
             ;
 
         }

@@ -102,22 +102,19 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares JSON text case-insensitively with the other object's ToJson output, so key
-        /// order, whitespace and indentation differences make two equivalent specs unequal.
+        /// Compares JSON text with the other object's ToJson output, so key order, whitespace
+        /// and indentation differences make two equivalent specs unequal.
         /// </summary>
         public bool Equals(VcenterVMRegisterPlacementSpec input)
         {
             if (input == null) { return false; }
             // A null wrapped string compares as smaller than any non-null text, so it never equals
             // a real spec.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with the default case-sensitive string hash while Equals ignores case, so two
-            // equal wrappers differing only in letter case may hash apart; a null wrapped string
-            // throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -115,19 +115,16 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive text match against the other side's ToJson, so a plain spec serialised
-        /// with indentation matches only if the wrapped text has the same layout.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterVMRegisterSpec input)
         {
             if (input == null) { return false; }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may hash
-            // differently; throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -115,20 +115,17 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive textual comparison with the other side's ToJson, so differing
-        /// whitespace or member order makes equivalent specs unequal.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterVMRelocatePlacementSpec input)
         {
             if (input == null) { return false; }
             // A null wrapped string never matches a non-null serialisation.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals; equal wrappers differing only
-            // in case may get different hashes, and a null string throws.
             return _jsonString.GetHashCode();
         }
 

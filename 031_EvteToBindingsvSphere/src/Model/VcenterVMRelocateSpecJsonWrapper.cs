@@ -78,10 +78,10 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVMRelocateSpec input) {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's JSON using an ordinal,
-            // case-insensitive comparison. A plain instance serializes with indented formatting,
-            // so whitespace differences also count as a mismatch.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other object's JSON using an ordinal comparison.
+            // A plain instance serializes with indented formatting, so whitespace differences
+            // also count as a mismatch.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -64,9 +64,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVMStoragePlacementSpec input) {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive comparison of the stored text with the other object's
-            // JSON. Whitespace differences count as a mismatch.
-            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison of the stored text with the other object's JSON. Whitespace
+            // differences count as a mismatch.
+            return String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

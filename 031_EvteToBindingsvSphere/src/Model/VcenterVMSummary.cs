@@ -292,17 +292,15 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the raw text, ignoring case, against the other object's ToJson; for a plain
-            // model that is indented serializer output, so equal data in differently spaced JSON
-            // compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text, against the other object's ToJson; for a plain model that is
+            // indented serializer output, so equal data in differently spaced JSON compares
+            // unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers that Equals accepts because they differ only
-            // in letter case can still hash differently.
             return _jsonString.GetHashCode();
         }
 

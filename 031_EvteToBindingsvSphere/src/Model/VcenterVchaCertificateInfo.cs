@@ -236,16 +236,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compared as text with letter case ignored against the other object's ToJson, so a
-            // difference in whitespace or property order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so equal wrappers that differ only
-            // in case can land in different buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -107,10 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text ignoring case, so JSON differing only in letter case, including in
-            // values, counts as equal, while a change in whitespace or key order makes the two
-            // unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the default case-sensitive string hash, so two wrappers that Equals treats as
-            // equal because they differ only in case can still have different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -268,10 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // input.ToJson() is virtual, so a typed request is compared through its indented
-            // serialization and another wrapper through its raw text; the comparison ignores case
-            // but not formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -280,8 +277,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while Equals ignores case, so equal wrappers are not guaranteed
-            // to share a hash.
             return _jsonString.GetHashCode();
         }
 

@@ -605,7 +605,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Equality here is decided by comparing JSON text, using the other object's ToJson. A
             // plain instance therefore serializes itself, and a wrapper gives back its stored
             // string.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // The other object's ToJson supplies the text: a fresh serialization for a plain
             // instance, or the stored string for another wrapper.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />

@@ -74,9 +74,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The wrapped text is compared, ignoring case, to the other object's JSON. Formatting
-            // matters: the same data written with different whitespace counts as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared, to the other object's JSON. Formatting matters: the
+            // same data written with different whitespace counts as different.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal instances that
-            // differ only in case can get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -83,10 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The wrapped text is compared, ignoring case, to the other object's JSON. Note that
-            // State or Role values that differ only in case will compare equal here, though the
-            // base class treats them as different.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The wrapped text is compared, to the other object's JSON.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -95,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two equal instances that
-            // differ only in case can get different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -76,10 +76,10 @@ namespace EvteTo.Bindings.vSphere.Model {
           return false;
         }
 	
-        // Compares the raw text with the other side's JSON, ignoring case. A plain model's ToJson
-        // is indented, so text with different spacing or member order does not match even when the
-        // values are the same.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Compares the raw text with the other side's JSON. A plain model's ToJson is indented, so
+        // text with different spacing or member order does not match even when the values are the
+        // same.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -87,8 +87,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        // This hash is case-sensitive while Equals ignores case, so two texts that differ only in
-        // case are equal but can hash differently.
         return _jsonString.GetHashCode();
       }
 

@@ -75,9 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           return false;
         }
 	
-        // Compares text only and ignores case; a plain model's indented JSON does not match
-        // compact text with the same values.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       /// <summary>
@@ -85,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        // This hash is case-sensitive while Equals ignores case, so two texts that differ only in
-        // case are equal but can hash differently.
         return _jsonString.GetHashCode();
       }
 

@@ -102,10 +102,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares this text with whatever input.ToJson returns, ordinally and ignoring case.
-            // A plain spec gives its indented serialization here, so a compact wrapped string of
-            // the same content does not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with whatever input.ToJson returns, ordinally and. A plain spec
+            // gives its indented serialization here, so a compact wrapped string of the same
+            // content does not match it.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -88,9 +88,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Ordinal, case-insensitive text comparison against input.ToJson. A plain spec returns
-            // indented JSON, so formatting differences alone make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against input.ToJson. A plain spec returns indented JSON, so
+            // formatting differences alone make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -52,8 +52,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text against the other object's ToJson output, ignoring case, so a
-        /// wrapper and a model that serialize to the same text are equal.
+        /// Compares the stored text against the other object's ToJson output, so a wrapper and a
+        /// model that serialize to the same text are equal.
         /// </summary>
         public override bool Equals(object input)
         {
@@ -67,12 +67,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the raw text case-sensitively, so two wrappers equal under the case-insensitive
-        /// comparison can still hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

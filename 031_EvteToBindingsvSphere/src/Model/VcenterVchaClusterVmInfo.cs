@@ -237,15 +237,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive match of the stored text against the other object's serialized
-            // form; formatting differences such as whitespace make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash of the text, so it can differ for two wrappers that are equal
-            // under the case-insensitive comparison.
             return _jsonString.GetHashCode();
         }
 

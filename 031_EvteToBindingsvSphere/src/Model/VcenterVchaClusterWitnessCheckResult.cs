@@ -238,14 +238,13 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equal when the other object's JSON matches this text, ignoring case; differences in
-            // indentation or member order count as differences.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON matches this text; differences in indentation or
+            // member order count as differences.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text case-sensitively.
             return _jsonString.GetHashCode();
         }
 

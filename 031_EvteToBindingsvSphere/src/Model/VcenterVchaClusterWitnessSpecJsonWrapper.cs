@@ -109,12 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison is on raw text and ignores case. Two JSON strings with the same
-            // values but different whitespace or key order count as unequal, while strings that
-            // differ only in letter case count as equal. If input is a plain
-            // VcenterVchaClusterWitnessSpec, its indented serialization is compared against this
-            // text.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // If input is a plain VcenterVchaClusterWitnessSpec, its indented serialization is
+            // compared against this text.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case. Two wrappers that are equal by
-            // Equals but differ in case can therefore get different hash codes.
             return _jsonString.GetHashCode();
         }
 

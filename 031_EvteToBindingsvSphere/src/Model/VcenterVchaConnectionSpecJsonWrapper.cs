@@ -179,10 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text and ignores case, so differences in the case of Password, Username
-            // or Hostname values do not make two specs unequal. Differences in whitespace or key
-            // order do make them unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Differences in whitespace or key order do make them unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -191,8 +189,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a case-sensitive hash while Equals ignores case, so two wrappers that are equal
-            // by Equals can have different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON with the same content but different
-            // whitespace or key order is unequal. A plain instance compares through its indented
-            // ToJson output. If the stored text is null, a null ToJson result still matches.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with the same content but different whitespace or key
+            // order is unequal. A plain instance compares through its indented ToJson output. If
+            // the stored text is null, a null ToJson result still matches.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Throws when the wrapper was built with null text, although Equals accepts null text.
-            // Hashing is case-sensitive while Equals ignores case, so equal wrappers can hash
-            // differently.
             return this._jsonString.GetHashCode();
         }        
 

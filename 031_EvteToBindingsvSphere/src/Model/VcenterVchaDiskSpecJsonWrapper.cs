@@ -71,9 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive text match against the other object's JSON, not a
-            // field comparison, so formatting differences make instances unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -82,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the text: it throws on null text and can differ for wrappers
-            // that Equals treats as equal.
             return this._jsonString.GetHashCode();
         }        
 

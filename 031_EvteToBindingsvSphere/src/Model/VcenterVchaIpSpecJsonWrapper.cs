@@ -111,9 +111,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case-insensitive ordinal text comparison, so identical settings written with
-            // different spacing or key order are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison, so identical settings written with different
+            // spacing or key order are unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Throws on null text, and its case-sensitive hash can split values that Equals treats
-            // as equal.
             return this._jsonString.GetHashCode();
         }        
 

@@ -269,16 +269,15 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other side's ToJson, ignoring case. A plain spec
-            // therefore matches only if its indented output has the same layout; the same data
-            // with different spacing or member order is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. A plain spec therefore
+            // matches only if its indented output has the same layout; the same data with
+            // different spacing or member order is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the text with case intact, while Equals ignores case, so two wrappers that
-            // are equal may still hash differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -229,15 +229,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ignores case and compares text exactly. A plain spec matches only when its indented
-            // serialization has the identical layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec matches only when its indented serialization has the identical layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashing keeps case while Equals ignores it, so wrappers that differ only in case can
-            // be equal yet hash differently. A null text throws here.
+            // A null text throws here.
             return _jsonString.GetHashCode();
         }
 

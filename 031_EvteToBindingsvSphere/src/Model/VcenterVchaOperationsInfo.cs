@@ -243,9 +243,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text, ignoring case, with the other side's ToJson. A plain object
-            // matches only if its indented output is character-identical apart from case.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the text, with the other side's ToJson. A plain object matches only
+            // if its indented output is character-identical apart from case.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -327,10 +327,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;     
 
-            // Compares the stored text with input.ToJson(), ignoring case. For a plain instance
-            // that is its indented serialization, so a compact wrapper string and an equivalent
-            // object differ because of whitespace.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with input.ToJson(). For a plain instance that is its
+            // indented serialization, so a compact wrapper string and an equivalent object
+            // differ because of whitespace.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

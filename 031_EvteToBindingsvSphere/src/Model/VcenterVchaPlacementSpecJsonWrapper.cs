@@ -102,15 +102,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive ordinal comparison of the raw text: whitespace or key order
-            // differences make two equivalent documents unequal, while values that differ only in
-            // letter case compare equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Hashes the text case-sensitively while Equals ignores case, and throws
-        /// NullReferenceException when the wrapper holds null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString.GetHashCode();
         /// <summary>

@@ -77,16 +77,14 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Compares text, not parsed values, ignoring case: the same data with other key order,
-      // spacing or indentation is unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compares text, not parsed values: the same data with other key order, spacing or
+      // indentation is unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc/>
     public override int GetHashCode()
     {
-      // Hashes with case, while Equals ignores case, so two equal wrappers that differ only in
-      // case can hash differently.
       return _jsonString.GetHashCode();
     }
 

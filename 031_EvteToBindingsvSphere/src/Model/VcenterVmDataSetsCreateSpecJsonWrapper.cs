@@ -126,16 +126,14 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Compared as text, ignoring case: a plain spec serialises indented, so it matches only JSON
-      // with the same layout and key order.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compared as text: a plain spec serialises indented, so it matches only JSON with the same
+      // layout and key order.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc/>
     public override int GetHashCode()
     {
-      // Hashes with case, while Equals ignores case, so equal wrappers that differ only in case
-      // can hash differently.
       return _jsonString.GetHashCode();
     }
 

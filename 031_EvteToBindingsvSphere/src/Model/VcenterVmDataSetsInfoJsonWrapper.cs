@@ -139,15 +139,13 @@ namespace EvteTo.Bindings.vSphere.Model
       {
         return false;
       }
-      // Compared as text, ignoring case: the same data with other key order or spacing is unequal.
-      return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+      // Compared as text: the same data with other key order or spacing is unequal.
+      return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <inheritdoc/>
     public override int GetHashCode()
     {
-      // Hashes with case, while Equals ignores case, so equal wrappers that differ only in case
-      // can hash differently.
       return _jsonString.GetHashCode();
     }
 

@@ -263,10 +263,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares this raw text with the other object's ToJson output, ignoring case, so
-            // whitespace or field order differences make two wrappers unequal; comparing with a
-            // plain instance uses its indented serialized form.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this raw text with the other object's ToJson output, so whitespace or
+            // field order differences make two wrappers unequal; comparing with a plain
+            // instance uses its indented serialized form.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -274,8 +274,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so "A" and "a" are equal here but may
-            // hash differently; a null JSON string throws.
             return _jsonString.GetHashCode();
         }
 

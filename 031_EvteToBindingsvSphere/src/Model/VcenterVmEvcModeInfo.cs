@@ -204,9 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Letter case is ignored, so JSON differing only in case, including inside string
-            // values, counts as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -214,8 +212,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A case-sensitive hash set beside a case-insensitive Equals, so wrappers that are
-            // equal may land in different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -221,10 +221,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of the wrapped text against the
-            // other object's ToJson output. Whitespace and property order count, so indented and
-            // compact forms of the same data are not equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal comparison of the wrapped text against the other object's
+            // ToJson output. Whitespace and property order count, so indented and compact forms
+            // of the same data are not equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -301,10 +301,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares the stored text against the other object's ToJson output using a
-            // case-insensitive ordinal comparison. A typed instance produces indented JSON, so it
-            // matches only text laid out the same way.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text against the other object's ToJson output using a ordinal
+            // comparison. A typed instance produces indented JSON, so it matches only text laid
+            // out the same way.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

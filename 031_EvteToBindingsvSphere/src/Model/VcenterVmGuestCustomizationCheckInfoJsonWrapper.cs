@@ -142,10 +142,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's ToJson output, ignoring case. For
-            // a plain base instance that output is indented serialization, so the wrapped text
-            // must match that layout character for character, apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other object's ToJson output. For a plain base
+            // instance that output is indented serialization, so the wrapped text must match that
+            // layout character for character, apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

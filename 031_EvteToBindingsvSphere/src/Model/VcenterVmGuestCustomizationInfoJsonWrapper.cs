@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matches the other object's ToJson output while ignoring case. A plain base instance
-            // produces indented JSON, so equality depends on the wrapped text having that same
-            // layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Matches the other object's ToJson output while. A plain base instance produces
+            // indented JSON, so equality depends on the wrapped text having that same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

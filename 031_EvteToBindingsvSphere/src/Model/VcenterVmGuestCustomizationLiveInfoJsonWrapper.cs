@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A plain base object is compared through its indented serialized form, so matching
-            // data with different spacing or key order compares unequal. Letter case is ignored
-            // throughout, values included.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // data with different spacing or key order compares unequal.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,9 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
              unchecked // Overflow is fine
              {
-                // The hash comes from the exact text, which is case-sensitive, while Equals
-                // ignores case. Strings differing only in case compare equal but may hash
-                // differently.
                 return this._jsonString.GetHashCode();
              }
         }

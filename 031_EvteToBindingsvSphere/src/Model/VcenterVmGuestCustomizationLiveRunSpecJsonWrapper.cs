@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A plain base object is turned into its indented JSON before comparing, so layout and
             // key order must match. Case is ignored everywhere in the text, values included.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +117,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
              unchecked // Overflow is fine
              {
-                // The hash uses the exact text while Equals ignores case, so texts differing only
-                // in case are equal but can hash differently.
                 return this._jsonString.GetHashCode();
              }
         }

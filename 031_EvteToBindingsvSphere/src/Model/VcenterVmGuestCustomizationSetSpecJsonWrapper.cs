@@ -72,9 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Compares text ignoring case, so JSON that differs only in letter case counts as equal,
-         // but a change in whitespace or key order does not.
-         return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

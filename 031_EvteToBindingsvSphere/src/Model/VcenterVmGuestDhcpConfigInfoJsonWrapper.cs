@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
          }
          // The other side's ToJson is indented output unless it is also a wrapper, so a compact
          // string will not match a normal instance holding the same data.
-         return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

@@ -60,9 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             return false;
          }
-         // Case-insensitive text comparison, so host names differing only in case are equal here
-         // but not in the base class.
-         return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+         return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 
       public override int GetHashCode()

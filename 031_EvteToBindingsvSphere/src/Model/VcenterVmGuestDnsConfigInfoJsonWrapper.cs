@@ -90,15 +90,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so the same data with different spacing, key order
-            // or indentation counts as unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so the same data with different spacing, key order or
+            // indentation counts as unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash beside a case-insensitive Equals: two wrappers that differ only
-            // in case are equal but may hash apart. Throws if the wrapped string is null.
+            // Throws if the wrapped string is null.
             return this._jsonString.GetHashCode();
         }
 

@@ -75,15 +75,14 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Text comparison ignoring case; a base instance is compared by its indented ToJson
-            // output, so the wrapped text must match that layout exactly to be equal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; a base instance is compared by its indented ToJson output, so
+            // the wrapped text must match that layout exactly to be equal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash can disagree with the case-insensitive Equals. Throws if the
-            // string is null.
+            // Throws if the string is null.
             return this._jsonString.GetHashCode();
         }
 

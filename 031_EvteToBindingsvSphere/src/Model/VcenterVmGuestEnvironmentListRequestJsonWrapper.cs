@@ -84,15 +84,11 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case but not whitespace or key order, so semantically equal JSON can still
-            // compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hash uses case-sensitive string hashing, so it can differ for values Equals treats
-            // as equal; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -129,10 +129,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Compares raw text with a case-insensitive ordinal comparison. A typed request's
-            // ToJson produces indented output, so it equals this wrapper only if the wrapped text
-            // has identical formatting.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text with a ordinal comparison. A typed request's ToJson produces
+            // indented output, so it equals this wrapper only if the wrapped text has identical
+            // formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the stored string is null. Hashing is case-sensitive while Equals ignores
-            // case, so equal wrappers can land in different hash buckets.
+            // Throws if the stored string is null.
             return _jsonString.GetHashCode();
         }
         

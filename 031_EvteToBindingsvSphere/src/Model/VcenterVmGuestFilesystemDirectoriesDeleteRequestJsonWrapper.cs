@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Case-insensitive ordinal text comparison, so JSON that means the same but is
-            // formatted or ordered differently compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison, so JSON that means the same but is formatted or
+            // ordered differently compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so equal objects may hash
-            // differently; it throws if the stored string is null.
             return _jsonString.GetHashCode();
         }
         

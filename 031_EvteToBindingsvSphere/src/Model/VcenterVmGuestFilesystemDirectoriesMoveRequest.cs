@@ -259,28 +259,25 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
-        /// Returns true if the input JSON string equals this instance's JSON string (case-insensitive).
+        /// Returns true if the input JSON string equals this instance's JSON string.
         override public bool Equals(object input)
         {
             return Equals(input as VcenterVmGuestFilesystemDirectoriesMoveRequest);
         }
 
-        /// Returns true if the input JSON string equals this instance's JSON string (case-insensitive).
+        /// Returns true if the input JSON string equals this instance's JSON string.
         public bool Equals(VcenterVmGuestFilesystemDirectoriesMoveRequest input)
         {
             if (input == null) return false;
             // The other side is turned into text by its own ToJson, so a plain model is compared
-            // by its indented serialized form, ignoring case; whitespace or member-order
-            // differences make the two unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // by its indented serialized form; whitespace or member-order differences make the
+            // two unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// Returns the hash code for this instance's JSON string.
         override public int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built from a null string; this
-            // uses a case-sensitive hash while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -224,26 +224,24 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
-        /// Returns true if the input JSON string equals this instance's JSON string (case-insensitive).
+        /// Returns true if the input JSON string equals this instance's JSON string.
         override public bool Equals(object input)
         {
             return Equals(input as VcenterVmGuestFilesystemFileErrorDetails);
         }
 
-        /// Returns true if the input JSON string equals this instance's JSON string (case-insensitive).
+        /// Returns true if the input JSON string equals this instance's JSON string.
         public bool Equals(VcenterVmGuestFilesystemFileErrorDetails input)
         {
             if (input == null) return false;
-            // Compares the wrapped text with the other side's ToJson output, ignoring case; a
-            // plain model yields indented JSON, so a compact wrapped string will not match it.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other side's ToJson output; a plain model
+            // yields indented JSON, so a compact wrapped string will not match it.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// Returns the hash code for this instance's JSON string.
         override public int GetHashCode()
         {
-            // Case-sensitive hash paired with case-insensitive Equals, and it throws when the
-            // wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Textual, case-insensitive comparison: different date formatting, whitespace or key
-            // order make values that mean the same unequal, while differences only in letter case
-            // are ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

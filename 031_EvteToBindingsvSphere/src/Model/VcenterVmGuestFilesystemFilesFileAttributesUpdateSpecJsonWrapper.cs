@@ -109,10 +109,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares text, ignoring case, against the other object's ToJson, so a typed spec is
-            // equal only if its indented serialization matches character for character apart from
-            // case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, against the other object's ToJson, so a typed spec is equal only if
+            // its indented serialization matches character for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashed with case, while Equals ignores case, so two wrappers that are equal by
-            // Equals can hash differently.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()  {

@@ -66,9 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Case-insensitive text comparison against the other object's ToJson, so a wrapper
-            // equals a typed spec only if the texts match apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -76,7 +74,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash, so it can differ for wrappers that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()  {

@@ -79,10 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is an ordinal case-insensitive text comparison against input.ToJson(), so
-			// two wrappers whose JSON differs only in letter case are equal, and a plain model is
-			// equal only if its indented serialization matches this text.
-			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 
@@ -92,8 +89,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// The hash is case-sensitive while Equals ignores case, so two equal wrappers can give
-			// different hash codes.
 			return _jsonString.GetHashCode();
 		}
 

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 				return false;
-			// Equality is an ordinal case-insensitive text comparison, so formatting and property
-			// order must match exactly, while letter case may differ.
-			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive while Equals ignores case, so the two can disagree for
-			// equal instances.
 			return _jsonString.GetHashCode();
 		}
 

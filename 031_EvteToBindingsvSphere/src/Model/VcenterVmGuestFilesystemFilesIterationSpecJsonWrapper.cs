@@ -93,8 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 			// Because the comparison uses the other object's ToJson, a plain spec is equal only if
-			// its indented JSON matches this text, ignoring case.
-			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+			// its indented JSON matches this text.
+			return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
 		}
 
 
@@ -104,7 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// This hash is case-sensitive and throws if the stored string is null.
 			return _jsonString.GetHashCode();
 		}
 

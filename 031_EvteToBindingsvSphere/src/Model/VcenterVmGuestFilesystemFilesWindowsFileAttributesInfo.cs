@@ -311,9 +311,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares JSON text ordinal and case-insensitive. A plain instance is serialized
-            // indented first, so it matches only if the stored text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance is serialized indented first, so it matches only if the stored
+            // text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -322,7 +322,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text with case kept, while equality above ignores case.
             return _jsonString.GetHashCode();
         }
 

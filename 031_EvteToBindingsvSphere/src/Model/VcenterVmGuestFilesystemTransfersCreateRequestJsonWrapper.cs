@@ -79,11 +79,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or key
-            // order counts as unequal, while values that differ only in letter case count as
-            // equal. When the other side is a typed request, its ToJson output is indented, so it
-            // seldom matches compact wrapped text.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // When the other side is a typed request, its ToJson output is indented, so it seldom
+            // matches compact wrapped text.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -92,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash over the same text that Equals compares without case, so two
-            // wrappers can be equal yet hash differently when their letter case differs.
             return (_jsonString).GetHashCode();
         }
 

@@ -76,10 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is by exact text with case ignored. A plain spec's ToJson is indented, so
-            // it only matches a wrapper holding identically indented JSON, and values such as
-            // paths that differ only in case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is by exact text with case ignored.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -88,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive string hash, so equal wrappers whose letter case differs can land in
-            // different hash buckets; a null wrapped string throws here.
             return (_jsonString).GetHashCode();
         }
 

@@ -111,10 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the wrapped text with the other side's ToJson, ignoring case. A typed
-            // instance serializes indented, so compact wrapped JSON will not match it, and
-            // timestamps or flags written with different letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the wrapped text with the other side's ToJson.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so objects treated as equal may not
-            // share a hash code; a null wrapped string throws here.
             return (_jsonString).GetHashCode();
         }
 

@@ -293,10 +293,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares against input.ToJson() ignoring case. A plain instance serializes to
-            // indented JSON, so it matches only text written with the same layout and member
-            // order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares against input.ToJson(). A plain instance serializes to indented JSON,
+            // so it matches only text written with the same layout and member order.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -305,8 +304,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case. Strings that differ only in case can
-            // be equal yet hash differently.
             return _jsonString.GetHashCode();
         }
 

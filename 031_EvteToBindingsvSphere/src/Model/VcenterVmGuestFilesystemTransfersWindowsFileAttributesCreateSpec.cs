@@ -263,9 +263,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Text equality ignoring case against whatever input.ToJson() produces. A typed
-            // instance only matches the same indented layout.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text equality against whatever input.ToJson() produces. A typed instance only
+            // matches the same indented layout.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null. It is also case-sensitive, unlike Equals.
+            // Throws when the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

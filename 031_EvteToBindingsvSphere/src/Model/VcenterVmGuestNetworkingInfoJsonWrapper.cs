@@ -75,9 +75,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this text with the other object's JSON, ignoring case. A typed instance is
-            // serialized with indentation, so it matches only when the whitespace is the same.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text with the other object's JSON. A typed instance is serialized
+            // with indentation, so it matches only when the whitespace is the same.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -72,14 +72,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive text comparison against the other object's JSON, so
-            // two wrappers of the same data with different whitespace compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so texts differing only in case
-            // are equal but may hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

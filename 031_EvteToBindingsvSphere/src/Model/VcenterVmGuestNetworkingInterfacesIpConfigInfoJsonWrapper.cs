@@ -55,14 +55,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this text case-insensitively against the other object's JSON; for a parsed
-            // model that is its indented serialized form.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this text against the other object's JSON; for a parsed model that is its
+            // indented serialized form.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case, so equal instances differing in
-            // letter case may hash differently.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

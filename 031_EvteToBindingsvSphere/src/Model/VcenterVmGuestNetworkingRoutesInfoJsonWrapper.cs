@@ -70,14 +70,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text match against the other object's JSON; the same data in
-            // different formatting compares unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while equality ignores case, so keep the two in mind
-            // together when using this as a dictionary key.
             return this._jsonString.GetHashCode();
         }
         /// <summary>

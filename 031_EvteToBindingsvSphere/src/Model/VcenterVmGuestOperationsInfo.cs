@@ -276,10 +276,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparison is against the other side's ToJson, ignoring case, so a plain instance
-            // equals a wrapper only when its indented serialization matches the wrapped text
-            // character for character apart from case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is against the other side's ToJson, so a plain instance equals a
+            // wrapper only when its indented serialization matches the wrapped text character
+            // for character apart from case.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,8 +289,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> hash code </returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; the hash is also case-sensitive,
-            // so two wrappers that Equals treats as equal by ignoring case can hash differently.
             return _jsonString.GetHashCode();
         }
 

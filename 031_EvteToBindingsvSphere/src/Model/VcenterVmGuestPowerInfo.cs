@@ -278,9 +278,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON that differs only in whitespace or member
-            // order is not equal even when it describes the same data.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON that differs only in whitespace or member order is not
+            // equal even when it describes the same data.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -290,8 +290,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> hash code </returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw; equal-ignoring-case strings that differ in
-            // case give different hashes.
             return _jsonString.GetHashCode();
         }
 

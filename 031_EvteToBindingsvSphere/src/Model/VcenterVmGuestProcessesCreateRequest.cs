@@ -282,9 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison ignoring case, so credentials that differ only in letter case
-            // compare as equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -294,7 +292,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> hash code </returns>
         public override int GetHashCode()
         {
-            // Throws when constructed with null; the hash is case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

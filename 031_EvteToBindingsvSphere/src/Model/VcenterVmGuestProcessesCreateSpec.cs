@@ -210,10 +210,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares text, not meaning, ignoring case. Calling this against a normal spec
-            // compares with its indented serialized form, so spacing differences make them
-            // unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, not meaning. Calling this against a normal spec compares with
+            // its indented serialized form, so spacing differences make them unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

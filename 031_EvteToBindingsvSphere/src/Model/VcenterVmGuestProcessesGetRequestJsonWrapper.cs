@@ -72,9 +72,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text with the other object's JSON ignoring case, so the same
-            // content with different spacing, key order or indentation is unequal.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other object's JSON, so the same content with
+            // different spacing, key order or indentation is unequal.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -83,8 +83,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so two wrappers that compare equal with different letter case
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

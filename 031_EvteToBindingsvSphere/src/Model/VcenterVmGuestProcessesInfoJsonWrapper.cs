@@ -113,10 +113,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Ordinal comparison ignoring case against the other side's JSON. A typed instance
-            // serializes indented, so it matches only if this text was written with the same
-            // layout and field order.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's JSON. A typed instance serializes
+            // indented, so it matches only if this text was written with the same layout and
+            // field order.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the exact text; equal-by-comparison values that differ in letter case may
-            // hash apart, so hashed collections can miss matches.
             return _jsonString.GetHashCode();
         }
 

@@ -69,9 +69,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Text comparison ignoring case; typed objects are turned into indented JSON first, so
-            // layout and key order must match.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; typed objects are turned into indented JSON first, so layout and
+            // key order must match.
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -80,8 +80,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so case-only differences that compare equal may give
-            // different hashes.
             return _jsonString.GetHashCode();
         }
 

@@ -307,13 +307,12 @@ namespace EvteTo.Bindings.vSphere.Model
             // This would not be entirely correct.
             // To do a correct equality check, the input <code>_jsonString</code> should be normalized before the comparison
             // For example, there could be differences in case, whitespace etc which are not taken into account.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Case-sensitive hash, while the Equals above ignores case.
             return this._jsonString.GetHashCode();
         }
 

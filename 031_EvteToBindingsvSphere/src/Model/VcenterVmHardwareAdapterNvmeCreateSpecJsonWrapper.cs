@@ -111,10 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text case-insensitively, so JSON with the same content but different
-            // spacing or key order is unequal, while strings differing only in letter case are
-            // equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two instances can be equal
-            // yet hash differently; a null wrapped string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -130,9 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A case-insensitive text comparison: field order or whitespace differences make
-            // instances unequal, while case-only differences match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -141,8 +139,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash alongside case-insensitive Equals, so equal instances can
-            // produce different hashes.
             return this._jsonString.GetHashCode();
         }
 

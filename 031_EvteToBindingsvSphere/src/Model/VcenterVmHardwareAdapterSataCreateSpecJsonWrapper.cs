@@ -97,10 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Compares ordinal and case-insensitive against the other side's ToJson. A typed
-            // instance matches only if the wrapped text equals its indented serialization apart
-            // from letter case.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -109,7 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

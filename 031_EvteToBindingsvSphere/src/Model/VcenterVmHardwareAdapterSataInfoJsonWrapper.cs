@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // Compares ordinal and case-insensitive against input.ToJson(). A typed Info matches
-            // only when its indented serialization equals this text apart from letter case.
-            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -117,7 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw string, which is case-sensitive.
             return this._jsonString.GetHashCode();
         }
 

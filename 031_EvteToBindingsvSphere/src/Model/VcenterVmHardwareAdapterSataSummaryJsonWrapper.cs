@@ -83,9 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares raw text ignoring case, so JSON with different whitespace or key order is
-            // unequal even when it carries the same values.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares raw text, so JSON with different whitespace or key order is unequal even
+            // when it carries the same values.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -133,8 +133,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // A plain CreateSpec is serialized with indentation here, so it equals this wrapper
-            // only if the wrapped text matches that formatting, ignoring case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // only if the wrapped text matches that formatting.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null; the hash is
-            // case-sensitive even though Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A case-insensitive ordinal match on the full JSON text; formatting must match
-            // exactly apart from letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         /// <summary>
@@ -155,8 +153,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so hash-based collections may treat text that differs only in
-            // case as different keys even though Equals holds.
             return _jsonString.GetHashCode();
         }
 

@@ -266,9 +266,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
         
             // The input's ToJson is called, so a plain summary is serialized to indented JSON
-            // before comparing. Letter case is ignored, but whitespace and member order must
-            // match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // before comparing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

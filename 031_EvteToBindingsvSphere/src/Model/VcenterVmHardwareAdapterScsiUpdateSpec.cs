@@ -266,8 +266,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
         
             // input.ToJson() serializes a typed spec with indentation, so whitespace differences
-            // make texts unequal. Only letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // make texts unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -90,19 +90,18 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text against the other object's JSON ignoring case; a plain model is
-        /// serialized first, so equality depends on matching formatting and property order.
+        /// Compares the stored text against the other object's JSON; a plain model is serialized
+        /// first, so equality depends on matching formatting and property order.
         /// </summary>
         public bool Equals(VcenterVmHardwareBootCreateSpec input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Ordinal comparison ignores case but the string hash does not, so two wrappers that
-        /// differ only in case are equal yet may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

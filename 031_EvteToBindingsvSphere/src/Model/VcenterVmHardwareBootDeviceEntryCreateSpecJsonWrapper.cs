@@ -46,18 +46,17 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive match against the other object's JSON, which a plain spec produces
-        /// indented, so layout must match too.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterVmHardwareBootDeviceEntryCreateSpec input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Hashing is case-sensitive, unlike Equals, and throws if the stored string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

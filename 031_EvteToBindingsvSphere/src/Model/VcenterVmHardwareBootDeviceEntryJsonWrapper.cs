@@ -58,18 +58,17 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive comparison against the other object's JSON; a plain entry is serialized
-        /// indented, so whitespace and property order must match too.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterVmHardwareBootDeviceEntry input)
         {
             if (input == null)
                 return false;
 
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// The hash is case-sensitive while Equals is not, and a null string throws here.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

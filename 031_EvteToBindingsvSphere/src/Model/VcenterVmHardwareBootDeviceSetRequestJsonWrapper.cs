@@ -63,9 +63,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text with the other side's ToJson and ignores case. A plain model
-            // serializes indented, so a compact text such as {"devices":[]} never equals it.
-            return 0 == String.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // A plain model serializes indented, so a compact text such as {"devices":[]}
+            // never equals it.
+            return 0 == String.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal);
         }
 
         /// <summary>Gets the hash code</summary>

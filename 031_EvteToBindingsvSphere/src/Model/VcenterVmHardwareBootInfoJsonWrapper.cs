@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case and runs against the other side's ToJson. A plain model
-            // yields indented text, so a wrapper matches it only when the layout is identical.
-            return 0 == String.Compare(this._jsonString,input.ToJson(),StringComparison.OrdinalIgnoreCase);
+            // A plain model yields indented text, so a wrapper matches it only when the layout is
+            // identical.
+            return 0 == String.Compare(this._jsonString,input.ToJson(),StringComparison.Ordinal);
         }
 
         /// <summary>Gets the hash code</summary>

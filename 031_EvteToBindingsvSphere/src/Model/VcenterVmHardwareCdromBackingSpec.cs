@@ -305,16 +305,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text without regard to case, so JSON differing only in letter case, or
-            // values such as "ABC" and "abc", counts as equal. Whitespace and key order still
-            // matter.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Whitespace and key order still matter.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash is case sensitive while Equals is not, so two wrappers that are equal can
-            // still hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

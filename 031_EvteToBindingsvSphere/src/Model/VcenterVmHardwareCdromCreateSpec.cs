@@ -360,15 +360,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equal when texts match ignoring case, for example "true" and "True". Formatting
-            // differences make texts unequal even when they hold the same data.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when texts match, for example "true" and "True". Formatting differences
+            // make texts unequal even when they hold the same data.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may fall
-            // into different hash buckets. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -360,10 +360,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // This calls input.ToJson(), so comparing against a plain instance compares with its
-            // indented serialization; case is ignored while GetHashCode is case-sensitive, so
-            // equal wrappers may hash differently.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

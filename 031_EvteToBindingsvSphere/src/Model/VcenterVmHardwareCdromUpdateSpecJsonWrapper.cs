@@ -65,8 +65,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the wrapped text with the other spec's ToJson output ignoring case; whitespace
-        /// or key order differences make them unequal.
+        /// Compares the wrapped text with the other spec's ToJson output; whitespace or key order
+        /// differences make them unequal.
         /// </summary>
         public bool Equals(VcenterVmHardwareCdromUpdateSpec input)
         {
@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             return
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

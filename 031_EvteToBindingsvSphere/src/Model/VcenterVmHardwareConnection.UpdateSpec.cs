@@ -281,10 +281,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two specs are equal when their JSON texts match ignoring case. A typed input is
-            // compared through its indented serialized form, so an equivalent but differently
+            // Two specs are equal when their JSON texts match. A typed input is compared
+            // through its indented serialized form, so an equivalent but differently
             // formatted string does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -52,8 +52,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Equality is a case-insensitive ordinal match against the other object's ToJson, so a
-        /// typed spec with the same fields in a different layout is not equal.
+        /// Equality is a ordinal match against the other object's ToJson, so a typed spec with
+        /// the same fields in a different layout is not equal.
         /// </summary>
         public bool Equals(VcenterVmHardwareConnectionCreateSpec input)
         {
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             return
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

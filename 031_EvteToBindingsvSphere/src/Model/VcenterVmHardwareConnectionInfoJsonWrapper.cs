@@ -59,8 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Case-insensitive text comparison with the other object's JSON; formatting differences
-        /// count as inequality.
+        /// Returns true if objects are equal
         /// </summary>
         public bool Equals(VcenterVmHardwareConnectionInfo input)
         {
@@ -70,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             
             return
-                string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -348,10 +348,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is on JSON text ignoring case, against the input's ToJson output. A
-            // typed input is compared through its indented serialization, so text differing only
-            // in whitespace or member order does not match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is on JSON text, against the input's ToJson output. A typed input
+            // is compared through its indented serialization, so text differing only in
+            // whitespace or member order does not match.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -98,14 +98,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ordinally ignoring case, so "A" and "a" in values count as equal and
-            // whitespace or key order differences do not.
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text ordinally, so "A" and "a" in values count as equal and whitespace or
+            // key order differences do not.
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

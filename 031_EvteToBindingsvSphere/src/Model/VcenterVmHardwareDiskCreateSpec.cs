@@ -354,9 +354,9 @@ namespace EvteTo.Bindings.vSphere.Model
 	    public bool Equals(VcenterVmHardwareDiskCreateSpec input)
 	    {
 		    if (input == null) return false;
-		    // Compares text ordinally, ignoring case. A plain instance is compared through its
-		    // indented serialization, so the wrapped text must match that formatting to be equal.
-		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+		    // Compares text ordinally. A plain instance is compared through its indented
+		    // serialization, so the wrapped text must match that formatting to be equal.
+		    return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 	    }
 
 	    /// <summary>

@@ -223,10 +223,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal when the other object's JSON matches this text ordinally, ignoring case. A
-            // plain instance serializes with indentation, so its text matches only if the wrapped
-            // text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON matches this text ordinally. A plain instance
+            // serializes with indentation, so its text matches only if the wrapped text has the
+            // same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -234,8 +234,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the raw text and is case-sensitive, while Equals ignores case.
-            // Two wrappers whose text differs only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -215,9 +215,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the two JSON texts ordinally, ignoring case. Whitespace and property order
-            // count, so semantically equal JSON in a different layout is unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the two JSON texts ordinally. Whitespace and property order count, so
+            // semantically equal JSON in a different layout is unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -225,7 +225,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash of the stored text, unlike Equals, which ignores case.
             return _jsonString.GetHashCode();
         }
 

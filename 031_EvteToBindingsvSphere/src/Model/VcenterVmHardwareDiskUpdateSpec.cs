@@ -212,9 +212,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal when the other object's JSON text matches ordinally, ignoring case. Layout
-            // differences make otherwise equal JSON unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal when the other object's JSON text matches ordinally. Layout differences
+            // make otherwise equal JSON unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -222,7 +222,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text with case sensitivity, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

@@ -104,10 +104,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case. A plain spec contributes its indented
-            // Json.NET output, so it matches only text with the same layout and property order. A
-            // null wrapped string equals only a null ToJson result.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain spec contributes its indented Json.NET output, so it matches only text with
+            // the same layout and property order. A null wrapped string equals only a null ToJson
+            // result.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null. The hash is
-            // case-sensitive.
+            // Throws NullReferenceException when the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

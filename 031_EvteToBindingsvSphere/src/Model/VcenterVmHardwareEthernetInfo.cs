@@ -581,11 +581,11 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text against the other side's JSON, ignoring case with ordinal
-            // rules. Against a plain instance that JSON is the indented serialization, so equality
-            // depends on matching formatting as well as content.
+            // Compares the stored text against the other side's JSON with ordinal rules. Against a
+            // plain instance that JSON is the indented serialization, so equality depends on
+            // matching formatting as well as content.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
         /// <summary>

@@ -244,11 +244,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case using ordinal rules. A plain instance on the other side
-            // contributes its indented serialization, so any whitespace difference makes the two
-            // unequal.
+            // A plain instance on the other side contributes its indented serialization, so any
+            // whitespace difference makes the two unequal.
             return
-                string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
         /// <summary>

@@ -191,9 +191,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text while ignoring case, so JSON that has the same meaning but
-            // differs in spacing or member order is not equal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Compares the raw text while, so JSON that has the same meaning but differs in
+            // spacing or member order is not equal.
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
 		/// <summary>
@@ -202,8 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
         {
-            // Uses the case-sensitive string hash while Equals ignores case, so two wrappers that
-            // are equal may still produce different hashes. Throws when the string is null.
+            // Throws when the string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Case-insensitive text comparison, so semantically equal JSON formatted differently
-            // does not compare equal.
-            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
 		/// <summary>
@@ -136,8 +134,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
         {
-            // Case-sensitive hash against case-insensitive Equals, and it throws when the string
-            // is null.
             return _jsonString.GetHashCode();
         }
 

@@ -283,13 +283,13 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is textual and ignores case. A typed instance on the other side is
-            // compared through its indented serializer output, so it matches only when the
-            // formatting is identical. Key order and whitespace differences count as inequality.
+            // A typed instance on the other side is compared through its indented serializer
+            // output, so it matches only when the formatting is identical. Key order and
+            // whitespace differences count as inequality.
             return String.Compare(
                 _jsonString, 
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
             
         }
 
@@ -299,8 +299,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This uses the case-sensitive string hash while Equals ignores case. Strings that
-            // differ only in case compare equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -255,13 +255,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // A case-insensitive text comparison is made against the other side's ToJson output.
             // Typed instances match only if their indented serialization matches this string
             // exactly, apart from case.
             return String.Compare(
                 _jsonString, 
                 input.ToJson(), 
-                StringComparison.OrdinalIgnoreCase) == 0;
+                StringComparison.Ordinal) == 0;
             
         }
 
@@ -271,8 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash paired with a case-insensitive Equals. It throws if
-            // the wrapped string is null.
+            // It throws if the wrapped string is null.
             return _jsonString.GetHashCode();
         }
 

@@ -143,10 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Equality is a case-insensitive ordinal comparison of whole JSON texts, so the same
-            // data formatted differently or with keys in another order compares unequal, while
-            // texts differing only in letter case compare equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,8 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="None">None</param>
         public override Int32 GetHashCode() {
-            // This hashes case-sensitively while Equals ignores case, so two wrappers that are
-            // equal under Equals can hash differently. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // The other side's ToJson is used, so comparing with a plain model means comparing
             // against its indented serialization. Whitespace or key order differences make the
             // result false.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="None">None</param>
         public override Int32 GetHashCode() {
-            // Equals ignores case but this hash does not, so equal values may hash differently. A
-            // null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -117,9 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Comparison is on the whole text, ignoring case, so equivalent JSON that is formatted
-            // differently is not equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Comparison is on the whole text, so equivalent JSON that is formatted differently is
+            // not equal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -127,7 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="None">None</param>
         public override Int32 GetHashCode() {
-            // This is case-sensitive while Equals is not, so the hash can disagree with equality.
             // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }

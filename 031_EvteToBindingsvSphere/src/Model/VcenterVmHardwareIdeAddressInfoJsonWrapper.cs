@@ -95,10 +95,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal match of the raw text against the other
-            // object's ToJson, so whitespace or key order differences make two equal payloads
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match of the raw text against the other object's ToJson,
+            // so whitespace or key order differences make two equal payloads unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -107,8 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that compare
-            // equal can hash differently in dictionaries and sets.
             return _jsonString.GetHashCode();
         }
 

@@ -93,9 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Equality is a case-insensitive ordinal match of raw text against the other side's
-            // ToJson, so formatting or key order differences make equal content unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match of raw text against the other side's ToJson, so
+            // formatting or key order differences make equal content unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers may land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
 

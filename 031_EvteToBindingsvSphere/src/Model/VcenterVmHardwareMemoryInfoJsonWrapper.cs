@@ -109,10 +109,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // The comparison is against the other object's ToJson text, ignoring case. For
-            // example, "{\"size_MiB\":1024}" and "{ \"size_MiB\": 1024 }" compare unequal because
-            // they differ in whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The comparison is against the other object's ToJson text. For example,
+            // "{\"size_MiB\":1024}" and "{ \"size_MiB\": 1024 }" compare unequal because they
+            // differ in whitespace.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,7 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash comes from the raw text with case kept, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

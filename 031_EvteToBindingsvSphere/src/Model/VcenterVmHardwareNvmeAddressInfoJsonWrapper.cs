@@ -86,11 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is ordinal text comparison ignoring case, not a structural comparison: the
-            // same values formatted with different whitespace or key order compare unequal, while
-            // values that differ only in letter case compare equal.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash while Equals ignores case, so two wrappers that are
-            // equal may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -84,11 +84,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is ordinal text comparison ignoring case: a plain spec object is compared
-            // through its indented JSON, so the wrapped text must match that formatting exactly
-            // apart from letter case.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash while Equals ignores case, so two wrappers that are
-            // equal may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -106,11 +106,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison ignores case across the whole text, so file names or host device
-            // names that differ only in letter case compare equal here even though base equality
-            // treats them as different.
             return 
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -119,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash while Equals ignores case, so two wrappers that are
-            // equal may hash differently.
             return _jsonString.GetHashCode();
         }
 

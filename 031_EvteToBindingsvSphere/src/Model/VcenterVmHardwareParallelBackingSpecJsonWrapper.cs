@@ -69,14 +69,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareParallelBackingSpec input)
         {
             if (input == null) return false;
-            // Compares the stored text with the other side's ToJson, ignoring case. A typed spec
-            // is compared through its indented serialization, so any difference in whitespace or
-            // field order makes them unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the stored text with the other side's ToJson. A typed spec is compared
+            // through its indented serialization, so any difference in whitespace or field order
+            // makes them unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the raw text with case, while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

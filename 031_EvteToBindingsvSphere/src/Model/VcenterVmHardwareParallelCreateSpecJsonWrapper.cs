@@ -70,15 +70,13 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmHardwareParallelCreateSpec input)
         {
             if (input == null) return false;
-            // Ignores case, so texts that differ only in letter case count as equal. A typed spec
-            // is compared through its indented serialization, so whitespace and field order
-            // matter.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed spec is compared through its indented serialization, so whitespace and
+            // field order matter.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Hashes the raw text with case, while Equals ignores case. Two wrappers that Equals
-            // treats as equal can therefore still hash differently.
+            // Two wrappers that Equals treats as equal can therefore still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -87,19 +87,18 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Equality is an ordinal, case-insensitive text comparison against the other object's
-        /// ToJson, so differences in whitespace or key order make two equivalent payloads unequal.
+        /// Equality is an ordinal text comparison against the other object's ToJson, so
+        /// differences in whitespace or key order make two equivalent payloads unequal.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelInfo input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash comes from the case-sensitive string hash while Equals ignores case, so two
-        /// wrappers that differ only in letter case compare equal but may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -50,19 +50,18 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// This compares the wrapped text with the other object's ToJson, ordinal and ignoring
-        /// case, so formatting or key order differences make payloads unequal.
+        /// This compares the wrapped text with the other object's ToJson, ordinal and, so
+        /// formatting or key order differences make payloads unequal.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelSummary input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals is not, so instances that are equal but differ
-        /// in letter case may hash differently.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

@@ -70,19 +70,18 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// This is an ordinal, case-insensitive text comparison with input.ToJson(); semantically
-        /// equal JSON with different spacing or member order compares unequal.
+        /// This is an ordinal text comparison with input.ToJson(); semantically equal JSON with
+        /// different spacing or member order compares unequal.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelUpdateSpec input) {
             if (input == null) {
                 return false;
             }
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// The hash is case-sensitive while Equals is not, so equal instances that differ only in
-        /// case may get different hashes.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
             return _jsonString.GetHashCode();

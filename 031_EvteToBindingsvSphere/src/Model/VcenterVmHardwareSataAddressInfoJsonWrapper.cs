@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's ToJson text matches the stored text, ignoring
-            // letter case. Differences in whitespace or member order make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson text matches the stored text.
+            // Differences in whitespace or member order make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

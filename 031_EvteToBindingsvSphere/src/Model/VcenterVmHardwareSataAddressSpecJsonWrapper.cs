@@ -71,10 +71,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's ToJson text matches the stored text, ignoring
-            // case. Compared with a plain instance, that means the same indented layout Newtonsoft
-            // writes.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson text matches the stored text. Compared
+            // with a plain instance, that means the same indented layout Newtonsoft writes.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -71,9 +71,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal only when the other object's ToJson text matches the stored text, ignoring
-            // case. Spacing or member order differences make them unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equal only when the other object's ToJson text matches the stored text. Spacing
+            // or member order differences make them unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

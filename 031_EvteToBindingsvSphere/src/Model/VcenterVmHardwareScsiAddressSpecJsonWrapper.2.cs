@@ -83,11 +83,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {        if (input == null)
             return false;
 
-            // The comparison is case-insensitive text, not structural. The same JSON with
-            // different whitespace or key order compares unequal, while strings differing only in
-            // letter case compare equal. Against a plain spec the other side is serialized
-            // indented, so it matches only if the wrapped text has that exact layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Against a plain spec the other side is serialized indented, so it matches only if
+            // the wrapped text has that exact layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
         /// Get the hash code for VcenterVmHardwareScsiAddressSpecJsonWrapper instance.
@@ -95,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for the instance.</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers equal under
-            // Equals can still hash differently.
             return _jsonString.GetHashCode();
         
         }

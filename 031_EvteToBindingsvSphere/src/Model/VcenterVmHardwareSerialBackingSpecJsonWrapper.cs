@@ -122,17 +122,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // Compares raw text while ignoring case, so two JSON strings that differ only in
-            // whitespace or key order are unequal, while strings that differ only in letter case
-            // are equal. The other side's ToJson decides its text, and a plain spec serializes
-            // indented.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson decides its text, and a plain spec serializes indented.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently.
             return _jsonString.GetHashCode();
         }
 

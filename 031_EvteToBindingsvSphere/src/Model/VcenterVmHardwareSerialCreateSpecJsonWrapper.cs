@@ -99,15 +99,11 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // Case-insensitive text comparison: differences in formatting or key order make two
-            // wrappers unequal, and a plain spec compares by its indented serialization.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive and throws if the string is null, so it can disagree
-            // with Equals when only letter case differs.
             return _jsonString.GetHashCode();
         }
 

@@ -110,15 +110,12 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
 
-            // The comparison is case-insensitive over the raw text. Semantically equal JSON with
-            // different spacing or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Semantically equal JSON with different spacing or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This is a case-sensitive hash of the same text, so it may differ for wrappers that
-            // Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

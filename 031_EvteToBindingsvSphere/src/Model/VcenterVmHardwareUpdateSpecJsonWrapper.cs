@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
              * Compare wrapped Json object rather than deserialized object because only the later
              * contains the information about actual list from client programming language.
              */
-            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -128,9 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two strings differing only
-            // in letter case compare equal but may hash differently; a null wrapped string throws
-            // here.
             return _jsonString.GetHashCode();
         }
 

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
              * Compare wrapped Json object rather than deserialized object because only the later
              * contains the information about actual list from client programming language.
              */
-            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals: equal wrappers whose text
-            // differs only in case may fall into different hash buckets.
             return _jsonString.GetHashCode();
         }
 

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
              * Compare wrapped Json object rather than deserialized object because only the later
              * contains the information about actual list from client programming language.
              */
-            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -123,7 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive, unlike Equals, so equal wrappers may hash differently.
             return _jsonString.GetHashCode();
         }
 

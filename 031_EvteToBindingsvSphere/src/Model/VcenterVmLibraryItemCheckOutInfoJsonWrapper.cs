@@ -86,10 +86,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this wrapper's stored text with the other object's ToJson output, ignoring
-            // case. A typed instance serializes with indented formatting, so it matches only when
-            // the stored text has exactly the same layout and property order.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's stored text with the other object's ToJson output. A typed
+            // instance serializes with indented formatting, so it matches only when the stored
+            // text has exactly the same layout and property order.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // A null JSON string passed to the constructor makes this call throw a
-            // NullReferenceException. The hash is case-sensitive while Equals ignores case, so two
-            // objects that are equal can still produce different hash codes.
+            // NullReferenceException.
             return _jsonString.GetHashCode();
         }
           

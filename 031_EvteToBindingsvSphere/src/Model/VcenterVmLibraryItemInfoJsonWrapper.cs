@@ -85,10 +85,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality ignores case and depends on the exact text. A typed
-            // VcenterVmLibraryItemInfo serializes as indented JSON, so a compact stored string
-            // will not match it even when the content is the same.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed VcenterVmLibraryItemInfo serializes as indented JSON, so a compact
+            // stored string will not match it even when the content is the same.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -97,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here. The hash is case-sensitive while Equals ignores
-            // case, so two equal wrappers can still have different hashes.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
           

@@ -105,10 +105,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The comparison ignores case over the whole text, so it also ignores case inside
-            // values. For example, "POWERED_ON" and "powered_on" compare equal even though the
-            // hash codes differ.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // For example, "POWERED_ON" and "powered_on" compare equal even though the hash
+            // codes differ.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -117,8 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing the text is case-sensitive, so it is not consistent with the
-            // case-insensitive Equals. A null jsonString throws here.
+            // A null jsonString throws here.
             return _jsonString.GetHashCode();
         }
           

@@ -83,17 +83,15 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this wrapper's text with the other object's ToJson output, ignoring case. A
-            // typed object serializes indented, so it equals a wrapper only if the wrapper holds
-            // that exact indented text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's text with the other object's ToJson output. A typed object
+            // serializes indented, so it equals a wrapper only if the wrapper holds that exact
+            // indented text.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override  int GetHashCode()
         {
-            // Hashes the text with case taken into account, while Equals ignores case. Two
-            // wrappers that differ only in letter case compare equal but can hash differently. A
-            // null string passes the constructor, and then this line throws.
+            // A null string passes the constructor, and then this line throws.
             return _jsonString.GetHashCode();
         }
 

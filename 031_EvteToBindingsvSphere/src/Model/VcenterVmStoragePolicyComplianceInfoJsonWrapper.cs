@@ -96,15 +96,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive text comparison treats status strings differing only in case as
-            // equal. A typed object on the other side is compared through its own ToJson output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A typed object on the other side is compared through its own ToJson output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override  int GetHashCode()
         {
-            // Hashing here is case-sensitive while Equals is not, so these wrappers can be
-            // unreliable as dictionary keys when inputs differ in case. A null string throws.
+            // A null string throws.
             return _jsonString.GetHashCode();
         }
 

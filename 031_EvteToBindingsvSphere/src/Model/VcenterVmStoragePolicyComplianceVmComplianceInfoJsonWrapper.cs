@@ -119,15 +119,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Relies on the other object's ToJson. When the other object is a wrapper, this is a
-            // plain case-insensitive comparison of the two strings.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Relies on the other object's ToJson.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override  int GetHashCode()
         {
-            // Case-sensitive hashing, while Equals ignores case. This throws if the wrapper was
-            // built with null.
+            // This throws if the wrapper was built with null.
             return _jsonString.GetHashCode();
         }
 

@@ -229,10 +229,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares this raw text with the other object's JSON text, ignoring case. Whitespace
-            // or property order that differs makes them unequal. Against a plain instance, the
-            // comparison uses its indented serialized form.
-            return String.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares this raw text with the other object's JSON text. Whitespace or property
+            // order that differs makes them unequal. Against a plain instance, the comparison
+            // uses its indented serialized form.
+            return String.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>Gets the hash code.
@@ -240,8 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Consistent with Equals only for strings that match exactly. Two strings that differ
-            // only in case are equal but may hash differently.
+            // Consistent with Equals only for strings that match exactly.
             return _jsonString.GetHashCode();
         }
 

@@ -221,9 +221,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Plain text comparison, ignoring case, against the other object's ToJson output.
-            // Equivalent JSON with different formatting or key order compares unequal.
-            return String.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Plain text comparison, against the other object's ToJson output. Equivalent
+            // JSON with different formatting or key order compares unequal.
+            return String.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>Gets the hash code.

@@ -223,10 +223,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored text with input.ToJson(), ignoring case. Whitespace, key order
-            // or casing of values has no semantic meaning here, so results depend purely on the
-            // text.
-            return String.Equals(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Compares the stored text with input.ToJson(). Whitespace, key order or casing of
+            // values has no semantic meaning here, so results depend purely on the text.
+            return String.Equals(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>Gets the hash code.
@@ -234,8 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact string. A null string throws here, and case-only differences that
-            // Equals ignores still change the hash.
+            // Hashes the exact string.
             return _jsonString.GetHashCode();
         }
 

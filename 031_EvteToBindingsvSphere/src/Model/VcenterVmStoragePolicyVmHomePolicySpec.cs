@@ -237,9 +237,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Compares the stored text against the other object's JSON, ignoring case. A typed
-        /// instance serializes with indentation, so it matches only if the stored text has exactly
-        /// the same layout.
+        /// Compares the stored text against the other object's JSON. A typed instance serializes
+        /// with indentation, so it matches only if the stored text has exactly the same layout.
         /// </summary>
         public bool Equals(VcenterVmStoragePolicyVmHomePolicySpec input)
         {
@@ -247,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            return String.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

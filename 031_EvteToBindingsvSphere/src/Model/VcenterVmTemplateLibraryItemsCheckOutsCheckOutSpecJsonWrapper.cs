@@ -101,10 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Comparison is ordinal and ignores case, so JSON differing only in letter case or in
-            // whitespace is treated in those two different ways: case differences match,
-            // whitespace or key order differences do not.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -113,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashing is case sensitive while Equals ignores case, so two wrappers that are equal
-            // can still produce different hash codes; a null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -89,9 +89,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // Ordinal, case-insensitive text comparison against the other object's ToJson, so key
-            // order and indentation must match for equality.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson, so key order and
+            // indentation must match for equality.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals means equal wrappers can land
-            // in different hash buckets; a null string throws.
             return _jsonString.GetHashCode();
         }
 

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             
-            // A plain spec serializes indented, so it matches a wrapper only if the wrapped text
-            // uses that same layout and key order; letter case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -120,8 +118,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive, unlike Equals, so wrappers differing only in case
-            // compare equal but hash apart.
             return _jsonString.GetHashCode();
         }
 

@@ -93,10 +93,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal but ignores case, so JSON differing only in letter case,
-            // including inside values, counts as equal. Against a plain model it compares with
-            // that model's indented serialization, so whitespace differences make the two unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // Against a plain model it compares with that model's indented serialization, so
+            // whitespace differences make the two unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -105,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // This hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-             // and still hash differently. A null string makes this throw.
+             // A null string makes this throw.
              return _jsonString.GetHashCode();
         }
 

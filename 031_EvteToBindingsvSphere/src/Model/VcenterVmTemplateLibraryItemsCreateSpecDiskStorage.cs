@@ -240,17 +240,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal and ignores case, and it compares against the other
-            // object's ToJson. A plain instance serializes as indented text, so it matches only
-            // text that is formatted the same way.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance serializes as indented text, so it matches only text that is
+            // formatted the same way.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The string hash is case-sensitive while Equals ignores case. Two wrappers that
-            // differ only in letter case are therefore equal but may hash differently. The
-            // constructor accepts null, and a null string throws here.
+            // The constructor accepts null, and a null string throws here.
             return _jsonString.GetHashCode();
         }
         

@@ -236,15 +236,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The input is serialized through its own ToJson, so a plain instance is compared in
-            // its indented form. Matching is ordinal and ignores case, so values that differ only
-            // in case compare as equal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // its indented form.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, and it throws if the wrapper
-            // was built with a null string.
             return _jsonString.GetHashCode();
         }
         

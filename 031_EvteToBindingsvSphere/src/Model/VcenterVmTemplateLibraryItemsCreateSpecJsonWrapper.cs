@@ -117,10 +117,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The comparison is ordinal but ignores case, so JSON differing only in letter case
-            // counts as equal. A plain model is compared through its indented serialization, so
-            // whitespace matters.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0 ? true : false;
+            // A plain model is compared through its indented serialization, so whitespace
+            // matters.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0 ? true : false;
         }
 
         /// <summary>
@@ -129,8 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // This hash is case-sensitive while Equals ignores case, so two wrappers can be equal
-             // and still hash differently. A null string makes this throw.
+             // A null string makes this throw.
              return _jsonString.GetHashCode();
         }
 

@@ -254,14 +254,12 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Compares text, not content: the other side's ToJson is indented for a plain
-            // instance, so a wrapper holding compact JSON differs from an equal plain object. The
-            // comparison ignores case, so values differing only in case also match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // instance, so a wrapper holding compact JSON differs from an equal plain object.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
         public override int GetHashCode() {
-            // Hashing is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // by Equals can give different hashes. A null wrapped string throws here.
+            // A null wrapped string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -251,14 +251,12 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (null == input) {
                 return false;
             }
-            // Text comparison ignoring case; a plain instance's indented ToJson will not match
-            // compact wrapped text with the same content.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Text comparison; a plain instance's indented ToJson will not match compact
+            // wrapped text with the same content.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
         public override int GetHashCode() {
-            // Case-sensitive hash against case-insensitive Equals, so wrappers equal by Equals may
-            // hash differently; null text throws.
             return _jsonString.GetHashCode();
         }
 

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compare the Json representations as there are lot of optional properties
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case sensitive while equality ignores case, so two wrappers equal by
-            // Equals can hash differently. A null string throws here.
+            // A null string throws here.
             return _jsonString.GetHashCode();
         }
 

@@ -89,13 +89,10 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVmTemplateLibraryItemsDiskStorageInfo input)
         {
-            // Text comparison with case ignored: formatting or key order differences make equal
-            // data unequal, while values differing only in case, such as datastore identifiers,
-            // match.
             if (input == null)
                 return false;
             // Compare the Json representations as there are lot of optional properties
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -104,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case sensitive hash against a case insensitive Equals, so equal wrappers may hash
-            // differently. Null text throws.
+            // Null text throws.
             return _jsonString.GetHashCode();
         }
 

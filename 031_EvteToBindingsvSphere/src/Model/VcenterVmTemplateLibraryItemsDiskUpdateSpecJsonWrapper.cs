@@ -88,9 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The other side's ToJson is used, so a plain model is compared by its indented
-            // serialization. The ignore-case ordinal comparison also treats keys and values
-            // differing only in letter case as equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -99,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive while Equals ignores case, so two wrappers that are equal
-            // may still hash differently.
             return this._jsonString.GetHashCode();
         }
     

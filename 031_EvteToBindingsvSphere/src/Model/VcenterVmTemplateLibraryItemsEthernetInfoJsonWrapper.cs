@@ -105,8 +105,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // The plain model's ToJson is indented, so it equals the wrapped text only if the
-            // whitespace matches too. Letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // whitespace matches too.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
     
         /// <summary>
@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive even though Equals is not, so hash-based collections may
-            // keep case-variant duplicates.
             return this._jsonString.GetHashCode();
         }
     

@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // the same content still compares unequal.
             string otherJson = input.ToJson();
 
-            // Ordinal case-insensitive matching means JSON that differs only in letter case, such
-            // as "Linux" against "linux", counts as equal.
-            return string.Compare(thisJson, otherJson, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(thisJson, otherJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -118,8 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash depends on letter case while Equals ignores it, so two wrappers equal by
-            // Equals may not share a hash code.
             return _jsonString.GetHashCode();
         }
 

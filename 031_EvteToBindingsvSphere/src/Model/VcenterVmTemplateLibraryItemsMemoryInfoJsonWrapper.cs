@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // from Json.NET.
             string otherJson = input.ToJson();
 
-            // Letter case is ignored, yet GetHashCode below depends on case, so equal wrappers can
-            // hash differently.
-            return string.Compare(thisJson, otherJson, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(thisJson, otherJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

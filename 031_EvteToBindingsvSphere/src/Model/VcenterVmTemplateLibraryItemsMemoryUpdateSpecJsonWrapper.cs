@@ -66,9 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // the same data does not match.
             string otherJson = input.ToJson();
 
-            // Case-insensitive, while the hash code is case-sensitive, so equal instances can land
-            // in different hash buckets.
-            return string.Compare(thisJson, otherJson, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(thisJson, otherJson, StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

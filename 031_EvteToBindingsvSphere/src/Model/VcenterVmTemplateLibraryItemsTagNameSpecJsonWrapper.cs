@@ -77,15 +77,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal text match against the other side's JSON, so
-            // the same data with different whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal text match against the other side's JSON, so the same data
+            // with different whitespace or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that differ
-            // only in letter case are equal but may hash differently.
             return _jsonString.GetHashCode();
         }
 

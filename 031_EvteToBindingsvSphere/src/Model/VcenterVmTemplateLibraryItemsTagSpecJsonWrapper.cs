@@ -79,13 +79,12 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Compares against the other side's ToJson; for a plain object that is indented
             // Newtonsoft output, so compact raw text will not match it.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text. The hash is case-sensitive while
-            // Equals ignores case.
+            // Throws if the wrapper was built with null text.
             return _jsonString.GetHashCode();
         }
 

@@ -63,14 +63,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text case-insensitively, without parsing the JSON, against the other side's
-            // serialized form.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text, without parsing the JSON, against the other side's serialized form.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Throws if the wrapper holds null text; the hash does not ignore case as Equals does.
             return _jsonString.GetHashCode();
         }
 

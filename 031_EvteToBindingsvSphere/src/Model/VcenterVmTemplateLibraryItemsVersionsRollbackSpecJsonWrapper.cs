@@ -94,11 +94,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison ignores case across the whole JSON text, so two strings that differ
-            // only in the case of a key or a value count as equal. Whitespace and key order still
-            // count, and the other side's ToJson may be an indented serialization rather than raw
-            // text.
-            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // Whitespace and key order still count, and the other side's ToJson may be an
+            // indented serialization rather than raw text.
+            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -107,8 +105,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so two instances that are
-            // equal under Equals can still hash differently.
             return _jsonString.GetHashCode();
         }
 

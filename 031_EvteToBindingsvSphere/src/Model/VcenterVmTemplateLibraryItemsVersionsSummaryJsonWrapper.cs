@@ -103,10 +103,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison ignores case across the whole JSON text, while whitespace and key
-            // order still count. A plain Summary supplies indented serializer output as its
-            // ToJson, so it rarely matches raw text.
-            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase);
+            // A plain Summary supplies indented serializer output as its ToJson, so it rarely
+            // matches raw text.
+            return 0 == String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);
         }
 
         /// <summary>
@@ -115,8 +114,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            // This hash is case sensitive while Equals ignores case, so instances that are equal
-            // can hash differently.
             return _jsonString.GetHashCode();
         }
 

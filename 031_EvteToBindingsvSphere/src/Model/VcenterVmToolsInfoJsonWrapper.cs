@@ -240,9 +240,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares the wrapped text with the other side's ToJson. A plain model produces
-            // indented JSON, so it only matches text with that exact layout. Case is ignored, so
-            // values differing only in letter case compare equal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // indented JSON, so it only matches text with that exact layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

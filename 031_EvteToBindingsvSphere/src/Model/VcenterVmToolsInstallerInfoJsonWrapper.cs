@@ -82,9 +82,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other object's JSON ignoring case, so differences
-            // in whitespace or property order make otherwise equal data unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text against the other object's JSON, so differences in whitespace
+            // or property order make otherwise equal data unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -96,8 +96,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the string case-sensitively while Equals ignores case, so two wrappers
-                // that are equal can still hash differently; a null string throws here.
                 return this._jsonString.GetHashCode();
             }
         }

@@ -85,9 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text comparison ignoring case: formatting differences count as unequal, while
-            // differences only in letter case, even inside values, count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -99,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Uses a case-sensitive string hash, which does not match the case-insensitive
-                // Equals; a null wrapped string throws here.
                 return this._jsonString.GetHashCode();
             }
         }

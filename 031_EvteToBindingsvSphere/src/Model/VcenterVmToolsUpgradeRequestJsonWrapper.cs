@@ -82,9 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matches only if both JSON texts are identical apart from letter case; reordered or
-            // reformatted JSON does not match.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
 
@@ -96,8 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Case-sensitive hash of the text, which can differ for wrappers that Equals
-                // treats as equal; throws when the wrapped string is null.
                 return this._jsonString.GetHashCode();
             }
         }

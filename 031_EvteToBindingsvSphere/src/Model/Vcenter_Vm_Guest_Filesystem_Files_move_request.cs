@@ -299,10 +299,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole text, values included, and it depends on
-            // the other side's ToJson. A plain instance gives indented output, so whitespace
-            // differences make equal data compare unequal.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // A plain instance gives indented output, so whitespace differences make equal data
+            // compare unequal.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -311,8 +310,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash follows the exact text, while Equals ignores case. Two wrappers that
-            // differ only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -272,9 +272,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             if (input == null)
                 return false;
-            // The comparison ignores case over the whole text and depends on the other side's
-            // ToJson. Indented output from a plain instance rarely matches compact input.
-            return (string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0);
+            // Indented output from a plain instance rarely matches compact input.
+            return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 
         /// <summary>
@@ -283,8 +282,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash follows the exact text, while Equals ignores case. Two wrappers that
-            // differ only in case are equal but can hash differently.
             return _jsonString.GetHashCode();
         }
 

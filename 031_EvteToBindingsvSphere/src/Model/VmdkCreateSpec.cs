@@ -233,14 +233,13 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterVmHardwareDiskVmdkCreateSpec input) {
             if (input == null)
                 return false;
-            // Ordinal, case-insensitive text comparison against the other object's ToJson.
-            // Whitespace or member order differences make two wrappers unequal even when the JSON
-            // means the same thing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal text comparison against the other object's ToJson. Whitespace or member
+            // order differences make two wrappers unequal even when the JSON means the same
+            // thing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // Hashes the exact text, including its letter case.
             return _jsonString.GetHashCode();
         }
 

@@ -207,9 +207,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             
-            // The other side's ToJson is compared ignoring case. A plain model serializes
-            // indented, so its whitespace must match the stored text for the two to be equal.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other side's ToJson is compared. A plain model serializes indented, so its
+            // whitespace must match the stored text for the two to be equal.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -262,9 +262,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             
-            // The comparison ignores case against the other side's serialized form. A base
-            // instance produces indented JSON, so the layout must match too.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A base instance produces indented JSON, so the layout must match too.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode()

@@ -71,10 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the wrapped text with the other object's serialized JSON ignoring case, so
-            // two filters that differ only in letter case or in whitespace are treated differently
-            // for whitespace but equal for case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -82,8 +79,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string; the hash is case-sensitive while
-            // Equals is not, so values equal by Equals can still hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -178,9 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Comparing against a plain Info uses its indented serialization, so the wrapped text
-            // matches only if it has the same layout; the comparison ignores letter case.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -188,8 +186,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null, and being case-sensitive it can differ for
-            // instances that Equals treats as equal.
             return _jsonString.GetHashCode();
         }
 

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // The other side's ToJson is indented serialization unless it is also a wrapper, so
             // only matching layout compares equal; case is ignored.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -103,7 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Throws if the wrapped text is null; case-sensitive, unlike Equals.
             return _jsonString.GetHashCode();
         }
 

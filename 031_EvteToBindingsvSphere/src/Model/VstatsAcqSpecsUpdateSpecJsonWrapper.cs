@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The match is ordinal and ignores case across the whole text, so values differing
-            // only in case also count as equal, while whitespace or member order differences do
-            // not.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash on the raw text: two wrappers that Equals treats as equal
-            // because they differ only in case will usually hash differently.
             return this._jsonString.GetHashCode();
         }
 

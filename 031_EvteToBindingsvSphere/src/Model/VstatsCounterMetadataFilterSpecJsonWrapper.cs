@@ -66,10 +66,10 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             if (input == null)
                return false;
-            // Equality is by text: the wrapped string is compared, ignoring case, with the other
-            // object's ToJson output. A plain instance serializes with indentation, so it matches
-            // only if the wrapped text has the same layout.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is by text: the wrapped string is compared, with the other object's ToJson
+            // output. A plain instance serializes with indentation, so it matches only if the
+            // wrapped text has the same layout.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          /// <summary>

@@ -127,10 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             if (input == null)
                return false;
-            // Text comparison that ignores case. The other object's ToJson is the indented
-            // serialization unless it is also a wrapper, so formatting differences make objects
-            // unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The other object's ToJson is the indented serialization unless it is also a
+            // wrapper, so formatting differences make objects unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          /// <summary>

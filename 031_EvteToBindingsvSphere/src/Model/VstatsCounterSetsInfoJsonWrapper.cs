@@ -81,10 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
          {
             if (input == null)
                return false;
-            // Text comparison that ignores case, against the other object's ToJson. A plain
-            // instance returns indented text, so the wrapped string must use the same layout to
-            // match.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A plain instance returns indented text, so the wrapped string must use the same
+            // layout to match.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
          }
 
          /// <summary>

@@ -110,11 +110,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares text, not values, case-insensitively: whitespace, key order or indentation
-            // differences make equal data unequal, and differences only in letter case compare
-            // equal. Against a plain instance it compares with that instance's indented serializer
+            // Against a plain instance it compares with that instance's indented serializer
             // output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -123,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two wrappers that are equal
-            // can still have different hash codes.
             return _jsonString.GetHashCode();
         }
         #endregion

@@ -127,10 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // A case-insensitive text comparison, so formatting or key order decide equality.
-            // Because the comparison ignores case, values that differ only in letter case also
-            // match.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers can land in
-            // different hash buckets.
             return _jsonString.GetHashCode();
         }
         #endregion

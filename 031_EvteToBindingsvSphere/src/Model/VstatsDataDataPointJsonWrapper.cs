@@ -149,11 +149,10 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
-      // Compares the stored text with the other side's ToJson, ignoring case. A plain model
-      // serializes itself with indentation, so it matches only when the wrapped text has the same
-      // layout.
+      // Compares the stored text with the other side's ToJson. A plain model serializes itself
+      // with indentation, so it matches only when the wrapped text has the same layout.
       return string.Compare(this._jsonString, input.ToJson(),
-                      StringComparison.OrdinalIgnoreCase) == 0;
+                      StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -162,8 +161,6 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>Hash code.</returns>
     public override int GetHashCode()
     {
-      // Hashes the exact stored text, which is case-sensitive even though equality ignores case.
-      // Two wrappers that are equal under the case-insensitive compare can still hash differently.
       // A null string throws here.
       return this._jsonString.GetHashCode();
     }

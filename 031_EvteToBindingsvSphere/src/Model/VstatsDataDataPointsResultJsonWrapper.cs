@@ -98,10 +98,10 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
-      // Matches by text ignoring case, against the other side's ToJson output. A plain result
-      // object serializes indented, so whitespace differences make them unequal.
+      // Matches by text, against the other side's ToJson output. A plain result object
+      // serializes indented, so whitespace differences make them unequal.
       return string.Compare(this._jsonString, input.ToJson(),
-                      StringComparison.OrdinalIgnoreCase) == 0;
+                      StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>Hash code.</returns>
     public override int GetHashCode()
     {
-      // This hash is case-sensitive, unlike the equality above, so it does not follow the same
-      // rule.
       return this._jsonString.GetHashCode();
     }
 

@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.vSphere.Model
     {
       if (input == null)
         return false;
-      // Compares the text with the other side's ToJson, ignoring case. Case-sensitive values such
-      // as page tokens therefore compare equal even when their case differs.
+      // Compares the text with the other side's ToJson.
       return string.Compare(this._jsonString, input.ToJson(),
-                      StringComparison.OrdinalIgnoreCase) == 0;
+                      StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -178,8 +177,6 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>Hash code.</returns>
     public override int GetHashCode()
     {
-      // Uses the default case-sensitive string hash. It disagrees with the case-insensitive
-      // equality, so equal wrappers can land in different hash buckets.
       return this._jsonString.GetHashCode();
     }
 

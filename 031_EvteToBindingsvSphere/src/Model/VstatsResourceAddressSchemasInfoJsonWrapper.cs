@@ -112,10 +112,10 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Equality compares JSON text ignoring case, so whitespace or key order differences
-			// make equal data unequal, and a regular instance is compared through its indented
+			// Equality compares JSON text, so whitespace or key order differences make equal
+			// data unequal, and a regular instance is compared through its indented
 			// serialization.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// The hash is case-sensitive while Equals ignores case, so two wrappers differing only
-			// in letter case are equal yet may hash differently.
 			return _jsonString.GetHashCode();
 		}
 

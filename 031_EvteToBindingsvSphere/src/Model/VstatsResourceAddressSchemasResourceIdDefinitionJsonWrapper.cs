@@ -127,9 +127,9 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Text comparison ignoring case; the same data serialized with different spacing or
-			// key order is unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison; the same data serialized with different spacing or key order is
+			// unequal.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -138,8 +138,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Case-sensitive hash against a case-insensitive Equals, so hashed collections may
-			// treat equal wrappers as distinct.
 			return _jsonString.GetHashCode();
 		}
 

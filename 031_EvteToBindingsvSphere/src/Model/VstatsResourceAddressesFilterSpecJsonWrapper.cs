@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
 				return false;
 			}
 			
-			// Case-insensitive text match against the other object's JSON, which for a regular
-			// instance is its indented serialization.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -106,8 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// String hash is case-sensitive while Equals is not, so equal wrappers can hash
-			// differently.
 			return _jsonString.GetHashCode();
 		}
 

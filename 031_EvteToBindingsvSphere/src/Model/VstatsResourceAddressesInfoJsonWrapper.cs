@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, ignoring case, so the same data with different spacing or key order
-            // is unequal, while values that differ only in case are equal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)
                 == 0;
         }
 
@@ -109,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so two equal wrappers can
-            // hash differently; a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

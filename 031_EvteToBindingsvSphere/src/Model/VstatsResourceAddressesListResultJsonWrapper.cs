@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // The other side's ToJson may be indented output from JsonConvert, so a compact
             // wrapped string will not match it.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)
                 == 0;
         }
 
@@ -106,7 +106,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash follows the exact text, while Equals ignores case.
             return this._jsonString.GetHashCode();
         }
 

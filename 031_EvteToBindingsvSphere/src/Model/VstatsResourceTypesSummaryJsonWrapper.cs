@@ -80,9 +80,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case-insensitive ordinal comparison of whole strings; any difference in whitespace
-            // makes them unequal.
-            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase)
+            // Ordinal comparison of whole strings; any difference in whitespace makes them
+            // unequal.
+            return System.String.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal)
                 == 0;
         }
 
@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash, so texts equal apart from case can end up in different hash
-            // buckets.
             return this._jsonString.GetHashCode();
         }
 

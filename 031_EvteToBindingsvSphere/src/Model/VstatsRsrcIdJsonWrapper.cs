@@ -77,13 +77,11 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Equality compares JSON text, ignoring case, against the other object's ToJson
-            // output, so the same data in different whitespace or key order compares unequal.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares JSON text, against the other object's ToJson output, so the
+            // same data in different whitespace or key order compares unequal.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // The hash comes from the case-sensitive string, while Equals ignores case, so two
-            // wrappers that are equal may still hash differently.
             return _jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -48,12 +48,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // The other side is serialized with ToJson, which is indented for a plain
             // VstatsUserInfo, so a compact wrapped string compares unequal to an equivalent model.
-            // The comparison ignores case.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Case-sensitive hash while Equals ignores case, so equal wrappers can give different
-            // hashes.
             return _jsonString.GetHashCode();
         }
         public override global::System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {

@@ -290,9 +290,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // A plain EsxHclDriver is compared through its indented serialized JSON. The match is
-            // on exact text, ignoring case only, so whitespace or member order differences make
-            // objects unequal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // on exact text only, so whitespace or member order differences make objects unequal.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

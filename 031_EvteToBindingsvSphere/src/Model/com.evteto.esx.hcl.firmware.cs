@@ -257,8 +257,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // A plain EsxHclFirmware is compared through its indented serialized JSON. The match
-            // is on exact text, ignoring case only.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // is on exact text only.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -188,10 +188,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this wrapper's raw text with the other side's ToJson output, ignoring case.
-            // For a plain model that output is indented Newtonsoft text. Equal data therefore
-            // matches only if the wrapped text has the same layout, property order and spacing.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares this wrapper's raw text with the other side's ToJson output. For a plain
+            // model that output is indented Newtonsoft text. Equal data therefore matches only if
+            // the wrapped text has the same layout, property order and spacing.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -468,9 +468,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case-insensitive ordinal comparison against the other side's JSON text. A plain spec
-            // contributes its indented Newtonsoft output.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's JSON text. A plain spec contributes its
+            // indented Newtonsoft output.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -849,9 +849,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case and compares with the other summary's ToJson output, which for a plain
-            // model is indented Newtonsoft text.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -281,16 +281,14 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) 
                 return false;
            
-            // Compares text case-insensitively against the other side's JSON; a plain instance
-            // serializes indented, so it matches only if the wrapped text has the same layout.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares text against the other side's JSON; a plain instance serializes
+            // indented, so it matches only if the wrapped text has the same layout.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so two equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -227,16 +227,12 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) 
                 return false;
            
-            // Case-insensitive comparison of the text, so a status differing only in case counts
-            // as equal here but not in the base Equals.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes case-sensitively while Equals ignores case, so equal wrappers can hash
-            // differently.
             return _jsonString.GetHashCode();
         }
 

@@ -297,11 +297,11 @@ public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOf
     /// <param name="input">Another EsxSettingsDepotsOfflineCreateSpec object</param>
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineCreateSpec input) {
-		// Compares the stored text with the other object's ToJson() output, ignoring case. Against
-		// a plain instance, that output is indented Json.NET serialization, so a match depends on
+		// Compares the stored text with the other object's ToJson() output. Against a plain
+		// instance, that output is indented Json.NET serialization, so a match depends on
 		// identical formatting and member order.
 		return input != null &&
-		string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 	}
 
     /// <summary>

@@ -177,10 +177,10 @@ public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepots
     /// <param name="input">Another EsxSettingsDepotsOfflineDeleteResult object</param>
     /// <returns>true if this object is equal to the other object</returns>
 	public bool Equals(EsxSettingsDepotsOfflineDeleteResult input) {
-		// Compares, ignoring case, against the other side's ToJson(). For a plain instance that is
-		// indented serialization.
+		// Compares, against the other side's ToJson(). For a plain instance that is indented
+		// serialization.
 		return input != null &&
-		string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+		string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 	}
 
     /// <summary>

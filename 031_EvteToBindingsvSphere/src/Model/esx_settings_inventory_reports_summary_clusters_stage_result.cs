@@ -332,10 +332,10 @@ namespace EvteTo.Bindings.vSphere.Model
           {
             return false;
           }
-          // Compares raw text ignoring case, including inside values. Any whitespace or
-          // member-order difference makes the objects unequal. A non-wrapper argument is compared
-          // through its indented ToJson output.
-          return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          // Compares raw text, including inside values. Any whitespace or member-order difference
+          // makes the objects unequal. A non-wrapper argument is compared through its indented
+          // ToJson output.
+          return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -344,8 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashing is case-sensitive while Equals ignores case, so two equal wrappers differing
-            // only in case can produce different hashes. A null string throws here.
+            // A null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -323,9 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
           {
             return false;
           }
-          // Case-insensitive ordinal comparison of the whole text, so values differing only in
-          // letter case match, while whitespace or ordering differences do not.
-          return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+          return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -334,8 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash against a case-insensitive Equals, so equal wrappers may hash
-            // differently. Throws if the wrapper was built with null.
+            // Throws if the wrapper was built with null.
             return this._jsonString.GetHashCode();
         }
 

@@ -275,8 +275,8 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Against a plain CreateSpec this compares with that spec's indented serialization, so
-            // compact input JSON does not match the same content. Letter case is ignored.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // compact input JSON does not match the same content.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 

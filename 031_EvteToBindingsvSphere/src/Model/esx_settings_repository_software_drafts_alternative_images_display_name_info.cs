@@ -271,9 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ignores case but not whitespace or key order, so compact and indented JSON of the
-            // same data are unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         }
 
@@ -283,7 +281,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash with case-insensitive Equals, and a null string throws here.
             return this._jsonString.GetHashCode();
         }
 

@@ -264,10 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Whether the the given object is the same as the current instance.</returns>
         public bool Equals(ApplianceRecoveryRestoreJobReturnResult input)
         {
-            // Case-insensitive text comparison against the other side's ToJson; an unwrapped
-            // instance is compared through its indented serialization, so whitespace differences
-            // make them unequal.
-            return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,8 +273,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for the current instance.</returns>
         public override int GetHashCode()
         {
-            // Hash is case-sensitive while Equals ignores case, so strings differing only in case
-            // compare equal yet may hash differently.
             return _jsonString.GetHashCode();
         }
 

@@ -81,9 +81,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Two specs count as equal when the wrapped text and the other side's ToJson output
-            // match ordinally, ignoring case. A plain spec on the other side is serialized with
-            // indentation first, so only text in that same layout matches.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // match ordinally. A plain spec on the other side is serialized with indentation
+            // first, so only text in that same layout matches.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -387,10 +387,10 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality is a case-insensitive ordinal match between the wrapped text and the other
-            // object's ToJson output. That output is the raw text for another wrapper and indented
-            // Newtonsoft output for a plain spec.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is a ordinal match between the wrapped text and the other object's ToJson
+            // output. That output is the raw text for another wrapper and indented Newtonsoft
+            // output for a plain spec.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// 
@@ -685,9 +685,9 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The match ignores case and compares ordinally. Both sides must have the same
-            // whitespace and property order, because no JSON parsing takes place.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            // Both sides must have the same whitespace and property order, because no JSON
+            // parsing takes place.
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// 

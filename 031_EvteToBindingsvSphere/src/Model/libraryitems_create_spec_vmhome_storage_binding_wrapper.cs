@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Compares text, not parsed values, ignoring case: the same data with other whitespace
-            // or key order is unequal, and values that differ only in letter case count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -139,8 +137,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Hashes with case sensitivity while Equals ignores case, so two equal wrappers can
-            // hash differently; keep this in mind when using wrappers as dictionary keys.
             return _jsonString.GetHashCode();
         }
     

@@ -121,10 +121,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Text compared without regard to case; the same data formatted differently is
-            // unequal. The input's ToJson may serialize a plain instance, which must then match
-            // this text exactly.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The input's ToJson may serialize a plain instance, which must then match this
+            // text exactly.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -135,8 +134,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash paired with a case-insensitive Equals, so equal values can fall
-            // into different hash buckets.
             return _jsonString.GetHashCode();
         }
     

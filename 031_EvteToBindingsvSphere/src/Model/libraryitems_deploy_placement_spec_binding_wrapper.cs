@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null) {
                 return false;
             }
-            // Equality is by text, ignoring case. If the input is a plain placement spec, its
-            // indented serialization must match this text exactly, whitespace included.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality is by text. If the input is a plain placement spec, its indented
+            // serialization must match this text exactly, whitespace included.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            // This hash is case-sensitive while Equals is not, so hash-based collections may treat
-            // equal wrappers as different keys.
             return _jsonString.GetHashCode();
         }
     

@@ -66,10 +66,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The raw text is compared, ignoring case, with the other object's ToJson. A plain
-            // model serializes indented, so the two match only when this text uses the same
-            // layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // The raw text is compared, with the other object's ToJson. A plain model
+            // serializes indented, so the two match only when this text uses the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

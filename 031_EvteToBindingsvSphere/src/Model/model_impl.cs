@@ -75,11 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is ordinal and ignores case, so two payloads that differ only in letter
-            // case or identical content with different whitespace or key order are treated as
-            // unequal only in the latter cases. GetHashCode below is case-sensitive, so two
-            // instances equal here may still hash differently.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -359,7 +355,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // A plain spec passed here is serialized indented by its own ToJson, so it matches the
             // wrapped string only if that text uses identical formatting.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>
@@ -618,9 +614,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Input's ToJson is called even for a second wrapper, which just returns its stored
-            // string, so wrapper-to-wrapper equality is a case-insensitive text match.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0; 
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0; 
         }
 
         /// <summary>

@@ -294,12 +294,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Equality ignores case across the whole JSON text, values included, and compares
-            // against input.ToJson(). For a plain model that is the indented serialization of its
-            // properties, so a wrapper only equals a plain model when the text matches that
-            // formatting exactly. Because of the ignore-case rule, wrappers that differ only in
-            // letter case compare equal while GetHashCode below can still differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is the indented serialization of its properties, so a
+            // wrapper only equals a plain model when the text matches that formatting exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -307,8 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash, while Equals ignores case. A null JSON
-            // string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 
@@ -719,12 +715,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Equality ignores case across the whole JSON text, values included, and compares
-            // against input.ToJson(). For a plain model that is the indented serialization of its
-            // properties, so a wrapper only equals a plain model when the text matches that
-            // formatting exactly. Because of the ignore-case rule, wrappers that differ only in
-            // letter case compare equal while GetHashCode below can still differ.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model that is the indented serialization of its properties, so a
+            // wrapper only equals a plain model when the text matches that formatting exactly.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -732,8 +725,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash uses the case-sensitive string hash, while Equals ignores case. A null JSON
-            // string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
 

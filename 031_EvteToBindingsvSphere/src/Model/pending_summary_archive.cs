@@ -114,10 +114,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other side's ToJson, ignoring case. A
-            // plain model on the other side is serialized indented, so it matches only if the
-            // stored text uses the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other side's ToJson. A plain model on
+            // the other side is serialized indented, so it matches only if the stored text
+            // uses the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
@@ -352,10 +352,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other side's ToJson, ignoring case. A
-            // plain model on the other side is serialized indented, so it matches only if the
-            // stored text uses the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other side's ToJson. A plain model on
+            // the other side is serialized indented, so it matches only if the stored text
+            // uses the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
@@ -545,10 +545,10 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality compares the stored text with the other side's ToJson, ignoring case. A
-            // plain model on the other side is serialized indented, so it matches only if the
-            // stored text uses the same layout.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Equality compares the stored text with the other side's ToJson. A plain model on
+            // the other side is serialized indented, so it matches only if the stored text
+            // uses the same layout.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()

@@ -230,9 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A plain instance is serialized with indentation first, so whitespace or property
             // order decides equality with a wrapped string.
             var json = input.ToJson();
-            // Case is ignored across the whole text, including values, so names differing only in
-            // case compare equal.
-            return string.Compare(this._jsonString, json, System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, json, System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -240,8 +238,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive although Equals is not, so wrappers equal by Equals can
-            // land in different hash buckets.
             return this._jsonString.GetHashCode();
         }
 

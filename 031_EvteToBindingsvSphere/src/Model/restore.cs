@@ -279,8 +279,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Whether the the given object is the same as the current instance.</returns>
         public bool Equals(ApplianceRecoveryRestoreLocalizableMessage input)
         {
-            // Case-insensitive comparison with the other side's ToJson; whitespace still counts.
-            return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return input != null && string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -289,7 +288,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for the current instance.</returns>
         public override int GetHashCode()
         {
-            // Case-sensitive hash while Equals ignores case.
             return _jsonString.GetHashCode();
         }
 

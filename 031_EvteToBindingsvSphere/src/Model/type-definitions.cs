@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Two specs count as equal when their JSON text matches ordinally with case ignored,
             // so the other side's ToJson result decides; a wrapper compared with a plain spec
             // compares against that spec's indented serialization.
-            return string.Compare(_jsonString, otherJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, otherJsonString, StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
@@ -350,7 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Two requests count as equal when their JSON text matches ordinally with case
             // ignored; the other side's ToJson output is used, so whitespace and property order
             // must match too.
-            return string.Compare(_jsonString, otherJsonString, StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, otherJsonString, StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {

@@ -104,15 +104,15 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Equality is a text comparison of the wrapped JSON against the other object's ToJson
-        /// output, ignoring letter case. Two documents that differ only in whitespace, property
-        /// order or indentation compare unequal.
+        /// output. Two documents that differ only in whitespace, property order or indentation
+        /// compare unequal.
         /// </summary>
         public new bool Equals(EsxSettingsDepotsOnlineCreateSpec input) {
             if (input == null) {
                 return false;
             }
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
         /// <summary>
@@ -323,15 +323,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Equality is a text comparison of the wrapped JSON against the other object's ToJson
-        /// output, ignoring letter case. Any difference in whitespace or property order makes them
-        /// unequal.
+        /// output. Any difference in whitespace or property order makes them unequal.
         /// </summary>
         public new bool Equals(EsxSettingsDepotsOnlineDeleteResult input) {
             if (input == null) {
                 return false;
             }
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
         public override int GetHashCode() {
@@ -509,15 +508,14 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Equality is a text comparison of the wrapped JSON against the other object's ToJson
-        /// output, ignoring letter case. Any difference in whitespace or property order makes them
-        /// unequal.
+        /// output. Any difference in whitespace or property order makes them unequal.
         /// </summary>
         public new bool Equals(EsxSettingsDepotsOnlineDeleteSpec input) {
             if (input == null) {
                 return false;
             }
             return
-                string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0
+                string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0
                 ;
         }
         public override int GetHashCode() {

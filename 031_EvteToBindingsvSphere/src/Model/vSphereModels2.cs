@@ -264,10 +264,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two objects match when their JSON text is the same ignoring letter case, compared
-            // ordinally. The other side's ToJson is used, so a plain model is serialized with
-            // indentation before the compare, and a wrapper returns its stored text as given.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two objects match when their JSON text is the same, compared ordinally. The other
+            // side's ToJson is used, so a plain model is serialized with indentation before the
+            // compare, and a wrapper returns its stored text as given.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -276,8 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the exact stored text, so it is case-sensitive. A null stored string
-            // throws here.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 
@@ -544,10 +543,10 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two objects match when their JSON text is the same ignoring letter case, compared
-            // ordinally. The other side's ToJson is used, so a plain model is serialized with
-            // indentation before the compare, and a wrapper returns its stored text as given.
-            return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Two objects match when their JSON text is the same, compared ordinally. The other
+            // side's ToJson is used, so a plain model is serialized with indentation before the
+            // compare, and a wrapper returns its stored text as given.
+            return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -556,8 +555,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the exact stored text, so it is case-sensitive. A null stored string
-            // throws here.
+            // A null stored string throws here.
             return _jsonString.GetHashCode();
         }
 

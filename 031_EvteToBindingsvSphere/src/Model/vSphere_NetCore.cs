@@ -100,10 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-			// Equality is a text comparison that ignores letter case, made against whatever the
-			// other side's ToJson returns. Whitespace and property order count, so a wrapper
-			// holding {"a":1} differs from an indented serialization of the same data.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Whitespace and property order count, so a wrapper holding {"a":1} differs from an
+			// indented serialization of the same data.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -351,8 +350,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
 			// The other side's ToJson is the indented serialization unless it is also a wrapper.
-			// Equality here needs identical text apart from letter case.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
@@ -565,9 +563,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-			// Equality needs the same text as the other side's ToJson apart from letter case, so
-			// formatting differences make two equal addresses unequal.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>

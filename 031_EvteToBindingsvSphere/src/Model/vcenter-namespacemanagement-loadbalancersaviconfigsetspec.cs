@@ -277,10 +277,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's JSON ignoring case, so a difference
-            // only in letter case, including inside a password, still counts as equal, while the
-            // same data with different whitespace or field order does not.
-            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <inheritdoc/>
@@ -291,8 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hash of the raw text is case-sensitive while Equals is not, so two wrappers that are
-            // equal can hash differently. A null JSON string throws here.
+            // A null JSON string throws here.
             return _jsonString.GetHashCode();
         }
         #endregion

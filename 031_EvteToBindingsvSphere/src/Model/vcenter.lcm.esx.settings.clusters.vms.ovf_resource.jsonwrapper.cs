@@ -104,10 +104,8 @@ public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVm
         if (input == null)
             return false;
 
-        // Comparison is textual and ignores case, so the same data with different whitespace or
-        // member order compares unequal. Against a plain instance, the other side's indented JSON
-        // is compared with this text.
-        return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+        // Against a plain instance, the other side's indented JSON is compared with this text.
+        return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 
     /// <summary>
@@ -115,8 +113,7 @@ public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVm
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // The hash is case-sensitive while Equals ignores case, so two wrappers whose text differs
-        // only in letter case are equal but can hash differently. A null string throws here.
+        // A null string throws here.
         return _jsonString.GetHashCode();
     }
     

@@ -256,10 +256,9 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // The comparison runs against input.ToJson(). For a plain instance that is its
-            // indented serialization, so it matches only if the wrapped text has the same layout,
-            // ignoring letter case.
+            // indented serialization, so it matches only if the wrapped text has the same layout.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -188,10 +188,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             if ( input == null) {
                 return false;
             }
-            // The raw text is compared case-insensitively with the other side's ToJson(). Against
-            // a non-wrapper, that output is indented JSON, so whitespace must match too.
+            // The raw text is compared with the other side's ToJson(). Against a non-wrapper,
+            // that output is indented JSON, so whitespace must match too.
             return string.Compare(_jsonString, input.ToJson(),
-                System.StringComparison.OrdinalIgnoreCase) == 0;
+                System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>

@@ -243,8 +243,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The other side's ToJson is used, so a plain model is compared by its indented
-            // serialization. The comparison ignores case but is sensitive to whitespace.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // serialization.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -252,8 +252,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is taken from the raw string and is case-sensitive, while Equals ignores
-            // case.
             return _jsonString.GetHashCode();
         }
         /// <summary>

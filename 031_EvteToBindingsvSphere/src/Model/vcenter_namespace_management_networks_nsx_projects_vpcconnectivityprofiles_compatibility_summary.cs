@@ -331,9 +331,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality is textual and ignores case. A formatting difference in whitespace makes
-            // two equivalent documents unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // A formatting difference in whitespace makes two equivalent documents unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -341,8 +340,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // The hash is case-sensitive, so strings that differ only in case compare equal under
-            // Equals but can produce different hashes.
             return _jsonString.GetHashCode();
         }
         /// <summary>

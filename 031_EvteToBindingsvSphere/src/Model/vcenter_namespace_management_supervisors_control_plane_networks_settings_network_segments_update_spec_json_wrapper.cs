@@ -84,18 +84,18 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Case-insensitive ordinal comparison of raw text; semantically equal JSON with other
-        /// spacing or key order is unequal.
+        /// Ordinal comparison of raw text; semantically equal JSON with other spacing or key
+        /// order is unequal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsUpdateSpec input)
         {
             if (input == null)
                 return false;
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
-        /// Case-sensitive hash while Equals ignores case; throws on null text.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

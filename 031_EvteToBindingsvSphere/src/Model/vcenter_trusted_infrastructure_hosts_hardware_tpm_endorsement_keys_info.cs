@@ -527,10 +527,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // The comparison is ordinal and ignores case, against the other side's ToJson. For a
-            // plain model instance that is its indented serialization. Two texts that differ only
-            // in whitespace or member order compare unequal.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // For a plain model instance that is its indented serialization. Two texts that
+            // differ only in whitespace or member order compare unequal.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -539,8 +538,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string. Text that
-            // differs only in letter case compares equal in Equals but can hash differently here.
+            // Throws NullReferenceException if the wrapper was built with a null string.
             return this._jsonString.GetHashCode();
         }
 

@@ -311,9 +311,9 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Ordinal, case-insensitive comparison against the other side's ToJson. Whitespace and
-            // member order must match exactly.
-            return string.Compare(this._jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Ordinal comparison against the other side's ToJson. Whitespace and member order must
+            // match exactly.
+            return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -322,8 +322,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, so strings that differ only in case can hash differently even
-            // though Equals treats them as equal.
             return this._jsonString.GetHashCode();
         }
 

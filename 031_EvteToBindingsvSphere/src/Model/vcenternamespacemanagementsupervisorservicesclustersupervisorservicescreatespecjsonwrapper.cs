@@ -126,18 +126,16 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null) {
 				return false;
 			}
-			// A plain compare of the text, ignoring case; differences in whitespace or key order
-			// make the result false even when the JSON means the same thing. A plain spec's ToJson
-			// is indented, so it matches only text formatted the same way.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// A plain compare of the text; differences in whitespace or key order make the result
+			// false even when the JSON means the same thing. A plain spec's ToJson is indented, so
+			// it matches only text formatted the same way.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
 		/// Returns hash code of the current instance.
 		/// </summary>
 		public override int GetHashCode() {
-			// Case-sensitive hash over the same text that Equals compares ignoring case, so two
-			// wrappers that differ only in letter case are equal but can hash differently.
 			return _jsonString.GetHashCode();
 		}
 

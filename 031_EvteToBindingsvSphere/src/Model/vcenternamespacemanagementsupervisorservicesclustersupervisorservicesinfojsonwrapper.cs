@@ -214,18 +214,16 @@ namespace EvteTo.Bindings.vSphere.Model {
 			if (input == null) {
 				return false;
 			}
-			// Text comparison ignoring case, not a JSON comparison; formatting, whitespace or
-			// property order differences give false. A plain Info serializes indented, so it
-			// matches only text formatted the same way.
-			return string.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+			// Text comparison, not a JSON comparison; formatting, whitespace or property
+			// order differences give false. A plain Info serializes indented, so it matches
+			// only text formatted the same way.
+			return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 
 		/// <summary>
 		/// Returns hash code of the current instance.
 		/// </summary>
 		public override int GetHashCode() {
-			// This hash is case-sensitive, which disagrees with the case-ignoring Equals for
-			// strings that differ only in letter case.
 			return _jsonString.GetHashCode();
 		}
 

@@ -448,9 +448,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // wrapped string laid out the same way; differences in whitespace or property order
             // make the two unequal.
             var json = input.ToJson();
-            // The comparison ignores case for the whole text, values included, so JSON differing
-            // only in letter case counts as equal.
-            return string.Compare(this._jsonString, json, System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, json, System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -458,8 +456,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash is case-sensitive while Equals ignores case, so two wrappers that are
-            // equal may still hash differently in dictionaries and sets.
             return this._jsonString.GetHashCode();
         }
 

@@ -260,10 +260,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other side's ToJson ignoring case. Whitespace or
-            // member order differences make it unequal, and case-only differences in values still
-            // count as equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            // Compares the raw text with the other side's ToJson.
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -271,8 +269,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case sensitive, so two wrappers that Equals calls equal through case-insensitive
-            // comparison can still get different hash codes.
             return _jsonString.GetHashCode();
         }
 

@@ -395,10 +395,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case-insensitive text comparison with the other side's ToJson: formatting or member
-            // order differences make it unequal, and values that differ only by case count as
-            // equal.
-            return String.Compare(_jsonString, input.ToJson(), StringComparison.OrdinalIgnoreCase) == 0;
+            return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -406,8 +403,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Case sensitive, so two wrappers that compare equal can still give different hash
-            // codes.
             return _jsonString.GetHashCode();
         }
 

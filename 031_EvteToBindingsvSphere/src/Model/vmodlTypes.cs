@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // indented serialisation, so it matches only when the wrapped text has exactly that
             // layout. Against another wrapper, its raw text is used. Case is ignored, ordinally,
             // across the whole string, values included.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -555,7 +555,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Case is ignored across the whole text, and a plain model is compared through its
             // indented serialisation.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
@@ -872,7 +872,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Case is ignored across the whole text, and a plain model is compared through its
             // indented serialisation.
-            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.OrdinalIgnoreCase) == 0;
+            return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         /// <summary>
