@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.vSphere
         /// <summary>
         /// <see cref="VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec"/> wrapper class for Json string.
         /// </summary>
-        public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpecJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpecJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec>
         {
             /// <summary>
             /// The text is stored exactly as given. Null is accepted here but makes GetHashCode

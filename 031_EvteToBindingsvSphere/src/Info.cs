@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.vSphere
         /// <summary>
         /// <see cref="VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo"/> wrapper class for Json string.
         /// </summary>
-        public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfoJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfoJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo>
         {
             /// <summary>
             /// The raw JSON is held exactly as passed in. A null here makes GetHashCode throw

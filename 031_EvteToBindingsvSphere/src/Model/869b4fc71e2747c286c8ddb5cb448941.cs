@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Only used as a place-holder type to wrap Json strings and create instances of the main VcenterTokenserviceInvalidRequest type.
     /// This type is not intended to be used directly
     /// </summary>
-    public class VcenterTokenserviceInvalidRequestJsonWrapper : VcenterTokenserviceInvalidRequest, IJsonWrapper
+    public class VcenterTokenserviceInvalidRequestJsonWrapper : VcenterTokenserviceInvalidRequest, IJsonWrapper, IEquatable<VcenterTokenserviceInvalidRequest>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Class is to be used only to override ToJsonMethod by simply returning _jsonString passed to the constructor.
     /// *All* other functionalities simply bubble up to the super class, i.e., work as is with the base class.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCpuUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsCpuUpdateSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCpuUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsCpuUpdateSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCpuUpdateSpec>
     {
         /// <summary>
         /// Kept exactly as passed in. It is never parsed or checked.

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries raw JSON for this error kind and never parses it.
     /// </summary>
-    public class VapiStdErrorsAlreadyExistsJsonWrapper : VapiStdErrorsAlreadyExists, IJsonWrapper
+    public class VapiStdErrorsAlreadyExistsJsonWrapper : VapiStdErrorsAlreadyExists, IJsonWrapper, IEquatable<VapiStdErrorsAlreadyExists>
     {
         private readonly String _jsonString;
         public VapiStdErrorsAlreadyExistsJsonWrapper(String jsonString)

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps unparsed JSON text for this error kind; only ToJson and GetJson expose its content.
     /// </summary>
-    public class VapiStdErrorsAlreadyInDesiredStateJsonWrapper : VapiStdErrorsAlreadyInDesiredState, IJsonWrapper
+    public class VapiStdErrorsAlreadyInDesiredStateJsonWrapper : VapiStdErrorsAlreadyInDesiredState, IJsonWrapper, IEquatable<VapiStdErrorsAlreadyInDesiredState>
     {
         private readonly String _jsonString;
         public VapiStdErrorsAlreadyInDesiredStateJsonWrapper(String jsonString)

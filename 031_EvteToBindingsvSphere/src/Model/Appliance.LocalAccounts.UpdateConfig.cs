@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of typed values; every typed property throws, so only
     /// ToJson, GetJson, Equals and GetHashCode may be used on it.
     /// </summary>
-    public class ApplianceLocalAccountsUpdateConfigJsonWrapper : ApplianceLocalAccountsUpdateConfig, IJsonWrapper {
+    public class ApplianceLocalAccountsUpdateConfigJsonWrapper : ApplianceLocalAccountsUpdateConfig, IJsonWrapper, IEquatable<ApplianceLocalAccountsUpdateConfig> {
             public ApplianceLocalAccountsUpdateConfigJsonWrapper(string jsonString) {
                  _jsonString = jsonString;
             }

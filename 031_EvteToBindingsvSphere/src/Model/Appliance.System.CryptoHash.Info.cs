@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class for serialized json string of ApplianceSystemCryptoHashInfo model
     /// instance
     /// </summary>
-    public class ApplianceSystemCryptoHashInfoJsonWrapper : ApplianceSystemCryptoHashInfo, IJsonWrapper
+    public class ApplianceSystemCryptoHashInfoJsonWrapper : ApplianceSystemCryptoHashInfo, IJsonWrapper, IEquatable<ApplianceSystemCryptoHashInfo>
     {
         private readonly string _jsonString;
 

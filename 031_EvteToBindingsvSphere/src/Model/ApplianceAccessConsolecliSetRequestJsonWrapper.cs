@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The ApplianceAccessConsolecliSetRequest model wrapper class that wraps the underlying Json payload
     /// </summary>
-    public class ApplianceAccessConsolecliSetRequestJsonWrapper : ApplianceAccessConsolecliSetRequest, IJsonWrapper {
+    public class ApplianceAccessConsolecliSetRequestJsonWrapper : ApplianceAccessConsolecliSetRequest, IJsonWrapper, IEquatable<ApplianceAccessConsolecliSetRequest> {
         private readonly string _jsonString;
 
         /// <summary>

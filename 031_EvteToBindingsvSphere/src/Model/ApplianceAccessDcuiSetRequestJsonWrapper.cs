@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The ApplianceAccessDcuiSetRequest model wrapper class that wraps the underlying Json payload
     /// </summary>
-    public class ApplianceAccessDcuiSetRequestJsonWrapper : ApplianceAccessDcuiSetRequest, IJsonWrapper {
+    public class ApplianceAccessDcuiSetRequestJsonWrapper : ApplianceAccessDcuiSetRequest, IJsonWrapper, IEquatable<ApplianceAccessDcuiSetRequest> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The Appliance.Access.Shell.ShellConfig model wrapper class that wraps the underlying Json payload
     /// </summary>
-    public class ApplianceAccessShellShellConfigJsonWrapper : ApplianceAccessShellShellConfig, IJsonWrapper {
+    public class ApplianceAccessShellShellConfigJsonWrapper : ApplianceAccessShellShellConfig, IJsonWrapper, IEquatable<ApplianceAccessShellShellConfig> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a preformed JSON string in place of typed fields. It can be passed anywhere the base
     /// type is expected, but only its JSON is usable.
     /// </summary>
-    public class ApplianceAccessSshSetRequestJsonWrapper : ApplianceAccessSshSetRequest, IJsonWrapper {
+    public class ApplianceAccessSshSetRequestJsonWrapper : ApplianceAccessSshSetRequest, IJsonWrapper, System.IEquatable<ApplianceAccessSshSetRequest> {
 
         private readonly string _jsonString;
 

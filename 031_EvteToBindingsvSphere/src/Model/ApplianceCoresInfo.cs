@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON string in the shape of ApplianceCoresInfo. It stands in for the typed
     /// object where only the JSON is needed.
     /// </summary>
-    public class ApplianceCoresInfoJsonWrapper : ApplianceCoresInfo, IJsonWrapper {
+    public class ApplianceCoresInfoJsonWrapper : ApplianceCoresInfo, IJsonWrapper, System.IEquatable<ApplianceCoresInfo> {
 
         private readonly string _jsonString;
 

@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps an unparsed JSON string so it can travel as this settings type. Only ToJson, GetJson,
     /// equality and hashing are usable on it.
     /// </summary>
-    public class ApplianceHealthCheckSettingsSettingSpecJsonWrapper : ApplianceHealthCheckSettingsSettingSpec, IJsonWrapper {
+    public class ApplianceHealthCheckSettingsSettingSpecJsonWrapper : ApplianceHealthCheckSettingsSettingSpec, IJsonWrapper, System.IEquatable<ApplianceHealthCheckSettingsSettingSpec> {
 
         private readonly string _jsonString;
 

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// JSON wrapper class to encapsulate JSON string present in the server response
    /// </summary>
-   public class ApplianceHealthCheckSettingsUpdateSpecJsonWrapper : ApplianceHealthCheckSettingsUpdateSpec, IJsonWrapper {
+   public class ApplianceHealthCheckSettingsUpdateSpecJsonWrapper : ApplianceHealthCheckSettingsUpdateSpec, IJsonWrapper, IEquatable<ApplianceHealthCheckSettingsUpdateSpec> {
       /// <summary>
       /// The raw JSON from the server, returned unchanged by ToJson and GetJson.
       /// </summary>

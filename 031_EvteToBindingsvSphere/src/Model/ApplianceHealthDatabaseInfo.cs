@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// JSON wrapper class to encapsulate JSON string present in the server response
    /// </summary>
-   public class ApplianceHealthDatabaseInfoJsonWrapper : ApplianceHealthDatabaseInfo, IJsonWrapper {
+   public class ApplianceHealthDatabaseInfoJsonWrapper : ApplianceHealthDatabaseInfo, IJsonWrapper, IEquatable<ApplianceHealthDatabaseInfo> {
       /// <summary>
       /// The raw JSON from the server, returned unchanged by ToJson and GetJson.
       /// </summary>

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// JSON wrapper class to encapsulate JSON string present in the server response
    /// </summary>
-   public class ApplianceHealthDatabaseMessageJsonWrapper : ApplianceHealthDatabaseMessage, IJsonWrapper {
+   public class ApplianceHealthDatabaseMessageJsonWrapper : ApplianceHealthDatabaseMessage, IJsonWrapper, IEquatable<ApplianceHealthDatabaseMessage> {
       /// <summary>
       /// The raw JSON from the server, returned unchanged by ToJson and GetJson.
       /// </summary>

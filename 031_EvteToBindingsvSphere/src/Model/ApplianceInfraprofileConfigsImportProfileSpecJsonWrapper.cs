@@ -15,7 +15,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class ApplianceInfraprofileConfigsImportProfileSpecJsonWrapper : ApplianceInfraprofileConfigsImportProfileSpec, IJsonWrapper
+    public partial class ApplianceInfraprofileConfigsImportProfileSpecJsonWrapper : ApplianceInfraprofileConfigsImportProfileSpec, IJsonWrapper, IEquatable<ApplianceInfraprofileConfigsImportProfileSpec>
     {
         /// <summary>
         /// The string which contains a valid json representing the object

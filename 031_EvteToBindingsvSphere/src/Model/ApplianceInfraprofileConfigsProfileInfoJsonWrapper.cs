@@ -15,7 +15,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class ApplianceInfraprofileConfigsProfileInfoJsonWrapper : ApplianceInfraprofileConfigsProfileInfo, IJsonWrapper
+    public partial class ApplianceInfraprofileConfigsProfileInfoJsonWrapper : ApplianceInfraprofileConfigsProfileInfo, IJsonWrapper, IEquatable<ApplianceInfraprofileConfigsProfileInfo>
     {
         /// <summary>
         /// The string which contains a valid json representing the object

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// in the sdk methods or this can be used as a return
     /// type.
     /// </summary>
-    public class ApplianceInfraprofileConfigsProfilesSpecJsonWrapper : ApplianceInfraprofileConfigsProfilesSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceInfraprofileConfigsProfilesSpecJsonWrapper : ApplianceInfraprofileConfigsProfilesSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceInfraprofileConfigsProfilesSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked here, so malformed

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// in the sdk methods or this can be used as a return
     /// type.
     /// </summary>
-    public class ApplianceInfraprofileConfigsValidationResultJsonWrapper : ApplianceInfraprofileConfigsValidationResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceInfraprofileConfigsValidationResultJsonWrapper : ApplianceInfraprofileConfigsValidationResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceInfraprofileConfigsValidationResult>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked here.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Structure that consists of administrator level notifications. This class is used 
     /// to wrap a JSON string
     ///</summary>
-    public class ApplianceInfraprofileNotificationsJsonWrapper : ApplianceInfraprofileNotifications, IJsonWrapper
+    public class ApplianceInfraprofileNotificationsJsonWrapper : ApplianceInfraprofileNotifications, IJsonWrapper, IEquatable<ApplianceInfraprofileNotifications>
     {
         /// <summary>
         /// The raw JSON as given. It is never parsed or checked, and may be null.

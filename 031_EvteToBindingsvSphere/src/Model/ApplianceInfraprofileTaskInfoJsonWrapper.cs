@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Structure representing information about the notifications
     ///</summary>
-    public class ApplianceInfraprofileTaskInfoJsonWrapper : ApplianceInfraprofileTaskInfo, IJsonWrapper
+    public class ApplianceInfraprofileTaskInfoJsonWrapper : ApplianceInfraprofileTaskInfo, IJsonWrapper, IEquatable<ApplianceInfraprofileTaskInfo>
     {
         /// <summary>
         /// The raw JSON as given. It is never parsed, so nothing guarantees it matches the typed

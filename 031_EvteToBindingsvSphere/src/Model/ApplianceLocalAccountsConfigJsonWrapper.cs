@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 
-    public class ApplianceLocalAccountsConfigJsonWrapper : ApplianceLocalAccountsConfig, IJsonWrapper
+    public class ApplianceLocalAccountsConfigJsonWrapper : ApplianceLocalAccountsConfig, IJsonWrapper, IEquatable<ApplianceLocalAccountsConfig>
     {
         private readonly string _jsonString;
 

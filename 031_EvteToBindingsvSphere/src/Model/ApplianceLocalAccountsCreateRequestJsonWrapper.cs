@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Binding.OpenApi.Model;
 
-    public class ApplianceLocalAccountsCreateRequestJsonWrapper : ApplianceLocalAccountsCreateRequest, IJsonWrapper
+    public class ApplianceLocalAccountsCreateRequestJsonWrapper : ApplianceLocalAccountsCreateRequest, IJsonWrapper, IEquatable<ApplianceLocalAccountsCreateRequest>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This structure defines the accounts for a user.
     /// </summary>
-    public class ApplianceLocalAccountsInfoJsonWrapper: ApplianceLocalAccountsInfo, IJsonWrapper
+    public class ApplianceLocalAccountsInfoJsonWrapper: ApplianceLocalAccountsInfo, IJsonWrapper, IEquatable<ApplianceLocalAccountsInfo>
     {
         /// <summary>
         /// The raw JSON text is kept exactly as given; it is never parsed or checked, and it may be

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text in place of typed values. Every typed property throws, so code that
     /// reads fields has to call ToJson or GetJson instead.
     /// </summary>
-    public class ApplianceLocalAccountsPolicyInfoJsonWrapper : ApplianceLocalAccountsPolicyInfo, IJsonWrapper {
+    public class ApplianceLocalAccountsPolicyInfoJsonWrapper : ApplianceLocalAccountsPolicyInfo, IJsonWrapper, IEquatable<ApplianceLocalAccountsPolicyInfo> {
       /// <summary>
       /// Stored exactly as given. A null or invalid string is accepted here, and no parsing is
       /// done.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Represents __Wrapper__ object to wrap around Json string.
 	/// </summary>
-	public class ApplianceLoggingForwardingConfigJsonWrapper : ApplianceLoggingForwardingConfig, IJsonWrapper
+	public class ApplianceLoggingForwardingConfigJsonWrapper : ApplianceLoggingForwardingConfig, IJsonWrapper, IEquatable<ApplianceLoggingForwardingConfig>
 	{
 		/// <summary>
 		/// The wrapped text is kept exactly as given and is never parsed, so malformed or null JSON

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Represents __Wrapper__ object to wrap around Json string.
 	/// </summary>
-	public class ApplianceLoggingForwardingConnectionStatusJsonWrapper : ApplianceLoggingForwardingConnectionStatus, IJsonWrapper
+	public class ApplianceLoggingForwardingConnectionStatusJsonWrapper : ApplianceLoggingForwardingConnectionStatus, IJsonWrapper, IEquatable<ApplianceLoggingForwardingConnectionStatus>
 	{
 		/// <summary>
 		/// The wrapped text is stored without parsing, so a null or invalid string is only detected

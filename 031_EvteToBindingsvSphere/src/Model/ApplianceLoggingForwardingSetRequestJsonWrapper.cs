@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Represents __Wrapper__ object to wrap around Json string.
 	/// </summary>
-	public class ApplianceLoggingForwardingSetRequestJsonWrapper : ApplianceLoggingForwardingSetRequest, IJsonWrapper
+	public class ApplianceLoggingForwardingSetRequestJsonWrapper : ApplianceLoggingForwardingSetRequest, IJsonWrapper, IEquatable<ApplianceLoggingForwardingSetRequest>
 	{
 		/// <summary>
 		/// The request JSON is kept verbatim and never validated here.

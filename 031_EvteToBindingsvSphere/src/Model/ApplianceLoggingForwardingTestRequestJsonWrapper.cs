@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of a typed request. Every typed property throws, so callers
     /// must go through ToJson or GetJson; the string is never parsed, checked or changed.
     /// </summary>
-    public class ApplianceLoggingForwardingTestRequestJsonWrapper : ApplianceLoggingForwardingTestRequest, IJsonWrapper
+    public class ApplianceLoggingForwardingTestRequestJsonWrapper : ApplianceLoggingForwardingTestRequest, IJsonWrapper, IEquatable<ApplianceLoggingForwardingTestRequest>
     {
 
         private readonly string _jsonString;

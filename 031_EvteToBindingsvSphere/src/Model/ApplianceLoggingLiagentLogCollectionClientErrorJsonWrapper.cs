@@ -8,7 +8,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 { 
-    public class ApplianceLoggingLiagentLogCollectionClientErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionClientError, IJsonWrapper
+    public class ApplianceLoggingLiagentLogCollectionClientErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionClientError, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionClientError>
     {
 
         private readonly string _jsonString;

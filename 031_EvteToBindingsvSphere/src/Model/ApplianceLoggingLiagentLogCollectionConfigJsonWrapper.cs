@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON in place of a typed config. Every property the base class declares throws, so
     /// only ToJson and GetJson work.
     /// </summary>
-    public class ApplianceLoggingLiagentLogCollectionConfigJsonWrapper : ApplianceLoggingLiagentLogCollectionConfig, IJsonWrapper
+    public class ApplianceLoggingLiagentLogCollectionConfigJsonWrapper : ApplianceLoggingLiagentLogCollectionConfig, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionConfig>
     {
 
         private readonly string _jsonString;

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper for class  ApplianceLoggingLiagentLogCollectionInfo.
     /// </summary>
     
-    public class ApplianceLoggingLiagentLogCollectionInfoJsonWrapper : ApplianceLoggingLiagentLogCollectionInfo, IJsonWrapper {
+    public class ApplianceLoggingLiagentLogCollectionInfoJsonWrapper : ApplianceLoggingLiagentLogCollectionInfo, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionInfo> {
         private readonly String _jsonString;
 
         /// <summary>

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper for class  ApplianceLoggingLiagentLogCollectionResponseSpec.
     /// </summary>
     
-    public class ApplianceLoggingLiagentLogCollectionResponseSpecJsonWrapper : ApplianceLoggingLiagentLogCollectionResponseSpec, IJsonWrapper {
+    public class ApplianceLoggingLiagentLogCollectionResponseSpecJsonWrapper : ApplianceLoggingLiagentLogCollectionResponseSpec, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionResponseSpec> {
         private readonly String _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text so it can stand in for the base type without being parsed. Every typed
     /// property throws, so callers may only read the text back through ToJson or GetJson.
     /// </summary>
-    public class ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionServerError, IJsonWrapper
+    public class ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionServerError, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionServerError>
     {
         /// <summary>
         /// Held exactly as passed in. Nothing here parses or checks it, so malformed or null text

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper over raw JSON for the set result. It behaves like the server-error wrapper: typed
     /// properties throw, and equality and serialization use the stored text.
     /// </summary>
-    public class ApplianceLoggingLiagentLogCollectionSetResultJsonWrapper : ApplianceLoggingLiagentLogCollectionSetResult, IJsonWrapper
+    public class ApplianceLoggingLiagentLogCollectionSetResultJsonWrapper : ApplianceLoggingLiagentLogCollectionSetResult, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionSetResult>
     {
         private readonly string _jsonString;
 

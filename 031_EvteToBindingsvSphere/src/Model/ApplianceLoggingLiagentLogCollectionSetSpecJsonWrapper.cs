@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw-JSON wrapper for the set spec. It lets a caller supply request JSON as-is, without
     /// building typed configurations.
     /// </summary>
-    public class ApplianceLoggingLiagentLogCollectionSetSpecJsonWrapper : ApplianceLoggingLiagentLogCollectionSetSpec, IJsonWrapper
+    public class ApplianceLoggingLiagentLogCollectionSetSpecJsonWrapper : ApplianceLoggingLiagentLogCollectionSetSpec, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionSetSpec>
     {
         private readonly string _jsonString;
 

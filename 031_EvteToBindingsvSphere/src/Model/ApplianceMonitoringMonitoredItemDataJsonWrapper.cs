@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper for ApplianceMonitoringMonitoredItemData
     /// </summary>    
     
-    public class ApplianceMonitoringMonitoredItemDataJsonWrapper : ApplianceMonitoringMonitoredItemData, IJsonWrapper {    
+    public class ApplianceMonitoringMonitoredItemDataJsonWrapper : ApplianceMonitoringMonitoredItemData, IJsonWrapper, IEquatable<ApplianceMonitoringMonitoredItemData> {    
         
         /// <summary>
         /// The raw JSON text is kept unchanged and is the only state this wrapper uses; every model

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper for ApplianceMonitoringMonitoredItemDataRequest
     /// </summary>    
     
-    public class ApplianceMonitoringMonitoredItemDataRequestJsonWrapper : ApplianceMonitoringMonitoredItemDataRequest, IJsonWrapper {    
+    public class ApplianceMonitoringMonitoredItemDataRequestJsonWrapper : ApplianceMonitoringMonitoredItemDataRequest, IJsonWrapper, IEquatable<ApplianceMonitoringMonitoredItemDataRequest> {    
         
         /// <summary>
         /// The raw JSON text is kept unchanged and is the only state this wrapper uses; every model

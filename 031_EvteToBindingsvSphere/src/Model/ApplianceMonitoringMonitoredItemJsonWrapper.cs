@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper for ApplianceMonitoringMonitoredItem
     /// </summary>    
     
-    public class ApplianceMonitoringMonitoredItemJsonWrapper : ApplianceMonitoringMonitoredItem, IJsonWrapper {    
+    public class ApplianceMonitoringMonitoredItemJsonWrapper : ApplianceMonitoringMonitoredItem, IJsonWrapper, IEquatable<ApplianceMonitoringMonitoredItem> {    
         
         /// <summary>
         /// The raw JSON text is kept unchanged and is the only state this wrapper uses; every model

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a request body as raw JSON text in place of typed fields. Every typed property
     /// throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class ApplianceNetworkingChangeSpecJsonWrapper : ApplianceNetworkingChangeSpec, IJsonWrapper {
+    public class ApplianceNetworkingChangeSpecJsonWrapper : ApplianceNetworkingChangeSpec, IJsonWrapper, IEquatable<ApplianceNetworkingChangeSpec> {
 
         private readonly string _jsonString;
 

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class for ApplianceNetworkingDNSInfo
     /// </summary>
-    public class ApplianceNetworkingDNSInfoJsonWrapper : ApplianceNetworkingDNSInfo, IJsonWrapper
+    public class ApplianceNetworkingDNSInfoJsonWrapper : ApplianceNetworkingDNSInfo, IJsonWrapper, IEquatable<ApplianceNetworkingDNSInfo>
     {
         /// <summary>
         /// Holds raw JSON text in place of the model's members. Every property override throws

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON body in place of a typed Domain. Only ToJson, GetJson, Equals and
     /// GetHashCode work.
     /// </summary>
-    public class ApplianceNetworkingDnsDomainsAddRequestJsonWrapper : ApplianceNetworkingDnsDomainsAddRequest, IJsonWrapper {
+    public class ApplianceNetworkingDnsDomainsAddRequestJsonWrapper : ApplianceNetworkingDnsDomainsAddRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsDomainsAddRequest> {
 
         private readonly string _jsonString;
 

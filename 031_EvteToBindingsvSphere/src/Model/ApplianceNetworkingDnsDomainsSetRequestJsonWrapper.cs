@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class wrapping JSON string to help validation and serialization.
     /// </summary>
-    public class ApplianceNetworkingDnsDomainsSetRequestJsonWrapper : ApplianceNetworkingDnsDomainsSetRequest, IJsonWrapper
+    public class ApplianceNetworkingDnsDomainsSetRequestJsonWrapper : ApplianceNetworkingDnsDomainsSetRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsDomainsSetRequest>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, equality and hashing all read

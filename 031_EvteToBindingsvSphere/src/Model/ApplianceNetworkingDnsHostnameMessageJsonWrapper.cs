@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class wrapping JSON string to help validation and serialization.
     /// </summary>
-    public class ApplianceNetworkingDnsHostnameMessageJsonWrapper : ApplianceNetworkingDnsHostnameMessage, IJsonWrapper
+    public class ApplianceNetworkingDnsHostnameMessageJsonWrapper : ApplianceNetworkingDnsHostnameMessage, IJsonWrapper, IEquatable<ApplianceNetworkingDnsHostnameMessage>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; the inherited Result and Message are never

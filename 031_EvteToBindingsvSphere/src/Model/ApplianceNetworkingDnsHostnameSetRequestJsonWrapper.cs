@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class wrapping JSON string to help validation and serialization.
     /// </summary>
-    public class ApplianceNetworkingDnsHostnameSetRequestJsonWrapper : ApplianceNetworkingDnsHostnameSetRequest, IJsonWrapper
+    public class ApplianceNetworkingDnsHostnameSetRequestJsonWrapper : ApplianceNetworkingDnsHostnameSetRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsHostnameSetRequest>
     {
         /// <summary>
         /// Raw JSON kept verbatim and returned by ToJson and GetJson.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a request whose JSON text is already known; the text is held as given and
     /// every typed property throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class ApplianceNetworkingDnsHostnameTestRequestJsonWrapper : ApplianceNetworkingDnsHostnameTestRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingDnsHostnameTestRequestJsonWrapper : ApplianceNetworkingDnsHostnameTestRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceNetworkingDnsHostnameTestRequest>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries preset JSON text for a test status; Status and Messages throw and only the text is
     /// usable.
     /// </summary>
-    public class ApplianceNetworkingDnsHostnameTestStatusInfoJsonWrapper : ApplianceNetworkingDnsHostnameTestStatusInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingDnsHostnameTestStatusInfoJsonWrapper : ApplianceNetworkingDnsHostnameTestStatusInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceNetworkingDnsHostnameTestStatusInfo>
     {
         private readonly string _jsonString;
 

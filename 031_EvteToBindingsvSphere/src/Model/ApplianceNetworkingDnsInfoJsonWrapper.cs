@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps known DNS info JSON; every typed property throws, so use ToJson or GetJson.
     /// </summary>
-    public class ApplianceNetworkingDnsInfoJsonWrapper : ApplianceNetworkingDnsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingDnsInfoJsonWrapper : ApplianceNetworkingDnsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceNetworkingDnsInfo>
     {
         private readonly string _jsonString;
 

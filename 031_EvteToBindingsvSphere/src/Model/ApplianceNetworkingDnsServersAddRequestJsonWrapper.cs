@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToJson() will simply return the json string that was passed to the constructor.
     /// Server will throw NotSupportedException indicating that this object should not be used to create json. This object is only used for deserialization.
     /// </summary>
-    public class ApplianceNetworkingDnsServersAddRequestJsonWrapper : ApplianceNetworkingDnsServersAddRequest, IJsonWrapper
+    public class ApplianceNetworkingDnsServersAddRequestJsonWrapper : ApplianceNetworkingDnsServersAddRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsServersAddRequest>
     {
         /// <summary>
         /// Held as given and never parsed, so ToJson, GetJson, Equals and GetHashCode all work on

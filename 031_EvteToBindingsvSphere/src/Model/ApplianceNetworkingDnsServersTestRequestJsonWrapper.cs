@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class responsible to wrap json data of <see cref="ApplianceNetworkingDnsServersTestRequest" />
     /// </summary>
-    public class ApplianceNetworkingDnsServersTestRequestJsonWrapper : ApplianceNetworkingDnsServersTestRequest, IJsonWrapper { 
+    public class ApplianceNetworkingDnsServersTestRequestJsonWrapper : ApplianceNetworkingDnsServersTestRequest, IJsonWrapper, IEquatable<ApplianceNetworkingDnsServersTestRequest> { 
         /// <summary>
         /// json string
         /// </summary>

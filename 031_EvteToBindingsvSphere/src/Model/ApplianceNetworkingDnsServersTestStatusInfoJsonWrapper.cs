@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class responsible to wrap json data of <see cref="ApplianceNetworkingDnsServersTestStatusInfo" />
     /// </summary>
-    public class ApplianceNetworkingDnsServersTestStatusInfoJsonWrapper : ApplianceNetworkingDnsServersTestStatusInfo, IJsonWrapper { 
+    public class ApplianceNetworkingDnsServersTestStatusInfoJsonWrapper : ApplianceNetworkingDnsServersTestStatusInfo, IJsonWrapper, IEquatable<ApplianceNetworkingDnsServersTestStatusInfo> { 
         /// <summary>
         /// json string
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class responsible to wrap json data of <see cref="ApplianceNetworkingFirewallInboundRule" />
     /// </summary>
-    public class ApplianceNetworkingFirewallInboundRuleJsonWrapper : ApplianceNetworkingFirewallInboundRule, IJsonWrapper { 
+    public class ApplianceNetworkingFirewallInboundRuleJsonWrapper : ApplianceNetworkingFirewallInboundRule, IJsonWrapper, IEquatable<ApplianceNetworkingFirewallInboundRule> { 
         /// <summary>
         /// json string
         /// </summary>

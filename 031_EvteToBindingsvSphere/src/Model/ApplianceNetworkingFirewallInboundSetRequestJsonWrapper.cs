@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace EvteTo.Bindings.vSphere.Model {
-	public class ApplianceNetworkingFirewallInboundSetRequestJsonWrapper : EvteTo.Bindings.vSphere.Model.ApplianceNetworkingFirewallInboundSetRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+	public class ApplianceNetworkingFirewallInboundSetRequestJsonWrapper : EvteTo.Bindings.vSphere.Model.ApplianceNetworkingFirewallInboundSetRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.ApplianceNetworkingFirewallInboundSetRequest> {
 		/// <summary>
 		/// String containing the raw JSON
 		/// </summary>

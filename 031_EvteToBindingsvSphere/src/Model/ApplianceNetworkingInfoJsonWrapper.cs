@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Holds a response as raw JSON. Only ToJson, GetJson, Equals and GetHashCode work; both typed
 	/// properties throw.
 	/// </summary>
-	public class ApplianceNetworkingInfoJsonWrapper : EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+	public class ApplianceNetworkingInfoJsonWrapper : EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.ApplianceNetworkingInfo> {
 		/// <summary>
 		/// String containing the raw JSON
 		/// </summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for JSON serialized string
     /// </summary>
-    public class ApplianceNetworkingInterfacesInterfaceInfoJsonWrapper : Model.ApplianceNetworkingInterfacesInterfaceInfo, Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingInterfacesInterfaceInfoJsonWrapper : Model.ApplianceNetworkingInterfacesInterfaceInfo, Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Model.ApplianceNetworkingInterfacesInterfaceInfo>
     {
         /// <summary>
         /// Holds the raw JSON given to the constructor; every member that still works reads from

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for JSON serialized string
     /// </summary>
-    public class ApplianceNetworkingInterfacesIpv4ConfigJsonWrapper : Model.ApplianceNetworkingInterfacesIpv4Config, Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv4ConfigJsonWrapper : Model.ApplianceNetworkingInterfacesIpv4Config, Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Model.ApplianceNetworkingInterfacesIpv4Config>
     {
         /// <summary>
         /// Raw JSON returned in place of serializing the typed Ipv4 config fields.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for JSON serialized string
     /// </summary>
-    public class ApplianceNetworkingInterfacesIpv4InfoJsonWrapper : Model.ApplianceNetworkingInterfacesIpv4Info, Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv4InfoJsonWrapper : Model.ApplianceNetworkingInterfacesIpv4Info, Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<Model.ApplianceNetworkingInterfacesIpv4Info>
     {
         /// <summary>
         /// Raw JSON returned in place of the typed status fields.

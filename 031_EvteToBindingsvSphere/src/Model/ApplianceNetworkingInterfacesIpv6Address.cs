@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A class to carry the JSON string presentation of <see cref="ApplianceNetworkingInterfacesIpv6Address" />
     /// </summary>
-    public class ApplianceNetworkingInterfacesIpv6AddressJsonWrapper : ApplianceNetworkingInterfacesIpv6Address, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv6AddressJsonWrapper : ApplianceNetworkingInterfacesIpv6Address, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceNetworkingInterfacesIpv6Address>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A class to carry the JSON string presentation of <see cref="ApplianceNetworkingInterfacesIpv6AddressInfo" />
     /// </summary>
-    public class ApplianceNetworkingInterfacesIpv6AddressInfoJsonWrapper : ApplianceNetworkingInterfacesIpv6AddressInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv6AddressInfoJsonWrapper : ApplianceNetworkingInterfacesIpv6AddressInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceNetworkingInterfacesIpv6AddressInfo>
     {
         private readonly string _jsonString;
         /// <summary>

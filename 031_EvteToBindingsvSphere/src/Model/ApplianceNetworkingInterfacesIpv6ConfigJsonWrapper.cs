@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceNetworkingInterfacesIpv6Config when only raw JSON text is at hand.
     /// Its typed properties are unusable, and all behavior runs on the stored string.
     /// </summary>
-    public class ApplianceNetworkingInterfacesIpv6ConfigJsonWrapper : ApplianceNetworkingInterfacesIpv6Config, IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv6ConfigJsonWrapper : ApplianceNetworkingInterfacesIpv6Config, IJsonWrapper, IEquatable<ApplianceNetworkingInterfacesIpv6Config>
     {
         private readonly String _jsonString;
         public ApplianceNetworkingInterfacesIpv6ConfigJsonWrapper(String jsonString)

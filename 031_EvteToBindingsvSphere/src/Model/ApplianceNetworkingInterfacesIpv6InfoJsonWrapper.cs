@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using Newtonsoft.Json;
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class ApplianceNetworkingInterfacesIpv6InfoJsonWrapper : ApplianceNetworkingInterfacesIpv6Info, IJsonWrapper
+    public class ApplianceNetworkingInterfacesIpv6InfoJsonWrapper : ApplianceNetworkingInterfacesIpv6Info, IJsonWrapper, IEquatable<ApplianceNetworkingInterfacesIpv6Info>
     {
         private readonly String _jsonString;
         public ApplianceNetworkingInterfacesIpv6InfoJsonWrapper(String jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a no-proxy request as raw JSON text. Servers throws, and the other members act on
     /// the stored string.
     /// </summary>
-    public class ApplianceNetworkingNoProxySetRequestJsonWrapper : ApplianceNetworkingNoProxySetRequest, IJsonWrapper
+    public class ApplianceNetworkingNoProxySetRequestJsonWrapper : ApplianceNetworkingNoProxySetRequest, IJsonWrapper, IEquatable<ApplianceNetworkingNoProxySetRequest>
     {
         private readonly String _jsonString;
         public ApplianceNetworkingNoProxySetRequestJsonWrapper(String jsonString)

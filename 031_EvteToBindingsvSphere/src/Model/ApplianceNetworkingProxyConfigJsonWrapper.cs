@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// NetworkingProxy-&gt;Config.
     /// </summary>
-    public class ApplianceNetworkingProxyConfigJsonWrapper : ApplianceNetworkingProxyConfig, IJsonWrapper
+    public class ApplianceNetworkingProxyConfigJsonWrapper : ApplianceNetworkingProxyConfig, IJsonWrapper, IEquatable<ApplianceNetworkingProxyConfig>
     {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is returned unchanged by ToJson and GetJson

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// appliance_networking_proxy_test_request.
     /// </summary>
-    public class ApplianceNetworkingProxyTestRequestJsonWrapper : ApplianceNetworkingProxyTestRequest, IJsonWrapper
+    public class ApplianceNetworkingProxyTestRequestJsonWrapper : ApplianceNetworkingProxyTestRequest, IJsonWrapper, IEquatable<ApplianceNetworkingProxyTestRequest>
     {
         /// <summary>
         /// The raw request JSON is the only state that equality, hashing and serialization use.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// This class exists only to wrap the Json string
 	/// </summary>
-	public class ApplianceNetworkingProxyTestResultJsonWrapper : ApplianceNetworkingProxyTestResult, IJsonWrapper
+	public class ApplianceNetworkingProxyTestResultJsonWrapper : ApplianceNetworkingProxyTestResult, IJsonWrapper, IEquatable<ApplianceNetworkingProxyTestResult>
 	{
 		#region Declarations
 		/// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// This class exists only to wrap the Json string
 	/// </summary>
-	public class ApplianceNetworkingUpdateSpecJsonWrapper : ApplianceNetworkingUpdateSpec, IJsonWrapper
+	public class ApplianceNetworkingUpdateSpecJsonWrapper : ApplianceNetworkingUpdateSpec, IJsonWrapper, IEquatable<ApplianceNetworkingUpdateSpec>
 	{
 		#region Declarations
 		private readonly string _jsonString;

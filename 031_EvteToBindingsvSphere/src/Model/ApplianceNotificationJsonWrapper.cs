@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// This class exists only to wrap the Json string
 	/// </summary>
-	public class ApplianceNotificationJsonWrapper : ApplianceNotification, IJsonWrapper
+	public class ApplianceNotificationJsonWrapper : ApplianceNotification, IJsonWrapper, IEquatable<ApplianceNotification>
 	{
 		#region Declarations
 		private readonly string _jsonString;

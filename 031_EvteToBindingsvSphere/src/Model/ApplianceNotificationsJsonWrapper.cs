@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceNotifications whose content is only the raw JSON text. Every typed
     /// property throws, so callers must go through ToJson or GetJson.
     /// </summary>
-    public class ApplianceNotificationsJsonWrapper : ApplianceNotifications, IJsonWrapper
+    public class ApplianceNotificationsJsonWrapper : ApplianceNotifications, IJsonWrapper, IEquatable<ApplianceNotifications>
     {
         readonly string _jsonString;
 

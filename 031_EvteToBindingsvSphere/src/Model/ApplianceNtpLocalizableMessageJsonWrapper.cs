@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceNtpLocalizableMessage whose content is only the raw JSON text.
     /// Every typed property throws, so callers must go through ToJson or GetJson.
     /// </summary>
-    public class ApplianceNtpLocalizableMessageJsonWrapper : ApplianceNtpLocalizableMessage, IJsonWrapper
+    public class ApplianceNtpLocalizableMessageJsonWrapper : ApplianceNtpLocalizableMessage, IJsonWrapper, IEquatable<ApplianceNtpLocalizableMessage>
     {
         readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceNtpSetRequest whose content is only the raw JSON text. Servers
     /// throws, so callers must go through ToJson or GetJson.
     /// </summary>
-    public class ApplianceNtpSetRequestJsonWrapper : ApplianceNtpSetRequest, IJsonWrapper
+    public class ApplianceNtpSetRequestJsonWrapper : ApplianceNtpSetRequest, IJsonWrapper, IEquatable<ApplianceNtpSetRequest>
     {
         readonly string _jsonString;
 

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// throws.
     /// </summary>
     public class ApplianceNtpTestRequestJsonWrapper :
-        ApplianceNtpTestRequest, IJsonWrapper
+        ApplianceNtpTestRequest, IJsonWrapper, IEquatable<ApplianceNtpTestRequest>
     {
         private readonly string _jsonString = null;
 

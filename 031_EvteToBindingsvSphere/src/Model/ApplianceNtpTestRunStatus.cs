@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToJson, GetJson and equality are usable.
     /// </summary>
     public class ApplianceNtpTestRunStatusJsonWrapper :
-        ApplianceNtpTestRunStatus, IJsonWrapper
+        ApplianceNtpTestRunStatus, IJsonWrapper, IEquatable<ApplianceNtpTestRunStatus>
     {
         private readonly string _jsonString = null;
 

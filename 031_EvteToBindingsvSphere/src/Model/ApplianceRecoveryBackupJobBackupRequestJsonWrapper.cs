@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A class that wraps the json string provided and exposes it as the model.
     /// </summary>
-    public class ApplianceRecoveryBackupJobBackupRequestJsonWrapper : ApplianceRecoveryBackupJobBackupRequest, IJsonWrapper
+    public class ApplianceRecoveryBackupJobBackupRequestJsonWrapper : ApplianceRecoveryBackupJobBackupRequest, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobBackupRequest>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all

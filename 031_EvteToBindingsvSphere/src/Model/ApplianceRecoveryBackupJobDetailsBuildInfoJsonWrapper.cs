@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A class that wraps the json string provided and exposes it as the model.
     /// </summary>
-    public class ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsBuildInfo, IJsonWrapper
+    public class ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsBuildInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobDetailsBuildInfo>
     {
         /// <summary>
         /// The raw JSON this wrapper stands for; it must be non-null for GetHashCode to work.

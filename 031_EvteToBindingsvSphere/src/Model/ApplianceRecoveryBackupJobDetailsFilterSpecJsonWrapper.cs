@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A class that wraps the json string provided and exposes it as the model.
     /// </summary>
-    public class ApplianceRecoveryBackupJobDetailsFilterSpecJsonWrapper : ApplianceRecoveryBackupJobDetailsFilterSpec, IJsonWrapper
+    public class ApplianceRecoveryBackupJobDetailsFilterSpecJsonWrapper : ApplianceRecoveryBackupJobDetailsFilterSpec, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobDetailsFilterSpec>
     {
         /// <summary>
         /// Raw JSON backing every method of this wrapper; a null value makes GetHashCode throw.

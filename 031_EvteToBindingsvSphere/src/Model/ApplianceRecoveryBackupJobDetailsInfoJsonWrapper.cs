@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// This is wrapper class for ApplianceRecoveryBackupJobDetailsInfo. It takes Raw JSON string as input. Use this class to wrap the raw JSON string for Original object..
     /// </ summary>
-    public partial class ApplianceRecoveryBackupJobDetailsInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsInfo, IJsonWrapper
+    public partial class ApplianceRecoveryBackupJobDetailsInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobDetailsInfo>
     {
         /// <summary>
         /// Kept exactly as given. Serialization, equality and hashing all use this text instead of

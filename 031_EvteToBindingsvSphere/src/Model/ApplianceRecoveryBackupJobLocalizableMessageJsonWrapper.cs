@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// A JSON string only wrapper class for ApplianceRecoveryBackupJobLocalizableMessage
 	/// </summary>
-    public class ApplianceRecoveryBackupJobLocalizableMessageJsonWrapper : ApplianceRecoveryBackupJobLocalizableMessage, IJsonWrapper
+    public class ApplianceRecoveryBackupJobLocalizableMessageJsonWrapper : ApplianceRecoveryBackupJobLocalizableMessage, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobLocalizableMessage>
     {
         /// <summary>
         /// Raw JSON text kept as given; it is never parsed, so every typed property of the base

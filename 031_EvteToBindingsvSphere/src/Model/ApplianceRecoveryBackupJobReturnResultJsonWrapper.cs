@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// A JSON string only wrapper class for ApplianceRecoveryBackupJobReturnResult
 	/// </summary>
-    public class ApplianceRecoveryBackupJobReturnResultJsonWrapper : ApplianceRecoveryBackupJobReturnResult, IJsonWrapper
+    public class ApplianceRecoveryBackupJobReturnResultJsonWrapper : ApplianceRecoveryBackupJobReturnResult, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobReturnResult>
     {
         /// <summary>
         /// Raw JSON text kept as given; it is never parsed into Status or Messages.

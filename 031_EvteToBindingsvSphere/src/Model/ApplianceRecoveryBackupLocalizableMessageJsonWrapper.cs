@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// A JSON string only wrapper class for ApplianceRecoveryBackupLocalizableMessage
 	/// </summary>
-    public class ApplianceRecoveryBackupLocalizableMessageJsonWrapper : ApplianceRecoveryBackupLocalizableMessage, IJsonWrapper
+    public class ApplianceRecoveryBackupLocalizableMessageJsonWrapper : ApplianceRecoveryBackupLocalizableMessage, IJsonWrapper, IEquatable<ApplianceRecoveryBackupLocalizableMessage>
     {
         /// <summary>
         /// Holds the message as raw JSON text without parsing it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Specification of the backup location  The Structure defines backup locations  to either to external location over network or to local storage.
     /// </summary>
-    public class ApplianceRecoveryBackupLocationSpecJsonWrapper : ApplianceRecoveryBackupLocationSpec, IJsonWrapper {
+    public class ApplianceRecoveryBackupLocationSpecJsonWrapper : ApplianceRecoveryBackupLocationSpec, IJsonWrapper, IEquatable<ApplianceRecoveryBackupLocationSpec> {
         /// <summary>
         /// Holds the raw JSON text as given. It is never parsed or checked, so it may be null or
         /// malformed.

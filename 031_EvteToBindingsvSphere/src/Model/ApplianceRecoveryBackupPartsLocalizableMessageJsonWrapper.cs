@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Localizable message.   If this struct is serialized on the wire   (for example JSON, XML), all fields  will be present.
     /// </summary>
-    public class ApplianceRecoveryBackupPartsLocalizableMessageJsonWrapper : ApplianceRecoveryBackupPartsLocalizableMessage, IJsonWrapper {
+    public class ApplianceRecoveryBackupPartsLocalizableMessageJsonWrapper : ApplianceRecoveryBackupPartsLocalizableMessage, IJsonWrapper, IEquatable<ApplianceRecoveryBackupPartsLocalizableMessage> {
         /// <summary>
         /// Raw JSON kept verbatim. The constructor does not check it, so it may be null or not
         /// JSON.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a parts entry whose content exists only as raw JSON text. Identity, equality
     /// and output all come from that text, and every typed property throws.
     /// </summary>
-    public class ApplianceRecoveryBackupPartsPartJsonWrapper : ApplianceRecoveryBackupPartsPart, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceRecoveryBackupPartsPartJsonWrapper : ApplianceRecoveryBackupPartsPart, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupPartsPart>
     {
       
         /// <summary>

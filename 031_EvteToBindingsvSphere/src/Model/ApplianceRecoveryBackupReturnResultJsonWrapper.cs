@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a backup result that exists only as raw JSON text. ToJson returns that text, equality
     /// compares it ignoring case, and Status and Messages throw when accessed.
     /// </summary>
-    public class ApplianceRecoveryBackupReturnResultJsonWrapper : ApplianceRecoveryBackupReturnResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceRecoveryBackupReturnResultJsonWrapper : ApplianceRecoveryBackupReturnResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupReturnResult>
     {
       
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a schedule creation request as raw JSON text. Schedule and Spec throw when accessed,
     /// and the text is what ToJson returns.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesCreateRequestJsonWrapper : ApplianceRecoveryBackupSchedulesCreateRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceRecoveryBackupSchedulesCreateRequestJsonWrapper : ApplianceRecoveryBackupSchedulesCreateRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesCreateRequest>
     {
       
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of a typed CreateSpec, so the text can be passed where a
     /// CreateSpec is expected without being parsed or re-serialized.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesCreateSpecJsonWrapper : ApplianceRecoveryBackupSchedulesCreateSpec, IJsonWrapper
+    public class ApplianceRecoveryBackupSchedulesCreateSpecJsonWrapper : ApplianceRecoveryBackupSchedulesCreateSpec, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesCreateSpec>
     {
         /// <summary>
         /// Returned exactly as given by ToJson and GetJson. It is never parsed or checked, and it

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a schedule Info as raw JSON text that is passed through without being parsed.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesInfoJsonWrapper : ApplianceRecoveryBackupSchedulesInfo, IJsonWrapper
+    public class ApplianceRecoveryBackupSchedulesInfoJsonWrapper : ApplianceRecoveryBackupSchedulesInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesInfo>
     {
         /// <summary>
         /// Stored as given and never parsed. A null value makes GetHashCode throw.

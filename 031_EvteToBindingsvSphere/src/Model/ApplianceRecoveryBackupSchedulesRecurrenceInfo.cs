@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Parent class. This class is used when we don't have Model and
     /// use dynamic types.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesRecurrenceInfoJsonWrapper : ApplianceRecoveryBackupSchedulesRecurrenceInfo, IJsonWrapper
+    public class ApplianceRecoveryBackupSchedulesRecurrenceInfoJsonWrapper : ApplianceRecoveryBackupSchedulesRecurrenceInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesRecurrenceInfo>
     {
         /// <summary>
         /// The JSON text is kept as given and is never parsed by this class.

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Parent class. This class is used when we don't have Model and
     /// use dynamic types.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesRunRequestJsonWrapper : ApplianceRecoveryBackupSchedulesRunRequest, IJsonWrapper
+    public class ApplianceRecoveryBackupSchedulesRunRequestJsonWrapper : ApplianceRecoveryBackupSchedulesRunRequest, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesRunRequest>
     {
         private readonly string _jsonString;
 

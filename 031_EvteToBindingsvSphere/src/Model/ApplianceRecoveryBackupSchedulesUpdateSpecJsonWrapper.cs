@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a JSON body as text so it can be sent unchanged; every typed property throws, so the
     /// text is the only content.
     /// </summary>
-    public class ApplianceRecoveryBackupSchedulesUpdateSpecJsonWrapper : ApplianceRecoveryBackupSchedulesUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ApplianceRecoveryBackupSchedulesUpdateSpecJsonWrapper : ApplianceRecoveryBackupSchedulesUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesUpdateSpec> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given, without parsing, so invalid or null JSON is only caught

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries the filter as raw JSON text; every typed accessor throws, so ToJson and GetJson are
     /// the only ways to read it.
     /// </summary>
-    public class ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupSystemNameArchiveFilterSpec> {
         private readonly string _jsonString;
         public ApplianceRecoveryBackupSystemNameArchiveFilterSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

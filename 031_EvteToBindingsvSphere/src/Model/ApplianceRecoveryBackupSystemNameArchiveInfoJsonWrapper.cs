@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// To accept direct json string
     /// </summary>
-    public class ApplianceRecoveryBackupSystemNameArchiveInfoJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveInfo, IJsonWrapper
+    public class ApplianceRecoveryBackupSystemNameArchiveInfoJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveInfo, IJsonWrapper, System.IEquatable<ApplianceRecoveryBackupSystemNameArchiveInfo>
     {
         /// <summary>
         /// The raw text is held as given and never parsed or checked, so invalid JSON is only

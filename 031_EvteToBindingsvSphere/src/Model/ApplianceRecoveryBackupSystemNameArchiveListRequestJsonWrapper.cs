@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// To accept direct json string
     /// </summary>
-    public class ApplianceRecoveryBackupSystemNameArchiveListRequestJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveListRequest, IJsonWrapper
+    public class ApplianceRecoveryBackupSystemNameArchiveListRequestJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveListRequest, IJsonWrapper, System.IEquatable<ApplianceRecoveryBackupSystemNameArchiveListRequest>
     {
         /// <summary>
         /// Held unparsed, so bad JSON is not found here.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an archive summary whose JSON text is already known. Every typed property
     /// throws, so callers must use ToJson or GetJson and never read fields from this instance.
     /// </summary>
-    public class ApplianceRecoveryBackupSystemNameArchiveSummaryJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveSummary, IJsonWrapper
+    public class ApplianceRecoveryBackupSystemNameArchiveSummaryJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveSummary, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSystemNameArchiveSummary>
     {
         /// <summary>
         /// Kept exactly as passed in. A null string makes GetHashCode throw and makes ToJson return

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class ApplianceRecoveryInfoJsonWrapper : ApplianceRecoveryInfo, IJsonWrapper
+    public class ApplianceRecoveryInfoJsonWrapper : ApplianceRecoveryInfo, IJsonWrapper, IEquatable<ApplianceRecoveryInfo>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries the create spec as raw JSON text. Typed properties throw, so the body is sent
     /// exactly as supplied.
     /// </summary>
-    public class ApplianceRecoveryReconciliationJobCreateSpecJsonWrapper : ApplianceRecoveryReconciliationJobCreateSpec, IJsonWrapper
+    public class ApplianceRecoveryReconciliationJobCreateSpecJsonWrapper : ApplianceRecoveryReconciliationJobCreateSpec, IJsonWrapper, IEquatable<ApplianceRecoveryReconciliationJobCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries JSON text as is in place of a parsed object. Every data property throws, so callers
     /// must read it through ToJson or GetJson.
     /// </summary>
-    public class ApplianceRecoveryReconciliationJobInfoJsonWrapper : ApplianceRecoveryReconciliationJobInfo, IJsonWrapper
+    public class ApplianceRecoveryReconciliationJobInfoJsonWrapper : ApplianceRecoveryReconciliationJobInfo, IJsonWrapper, IEquatable<ApplianceRecoveryReconciliationJobInfo>
     {
         private readonly String _jsonString;
 

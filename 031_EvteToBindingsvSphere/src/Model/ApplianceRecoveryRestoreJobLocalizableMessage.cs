@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds JSON text in place of parsed fields. All data properties throw, so use ToJson or
     /// GetJson.
     /// </summary>
-    public class ApplianceRecoveryRestoreJobLocalizableMessageJsonWrapper : ApplianceRecoveryRestoreJobLocalizableMessage, IJsonWrapper
+    public class ApplianceRecoveryRestoreJobLocalizableMessageJsonWrapper : ApplianceRecoveryRestoreJobLocalizableMessage, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreJobLocalizableMessage>
     {
         private readonly String _jsonString;
 

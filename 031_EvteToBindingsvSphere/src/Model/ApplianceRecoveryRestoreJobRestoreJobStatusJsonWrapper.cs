@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Extension of <see cref="ApplianceRecoveryRestoreJobRestoreJobStatus"/> class that will be used when deserializing a JSON string to be current implementation of an inheritance subtype 
     /// </summary>
-    public class ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper : ApplianceRecoveryRestoreJobRestoreJobStatus, IJsonWrapper
+    public class ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper : ApplianceRecoveryRestoreJobRestoreJobStatus, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreJobRestoreJobStatus>
     {
         private readonly string _jsonString;
         public ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper(string jsonString)

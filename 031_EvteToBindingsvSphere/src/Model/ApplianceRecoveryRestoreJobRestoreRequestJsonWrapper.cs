@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Extension of <see cref="ApplianceRecoveryRestoreJobRestoreRequest"/> class that will be used when deserializing a JSON string to be current implementation of an inheritance subtype 
     /// </summary>
-    public class ApplianceRecoveryRestoreJobRestoreRequestJsonWrapper : ApplianceRecoveryRestoreJobRestoreRequest, IJsonWrapper
+    public class ApplianceRecoveryRestoreJobRestoreRequestJsonWrapper : ApplianceRecoveryRestoreJobRestoreRequest, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreJobRestoreRequest>
     {
         private readonly string _jsonString;
         public ApplianceRecoveryRestoreJobRestoreRequestJsonWrapper(string jsonString)

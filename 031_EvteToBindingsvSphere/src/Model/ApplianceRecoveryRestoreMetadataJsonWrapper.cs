@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceRecoveryRestoreMetadata that is already serialized; it carries
     /// only the JSON text and every modelled property throws when read or written.
     /// </summary>
-    public class ApplianceRecoveryRestoreMetadataJsonWrapper : ApplianceRecoveryRestoreMetadata, IJsonWrapper
+    public class ApplianceRecoveryRestoreMetadataJsonWrapper : ApplianceRecoveryRestoreMetadata, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreMetadata>
     {
         private readonly string _jsonString ;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a restore request that is already serialized; only the raw JSON text is kept,
     /// and every property, credentials included, throws when read or written.
     /// </summary>
-    public class ApplianceRecoveryRestoreRestoreRequestJsonWrapper : ApplianceRecoveryRestoreRestoreRequest, IJsonWrapper
+    public class ApplianceRecoveryRestoreRestoreRequestJsonWrapper : ApplianceRecoveryRestoreRestoreRequest, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreRestoreRequest>
     {
         private readonly string _jsonString ;
 

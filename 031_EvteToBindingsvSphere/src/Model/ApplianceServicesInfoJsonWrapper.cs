@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for already serialized service info; only the JSON text is kept and both
     /// properties throw.
     /// </summary>
-    public class ApplianceServicesInfoJsonWrapper : ApplianceServicesInfo, IJsonWrapper
+    public class ApplianceServicesInfoJsonWrapper : ApplianceServicesInfo, IJsonWrapper, IEquatable<ApplianceServicesInfo>
     {
         private readonly string _jsonString ;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <q>Appliance_Shutdown_poweroff_request</q> structure defines the standard request parameter specification for the <c>appliance/shutdown</c> <code>com.evteto.appliance_shutdown</code> service&apos;s <c>poweroff</c> <code>com.evteto.appliance_shutdown.poweroff</code> method.
     /// </summary>
-    public class ApplianceShutdownPoweroffRequestJsonWrapper : ApplianceShutdownPoweroffRequest, IJsonWrapper
+    public class ApplianceShutdownPoweroffRequestJsonWrapper : ApplianceShutdownPoweroffRequest, IJsonWrapper, IEquatable<ApplianceShutdownPoweroffRequest>
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <q>Appliance_Shutdown_reboot_request</q> structure defines the standard request parameter specification for the <c>appliance/shutdown</c> <code>com.evteto.appliance_shutdown</code> service&apos;s <c>reboot</c> <code>com.evteto.appliance_shutdown.reboot</code> method.
     /// </summary>
-    public class ApplianceShutdownRebootRequestJsonWrapper : ApplianceShutdownRebootRequest, IJsonWrapper
+    public class ApplianceShutdownRebootRequestJsonWrapper : ApplianceShutdownRebootRequest, IJsonWrapper, IEquatable<ApplianceShutdownRebootRequest>
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <q>Appliance.Shutdown.ShutdownConfig</q> structure defines the standard shutdown configurations.
     /// </summary>
-    public class ApplianceShutdownShutdownConfigJsonWrapper : ApplianceShutdownShutdownConfig, IJsonWrapper
+    public class ApplianceShutdownShutdownConfigJsonWrapper : ApplianceShutdownShutdownConfig, IJsonWrapper, IEquatable<ApplianceShutdownShutdownConfig>
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is wrapper class that can be used to wrap the JSON String of ApplianceSubtaskInfo. 
     /// </summary>
-    public class ApplianceSubtaskInfoJsonWrapper : ApplianceSubtaskInfo, IJsonWrapper
+    public class ApplianceSubtaskInfoJsonWrapper : ApplianceSubtaskInfo, IJsonWrapper, IEquatable<ApplianceSubtaskInfo>
     {
         /// <summary>
         /// The JSON text is held unparsed, and every member below either returns it or refuses

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is wrapper class that can be used to wrap the JSON String of ApplianceSupportBundleCreateSpec. 
     /// </summary>
-    public class ApplianceSupportBundleCreateSpecJsonWrapper : ApplianceSupportBundleCreateSpec, IJsonWrapper
+    public class ApplianceSupportBundleCreateSpecJsonWrapper : ApplianceSupportBundleCreateSpec, IJsonWrapper, IEquatable<ApplianceSupportBundleCreateSpec>
     {
         /// <summary>
         /// Raw request JSON sent as given, in place of the typed fields below.

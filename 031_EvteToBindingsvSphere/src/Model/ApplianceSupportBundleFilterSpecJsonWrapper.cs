@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This Wrapper is used to wrap ApplianceSupportBundleFilterSpec JSON strings to POCO to maintain access modifiers.
     /// </summary>
-    public class ApplianceSupportBundleFilterSpecJsonWrapper : ApplianceSupportBundleFilterSpec, IJsonWrapper
+    public class ApplianceSupportBundleFilterSpecJsonWrapper : ApplianceSupportBundleFilterSpec, IJsonWrapper, IEquatable<ApplianceSupportBundleFilterSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given. It is never parsed or reformatted.

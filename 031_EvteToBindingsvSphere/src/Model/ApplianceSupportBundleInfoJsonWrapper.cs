@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This Wrapper is used to wrap ApplianceSupportBundleInfo JSON strings to POCO to maintain access modifiers.
     /// </summary>
-    public class ApplianceSupportBundleInfoJsonWrapper : ApplianceSupportBundleInfo, IJsonWrapper
+    public class ApplianceSupportBundleInfoJsonWrapper : ApplianceSupportBundleInfo, IJsonWrapper, IEquatable<ApplianceSupportBundleInfo>
     {
         /// <summary>
         /// Raw JSON supplied at construction, kept as-is and returned verbatim by ToJson and

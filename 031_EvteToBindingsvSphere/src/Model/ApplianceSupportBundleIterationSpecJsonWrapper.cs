@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed values. Every typed property throws, so consumers
     /// may only read it through ToJson or GetJson.
     /// </summary>
-    public class ApplianceSupportBundleIterationSpecJsonWrapper : ApplianceSupportBundleIterationSpec, IJsonWrapper
+    public class ApplianceSupportBundleIterationSpecJsonWrapper : ApplianceSupportBundleIterationSpec, IJsonWrapper, IEquatable<ApplianceSupportBundleIterationSpec>
     {
         private readonly string _jsonString;
 

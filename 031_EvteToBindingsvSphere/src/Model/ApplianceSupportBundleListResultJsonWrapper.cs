@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a raw JSON string. The typed list is unusable and only the text is meaningful.
     /// </summary>
-    public class ApplianceSupportBundleListResultJsonWrapper : ApplianceSupportBundleListResult, IJsonWrapper
+    public class ApplianceSupportBundleListResultJsonWrapper : ApplianceSupportBundleListResult, IJsonWrapper, IEquatable<ApplianceSupportBundleListResult>
     {
         private readonly string _jsonString;
 

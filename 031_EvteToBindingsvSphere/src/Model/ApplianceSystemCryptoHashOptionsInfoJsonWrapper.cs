@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class for serialized json string of
     /// ApplianceSystemCryptoHashOptionsInfo model instance
     /// </summary>
-    public class ApplianceSystemCryptoHashOptionsInfoJsonWrapper : ApplianceSystemCryptoHashOptionsInfo, IJsonWrapper
+    public class ApplianceSystemCryptoHashOptionsInfoJsonWrapper : ApplianceSystemCryptoHashOptionsInfo, IJsonWrapper, IEquatable<ApplianceSystemCryptoHashOptionsInfo>
     {
         private readonly string _jsonString;
 

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class for serialized json string of
     /// ApplianceSystemCryptoHashOptionsListResult model instance
     /// </summary>
-    public class ApplianceSystemCryptoHashOptionsListResultJsonWrapper : ApplianceSystemCryptoHashOptionsListResult, IJsonWrapper
+    public class ApplianceSystemCryptoHashOptionsListResultJsonWrapper : ApplianceSystemCryptoHashOptionsListResult, IJsonWrapper, IEquatable<ApplianceSystemCryptoHashOptionsListResult>
     {
         private readonly string _jsonString;
 

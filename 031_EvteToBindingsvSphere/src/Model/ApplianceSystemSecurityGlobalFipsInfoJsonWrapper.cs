@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Rest of the properties will throw NotSupportedException.
     /// For e.g., Create(new ApplianceSystemSecurityGlobalFipsInfoJsonWrapper(jsonString))
     /// </summary>
-    public class ApplianceSystemSecurityGlobalFipsInfoJsonWrapper: ApplianceSystemSecurityGlobalFipsInfo, IJsonWrapper
+    public class ApplianceSystemSecurityGlobalFipsInfoJsonWrapper: ApplianceSystemSecurityGlobalFipsInfo, IJsonWrapper, IEquatable<ApplianceSystemSecurityGlobalFipsInfo>
     {
         /// Raw json string. This class is used to wrap raw Json String.
         private readonly string _jsonString;

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Rest of the properties will throw NotSupportedException.
     /// For e.g., Create(new ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper(jsonString))
     /// </summary>
-    public class ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper: ApplianceSystemSecurityGlobalFipsUpdateSpec, IJsonWrapper
+    public class ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper: ApplianceSystemSecurityGlobalFipsUpdateSpec, IJsonWrapper, IEquatable<ApplianceSystemSecurityGlobalFipsUpdateSpec>
     {
         /// Raw json string. This class is used to wrap raw Json String.
         private readonly string _jsonString;

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Rest of the properties will throw NotSupportedException.
     /// For e.g., Create(new ApplianceSystemStorageStorageChangeJsonWrapper(jsonString))
     /// </summary>
-    public class ApplianceSystemStorageStorageChangeJsonWrapper: ApplianceSystemStorageStorageChange, IJsonWrapper
+    public class ApplianceSystemStorageStorageChangeJsonWrapper: ApplianceSystemStorageStorageChange, IJsonWrapper, IEquatable<ApplianceSystemStorageStorageChange>
     {
         /// Raw json string. This class is used to wrap raw Json String.
         private readonly string _jsonString;

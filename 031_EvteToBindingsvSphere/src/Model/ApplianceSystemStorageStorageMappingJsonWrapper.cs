@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Operation input parameter deserializers, which will deserialize into wrong subtype
     /// if no discriminator present in JSON.
     /// </summary>
-    public class ApplianceSystemStorageStorageMappingJsonWrapper : ApplianceSystemStorageStorageMapping, IJsonWrapper
+    public class ApplianceSystemStorageStorageMappingJsonWrapper : ApplianceSystemStorageStorageMapping, IJsonWrapper, IEquatable<ApplianceSystemStorageStorageMapping>
     {
         /// <summary>
         /// Raw JSON held as given; it is returned unchanged by ToJson and GetJson and drives

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Operation input parameter deserializers, which will deserialize into wrong subtype
     /// if no discriminator present in JSON.
     /// </summary>
-    public class ApplianceSystemTimeSystemTimeStructJsonWrapper : ApplianceSystemTimeSystemTimeStruct, IJsonWrapper
+    public class ApplianceSystemTimeSystemTimeStructJsonWrapper : ApplianceSystemTimeSystemTimeStruct, IJsonWrapper, IEquatable<ApplianceSystemTimeSystemTimeStruct>
     {
         /// <summary>
         /// Raw JSON held as given; it is returned unchanged by ToJson and GetJson and drives

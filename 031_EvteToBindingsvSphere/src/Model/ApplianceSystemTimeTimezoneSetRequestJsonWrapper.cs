@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Operation input parameter deserializers, which will deserialize into wrong subtype
     /// if no discriminator present in JSON.
     /// </summary>
-    public class ApplianceSystemTimeTimezoneSetRequestJsonWrapper : ApplianceSystemTimeTimezoneSetRequest, IJsonWrapper
+    public class ApplianceSystemTimeTimezoneSetRequestJsonWrapper : ApplianceSystemTimeTimezoneSetRequest, IJsonWrapper, IEquatable<ApplianceSystemTimeTimezoneSetRequest>
     {
         /// <summary>
         /// Raw JSON held as given; it drives ToJson, equality and hashing, so a null here makes

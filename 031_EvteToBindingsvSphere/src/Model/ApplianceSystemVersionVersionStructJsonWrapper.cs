@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a version struct whose content exists only as raw JSON text. Every typed
     /// property throws. Only ToJson, GetJson, Equals and GetHashCode give results.
     /// </summary>
-    public class ApplianceSystemVersionVersionStructJsonWrapper : ApplianceSystemVersionVersionStruct, IJsonWrapper
+    public class ApplianceSystemVersionVersionStructJsonWrapper : ApplianceSystemVersionVersionStruct, IJsonWrapper, System.IEquatable<ApplianceSystemVersionVersionStruct>
     {
         /// <summary>
         /// Stored exactly as given. It is never parsed or checked as JSON.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// is expected without parsing it. The text is kept as given and returned unchanged by ToJson
     /// and GetJson.
     /// </summary>
-    public class ApplianceTaskInfoJsonWrapper : ApplianceTaskInfo, IJsonWrapper
+    public class ApplianceTaskInfoJsonWrapper : ApplianceTaskInfo, IJsonWrapper, IEquatable<ApplianceTaskInfo>
     {
         private readonly String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text for a time-sync request so it can stand in for
     /// ApplianceTimesyncSetRequest without being parsed.
     /// </summary>
-    public class ApplianceTimesyncSetRequestJsonWrapper : ApplianceTimesyncSetRequest, IJsonWrapper
+    public class ApplianceTimesyncSetRequestJsonWrapper : ApplianceTimesyncSetRequest, IJsonWrapper, IEquatable<ApplianceTimesyncSetRequest>
     {
         private readonly String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text for the manual TLS info so it can be passed as
     /// ApplianceTlsManualParametersGlobalInfo without parsing.
     /// </summary>
-    public class ApplianceTlsManualParametersGlobalInfoJsonWrapper : ApplianceTlsManualParametersGlobalInfo, IJsonWrapper
+    public class ApplianceTlsManualParametersGlobalInfoJsonWrapper : ApplianceTlsManualParametersGlobalInfo, IJsonWrapper, IEquatable<ApplianceTlsManualParametersGlobalInfo>
     {
         private readonly String _jsonString;
 

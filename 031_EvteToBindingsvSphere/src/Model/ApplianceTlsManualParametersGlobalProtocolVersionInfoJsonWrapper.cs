@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a ready-made JSON string and returns it unchanged from ToJson, so the typed
     /// properties are never read or written.
     /// </summary>
-    public class ApplianceTlsManualParametersGlobalProtocolVersionInfoJsonWrapper : ApplianceTlsManualParametersGlobalProtocolVersionInfo, IJsonWrapper 
+    public class ApplianceTlsManualParametersGlobalProtocolVersionInfoJsonWrapper : ApplianceTlsManualParametersGlobalProtocolVersionInfo, IJsonWrapper, IEquatable<ApplianceTlsManualParametersGlobalProtocolVersionInfo> 
 	{
 		/// <summary>
 		/// json string to be wrapped. This can be serialized/de-serialized.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a global set spec whose JSON is already built. It carries that text unchanged,
     /// so none of the typed properties hold data.
     /// </summary>
-    public class ApplianceTlsManualParametersGlobalSetSpecExJsonWrapper : ApplianceTlsManualParametersGlobalSetSpecEx, IJsonWrapper
+    public class ApplianceTlsManualParametersGlobalSetSpecExJsonWrapper : ApplianceTlsManualParametersGlobalSetSpecEx, IJsonWrapper, IEquatable<ApplianceTlsManualParametersGlobalSetSpecEx>
     {
         /// <summary>
         /// The only state this wrapper has. ToJson, GetJson, equality and hashing all read it.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a ready-made JSON string for a set request and returns it unchanged from ToJson, so
     /// the typed properties are never read or written.
     /// </summary>
-    public class ApplianceTlsManualParametersGlobalSetSpecJsonWrapper : ApplianceTlsManualParametersGlobalSetSpec, IJsonWrapper 
+    public class ApplianceTlsManualParametersGlobalSetSpecJsonWrapper : ApplianceTlsManualParametersGlobalSetSpec, IJsonWrapper, IEquatable<ApplianceTlsManualParametersGlobalSetSpec> 
 	{
 		/// <summary>
 		/// json string to be wrapped. This can be serialized/de-serialized.

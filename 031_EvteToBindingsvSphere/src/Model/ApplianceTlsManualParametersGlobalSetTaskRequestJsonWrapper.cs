@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a complete set-task request body given as raw JSON. It sends that text as is instead
     /// of building it from a typed Spec.
     /// </summary>
-    public class ApplianceTlsManualParametersGlobalSetTaskRequestJsonWrapper : ApplianceTlsManualParametersGlobalSetTaskRequest, IJsonWrapper
+    public class ApplianceTlsManualParametersGlobalSetTaskRequestJsonWrapper : ApplianceTlsManualParametersGlobalSetTaskRequest, IJsonWrapper, IEquatable<ApplianceTlsManualParametersGlobalSetTaskRequest>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps service TLS info held as raw JSON. All three typed members throw, so only the stored
     /// text is usable.
     /// </summary>
-    public class ApplianceTlsManualParametersServicesInfoJsonWrapper : ApplianceTlsManualParametersServicesInfo, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesInfoJsonWrapper : ApplianceTlsManualParametersServicesInfo, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesInfo>
     {
         private readonly string _jsonString;
 

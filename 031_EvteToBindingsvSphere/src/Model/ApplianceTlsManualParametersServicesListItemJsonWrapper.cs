@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// * current implementaiton is to (un)marshall string in due course of tracking object
     /// * this implementation is to avoid the struct validation error in hardty
     /// </summary>
-    public class ApplianceTlsManualParametersServicesListItemJsonWrapper : ApplianceTlsManualParametersServicesListItem, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesListItemJsonWrapper : ApplianceTlsManualParametersServicesListItem, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesListItem>
     {
         /// <summary>
         /// Holds the raw JSON given to the constructor. ToJson, GetJson, Equals and GetHashCode all

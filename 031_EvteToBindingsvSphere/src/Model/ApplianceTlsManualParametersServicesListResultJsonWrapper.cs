@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// * current implementaiton is to (un)marshall string in due course of tracking object
     /// * this implementation is to avoid the struct validation error in hardty
     /// </summary>
-    public class ApplianceTlsManualParametersServicesListResultJsonWrapper : ApplianceTlsManualParametersServicesListResult, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesListResultJsonWrapper : ApplianceTlsManualParametersServicesListResult, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesListResult>
     {
         /// <summary>
         /// Holds the raw JSON. Every override below works on this text alone.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// * current implementaiton is to (un)marshall string in due course of tracking object
     /// * this implementation is to avoid the struct validation error in hardty
     /// </summary>
-    public class ApplianceTlsManualParametersServicesProtocolVersionInfoJsonWrapper : ApplianceTlsManualParametersServicesProtocolVersionInfo, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesProtocolVersionInfoJsonWrapper : ApplianceTlsManualParametersServicesProtocolVersionInfo, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesProtocolVersionInfo>
     {
         /// <summary>
         /// The raw JSON this wrapper stands for. Only ToJson, GetJson, Equals and GetHashCode use

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a caller-supplied JSON string and hands it back unchanged from ToJson, so the text is
     /// sent exactly as given. The typed properties are not backed by any field here.
     /// </summary>
-    public class ApplianceTlsManualParametersServicesSetSpecJsonWrapper : ApplianceTlsManualParametersServicesSetSpec, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesSetSpecJsonWrapper : ApplianceTlsManualParametersServicesSetSpec, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesSetSpec>
     {
         private readonly string _jsonString;
         public ApplianceTlsManualParametersServicesSetSpecJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Request that carries a caller-supplied JSON string in place of a typed Spec. ToJson returns
     /// the string unchanged.
     /// </summary>
-    public class ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper : ApplianceTlsManualParametersServicesSetTaskRequest, IJsonWrapper
+    public class ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper : ApplianceTlsManualParametersServicesSetTaskRequest, IJsonWrapper, IEquatable<ApplianceTlsManualParametersServicesSetTaskRequest>
     {
         private readonly string _jsonString;
         public ApplianceTlsManualParametersServicesSetTaskRequestJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON string for the global TLS info. ToJson and GetJson return it unchanged.
     /// </summary>
-    public class ApplianceTlsProfilesGlobalInfoJsonWrapper : ApplianceTlsProfilesGlobalInfo, IJsonWrapper
+    public class ApplianceTlsProfilesGlobalInfoJsonWrapper : ApplianceTlsProfilesGlobalInfo, IJsonWrapper, IEquatable<ApplianceTlsProfilesGlobalInfo>
     {
         private readonly string _jsonString;
         public ApplianceTlsProfilesGlobalInfoJsonWrapper(string jsonString)

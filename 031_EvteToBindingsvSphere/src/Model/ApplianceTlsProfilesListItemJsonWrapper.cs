@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// <summary>
 	/// This object is only used to wrap Json string. Non of the properties are used in anyway
 	/// </summary>
-	public class ApplianceTlsProfilesListItemJsonWrapper : ApplianceTlsProfilesListItem, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class ApplianceTlsProfilesListItemJsonWrapper : ApplianceTlsProfilesListItem, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceTlsProfilesListItem>
 	{
         /// <summary>
         /// Holds the exact JSON text given to the constructor; serialization and equality both use

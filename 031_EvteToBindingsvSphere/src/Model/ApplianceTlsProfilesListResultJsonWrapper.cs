@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of field values. Serialization, equality and hashing all go
     /// through that text, and every typed property throws.
     /// </summary>
-    public class ApplianceTlsProfilesListResultJsonWrapper : ApplianceTlsProfilesListResult, IJsonWrapper
+    public class ApplianceTlsProfilesListResultJsonWrapper : ApplianceTlsProfilesListResult, IJsonWrapper, IEquatable<ApplianceTlsProfilesListResult>
     {
 
         private readonly String _jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of field values. Serialization, equality and hashing all go
     /// through that text, and both typed properties throw.
     /// </summary>
-    public class ApplianceTlsProfilesProtocolVersionInfoJsonWrapper : ApplianceTlsProfilesProtocolVersionInfo, IJsonWrapper
+    public class ApplianceTlsProfilesProtocolVersionInfoJsonWrapper : ApplianceTlsProfilesProtocolVersionInfo, IJsonWrapper, IEquatable<ApplianceTlsProfilesProtocolVersionInfo>
     {
 
         private readonly String _jsonString;

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// set, including the value-type ones, so code that reads ReleaseDate, Size or RebootRequired
     /// from a base reference fails at runtime.
     /// </summary>
-    public class ApplianceUpdateCommonInfoJsonWrapper : ApplianceUpdateCommonInfo, IJsonWrapper
+    public class ApplianceUpdateCommonInfoJsonWrapper : ApplianceUpdateCommonInfo, IJsonWrapper, IEquatable<ApplianceUpdateCommonInfo>
     {
 
         private readonly String _jsonString;

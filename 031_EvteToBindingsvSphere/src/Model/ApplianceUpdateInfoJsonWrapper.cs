@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper to hold Json string for class ApplianceUpdateInfo
     /// </summary>
-    public class ApplianceUpdateInfoJsonWrapper : ApplianceUpdateInfo, IJsonWrapper // generated.class_declaration
+    public class ApplianceUpdateInfoJsonWrapper : ApplianceUpdateInfo, IJsonWrapper // generated.class_declaration, IEquatable<ApplianceUpdateInfo>
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ApplianceUpdatePendingInfo by holding a raw JSON string. Every typed
     /// property throws, so callers may only use ToJson, GetJson, equality and hashing on it.
     /// </summary>
-    public class ApplianceUpdatePendingInfoJsonWrapper : ApplianceUpdatePendingInfo, IJsonWrapper
+    public class ApplianceUpdatePendingInfoJsonWrapper : ApplianceUpdatePendingInfo, IJsonWrapper, IEquatable<ApplianceUpdatePendingInfo>
     {
         /// <summary>
         /// Stored exactly as given and never parsed, so a malformed or null string is only noticed

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class ApplianceUpdatePendingInstallRequestJsonWrapper : ApplianceUpdatePendingInstallRequest, IJsonWrapper
+    public class ApplianceUpdatePendingInstallRequestJsonWrapper : ApplianceUpdatePendingInstallRequest, IJsonWrapper, IEquatable<ApplianceUpdatePendingInstallRequest>
     {
         private readonly string _jsonString;
         public ApplianceUpdatePendingInstallRequestJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class ApplianceUpdatePendingPrecheckRequestJsonWrapper : ApplianceUpdatePendingPrecheckRequest, IJsonWrapper
+    public class ApplianceUpdatePendingPrecheckRequestJsonWrapper : ApplianceUpdatePendingPrecheckRequest, IJsonWrapper, IEquatable<ApplianceUpdatePendingPrecheckRequest>
     {
         private readonly string _jsonString;
         public ApplianceUpdatePendingPrecheckRequestJsonWrapper(string jsonString)

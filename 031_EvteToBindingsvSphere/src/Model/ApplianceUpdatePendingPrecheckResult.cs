@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class wraps a json string, and implements all methods of parent class to use json string.
     /// </summary>
-    public class ApplianceUpdatePendingPrecheckResultJsonWrapper : ApplianceUpdatePendingPrecheckResult, IJsonWrapper
+    public class ApplianceUpdatePendingPrecheckResultJsonWrapper : ApplianceUpdatePendingPrecheckResult, IJsonWrapper, IEquatable<ApplianceUpdatePendingPrecheckResult>
     {
         /// <summary>
         /// Kept as given, so ToJson returns the exact text including its formatting, not a

@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class wraps a json string, and implements all methods of parent class to use json string.
     /// </summary>
-    public class ApplianceUpdatePendingQuestionJsonWrapper : ApplianceUpdatePendingQuestion, IJsonWrapper
+    public class ApplianceUpdatePendingQuestionJsonWrapper : ApplianceUpdatePendingQuestion, IJsonWrapper, IEquatable<ApplianceUpdatePendingQuestion>
     {
         /// <summary>
         /// The raw text is the wrapper's whole state; ToJson, Equals and GetHashCode all work from

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// raw json string only. Read/updates to the attributes is not supported in
     /// this class.
     /// </summary>
-	public class ApplianceUpdatePendingUpgradeableComponentJsonWrapper : ApplianceUpdatePendingUpgradeableComponent, IJsonWrapper
+	public class ApplianceUpdatePendingUpgradeableComponentJsonWrapper : ApplianceUpdatePendingUpgradeableComponent, IJsonWrapper, IEquatable<ApplianceUpdatePendingUpgradeableComponent>
     {
         /// <summary>
         /// The raw JSON passed to the constructor is the only state this wrapper keeps. It is

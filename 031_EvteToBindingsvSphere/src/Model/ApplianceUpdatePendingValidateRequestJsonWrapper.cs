@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// json string only. Read/updates to the attributes is not supported in
     /// this class.
     /// </summary>
-	public class ApplianceUpdatePendingValidateRequestJsonWrapper : ApplianceUpdatePendingValidateRequest, IJsonWrapper
+	public class ApplianceUpdatePendingValidateRequestJsonWrapper : ApplianceUpdatePendingValidateRequest, IJsonWrapper, IEquatable<ApplianceUpdatePendingValidateRequest>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// model. They are stored as raw json string only. Read/updates to the
     /// attributes is not supported in this class.
     /// </summary>
-	public class ApplianceUpdatePolicyConfigJsonWrapper : ApplianceUpdatePolicyConfig, IJsonWrapper
+	public class ApplianceUpdatePolicyConfigJsonWrapper : ApplianceUpdatePolicyConfig, IJsonWrapper, IEquatable<ApplianceUpdatePolicyConfig>
     {
         /// <summary>
         /// This wrapper holds only the raw JSON for the policy config. Username, password and

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed fields. Every overridden property throws, so any code
     /// that reads or writes a field on this object fails at run time.
     /// </summary>
-    public class ApplianceUpdatePolicyInfoJsonWrapper : ApplianceUpdatePolicyInfo, IJsonWrapper
+    public class ApplianceUpdatePolicyInfoJsonWrapper : ApplianceUpdatePolicyInfo, IJsonWrapper, IEquatable<ApplianceUpdatePolicyInfo>
     {
         private readonly string _jsonString;
 

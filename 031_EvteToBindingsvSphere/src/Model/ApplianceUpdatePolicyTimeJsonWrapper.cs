@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON time entry. Minute, Hour and Day all throw, so only ToJson, GetJson, Equals
     /// and GetHashCode can be used.
     /// </summary>
-    public class ApplianceUpdatePolicyTimeJsonWrapper : ApplianceUpdatePolicyTime, IJsonWrapper
+    public class ApplianceUpdatePolicyTimeJsonWrapper : ApplianceUpdatePolicyTime, IJsonWrapper, IEquatable<ApplianceUpdatePolicyTime>
     {
         private readonly string _jsonString;
 

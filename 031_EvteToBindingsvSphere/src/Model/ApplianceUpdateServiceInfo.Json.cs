@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON from the service so it can stand in for an ApplianceUpdateServiceInfo; only
     /// the stored text is used, never the typed properties.
     /// </summary>
-    public class ApplianceUpdateServiceInfoJsonWrapper : ApplianceUpdateServiceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceUpdateServiceInfoJsonWrapper : ApplianceUpdateServiceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceUpdateServiceInfo>
     {
 
         private readonly string _jsonString;

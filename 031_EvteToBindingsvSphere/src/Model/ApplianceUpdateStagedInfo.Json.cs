@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON from the service so it can stand in for an ApplianceUpdateStagedInfo; only
     /// the stored text is used.
     /// </summary>
-    public class ApplianceUpdateStagedInfoJsonWrapper : ApplianceUpdateStagedInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ApplianceUpdateStagedInfoJsonWrapper : ApplianceUpdateStagedInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceUpdateStagedInfo>
     {
 
         private readonly string _jsonString;

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The <code>VAppliance.ApplianceUpdateSummary</code> class represents the appliance update summary
     /// information. 8.1
     /// </summary>
-    public class ApplianceUpdateSummaryJsonWrapper : ApplianceUpdateSummary, IJsonWrapper
+    public class ApplianceUpdateSummaryJsonWrapper : ApplianceUpdateSummary, IJsonWrapper, IEquatable<ApplianceUpdateSummary>
     {
         /// <summary>
         /// JSON representation of the parent object

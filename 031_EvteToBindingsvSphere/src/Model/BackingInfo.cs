@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// enable syntactic validations on inputs to 
     /// <c>operation</c>.
     /// </summary>
-    public class VcenterVmHardwareEthernetBackingInfoJsonWrapper : VcenterVmHardwareEthernetBackingInfo, IJsonWrapper {
+    public class VcenterVmHardwareEthernetBackingInfoJsonWrapper : VcenterVmHardwareEthernetBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetBackingInfo> {
         private readonly string _jsonString;
 
         public VcenterVmHardwareEthernetBackingInfoJsonWrapper(string jsonString) {

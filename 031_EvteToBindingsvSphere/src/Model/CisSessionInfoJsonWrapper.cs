@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <code>Cis.Session.Info</code> class represents information about a session.
     /// </summary>
-    public class CisSessionInfoJsonWrapper : CisSessionInfo, IJsonWrapper
+    public class CisSessionInfoJsonWrapper : CisSessionInfo, IJsonWrapper, IEquatable<CisSessionInfo>
     {
         /// <summary>
         /// JSON representation of the parent object

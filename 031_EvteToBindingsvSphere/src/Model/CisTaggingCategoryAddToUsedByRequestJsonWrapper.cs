@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The <code>Cis.Tagging.Category.addToUsedBy_request</code> class represents example:  For the
     /// input:  {"used_by_entity": "VM"}
     /// </summary>
-    public class CisTaggingCategoryAddToUsedByRequestJsonWrapper : CisTaggingCategoryAddToUsedByRequest, IJsonWrapper
+    public class CisTaggingCategoryAddToUsedByRequestJsonWrapper : CisTaggingCategoryAddToUsedByRequest, IJsonWrapper, IEquatable<CisTaggingCategoryAddToUsedByRequest>
     {
         /// <summary>
         /// JSON representation of the parent object

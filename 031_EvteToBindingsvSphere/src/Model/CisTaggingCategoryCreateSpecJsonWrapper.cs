@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// This is a wrapper for raw JSON. This is used when JSON contains duplicate properties that cannot be handled by strongly typed
    /// model objects. 
    /// </summary>
-   public class CisTaggingCategoryCreateSpecJsonWrapper : CisTaggingCategoryCreateSpec, IJsonWrapper {
+   public class CisTaggingCategoryCreateSpecJsonWrapper : CisTaggingCategoryCreateSpec, IJsonWrapper, IEquatable<CisTaggingCategoryCreateSpec> {
       /// <summary>
       /// This holds the caller's text exactly as given. It is never parsed or validated.
       /// </summary>

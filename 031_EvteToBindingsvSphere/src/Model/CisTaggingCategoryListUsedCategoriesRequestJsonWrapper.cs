@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// This is a wrapper for raw JSON. This is used when JSON contains duplicate properties that cannot be handled by strongly typed
    /// model objects. 
    /// </summary>
-   public class CisTaggingCategoryListUsedCategoriesRequestJsonWrapper : CisTaggingCategoryListUsedCategoriesRequest, IJsonWrapper {
+   public class CisTaggingCategoryListUsedCategoriesRequestJsonWrapper : CisTaggingCategoryListUsedCategoriesRequest, IJsonWrapper, IEquatable<CisTaggingCategoryListUsedCategoriesRequest> {
       /// <summary>
       /// The JSON is stored as given and is never parsed.
       /// </summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper over the JSON string to be used whenever raw json is needed to be assigned to the model object.
     /// </summary>
-    public class CisTaggingCategoryModelJsonWrapper : CisTaggingCategoryModel, IJsonWrapper
+    public class CisTaggingCategoryModelJsonWrapper : CisTaggingCategoryModel, IJsonWrapper, System.IEquatable<CisTaggingCategoryModel>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is the sole state; ToJson, GetJson, Equals

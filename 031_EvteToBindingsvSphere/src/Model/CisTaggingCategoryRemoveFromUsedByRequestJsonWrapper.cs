@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper over the JSON string to be used whenever raw json is needed to be assigned to the model object.
     /// </summary>
-    public class CisTaggingCategoryRemoveFromUsedByRequestJsonWrapper : CisTaggingCategoryRemoveFromUsedByRequest, IJsonWrapper
+    public class CisTaggingCategoryRemoveFromUsedByRequestJsonWrapper : CisTaggingCategoryRemoveFromUsedByRequest, IJsonWrapper, System.IEquatable<CisTaggingCategoryRemoveFromUsedByRequest>
     {
         /// <summary>
         /// The raw request text replaces the used_by_entity field; it is returned as is and never

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper over the JSON string to be used whenever raw json is needed to be assigned to the model object.
     /// </summary>
-    public class CisTaggingCategoryUpdateSpecJsonWrapper : CisTaggingCategoryUpdateSpec, IJsonWrapper
+    public class CisTaggingCategoryUpdateSpecJsonWrapper : CisTaggingCategoryUpdateSpec, IJsonWrapper, System.IEquatable<CisTaggingCategoryUpdateSpec>
     {
         /// <summary>
         /// The raw update text stands in for all four typed fields and is returned unchanged by

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text that is sent unchanged. Typed properties throw, so callers must go
     /// through ToJson or GetJson.
     /// </summary>
-    public class CisTaggingTagAddToUsedByRequestJsonWrapper : CisTaggingTagAddToUsedByRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CisTaggingTagAddToUsedByRequestJsonWrapper : CisTaggingTagAddToUsedByRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAddToUsedByRequest>
     {
         #region constructor
 

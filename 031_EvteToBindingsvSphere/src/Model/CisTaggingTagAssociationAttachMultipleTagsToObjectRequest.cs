@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw-JSON variant of the request. Both typed properties throw, so only ToJson and GetJson
     /// give its content.
     /// </summary>
-    public class CisTaggingTagAssociationAttachMultipleTagsToObjectRequestJsonWrapper : CisTaggingTagAssociationAttachMultipleTagsToObjectRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CisTaggingTagAssociationAttachMultipleTagsToObjectRequestJsonWrapper : CisTaggingTagAssociationAttachMultipleTagsToObjectRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAssociationAttachMultipleTagsToObjectRequest>
     {
         #region constructor
 

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw-JSON form of the attach request. The ObjectId accessors throw, so content is available
     /// only as text.
     /// </summary>
-    public class CisTaggingTagAssociationAttachRequestJsonWrapper : CisTaggingTagAssociationAttachRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CisTaggingTagAssociationAttachRequestJsonWrapper : CisTaggingTagAssociationAttachRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAssociationAttachRequest>
     {
         #region constructor
 

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class if we can represent the value by json string only.
     /// </summary>
-    public class CisTaggingTagAssociationAttachTagToMultipleObjectsRequestJsonWrapper : CisTaggingTagAssociationAttachTagToMultipleObjectsRequest, IJsonWrapper
+    public class CisTaggingTagAssociationAttachTagToMultipleObjectsRequestJsonWrapper : CisTaggingTagAssociationAttachTagToMultipleObjectsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationAttachTagToMultipleObjectsRequest>
     {
       /// <summary>
       /// Holds the caller's JSON exactly as given. Nothing parses or checks it here.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class if we can represent the value by json string only.
     /// </summary>
-    public class CisTaggingTagAssociationBatchResultJsonWrapper : CisTaggingTagAssociationBatchResult, IJsonWrapper
+    public class CisTaggingTagAssociationBatchResultJsonWrapper : CisTaggingTagAssociationBatchResult, IJsonWrapper, IEquatable<CisTaggingTagAssociationBatchResult>
     {
       /// <summary>
       /// Holds the caller's JSON exactly as given. Nothing parses or checks it here.

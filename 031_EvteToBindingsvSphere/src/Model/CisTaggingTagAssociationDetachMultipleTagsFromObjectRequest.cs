@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class if we can represent the value by json string only.
     /// </summary>
-    public class CisTaggingTagAssociationDetachMultipleTagsFromObjectRequestJsonWrapper : CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest, IJsonWrapper
+    public class CisTaggingTagAssociationDetachMultipleTagsFromObjectRequestJsonWrapper : CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationDetachMultipleTagsFromObjectRequest>
     {
       /// <summary>
       /// Holds the caller's JSON exactly as given. Nothing parses or checks it here.

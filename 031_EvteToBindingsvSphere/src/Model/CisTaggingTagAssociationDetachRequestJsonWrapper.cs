@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Used to wrap json string as CisTaggingTagAssociationDetachRequest, to support native json object.
     /// </summary>
-    public class CisTaggingTagAssociationDetachRequestJsonWrapper : CisTaggingTagAssociationDetachRequest, IJsonWrapper
+    public class CisTaggingTagAssociationDetachRequestJsonWrapper : CisTaggingTagAssociationDetachRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationDetachRequest>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Used to wrap json string as CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest,
     /// to support native json object.
     /// </summary>
-    public class CisTaggingTagAssociationDetachTagFromMultipleObjectsRequestJsonWrapper : CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest, IJsonWrapper
+    public class CisTaggingTagAssociationDetachTagFromMultipleObjectsRequestJsonWrapper : CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationDetachTagFromMultipleObjectsRequest>
     {
         private readonly string _jsonString;
 

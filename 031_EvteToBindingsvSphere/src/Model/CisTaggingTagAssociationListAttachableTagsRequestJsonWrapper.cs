@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Used to wrap json string as CisTaggingTagAssociationListAttachableTagsRequest, to
     /// support native json object.
     /// </summary>
-    public class CisTaggingTagAssociationListAttachableTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachableTagsRequest, IJsonWrapper
+    public class CisTaggingTagAssociationListAttachableTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachableTagsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationListAttachableTagsRequest>
     {
         private readonly string _jsonString;
 

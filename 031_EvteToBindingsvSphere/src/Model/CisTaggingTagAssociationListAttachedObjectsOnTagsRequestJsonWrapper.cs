@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// Json string data wrapper
    /// </summary>
-   public class CisTaggingTagAssociationListAttachedObjectsOnTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachedObjectsOnTagsRequest, IJsonWrapper {
+   public class CisTaggingTagAssociationListAttachedObjectsOnTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachedObjectsOnTagsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationListAttachedObjectsOnTagsRequest> {
       private readonly string _jsonString;
 
       public CisTaggingTagAssociationListAttachedObjectsOnTagsRequestJsonWrapper(string jsonString) : base() {

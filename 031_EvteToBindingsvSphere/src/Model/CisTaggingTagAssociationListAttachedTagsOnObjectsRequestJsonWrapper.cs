@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// Json string data wrapper
    /// </summary>
-   public class CisTaggingTagAssociationListAttachedTagsOnObjectsRequestJsonWrapper : CisTaggingTagAssociationListAttachedTagsOnObjectsRequest, IJsonWrapper {
+   public class CisTaggingTagAssociationListAttachedTagsOnObjectsRequestJsonWrapper : CisTaggingTagAssociationListAttachedTagsOnObjectsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationListAttachedTagsOnObjectsRequest> {
       private readonly string _jsonString;
 
       public CisTaggingTagAssociationListAttachedTagsOnObjectsRequestJsonWrapper(string jsonString) : base() {

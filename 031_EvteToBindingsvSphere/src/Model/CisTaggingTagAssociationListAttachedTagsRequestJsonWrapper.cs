@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// <summary>
    /// Json string data wrapper
    /// </summary>
-   public class CisTaggingTagAssociationListAttachedTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachedTagsRequest, IJsonWrapper {
+   public class CisTaggingTagAssociationListAttachedTagsRequestJsonWrapper : CisTaggingTagAssociationListAttachedTagsRequest, IJsonWrapper, IEquatable<CisTaggingTagAssociationListAttachedTagsRequest> {
       private readonly string _jsonString;
 
       public CisTaggingTagAssociationListAttachedTagsRequestJsonWrapper(string jsonString) : base() {

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An Implementation of the ObjectDeserializer.
     /// </summary>
-    public class CisTaggingTagAssociationObjectToTagsJsonWrapper : CisTaggingTagAssociationObjectToTags, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CisTaggingTagAssociationObjectToTagsJsonWrapper : CisTaggingTagAssociationObjectToTags, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAssociationObjectToTags>
     {
         /// <summary>
         /// Json String representation of the instance of CisTaggingTagAssociationObjectToTags.

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An Implementation of the ObjectDeserializer.
     /// </summary>
-    public class CisTaggingTagAssociationTagToObjectsJsonWrapper : CisTaggingTagAssociationTagToObjects, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class CisTaggingTagAssociationTagToObjectsJsonWrapper : CisTaggingTagAssociationTagToObjects, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<CisTaggingTagAssociationTagToObjects>
     {
         /// <summary>
         /// Json String representation of the instance of CisTaggingTagAssociationTagToObjects.

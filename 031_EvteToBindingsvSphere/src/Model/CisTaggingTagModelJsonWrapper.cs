@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a JSON string that represents a tag.
     /// </summary>
-    public class CisTaggingTagModelJsonWrapper : CisTaggingTagModel, IJsonWrapper
+    public class CisTaggingTagModelJsonWrapper : CisTaggingTagModel, IJsonWrapper, IEquatable<CisTaggingTagModel>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; nothing here parses or checks it, so a null or

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <code>CisTaggingTagModel#removeFromUsedBy</code> method removes the specified entity from the UsedBy property of the tag. The UsedBy property describes the entities that the tag can be applied to. For example, if the UsedBy property is set to \&quot;VirtualMachine\&quot;, the tag can be applied only to virtual machines.  Required privileges: &lt;ul&gt;   &lt;li&gt;       com.evteto.cis.tagging.system.ManageAll       &lt;li&gt;       com.evteto.cis.tagging.system.Manage       &lt;li&gt;       com.evteto.cis.tagging.tag.EditUsedBy   &lt;/ul&gt; 
     /// </summary>
-    public class CisTaggingTagRemoveFromUsedByRequestJsonWrapper : CisTaggingTagRemoveFromUsedByRequest, IJsonWrapper
+    public class CisTaggingTagRemoveFromUsedByRequestJsonWrapper : CisTaggingTagRemoveFromUsedByRequest, IJsonWrapper, IEquatable<CisTaggingTagRemoveFromUsedByRequest>
     {
         private readonly string _jsonString;
 

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The &lt;code&gt;CisTaggingTagModel.UpdateSpec&lt;/code&gt; class describes the updates to a tag, such as its name or description. The update specification is passed to the &lt;code&gt;CisTaggingTagModel#update&lt;/code&gt; method.
     /// </summary>
-    public class CisTaggingTagUpdateSpecJsonWrapper : CisTaggingTagUpdateSpec, IJsonWrapper
+    public class CisTaggingTagUpdateSpecJsonWrapper : CisTaggingTagUpdateSpec, IJsonWrapper, IEquatable<CisTaggingTagUpdateSpec>
     {
         private readonly string _jsonString;
 

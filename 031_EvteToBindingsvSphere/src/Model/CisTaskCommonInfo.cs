@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of a parsed CisTaskCommonInfo. Every data property
     /// throws, and only ToJson, GetJson, Equals and GetHashCode use the stored text.
     /// </summary>
-    public class CisTaskCommonInfoJsonWrapper : CisTaskCommonInfo, IJsonWrapper
+    public class CisTaskCommonInfoJsonWrapper : CisTaskCommonInfo, IJsonWrapper, IEquatable<CisTaskCommonInfo>
     {
         /// <summary>
         /// The exact text given to the constructor, held without parsing or validating it, and

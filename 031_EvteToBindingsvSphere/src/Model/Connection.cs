@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper object on a JSON string.
     /// </summary>
-    public class EsxHostsSoftwareConnectionSpecJsonWrapper : EsxHostsSoftwareConnectionSpec, IJsonWrapper
+    public class EsxHostsSoftwareConnectionSpecJsonWrapper : EsxHostsSoftwareConnectionSpec, IJsonWrapper, IEquatable<EsxHostsSoftwareConnectionSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>JSON wrapper for ContentConfigurationModel</summary>
-	public class ContentConfigurationModelJsonWrapper : ContentConfigurationModel, IJsonWrapper
+	public class ContentConfigurationModelJsonWrapper : ContentConfigurationModel, IJsonWrapper, IEquatable<ContentConfigurationModel>
 	{
 		/// <summary>
 		/// The wrapper holds JSON text as given and never parses it, so every typed property below

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>JSON wrapper for ContentConfigurationSetting</summary>
-	public class ContentConfigurationSettingJsonWrapper : ContentConfigurationSetting, IJsonWrapper
+	public class ContentConfigurationSettingJsonWrapper : ContentConfigurationSetting, IJsonWrapper, IEquatable<ContentConfigurationSetting>
 	{
 		private readonly string _jsonString;
 		public ContentConfigurationSettingJsonWrapper(string jsonString)

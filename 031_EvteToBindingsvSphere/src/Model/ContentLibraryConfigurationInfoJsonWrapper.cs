@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 	/// <summary>JSON wrapper for ContentLibraryConfigurationInfo</summary>
-	public class ContentLibraryConfigurationInfoJsonWrapper : ContentLibraryConfigurationInfo, IJsonWrapper
+	public class ContentLibraryConfigurationInfoJsonWrapper : ContentLibraryConfigurationInfo, IJsonWrapper, IEquatable<ContentLibraryConfigurationInfo>
 	{
 		private readonly string _jsonString;
 		public ContentLibraryConfigurationInfoJsonWrapper(string jsonString)

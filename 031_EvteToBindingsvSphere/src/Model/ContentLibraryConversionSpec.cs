@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap JSON strings.
     /// </summary>
-    public class ContentLibraryConversionSpecJsonWrapper : ContentLibraryConversionSpec, IJsonWrapper
+    public class ContentLibraryConversionSpecJsonWrapper : ContentLibraryConversionSpec, IJsonWrapper, IEquatable<ContentLibraryConversionSpec>
     {
         private readonly string _jsonString;
         

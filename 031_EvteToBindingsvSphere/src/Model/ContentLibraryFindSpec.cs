@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap JSON strings.
     /// </summary>
-    public class ContentLibraryFindSpecJsonWrapper : ContentLibraryFindSpec, IJsonWrapper
+    public class ContentLibraryFindSpecJsonWrapper : ContentLibraryFindSpec, IJsonWrapper, IEquatable<ContentLibraryFindSpec>
     {
         private readonly string _jsonString;
         

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap JSON strings.
     /// </summary>
-    public class ContentLibraryItemCertificateVerificationInfoJsonWrapper : ContentLibraryItemCertificateVerificationInfo, IJsonWrapper
+    public class ContentLibraryItemCertificateVerificationInfoJsonWrapper : ContentLibraryItemCertificateVerificationInfo, IJsonWrapper, IEquatable<ContentLibraryItemCertificateVerificationInfo>
     {
         private readonly string _jsonString;
         

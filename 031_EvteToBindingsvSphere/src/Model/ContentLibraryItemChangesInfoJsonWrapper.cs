@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// structure contains the detailed information related to a published version of a
     /// content library item.
     /// </summary>
-    public class ContentLibraryItemChangesInfoJsonWrapper : ContentLibraryItemChangesInfo, IJsonWrapper
+    public class ContentLibraryItemChangesInfoJsonWrapper : ContentLibraryItemChangesInfo, IJsonWrapper, IEquatable<ContentLibraryItemChangesInfo>
     {
         /// <summary>
         /// Raw JSON text given by the caller. It is the only state this type reads.

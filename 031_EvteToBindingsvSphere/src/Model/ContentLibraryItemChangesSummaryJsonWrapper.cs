@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// that includes part of the changes description and can then inspect the details of
     /// the changes that were made.
     /// </summary>
-    public class ContentLibraryItemChangesSummaryJsonWrapper : ContentLibraryItemChangesSummary, IJsonWrapper
+    public class ContentLibraryItemChangesSummaryJsonWrapper : ContentLibraryItemChangesSummary, IJsonWrapper, IEquatable<ContentLibraryItemChangesSummary>
     {
         /// <summary>
         /// Raw JSON text supplied at construction. Every operation this wrapper supports works from

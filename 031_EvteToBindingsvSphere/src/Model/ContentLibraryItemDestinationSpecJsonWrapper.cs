@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specifies the content library item to be created by copy of a remote item.
     /// </summary>
-    public class ContentLibraryItemDestinationSpecJsonWrapper : ContentLibraryItemDestinationSpec, IJsonWrapper
+    public class ContentLibraryItemDestinationSpecJsonWrapper : ContentLibraryItemDestinationSpec, IJsonWrapper, IEquatable<ContentLibraryItemDestinationSpec>
     {
         /// <summary>
         /// Raw JSON text provided by the caller. It is the sole state the wrapper uses.

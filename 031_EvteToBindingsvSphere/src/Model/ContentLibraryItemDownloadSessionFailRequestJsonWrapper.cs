@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text and returns it unchanged, without parsing. The typed properties are not
     /// usable on this type.
     /// </summary>
-    public class ContentLibraryItemDownloadSessionFailRequestJsonWrapper : ContentLibraryItemDownloadSessionFailRequest, IJsonWrapper
+    public class ContentLibraryItemDownloadSessionFailRequestJsonWrapper : ContentLibraryItemDownloadSessionFailRequest, IJsonWrapper, IEquatable<ContentLibraryItemDownloadSessionFailRequest>
     {
         private readonly string _jsonString;
 

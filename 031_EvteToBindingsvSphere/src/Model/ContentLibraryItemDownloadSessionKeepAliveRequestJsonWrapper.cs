@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text unchanged. The typed Progress property throws on this type.
     /// </summary>
-    public class ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper : ContentLibraryItemDownloadSessionKeepAliveRequest, IJsonWrapper
+    public class ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper : ContentLibraryItemDownloadSessionKeepAliveRequest, IJsonWrapper, IEquatable<ContentLibraryItemDownloadSessionKeepAliveRequest>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The purpose of this object is to use Json String
     /// as an input for Operations
     /// </summary>
-    public class ContentLibraryItemDownloadSessionModelJsonWrapper : ContentLibraryItemDownloadSessionModel, IJsonWrapper
+    public class ContentLibraryItemDownloadSessionModelJsonWrapper : ContentLibraryItemDownloadSessionModel, IJsonWrapper, IEquatable<ContentLibraryItemDownloadSessionModel>
     {
         /// <summary>
         /// json string for wrapper

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The purpose of this object is to use Json String
     /// as an input for Operations
     /// </summary>
-    public class ContentLibraryItemDownloadsessionFileInfoJsonWrapper : ContentLibraryItemDownloadsessionFileInfo, IJsonWrapper
+    public class ContentLibraryItemDownloadsessionFileInfoJsonWrapper : ContentLibraryItemDownloadsessionFileInfo, IJsonWrapper, IEquatable<ContentLibraryItemDownloadsessionFileInfo>
     {
         /// <summary>
         /// json string for wrapper

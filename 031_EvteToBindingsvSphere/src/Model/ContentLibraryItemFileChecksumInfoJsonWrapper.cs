@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper used to simply wrap the json string into the object type.
     /// All properties except ToJson and GetJson will throw exception
     /// </summary>
-    public class ContentLibraryItemFileChecksumInfoJsonWrapper : ContentLibraryItemFileChecksumInfo, Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryItemFileChecksumInfoJsonWrapper : ContentLibraryItemFileChecksumInfo, Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryItemFileChecksumInfo>
     {
         /// <summary>
         /// The only state the wrapper uses; every model property throws NotSupportedException

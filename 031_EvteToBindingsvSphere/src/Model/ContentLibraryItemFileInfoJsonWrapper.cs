@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper used to simply wrap the json string into the object type.
     /// All properties except ToJson and GetJson will throw exception
     /// </summary>
-    public class ContentLibraryItemFileInfoJsonWrapper : ContentLibraryItemFileInfo, Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryItemFileInfoJsonWrapper : ContentLibraryItemFileInfo, Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryItemFileInfo>
     {
         /// <summary>
         /// The whole state of the wrapper; the inherited model properties are never backed by it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a find spec whose JSON text is already built, so the text reaches the request
     /// unchanged instead of being rebuilt from fields.
     /// </summary>
-    public class ContentLibraryItemFindSpecJsonWrapper : ContentLibraryItemFindSpec, IJsonWrapper
+    public class ContentLibraryItemFindSpecJsonWrapper : ContentLibraryItemFindSpec, IJsonWrapper, IEquatable<ContentLibraryItemFindSpec>
     {
         private readonly string _jsonString;
 

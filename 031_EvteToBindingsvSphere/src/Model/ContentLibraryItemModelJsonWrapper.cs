@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a library item whose JSON text is already available, so the text is passed on
     /// unchanged instead of being rebuilt from fields.
     /// </summary>
-    public class ContentLibraryItemModelJsonWrapper : ContentLibraryItemModel, IJsonWrapper
+    public class ContentLibraryItemModelJsonWrapper : ContentLibraryItemModel, IJsonWrapper, IEquatable<ContentLibraryItemModel>
     {
         private readonly string _jsonString;
 

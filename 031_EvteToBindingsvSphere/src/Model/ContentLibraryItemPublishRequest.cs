@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the request when only raw JSON text is at hand. Every typed property throws,
     /// and ToJson returns the text unchanged.
     /// </summary>
-    public class ContentLibraryItemPublishRequestJsonWrapper : ContentLibraryItemPublishRequest, IJsonWrapper {
+    public class ContentLibraryItemPublishRequestJsonWrapper : ContentLibraryItemPublishRequest, IJsonWrapper, IEquatable<ContentLibraryItemPublishRequest> {
 
         private readonly string _jsonString;
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON for storage info. Reading or writing any typed property throws
     /// NotSupportedException, so callers must use GetJson or ToJson.
     /// </summary>
-    public class ContentLibraryItemStorageInfoJsonWrapper : ContentLibraryItemStorageInfo, IJsonWrapper {
+    public class ContentLibraryItemStorageInfoJsonWrapper : ContentLibraryItemStorageInfo, IJsonWrapper, IEquatable<ContentLibraryItemStorageInfo> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a ContentLibraryItemTransferEndpoint when only pre-built JSON text is at hand;
     /// the text is passed through as is and never parsed.
     /// </summary>
-    public class ContentLibraryItemTransferEndpointJsonWrapper : ContentLibraryItemTransferEndpoint, IJsonWrapper
+    public class ContentLibraryItemTransferEndpointJsonWrapper : ContentLibraryItemTransferEndpoint, IJsonWrapper, IEquatable<ContentLibraryItemTransferEndpoint>
     {
         /// <summary>
         /// The raw JSON exactly as given to the constructor; ToJson, GetJson, equality and hashing

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a fail request when the JSON text is already built; the text is sent exactly
     /// as given.
     /// </summary>
-    public class ContentLibraryItemUpdateSessionFailRequestJsonWrapper : ContentLibraryItemUpdateSessionFailRequest, IJsonWrapper
+    public class ContentLibraryItemUpdateSessionFailRequestJsonWrapper : ContentLibraryItemUpdateSessionFailRequest, IJsonWrapper, IEquatable<ContentLibraryItemUpdateSessionFailRequest>
     {
         /// <summary>
         /// Raw JSON used for ToJson, GetJson, equality and hashing.

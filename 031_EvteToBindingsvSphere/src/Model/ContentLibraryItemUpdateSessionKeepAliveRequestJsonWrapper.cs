@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a keep-alive request when the JSON text is already built; the text is sent
     /// exactly as given.
     /// </summary>
-    public class ContentLibraryItemUpdateSessionKeepAliveRequestJsonWrapper : ContentLibraryItemUpdateSessionKeepAliveRequest, IJsonWrapper
+    public class ContentLibraryItemUpdateSessionKeepAliveRequestJsonWrapper : ContentLibraryItemUpdateSessionKeepAliveRequest, IJsonWrapper, IEquatable<ContentLibraryItemUpdateSessionKeepAliveRequest>
     {
         /// <summary>
         /// Raw JSON used for ToJson, GetJson, equality and hashing.

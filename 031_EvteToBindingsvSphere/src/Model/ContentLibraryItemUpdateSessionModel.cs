@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class on top of ContentLibraryItemUpdateSessionModel to avoid all code generation strategies that have tough time with polymorphism (inheritance).
     /// </summary>
-    public class ContentLibraryItemUpdateSessionModelJsonWrapper : ContentLibraryItemUpdateSessionModel, IJsonWrapper
+    public class ContentLibraryItemUpdateSessionModelJsonWrapper : ContentLibraryItemUpdateSessionModel, IJsonWrapper, IEquatable<ContentLibraryItemUpdateSessionModel>
     {
         private readonly string _jsonString;
 

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class on top of ContentLibraryItemUpdatesessionCertificateInfo to avoid all code generation strategies that have tough time with polymorphism (inheritance).
     /// </summary>
-    public class ContentLibraryItemUpdatesessionCertificateInfoJsonWrapper : ContentLibraryItemUpdatesessionCertificateInfo, IJsonWrapper
+    public class ContentLibraryItemUpdatesessionCertificateInfoJsonWrapper : ContentLibraryItemUpdatesessionCertificateInfo, IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionCertificateInfo>
     {
         private readonly string _jsonString;
 

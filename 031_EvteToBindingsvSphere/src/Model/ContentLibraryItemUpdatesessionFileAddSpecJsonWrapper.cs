@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed members. Every typed property throws, so callers
     /// must read the payload through ToJson or GetJson.
     /// </summary>
-    public class ContentLibraryItemUpdatesessionFileAddSpecJsonWrapper : ContentLibraryItemUpdatesessionFileAddSpec, IJsonWrapper
+    public class ContentLibraryItemUpdatesessionFileAddSpecJsonWrapper : ContentLibraryItemUpdatesessionFileAddSpec, IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionFileAddSpec>
     {
         #region constructors
         private readonly string _jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of typed members. Typed properties throw, so the payload is
     /// available only through ToJson or GetJson.
     /// </summary>
-    public class ContentLibraryItemUpdatesessionFileInfoJsonWrapper : ContentLibraryItemUpdatesessionFileInfo, IJsonWrapper
+    public class ContentLibraryItemUpdatesessionFileInfoJsonWrapper : ContentLibraryItemUpdatesessionFileInfo, IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionFileInfo>
     {
         #region constructors
         private readonly string _jsonString;

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Stands in for a preview info whose content is kept only as raw JSON text, so typed access is
   /// refused and the text is passed through unchanged.
   /// </summary>
-  public class ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewInfo , IJsonWrapper {
+  public class ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewInfo , IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionPreviewInfo> {
     private readonly string _jsonString;
     
     public ContentLibraryItemUpdatesessionPreviewInfoJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Holds a warning as raw JSON text; typed members throw and only ToJson, GetJson, Equals and
   /// GetHashCode are usable.
   /// </summary>
-  public class ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewWarningInfo , IJsonWrapper {
+  public class ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper:ContentLibraryItemUpdatesessionPreviewWarningInfo , IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionPreviewWarningInfo> {
     private readonly string _jsonString;
     
     public ContentLibraryItemUpdatesessionPreviewWarningInfoJsonWrapper(string jsonString) {

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Carries a warning behavior as raw JSON text; reading or writing Type or Ignored throws.
   /// </summary>
-  public class ContentLibraryItemUpdatesessionWarningBehaviorJsonWrapper:ContentLibraryItemUpdatesessionWarningBehavior , IJsonWrapper {
+  public class ContentLibraryItemUpdatesessionWarningBehaviorJsonWrapper:ContentLibraryItemUpdatesessionWarningBehavior , IJsonWrapper, IEquatable<ContentLibraryItemUpdatesessionWarningBehavior> {
     private readonly string _jsonString;
     
     public ContentLibraryItemUpdatesessionWarningBehaviorJsonWrapper(string jsonString) {

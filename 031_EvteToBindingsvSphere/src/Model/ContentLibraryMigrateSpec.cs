@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of a populated model. ToJson returns that string
     /// unchanged, and reading or writing the typed properties throws.
     /// </summary>
-    public class ContentLibraryMigrateSpecJsonWrapper : ContentLibraryMigrateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryMigrateSpecJsonWrapper : ContentLibraryMigrateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryMigrateSpec>
     {
         private readonly string _jsonString;
         public ContentLibraryMigrateSpecJsonWrapper(string jsonString)

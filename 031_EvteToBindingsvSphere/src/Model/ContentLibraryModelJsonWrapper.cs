@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the text through unchanged. Every typed property throws, so callers may only use ToJson,
     /// GetJson, Equals and GetHashCode.
     /// </summary>
-    public class ContentLibraryModelJsonWrapper : ContentLibraryModel, IJsonWrapper
+    public class ContentLibraryModelJsonWrapper : ContentLibraryModel, IJsonWrapper, IEquatable<ContentLibraryModel>
     {
         /// <summary>
         /// Held exactly as given and never parsed or checked, so malformed JSON or null is accepted

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// LibraryOptimizationInfo containing properties related to optimizations like optimize publishing and skip hash calculation. <p class=\"noteMessage\">Note: This should always be current in the result of the GET request. </p>
     /// </summary>
-    public class ContentLibraryOptimizationInfoJsonWrapper : ContentLibraryOptimizationInfo, IJsonWrapper
+    public class ContentLibraryOptimizationInfoJsonWrapper : ContentLibraryOptimizationInfo, IJsonWrapper, IEquatable<ContentLibraryOptimizationInfo>
     {
         /// <summary>
         /// Same wrapping as the library model wrapper: the text is kept unparsed and returned

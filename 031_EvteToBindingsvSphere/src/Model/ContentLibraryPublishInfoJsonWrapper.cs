@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a ContentLibraryPublishInfo when the JSON text must pass through unchanged.
     /// Only the stored string is meaningful, and every typed property throws.
     /// </summary>
-    public class ContentLibraryPublishInfoJsonWrapper : ContentLibraryPublishInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryPublishInfoJsonWrapper : ContentLibraryPublishInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryPublishInfo>
     {
         private readonly string _jsonString;
 

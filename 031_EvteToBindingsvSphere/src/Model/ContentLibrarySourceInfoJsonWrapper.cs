@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for a ContentLibrarySourceInfo that carries raw JSON text unchanged.
     /// </summary>
-    public class ContentLibrarySourceInfoJsonWrapper : ContentLibrarySourceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibrarySourceInfoJsonWrapper : ContentLibrarySourceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibrarySourceInfo>
     {
         private readonly string _jsonString;
 

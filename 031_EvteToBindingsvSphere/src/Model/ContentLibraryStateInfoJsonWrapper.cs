@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for a ContentLibraryStateInfo that carries raw JSON text unchanged.
     /// </summary>
-    public class ContentLibraryStateInfoJsonWrapper : ContentLibraryStateInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryStateInfoJsonWrapper : ContentLibraryStateInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryStateInfo>
     {
         private readonly string _jsonString;
 

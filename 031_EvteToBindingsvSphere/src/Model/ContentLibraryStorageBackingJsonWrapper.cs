@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a ContentLibraryStorageBacking whose JSON text is already known, so the text
     /// is passed on as given instead of being built from properties.
     /// </summary>
-    public class ContentLibraryStorageBackingJsonWrapper : ContentLibraryStorageBacking, IJsonWrapper
+    public class ContentLibraryStorageBackingJsonWrapper : ContentLibraryStorageBacking, IJsonWrapper, System.IEquatable<ContentLibraryStorageBacking>
     {
 
         #pragma warning disable 8632

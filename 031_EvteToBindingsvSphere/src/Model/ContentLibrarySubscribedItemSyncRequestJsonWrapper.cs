@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a sync request whose JSON text is already known, so the text is sent unchanged
     /// instead of being built from ForceSyncContent and SyncOptionalFiles.
     /// </summary>
-    public class ContentLibrarySubscribedItemSyncRequestJsonWrapper : ContentLibrarySubscribedItemSyncRequest, IJsonWrapper
+    public class ContentLibrarySubscribedItemSyncRequestJsonWrapper : ContentLibrarySubscribedItemSyncRequest, IJsonWrapper, System.IEquatable<ContentLibrarySubscribedItemSyncRequest>
     {
 
         #pragma warning disable 8632

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a subscription info object whose JSON text is already known, so callers can
     /// send it unchanged without filling in typed fields.
     /// </summary>
-    public class ContentLibrarySubscriptionInfoJsonWrapper : ContentLibrarySubscriptionInfo, IJsonWrapper
+    public class ContentLibrarySubscriptionInfoJsonWrapper : ContentLibrarySubscriptionInfo, IJsonWrapper, System.IEquatable<ContentLibrarySubscriptionInfo>
     {
 
         #pragma warning disable 8632

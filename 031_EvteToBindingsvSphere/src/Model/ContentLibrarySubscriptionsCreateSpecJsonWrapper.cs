@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// A wrapper over com.evteto.content.library.subscriptions.CreateSpec , for converting from Json String
     /// </summary>
-    public class ContentLibrarySubscriptionsCreateSpecJsonWrapper : ContentLibrarySubscriptionsCreateSpec, IJsonWrapper {
+    public class ContentLibrarySubscriptionsCreateSpecJsonWrapper : ContentLibrarySubscriptionsCreateSpec, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpec> {
         /// <summary>
         /// Held exactly as given and never parsed, so it may be null or not valid JSON.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// A wrapper over com.evteto.content.library.subscriptions.CreateSpecNewSubscribedLibrary , for converting from
     /// Json String
     /// </summary>
-    public class ContentLibrarySubscriptionsCreateSpecNewSubscribedLibraryJsonWrapper : ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary, IJsonWrapper {
+    public class ContentLibrarySubscriptionsCreateSpecNewSubscribedLibraryJsonWrapper : ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpecNewSubscribedLibrary> {
         /// <summary>
         /// Held exactly as given and never parsed, so it may be null or not valid JSON.
         /// </summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// class will work if and only if used only as a read only object containing/returning only Json representation of the data.
     /// Any other usage would lead to an unsupported exception.
     /// </summary>
-    public class ContentLibrarySubscriptionsCreateSpecPlacementJsonWrapper : ContentLibrarySubscriptionsCreateSpecPlacement, IJsonWrapper
+    public class ContentLibrarySubscriptionsCreateSpecPlacementJsonWrapper : ContentLibrarySubscriptionsCreateSpecPlacement, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpecPlacement>
     {
         /// <summary>
         /// Holds the caller's text exactly as given; nothing parses or checks it, so malformed or

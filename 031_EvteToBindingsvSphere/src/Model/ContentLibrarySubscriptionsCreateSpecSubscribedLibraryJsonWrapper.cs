@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// class will work if and only if used only as a read only object containing/returning only Json representation of the data.
     /// Any other usage would lead to an unsupported exception.
     /// </summary>
-    public class ContentLibrarySubscriptionsCreateSpecSubscribedLibraryJsonWrapper : ContentLibrarySubscriptionsCreateSpecSubscribedLibrary, IJsonWrapper
+    public class ContentLibrarySubscriptionsCreateSpecSubscribedLibraryJsonWrapper : ContentLibrarySubscriptionsCreateSpecSubscribedLibrary, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpecSubscribedLibrary>
     {
         /// <summary>
         /// Kept verbatim and never parsed; equality, hashing and output all rely on this text

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// class will work if and only if used only as a read only object containing/returning only Json representation of the data.
     /// Any other usage would lead to an unsupported exception.
     /// </summary>
-    public class ContentLibrarySubscriptionsCreateSpecVcenterJsonWrapper : ContentLibrarySubscriptionsCreateSpecVcenter, IJsonWrapper
+    public class ContentLibrarySubscriptionsCreateSpecVcenterJsonWrapper : ContentLibrarySubscriptionsCreateSpecVcenter, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpecVcenter>
     {
         /// <summary>
         /// Raw text returned unchanged by ToJson and GetJson and used for equality and hashing.

@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// wrapping a Json string in to a strongly typed object without performing any data parsing.
     /// Use this class to wrap a JSON string.
     /// </summary>
-    public class ContentLibrarySubscriptionsInfoJsonWrapper : ContentLibrarySubscriptionsInfo, IJsonWrapper
+    public class ContentLibrarySubscriptionsInfoJsonWrapper : ContentLibrarySubscriptionsInfo, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsInfo>
     {
         /// <summary>
         /// Stored exactly as given, with no parsing or validation. It can be null or malformed

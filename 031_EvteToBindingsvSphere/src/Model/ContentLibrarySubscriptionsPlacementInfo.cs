@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// wrapping a Json string in to a strongly typed object without performing any data parsing.
     /// Use this class to wrap a JSON string.
     /// </summary>
-    public class ContentLibrarySubscriptionsPlacementInfoJsonWrapper : ContentLibrarySubscriptionsPlacementInfo, IJsonWrapper
+    public class ContentLibrarySubscriptionsPlacementInfoJsonWrapper : ContentLibrarySubscriptionsPlacementInfo, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsPlacementInfo>
     {
         /// <summary>
         /// Raw JSON kept exactly as given, with no parsing. It may be null or not valid JSON.

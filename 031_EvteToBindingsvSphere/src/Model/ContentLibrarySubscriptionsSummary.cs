@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of typed values. Every typed property throws, so any code
     /// that reads them, including the base ToString, fails on this type.
     /// </summary>
-    public class ContentLibrarySubscriptionsSummaryJsonWrapper : ContentLibrarySubscriptionsSummary, IJsonWrapper  {
+    public class ContentLibrarySubscriptionsSummaryJsonWrapper : ContentLibrarySubscriptionsSummary, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsSummary>  {
         private readonly string _jsonString;
 
         public ContentLibrarySubscriptionsSummaryJsonWrapper(string jsonString) {

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a typed UpdateSpec using raw JSON text, and both typed properties throw. The
     /// base ToString reads them and would throw as well.
     /// </summary>
-    public class ContentLibrarySubscriptionsUpdateSpecJsonWrapper : ContentLibrarySubscriptionsUpdateSpec, IJsonWrapper  {
+    public class ContentLibrarySubscriptionsUpdateSpecJsonWrapper : ContentLibrarySubscriptionsUpdateSpec, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsUpdateSpec>  {
         private readonly string _jsonString;
 
         public ContentLibrarySubscriptionsUpdateSpecJsonWrapper(string jsonString) {

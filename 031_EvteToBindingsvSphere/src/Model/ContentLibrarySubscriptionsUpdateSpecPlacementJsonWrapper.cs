@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries an already-serialized placement as raw JSON text. Every property getter and setter
     /// throws, so callers must go through ToJson or GetJson to reach the content.
     /// </summary>
-    public class ContentLibrarySubscriptionsUpdateSpecPlacementJsonWrapper : ContentLibrarySubscriptionsUpdateSpecPlacement, IJsonWrapper
+    public class ContentLibrarySubscriptionsUpdateSpecPlacementJsonWrapper : ContentLibrarySubscriptionsUpdateSpecPlacement, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsUpdateSpecPlacement>
     {
         private readonly string _jsonString;
     

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a vCenter update spec as raw JSON text. Any access to its properties throws
     /// NotSupportedException.
     /// </summary>
-    public class ContentLibrarySubscriptionsUpdateSpecVcenterJsonWrapper : ContentLibrarySubscriptionsUpdateSpecVcenter, IJsonWrapper
+    public class ContentLibrarySubscriptionsUpdateSpecVcenterJsonWrapper : ContentLibrarySubscriptionsUpdateSpecVcenter, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsUpdateSpecVcenter>
     {
         private readonly string _jsonString;
     

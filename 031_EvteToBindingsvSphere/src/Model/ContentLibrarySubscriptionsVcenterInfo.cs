@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a linked server's details as raw JSON text. Its properties exist only to satisfy the
     /// base type and throw on any access.
     /// </summary>
-    public class ContentLibrarySubscriptionsVcenterInfoJsonWrapper : ContentLibrarySubscriptionsVcenterInfo, IJsonWrapper
+    public class ContentLibrarySubscriptionsVcenterInfoJsonWrapper : ContentLibrarySubscriptionsVcenterInfo, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsVcenterInfo>
     {
         private readonly string _jsonString;
     

@@ -8,7 +8,7 @@ using VMwarevSphereModel = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model {
     // Wrapper that wraps Json string.
-    public class ContentLibraryUsagesAddSpecJsonWrapper : ContentLibraryUsagesAddSpec, IJsonWrapper {
+    public class ContentLibraryUsagesAddSpecJsonWrapper : ContentLibraryUsagesAddSpec, IJsonWrapper, IEquatable<ContentLibraryUsagesAddSpec> {
 
         /// <summary>
         /// Holds the raw JSON as given, unparsed and unchecked.

@@ -8,7 +8,7 @@ using VMwarevSphereModel = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model {
     // Wrapper that wraps Json string.
-    public class ContentLibraryUsagesInfoJsonWrapper : ContentLibraryUsagesInfo, IJsonWrapper {
+    public class ContentLibraryUsagesInfoJsonWrapper : ContentLibraryUsagesInfo, IJsonWrapper, IEquatable<ContentLibraryUsagesInfo> {
 
         /// <summary>
         /// Holds the raw JSON as given, unparsed and unchecked.

@@ -8,7 +8,7 @@ using VMwarevSphereModel = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model {
     // Wrapper that wraps Json string.
-    public class ContentLibraryUsagesListResultJsonWrapper : ContentLibraryUsagesListResult, IJsonWrapper {
+    public class ContentLibraryUsagesListResultJsonWrapper : ContentLibraryUsagesListResult, IJsonWrapper, IEquatable<ContentLibraryUsagesListResult> {
 
         /// <summary>
         /// Holds the raw JSON as given, unparsed and unchecked.

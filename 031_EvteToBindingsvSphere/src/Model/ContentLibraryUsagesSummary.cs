@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
 
-    public class ContentLibraryUsagesSummaryJsonWrapper: ContentLibraryUsagesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLibraryUsagesSummaryJsonWrapper: ContentLibraryUsagesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLibraryUsagesSummary>
     {
         private readonly string _jsonString;
 

@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
 
-    public class ContentLocalLibraryDestinationSpecJsonWrapper: ContentLocalLibraryDestinationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLocalLibraryDestinationSpecJsonWrapper: ContentLocalLibraryDestinationSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLocalLibraryDestinationSpec>
     {
         private readonly string _jsonString;
 

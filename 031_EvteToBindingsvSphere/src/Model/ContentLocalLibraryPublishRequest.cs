@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
 
-    public class ContentLocalLibraryPublishRequestJsonWrapper: ContentLocalLibraryPublishRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class ContentLocalLibraryPublishRequestJsonWrapper: ContentLocalLibraryPublishRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ContentLocalLibraryPublishRequest>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Content security policy information.
     /// </summary>
-    public class ContentSecurityPoliciesInfoJsonWrapper : ContentSecurityPoliciesInfo, IJsonWrapper {
+    public class ContentSecurityPoliciesInfoJsonWrapper : ContentSecurityPoliciesInfo, IJsonWrapper, IEquatable<ContentSecurityPoliciesInfo> {
         /// <summary>
         /// Kept as given, with no parsing or check that it holds JSON.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Content.SubscribedLibrary.probe_request
     /// </summary>
-    public class ContentSubscribedLibraryProbeRequestJsonWrapper : ContentSubscribedLibraryProbeRequest, IJsonWrapper {
+    public class ContentSubscribedLibraryProbeRequestJsonWrapper : ContentSubscribedLibraryProbeRequest, IJsonWrapper, IEquatable<ContentSubscribedLibraryProbeRequest> {
         private readonly string _jsonString;
 
         /// <summary>

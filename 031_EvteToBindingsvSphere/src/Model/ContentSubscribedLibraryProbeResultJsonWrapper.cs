@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Result of probing a subscribed library
     /// </summary>
-    public class ContentSubscribedLibraryProbeResultJsonWrapper : ContentSubscribedLibraryProbeResult, IJsonWrapper
+    public class ContentSubscribedLibraryProbeResultJsonWrapper : ContentSubscribedLibraryProbeResult, IJsonWrapper, IEquatable<ContentSubscribedLibraryProbeResult>
     {
         /// <summary>
         /// The JSON text is kept exactly as given and is the only state this wrapper holds; every

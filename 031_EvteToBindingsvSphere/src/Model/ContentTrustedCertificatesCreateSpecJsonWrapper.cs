@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A ref:com.evteto.content.trusted_certificates.CreateSpec describes the alias and certificate to add to the list of trusted root certificates in the vCenter Server
     /// </summary>
-    public class ContentTrustedCertificatesCreateSpecJsonWrapper : ContentTrustedCertificatesCreateSpec, IJsonWrapper
+    public class ContentTrustedCertificatesCreateSpecJsonWrapper : ContentTrustedCertificatesCreateSpec, IJsonWrapper, IEquatable<ContentTrustedCertificatesCreateSpec>
     {
         /// <summary>
         /// The raw JSON stands in for CertText. The property itself is disabled.

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A ref:com.evteto.content.trusted_certificates.Info Structure that define a certificate
     /// </summary>
-    public class ContentTrustedCertificatesInfoJsonWrapper : ContentTrustedCertificatesInfo, IJsonWrapper
+    public class ContentTrustedCertificatesInfoJsonWrapper : ContentTrustedCertificatesInfo, IJsonWrapper, IEquatable<ContentTrustedCertificatesInfo>
     {
         /// <summary>
         /// Only the raw JSON text is held. The typed CertText property throws.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of a parsed list result; every typed property throws, so
     /// callers must go through ToJson or GetJson.
     /// </summary>
-    public class ContentTrustedCertificatesListResultJsonWrapper : ContentTrustedCertificatesListResult, IJsonWrapper
+    public class ContentTrustedCertificatesListResultJsonWrapper : ContentTrustedCertificatesListResult, IJsonWrapper, IEquatable<ContentTrustedCertificatesListResult>
     {
         /// <summary>
         /// String containing the actual Json

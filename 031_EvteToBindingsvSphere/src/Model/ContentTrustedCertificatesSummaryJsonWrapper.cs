@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON for a certificate summary; CertText and Certificate both throw, so only the
     /// JSON text can be used.
     /// </summary>
-    public class ContentTrustedCertificatesSummaryJsonWrapper : ContentTrustedCertificatesSummary, IJsonWrapper
+    public class ContentTrustedCertificatesSummaryJsonWrapper : ContentTrustedCertificatesSummary, IJsonWrapper, IEquatable<ContentTrustedCertificatesSummary>
     {
         /// <summary>
         /// String containing the actual Json

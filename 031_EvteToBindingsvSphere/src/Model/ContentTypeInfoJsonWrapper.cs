@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw content type JSON; all six typed properties throw, so ToJson and GetJson are the
     /// only ways to read the data.
     /// </summary>
-    public class ContentTypeInfoJsonWrapper : ContentTypeInfo, IJsonWrapper
+    public class ContentTypeInfoJsonWrapper : ContentTypeInfo, IJsonWrapper, IEquatable<ContentTypeInfo>
     {
         /// <summary>
         /// String containing the actual Json

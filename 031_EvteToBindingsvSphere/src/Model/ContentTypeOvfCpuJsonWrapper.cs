@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Holds raw JSON text for a processor setting and returns it unchanged in place of serializing
    /// the typed fields.
    /// </summary>
-   public class ContentTypeOvfCpuJsonWrapper : ContentTypeOvfCpu, IJsonWrapper
+   public class ContentTypeOvfCpuJsonWrapper : ContentTypeOvfCpu, IJsonWrapper, IEquatable<ContentTypeOvfCpu>
    {
       /// <summary>
       /// Returned unchanged by ToJson and GetJson, so it is written out in its original form.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a disk controller whose JSON is carried as a raw string. Every typed property
     /// throws, so callers must use ToJson or GetJson rather than reading fields.
     /// </summary>
-    public class ContentTypeOvfDiskControllerJsonWrapper : ContentTypeOvfDiskController, IJsonWrapper
+    public class ContentTypeOvfDiskControllerJsonWrapper : ContentTypeOvfDiskController, IJsonWrapper, IEquatable<ContentTypeOvfDiskController>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Holds raw JSON text for a disk and returns it unchanged instead of serializing the typed
    /// fields.
    /// </summary>
-   public class ContentTypeOvfDiskJsonWrapper : ContentTypeOvfDisk, IJsonWrapper
+   public class ContentTypeOvfDiskJsonWrapper : ContentTypeOvfDisk, IJsonWrapper, IEquatable<ContentTypeOvfDisk>
    {
       private readonly string _jsonString;
 

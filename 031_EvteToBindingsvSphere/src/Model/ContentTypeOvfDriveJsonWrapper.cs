@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a drive whose JSON is carried as a raw string. Type, Name and SubType throw on
     /// both get and set.
     /// </summary>
-    public class ContentTypeOvfDriveJsonWrapper : ContentTypeOvfDrive, IJsonWrapper
+    public class ContentTypeOvfDriveJsonWrapper : ContentTypeOvfDrive, IJsonWrapper, IEquatable<ContentTypeOvfDrive>
     {
         private readonly string _jsonString;
 

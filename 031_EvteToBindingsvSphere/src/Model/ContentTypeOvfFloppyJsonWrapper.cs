@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a floppy device whose JSON is carried as a raw string. Type, Connected and
     /// Name throw on both get and set.
     /// </summary>
-    public class ContentTypeOvfFloppyJsonWrapper : ContentTypeOvfFloppy, IJsonWrapper
+    public class ContentTypeOvfFloppyJsonWrapper : ContentTypeOvfFloppy, IJsonWrapper, IEquatable<ContentTypeOvfFloppy>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ using OpenApiDateTime = global::System.DateTime;
 
 namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>Memory configuration for ESX Server.</summary>
-    public class ContentTypeOvfMemoryJsonWrapper : ContentTypeOvfMemory, IJsonWrapper {
+    public class ContentTypeOvfMemoryJsonWrapper : ContentTypeOvfMemory, IJsonWrapper, IEquatable<ContentTypeOvfMemory> {
 
         /// <summary>
         /// Kept exactly as supplied; it is never parsed or checked to be JSON.

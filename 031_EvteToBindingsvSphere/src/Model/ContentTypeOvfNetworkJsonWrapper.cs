@@ -13,7 +13,7 @@ using OpenApiDateTime = global::System.DateTime;
 
 namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>Network descriptor</summary>
-    public class ContentTypeOvfNetworkJsonWrapper : ContentTypeOvfNetwork, IJsonWrapper {
+    public class ContentTypeOvfNetworkJsonWrapper : ContentTypeOvfNetwork, IJsonWrapper, IEquatable<ContentTypeOvfNetwork> {
 
         /// <summary>
         /// Kept exactly as supplied; it is never parsed or checked to be JSON.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Content Type Ovf Nic JsonWrapper
     /// </summary>        
-    public class ContentTypeOvfNicJsonWrapper : ContentTypeOvfNic, IJsonWrapper
+    public class ContentTypeOvfNicJsonWrapper : ContentTypeOvfNic, IJsonWrapper, IEquatable<ContentTypeOvfNic>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received; it is the only state this wrapper uses, and

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Content Type Ovf Ovf Template JsonWrapper
     /// </summary>        
-    public class ContentTypeOvfOvfTemplateJsonWrapper : ContentTypeOvfOvfTemplate, IJsonWrapper
+    public class ContentTypeOvfOvfTemplateJsonWrapper : ContentTypeOvfOvfTemplate, IJsonWrapper, IEquatable<ContentTypeOvfOvfTemplate>
     {
         /// <summary>
         /// Raw template JSON kept verbatim; the typed properties inherited from the base class are

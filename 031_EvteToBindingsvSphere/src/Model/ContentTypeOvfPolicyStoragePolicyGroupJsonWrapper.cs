@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values; every typed property throws, so callers must
     /// use ToJson or GetJson.
     /// </summary>
-    public class ContentTypeOvfPolicyStoragePolicyGroupJsonWrapper : ContentTypeOvfPolicyStoragePolicyGroup, IJsonWrapper
+    public class ContentTypeOvfPolicyStoragePolicyGroupJsonWrapper : ContentTypeOvfPolicyStoragePolicyGroup, IJsonWrapper, IEquatable<ContentTypeOvfPolicyStoragePolicyGroup>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Content Type Ovf Policy Storage Policy JsonWrapper
     /// </summary>        
-    public class ContentTypeOvfPolicyStoragePolicyJsonWrapper : ContentTypeOvfPolicyStoragePolicy, IJsonWrapper
+    public class ContentTypeOvfPolicyStoragePolicyJsonWrapper : ContentTypeOvfPolicyStoragePolicy, IJsonWrapper, IEquatable<ContentTypeOvfPolicyStoragePolicy>
     {
         /// <summary>
         /// The raw storage policy JSON; GroupId is never populated on this type.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text for a USB controller; typed members throw, so only ToJson and GetJson
     /// give the content.
     /// </summary>
-    public class ContentTypeOvfUSBControllerJsonWrapper : ContentTypeOvfUSBController, IJsonWrapper
+    public class ContentTypeOvfUSBControllerJsonWrapper : ContentTypeOvfUSBController, IJsonWrapper, IEquatable<ContentTypeOvfUSBController>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json based object that holds string contents for <see cref="ContentTypeOvfVAppTemplate"/> model
     /// </summary>
-    public class ContentTypeOvfVAppTemplateJsonWrapper : ContentTypeOvfVAppTemplate, IJsonWrapper
+    public class ContentTypeOvfVAppTemplateJsonWrapper : ContentTypeOvfVAppTemplate, IJsonWrapper, IEquatable<ContentTypeOvfVAppTemplate>
     {
         /// <summary>
         /// The raw JSON is stored exactly as given and is never parsed or checked here. ToJson and

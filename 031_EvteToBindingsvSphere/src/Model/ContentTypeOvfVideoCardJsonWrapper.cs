@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json based object that holds string contents for <see cref="ContentTypeOvfVideoCard"/> model
     /// </summary>
-    public class ContentTypeOvfVideoCardJsonWrapper : ContentTypeOvfVideoCard, IJsonWrapper
+    public class ContentTypeOvfVideoCardJsonWrapper : ContentTypeOvfVideoCard, IJsonWrapper, IEquatable<ContentTypeOvfVideoCard>
     {
         /// <summary>
         /// The raw JSON is kept verbatim and is never parsed. Because the base class never sees it,

@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode and Validate may be
     /// called on it. The inherited ToString reads the properties and therefore throws too.
     /// </summary>
-    public class ContentTypeOvfVmTemplateJsonWrapper : ContentTypeOvfVmTemplate, IJsonWrapper
+    public class ContentTypeOvfVmTemplateJsonWrapper : ContentTypeOvfVmTemplate, IJsonWrapper, IEquatable<ContentTypeOvfVmTemplate>
     {
         private readonly string _jsonString;
 

@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The Vcenter.Vcha.Cluster.DeploySpecJsonWrapper data model.
     /// </summary>
-    public class VcenterVchaClusterDeploySpecJsonWrapper : VcenterVchaClusterDeploySpec, IJsonWrapper
+    public class VcenterVchaClusterDeploySpecJsonWrapper : VcenterVchaClusterDeploySpec, IJsonWrapper, IEquatable<VcenterVchaClusterDeploySpec>
     {
         /// <summary>
         /// Serialized object.

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The wrapper holds a raw JSON string in place of typed values. Every property accessor
     /// throws, so equality, hashing and serialization go through the stored text only.
     /// </summary>
-    public class VcenterDeploymentReplicatedPscSpecJsonWrapper : VcenterDeploymentReplicatedPscSpec, IJsonWrapper
+    public class VcenterDeploymentReplicatedPscSpecJsonWrapper : VcenterDeploymentReplicatedPscSpec, IJsonWrapper, IEquatable<VcenterDeploymentReplicatedPscSpec>
     {
         private readonly string _jsonString;
 

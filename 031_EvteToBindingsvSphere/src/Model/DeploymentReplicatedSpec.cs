@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This holds unparsed JSON. All typed properties throw, so only ToJson, GetJson, Equals and
     /// GetHashCode are usable.
     /// </summary>
-    public class VcenterDeploymentReplicatedSpecJsonWrapper : VcenterDeploymentReplicatedSpec, IJsonWrapper
+    public class VcenterDeploymentReplicatedSpecJsonWrapper : VcenterDeploymentReplicatedSpec, IJsonWrapper, IEquatable<VcenterDeploymentReplicatedSpec>
     {
         private readonly string _jsonString;
 

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The Vcenter.Vcha.Cluster.DeploymentTypeInfoJsonWrapper data model.
     /// </summary>
-    public class VcenterVchaClusterDeploymentTypeInfoJsonWrapper : VcenterVchaClusterDeploymentTypeInfo, IJsonWrapper
+    public class VcenterVchaClusterDeploymentTypeInfoJsonWrapper : VcenterVchaClusterDeploymentTypeInfo, IJsonWrapper, IEquatable<VcenterVchaClusterDeploymentTypeInfo>
     {
         /// <summary>
         /// Serialized object.

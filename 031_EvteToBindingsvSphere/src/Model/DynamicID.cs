@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text instead of parsed fields; reading or writing Type or Id throws, so
     /// callers must use GetJson or ToJson.
     /// </summary>
-    public class VapiStdDynamicIDJsonWrapper : VapiStdDynamicID, IJsonWrapper
+    public class VapiStdDynamicIDJsonWrapper : VapiStdDynamicID, IJsonWrapper, IEquatable<VapiStdDynamicID>
     {
         private readonly String _jsonString;
         public VapiStdDynamicIDJsonWrapper(String jsonString)

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     }
 
-    public class VcenterNamespaceManagementNetworksEdgesFoundationSyslogJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationSyslog, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationSyslogJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationSyslog, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationSyslog>
     {
         private readonly string _jsonString;
         public VcenterNamespaceManagementNetworksEdgesFoundationSyslogJsonWrapper(string jsonString)

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     }
 
-    public class VcenterNamespaceManagementNetworksEdgesHAProxyConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesHAProxyConfig, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesHAProxyConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesHAProxyConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesHAProxyConfig>
     {
         private readonly string _jsonString;
         public VcenterNamespaceManagementNetworksEdgesHAProxyConfigJsonWrapper(string jsonString)

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// will avoid any unnecessary serialization/deserialization with .NET client bindings to/from JSON string
     /// and thus has performance gain as well
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionStateJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionState, IJsonWrapper {
+    public class EsxSettingsClustersEnablementConfigurationTransitionStateJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionState, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionState> {
         /// <summary>
         /// Holds the response text exactly as received; every typed property below throws, so read
         /// the content only through ToJson or GetJson.

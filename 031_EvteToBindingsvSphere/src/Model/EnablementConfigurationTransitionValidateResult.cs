@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// will avoid any unnecessary serialization/deserialization with .NET client bindings to/from JSON string
     /// and thus has performance gain as well
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionValidateResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionValidateResult, IJsonWrapper {
+    public class EsxSettingsClustersEnablementConfigurationTransitionValidateResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionValidateResult, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionValidateResult> {
         /// <summary>
         /// Holds the raw response text; the typed members below always throw.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Only use this class to wrap the jsonString only. There is no actual structure behind this class.
     /// </summary>
-    public class EsxHostsSoftwareInfoJsonWrapper : EsxHostsSoftwareInfo, IJsonWrapper
+    public class EsxHostsSoftwareInfoJsonWrapper : EsxHostsSoftwareInfo, IJsonWrapper, IEquatable<EsxHostsSoftwareInfo>
     {
         /// <summary>
         /// Holds the raw JSON. Equals, GetHashCode, ToJson and GetJson rely on it alone.

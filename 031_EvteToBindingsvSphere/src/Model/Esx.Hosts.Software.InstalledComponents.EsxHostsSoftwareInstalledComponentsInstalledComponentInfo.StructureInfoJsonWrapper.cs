@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Only use this class to wrap the jsonString only. There is no actual structure behind this class.
     /// </summary>
-    public class EsxHostsSoftwareInstalledComponentsInstalledComponentInfoJsonWrapper : EsxHostsSoftwareInstalledComponentsInstalledComponentInfo, IJsonWrapper
+    public class EsxHostsSoftwareInstalledComponentsInstalledComponentInfoJsonWrapper : EsxHostsSoftwareInstalledComponentsInstalledComponentInfo, IJsonWrapper, IEquatable<EsxHostsSoftwareInstalledComponentsInstalledComponentInfo>
     {
         /// <summary>
         /// Holds the raw JSON supplied to the constructor. Every typed property throws instead of

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string instead of typed fields; every typed property throws, so only
     /// ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsClustersConfigurationAuditRecordsOperationDetailsJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsOperationDetails, IJsonWrapper
+    public class EsxSettingsClustersConfigurationAuditRecordsOperationDetailsJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsOperationDetails, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAuditRecordsOperationDetails>
     {
         private readonly string _jsonString;
 

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps already-formed JSON; the typed bounds are not available.
     /// </summary>
-    public class EsxSettingsClustersConfigurationAuditRecordsTimePeriodJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsTimePeriod, IJsonWrapper
+    public class EsxSettingsClustersConfigurationAuditRecordsTimePeriodJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsTimePeriod, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAuditRecordsTimePeriod>
     {
         private readonly string _jsonString;
 

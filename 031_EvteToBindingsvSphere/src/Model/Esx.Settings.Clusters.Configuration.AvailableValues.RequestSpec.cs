@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a request spec whose body is already JSON text. Only the string is used, and
     /// every typed property access throws.
     /// </summary>
-    public class EsxSettingsClustersConfigurationAvailableValuesRequestSpecJsonWrapper : EsxSettingsClustersConfigurationAvailableValuesRequestSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationAvailableValuesRequestSpecJsonWrapper : EsxSettingsClustersConfigurationAvailableValuesRequestSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAvailableValuesRequestSpec>
     {
         private readonly string _jsonString;
 

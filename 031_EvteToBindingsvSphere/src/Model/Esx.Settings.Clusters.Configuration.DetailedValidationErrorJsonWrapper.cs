@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of a parsed error; it stands in wherever the base type is
     /// expected, and its typed properties are not usable.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDetailedValidationErrorJsonWrapper : EsxSettingsClustersConfigurationDetailedValidationError, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDetailedValidationErrorJsonWrapper : EsxSettingsClustersConfigurationDetailedValidationError, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDetailedValidationError>
     {
         /// <summary>
         /// Kept exactly as given; it is never parsed or checked to be valid JSON.

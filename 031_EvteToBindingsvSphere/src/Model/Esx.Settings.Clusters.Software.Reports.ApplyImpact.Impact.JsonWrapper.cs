@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// should be regarded as EsxSettingsClustersSoftwareReportsApplyImpactImpact itself. 
     /// Can also be used to catch response body, respond body is also Json string.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsApplyImpactImpactJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactImpact, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsApplyImpactImpactJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactImpact, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsApplyImpactImpact>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// should be regarded as EsxSettingsClustersSoftwareReportsCheckResult itself. 
     /// Can also be used to catch response body, respond body is also Json string.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsCheckResultJsonWrapper : EsxSettingsClustersSoftwareReportsCheckResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsCheckResultJsonWrapper : EsxSettingsClustersSoftwareReportsCheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsCheckResult>
     {
         /// <summary>
         /// Raw JSON for the whole check result; it is the only state the wrapper uses.

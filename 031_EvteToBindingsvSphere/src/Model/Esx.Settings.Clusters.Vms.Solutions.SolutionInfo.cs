@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Esx.Settings.Clusters.Vms.Solutions.SolutionInfo JSON wrapper
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsSolutionInfo, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsSolutionInfo, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsSolutionInfo>
     {
         /// <summary>
         /// This is the raw JSON this instance stands for. Every read and comparison of the wrapper

@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrap the JSON string. Use this class if the JSON string is the only input of an operation.
     /// This class is only used by the developers as a tool.
     /// </summary>
-    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper
+    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper, IEquatable<EsxSettingsDefaultsClustersPoliciesApplyEffectiveEffectivePolicySpec>
     {
         /// <summary>
         /// The raw JSON given to the constructor, returned unchanged by ToJson and GetJson.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String wrapper class for EsxSettingsDefaultsHostsPoliciesApplyFailureAction
     /// </summary>
-    public class EsxSettingsDefaultsHostsPoliciesApplyFailureActionJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyFailureAction, IJsonWrapper
+    public class EsxSettingsDefaultsHostsPoliciesApplyFailureActionJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyFailureAction, IJsonWrapper, IEquatable<EsxSettingsDefaultsHostsPoliciesApplyFailureAction>
     {
         /// <summary>
         /// Raw JSON text kept as given; it is the only state this variant uses.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String wrapper class for EsxSettingsDepotContentAddOnsAddOnVersionSummary
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsAddOnVersionSummaryJsonWrapper : EsxSettingsDepotContentAddOnsAddOnVersionSummary, IJsonWrapper
+    public class EsxSettingsDepotContentAddOnsAddOnVersionSummaryJsonWrapper : EsxSettingsDepotContentAddOnsAddOnVersionSummary, IJsonWrapper, IEquatable<EsxSettingsDepotContentAddOnsAddOnVersionSummary>
     {
         /// <summary>
         /// The raw JSON text; the typed members below are unusable in this variant.

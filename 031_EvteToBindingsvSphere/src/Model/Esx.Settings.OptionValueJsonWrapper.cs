@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Key value option
     /// </summary>
-    public class EsxSettingsOptionValueJsonWrapper : EsxSettingsOptionValue, IJsonWrapper
+    public class EsxSettingsOptionValueJsonWrapper : EsxSettingsOptionValue, IJsonWrapper, IEquatable<EsxSettingsOptionValue>
     {
         /// <summary>
         /// This holds the JSON text exactly as given. It is never parsed or reformatted.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Provides additional information of the software spec apply operation handled by the orchestrator 
     /// </summary>
-    public class EsxSettingsOrchestratorInfoJsonWrapper : EsxSettingsOrchestratorInfo, IJsonWrapper
+    public class EsxSettingsOrchestratorInfoJsonWrapper : EsxSettingsOrchestratorInfo, IJsonWrapper, IEquatable<EsxSettingsOrchestratorInfo>
     {
         /// <summary>
         /// This holds the JSON text exactly as given. It is never parsed or reformatted.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Provides additional information of software spec apply operation that should be executed by the orchestrator 
     /// </summary>
-    public class EsxSettingsOrchestratorSpecJsonWrapper : EsxSettingsOrchestratorSpec, IJsonWrapper
+    public class EsxSettingsOrchestratorSpecJsonWrapper : EsxSettingsOrchestratorSpec, IJsonWrapper, IEquatable<EsxSettingsOrchestratorSpec>
     {
         /// <summary>
         /// This holds the JSON text exactly as given. It is never parsed or reformatted.

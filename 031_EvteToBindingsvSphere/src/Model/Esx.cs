@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     // An ostensibly empty class to enable passing of a JSON string rather than deserializing it or otherwise
     // doing something whose encapsulation in the model class breaks things.
-    public class EsxSettingsDepotsOnlineSummaryJsonWrapper : EsxSettingsDepotsOnlineSummary, IJsonWrapper
+    public class EsxSettingsDepotsOnlineSummaryJsonWrapper : EsxSettingsDepotsOnlineSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineSummary>
     {
         readonly string _jsonString;
 
@@ -432,7 +432,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     // An ostensibly empty class to enable passing of a JSON string rather than deserializing it or otherwise
     // doing something whose encapsulation in the model class breaks things.
-    public class EsxSettingsDepotsOnlineUpdateSpecJsonWrapper : EsxSettingsDepotsOnlineUpdateSpec, IJsonWrapper
+    public class EsxSettingsDepotsOnlineUpdateSpecJsonWrapper : EsxSettingsDepotsOnlineUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineUpdateSpec>
     {
         readonly string _jsonString;
 

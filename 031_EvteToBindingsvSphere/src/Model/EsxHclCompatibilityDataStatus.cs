@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds the raw JSON for a status. Both typed properties throw, so only ToJson, GetJson,
     /// Equals, GetHashCode and Validate may be called. The inherited ToString throws as well.
     /// </summary>
-    public class EsxHclCompatibilityDataStatusJsonWrapper : EsxHclCompatibilityDataStatus, IJsonWrapper
+    public class EsxHclCompatibilityDataStatusJsonWrapper : EsxHclCompatibilityDataStatus, IJsonWrapper, IEquatable<EsxHclCompatibilityDataStatus>
     {
         private readonly string _jsonString;
 

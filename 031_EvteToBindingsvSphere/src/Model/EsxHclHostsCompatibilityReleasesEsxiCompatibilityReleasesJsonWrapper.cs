@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This model serves only to make JSON deserialization easier. AVOID USING THIS MODEL AS MUCH AS POSSIBLE.
     /// </summary>
-    public class EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleasesJsonWrapper : EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases, IJsonWrapper
+    public class EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleasesJsonWrapper : EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleases>
     {
         /// <summary>
         /// Set once at construction and never changed, because the hash code is taken from it.

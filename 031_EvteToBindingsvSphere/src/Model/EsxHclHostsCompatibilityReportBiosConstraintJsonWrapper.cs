@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This model serves only to make JSON deserialization easier. AVOID USING THIS MODEL AS MUCH AS POSSIBLE.
     /// </summary>
-    public class EsxHclHostsCompatibilityReportBiosConstraintJsonWrapper : EsxHclHostsCompatibilityReportBiosConstraint, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportBiosConstraintJsonWrapper : EsxHclHostsCompatibilityReportBiosConstraint, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportBiosConstraint>
     {
         /// <summary>
         /// Set once in the constructor and used as the only state for JSON output, equality and

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This model serves only to make JSON deserialization easier. AVOID USING THIS MODEL AS MUCH AS POSSIBLE.
     /// </summary>
-    public class EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper : EsxHclHostsCompatibilityReportDeviceConstraint, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper : EsxHclHostsCompatibilityReportDeviceConstraint, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportDeviceConstraint>
     {
         /// <summary>
         /// Fixed at construction, since it is the only input to JSON output, Equals and the hash.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is a wrapper that can be passed in constructor instead of actual model.
     /// </summary>
-    public class EsxHclHostsCompatibilityReportDeviceHclInfoJsonWrapper : EsxHclHostsCompatibilityReportDeviceHclInfo, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportDeviceHclInfoJsonWrapper : EsxHclHostsCompatibilityReportDeviceHclInfo, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportDeviceHclInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is a wrapper that can be passed in constructor instead of actual model.
     /// </summary>
-    public class EsxHclHostsCompatibilityReportHclReportJsonWrapper : EsxHclHostsCompatibilityReportHclReport, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportHclReportJsonWrapper : EsxHclHostsCompatibilityReportHclReport, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportHclReport>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON instead of parsed fields; typed property access throws, and only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxHclHostsCompatibilityReportResultJsonWrapper : EsxHclHostsCompatibilityReportResult, IJsonWrapper {
+    public class EsxHclHostsCompatibilityReportResultJsonWrapper : EsxHclHostsCompatibilityReportResult, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportResult> {
         readonly string _jsonString;
         /// <summary>
         /// The string is stored as given; a null string makes GetHashCode throw.

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using EvteTo.Binding.OpenApi.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
 
-    public class EsxHclHostsCompatibilityReportServerCompatibilityJsonWrapper : EsxHclHostsCompatibilityReportServerCompatibility, IJsonWrapper {
+    public class EsxHclHostsCompatibilityReportServerCompatibilityJsonWrapper : EsxHclHostsCompatibilityReportServerCompatibility, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportServerCompatibility> {
         readonly string _jsonString;
         public EsxHclHostsCompatibilityReportServerCompatibilityJsonWrapper(string jsonString) { _jsonString = jsonString; }
 

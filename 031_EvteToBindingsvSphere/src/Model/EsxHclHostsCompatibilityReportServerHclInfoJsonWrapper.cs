@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Json Wrapper for EsxHclHostsCompatibilityReportServerHclInfo
     ///</summary>
-    public class EsxHclHostsCompatibilityReportServerHclInfoJsonWrapper : EsxHclHostsCompatibilityReportServerHclInfo, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportServerHclInfoJsonWrapper : EsxHclHostsCompatibilityReportServerHclInfo, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportServerHclInfo>
     {
         ///<summary>
         /// String Json

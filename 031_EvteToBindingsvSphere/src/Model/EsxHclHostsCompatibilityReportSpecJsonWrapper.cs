@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Json Wrapper for EsxHclHostsCompatibilityReportSpec
     ///</summary>
-    public class EsxHclHostsCompatibilityReportSpecJsonWrapper : EsxHclHostsCompatibilityReportSpec, IJsonWrapper
+    public class EsxHclHostsCompatibilityReportSpecJsonWrapper : EsxHclHostsCompatibilityReportSpec, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportSpec>
     {
         ///<summary>
         /// String Json

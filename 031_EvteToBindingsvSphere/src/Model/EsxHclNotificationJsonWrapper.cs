@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Json Wrapper for EsxHclNotification
     ///</summary>
-    public class EsxHclNotificationJsonWrapper : EsxHclNotification, IJsonWrapper
+    public class EsxHclNotificationJsonWrapper : EsxHclNotification, IJsonWrapper, IEquatable<EsxHclNotification>
     {
         ///<summary>
         /// String Json

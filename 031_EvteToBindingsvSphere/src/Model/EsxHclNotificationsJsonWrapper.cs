@@ -18,7 +18,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// Esx configuration notifications
     /// </summary>
 
-    public class EsxHclNotificationsJsonWrapper : EsxHclNotifications, IJsonWrapper {
+    public class EsxHclNotificationsJsonWrapper : EsxHclNotifications, IJsonWrapper, IEquatable<EsxHclNotifications> {
         /// <summary>
         /// The raw JSON is kept exactly as passed in; it is never parsed or checked.
         /// </summary>

@@ -18,7 +18,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// Esx pci device
     /// </summary>
 
-    public class EsxHclPCIDeviceJsonWrapper : EsxHclPCIDevice, IJsonWrapper {
+    public class EsxHclPCIDeviceJsonWrapper : EsxHclPCIDevice, IJsonWrapper, IEquatable<EsxHclPCIDevice> {
         /// <summary>
         /// The raw JSON is held unchanged and is never parsed.
         /// </summary>

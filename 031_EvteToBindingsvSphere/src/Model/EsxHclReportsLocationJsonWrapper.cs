@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed members; ToJson, GetJson, Equals and GetHashCode work
     /// from that text only.
     /// </summary>
-    public class EsxHclReportsLocationJsonWrapper : EsxHclReportsLocation, IJsonWrapper
+    public class EsxHclReportsLocationJsonWrapper : EsxHclReportsLocation, IJsonWrapper, IEquatable<EsxHclReportsLocation>
     {
         private readonly string _jsonString;
 

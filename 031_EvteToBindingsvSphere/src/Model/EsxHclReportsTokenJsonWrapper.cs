@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed members; only the JSON, equality and hash members are
     /// usable.
     /// </summary>
-    public class EsxHclReportsTokenJsonWrapper : EsxHclReportsToken, IJsonWrapper
+    public class EsxHclReportsTokenJsonWrapper : EsxHclReportsToken, IJsonWrapper, IEquatable<EsxHclReportsToken>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed members; only the JSON, equality and hash members are
     /// usable.
     /// </summary>
-    public class EsxHclServerJsonWrapper : EsxHclServer, IJsonWrapper
+    public class EsxHclServerJsonWrapper : EsxHclServer, IJsonWrapper, IEquatable<EsxHclServer>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <para />
     /// The properties in this object are not used in anyway.
     /// </summary>
-    public class EsxHostsAddOnInfoJsonWrapper : EsxHostsAddOnInfo, IJsonWrapper
+    public class EsxHostsAddOnInfoJsonWrapper : EsxHostsAddOnInfo, IJsonWrapper, IEquatable<EsxHostsAddOnInfo>
     {
         /// <summary>
         /// Held exactly as given; it is never parsed or checked, and it may be null.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <para />
     /// The properties in this object are not used in anyway.
     /// </summary>
-    public class EsxHostsAddOnSpecJsonWrapper : EsxHostsAddOnSpec, IJsonWrapper
+    public class EsxHostsAddOnSpecJsonWrapper : EsxHostsAddOnSpec, IJsonWrapper, IEquatable<EsxHostsAddOnSpec>
     {
         /// <summary>
         /// Kept verbatim and never parsed; may be null.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text and hands it back unchanged. The typed properties are not available on
     /// this type.
     /// </summary>
-    public class EsxHostsAlternativeImageInfoJsonWrapper : EsxHostsAlternativeImageInfo, IJsonWrapper
+    public class EsxHostsAlternativeImageInfoJsonWrapper : EsxHostsAlternativeImageInfo, IJsonWrapper, IEquatable<EsxHostsAlternativeImageInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsAlternativeImageSpec whose content is a raw JSON string passed
     /// through unchanged, so the string is never parsed into the typed properties.
     /// </summary>
-    public class EsxHostsAlternativeImageSpecJsonWrapper:EsxHostsAlternativeImageSpec, IJsonWrapper
+    public class EsxHostsAlternativeImageSpecJsonWrapper:EsxHostsAlternativeImageSpec, IJsonWrapper, IEquatable<EsxHostsAlternativeImageSpec>
     {
         /// <summary>
         /// Held exactly as given; ToJson, GetJson, Equals and GetHashCode all read this one value.

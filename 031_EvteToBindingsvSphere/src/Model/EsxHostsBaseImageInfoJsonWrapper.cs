@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsBaseImageInfo whose content is a raw JSON string passed through
     /// unchanged, so the typed fields are never filled in.
     /// </summary>
-    public class EsxHostsBaseImageInfoJsonWrapper:EsxHostsBaseImageInfo, IJsonWrapper
+    public class EsxHostsBaseImageInfoJsonWrapper:EsxHostsBaseImageInfo, IJsonWrapper, IEquatable<EsxHostsBaseImageInfo>
     {
         /// <summary>
         /// Held exactly as given; ToJson, GetJson, Equals and GetHashCode all read this one value.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsBaseImageSpec whose content is a raw JSON string passed through
     /// unchanged, and the string is never parsed.
     /// </summary>
-    public class EsxHostsBaseImageSpecJsonWrapper:EsxHostsBaseImageSpec, IJsonWrapper
+    public class EsxHostsBaseImageSpecJsonWrapper:EsxHostsBaseImageSpec, IJsonWrapper, IEquatable<EsxHostsBaseImageSpec>
     {
         readonly string _jsonString;
         

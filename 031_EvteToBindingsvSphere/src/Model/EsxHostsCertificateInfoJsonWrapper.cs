@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only the raw JSON text is at hand. The text is kept unchanged
     /// and every typed member throws.
     /// </summary>
-    public class EsxHostsCertificateInfoJsonWrapper : EsxHostsCertificateInfo, IJsonWrapper
+    public class EsxHostsCertificateInfoJsonWrapper : EsxHostsCertificateInfo, IJsonWrapper, IEquatable<EsxHostsCertificateInfo>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper that carries component JSON text unchanged. Its typed members are unusable and throw
     /// on any access.
     /// </summary>
-    public class EsxHostsComponentInfoJsonWrapper : EsxHostsComponentInfo, IJsonWrapper
+    public class EsxHostsComponentInfoJsonWrapper : EsxHostsComponentInfo, IJsonWrapper, IEquatable<EsxHostsComponentInfo>
     {
         private readonly string _jsonString;
         

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds hardware support JSON as raw text. The typed Packages member throws on any access.
     /// </summary>
-    public class EsxHostsHardwareSupportInfoJsonWrapper : EsxHostsHardwareSupportInfo, IJsonWrapper
+    public class EsxHostsHardwareSupportInfoJsonWrapper : EsxHostsHardwareSupportInfo, IJsonWrapper, IEquatable<EsxHostsHardwareSupportInfo>
     {
         private readonly string _jsonString;
         

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed fields. Only ToJson, GetJson, Equals, GetHashCode and
     /// Validate are usable; reading or writing any field throws.
     /// </summary>
-    public class EsxHostsHardwareSupportPackageInfoJsonWrapper : EsxHostsHardwareSupportPackageInfo, IJsonWrapper
+    public class EsxHostsHardwareSupportPackageInfoJsonWrapper : EsxHostsHardwareSupportPackageInfo, IJsonWrapper, IEquatable<EsxHostsHardwareSupportPackageInfo>
     {
         private readonly string _jsonString;
 

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #endregion
     }
 
-    public class EsxHostsHardwareSupportPackageSpecJsonWrapper : EsxHostsHardwareSupportPackageSpec, IJsonWrapper
+    public class EsxHostsHardwareSupportPackageSpecJsonWrapper : EsxHostsHardwareSupportPackageSpec, IJsonWrapper, IEquatable<EsxHostsHardwareSupportPackageSpec>
     {
         private readonly string _jsonString;
 

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string for the whole spec. Accessing Packages throws, so any code that
     /// iterates the map needs a deserialized instance instead.
     /// </summary>
-    public class EsxHostsHardwareSupportSpecJsonWrapper : EsxHostsHardwareSupportSpec, IJsonWrapper
+    public class EsxHostsHardwareSupportSpecJsonWrapper : EsxHostsHardwareSupportSpec, IJsonWrapper, IEquatable<EsxHostsHardwareSupportSpec>
     {
         private readonly string _jsonString;
 

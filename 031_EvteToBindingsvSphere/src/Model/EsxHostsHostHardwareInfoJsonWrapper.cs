@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Serialization helper
     /// </summary>
-    public class EsxHostsHostHardwareInfoJsonWrapper : EsxHostsHostHardwareInfo, IJsonWrapper
+    public class EsxHostsHostHardwareInfoJsonWrapper : EsxHostsHostHardwareInfo, IJsonWrapper, IEquatable<EsxHostsHostHardwareInfo>
     {
         /// <summary>
         /// Raw JSON kept as given. Every read of the object goes through this text, never through

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsImageSelectionInfo whose content is only a JSON string; every typed
     /// property throws, so callers may use only ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class EsxHostsImageSelectionInfoJsonWrapper : EsxHostsImageSelectionInfo, IJsonWrapper
+    public class EsxHostsImageSelectionInfoJsonWrapper : EsxHostsImageSelectionInfo, IJsonWrapper, IEquatable<EsxHostsImageSelectionInfo>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsImageSelectionSpec whose content is only a JSON string; every typed
     /// property throws, so callers may use only ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class EsxHostsImageSelectionSpecJsonWrapper : EsxHostsImageSelectionSpec, IJsonWrapper
+    public class EsxHostsImageSelectionSpecJsonWrapper : EsxHostsImageSelectionSpec, IJsonWrapper, IEquatable<EsxHostsImageSelectionSpec>
     {
         private readonly string _jsonString;
         /// <summary>

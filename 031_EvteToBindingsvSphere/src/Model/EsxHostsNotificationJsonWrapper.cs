@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsNotification whose content is only a JSON string; every typed
     /// property throws, so callers may use only ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class EsxHostsNotificationJsonWrapper : EsxHostsNotification, IJsonWrapper
+    public class EsxHostsNotificationJsonWrapper : EsxHostsNotification, IJsonWrapper, IEquatable<EsxHostsNotification>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Only use this class to wrap the jsonString only. There is no actual structure behind this class.
     /// </summary>
-    public class EsxHostsSoftwareHostCredentialsJsonWrapper : EsxHostsSoftwareHostCredentials, IJsonWrapper
+    public class EsxHostsSoftwareHostCredentialsJsonWrapper : EsxHostsSoftwareHostCredentials, IJsonWrapper, IEquatable<EsxHostsSoftwareHostCredentials>
     {
         /// <summary>
         /// Holds the JSON exactly as given, and every member below answers from it rather than from

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a prebuilt JSON document in place of typed data; only ToJson, GetJson, equality and
     /// hashing work, and every typed property throws.
     /// </summary>
-    public class EsxHostsSoftwareSpecJsonWrapper : EsxHostsSoftwareSpec, IJsonWrapper
+    public class EsxHostsSoftwareSpecJsonWrapper : EsxHostsSoftwareSpec, IJsonWrapper, IEquatable<EsxHostsSoftwareSpec>
     {
         /// <summary>
         /// Represents the software specification for the target cluster/hosts.

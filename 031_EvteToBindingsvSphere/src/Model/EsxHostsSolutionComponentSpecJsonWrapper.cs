@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text for a solution component; the typed Component property is unusable on
     /// it.
     /// </summary>
-    public class EsxHostsSolutionComponentSpecJsonWrapper : EsxHostsSolutionComponentSpec, IJsonWrapper
+    public class EsxHostsSolutionComponentSpecJsonWrapper : EsxHostsSolutionComponentSpec, IJsonWrapper, IEquatable<EsxHostsSolutionComponentSpec>
     {
         /// <summary>
         /// Represents the component of a solution.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxHostsSolutionInfo whose JSON text is already known, so the text is
     /// passed through as-is instead of being rebuilt from properties.
     /// </summary>
-    public class EsxHostsSolutionInfoJsonWrapper : EsxHostsSolutionInfo, IJsonWrapper
+    public class EsxHostsSolutionInfoJsonWrapper : EsxHostsSolutionInfo, IJsonWrapper, IEquatable<EsxHostsSolutionInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// that touches properties, such as ToString or the base Equals, will throw on an instance of
     /// this wrapper.
     /// </summary>
-    public class EsxHostsSolutionSpecJsonWrapper : EsxHostsSolutionSpec, IJsonWrapper
+    public class EsxHostsSolutionSpecJsonWrapper : EsxHostsSolutionSpec, IJsonWrapper, IEquatable<EsxHostsSolutionSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a compliance report as raw JSON text. Members that read properties will throw,
     /// including ToString inherited from the base class.
     /// </summary>
-    public class EsxSettingsAddOnComplianceJsonWrapper : EsxSettingsAddOnCompliance, IJsonWrapper
+    public class EsxSettingsAddOnComplianceJsonWrapper : EsxSettingsAddOnCompliance, IJsonWrapper, IEquatable<EsxSettingsAddOnCompliance>
     {
         private readonly string _jsonString;
 

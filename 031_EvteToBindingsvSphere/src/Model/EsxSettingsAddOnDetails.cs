@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToJson, GetJson, Equals and GetHashCode are usable. The base Equals and GetHashCode read
     /// those properties, which is why both are overridden here.
     /// </summary>
-    public class EsxSettingsAddOnDetailsJsonWrapper : EsxSettingsAddOnDetails, IJsonWrapper
+    public class EsxSettingsAddOnDetailsJsonWrapper : EsxSettingsAddOnDetails, IJsonWrapper, IEquatable<EsxSettingsAddOnDetails>
     {
         private readonly string _jsonString;
 

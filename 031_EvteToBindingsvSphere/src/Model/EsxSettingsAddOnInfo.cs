@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON text in place of a populated model. All declared properties throw, including
     /// Details, so Equals and GetHashCode are overridden to avoid the base versions that read them.
     /// </summary>
-    public class EsxSettingsAddOnInfoJsonWrapper : EsxSettingsAddOnInfo, IJsonWrapper
+    public class EsxSettingsAddOnInfoJsonWrapper : EsxSettingsAddOnInfo, IJsonWrapper, IEquatable<EsxSettingsAddOnInfo>
     {
         private readonly string _jsonString;
 

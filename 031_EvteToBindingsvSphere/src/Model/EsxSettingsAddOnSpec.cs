@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxSettingsAddOnSpec using raw JSON text. Name and Version throw on any
     /// access, so Equals and GetHashCode are overridden to avoid the base versions that read them.
     /// </summary>
-    public class EsxSettingsAddOnSpecJsonWrapper : EsxSettingsAddOnSpec, IJsonWrapper
+    public class EsxSettingsAddOnSpecJsonWrapper : EsxSettingsAddOnSpec, IJsonWrapper, IEquatable<EsxSettingsAddOnSpec>
     {
         private readonly string _jsonString;
 

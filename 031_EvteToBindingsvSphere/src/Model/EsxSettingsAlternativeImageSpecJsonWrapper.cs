@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// Stands in for an EsxSettingsAlternativeImageSpec whose JSON text is already known, so it can be
 /// passed where the model type is expected and serialized back exactly as received.
 /// </summary>
-public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternativeImageSpec, IJsonWrapper
+public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternativeImageSpec, IJsonWrapper, IEquatable<EsxSettingsAlternativeImageSpec>
 {
     /// <summary>
     /// Set once in the constructor; ToJson, GetJson, Equals and GetHashCode all read only this

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// Wraps the JSON text of a base image compliance so it can travel as that model type without being
 /// parsed.
 /// </summary>
-public class EsxSettingsBaseImageComplianceJsonWrapper : EsxSettingsBaseImageCompliance, IJsonWrapper
+public class EsxSettingsBaseImageComplianceJsonWrapper : EsxSettingsBaseImageCompliance, IJsonWrapper, IEquatable<EsxSettingsBaseImageCompliance>
 {
     private readonly string _jsonString;
     public EsxSettingsBaseImageComplianceJsonWrapper(string jsonString)

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// <summary>
 /// Carries base image details as raw JSON text and exposes them only through ToJson and GetJson.
 /// </summary>
-public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetails, IJsonWrapper
+public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetails, IJsonWrapper, IEquatable<EsxSettingsBaseImageDetails>
 {
     private readonly string _jsonString;
     public EsxSettingsBaseImageDetailsJsonWrapper(string jsonString)

@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields; every typed property throws, so only ToJson,
     /// GetJson, Equals, GetHashCode and Validate can be used on it.
     /// </summary>
-    public class EsxSettingsClusterComplianceJsonWrapper : EsxSettingsClusterCompliance, IJsonWrapper
+    public class EsxSettingsClusterComplianceJsonWrapper : EsxSettingsClusterCompliance, IJsonWrapper, IEquatable<EsxSettingsClusterCompliance>
     {
         private readonly string _jsonString;
 

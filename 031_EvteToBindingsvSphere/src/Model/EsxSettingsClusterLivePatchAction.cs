@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text in place of typed fields; LivePatchMode throws on both get and set.
     /// </summary>
-    public class EsxSettingsClusterLivePatchActionJsonWrapper : EsxSettingsClusterLivePatchAction, IJsonWrapper
+    public class EsxSettingsClusterLivePatchActionJsonWrapper : EsxSettingsClusterLivePatchAction, IJsonWrapper, IEquatable<EsxSettingsClusterLivePatchAction>
     {
         private readonly string _jsonString;
 

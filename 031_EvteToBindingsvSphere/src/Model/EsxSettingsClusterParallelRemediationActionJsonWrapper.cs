@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is used to wrap an existing ClusterParallelRemediationAction json string. For properties of this class, only the getters are honored. Setters are ignored.
     /// </summary>
-    public class EsxSettingsClusterParallelRemediationActionJsonWrapper : EsxSettingsClusterParallelRemediationAction, IJsonWrapper
+    public class EsxSettingsClusterParallelRemediationActionJsonWrapper : EsxSettingsClusterParallelRemediationAction, IJsonWrapper, IEquatable<EsxSettingsClusterParallelRemediationAction>
     {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson, and used for equality and hashing in place of

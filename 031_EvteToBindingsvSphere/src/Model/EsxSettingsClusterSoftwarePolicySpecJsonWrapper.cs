@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is used to wrap an existing ClusterSoftwarePolicySpec json string. For properties of this class, only the getters are honored. Setters are ignored.
     /// </summary>
-    public class EsxSettingsClusterSoftwarePolicySpecJsonWrapper : EsxSettingsClusterSoftwarePolicySpec, IJsonWrapper
+    public class EsxSettingsClusterSoftwarePolicySpecJsonWrapper : EsxSettingsClusterSoftwarePolicySpec, IJsonWrapper, IEquatable<EsxSettingsClusterSoftwarePolicySpec>
     {
         /// <summary>
         /// The JSON text stands in for all four typed members.

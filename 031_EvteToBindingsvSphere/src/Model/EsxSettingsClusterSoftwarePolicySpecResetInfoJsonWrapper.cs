@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a reset-info object by holding raw JSON text; the To and From members are not
     /// backed by any field.
     /// </summary>
-    public class EsxSettingsClusterSoftwarePolicySpecResetInfoJsonWrapper : EsxSettingsClusterSoftwarePolicySpecResetInfo, IJsonWrapper
+    public class EsxSettingsClusterSoftwarePolicySpecResetInfoJsonWrapper : EsxSettingsClusterSoftwarePolicySpecResetInfo, IJsonWrapper, IEquatable<EsxSettingsClusterSoftwarePolicySpecResetInfo>
     {
         private readonly string _jsonString;
         public EsxSettingsClusterSoftwarePolicySpecResetInfoJsonWrapper(string jsonString)

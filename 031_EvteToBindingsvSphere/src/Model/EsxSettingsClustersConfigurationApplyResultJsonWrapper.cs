@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// hierarchy. To tackle this problem, the Json String is by default wrapped
     /// in this wrapper.
     /// </remarks>
-    public class EsxSettingsClustersConfigurationApplyResultJsonWrapper : EsxSettingsClustersConfigurationApplyResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationApplyResultJsonWrapper : EsxSettingsClustersConfigurationApplyResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationApplyResult>
     {
         /// <summary>
         /// Raw JSON text of an apply result, kept instead of typed fields.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// EsxSettingsClustersConfigurationApplySpec is expected. Every typed property throws, so
    /// callers must use ToJson or GetJson to read the content.
    /// </summary>
-   public class EsxSettingsClustersConfigurationApplySpecJsonWrapper : EsxSettingsClustersConfigurationApplySpec, IJsonWrapper
+   public class EsxSettingsClustersConfigurationApplySpecJsonWrapper : EsxSettingsClustersConfigurationApplySpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationApplySpec>
    {
       /// <summary>
       /// Held exactly as given to the constructor, and never parsed or reformatted.

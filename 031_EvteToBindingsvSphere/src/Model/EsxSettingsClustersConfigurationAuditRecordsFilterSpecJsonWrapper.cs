@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// <summary>
    /// This class defines the properties accepted by the ClusterService::list-audit-records operation.
    /// </summary>
-   public class EsxSettingsClustersConfigurationAuditRecordsFilterSpecJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsFilterSpec, IJsonWrapper
+   public class EsxSettingsClustersConfigurationAuditRecordsFilterSpecJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAuditRecordsFilterSpec>
    {
       private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// <summary>
    /// This class defines audit information about a series of auditable operations executed on a given cluster. These records usually have \&quot;username\&quot;, \&quot;operation\&quot;, \&quot;cluster_id\&quot; and \&quot;status\&quot; fields populated. However some of them could hold additional information, which will be described in the \&quot;operation_details\&quot; class.
    /// </summary>
-   public class EsxSettingsClustersConfigurationAuditRecordsInfoJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsInfo, IJsonWrapper
+   public class EsxSettingsClustersConfigurationAuditRecordsInfoJsonWrapper : EsxSettingsClustersConfigurationAuditRecordsInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAuditRecordsInfo>
    {
       private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A Json wrapper class for the model class. Usage: This class has constructor with string parameter which should contain culturally neutral json that can be serialized as EsxSettingsClustersConfigurationAvailableValuesPathSpec. The Json wrapper class can be used as adapter for a Json type model class when the corresponding VAPI operation expects a model class type. Sample Usage: if Json string {\&quot;value\&quot;:{\&quot;foo\&quot;:\&quot;xyz\&quot;}} can be deserialized as EsxSettingsClustersConfigurationAvailableValuesPathSpec &#x60;input&#x60; for VAPI &#x60;operation(EsxSettingsClustersConfigurationAvailableValuesPathSpec input)&#x60; , We can call operation(new EsxSettingsClustersConfigurationAvailableValuesPathSpecJsonWrapper(&#x27;{\&quot;value\&quot;:{\&quot;foo\&quot;:\&quot;xyz\&quot;}}\&quot;)).
     /// </summary>
-    public class EsxSettingsClustersConfigurationAvailableValuesPathSpecJsonWrapper : EsxSettingsClustersConfigurationAvailableValuesPathSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationAvailableValuesPathSpecJsonWrapper : EsxSettingsClustersConfigurationAvailableValuesPathSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationAvailableValuesPathSpec>
     {
       /// <summary>
       /// The raw JSON text held in place of model fields; it is returned unchanged and never parsed

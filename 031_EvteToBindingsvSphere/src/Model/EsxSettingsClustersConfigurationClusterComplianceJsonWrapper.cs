@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// throws NotSupportedException, so callers must use ToJson or GetJson instead of reading
     /// fields.
     /// </summary>
-    public class EsxSettingsClustersConfigurationClusterComplianceJsonWrapper : EsxSettingsClustersConfigurationClusterCompliance, IJsonWrapper
+    public class EsxSettingsClustersConfigurationClusterComplianceJsonWrapper : EsxSettingsClustersConfigurationClusterCompliance, IJsonWrapper, System.IEquatable<EsxSettingsClustersConfigurationClusterCompliance>
     {
         private readonly string _jsonString;
 

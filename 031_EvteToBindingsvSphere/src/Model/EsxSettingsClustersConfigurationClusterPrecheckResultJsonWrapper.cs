@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the base type is expected without being parsed. Every property throws NotSupportedException
     /// on get and set, so callers must read the content through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersConfigurationClusterPrecheckResultJsonWrapper: EsxSettingsClustersConfigurationClusterPrecheckResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationClusterPrecheckResultJsonWrapper: EsxSettingsClustersConfigurationClusterPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationClusterPrecheckResult>
     {
         private readonly string _jsonString;
 

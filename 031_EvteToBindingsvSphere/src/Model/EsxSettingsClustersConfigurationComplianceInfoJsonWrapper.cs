@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw compliance JSON. The three list properties throw NotSupportedException on any
     /// access, so only ToJson and GetJson expose the content.
     /// </summary>
-    public class EsxSettingsClustersConfigurationComplianceInfoJsonWrapper: EsxSettingsClustersConfigurationComplianceInfo, IJsonWrapper
+    public class EsxSettingsClustersConfigurationComplianceInfoJsonWrapper: EsxSettingsClustersConfigurationComplianceInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationComplianceInfo>
     {
         private readonly string _jsonString;
 

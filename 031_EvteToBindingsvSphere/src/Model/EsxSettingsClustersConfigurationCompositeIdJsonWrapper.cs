@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw composite-id JSON string. Identifiers throws on access, so the content is
     /// reachable only through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersConfigurationCompositeIdJsonWrapper: EsxSettingsClustersConfigurationCompositeId, IJsonWrapper
+    public class EsxSettingsClustersConfigurationCompositeIdJsonWrapper: EsxSettingsClustersConfigurationCompositeId, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationCompositeId>
     {
         private readonly string _jsonString;
 

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsClustersConfigurationConfigurationSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsClustersConfigurationConfigurationSpecJsonWrapper : EsxSettingsClustersConfigurationConfigurationSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationConfigurationSpecJsonWrapper : EsxSettingsClustersConfigurationConfigurationSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationConfigurationSpec>
     {
         /// <summary>
         /// JSON String

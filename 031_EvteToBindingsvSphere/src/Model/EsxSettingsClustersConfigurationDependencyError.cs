@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsClustersConfigurationDependencyErrorJsonWrapper
     /// </summary>
-    public class EsxSettingsClustersConfigurationDependencyErrorJsonWrapper : EsxSettingsClustersConfigurationDependencyError, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDependencyErrorJsonWrapper : EsxSettingsClustersConfigurationDependencyError, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDependencyError>
     {
         /// <summary>
         /// JSON String

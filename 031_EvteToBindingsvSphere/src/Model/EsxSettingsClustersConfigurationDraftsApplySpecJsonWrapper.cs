@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     // This class is used to wrap Json payload into an object as JsonWrapper primary intention is to support
     // pass through mode. The overriden properties of this class will never be used and
     // therefore throw NotSupportedException.
-    public class EsxSettingsClustersConfigurationDraftsApplySpecJsonWrapper : EsxSettingsClustersConfigurationDraftsApplySpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsApplySpecJsonWrapper : EsxSettingsClustersConfigurationDraftsApplySpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsApplySpec>
     {
         // A JsonString property is used to wrap JSON payload.
         // All other properties belong to base class throw NotSupportedException as they are not

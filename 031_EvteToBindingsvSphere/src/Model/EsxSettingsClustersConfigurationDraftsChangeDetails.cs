@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed members. ToJson returns that text unchanged, and
     /// reading or writing any model property throws.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsChangeDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsChangeDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsChangeDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsChangeDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsChangeDetails>
     {
         private readonly string _jsonString;
 

@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed members. ToJson returns that text unchanged, and
     /// reading or writing any model property throws.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsChangedPropertyJsonWrapper : EsxSettingsClustersConfigurationDraftsChangedProperty, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsChangedPropertyJsonWrapper : EsxSettingsClustersConfigurationDraftsChangedProperty, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsChangedProperty>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// objects describing the properties that were changed by a particular draft. Wrapper class to
 	/// handle deserialization of JSOM string that are not mapped to any field
 	/// </summary>
-	public class EsxSettingsClustersConfigurationDraftsChangesResultJsonWrapper : EsxSettingsClustersConfigurationDraftsChangesResult, IJsonWrapper
+	public class EsxSettingsClustersConfigurationDraftsChangesResultJsonWrapper : EsxSettingsClustersConfigurationDraftsChangesResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsChangesResult>
 	{
 		/// <summary>
 		/// May be null; ToJson and GetJson then return null and GetHashCode throws.

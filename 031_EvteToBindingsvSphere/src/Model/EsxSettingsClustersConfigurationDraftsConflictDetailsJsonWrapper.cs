@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// conflicts for a draft. Wrapper class to handle deserialization of JSOM string that are not
 	/// mapped to any field
 	/// </summary>
-	public class EsxSettingsClustersConfigurationDraftsConflictDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsConflictDetails, IJsonWrapper
+	public class EsxSettingsClustersConfigurationDraftsConflictDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsConflictDetails, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsConflictDetails>
 	{
 		private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class to wrap Json string to be used as parameter for Setting these parameters.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsConflictPropertyInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsConflictPropertyInfo, IJsonWrapper {
+    public class EsxSettingsClustersConfigurationDraftsConflictPropertyInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsConflictPropertyInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsConflictPropertyInfo> {
 
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so it is sent unchanged and

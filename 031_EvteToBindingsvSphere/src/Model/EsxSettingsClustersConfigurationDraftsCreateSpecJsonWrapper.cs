@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class to wrap Json string to be used as parameter for Setting these parameters.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsCreateSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsCreateSpec, IJsonWrapper {
+    public class EsxSettingsClustersConfigurationDraftsCreateSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsCreateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsCreateSpec> {
 
         /// <summary>
         /// Holds the JSON text as given; it is never parsed, so nothing is checked until the

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Class to wrap Json string to be used as parameter for Setting these parameters.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsDeletionInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsDeletionInfo, IJsonWrapper {
+    public class EsxSettingsClustersConfigurationDraftsDeletionInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsDeletionInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsDeletionInfo> {
 
         /// <summary>
         /// The JSON text is kept unparsed and sent as is.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a request whose JSON is already built: the raw string is sent as is, and every
     /// model property throws, so callers must read the content through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequestJsonWrapper : EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequestJsonWrapper : EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequest>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Same pattern as the other wrappers: a prebuilt ImportSpec JSON string travels in place of
     /// the model, and reading or writing Host throws.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsImportSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsImportSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsImportSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsImportSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsImportSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// on get and set, so the base Equals and GetHashCode must never run on this object, and this
     /// class overrides both.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsInfo, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields. Every data property throws, and ToJson,
     /// Equals and GetHashCode work on the string alone.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsMetadataJsonWrapper : EsxSettingsClustersConfigurationDraftsMetadata, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsMetadataJsonWrapper : EsxSettingsClustersConfigurationDraftsMetadata, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsMetadata>
     {
         /// <summary>
         /// Stored as given. Null is accepted here but makes GetHashCode throw.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for ModificationInfo. Typed members throw, and identity rests entirely on
     /// the string.
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsModificationInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsModificationInfo, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsModificationInfoJsonWrapper : EsxSettingsClustersConfigurationDraftsModificationInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsModificationInfo>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersConfigurationDraftsModificationInfoJsonWrapper(

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the _jsonString member. The rest of the properties are irrelevant. 
     /// *Only Instance of this class should be used to set body in HttpPost request.*
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsUpdateSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsUpdateSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsUpdateSpecJsonWrapper : EsxSettingsClustersConfigurationDraftsUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsUpdateSpec>
     {
         /// <summary>
         /// This string is returned unchanged as the request body, so it is never parsed or

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the _jsonString member. The rest of the properties are irrelevant. 
     /// *Only Instance of this class should be used to set body in HttpPost request.*
     /// </summary>
-    public class EsxSettingsClustersConfigurationDraftsValidationDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsValidationDetails, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsValidationDetailsJsonWrapper : EsxSettingsClustersConfigurationDraftsValidationDetails, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsValidationDetails>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This class should NEVER be directly used by an application developer. VMODL code generator handles injecting this class where appropriate automatically.
     /// </remarks>
-    public class EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper : EsxSettingsClustersConfigurationDraftsValidationErrors, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper : EsxSettingsClustersConfigurationDraftsValidationErrors, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsValidationErrors>
     {
         /// <summary>
         /// Json String value that would be returned on all ToJson calls

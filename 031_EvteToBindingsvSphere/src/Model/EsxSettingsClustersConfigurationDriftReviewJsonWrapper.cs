@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This class should NEVER be directly used by an application developer. VMODL code generator handles injecting this class where appropriate automatically.
     /// </remarks>
-    public class EsxSettingsClustersConfigurationDriftReviewJsonWrapper : EsxSettingsClustersConfigurationDriftReview, IJsonWrapper
+    public class EsxSettingsClustersConfigurationDriftReviewJsonWrapper : EsxSettingsClustersConfigurationDriftReview, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDriftReview>
     {
         /// <summary>
         /// Json String value that would be returned on all ToJson calls

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// A JSON wrapper for the EsxSettingsClustersConfigurationExportResult class
     /// </summary>
-    public class EsxSettingsClustersConfigurationExportResultJsonWrapper : EsxSettingsClustersConfigurationExportResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationExportResultJsonWrapper : EsxSettingsClustersConfigurationExportResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationExportResult>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given. Every JSON-facing member of the wrapper answers

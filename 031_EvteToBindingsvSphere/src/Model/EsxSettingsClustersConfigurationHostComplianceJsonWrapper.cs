@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// A JSON wrapper for the EsxSettingsClustersConfigurationHostCompliance class
     /// </summary>
-    public class EsxSettingsClustersConfigurationHostComplianceJsonWrapper : EsxSettingsClustersConfigurationHostCompliance, IJsonWrapper
+    public class EsxSettingsClustersConfigurationHostComplianceJsonWrapper : EsxSettingsClustersConfigurationHostCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationHostCompliance>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given. Serialization, equality and hashing all go

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
-{    public class EsxSettingsClustersConfigurationHostPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationHostPrecheckResult, IJsonWrapper {
+{    public class EsxSettingsClustersConfigurationHostPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationHostPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationHostPrecheckResult> {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed or checked, so ToJson, GetJson,
         /// Equals and GetHashCode all work on this raw string.

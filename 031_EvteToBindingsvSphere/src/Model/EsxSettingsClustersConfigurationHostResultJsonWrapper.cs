@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
-{    public class EsxSettingsClustersConfigurationHostResultJsonWrapper : EsxSettingsClustersConfigurationHostResult, IJsonWrapper {
+{    public class EsxSettingsClustersConfigurationHostResultJsonWrapper : EsxSettingsClustersConfigurationHostResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationHostResult> {
         /// <summary>
         /// Raw JSON text for a host result; the typed properties below are never backed by it.
         /// </summary>

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
-{    public class EsxSettingsClustersConfigurationHostStatusJsonWrapper : EsxSettingsClustersConfigurationHostStatus, IJsonWrapper {
+{    public class EsxSettingsClustersConfigurationHostStatusJsonWrapper : EsxSettingsClustersConfigurationHostStatus, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationHostStatus> {
         /// <summary>
         /// Raw JSON for a host status; the timing and retry properties cannot be read through this
         /// wrapper.

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
    }
 
-    public class EsxSettingsClustersConfigurationImpactInfoJsonWrapper: EsxSettingsClustersConfigurationImpactInfo, IJsonWrapper
+    public class EsxSettingsClustersConfigurationImpactInfoJsonWrapper: EsxSettingsClustersConfigurationImpactInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationImpactInfo>
     {
         
         readonly string _jsonString;

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
    }
 
-    public class EsxSettingsClustersConfigurationImportResultJsonWrapper: EsxSettingsClustersConfigurationImportResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationImportResultJsonWrapper: EsxSettingsClustersConfigurationImportResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationImportResult>
     {
         
         readonly string _jsonString;

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
    }
 
-    public class EsxSettingsClustersConfigurationImportSpecJsonWrapper: EsxSettingsClustersConfigurationImportSpec, IJsonWrapper
+    public class EsxSettingsClustersConfigurationImportSpecJsonWrapper: EsxSettingsClustersConfigurationImportSpec, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationImportSpec>
     {
         
         readonly string _jsonString;

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// <summary>
    /// EsxSettingsClustersConfigurationInfoJsonWrapper
    /// </summary>
-   public class EsxSettingsClustersConfigurationInfoJsonWrapper : EsxSettingsClustersConfigurationInfo, IJsonWrapper
+   public class EsxSettingsClustersConfigurationInfoJsonWrapper : EsxSettingsClustersConfigurationInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationInfo>
    {
       /// <summary>
       /// This holds the raw JSON text as given. No parsing or checking is done, so any string,

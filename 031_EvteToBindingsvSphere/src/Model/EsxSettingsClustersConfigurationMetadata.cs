@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// <summary>
    /// EsxSettingsClustersConfigurationMetadataJsonWrapper
    /// </summary>
-   public class EsxSettingsClustersConfigurationMetadataJsonWrapper : EsxSettingsClustersConfigurationMetadata, IJsonWrapper
+   public class EsxSettingsClustersConfigurationMetadataJsonWrapper : EsxSettingsClustersConfigurationMetadata, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationMetadata>
    {
       /// <summary>
       /// This holds the raw JSON text unchanged. No parse is done, so invalid JSON or null is

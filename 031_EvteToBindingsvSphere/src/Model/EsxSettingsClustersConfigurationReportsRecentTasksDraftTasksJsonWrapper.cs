@@ -10,7 +10,7 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class EsxSettingsClustersConfigurationReportsRecentTasksDraftTasksJsonWrapper : EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks, IJsonWrapper
+    public partial class EsxSettingsClustersConfigurationReportsRecentTasksDraftTasksJsonWrapper : EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationReportsRecentTasksDraftTasks>
     {
         private readonly System.String _jsonString;
 

@@ -10,7 +10,7 @@ using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class EsxSettingsClustersConfigurationReportsRecentTasksInfoJsonWrapper : EsxSettingsClustersConfigurationReportsRecentTasksInfo, IJsonWrapper
+    public partial class EsxSettingsClustersConfigurationReportsRecentTasksInfoJsonWrapper : EsxSettingsClustersConfigurationReportsRecentTasksInfo, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationReportsRecentTasksInfo>
     {
         private readonly System.String _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 /// If someone requires actual properties in this Model, please use EsxSettingsClustersConfigurationSchemaResult class directly.
 ///  This class is instantiated from EsxSettingsClustersConfigurationSchemaResultResult when output is a Json string.
 /// </summary>
-	public class EsxSettingsClustersConfigurationSchemaResultJsonWrapper : EsxSettingsClustersConfigurationSchemaResult , IJsonWrapper { 
+	public class EsxSettingsClustersConfigurationSchemaResultJsonWrapper : EsxSettingsClustersConfigurationSchemaResult , IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationSchemaResult> { 
 		// Stores the JSON String.
 		private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 /// If someone requires actual properties in this Model, please use EsxSettingsClustersConfigurationSettingCompliance class directly.
 ///  This class is instantiated from EsxSettingsClustersConfigurationSettingComplianceResult when output is a Json string.
 /// </summary>
-	public class EsxSettingsClustersConfigurationSettingComplianceJsonWrapper : EsxSettingsClustersConfigurationSettingCompliance , IJsonWrapper { 
+	public class EsxSettingsClustersConfigurationSettingComplianceJsonWrapper : EsxSettingsClustersConfigurationSettingCompliance , IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationSettingCompliance> { 
 		// Stores the JSON String.
 		private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for EsxSettingsClustersConfigurationSolutionComplianceResult
     /// </summary>
-    public class EsxSettingsClustersConfigurationSolutionComplianceResultJsonWrapper : EsxSettingsClustersConfigurationSolutionComplianceResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationSolutionComplianceResultJsonWrapper : EsxSettingsClustersConfigurationSolutionComplianceResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationSolutionComplianceResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; it is the only state this wrapper uses, and it is

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for EsxSettingsClustersConfigurationSolutionPrecheckResult
     /// </summary>
-    public class EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationSolutionPrecheckResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationSolutionPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationSolutionPrecheckResult>
     {
         /// <summary>
         /// The only state kept; GetHashCode throws if this is null.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for EsxSettingsClustersConfigurationValidationError
     /// </summary>
-    public class EsxSettingsClustersConfigurationValidationErrorJsonWrapper : EsxSettingsClustersConfigurationValidationError, IJsonWrapper
+    public class EsxSettingsClustersConfigurationValidationErrorJsonWrapper : EsxSettingsClustersConfigurationValidationError, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationValidationError>
     {
         /// <summary>
         /// The raw JSON is the only state this wrapper holds; the typed fields below are unusable.

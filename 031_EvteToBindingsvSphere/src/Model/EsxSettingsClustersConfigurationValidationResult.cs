@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Structure valued json wrapping class for EsxSettingsClustersConfigurationValidationResult
     /// </summary>
-    public class EsxSettingsClustersConfigurationValidationResultJsonWrapper : EsxSettingsClustersConfigurationValidationResult, IJsonWrapper
+    public class EsxSettingsClustersConfigurationValidationResultJsonWrapper : EsxSettingsClustersConfigurationValidationResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationValidationResult>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed here.

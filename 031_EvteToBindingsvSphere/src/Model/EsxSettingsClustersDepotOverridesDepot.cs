@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Structure valued json wrapping class for EsxSettingsClustersDepotOverridesDepot
     /// </summary>
-    public class EsxSettingsClustersDepotOverridesDepotJsonWrapper : EsxSettingsClustersDepotOverridesDepot, IJsonWrapper
+    public class EsxSettingsClustersDepotOverridesDepotJsonWrapper : EsxSettingsClustersDepotOverridesDepot, IJsonWrapper, IEquatable<EsxSettingsClustersDepotOverridesDepot>
     {
         /// <summary>
         /// Keeps the text as passed, without parsing or checking it.

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Structure valued json wrapping class for EsxSettingsClustersDepotOverridesInfo
     /// </summary>
-    public class EsxSettingsClustersDepotOverridesInfoJsonWrapper : EsxSettingsClustersDepotOverridesInfo, IJsonWrapper
+    public class EsxSettingsClustersDepotOverridesInfoJsonWrapper : EsxSettingsClustersDepotOverridesInfo, IJsonWrapper, IEquatable<EsxSettingsClustersDepotOverridesInfo>
     {
         /// <summary>
         /// Raw JSON kept verbatim; it is never parsed into Depots.

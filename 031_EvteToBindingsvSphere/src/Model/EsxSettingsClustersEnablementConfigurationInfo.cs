@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of parsed fields; every property throws, so callers must use
     /// ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationInfoJsonWrapper : EsxSettingsClustersEnablementConfigurationInfo, IJsonWrapper
+    public class EsxSettingsClustersEnablementConfigurationInfoJsonWrapper : EsxSettingsClustersEnablementConfigurationInfo, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationInfo>
     {
         private readonly string _jsonString;
 

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text; Status and Notifications throw on any access, so equality and hashing
     /// work on the text alone.
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionEligibilityResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult, IJsonWrapper
+    public class EsxSettingsClustersEnablementConfigurationTransitionEligibilityResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionEligibilityResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Holds raw JSON for an enable result so it can be passed through without parsing; every typed
    /// property throws, so callers must read the text through ToJson or GetJson.
    /// </summary>
-   public class EsxSettingsClustersEnablementConfigurationTransitionEnableResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEnableResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+   public class EsxSettingsClustersEnablementConfigurationTransitionEnableResultJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEnableResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionEnableResult>
    {
       private readonly string _jsonString;
       /// <summary>

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Carries a raw JSON enable spec in place of a typed one; DriftReviews always throws, so only
    /// ToJson and GetJson give access to the content.
    /// </summary>
-   public class EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEnableSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+   public class EsxSettingsClustersEnablementConfigurationTransitionEnableSpecJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionEnableSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionEnableSpec>
    {
       private readonly string _jsonString;
       public override System.Collections.Generic.List<EsxSettingsClustersConfigurationDriftReview> DriftReviews

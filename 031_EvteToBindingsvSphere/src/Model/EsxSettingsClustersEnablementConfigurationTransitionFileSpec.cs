@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
          __extensionData = extensionData;
       }
    }
-   public class EsxSettingsClustersEnablementConfigurationTransitionFileSpecJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionFileSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+   public class EsxSettingsClustersEnablementConfigurationTransitionFileSpecJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionFileSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionFileSpec>
    {
       private readonly string _jsonString;
       public override string Filename

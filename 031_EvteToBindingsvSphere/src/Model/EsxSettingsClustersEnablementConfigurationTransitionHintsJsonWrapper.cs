@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a JSON text for the hints model and hands it back unchanged from ToJson and GetJson.
     /// The typed properties are not backed by any data, so every access to them throws.
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionHintsJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionHints, IJsonWrapper
+    public class EsxSettingsClustersEnablementConfigurationTransitionHintsJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionHints, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionHints>
     {
         /// <summary>
         /// Json string used to create the instance of EsxSettingsClustersEnablementConfigurationTransitionHints.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON text for the transition info model so it can be passed along without being
     /// parsed. ToJson returns the exact text it was built from.
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionInfoJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionInfo, IJsonWrapper
+    public class EsxSettingsClustersEnablementConfigurationTransitionInfoJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionInfo, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionInfo>
     {
         /// <summary>
         /// Json string used to create the instance of EsxSettingsClustersEnablementConfigurationTransitionInfo.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps the JSON text of a reference host. It returns the text verbatim and never parses it
     /// into HostInfo or Host.
     /// </summary>
-    public class EsxSettingsClustersEnablementConfigurationTransitionReferenceHostJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionReferenceHost, IJsonWrapper
+    public class EsxSettingsClustersEnablementConfigurationTransitionReferenceHostJsonWrapper : EsxSettingsClustersEnablementConfigurationTransitionReferenceHost, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementConfigurationTransitionReferenceHost>
     {
         /// <summary>
         /// Json string used to create the instance of EsxSettingsClustersEnablementConfigurationTransitionReferenceHost.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a parsed check result. Only that string takes part in
     /// serialization, equality and hashing; the typed members are never filled.
     /// </summary>
-    public class EsxSettingsClustersEnablementSoftwareCheckResultJsonWrapper : EsxSettingsClustersEnablementSoftwareCheckResult, IJsonWrapper
+    public class EsxSettingsClustersEnablementSoftwareCheckResultJsonWrapper : EsxSettingsClustersEnablementSoftwareCheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementSoftwareCheckResult>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersEnablementSoftwareCheckResultJsonWrapper(string jsonString)

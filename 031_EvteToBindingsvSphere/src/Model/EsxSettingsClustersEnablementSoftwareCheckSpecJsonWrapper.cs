@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a typed check request. It can be sent as is without
     /// building the list of checks.
     /// </summary>
-    public class EsxSettingsClustersEnablementSoftwareCheckSpecJsonWrapper : EsxSettingsClustersEnablementSoftwareCheckSpec, IJsonWrapper
+    public class EsxSettingsClustersEnablementSoftwareCheckSpecJsonWrapper : EsxSettingsClustersEnablementSoftwareCheckSpec, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementSoftwareCheckSpec>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersEnablementSoftwareCheckSpecJsonWrapper(string jsonString)

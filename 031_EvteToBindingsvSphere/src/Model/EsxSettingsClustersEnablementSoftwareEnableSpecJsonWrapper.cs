@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a typed enable request. The skip flag inside it is never
     /// parsed.
     /// </summary>
-    public class EsxSettingsClustersEnablementSoftwareEnableSpecJsonWrapper : EsxSettingsClustersEnablementSoftwareEnableSpec, IJsonWrapper
+    public class EsxSettingsClustersEnablementSoftwareEnableSpecJsonWrapper : EsxSettingsClustersEnablementSoftwareEnableSpec, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementSoftwareEnableSpec>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersEnablementSoftwareEnableSpecJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of parsed fields, so the text is passed through unchanged.
     /// Every typed property throws NotSupportedException, so callers must use ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersEnablementSoftwareInfoJsonWrapper : EsxSettingsClustersEnablementSoftwareInfo, IJsonWrapper
+    public class EsxSettingsClustersEnablementSoftwareInfoJsonWrapper : EsxSettingsClustersEnablementSoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsClustersEnablementSoftwareInfo>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersEnablementSoftwareInfoJsonWrapper(string jsonString)

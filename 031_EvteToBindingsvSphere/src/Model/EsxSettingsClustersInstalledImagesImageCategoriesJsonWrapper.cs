@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string for the image-categories model. All four typed properties throw, so
     /// only ToJson or GetJson expose the content.
     /// </summary>
-    public class EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper : EsxSettingsClustersInstalledImagesImageCategories, IJsonWrapper
+    public class EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper : EsxSettingsClustersInstalledImagesImageCategories, IJsonWrapper, IEquatable<EsxSettingsClustersInstalledImagesImageCategories>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersInstalledImagesImageCategoriesJsonWrapper(string jsonString)

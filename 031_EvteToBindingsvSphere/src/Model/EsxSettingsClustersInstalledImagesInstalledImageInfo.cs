@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// one can easily generate an object model out of it without resorting to the
     /// serializer to disturb the original json string.
     /// </summary>
-    public class EsxSettingsClustersInstalledImagesInstalledImageInfoJsonWrapper : EsxSettingsClustersInstalledImagesInstalledImageInfo, IJsonWrapper
+    public class EsxSettingsClustersInstalledImagesInstalledImageInfoJsonWrapper : EsxSettingsClustersInstalledImagesInstalledImageInfo, IJsonWrapper, IEquatable<EsxSettingsClustersInstalledImagesInstalledImageInfo>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries the JSON text of an installed image unparsed. HostList and SoftwareInfo throw on any
     /// access.
     /// </summary>
-    public class EsxSettingsClustersInstalledImagesInstalledImageJsonWrapper : EsxSettingsClustersInstalledImagesInstalledImage, IJsonWrapper
+    public class EsxSettingsClustersInstalledImagesInstalledImageJsonWrapper : EsxSettingsClustersInstalledImagesInstalledImage, IJsonWrapper, IEquatable<EsxSettingsClustersInstalledImagesInstalledImage>
     {
         private readonly string _jsonString;
         public EsxSettingsClustersInstalledImagesInstalledImageJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     ///  JsonWrapper subclass to wrap a Json string into a model object
     /// </summary>
-    public class EsxSettingsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsClustersPoliciesApplyConfiguredPolicySpec, IJsonWrapper
+    public class EsxSettingsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsClustersPoliciesApplyConfiguredPolicySpec, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyConfiguredPolicySpec>
     {
         /// <summary>
         /// The wrapper is defined entirely by this text. Nothing checks that it parses as JSON, and

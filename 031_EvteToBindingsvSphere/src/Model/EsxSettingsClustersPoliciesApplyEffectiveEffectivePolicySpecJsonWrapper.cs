@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, equality and hashing
     /// are usable; every property accessor throws.
     /// </summary>
-    public class EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper
+    public class EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyEffectiveEffectivePolicySpec>
     {
         /// <summary>
         /// Stored exactly as given and never parsed, so malformed or null text is accepted here.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw JSON holder for a failure action. The typed properties throw, and only the stored text
     /// is used.
     /// </summary>
-    public class EsxSettingsClustersPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveFailureAction, IJsonWrapper
+    public class EsxSettingsClustersPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveFailureAction, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyEffectiveFailureAction>
     {
         /// <summary>
         /// Never parsed, so the text is not checked for being valid JSON.

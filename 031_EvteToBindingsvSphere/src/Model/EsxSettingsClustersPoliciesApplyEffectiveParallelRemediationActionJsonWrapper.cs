@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a ready JSON string in place of typed values. It can stand wherever the base model
     /// is expected.
     /// </summary>
-    public class EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction, IJsonWrapper
+    public class EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationActionJsonWrapper : EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyEffectiveParallelRemediationAction>
     {
         /// <summary>
         /// The only state held. The inherited fields stay at their defaults.

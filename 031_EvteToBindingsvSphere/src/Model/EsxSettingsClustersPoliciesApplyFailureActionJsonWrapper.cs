@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds pre-built JSON for this model instead of typed fields. It is sent as is when invoking
     /// the API.
     /// </summary>
-    public class EsxSettingsClustersPoliciesApplyFailureActionJsonWrapper : EsxSettingsClustersPoliciesApplyFailureAction, IJsonWrapper
+    public class EsxSettingsClustersPoliciesApplyFailureActionJsonWrapper : EsxSettingsClustersPoliciesApplyFailureAction, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesApplyFailureAction>
     {
         /// <summary>
         /// The base fields are never populated on this type.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to wrap Json string. This is used to create a request object and any method of this class should not be called in anyway.
     /// </summary>
-    public class EsxSettingsClustersPoliciesConfigManagerPolicySpecJsonWrapper : EsxSettingsClustersPoliciesConfigManagerPolicySpec, IJsonWrapper
+    public class EsxSettingsClustersPoliciesConfigManagerPolicySpecJsonWrapper : EsxSettingsClustersPoliciesConfigManagerPolicySpec, IJsonWrapper, IEquatable<EsxSettingsClustersPoliciesConfigManagerPolicySpec>
     {
         /// <summary>
         /// Holds the request body exactly as given; it is never parsed or checked.

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// string itself. none of the properties are used. Other developer/code
     /// should never use these properites. Use DisplayName instead.
     /// </remarks>
-    public class EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareAlternativeImagesDisplayNameInfo>
     {
         private readonly string _jsonString;
 

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// string itself. none of the properties are used. Other developer/code
     /// should never use these properites. Use AlternativeImages instead.
     /// </remarks>
-    public class EsxSettingsClustersSoftwareAlternativeImagesListResultJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesListResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareAlternativeImagesListResultJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesListResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareAlternativeImagesListResult>
     {
         private readonly string _jsonString;
 

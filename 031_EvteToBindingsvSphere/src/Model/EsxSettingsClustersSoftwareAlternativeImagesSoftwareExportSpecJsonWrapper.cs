@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// type is expected. The stored text is returned as it is, and the typed properties are never
     /// read or written.
     /// </summary>
-    public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpecJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpecJsonWrapper : EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareAlternativeImagesSoftwareExportSpec>
     {
 	    private readonly string _jsonString;
 

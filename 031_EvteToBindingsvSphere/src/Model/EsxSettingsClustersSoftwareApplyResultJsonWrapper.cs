@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an apply result made from an already serialised JSON string. Its typed
     /// properties are unusable, and only ToJson, GetJson and the equality members work.
     /// </summary>
-    public class EsxSettingsClustersSoftwareApplyResultJsonWrapper : EsxSettingsClustersSoftwareApplyResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareApplyResultJsonWrapper : EsxSettingsClustersSoftwareApplyResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareApplyResult>
     {
 	    private readonly string _jsonString;
 

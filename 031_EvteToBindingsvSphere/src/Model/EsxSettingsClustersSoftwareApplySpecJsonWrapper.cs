@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for an apply spec whose JSON text is already built, so that text can be sent as
     /// is; every typed property throws NotSupportedException on get and set.
     /// </summary>
-    public class EsxSettingsClustersSoftwareApplySpecJsonWrapper : EsxSettingsClustersSoftwareApplySpec, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareApplySpecJsonWrapper : EsxSettingsClustersSoftwareApplySpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareApplySpec> {
         private readonly string _jsonString;
 
         public EsxSettingsClustersSoftwareApplySpecJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for an apply status whose JSON text is already built; every typed property,
     /// including the DateTime ones, throws NotSupportedException on get and set.
     /// </summary>
-    public class EsxSettingsClustersSoftwareApplyStatusJsonWrapper : EsxSettingsClustersSoftwareApplyStatus, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareApplyStatusJsonWrapper : EsxSettingsClustersSoftwareApplyStatus, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareApplyStatus> {
         private readonly string _jsonString;
 
         public EsxSettingsClustersSoftwareApplyStatusJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for check info whose JSON text is already built; the typed properties all throw,
     /// so only ToJson, GetJson and the comparison members work.
     /// </summary>
-    public class EsxSettingsClustersSoftwareCheckInfoJsonWrapper : EsxSettingsClustersSoftwareCheckInfo, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareCheckInfoJsonWrapper : EsxSettingsClustersSoftwareCheckInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareCheckInfo> {
         private readonly string _jsonString;
 
         public EsxSettingsClustersSoftwareCheckInfoJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///  such wrapper to an exact type again (ie to get access to fields of derived type), there is a way to achieve that by calling method
     ///  EvteTo.VapiRuntime.VapiTypeFactoryExtension.ToVapiValue&lt;TChild&gt;()
     /// </summary>
-    public  class EsxSettingsClustersSoftwareCheckResultJsonWrapper : EsxSettingsClustersSoftwareCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public  class EsxSettingsClustersSoftwareCheckResultJsonWrapper : EsxSettingsClustersSoftwareCheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareCheckResult> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String wrapper for EsxSettingsClustersSoftwareCheckSpec
     /// </summary>
-    public class EsxSettingsClustersSoftwareCheckSpecJsonWrapper : EsxSettingsClustersSoftwareCheckSpec , IJsonWrapper
+    public class EsxSettingsClustersSoftwareCheckSpecJsonWrapper : EsxSettingsClustersSoftwareCheckSpec , IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareCheckSpec>
     {
 
         /// <summary>

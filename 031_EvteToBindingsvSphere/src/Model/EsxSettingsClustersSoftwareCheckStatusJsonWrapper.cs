@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String wrapper for EsxSettingsClustersSoftwareCheckStatus
     /// </summary>
-    public class EsxSettingsClustersSoftwareCheckStatusJsonWrapper : EsxSettingsClustersSoftwareCheckStatus , IJsonWrapper
+    public class EsxSettingsClustersSoftwareCheckStatusJsonWrapper : EsxSettingsClustersSoftwareCheckStatus , IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareCheckStatus>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String wrapper for EsxSettingsClustersSoftwareCommitsInfo
     /// </summary>
-    public class EsxSettingsClustersSoftwareCommitsInfoJsonWrapper : EsxSettingsClustersSoftwareCommitsInfo , IJsonWrapper
+    public class EsxSettingsClustersSoftwareCommitsInfoJsonWrapper : EsxSettingsClustersSoftwareCommitsInfo , IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareCommitsInfo>
     {
 
         /// <summary>

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///       It is the consumers responsibility to make sure that the pre-defined Json is in-fact valid.
     /// Note: This class is not inteneded as a general pupose JSON wrapper. In general, avoid usage of it.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsCommitSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsCommitSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsCommitSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsCommitSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsCommitSpec>
     {
         /// <summary>
         /// Returned verbatim by ToJson and never parsed, so invalid or mismatched JSON surfaces

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///       It is the consumers responsibility to make sure that the pre-defined Json is in-fact valid.
     /// Note: This class is not inteneded as a general pupose JSON wrapper. In general, avoid usage of it.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsDisplayNameInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsDisplayNameInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsDisplayNameInfo>
     {
         /// <summary>
         /// Returned as is by ToJson and never parsed or checked.

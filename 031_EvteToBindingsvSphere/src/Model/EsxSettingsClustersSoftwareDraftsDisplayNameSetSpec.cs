@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///       It is the consumers responsibility to make sure that the pre-defined Json is in-fact valid.
     /// Note: This class is not inteneded as a general pupose JSON wrapper. In general, avoid usage of it.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsDisplayNameSetSpec>
     {
         /// <summary>
         /// Sent as is by ToJson; nothing checks that it matches the set-spec schema.

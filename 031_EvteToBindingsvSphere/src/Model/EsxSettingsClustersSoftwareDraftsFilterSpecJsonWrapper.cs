@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed members. It can be passed wherever the typed filter
     /// spec is expected.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsFilterSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsFilterSpec, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareDraftsFilterSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsFilterSpec> {
 
         private readonly string _jsonString;
 

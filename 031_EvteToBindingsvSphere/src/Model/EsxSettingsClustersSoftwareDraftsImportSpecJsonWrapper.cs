@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the typed import spec with caller-supplied JSON text. All typed members throw
     /// when accessed.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsImportSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsImportSpec, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareDraftsImportSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsImportSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsImportSpec> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Object type for drafts
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareDraftsInfo>
     {
         /// <summary>
         /// Holds the JSON text exactly as passed in; ToJson, GetJson, equality and hashing all read

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Object type for drafts
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsMetadataJsonWrapper : EsxSettingsClustersSoftwareDraftsMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsMetadataJsonWrapper : EsxSettingsClustersSoftwareDraftsMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareDraftsMetadata>
     {
         /// <summary>
         /// Holds the raw metadata JSON; every member except the throwing properties reads from this

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Object type for drafts
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesCreateSpec>
     {
         /// <summary>
         /// Raw create-spec JSON, returned as is by ToJson and GetJson.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Json wrapper for <see cref="EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo" />.
     /// </summary>
-    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo, IJsonWrapper {
+    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfoJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameInfo> {
 
         /// <summary>
         /// Json string.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Json wrapper for <see cref="EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec" />.
     /// </summary>
-    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec, IJsonWrapper {
+    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesDisplayNameSetSpec> {
 
         /// <summary>
         /// Json string.

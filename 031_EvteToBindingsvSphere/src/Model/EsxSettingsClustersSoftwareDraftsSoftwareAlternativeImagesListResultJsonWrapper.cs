@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Json wrapper for <see cref="EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult" />.
     /// </summary>
-    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResultJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult, IJsonWrapper {
+    public partial class EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResultJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareAlternativeImagesListResult> {
 
         /// <summary>
         /// Json string.

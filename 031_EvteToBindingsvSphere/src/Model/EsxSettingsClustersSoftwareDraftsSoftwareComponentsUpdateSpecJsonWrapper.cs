@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     ///  Utility class to wrap JSON as EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsSoftwareComponentsUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Contains all the attributes of a draft.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsSummaryJsonWrapper : EsxSettingsClustersSoftwareDraftsSummary, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsSummaryJsonWrapper : EsxSettingsClustersSoftwareDraftsSummary, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsSummary>
     {
         /// <summary>
         /// The raw JSON text is kept as given and is the only state this wrapper uses; every other

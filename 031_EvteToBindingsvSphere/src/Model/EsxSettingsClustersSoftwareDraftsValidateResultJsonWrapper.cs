@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about the validation event including warnings and errors.
     /// </summary>
-    public class EsxSettingsClustersSoftwareDraftsValidateResultJsonWrapper : EsxSettingsClustersSoftwareDraftsValidateResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareDraftsValidateResultJsonWrapper : EsxSettingsClustersSoftwareDraftsValidateResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareDraftsValidateResult>
     {
         /// <summary>
         /// The raw JSON text is kept as given and is the only state this wrapper uses.

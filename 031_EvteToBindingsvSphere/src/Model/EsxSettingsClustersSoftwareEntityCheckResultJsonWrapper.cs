@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Result of checking an entity for compliance with its desired software specification.
     /// </summary>
-    public class EsxSettingsClustersSoftwareEntityCheckResultJsonWrapper : EsxSettingsClustersSoftwareEntityCheckResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareEntityCheckResultJsonWrapper : EsxSettingsClustersSoftwareEntityCheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareEntityCheckResult>
     {
         /// <summary>
         /// The raw JSON text is kept as given and is the only state this wrapper uses; all five

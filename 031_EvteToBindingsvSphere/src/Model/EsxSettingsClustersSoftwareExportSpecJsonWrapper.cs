@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every typed property throws, so callers can
     /// only use ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersSoftwareExportSpecJsonWrapper : Model.EsxSettingsClustersSoftwareExportSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareExportSpecJsonWrapper : Model.EsxSettingsClustersSoftwareExportSpec, IJsonWrapper, IEquatable<Model.EsxSettingsClustersSoftwareExportSpec>
     {
         #region Private Members
         

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text for the software info. The typed display name cannot be read or
     /// written.
     /// </summary>
-    public class EsxSettingsClustersSoftwareInfoJsonWrapper : Model.EsxSettingsClustersSoftwareInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareInfoJsonWrapper : Model.EsxSettingsClustersSoftwareInfo, IJsonWrapper, IEquatable<Model.EsxSettingsClustersSoftwareInfo>
     {
         #region Private Members
         

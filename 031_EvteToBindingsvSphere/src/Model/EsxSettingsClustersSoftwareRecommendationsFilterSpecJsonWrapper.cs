@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class around EsxSettingsClustersSoftwareRecommendationsFilterSpec It is used in wrapping JSON returned by server. VAPI runtime wraps the JSON corresponding to DynamicStructure returned by server with object of this class. The property values may or may not be populated depending on whether the data represents Type or Method output of Service (Definition).
     /// </summary>
-    public class EsxSettingsClustersSoftwareRecommendationsFilterSpecJsonWrapper : EsxSettingsClustersSoftwareRecommendationsFilterSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareRecommendationsFilterSpecJsonWrapper : EsxSettingsClustersSoftwareRecommendationsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareRecommendationsFilterSpec>
     {
         /// <summary>
         /// Raw server JSON; the inherited BaseImageVersion and extension fields are never filled.

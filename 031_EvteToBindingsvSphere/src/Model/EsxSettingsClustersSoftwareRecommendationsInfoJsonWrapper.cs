@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class around EsxSettingsClustersSoftwareRecommendationsInfo It is used in wrapping JSON returned by server. VAPI runtime wraps the JSON corresponding to DynamicStructure returned by server with object of this class. The property values may or may not be populated depending on whether the data represents Type or Method output of Service (Definition).
     /// </summary>
-    public class EsxSettingsClustersSoftwareRecommendationsInfoJsonWrapper : EsxSettingsClustersSoftwareRecommendationsInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareRecommendationsInfoJsonWrapper : EsxSettingsClustersSoftwareRecommendationsInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareRecommendationsInfo>
     {
         /// <summary>
         /// Holds the server's JSON string; it is the only state used, since every inherited

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper to deserialize Json string into object. Tbe object is lazy loaded and will not store values. Use in your action parameter or operation result to indicate that the corresponding json should be passed in as string
     /// </summary>  
-    public class EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpecJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpecJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsApplyImpactApplyImpactSpec>
     {
         /// <summary>
         /// Holds the raw JSON unparsed; every typed property of this wrapper throws, so only

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper to deserialize Json string into object. Tbe object is lazy loaded and will not store values. Use in your action parameter or operation result to indicate that the corresponding json should be passed in as string
     /// </summary>  
-    public class EsxSettingsClustersSoftwareReportsApplyImpactClusterImpactJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsApplyImpactClusterImpactJsonWrapper : EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsApplyImpactClusterImpact>
     {
         /// <summary>
         /// Raw JSON kept verbatim; the typed members below throw on any access.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// class.
 	/// </para>
 	/// </remarks>
-	public class EsxSettingsClustersSoftwareReportsDriverFirmwareVersionJsonWrapper : EsxSettingsClustersSoftwareReportsDriverFirmwareVersion, IJsonWrapper
+	public class EsxSettingsClustersSoftwareReportsDriverFirmwareVersionJsonWrapper : EsxSettingsClustersSoftwareReportsDriverFirmwareVersion, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsDriverFirmwareVersion>
     {
         /// <summary>
         /// The raw JSON text is kept as given and is the only state this wrapper holds; every other

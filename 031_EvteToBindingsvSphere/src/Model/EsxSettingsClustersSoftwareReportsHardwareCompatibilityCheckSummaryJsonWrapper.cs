@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// class.
 	/// </para>
 	/// </remarks>
-	public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummaryJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary, IJsonWrapper
+	public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummaryJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityCheckSummary>
     {
         /// <summary>
         /// The raw JSON is kept verbatim and is the only state here. The base class's JSON

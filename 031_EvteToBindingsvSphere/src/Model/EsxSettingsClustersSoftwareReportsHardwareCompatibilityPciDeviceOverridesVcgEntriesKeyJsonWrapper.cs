@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// re-serialized. Every property throws, so only ToJson, GetJson, Equals, GetHashCode and Validate
 /// are usable.
 /// </summary>
-public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey, IJsonWrapper
+public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesKey>
     {
         private readonly string _jsonString;
 

@@ -190,7 +190,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
     /// <summary>
     /// Carries raw identifier JSON unchanged; every property throws, so use ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifierJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifierJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesPciDeviceIdentifier>
     {
         private readonly string _jsonString;
 

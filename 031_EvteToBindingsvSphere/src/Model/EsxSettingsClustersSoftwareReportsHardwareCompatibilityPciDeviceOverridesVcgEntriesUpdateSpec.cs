@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Carries a prebuilt JSON string in place of typed fields; every typed property throws, so only
   /// ToJson, GetJson, Equals and GetHashCode are usable.
   /// </summary>
-  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, IJsonWrapper
+  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOverridesVcgEntriesUpdateSpec>
   {
   
     private readonly string _jsonString;

@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Wraps a ready JSON string for this key; every typed property getter and setter throws, so any
   /// code that reads Model, Vendor or Capacity from a wrapper fails at run time.
   /// </summary>
-  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey, IJsonWrapper
+  public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusKey>
   {
   
     private readonly string _jsonString;

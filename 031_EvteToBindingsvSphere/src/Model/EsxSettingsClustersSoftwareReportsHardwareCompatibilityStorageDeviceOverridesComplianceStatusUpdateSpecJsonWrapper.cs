@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <code>Esx.Settings.Clusters.Software.Reports.HardwareCompatibility.StorageDeviceOverrides.ComplianceStatus.UpdateSpec</code> structure               has the information required to set compliance status for storage devices. It         contains updated overriding compliance status of the storage devices.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec>
     {
         /// <summary>
         /// This holds the raw JSON that stands in for the whole object.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is a json string wrapper. Verification is this json string is performed using Validate() and GetHashCode() method. This class acts as a wrapper for the data representation this wrapper object is holding.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKeyJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKey>
     {
         /// <summary>
         /// The JSON text is kept exactly as passed in and is never parsed, so malformed text is

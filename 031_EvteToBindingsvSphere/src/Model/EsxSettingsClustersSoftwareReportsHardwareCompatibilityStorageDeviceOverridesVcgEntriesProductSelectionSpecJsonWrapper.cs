@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is a json string wrapper. Verification is this json string is performed using Validate() and GetHashCode() method. This class acts as a wrapper for the data representation this wrapper object is holding.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpecJsonWrapper : EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesProductSelectionSpec>
     {
         /// <summary>
         /// The JSON text is held as given and never parsed. Only ToJson, GetJson, Equals and

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A custom wrapper for EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails object to support Json string backing type
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper : EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper : EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetails>
     {
         private readonly string _jsonString;
 

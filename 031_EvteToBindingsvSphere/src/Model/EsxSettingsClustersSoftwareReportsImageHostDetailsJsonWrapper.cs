@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A custom wrapper for EsxSettingsClustersSoftwareReportsImageHostDetails object to support Json string backing type
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsImageHostDetailsJsonWrapper : EsxSettingsClustersSoftwareReportsImageHostDetails, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsImageHostDetailsJsonWrapper : EsxSettingsClustersSoftwareReportsImageHostDetails, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsImageHostDetails>
     {
         private readonly string _jsonString;
 

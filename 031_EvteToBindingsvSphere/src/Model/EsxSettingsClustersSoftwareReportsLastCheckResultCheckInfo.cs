@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper class to decode JSON string to a valid instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfoJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfoJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsLastCheckResultCheckInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; every operation of the wrapper works on this string

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper class to decode JSON string to a valid instance of EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssueJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssueJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsLastCheckResultCheckIssue>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// If you update this file, kindly change the template under core/build/codegen/resources/dotnet/Model.cs.mustache
     /// Represents the result of running a check for a set of hosts.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckResultJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckResultJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsLastCheckResultCheckResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -14,7 +14,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// If you update this file, kindly change the template under core/build/codegen/resources/dotnet/Model.cs.mustache
     /// Information about the status of a check that was performed for a host.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatusJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatusJsonWrapper : EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsLastCheckResultCheckStatus>
     {
         /// <summary>
         /// Stores the JSON text unparsed; only ToJson, GetJson, Equals and GetHashCode use it.

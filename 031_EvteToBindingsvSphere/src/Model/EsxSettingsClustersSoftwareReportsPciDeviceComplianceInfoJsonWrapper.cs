@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It is supposed to be used when json deserialization to concrete PciDeviceComplianceInfo fails
     /// i.e Invalid data on the wire
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfoJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfoJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsPciDeviceComplianceInfo>
     {
         /// <summary>
         /// The json string that the instance wraps

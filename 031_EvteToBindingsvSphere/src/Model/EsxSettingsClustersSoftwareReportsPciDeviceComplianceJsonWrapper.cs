@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It is supposed to be used when json deserialization to concrete PciDeviceCompliance fails
     /// i.e Invalid data on the wire
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsPciDeviceComplianceJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceCompliance, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsPciDeviceComplianceJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsPciDeviceCompliance>
     {
         /// <summary>
         /// The json string that the instance wraps

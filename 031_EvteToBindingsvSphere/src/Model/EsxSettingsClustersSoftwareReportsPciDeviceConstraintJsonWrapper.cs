@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// PCI Device constraint JSON wrapper 
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsPciDeviceConstraintJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceConstraint, IJsonWrapper {
+    public class EsxSettingsClustersSoftwareReportsPciDeviceConstraintJsonWrapper : EsxSettingsClustersSoftwareReportsPciDeviceConstraint, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsPciDeviceConstraint> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// This wrapper class helps user to pass Json string with <see cref="evteto.vapi.rest.invoke.Formatter"></see> to execute APIs
 	/// </summary>
 	public class EsxSettingsClustersSoftwareReportsPciDeviceJsonWrapper : EsxSettingsClustersSoftwareReportsPciDevice 
-		, IJsonWrapper
+		, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsPciDevice>
 	{
 
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a compatibility entry by holding its raw JSON text; every typed property
     /// throws, so callers must read it through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceCompatibility>
     {
         /// <summary>
         /// Kept exactly as given; it is the only state, and equality, hashing and serialization all

@@ -443,7 +443,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// equality, hashing and ToJson work on the stored string.
     /// </summary>
     public class EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfoJsonWrapper :
-        EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo, IJsonWrapper {
+        EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceComplianceInfo> {
         /// <summary>
         /// The text is stored as given. It is not parsed or checked at construction, and a null
         /// string is accepted.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a compliance report by holding its raw JSON text; all typed properties throw,
     /// so only ToJson, GetJson, equality and hashing are usable.
     /// </summary>
-    public class EsxSettingsClustersSoftwareReportsStorageDeviceComplianceJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompliance, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsStorageDeviceComplianceJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceCompliance>
     {
         private readonly string _jsonString;
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <seealso cref="EsxSettingsClustersSoftwareReportsStorageDeviceConstraint" />
     /// <seealso cref="IJsonWrapper" />
-    public class EsxSettingsClustersSoftwareReportsStorageDeviceConstraintJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceConstraint, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsStorageDeviceConstraintJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceConstraint, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceConstraint>
     {
          /// <summary>
          /// Held exactly as passed in, so ToJson, GetJson, Equals and GetHashCode all work from

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <seealso cref="EsxSettingsClustersSoftwareReportsStorageDeviceInfo" />
     /// <seealso cref="IJsonWrapper" />
-    public class EsxSettingsClustersSoftwareReportsStorageDeviceInfoJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceInfo, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsStorageDeviceInfoJsonWrapper : EsxSettingsClustersSoftwareReportsStorageDeviceInfo, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareReportsStorageDeviceInfo>
     {
          /// <summary>
          /// Held exactly as passed in. Equality, hashing and JSON output come only from this

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <seealso cref="EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec" />
     /// <seealso cref="IJsonWrapper" />
-    public class EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpecJsonWrapper : EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpecJsonWrapper : EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpec>
     {
          /// <summary>
          /// Returned as is by ToJson and GetJson. Solutions is never filled from it.

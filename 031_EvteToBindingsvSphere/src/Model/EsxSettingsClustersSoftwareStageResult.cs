@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It also overrides Equals(), GetHashCode() functions to
     /// correctly compare JSON string.
     /// </summary>
-    public class EsxSettingsClustersSoftwareStageResultJsonWrapper : EsxSettingsClustersSoftwareStageResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareStageResultJsonWrapper : EsxSettingsClustersSoftwareStageResult, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareStageResult>
     {
        /// <summary>
        /// This holds the raw JSON exactly as given. It is the only state the wrapper uses.

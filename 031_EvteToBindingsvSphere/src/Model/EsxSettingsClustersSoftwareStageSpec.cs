@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It also overrides Equals(), GetHashCode() functions to
     /// correctly compare JSON string.
     /// </summary>
-    public class EsxSettingsClustersSoftwareStageSpecJsonWrapper : EsxSettingsClustersSoftwareStageSpec, IJsonWrapper
+    public class EsxSettingsClustersSoftwareStageSpecJsonWrapper : EsxSettingsClustersSoftwareStageSpec, IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareStageSpec>
     {
        private readonly String _jsonString;
 

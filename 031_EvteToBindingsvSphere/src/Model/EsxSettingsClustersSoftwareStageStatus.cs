@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This type is used to create a model by wrapping a Json string.
     /// </remarks>
-    public class EsxSettingsClustersSoftwareStageStatusJsonWrapper : EsxSettingsClustersSoftwareStageStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersSoftwareStageStatusJsonWrapper : EsxSettingsClustersSoftwareStageStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersSoftwareStageStatus>
     {
         /// <summary>
         /// Stored verbatim; no parsing or validation happens at construction.

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This type is used to create a model by wrapping a Json string.
     /// </remarks>
-    public class EsxSettingsClustersVmsAlternativeVmSpecJsonWrapper : EsxSettingsClustersVmsAlternativeVmSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersVmsAlternativeVmSpecJsonWrapper : EsxSettingsClustersVmsAlternativeVmSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersVmsAlternativeVmSpec>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Cluster solution configuration.
     /// </summary>
 
-    public class EsxSettingsClustersVmsClusterSolutionSpecJsonWrapper : EsxSettingsClustersVmsClusterSolutionSpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsClusterSolutionSpecJsonWrapper : EsxSettingsClustersVmsClusterSolutionSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsClusterSolutionSpec> {
         /// <summary>
         /// Held verbatim; it is returned unchanged by ToJson and GetJson and is the only state this
         /// wrapper uses.

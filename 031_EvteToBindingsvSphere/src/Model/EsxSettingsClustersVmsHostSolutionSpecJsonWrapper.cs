@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Host solution configuration.
     /// </summary>
 
-    public class EsxSettingsClustersVmsHostSolutionSpecJsonWrapper : EsxSettingsClustersVmsHostSolutionSpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsHostSolutionSpecJsonWrapper : EsxSettingsClustersVmsHostSolutionSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsHostSolutionSpec> {
         /// <summary>
         /// The only state used; all typed properties below throw.
         /// </summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  A class that represents a JSON object passed to and from vCenter. All implemented members of this class
     ///  are forwarding the calls to the wrapped Json string object.
     /// </summary>
-    public class EsxSettingsClustersVmsLifecycleHookInfoJsonWrapper : EsxSettingsClustersVmsLifecycleHookInfo, IJsonWrapper
+    public class EsxSettingsClustersVmsLifecycleHookInfoJsonWrapper : EsxSettingsClustersVmsLifecycleHookInfo, IJsonWrapper, IEquatable<EsxSettingsClustersVmsLifecycleHookInfo>
     {
         /// <summary>
         /// Backing variable to store the wrapped JSON string

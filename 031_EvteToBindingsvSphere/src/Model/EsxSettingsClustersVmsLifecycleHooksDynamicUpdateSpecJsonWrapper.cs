@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a request body already written as JSON text, so it can be sent as given; the typed
     /// properties are not backed by any field.
     /// </summary>
-    public class EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpecJsonWrapper:EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec,IJsonWrapper
+    public class EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpecJsonWrapper:EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec,IJsonWrapper, IEquatable<EsxSettingsClustersVmsLifecycleHooksDynamicUpdateSpec>
     {
                 private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries the list result as raw JSON text; Hooks cannot be read or assigned.
     /// </summary>
-    public class EsxSettingsClustersVmsLifecycleHooksListResultJsonWrapper:EsxSettingsClustersVmsLifecycleHooksListResult,IJsonWrapper
+    public class EsxSettingsClustersVmsLifecycleHooksListResultJsonWrapper:EsxSettingsClustersVmsLifecycleHooksListResult,IJsonWrapper, IEquatable<EsxSettingsClustersVmsLifecycleHooksListResult>
     {
                 private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps raw JSON text for the processed-hook report; every typed property throws.
     /// </summary>
-    public class EsxSettingsClustersVmsLifecycleHooksProcessedHookSpecJsonWrapper:EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec,IJsonWrapper
+    public class EsxSettingsClustersVmsLifecycleHooksProcessedHookSpecJsonWrapper:EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec,IJsonWrapper, IEquatable<EsxSettingsClustersVmsLifecycleHooksProcessedHookSpec>
     {
                 private readonly string _jsonString;
 

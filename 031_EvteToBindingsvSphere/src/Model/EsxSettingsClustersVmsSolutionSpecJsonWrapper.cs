@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// override throws NotSupportedException, so callers must read the content through ToJson or
     /// GetJson, never through the typed properties.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionSpecJsonWrapper : EsxSettingsClustersVmsSolutionSpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionSpecJsonWrapper : EsxSettingsClustersVmsSolutionSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionSpec> {
         /// <summary>
         /// Stored exactly as passed to the constructor and never parsed, so malformed JSON is only
         /// detected by whoever consumes ToJson.

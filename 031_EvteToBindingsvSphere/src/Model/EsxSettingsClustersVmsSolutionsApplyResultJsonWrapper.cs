@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries an apply result as a raw JSON string passed on unchanged. The typed status
     /// properties all throw, so the content is reachable only through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper : EsxSettingsClustersVmsSolutionsApplyResult, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper : EsxSettingsClustersVmsSolutionsApplyResult, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsApplyResult> {
         private readonly string _jsonString; 
         public EsxSettingsClustersVmsSolutionsApplyResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries an apply spec as raw JSON passed on unchanged. The filter properties throw, so the
     /// body must be taken from ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper : EsxSettingsClustersVmsSolutionsApplySpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper : EsxSettingsClustersVmsSolutionsApplySpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsApplySpec> {
         private readonly string _jsonString; 
         public EsxSettingsClustersVmsSolutionsApplySpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the model when only raw JSON text is at hand. Its typed properties cannot be
     /// used, and comparison, hashing and ToJson all work on the stored text.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsApplyStatus, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsApplyStatus, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsApplyStatus> {
         private readonly string _jsonString;
 
         public EsxSettingsClustersVmsSolutionsApplyStatusJsonWrapper(string jsonString) {

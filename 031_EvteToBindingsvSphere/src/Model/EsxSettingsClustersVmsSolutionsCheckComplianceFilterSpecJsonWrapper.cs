@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps pre-built JSON text for a compliance filter. Property access throws, and identity
     /// comes from the text alone.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpec> {
         private readonly string _jsonString;
 
         public EsxSettingsClustersVmsSolutionsCheckComplianceFilterSpecJsonWrapper(string jsonString) {

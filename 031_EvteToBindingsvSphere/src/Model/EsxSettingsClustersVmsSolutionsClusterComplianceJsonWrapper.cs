@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper for JSON string which can be used anywhere a EsxSettingsClustersVmsSolutionsClusterCompliance is required.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsClusterComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterCompliance, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsClusterComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterCompliance>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so a malformed string is only

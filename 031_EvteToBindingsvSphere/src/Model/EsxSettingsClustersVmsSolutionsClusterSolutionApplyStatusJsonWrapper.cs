@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper for JSON string which can be used anywhere a EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus is required.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatus>
     {
         /// <summary>
         /// Raw JSON for an apply status, held as given and never parsed.

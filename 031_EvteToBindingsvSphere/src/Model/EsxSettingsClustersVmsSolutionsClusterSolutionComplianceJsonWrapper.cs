@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper for JSON string which can be used anywhere a EsxSettingsClustersVmsSolutionsClusterSolutionCompliance is required.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionCompliance, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionCompliance>
     {
         /// <summary>
         /// Raw solution compliance JSON, carried unparsed and returned by ToJson and GetJson.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///([see   ]) Allows a json string to pass as a EsxSettingsClustersVmsSolutionsClusterSolutionInfo parameter.
     ///</summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionInfo, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionInfo, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionInfo> {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is never parsed or checked.
         /// </summary>

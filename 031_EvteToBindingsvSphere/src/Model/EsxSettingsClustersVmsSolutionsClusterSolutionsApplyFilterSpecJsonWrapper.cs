@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///([see   ]) Allows a json string to pass as a EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec parameter.
     ///</summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec, IJsonWrapper {
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpec> {
         /// <summary>
         /// Raw caller-supplied JSON, never parsed or checked.
         /// </summary>

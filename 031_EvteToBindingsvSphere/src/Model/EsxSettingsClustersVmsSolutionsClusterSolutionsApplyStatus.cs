@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every typed property throws, so only ToJson,
     /// GetJson, equality and hashing work on an instance.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionsApplyStatus>
     {
         
         private readonly string _jsonString;

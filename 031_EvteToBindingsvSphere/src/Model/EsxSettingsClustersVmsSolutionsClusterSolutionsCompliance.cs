@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every typed property throws, so only ToJson,
     /// GetJson, equality and hashing work on an instance.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsClusterSolutionsComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsClusterSolutionsComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsClusterSolutionsCompliance>
     {
         
         private readonly string _jsonString;

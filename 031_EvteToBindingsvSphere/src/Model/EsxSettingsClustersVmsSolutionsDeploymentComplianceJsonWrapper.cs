@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a compliance report whose JSON is already in hand, so the text is passed
     /// through unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsDeploymentComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsDeploymentCompliance, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsDeploymentComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsDeploymentCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsDeploymentCompliance>
     {
         /// <summary>
         /// The only state this object carries; every property is unusable and output, equality and

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries an already serialized deployment progress JSON text unchanged, in place of the typed
     /// fields of the base class.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsDeploymentInfoJsonWrapper : EsxSettingsClustersVmsSolutionsDeploymentInfo, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsDeploymentInfoJsonWrapper : EsxSettingsClustersVmsSolutionsDeploymentInfo, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsDeploymentInfo>
     {
         private readonly string _jsonString;
 

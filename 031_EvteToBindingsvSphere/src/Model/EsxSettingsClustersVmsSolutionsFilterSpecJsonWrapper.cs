@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds an already serialized filter spec as raw JSON and sends it on unchanged, with no typed
     /// access to Solutions.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsFilterSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsFilterSpec>
     {
         private readonly string _jsonString;
 

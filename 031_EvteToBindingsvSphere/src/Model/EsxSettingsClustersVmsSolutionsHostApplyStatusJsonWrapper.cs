@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Dummy class to wrap JSON string.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsHostApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsHostApplyStatus, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsHostApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsHostApplyStatus, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsHostApplyStatus>
     {
         /// <summary>
         /// Raw JSON held as given. It is not parsed or checked, and may be null.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Dummy class to wrap JSON string.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsHostComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsHostCompliance, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsHostComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsHostCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsHostCompliance>
     {
         /// <summary>
         /// The JSON text exactly as supplied. It is never parsed or validated, and may be null.

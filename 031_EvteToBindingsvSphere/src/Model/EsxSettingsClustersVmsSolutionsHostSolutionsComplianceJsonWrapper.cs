@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Holds a raw JSON string and returns it unchanged. The typed properties of the base class
 	/// cannot be used through this type.
 	/// </summary>
-	public class EsxSettingsClustersVmsSolutionsHostSolutionsComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsCompliance, IJsonWrapper
+	public class EsxSettingsClustersVmsSolutionsHostSolutionsComplianceJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsCompliance, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsHostSolutionsCompliance>
 	{
 		/// <summary>
 		/// Stored exactly as passed in. It is never parsed or checked, and null is accepted.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wraps JSON text for an issue. The text is passed back unchanged and never turned into typed
 	/// fields.
 	/// </summary>
-	public class EsxSettingsClustersVmsSolutionsIssueInfoJsonWrapper : EsxSettingsClustersVmsSolutionsIssueInfo, IJsonWrapper
+	public class EsxSettingsClustersVmsSolutionsIssueInfoJsonWrapper : EsxSettingsClustersVmsSolutionsIssueInfo, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsIssueInfo>
 	{
 		/// <summary>
 		/// Never parsed, so malformed JSON is kept as it is.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wraps a raw list-result JSON string and returns it unchanged. The Solutions property cannot
 	/// be used.
 	/// </summary>
-	public class EsxSettingsClustersVmsSolutionsListResultJsonWrapper : EsxSettingsClustersVmsSolutionsListResult, IJsonWrapper
+	public class EsxSettingsClustersVmsSolutionsListResultJsonWrapper : EsxSettingsClustersVmsSolutionsListResult, IJsonWrapper, IEquatable<EsxSettingsClustersVmsSolutionsListResult>
 	{
 		private readonly string _jsonString;
 

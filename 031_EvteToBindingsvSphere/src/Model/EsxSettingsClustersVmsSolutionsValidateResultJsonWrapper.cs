@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a parsed validate result when only raw JSON text is at hand; the text is the
     /// whole state, and fields are never parsed from it.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsValidateResultJsonWrapper : Model.EsxSettingsClustersVmsSolutionsValidateResult, IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsValidateResultJsonWrapper : Model.EsxSettingsClustersVmsSolutionsValidateResult, IJsonWrapper, System.IEquatable<Model.EsxSettingsClustersVmsSolutionsValidateResult>
     {
         private readonly string _jsonString;
 

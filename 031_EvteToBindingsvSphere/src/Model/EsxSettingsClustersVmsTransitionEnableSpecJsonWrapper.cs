@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a enable spec as raw JSON text so it can be passed on without parsing into fields.
     /// </summary>
-    public class EsxSettingsClustersVmsTransitionEnableSpecJsonWrapper : Model.EsxSettingsClustersVmsTransitionEnableSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsTransitionEnableSpecJsonWrapper : Model.EsxSettingsClustersVmsTransitionEnableSpec, IJsonWrapper, System.IEquatable<Model.EsxSettingsClustersVmsTransitionEnableSpec>
     {
         private readonly string _jsonString;
 

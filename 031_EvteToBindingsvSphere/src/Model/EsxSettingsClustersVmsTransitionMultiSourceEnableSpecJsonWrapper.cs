@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a multi-source enable spec as raw JSON text; the text is the only state.
     /// </summary>
-    public class EsxSettingsClustersVmsTransitionMultiSourceEnableSpecJsonWrapper : Model.EsxSettingsClustersVmsTransitionMultiSourceEnableSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsTransitionMultiSourceEnableSpecJsonWrapper : Model.EsxSettingsClustersVmsTransitionMultiSourceEnableSpec, IJsonWrapper, System.IEquatable<Model.EsxSettingsClustersVmsTransitionMultiSourceEnableSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for  used when processing nested JSON objects, unions.
     /// </summary>
-    public class EsxSettingsClustersVmsTransitionTransitionSpecJsonWrapper : EsxSettingsClustersVmsTransitionTransitionSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsTransitionTransitionSpecJsonWrapper : EsxSettingsClustersVmsTransitionTransitionSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsTransitionTransitionSpec>
     {
         /// <summary>
         /// This raw JSON text is the only state the wrapper uses. The base-class fields stay at

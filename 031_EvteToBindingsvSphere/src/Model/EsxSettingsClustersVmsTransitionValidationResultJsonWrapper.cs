@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for  used when processing nested JSON objects, unions.
     /// </summary>
-    public class EsxSettingsClustersVmsTransitionValidationResultJsonWrapper : EsxSettingsClustersVmsTransitionValidationResult, IJsonWrapper
+    public class EsxSettingsClustersVmsTransitionValidationResultJsonWrapper : EsxSettingsClustersVmsTransitionValidationResult, IJsonWrapper, IEquatable<EsxSettingsClustersVmsTransitionValidationResult>
     {
         /// <summary>
         /// The wrapper carries only this raw text. The inherited property values are never used.

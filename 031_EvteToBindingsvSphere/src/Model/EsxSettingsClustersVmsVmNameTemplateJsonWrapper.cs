@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for  used when processing nested JSON objects, unions.
     /// </summary>
-    public class EsxSettingsClustersVmsVmNameTemplateJsonWrapper : EsxSettingsClustersVmsVmNameTemplate, IJsonWrapper
+    public class EsxSettingsClustersVmsVmNameTemplateJsonWrapper : EsxSettingsClustersVmsVmNameTemplate, IJsonWrapper, IEquatable<EsxSettingsClustersVmsVmNameTemplate>
     {
         /// <summary>
         /// The raw JSON text is the whole state of this wrapper.

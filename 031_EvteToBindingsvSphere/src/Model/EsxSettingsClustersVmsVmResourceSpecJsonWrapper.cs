@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsClustersVmsVmResourceSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsClustersVmsVmResourceSpecJsonWrapper : EsxSettingsClustersVmsVmResourceSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsVmResourceSpecJsonWrapper : EsxSettingsClustersVmsVmResourceSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsVmResourceSpec>
     {
         /// <summary>
         /// Holds the raw JSON. Every member that reads data in the wrapper works from this string.

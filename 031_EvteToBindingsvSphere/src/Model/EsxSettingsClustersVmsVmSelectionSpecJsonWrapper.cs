@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsClustersVmsVmSelectionSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsClustersVmsVmSelectionSpecJsonWrapper : EsxSettingsClustersVmsVmSelectionSpec, IJsonWrapper
+    public class EsxSettingsClustersVmsVmSelectionSpecJsonWrapper : EsxSettingsClustersVmsVmSelectionSpec, IJsonWrapper, IEquatable<EsxSettingsClustersVmsVmSelectionSpec>
     {
         /// <summary>
         /// The JSON text is kept verbatim and is used for output, equality and hashing.

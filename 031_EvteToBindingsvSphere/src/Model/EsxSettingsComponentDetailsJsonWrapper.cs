@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for type &lt;see cref=&quot;EsxSettingsComponentDetails&quot;/&gt; that stores the json string passed to constructor of the object and does not implement any properties.
     /// </summary>
-    public class EsxSettingsComponentDetailsJsonWrapper : EsxSettingsComponentDetails, IJsonWrapper
+    public class EsxSettingsComponentDetailsJsonWrapper : EsxSettingsComponentDetails, IJsonWrapper, IEquatable<EsxSettingsComponentDetails>
     {
         /// <summary>
         /// Stores the json string that it is instantiated with.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for type &lt;see cref=&quot;EsxSettingsComponentInfo&quot;/&gt; that stores the json string passed to constructor of the object and does not implement any properties.
     /// </summary>
-    public class EsxSettingsComponentInfoJsonWrapper : EsxSettingsComponentInfo, IJsonWrapper
+    public class EsxSettingsComponentInfoJsonWrapper : EsxSettingsComponentInfo, IJsonWrapper, IEquatable<EsxSettingsComponentInfo>
     {
         /// <summary>
         /// Stores the json string that it is instantiated with.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     public partial class EsxSettingsComponentOverrideInfoJsonWrapper
         : EsxSettingsComponentOverrideInfo,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<EsxSettingsComponentOverrideInfo>
     {
         /// <summary>
         /// This holds the raw JSON text that stands in for every typed property.

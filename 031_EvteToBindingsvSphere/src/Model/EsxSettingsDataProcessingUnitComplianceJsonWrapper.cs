@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
     public partial class EsxSettingsDataProcessingUnitComplianceJsonWrapper
         : EsxSettingsDataProcessingUnitCompliance,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<EsxSettingsDataProcessingUnitCompliance>
     {
         /// <summary>
         /// This raw JSON text replaces every typed property of the base class.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Helper wrapper for the JSON data
     /// </summary>
-    public class EsxSettingsDataProcessingUnitInfoJsonWrapper : EsxSettingsDataProcessingUnitInfo, IJsonWrapper
+    public class EsxSettingsDataProcessingUnitInfoJsonWrapper : EsxSettingsDataProcessingUnitInfo, IJsonWrapper, IEquatable<EsxSettingsDataProcessingUnitInfo>
     {
         /// <summary>
         /// Actual JSON string, what we want to have serialized for this class.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper class of model class Configured Policy Specification for remediation action .
     /// </summary>
-    public class EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpec>
     {
         /// <summary>
         /// The text is kept exactly as given and never parsed, so its content and formatting decide

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Encapsulate Json raw content and its type
     /// </summary>
-    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsDefaultsClustersPoliciesApplyEffectiveFailureAction>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read this

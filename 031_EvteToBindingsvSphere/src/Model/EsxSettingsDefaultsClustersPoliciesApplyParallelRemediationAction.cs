@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This holds a raw JSON string in place of typed fields. Every typed property throws, so code
     /// that reads those properties must not be handed this subclass.
     /// </summary>
-    public class EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction, IJsonWrapper
+    public class EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationActionJsonWrapper : EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction, IJsonWrapper, IEquatable<EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationAction>
     {
         private readonly string _jsonString;
         public EsxSettingsDefaultsClustersPoliciesApplyParallelRemediationActionJsonWrapper(string jsonString)

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToString and the base Equals cannot be used on it. Callers that need the fields must parse
     /// the JSON instead.
     /// </summary>
-    public class EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec, IJsonWrapper
+    public class EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec, IJsonWrapper, IEquatable<EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpec>
     {
         private readonly string _jsonString;
         /// <summary>

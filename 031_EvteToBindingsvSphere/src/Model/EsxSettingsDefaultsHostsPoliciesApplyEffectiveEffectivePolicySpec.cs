@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The &lt;code&gt;EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec&lt;/code&gt; model wrapper for a Json string.  This model has an implicit 'additionalProperties' field for use with custom data requirements.
     /// </summary>
-    public class EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper
+    public class EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper, IEquatable<EsxSettingsDefaultsHostsPoliciesApplyEffectiveEffectivePolicySpec>
     {
         /// <summary>
         /// This holds the raw JSON text as it was given. It may be null, and the wrapper never

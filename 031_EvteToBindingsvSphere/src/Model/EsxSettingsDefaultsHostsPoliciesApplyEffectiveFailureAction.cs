@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The &lt;code&gt;EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction&lt;/code&gt; model wrapper for a Json string.  This model has an implicit 'additionalProperties' field for use with custom data requirements.
     /// </summary>
-    public class EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction, IJsonWrapper
+    public class EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction, IJsonWrapper, IEquatable<EsxSettingsDefaultsHostsPoliciesApplyEffectiveFailureAction>
     {
         /// <summary>
         /// This is the raw JSON text and is never parsed. It may be null.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a filter spec by holding raw JSON text; the only overridden property,
     /// MinVersion, throws on both get and set.
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsFilterSpecJsonWrapper : EsxSettingsDepotContentAddOnsFilterSpec, IJsonWrapper
+    public class EsxSettingsDepotContentAddOnsFilterSpecJsonWrapper : EsxSettingsDepotContentAddOnsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsDepotContentAddOnsFilterSpec>
     {
         private readonly string _jsonString;
 

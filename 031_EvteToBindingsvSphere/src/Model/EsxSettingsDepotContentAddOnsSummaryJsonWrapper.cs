@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a typed summary; every typed property throws when read or
     /// written.
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsSummaryJsonWrapper : EsxSettingsDepotContentAddOnsSummary, IJsonWrapper
+    public class EsxSettingsDepotContentAddOnsSummaryJsonWrapper : EsxSettingsDepotContentAddOnsSummary, IJsonWrapper, IEquatable<EsxSettingsDepotContentAddOnsSummary>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for a component info in place of the typed model; the four typed properties
     /// throw when used.
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsVersionsComponentInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsComponentInfo, IJsonWrapper
+    public class EsxSettingsDepotContentAddOnsVersionsComponentInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsComponentInfo, IJsonWrapper, IEquatable<EsxSettingsDepotContentAddOnsVersionsComponentInfo>
     {
         private readonly string _jsonString;
 

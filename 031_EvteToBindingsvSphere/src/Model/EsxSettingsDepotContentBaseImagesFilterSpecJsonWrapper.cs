@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// EsxSettingsDepotContentBaseImagesFilterSpec-wrapper for JSON-string
     /// This object is only used for deserialization of JSON-string to object. Non of the fields are used for anything.
     /// </summary>
-    public class EsxSettingsDepotContentBaseImagesFilterSpecJsonWrapper : EsxSettingsDepotContentBaseImagesFilterSpec, IJsonWrapper
+    public class EsxSettingsDepotContentBaseImagesFilterSpecJsonWrapper : EsxSettingsDepotContentBaseImagesFilterSpec, IJsonWrapper, IEquatable<EsxSettingsDepotContentBaseImagesFilterSpec>
     {
         private readonly string _jsonString;
 

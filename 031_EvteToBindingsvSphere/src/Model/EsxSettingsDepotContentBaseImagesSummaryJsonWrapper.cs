@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// EsxSettingsDepotContentBaseImagesSummary-wrapper for JSON-string
     /// This object is only used for deserialization of JSON-string to object. Non of the fields are used for anything.
     /// </summary>
-    public class EsxSettingsDepotContentBaseImagesSummaryJsonWrapper : EsxSettingsDepotContentBaseImagesSummary, IJsonWrapper
+    public class EsxSettingsDepotContentBaseImagesSummaryJsonWrapper : EsxSettingsDepotContentBaseImagesSummary, IJsonWrapper, IEquatable<EsxSettingsDepotContentBaseImagesSummary>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// This class is a variant of <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo" />. This code sample only showcases the changes from the base class.
     /// </summary>
-    public class EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfoJsonWrapper : EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo, IJsonWrapper {
+    public class EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfoJsonWrapper : EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfo> {
         /// <summary>
         /// Raw JSON text that stands in for every typed field; ToJson, GetJson, Equals and
         /// GetHashCode all read only this.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// This class is a variant of <see cref="EvteTo.Bindings.vSphere.Model.EsxSettingsDepotContentBaseImagesVersionsInfo" />. This code sample only showcases the changes from the base class.
     /// </summary>
-    public class EsxSettingsDepotContentBaseImagesVersionsInfoJsonWrapper : EsxSettingsDepotContentBaseImagesVersionsInfo, IJsonWrapper {
+    public class EsxSettingsDepotContentBaseImagesVersionsInfoJsonWrapper : EsxSettingsDepotContentBaseImagesVersionsInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentBaseImagesVersionsInfo> {
         /// <summary>
         /// Raw JSON text that stands in for all typed fields of the base record, including its
         /// component list.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is used to enable any object to be represented as a Json object. The Json string will be used during DataValue generation.
     /// </summary>
-    public class EsxSettingsDepotContentComponentsVersionsInfoJsonWrapper : EsxSettingsDepotContentComponentsVersionsInfo, IJsonWrapper
+    public class EsxSettingsDepotContentComponentsVersionsInfoJsonWrapper : EsxSettingsDepotContentComponentsVersionsInfo, IJsonWrapper, IEquatable<EsxSettingsDepotContentComponentsVersionsInfo>
     {
         /// <summary>
         /// The Json string of the object

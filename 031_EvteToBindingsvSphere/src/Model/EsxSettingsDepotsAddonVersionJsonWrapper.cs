@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of parsed fields; every typed property throws, so read only
     /// ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsDepotsAddonVersionJsonWrapper : EsxSettingsDepotsAddonVersion, IJsonWrapper {
+    public class EsxSettingsDepotsAddonVersionJsonWrapper : EsxSettingsDepotsAddonVersion, IJsonWrapper, IEquatable<EsxSettingsDepotsAddonVersion> {
 
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of parsed fields; Baseline, AffectedUpdates and Id all throw,
     /// so read only ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsDepotsAffectedBaselineInfoJsonWrapper : EsxSettingsDepotsAffectedBaselineInfo, IJsonWrapper {
+    public class EsxSettingsDepotsAffectedBaselineInfoJsonWrapper : EsxSettingsDepotsAffectedBaselineInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsAffectedBaselineInfo> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 ///<summary>
 ///
 ///</summary> 
-   public class EsxSettingsDepotsAffectedDesiredStateInfoJsonWrapper : EsxSettingsDepotsAffectedDesiredStateInfo, IJsonWrapper {
+   public class EsxSettingsDepotsAffectedDesiredStateInfoJsonWrapper : EsxSettingsDepotsAffectedDesiredStateInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsAffectedDesiredStateInfo> {
       /// <summary>
       /// The JSON text is kept as given, with no parsing or check. Every property accessor throws,
       /// so this text is the wrapper's only content.

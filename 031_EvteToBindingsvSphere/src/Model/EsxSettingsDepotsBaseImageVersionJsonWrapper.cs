@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Base image version information.
     /// </summary>
-    public class EsxSettingsDepotsBaseImageVersionJsonWrapper : EsxSettingsDepotsBaseImageVersion, IJsonWrapper {
+    public class EsxSettingsDepotsBaseImageVersionJsonWrapper : EsxSettingsDepotsBaseImageVersion, IJsonWrapper, System.IEquatable<EsxSettingsDepotsBaseImageVersion> {
 
         /// <summary>
         /// Raw JSON text held exactly as given; it is never parsed, and it is the only state this

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Component summary
     /// </summary>
-    public class EsxSettingsDepotsComponentSummaryJsonWrapper : EsxSettingsDepotsComponentSummary, IJsonWrapper {
+    public class EsxSettingsDepotsComponentSummaryJsonWrapper : EsxSettingsDepotsComponentSummary, IJsonWrapper, System.IEquatable<EsxSettingsDepotsComponentSummary> {
 
         /// <summary>
         /// Raw JSON text held unchanged in place of a parsed component summary.

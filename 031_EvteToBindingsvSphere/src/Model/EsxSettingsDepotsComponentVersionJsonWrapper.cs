@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Component version details
     /// </summary>
-    public class EsxSettingsDepotsComponentVersionJsonWrapper : EsxSettingsDepotsComponentVersion, IJsonWrapper {
+    public class EsxSettingsDepotsComponentVersionJsonWrapper : EsxSettingsDepotsComponentVersion, IJsonWrapper, System.IEquatable<EsxSettingsDepotsComponentVersion> {
 
         /// <summary>
         /// Raw JSON text that stands in for a parsed component version.

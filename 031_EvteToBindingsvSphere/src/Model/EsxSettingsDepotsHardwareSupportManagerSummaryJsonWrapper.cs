@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a manager summary when only raw JSON text is at hand. The base class's
     /// properties are not used; the JSON string is the whole state.
     /// </summary>
-    public class EsxSettingsDepotsHardwareSupportManagerSummaryJsonWrapper : EsxSettingsDepotsHardwareSupportManagerSummary, IJsonWrapper
+    public class EsxSettingsDepotsHardwareSupportManagerSummaryJsonWrapper : EsxSettingsDepotsHardwareSupportManagerSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsHardwareSupportManagerSummary>
     {
         private readonly String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for a package summary. The Versions property throws; the string is the only
     /// state.
     /// </summary>
-    public class EsxSettingsDepotsHardwareSupportPackageSummaryJsonWrapper : EsxSettingsDepotsHardwareSupportPackageSummary, IJsonWrapper
+    public class EsxSettingsDepotsHardwareSupportPackageSummaryJsonWrapper : EsxSettingsDepotsHardwareSupportPackageSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsHardwareSupportPackageSummary>
     {
         private readonly String _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
 
 
-    public class EsxSettingsDepotsHardwareSupportPackageVersionJsonWrapper : EsxSettingsDepotsHardwareSupportPackageVersion, IJsonWrapper
+    public class EsxSettingsDepotsHardwareSupportPackageVersionJsonWrapper : EsxSettingsDepotsHardwareSupportPackageVersion, IJsonWrapper, IEquatable<EsxSettingsDepotsHardwareSupportPackageVersion>
     {
         private readonly String _jsonString;
 

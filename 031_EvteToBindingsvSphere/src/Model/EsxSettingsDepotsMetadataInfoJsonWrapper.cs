@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Documents that are in the Depot. This is a subset of the information in metadata.zip.
     /// </summary>
-    public class EsxSettingsDepotsMetadataInfoJsonWrapper : EsxSettingsDepotsMetadataInfo, IJsonWrapper
+    public class EsxSettingsDepotsMetadataInfoJsonWrapper : EsxSettingsDepotsMetadataInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsMetadataInfo>
     {
         /// <summary>
         /// The JSON text is held exactly as given, with no parsing or check; it may be null.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information to authenticate requests to this offline depot.
     /// </summary>
-    public class EsxSettingsDepotsOfflineAuthenticationSpecJsonWrapper : EsxSettingsDepotsOfflineAuthenticationSpec, IJsonWrapper
+    public class EsxSettingsDepotsOfflineAuthenticationSpecJsonWrapper : EsxSettingsDepotsOfflineAuthenticationSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineAuthenticationSpec>
     {
         /// <summary>
         /// Raw JSON kept exactly as passed to the constructor, possibly null.

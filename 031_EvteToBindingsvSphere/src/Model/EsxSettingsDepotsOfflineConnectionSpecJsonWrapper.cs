@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text in place of a parsed model, so every typed property is unusable and
     /// only the text is meaningful.
     /// </summary>
-    public class EsxSettingsDepotsOfflineConnectionSpecJsonWrapper: EsxSettingsDepotsOfflineConnectionSpec, IJsonWrapper {
+    public class EsxSettingsDepotsOfflineConnectionSpecJsonWrapper: EsxSettingsDepotsOfflineConnectionSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineConnectionSpec> {
         private readonly string _jsonString;
 
         /// <summary>

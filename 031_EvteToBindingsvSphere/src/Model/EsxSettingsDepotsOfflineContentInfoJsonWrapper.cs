@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Stands in for a content model using only raw JSON text; the typed map is unusable.
     /// </summary>
-    public class EsxSettingsDepotsOfflineContentInfoJsonWrapper: EsxSettingsDepotsOfflineContentInfo, IJsonWrapper {
+    public class EsxSettingsDepotsOfflineContentInfoJsonWrapper: EsxSettingsDepotsOfflineContentInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineContentInfo> {
         private readonly string _jsonString;
 
         public EsxSettingsDepotsOfflineContentInfoJsonWrapper(string jsonString) {

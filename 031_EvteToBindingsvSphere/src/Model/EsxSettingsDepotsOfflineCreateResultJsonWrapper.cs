@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// A raw JSON holder for a create result; the Depot property is unusable and only the text
     /// matters.
     /// </summary>
-    public class EsxSettingsDepotsOfflineCreateResultJsonWrapper: EsxSettingsDepotsOfflineCreateResult, IJsonWrapper {
+    public class EsxSettingsDepotsOfflineCreateResultJsonWrapper: EsxSettingsDepotsOfflineCreateResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineCreateResult> {
         private readonly string _jsonString;
 
         /// <summary>

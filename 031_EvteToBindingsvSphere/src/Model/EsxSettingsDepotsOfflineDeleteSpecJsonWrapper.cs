@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A JSON Wrapper class, that can be used to wrap JSON string and pass to an operation, whereever JSON
     /// object is expected.
     /// </summary>
-    public class EsxSettingsDepotsOfflineDeleteSpecJsonWrapper : EsxSettingsDepotsOfflineDeleteSpec, IJsonWrapper
+    public class EsxSettingsDepotsOfflineDeleteSpecJsonWrapper : EsxSettingsDepotsOfflineDeleteSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineDeleteSpec>
     {
         /// <summary>
         /// The field to store Json string

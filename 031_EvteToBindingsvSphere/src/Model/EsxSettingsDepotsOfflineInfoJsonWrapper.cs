@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Every property getter and setter throws, so
     /// callers may only use ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class EsxSettingsDepotsOfflineInfoJsonWrapper : EsxSettingsDepotsOfflineInfo, IJsonWrapper
+    public class EsxSettingsDepotsOfflineInfoJsonWrapper : EsxSettingsDepotsOfflineInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineInfo>
     {
         private readonly string _jsonString;
 

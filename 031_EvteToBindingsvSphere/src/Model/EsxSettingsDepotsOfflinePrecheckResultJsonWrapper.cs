@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed lists. Both list properties throw, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsDepotsOfflinePrecheckResultJsonWrapper : EsxSettingsDepotsOfflinePrecheckResult, IJsonWrapper
+    public class EsxSettingsDepotsOfflinePrecheckResultJsonWrapper : EsxSettingsDepotsOfflinePrecheckResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflinePrecheckResult>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsDepotsOfflineSummary JSON Wrapper.
     /// </summary>
-    public class EsxSettingsDepotsOfflineSummaryJsonWrapper : EsxSettingsDepotsOfflineSummary, IJsonWrapper
+    public class EsxSettingsDepotsOfflineSummaryJsonWrapper : EsxSettingsDepotsOfflineSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineSummary>
     {
         /// <summary>
         /// Holds raw JSON text that is never parsed. ToJson, GetJson, Equals and GetHashCode all

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsDepotsOnlineContentInfo JSON Wrapper.
     /// </summary>
-    public class EsxSettingsDepotsOnlineContentInfoJsonWrapper : EsxSettingsDepotsOnlineContentInfo, IJsonWrapper
+    public class EsxSettingsDepotsOnlineContentInfoJsonWrapper : EsxSettingsDepotsOnlineContentInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineContentInfo>
     {
         /// <summary>
         /// The raw JSON that stands in for the typed content. It is never parsed.

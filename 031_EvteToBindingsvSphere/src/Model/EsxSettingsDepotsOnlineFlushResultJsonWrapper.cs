@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// GetJson() method will get the json string which was wrapped.
     /// The getter/setter of fields on the object throw and should not be used.
     /// </summary>
-    public class EsxSettingsDepotsOnlineFlushResultJsonWrapper : EsxSettingsDepotsOnlineFlushResult, IJsonWrapper
+    public class EsxSettingsDepotsOnlineFlushResultJsonWrapper : EsxSettingsDepotsOnlineFlushResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineFlushResult>
     {
         /// <summary>
         /// Held as given and never parsed, so ToJson returns exactly the text passed in, including

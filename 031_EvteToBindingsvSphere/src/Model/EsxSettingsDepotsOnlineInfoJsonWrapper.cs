@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// GetJson() method will get the json string which was wrapped.
     /// The getter/setter of fields on the object throw and should not be used.
     /// </summary>
-    public class EsxSettingsDepotsOnlineInfoJsonWrapper : EsxSettingsDepotsOnlineInfo, IJsonWrapper
+    public class EsxSettingsDepotsOnlineInfoJsonWrapper : EsxSettingsDepotsOnlineInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineInfo>
     {
         private readonly string _jsonString;
 

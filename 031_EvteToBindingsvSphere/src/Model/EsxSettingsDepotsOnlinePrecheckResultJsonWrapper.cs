@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// GetJson() method will get the json string which was wrapped.
     /// The getter/setter of fields on the object throw and should not be used.
     /// </summary>
-    public class EsxSettingsDepotsOnlinePrecheckResultJsonWrapper : EsxSettingsDepotsOnlinePrecheckResult, IJsonWrapper
+    public class EsxSettingsDepotsOnlinePrecheckResultJsonWrapper : EsxSettingsDepotsOnlinePrecheckResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlinePrecheckResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a component summary backed by raw JSON. ReleaseDate, Version and VibInformations all
     /// throw on get and set.
     /// </summary>
-    public class EsxSettingsDepotsSolutionComponentSummaryJsonWrapper : EsxSettingsDepotsSolutionComponentSummary, IJsonWrapper
+    public class EsxSettingsDepotsSolutionComponentSummaryJsonWrapper : EsxSettingsDepotsSolutionComponentSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsSolutionComponentSummary>
     {
         private readonly string _jsonString;
 

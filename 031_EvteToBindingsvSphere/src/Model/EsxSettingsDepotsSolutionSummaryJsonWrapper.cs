@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type holds raw JSON text untouched. Its typed properties throw, so callers must use
     /// ToJson or GetJson instead.
     /// </summary>
-    public class EsxSettingsDepotsSolutionSummaryJsonWrapper : EsxSettingsDepotsSolutionSummary, IJsonWrapper
+    public class EsxSettingsDepotsSolutionSummaryJsonWrapper : EsxSettingsDepotsSolutionSummary, IJsonWrapper, IEquatable<EsxSettingsDepotsSolutionSummary>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a version entry backed by raw JSON. Both typed properties throw, so the text is the
     /// only content it carries.
     /// </summary>
-    public class EsxSettingsDepotsSolutionVersionJsonWrapper : EsxSettingsDepotsSolutionVersion, IJsonWrapper
+    public class EsxSettingsDepotsSolutionVersionJsonWrapper : EsxSettingsDepotsSolutionVersion, IJsonWrapper, IEquatable<EsxSettingsDepotsSolutionVersion>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Json wrapper for <see cref="EsxSettingsDepotsSyncScheduleSchedule"/>
     /// </summary>
-    public class EsxSettingsDepotsSyncScheduleScheduleJsonWrapper : EsxSettingsDepotsSyncScheduleSchedule, IJsonWrapper {
+    public class EsxSettingsDepotsSyncScheduleScheduleJsonWrapper : EsxSettingsDepotsSyncScheduleSchedule, IJsonWrapper, System.IEquatable<EsxSettingsDepotsSyncScheduleSchedule> {
         /// <summary>
         /// Raw JSON kept verbatim and never parsed or checked, so malformed text is only detected
         /// where it is later consumed.

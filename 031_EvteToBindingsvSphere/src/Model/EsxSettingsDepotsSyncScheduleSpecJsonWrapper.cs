@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Json wrapper for <see cref="EsxSettingsDepotsSyncScheduleSpec"/>
     /// </summary>
-    public class EsxSettingsDepotsSyncScheduleSpecJsonWrapper : EsxSettingsDepotsSyncScheduleSpec, IJsonWrapper {
+    public class EsxSettingsDepotsSyncScheduleSpecJsonWrapper : EsxSettingsDepotsSyncScheduleSpec, IJsonWrapper, System.IEquatable<EsxSettingsDepotsSyncScheduleSpec> {
         /// <summary>
         /// Raw JSON is held unparsed, and ToJson returns it as is.
         /// </summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification for syncing a particular depot or set of depots in a host. Use JSON wrapper when reading a content from response
     /// </summary>
-    public class EsxSettingsDepotsSyncSpecJsonWrapper : EsxSettingsDepotsSyncSpec, IJsonWrapper
+    public class EsxSettingsDepotsSyncSpecJsonWrapper : EsxSettingsDepotsSyncSpec, IJsonWrapper, System.IEquatable<EsxSettingsDepotsSyncSpec>
     {
         /// <summary>
         /// Holds the raw response text as received; every serialization, equality and hash of this

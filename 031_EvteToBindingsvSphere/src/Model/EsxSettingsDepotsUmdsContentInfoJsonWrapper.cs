@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Support class to wrap json objects (when JSON object does not have a discriminator property so we don't know exact type)
     /// </summary>
-    public class EsxSettingsDepotsUmdsContentInfoJsonWrapper : EsxSettingsDepotsUmdsContentInfo, IJsonWrapper
+    public class EsxSettingsDepotsUmdsContentInfoJsonWrapper : EsxSettingsDepotsUmdsContentInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotsUmdsContentInfo>
     {
         /// <summary>
         /// Holds the unparsed response JSON used when the concrete subtype could not be determined.

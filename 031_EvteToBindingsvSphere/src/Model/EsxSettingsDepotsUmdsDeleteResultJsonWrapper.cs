@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Support class to wrap json objects (when JSON object does not have a discriminator property so we don't know exact type)
     /// </summary>
-    public class EsxSettingsDepotsUmdsDeleteResultJsonWrapper : EsxSettingsDepotsUmdsDeleteResult, IJsonWrapper
+    public class EsxSettingsDepotsUmdsDeleteResultJsonWrapper : EsxSettingsDepotsUmdsDeleteResult, IJsonWrapper, System.IEquatable<EsxSettingsDepotsUmdsDeleteResult>
     {
         /// <summary>
         /// Raw response text standing in for the typed result whose exact subtype is unknown.

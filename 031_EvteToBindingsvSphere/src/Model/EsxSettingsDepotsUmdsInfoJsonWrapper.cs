@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxSettingsDepotsUmdsInfo when the JSON text is already at hand, so it can
     /// be passed anywhere the model type is expected and serialized back exactly as given.
     /// </summary>
-    public class EsxSettingsDepotsUmdsInfoJsonWrapper : EsxSettingsDepotsUmdsInfo, IJsonWrapper
+    public class EsxSettingsDepotsUmdsInfoJsonWrapper : EsxSettingsDepotsUmdsInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsInfo>
     {
         /// <summary>
         /// Held unchanged; no parsing or validation is done, so malformed or null text is only

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries PrecheckResult JSON verbatim so it can be passed where the model type is expected
     /// without parsing into typed lists.
     /// </summary>
-    public class EsxSettingsDepotsUmdsPrecheckResultJsonWrapper : EsxSettingsDepotsUmdsPrecheckResult, IJsonWrapper
+    public class EsxSettingsDepotsUmdsPrecheckResultJsonWrapper : EsxSettingsDepotsUmdsPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsPrecheckResult>
     {
         /// <summary>
         /// The text is not checked; a null here makes GetHashCode throw.

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends or stores a SetSpec as raw JSON text without building typed values; only the text is
     /// ever used.
     /// </summary>
-    public class EsxSettingsDepotsUmdsSetSpecJsonWrapper : EsxSettingsDepotsUmdsSetSpec, IJsonWrapper
+    public class EsxSettingsDepotsUmdsSetSpecJsonWrapper : EsxSettingsDepotsUmdsSetSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsSetSpec>
     {
         /// <summary>
         /// Kept exactly as given, with no check that it is valid JSON or that it contains the

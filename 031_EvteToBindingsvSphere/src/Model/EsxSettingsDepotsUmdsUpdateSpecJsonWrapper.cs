@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This file is a wrapper to wrap json string into an object.
     /// This file is used to support adding request body in raw format.
     /// </summary>
-    public class EsxSettingsDepotsUmdsUpdateSpecJsonWrapper : EsxSettingsDepotsUmdsUpdateSpec , IJsonWrapper {
+    public class EsxSettingsDepotsUmdsUpdateSpecJsonWrapper : EsxSettingsDepotsUmdsUpdateSpec , IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsUpdateSpec> {
 
         /// <summary>
         /// Raw request body, kept exactly as supplied and never parsed or validated here.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This file is a wrapper to wrap json string into an object.
     /// This file is used to support adding request body in raw format.
     /// </summary>
-    public class EsxSettingsDepotsVibInfoJsonWrapper : EsxSettingsDepotsVibInfo , IJsonWrapper {
+    public class EsxSettingsDepotsVibInfoJsonWrapper : EsxSettingsDepotsVibInfo , IJsonWrapper, IEquatable<EsxSettingsDepotsVibInfo> {
 
         /// <summary>
         /// Raw request body, kept exactly as supplied and never parsed or validated here.

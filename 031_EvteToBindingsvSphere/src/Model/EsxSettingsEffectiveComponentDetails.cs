@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps a raw JSON string and stands in for the record where only the text is needed; every
     /// typed property throws.
     /// </summary>
-    public class EsxSettingsEffectiveComponentDetailsJsonWrapper : EsxSettingsEffectiveComponentDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class EsxSettingsEffectiveComponentDetailsJsonWrapper : EsxSettingsEffectiveComponentDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsEffectiveComponentDetails> {
         /// <summary>
         /// The wrapped json string.
         /// </summary>

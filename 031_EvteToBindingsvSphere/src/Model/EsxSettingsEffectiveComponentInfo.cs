@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     
     }
     
-    public class EsxSettingsEffectiveComponentInfoJsonWrapper : EsxSettingsEffectiveComponentInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class EsxSettingsEffectiveComponentInfoJsonWrapper : EsxSettingsEffectiveComponentInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsEffectiveComponentInfo> {
         /// <summary>
         /// The wrapped json string.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Hardware module details.
     /// </summary>
-    public class EsxSettingsHardwareModuleDetailsJsonWrapper : EsxSettingsHardwareModuleDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsHardwareModuleDetailsJsonWrapper : EsxSettingsHardwareModuleDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHardwareModuleDetails>
     {
         /// <summary>
         /// For internal use.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Hardware module firmware compliance reporting the current and target firmware versions of the module.
     /// </summary>
-    public class EsxSettingsHardwareModuleFirmwareComplianceJsonWrapper : EsxSettingsHardwareModuleFirmwareCompliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsHardwareModuleFirmwareComplianceJsonWrapper : EsxSettingsHardwareModuleFirmwareCompliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHardwareModuleFirmwareCompliance>
     {
         /// <summary>
         /// For internal use.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a JsonWrapper class that wraps the actual Json response. 
     /// </summary>
-    public class EsxSettingsHardwareModuleFirmwareInfoJsonWrapper : EsxSettingsHardwareModuleFirmwareInfo, IJsonWrapper {
+    public class EsxSettingsHardwareModuleFirmwareInfoJsonWrapper : EsxSettingsHardwareModuleFirmwareInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareModuleFirmwareInfo> {
 		/// <summary>
 		/// The raw response text is the only state a wrapper holds; every base property is replaced
 		/// by an override that throws.

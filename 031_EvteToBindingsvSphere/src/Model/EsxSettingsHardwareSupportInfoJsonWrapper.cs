@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a JsonWrapper class that wraps the actual Json response. 
     /// </summary>
-    public class EsxSettingsHardwareSupportInfoJsonWrapper : EsxSettingsHardwareSupportInfo, IJsonWrapper {
+    public class EsxSettingsHardwareSupportInfoJsonWrapper : EsxSettingsHardwareSupportInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportInfo> {
 		/// <summary>
 		/// The raw response text is the only state this wrapper holds. Packages is overridden to
 		/// throw, so the map is never parsed here.

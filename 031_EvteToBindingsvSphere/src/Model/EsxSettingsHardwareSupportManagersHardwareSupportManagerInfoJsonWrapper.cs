@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a JsonWrapper class that wraps the actual Json response. 
     /// </summary>
-    public class EsxSettingsHardwareSupportManagersHardwareSupportManagerInfoJsonWrapper : EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo, IJsonWrapper {
+    public class EsxSettingsHardwareSupportManagersHardwareSupportManagerInfoJsonWrapper : EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportManagersHardwareSupportManagerInfo> {
 		/// <summary>
 		/// The raw response text is the only stored state. Manager, DisplayName, Vendor and
 		/// Description all throw when accessed.

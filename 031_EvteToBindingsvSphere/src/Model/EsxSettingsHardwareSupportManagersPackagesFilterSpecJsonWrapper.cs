@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a filter spec whose JSON is already built. The raw string is sent as it is,
     /// and the typed properties are never read.
     /// </summary>
-    public class EsxSettingsHardwareSupportManagersPackagesFilterSpecJsonWrapper : EsxSettingsHardwareSupportManagersPackagesFilterSpec, IJsonWrapper
+    public class EsxSettingsHardwareSupportManagersPackagesFilterSpecJsonWrapper : EsxSettingsHardwareSupportManagersPackagesFilterSpec, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportManagersPackagesFilterSpec>
     {
         private readonly string _jsonString;
 

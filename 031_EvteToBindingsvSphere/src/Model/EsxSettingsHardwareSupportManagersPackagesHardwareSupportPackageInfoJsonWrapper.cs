@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Package info that carries only a raw JSON string. It serializes and compares by that string
     /// and never by the typed fields.
     /// </summary>
-    public class EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo, IJsonWrapper
+    public class EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportManagersPackagesHardwareSupportPackageInfo>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Component info that only holds a raw JSON string. It serializes and compares by that text
     /// rather than by the typed fields.
     /// </summary>
-    public class EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo, IJsonWrapper
+    public class EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportManagersPackagesVersionsComponentInfo>
     {
         private readonly string _jsonString;
 

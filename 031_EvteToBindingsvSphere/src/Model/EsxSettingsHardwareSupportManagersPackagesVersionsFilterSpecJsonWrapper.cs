@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Carries raw JSON text unchanged instead of typed fields; every field accessor throws, so only
   /// the JSON methods are usable.
   /// </summary>
-  public class EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpecJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec, IJsonWrapper {
+  public class EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpecJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpec> {
     private readonly string _jsonString;
 
     public EsxSettingsHardwareSupportManagersPackagesVersionsFilterSpecJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// on unchanged. Every model property throws; only ToJson, GetJson, equality and hashing are
     /// usable.
     /// </summary>
-    public class EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo, IJsonWrapper
+    public class EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfoJsonWrapper : EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo, IJsonWrapper, System.IEquatable<EsxSettingsHardwareSupportManagersPackagesVersionsRemovedComponentInfo>
     {
         private readonly string _jsonString;
 

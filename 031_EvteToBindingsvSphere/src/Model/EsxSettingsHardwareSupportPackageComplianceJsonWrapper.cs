@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// property throws NotSupportedException, so code that walks properties, such as the base
     /// Equals or ToString, fails on a wrapper.
     /// </summary>
-    public class EsxSettingsHardwareSupportPackageComplianceJsonWrapper : EsxSettingsHardwareSupportPackageCompliance, IJsonWrapper
+    public class EsxSettingsHardwareSupportPackageComplianceJsonWrapper : EsxSettingsHardwareSupportPackageCompliance, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportPackageCompliance>
     {
         private readonly string _jsonString;
 

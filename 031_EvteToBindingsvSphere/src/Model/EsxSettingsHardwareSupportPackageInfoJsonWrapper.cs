@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text in place of a parsed package-info model. Version and Pkg throw; only the
     /// text and its comparison can be used.
     /// </summary>
-    public class EsxSettingsHardwareSupportPackageInfoJsonWrapper : EsxSettingsHardwareSupportPackageInfo, IJsonWrapper
+    public class EsxSettingsHardwareSupportPackageInfoJsonWrapper : EsxSettingsHardwareSupportPackageInfo, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportPackageInfo>
     {
         private readonly string _jsonString;
 

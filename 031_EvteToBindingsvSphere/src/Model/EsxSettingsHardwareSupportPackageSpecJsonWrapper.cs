@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsHardwareSupportPackageSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsHardwareSupportPackageSpecJsonWrapper : EsxSettingsHardwareSupportPackageSpec, IJsonWrapper
+    public class EsxSettingsHardwareSupportPackageSpecJsonWrapper : EsxSettingsHardwareSupportPackageSpec, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportPackageSpec>
     {
         /// <summary>
         /// Stands in for the spec when the JSON body is already available as text; every call that

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsHardwareSupportSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsHardwareSupportSpecJsonWrapper : EsxSettingsHardwareSupportSpec, IJsonWrapper
+    public class EsxSettingsHardwareSupportSpecJsonWrapper : EsxSettingsHardwareSupportSpec, IJsonWrapper, IEquatable<EsxSettingsHardwareSupportSpec>
     {
         /// <summary>
         /// Holds JSON text that stands in for the whole spec. ToJson and GetJson return it as is,

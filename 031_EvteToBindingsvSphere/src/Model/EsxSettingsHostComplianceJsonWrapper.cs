@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper of  EsxSettings.HostCompliance
     /// </summary>
-    public partial class EsxSettingsHostComplianceJsonWrapper : EsxSettingsHostCompliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class EsxSettingsHostComplianceJsonWrapper : EsxSettingsHostCompliance, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostCompliance>
     {
         /// <summary>
         /// This holds the raw payload exactly as given. It is the only state the wrapper uses,

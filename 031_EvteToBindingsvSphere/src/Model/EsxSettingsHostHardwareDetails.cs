@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of field values. Any access to a typed property throws, so code
     /// that reads this object must use ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsHostHardwareDetailsJsonWrapper : EsxSettingsHostHardwareDetails, IJsonWrapper
+    public class EsxSettingsHostHardwareDetailsJsonWrapper : EsxSettingsHostHardwareDetails, IJsonWrapper, IEquatable<EsxSettingsHostHardwareDetails>
     {
         private readonly string _jsonString;
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper around raw JSON text: every typed property throws, so callers must use ToJson or
     /// GetJson.
     /// </summary>
-    public class EsxSettingsHostHardwareInfoJsonWrapper : EsxSettingsHostHardwareInfo, IJsonWrapper
+    public class EsxSettingsHostHardwareInfoJsonWrapper : EsxSettingsHostHardwareInfo, IJsonWrapper, IEquatable<EsxSettingsHostHardwareInfo>
     {
         private readonly string _jsonString;
 

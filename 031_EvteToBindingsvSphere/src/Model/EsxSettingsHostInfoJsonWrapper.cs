@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <para>Class Name         : Esx.Settings.HostInfo</para>
 	/// <para>JSON Type          : {"type": "object", "title": "Esx.Settings.HostInfo", "id": "urn:vapi:structure:Esx.Settings.HostInfo", "properties": {"is_vsan_witness": {"type": "boolean", "category": "optional", "title": "is_vsan_witness", "description": "Indicates whether this host is a dedicated ESXi vSAN witness host", "defaultValue": false, "elementDefinition": {"@type": "vapi.data.boolean", "id": "urn:vapi:type:boolean"}}, "name": {"type": "string", "category": "required", "title": "name", "description": "Host display name", "elementDefinition": {"@type": "vapi.data.string", "id": "urn:vapi:type:string"}}}, "required": ["name"]}</para>
 	/// </summary>
-	public class EsxSettingsHostInfoJsonWrapper : EsxSettingsHostInfo, IJsonWrapper
+	public class EsxSettingsHostInfoJsonWrapper : EsxSettingsHostInfo, IJsonWrapper, IEquatable<EsxSettingsHostInfo>
 	{
 		/// <summary>
 		/// Raw JSON text handed back by ToJson and GetJson without parsing.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <para>Class Name         : Esx.Settings.HostSoftwarePolicySpec</para>
 	/// <para>JSON Type          : {"type": "object", "title": "Esx.Settings.HostSoftwarePolicySpec", "id": "urn:vapi:structure:Esx.Settings.HostSoftwarePolicySpec", "properties": {"skip_reserved_vibs_caching": {"type": "boolean", "category": "optional", "title": "skip_reserved_vibs_caching", "description": "Setting this to true will skip caching reserved VIBs as part of host software remediation.", "elementDefinition": {"@type": "vapi.data.boolean", "id": "urn:vapi:type:boolean"}}}, "required": []}</para>
 	/// </summary>
-	public class EsxSettingsHostSoftwarePolicySpecJsonWrapper : EsxSettingsHostSoftwarePolicySpec, IJsonWrapper
+	public class EsxSettingsHostSoftwarePolicySpecJsonWrapper : EsxSettingsHostSoftwarePolicySpec, IJsonWrapper, IEquatable<EsxSettingsHostSoftwarePolicySpec>
 	{
 		/// <summary>
 		/// Unparsed JSON text returned as is.

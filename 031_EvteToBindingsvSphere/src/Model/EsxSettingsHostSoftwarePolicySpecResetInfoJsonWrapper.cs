@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string so it can be passed where a reset-info model is expected; only
     /// ToJson, GetJson, equality and hashing work, and the typed properties always throw.
     /// </summary>
-    public class EsxSettingsHostSoftwarePolicySpecResetInfoJsonWrapper : EsxSettingsHostSoftwarePolicySpecResetInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsHostSoftwarePolicySpecResetInfoJsonWrapper : EsxSettingsHostSoftwarePolicySpecResetInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostSoftwarePolicySpecResetInfo>
     {
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of an extract result; Config always throws, and only the
     /// JSON-based members are usable.
     /// </summary>
-    public class EsxSettingsHostsConfigurationExtractResultJsonWrapper : EsxSettingsHostsConfigurationExtractResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsHostsConfigurationExtractResultJsonWrapper : EsxSettingsHostsConfigurationExtractResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostsConfigurationExtractResult>
     {
         private readonly string _jsonString;
 

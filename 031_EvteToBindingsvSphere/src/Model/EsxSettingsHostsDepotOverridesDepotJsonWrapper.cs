@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a depot with a raw JSON string; Location always throws and only the JSON-based
     /// members work.
     /// </summary>
-    public class EsxSettingsHostsDepotOverridesDepotJsonWrapper : EsxSettingsHostsDepotOverridesDepot, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsHostsDepotOverridesDepotJsonWrapper : EsxSettingsHostsDepotOverridesDepot, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostsDepotOverridesDepot>
     {
         private readonly string _jsonString;
 

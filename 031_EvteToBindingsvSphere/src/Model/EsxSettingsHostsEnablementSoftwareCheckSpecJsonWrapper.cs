@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <suppress>
     /// Because this object is wrapper for JSON and only contains JSON
     /// </suppress>
-    public class EsxSettingsHostsEnablementSoftwareCheckSpecJsonWrapper : EsxSettingsHostsEnablementSoftwareCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class EsxSettingsHostsEnablementSoftwareCheckSpecJsonWrapper : EsxSettingsHostsEnablementSoftwareCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsHostsEnablementSoftwareCheckSpec> {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, checked or reformatted.
         /// </summary>

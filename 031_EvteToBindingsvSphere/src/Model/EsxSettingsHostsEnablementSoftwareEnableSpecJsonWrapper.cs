@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It allows EsxSettingsHostsEnablementSoftwareEnableSpec object to be passed around as Json string.
     /// </summary>
 
-    public class EsxSettingsHostsEnablementSoftwareEnableSpecJsonWrapper : EsxSettingsHostsEnablementSoftwareEnableSpec, IJsonWrapper
+    public class EsxSettingsHostsEnablementSoftwareEnableSpecJsonWrapper : EsxSettingsHostsEnablementSoftwareEnableSpec, IJsonWrapper, IEquatable<EsxSettingsHostsEnablementSoftwareEnableSpec>
     {
         /// <summary>
         /// The text is kept exactly as given, and it is the only state this wrapper holds; the base

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It allows EsxSettingsHostsEnablementSoftwareInfo object to be passed around as Json string.
     /// </summary>
 
-    public class EsxSettingsHostsEnablementSoftwareInfoJsonWrapper : EsxSettingsHostsEnablementSoftwareInfo, IJsonWrapper
+    public class EsxSettingsHostsEnablementSoftwareInfoJsonWrapper : EsxSettingsHostsEnablementSoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsHostsEnablementSoftwareInfo>
     {
         /// <summary>
         /// The text is kept exactly as given, and it is the only state this wrapper holds.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It allows EsxSettingsHostsPoliciesApplyConfiguredPolicySpec object to be passed around as Json string.
     /// </summary>
 
-    public class EsxSettingsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsHostsPoliciesApplyConfiguredPolicySpec, IJsonWrapper
+    public class EsxSettingsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper : EsxSettingsHostsPoliciesApplyConfiguredPolicySpec, IJsonWrapper, IEquatable<EsxSettingsHostsPoliciesApplyConfiguredPolicySpec>
     {
         /// <summary>
         /// The wrapped text is the only state, and none of the typed members below are backed by

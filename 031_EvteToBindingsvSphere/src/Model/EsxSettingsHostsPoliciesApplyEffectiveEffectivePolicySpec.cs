@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the JSON, equality and hashing members work.
     /// </summary>
     public class
-        EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper
+        EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpecJsonWrapper : EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec, IJsonWrapper, IEquatable<EsxSettingsHostsPoliciesApplyEffectiveEffectivePolicySpec>
         {
             private readonly string _jsonString;
 

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// hashing are usable.
     /// </summary>
     public class
-        EsxSettingsHostsPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsHostsPoliciesApplyEffectiveFailureAction, IJsonWrapper
+        EsxSettingsHostsPoliciesApplyEffectiveFailureActionJsonWrapper : EsxSettingsHostsPoliciesApplyEffectiveFailureAction, IJsonWrapper, IEquatable<EsxSettingsHostsPoliciesApplyEffectiveFailureAction>
         {
             private readonly string _jsonString;
 

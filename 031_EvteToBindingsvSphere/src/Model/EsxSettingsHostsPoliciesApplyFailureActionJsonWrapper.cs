@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsHostsPoliciesApplyFailureActionJsonWrapper is JsonJson wrapper for EsxSettingsHostsPoliciesApplyFailureAction
     /// </summary>
-    public class EsxSettingsHostsPoliciesApplyFailureActionJsonWrapper : EsxSettingsHostsPoliciesApplyFailureAction, IJsonWrapper
+    public class EsxSettingsHostsPoliciesApplyFailureActionJsonWrapper : EsxSettingsHostsPoliciesApplyFailureAction, IJsonWrapper, IEquatable<EsxSettingsHostsPoliciesApplyFailureAction>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed, so malformed JSON is not

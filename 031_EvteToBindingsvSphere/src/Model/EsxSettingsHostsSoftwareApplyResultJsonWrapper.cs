@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsHostsSoftwareApplyResultJsonWrapper is JsonJson wrapper for EsxSettingsHostsSoftwareApplyResult
     /// </summary>
-    public class EsxSettingsHostsSoftwareApplyResultJsonWrapper : EsxSettingsHostsSoftwareApplyResult, IJsonWrapper
+    public class EsxSettingsHostsSoftwareApplyResultJsonWrapper : EsxSettingsHostsSoftwareApplyResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareApplyResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// EsxSettingsHostsSoftwareApplySpecJsonWrapper is JsonJson wrapper for EsxSettingsHostsSoftwareApplySpec
     /// </summary>
-    public class EsxSettingsHostsSoftwareApplySpecJsonWrapper : EsxSettingsHostsSoftwareApplySpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareApplySpecJsonWrapper : EsxSettingsHostsSoftwareApplySpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareApplySpec>
     {
         private readonly string _jsonString;
 

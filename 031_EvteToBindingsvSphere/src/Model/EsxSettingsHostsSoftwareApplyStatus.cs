@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text and returns it unchanged from ToJson and GetJson; every typed property
     /// throws NotSupportedException, so read it only as JSON.
     /// </summary>
-    public class EsxSettingsHostsSoftwareApplyStatusJsonWrapper : EsxSettingsHostsSoftwareApplyStatus, IJsonWrapper {
+    public class EsxSettingsHostsSoftwareApplyStatusJsonWrapper : EsxSettingsHostsSoftwareApplyStatus, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareApplyStatus> {
         private readonly string _jsonString;
 
         /// <summary>

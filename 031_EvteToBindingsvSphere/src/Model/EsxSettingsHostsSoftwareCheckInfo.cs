@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text returned unchanged by ToJson and GetJson; every typed property throws
     /// NotSupportedException.
     /// </summary>
-    public class EsxSettingsHostsSoftwareCheckInfoJsonWrapper : EsxSettingsHostsSoftwareCheckInfo, IJsonWrapper {
+    public class EsxSettingsHostsSoftwareCheckInfoJsonWrapper : EsxSettingsHostsSoftwareCheckInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCheckInfo> {
         private readonly string _jsonString;
 
         /// <summary>

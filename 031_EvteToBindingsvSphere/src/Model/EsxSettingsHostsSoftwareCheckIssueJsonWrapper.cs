@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an issue whose JSON text is kept as received; only the text is used, so every
     /// model property throws.
     /// </summary>
-    public class EsxSettingsHostsSoftwareCheckIssueJsonWrapper : EsxSettingsHostsSoftwareCheckIssue, IJsonWrapper
+    public class EsxSettingsHostsSoftwareCheckIssueJsonWrapper : EsxSettingsHostsSoftwareCheckIssue, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCheckIssue>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a check result's JSON text unchanged; every model property throws, leaving only the
     /// raw text usable.
     /// </summary>
-    public class EsxSettingsHostsSoftwareCheckResultJsonWrapper : EsxSettingsHostsSoftwareCheckResult, IJsonWrapper
+    public class EsxSettingsHostsSoftwareCheckResultJsonWrapper : EsxSettingsHostsSoftwareCheckResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCheckResult>
     {
         private readonly string _jsonString;
 

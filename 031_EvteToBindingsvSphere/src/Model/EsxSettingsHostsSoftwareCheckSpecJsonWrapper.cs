@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries check-spec JSON text unchanged; Commit throws on access, so only the raw text is
     /// usable.
     /// </summary>
-    public class EsxSettingsHostsSoftwareCheckSpecJsonWrapper : EsxSettingsHostsSoftwareCheckSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareCheckSpecJsonWrapper : EsxSettingsHostsSoftwareCheckSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCheckSpec>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Status of the check. If there are issues, they are described via check_issues.
   /// </summary>
-  public class EsxSettingsHostsSoftwareCheckStatusJsonWrapper : EsxSettingsHostsSoftwareCheckStatus, IJsonWrapper
+  public class EsxSettingsHostsSoftwareCheckStatusJsonWrapper : EsxSettingsHostsSoftwareCheckStatus, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCheckStatus>
   {
     /// <summary>
     /// Raw JSON kept exactly as given; nothing parses or validates it.

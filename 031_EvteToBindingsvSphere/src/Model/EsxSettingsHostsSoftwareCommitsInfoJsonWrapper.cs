@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Software Commit Info
   /// </summary>
-  public class EsxSettingsHostsSoftwareCommitsInfoJsonWrapper : EsxSettingsHostsSoftwareCommitsInfo, IJsonWrapper
+  public class EsxSettingsHostsSoftwareCommitsInfoJsonWrapper : EsxSettingsHostsSoftwareCommitsInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareCommitsInfo>
   {
     /// <summary>
     /// Raw JSON kept exactly as given; nothing parses or validates it.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It should be used in case of **binding_response_type=REST_API** to wrap the response JSON which is accessible through LowLevelRestResponseIterator.
     /// For more information, please refer to the documentation of LowLevelRestResponseIterator.
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsCommitSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsCommitSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareDraftsCommitSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsCommitSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsCommitSpec>
     {
         /// <summary>
         /// The json string being wrapped.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It should be used in case of **binding_response_type=REST_API** to wrap the response JSON which is accessible through LowLevelRestResponseIterator.
     /// For more information, please refer to the documentation of LowLevelRestResponseIterator.
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsHostsSoftwareDraftsDisplayNameInfo, IJsonWrapper
+    public class EsxSettingsHostsSoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsHostsSoftwareDraftsDisplayNameInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsDisplayNameInfo>
     {
         /// <summary>
         /// The json string being wrapped.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is a placeholder for the actual request of the REST call to /esx/settings/hosts/software/drafts/{draft}?action=set-display-name REST API.
     /// It should be used in case of **binding_request_content_type=NONE** to provide the schema of the request body that should be used in the REST call.
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsDisplayNameSetSpec>
     {
         /// <summary>
         /// The json string being wrapped.

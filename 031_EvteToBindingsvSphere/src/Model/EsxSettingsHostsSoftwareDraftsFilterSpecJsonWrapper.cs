@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <para>Structure to specify the attributes by which host software drafts are
     /// filtered</para>
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsFilterSpecJsonWrapper: EsxSettingsHostsSoftwareDraftsFilterSpec, IJsonWrapper  {
+    public class EsxSettingsHostsSoftwareDraftsFilterSpecJsonWrapper: EsxSettingsHostsSoftwareDraftsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsFilterSpec>  {
 
         /// <summary>
         /// Holds the raw JSON text exactly as given; every member below reads this field instead of

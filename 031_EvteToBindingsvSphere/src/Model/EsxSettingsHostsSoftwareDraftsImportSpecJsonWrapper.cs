@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// type. 
     /// <para>Import spec of a software draft</para>
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsImportSpecJsonWrapper: EsxSettingsHostsSoftwareDraftsImportSpec, IJsonWrapper  {
+    public class EsxSettingsHostsSoftwareDraftsImportSpecJsonWrapper: EsxSettingsHostsSoftwareDraftsImportSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsImportSpec>  {
 
         /// <summary>
         /// The inherited setters throw, so the wrapped text is the only state this object holds.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper class for the '{Esx.Settings.Hosts.Software.Drafts.Info}' type. 
     /// <para> Properties of a vSphere Lifecycle Manager image</para>
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsInfoJsonWrapper: EsxSettingsHostsSoftwareDraftsInfo, IJsonWrapper  {
+    public class EsxSettingsHostsSoftwareDraftsInfoJsonWrapper: EsxSettingsHostsSoftwareDraftsInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsInfo>  {
 
         /// <summary>
         /// The only state the wrapper uses. The inherited properties all throw, so they can never

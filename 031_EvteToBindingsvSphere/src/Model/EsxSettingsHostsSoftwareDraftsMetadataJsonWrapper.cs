@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed values. Every typed property throws, so callers
     /// must read the content through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsMetadataJsonWrapper : EsxSettingsHostsSoftwareDraftsMetadata, IJsonWrapper
+    public class EsxSettingsHostsSoftwareDraftsMetadataJsonWrapper : EsxSettingsHostsSoftwareDraftsMetadata, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsMetadata>
     {
         private readonly string _jsonString;
 

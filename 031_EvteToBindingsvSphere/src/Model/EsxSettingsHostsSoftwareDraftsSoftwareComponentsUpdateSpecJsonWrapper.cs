@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON update request. The typed collections throw, so the content is available
     /// only through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpecJsonWrapper : EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsSoftwareComponentsUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Wrapper class that extends from {@link EsxSettingsHostsSoftwareDraftsSummary} and has the Json string as its only property.
   /// There are no other properties with corresponding setters and getters.
   /// </summary>
-  public class EsxSettingsHostsSoftwareDraftsSummaryJsonWrapper : EsxSettingsHostsSoftwareDraftsSummary, IJsonWrapper
+  public class EsxSettingsHostsSoftwareDraftsSummaryJsonWrapper : EsxSettingsHostsSoftwareDraftsSummary, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareDraftsSummary>
   {
     /// <summary>
     /// The raw text is held as given, so ToJson, GetJson and GetHashCode all read this one field

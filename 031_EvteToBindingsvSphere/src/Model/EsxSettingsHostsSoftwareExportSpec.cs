@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// inherited that reads them (such as ToString) throws on a wrapper. ToJson, Equals and
     /// GetHashCode are overridden so that they never touch those properties.
     /// </summary>
-    public class EsxSettingsHostsSoftwareExportSpecJsonWrapper : EsxSettingsHostsSoftwareExportSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareExportSpecJsonWrapper : EsxSettingsHostsSoftwareExportSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareExportSpec>
     {
         private readonly string _jsonString;
         public EsxSettingsHostsSoftwareExportSpecJsonWrapper(string jsonString)

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text. DisplayName throws on get and set, so inherited members that read it,
     /// such as ToString, throw on a wrapper.
     /// </summary>
-    public class EsxSettingsHostsSoftwareInfoJsonWrapper : EsxSettingsHostsSoftwareInfo, IJsonWrapper
+    public class EsxSettingsHostsSoftwareInfoJsonWrapper : EsxSettingsHostsSoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareInfo>
     {
         private readonly string _jsonString;
         public EsxSettingsHostsSoftwareInfoJsonWrapper(string jsonString)

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// This class only used to wrap Json string
   /// </summary>
-  public class EsxSettingsHostsSoftwareRecommendationsInfoJsonWrapper :EsxSettingsHostsSoftwareRecommendationsInfo,IJsonWrapper {
+  public class EsxSettingsHostsSoftwareRecommendationsInfoJsonWrapper :EsxSettingsHostsSoftwareRecommendationsInfo,IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareRecommendationsInfo> {
     /// <summary>
     /// Holds the raw JSON exactly as passed in; it is never parsed, so it can be any text,
     /// including null.

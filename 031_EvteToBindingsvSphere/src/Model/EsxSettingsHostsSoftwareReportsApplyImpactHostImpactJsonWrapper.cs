@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// This class only used to wrap Json string
   /// </summary>
-  public class EsxSettingsHostsSoftwareReportsApplyImpactHostImpactJsonWrapper :EsxSettingsHostsSoftwareReportsApplyImpactHostImpact,IJsonWrapper {
+  public class EsxSettingsHostsSoftwareReportsApplyImpactHostImpactJsonWrapper :EsxSettingsHostsSoftwareReportsApplyImpactHostImpact,IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsApplyImpactHostImpact> {
     /// <summary>
     /// Holds the raw JSON exactly as passed in; it is never parsed, so it can be any text,
     /// including null.

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// only call ToJson() to get the wrapped string or Equals() to compare with wrapped
     /// string.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsApplyImpactImpactJsonWrapper: EsxSettingsHostsSoftwareReportsApplyImpactImpact, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsApplyImpactImpactJsonWrapper: EsxSettingsHostsSoftwareReportsApplyImpactImpact, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsApplyImpactImpact>
     {
         private readonly string _jsonString;
 
@@ -459,7 +459,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// only call ToJson() to get the wrapped string or Equals() to compare with wrapped
     /// string.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyResultJsonWrapper: EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyResultJsonWrapper: EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastApplyResultApplyResult>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// given; every typed property throws NotSupportedException, so only ToJson, GetJson, Equals
     /// and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatusJsonWrapper : EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatusJsonWrapper : EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastApplyResultApplyStatus>
     {
         private readonly string _jsonString;
 

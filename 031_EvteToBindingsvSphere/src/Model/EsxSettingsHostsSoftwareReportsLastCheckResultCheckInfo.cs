@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON text in place of a parsed CheckInfo; ToJson returns it unchanged, and every
     /// typed property throws NotSupportedException.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfoJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfoJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastCheckResultCheckInfo>
     {
         private readonly string _jsonString;
 

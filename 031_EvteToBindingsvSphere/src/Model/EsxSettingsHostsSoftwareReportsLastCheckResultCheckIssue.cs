@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON text for a CheckIssue without parsing it; typed properties throw, and
     /// ToJson and GetJson return the text as given.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssueJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssueJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastCheckResultCheckIssue>
     {
         private readonly string _jsonString;
 

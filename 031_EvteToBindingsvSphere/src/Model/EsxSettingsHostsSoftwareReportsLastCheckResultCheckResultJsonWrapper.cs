@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Software update check result for an ESXi host. An instance of this class contains the same information that is returned by {@link vCenter}. Instead of returning {@link Result}, this class contains a summary of the results for an ESXi host.
     /// </summary>
-    public class  EsxSettingsHostsSoftwareReportsLastCheckResultCheckResultJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult  , IJsonWrapper  {           
+    public class  EsxSettingsHostsSoftwareReportsLastCheckResultCheckResultJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult  , IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastCheckResultCheckResult>  {           
        
        
   		/// <summary>

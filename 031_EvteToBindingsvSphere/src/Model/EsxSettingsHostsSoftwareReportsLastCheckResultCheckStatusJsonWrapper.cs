@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Status of a software update check.
     /// </summary>
-    public class  EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatusJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus  , IJsonWrapper  {           
+    public class  EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatusJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus  , IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastCheckResultCheckStatus>  {           
        
        
   		/// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string unchanged. Every model property throws, so callers must use ToJson
     /// or GetJson.
     /// </summary>
-    public class EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResultJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult, IJsonWrapper
+    public class EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResultJsonWrapper : EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareReportsLastCheckResultEntityCheckResult>
     {
         private readonly string _jsonString;
 

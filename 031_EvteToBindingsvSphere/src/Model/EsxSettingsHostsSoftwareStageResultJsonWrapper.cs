@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string unchanged. Every model property throws, so callers must use ToJson
     /// or GetJson.
     /// </summary>
-    public class EsxSettingsHostsSoftwareStageResultJsonWrapper : EsxSettingsHostsSoftwareStageResult, IJsonWrapper
+    public class EsxSettingsHostsSoftwareStageResultJsonWrapper : EsxSettingsHostsSoftwareStageResult, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareStageResult>
     {
         private readonly string _jsonString;
 

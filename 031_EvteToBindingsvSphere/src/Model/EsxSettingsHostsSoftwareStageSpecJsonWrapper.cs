@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxSettingsHostsSoftwareStageSpec when the JSON text is already at hand, so
     /// that text is passed on exactly as given instead of being rebuilt from properties.
     /// </summary>
-    public class EsxSettingsHostsSoftwareStageSpecJsonWrapper : EsxSettingsHostsSoftwareStageSpec, IJsonWrapper
+    public class EsxSettingsHostsSoftwareStageSpecJsonWrapper : EsxSettingsHostsSoftwareStageSpec, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareStageSpec>
     {
         private readonly string _jsonString;
 

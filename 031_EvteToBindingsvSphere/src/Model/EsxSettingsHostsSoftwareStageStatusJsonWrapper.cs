@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an EsxSettingsHostsSoftwareStageStatus built from JSON text that is kept
     /// verbatim and returned by ToJson.
     /// </summary>
-    public class EsxSettingsHostsSoftwareStageStatusJsonWrapper : EsxSettingsHostsSoftwareStageStatus, IJsonWrapper
+    public class EsxSettingsHostsSoftwareStageStatusJsonWrapper : EsxSettingsHostsSoftwareStageStatus, IJsonWrapper, IEquatable<EsxSettingsHostsSoftwareStageStatus>
     {
         private readonly string _jsonString;
 

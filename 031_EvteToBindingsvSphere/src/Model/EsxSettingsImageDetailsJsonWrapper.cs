@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for an EsxSettingsImageDetails; Id and Info are not usable and throw when
     /// accessed.
     /// </summary>
-    public class EsxSettingsImageDetailsJsonWrapper : EsxSettingsImageDetails, IJsonWrapper
+    public class EsxSettingsImageDetailsJsonWrapper : EsxSettingsImageDetails, IJsonWrapper, IEquatable<EsxSettingsImageDetails>
     {
         private readonly string _jsonString;
 

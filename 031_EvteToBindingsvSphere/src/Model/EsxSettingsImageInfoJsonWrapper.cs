@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper class to set JSON string in model by implementing IJsonWrapper.
     /// </summary>
-    public class EsxSettingsImageInfoJsonWrapper : EsxSettingsImageInfo, IJsonWrapper {
+    public class EsxSettingsImageInfoJsonWrapper : EsxSettingsImageInfo, IJsonWrapper, IEquatable<EsxSettingsImageInfo> {
         /// <summary>
         /// Json string to wrap.
         /// </summary>

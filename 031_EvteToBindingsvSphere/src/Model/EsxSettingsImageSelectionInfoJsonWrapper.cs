@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper class to set JSON string in model by implementing IJsonWrapper.
     /// </summary>
-    public class EsxSettingsImageSelectionInfoJsonWrapper : EsxSettingsImageSelectionInfo, IJsonWrapper {
+    public class EsxSettingsImageSelectionInfoJsonWrapper : EsxSettingsImageSelectionInfo, IJsonWrapper, IEquatable<EsxSettingsImageSelectionInfo> {
         /// <summary>
         /// Json string to wrap.
         /// </summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper class to set JSON string in model by implementing IJsonWrapper.
     /// </summary>
-    public class EsxSettingsImageSelectionSpecJsonWrapper : EsxSettingsImageSelectionSpec, IJsonWrapper {
+    public class EsxSettingsImageSelectionSpecJsonWrapper : EsxSettingsImageSelectionSpec, IJsonWrapper, IEquatable<EsxSettingsImageSelectionSpec> {
         /// <summary>
         /// Json string to wrap.
         /// </summary>

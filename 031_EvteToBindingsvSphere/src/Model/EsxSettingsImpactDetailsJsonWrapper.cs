@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Detailed information about the effects of apply the configuration specified in the EsxSettings
     /// </summary>
-    public class EsxSettingsImpactDetailsJsonWrapper : EsxSettingsImpactDetails, IJsonWrapper
+    public class EsxSettingsImpactDetailsJsonWrapper : EsxSettingsImpactDetails, IJsonWrapper, IEquatable<EsxSettingsImpactDetails>
     {
         /// <summary>
         /// Raw JSON text returned unchanged by ToJson and GetJson; no parsing takes place.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Detailed information about the effects of apply the configuration specified in the EsxSettings
     /// </summary>
-    public class EsxSettingsInventoryApplyEntitiesResultJsonWrapper : EsxSettingsInventoryApplyEntitiesResult, IJsonWrapper
+    public class EsxSettingsInventoryApplyEntitiesResultJsonWrapper : EsxSettingsInventoryApplyEntitiesResult, IJsonWrapper, IEquatable<EsxSettingsInventoryApplyEntitiesResult>
     {
         /// <summary>
         /// Raw JSON text kept as given and returned by ToJson and GetJson.

@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// be limited in one method. Never use this class outside of the defining method scope.
     /// A NotSupportedException will be thrown if getter or setter of any non-function property is invoked.
     /// </summary>
-    public class EsxSettingsInventoryApplyEntityResultJsonWrapper : EsxSettingsInventoryApplyEntityResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryApplyEntityResultJsonWrapper : EsxSettingsInventoryApplyEntityResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryApplyEntityResult>
     {
         /// <summary>
         /// Kept exactly as passed in; no parsing or check for valid JSON is done.

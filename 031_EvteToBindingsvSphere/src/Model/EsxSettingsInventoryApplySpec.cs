@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// be limited in one method. Never use this class outside of the defining method scope.
     /// A NotSupportedException will be thrown if getter or setter of any non-function property is invoked.
     /// </summary>
-    public class EsxSettingsInventoryApplySpecJsonWrapper : EsxSettingsInventoryApplySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryApplySpecJsonWrapper : EsxSettingsInventoryApplySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryApplySpec>
     {
         /// <summary>
         /// Holds the caller's text as given; its validity as JSON is never checked.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the result model when only raw JSON is at hand; the string is carried as is
     /// and no typed member holds data.
     /// </summary>
-    public class EsxSettingsInventoryAssignEntitiesResultJsonWrapper : EsxSettingsInventoryAssignEntitiesResult, IJsonWrapper { 
+    public class EsxSettingsInventoryAssignEntitiesResultJsonWrapper : EsxSettingsInventoryAssignEntitiesResult, IJsonWrapper, IEquatable<EsxSettingsInventoryAssignEntitiesResult> { 
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a raw JSON request body in place of a typed spec; typed members are unusable.
     /// </summary>
-    public class EsxSettingsInventoryAssignEntitiesSpecJsonWrapper : EsxSettingsInventoryAssignEntitiesSpec, IJsonWrapper { 
+    public class EsxSettingsInventoryAssignEntitiesSpecJsonWrapper : EsxSettingsInventoryAssignEntitiesSpec, IJsonWrapper, IEquatable<EsxSettingsInventoryAssignEntitiesSpec> { 
 
         private readonly string _jsonString;
 

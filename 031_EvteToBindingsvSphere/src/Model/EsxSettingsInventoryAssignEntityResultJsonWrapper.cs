@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds a raw JSON per-entity result and exposes it only through ToJson and GetJson.
     /// </summary>
-    public class EsxSettingsInventoryAssignEntityResultJsonWrapper : EsxSettingsInventoryAssignEntityResult, IJsonWrapper { 
+    public class EsxSettingsInventoryAssignEntityResultJsonWrapper : EsxSettingsInventoryAssignEntityResult, IJsonWrapper, IEquatable<EsxSettingsInventoryAssignEntityResult> { 
 
         private readonly string _jsonString;
 

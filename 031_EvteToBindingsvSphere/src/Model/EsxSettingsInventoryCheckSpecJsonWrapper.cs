@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object to wrap Json string of object type com.evteto.esx.settings.inventory_check_spec. To be used only with Request object.
     /// </summary>
-    public class EsxSettingsInventoryCheckSpecJsonWrapper : EsxSettingsInventoryCheckSpec, IJsonWrapper
+    public class EsxSettingsInventoryCheckSpecJsonWrapper : EsxSettingsInventoryCheckSpec, IJsonWrapper, IEquatable<EsxSettingsInventoryCheckSpec>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object to wrap Json string of object type com.evteto.esx.settings.inventory.entity_spec. To be used only with Request object.
     /// </summary>
-    public class EsxSettingsInventoryEntitySpecJsonWrapper : EsxSettingsInventoryEntitySpec, IJsonWrapper
+    public class EsxSettingsInventoryEntitySpecJsonWrapper : EsxSettingsInventoryEntitySpec, IJsonWrapper, IEquatable<EsxSettingsInventoryEntitySpec>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object to wrap Json string of object type com.evteto.esx.settings.inventory.entity_transition_result. To be used only with Request object.
     /// </summary>
-    public class EsxSettingsInventoryEntityTransitionResultJsonWrapper : EsxSettingsInventoryEntityTransitionResult, IJsonWrapper
+    public class EsxSettingsInventoryEntityTransitionResultJsonWrapper : EsxSettingsInventoryEntityTransitionResult, IJsonWrapper, IEquatable<EsxSettingsInventoryEntityTransitionResult>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents inputs for retrieving the installed image from the cluster.
     /// </summary>
-    public class EsxSettingsInventoryExtractInstalledImageSpecJsonWrapper : EsxSettingsInventoryExtractInstalledImageSpec , IJsonWrapper
+    public class EsxSettingsInventoryExtractInstalledImageSpecJsonWrapper : EsxSettingsInventoryExtractInstalledImageSpec , IJsonWrapper, IEquatable<EsxSettingsInventoryExtractInstalledImageSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is never parsed or checked.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents the inventory extraction result structure.
     /// </summary>
-    public class EsxSettingsInventoryExtractResultJsonWrapper : EsxSettingsInventoryExtractResult , IJsonWrapper
+    public class EsxSettingsInventoryExtractResultJsonWrapper : EsxSettingsInventoryExtractResult , IJsonWrapper, IEquatable<EsxSettingsInventoryExtractResult>
     {
         /// <summary>
         /// Raw JSON supplied by the caller, kept unparsed and returned verbatim.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// held. Every overridden property throws, so callers must use ToJson or GetJson instead of
     /// reading fields.
     /// </summary>
-    public class EsxSettingsInventoryImageExtractionResultJsonWrapper : EsxSettingsInventoryImageExtractionResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryImageExtractionResultJsonWrapper : EsxSettingsInventoryImageExtractionResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryImageExtractionResult>
     {
         private readonly string _jsonString;
       

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON in place of a parsed apply result. Every property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode work.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersApplyResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersApplyResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersApplyResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersApplyResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersApplyResult>
     {
         private readonly string _jsonString;
       

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class EsxSettingsInventoryReportsSummaryClustersClusterSummaryJsonWrapper : EsxSettingsInventoryReportsSummaryClustersClusterSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersClusterSummaryJsonWrapper : EsxSettingsInventoryReportsSummaryClustersClusterSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersClusterSummary>
     {
         private readonly string _jsonString;
       

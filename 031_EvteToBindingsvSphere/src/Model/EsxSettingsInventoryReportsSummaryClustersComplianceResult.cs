@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  - Pass as an input for REST Apis, which need an object of this class
     ///  - Use as model for mocks to set Json string as response.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersComplianceResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersComplianceResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersComplianceResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersComplianceResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersComplianceResult>
     {
         /// <summary>
         /// The raw JSON is stored exactly as given. It is never parsed or checked, so any string,

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  - Pass as an input for REST Apis, which need an object of this class
     ///  - Use as model for mocks to set Json string as response.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersGetParamsJsonWrapper : EsxSettingsInventoryReportsSummaryClustersGetParams, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersGetParamsJsonWrapper : EsxSettingsInventoryReportsSummaryClustersGetParams, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersGetParams>
     {
         /// <summary>
         /// The JSON text is kept verbatim and never parsed, so any string, including null, is

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information on the host report summaries grouped by cluster.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersInfoJsonWrapper : EsxSettingsInventoryReportsSummaryClustersInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersInfoJsonWrapper : EsxSettingsInventoryReportsSummaryClustersInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersInfo>
     {
         /// <summary>
         /// String containing the raw Json

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information on the precheck result of a cluster reported from lifecycle manager.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersPrecheckResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersPrecheckResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersPrecheckResultJsonWrapper : EsxSettingsInventoryReportsSummaryClustersPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersPrecheckResult>
     {
         /// <summary>
         /// String containing the raw Json

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about a software specification applicable to a cluster
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfoJsonWrapper : EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfoJsonWrapper : EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersSoftwareSpecInfo>
     {
         /// <summary>
         /// String containing the raw Json

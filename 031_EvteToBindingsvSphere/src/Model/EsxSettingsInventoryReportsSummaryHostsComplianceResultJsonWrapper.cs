@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsComplianceResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsComplianceResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsComplianceResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsComplianceResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsComplianceResult>
     {
         /// <summary>
         /// Held exactly as passed in. ToJson, GetJson, Equals and GetHashCode all use it instead of

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsGetParamsJsonWrapper : EsxSettingsInventoryReportsSummaryHostsGetParams, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsGetParamsJsonWrapper : EsxSettingsInventoryReportsSummaryHostsGetParams, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsGetParams>
     {
         /// <summary>
         /// Raw JSON kept verbatim and returned unchanged by ToJson.

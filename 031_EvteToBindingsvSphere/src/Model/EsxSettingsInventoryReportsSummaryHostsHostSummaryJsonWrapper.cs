@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for <see cref="EsxSettingsInventoryReportsSummaryHostsHostSummary"/>
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsHostSummaryJsonWrapper : EsxSettingsInventoryReportsSummaryHostsHostSummary, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsHostSummaryJsonWrapper : EsxSettingsInventoryReportsSummaryHostsHostSummary, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsHostSummary>
     {
         /// <summary>
         /// Underlying JSON string

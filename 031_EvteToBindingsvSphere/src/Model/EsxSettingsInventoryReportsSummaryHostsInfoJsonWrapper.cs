@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for <see cref="EsxSettingsInventoryReportsSummaryHostsInfo"/>
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsInfoJsonWrapper : EsxSettingsInventoryReportsSummaryHostsInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsInfoJsonWrapper : EsxSettingsInventoryReportsSummaryHostsInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsInfo>
     {
         /// <summary>
         /// Underlying JSON string

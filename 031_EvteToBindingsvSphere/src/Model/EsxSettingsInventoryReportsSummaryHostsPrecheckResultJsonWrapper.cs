@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for <see cref="EsxSettingsInventoryReportsSummaryHostsPrecheckResult"/>
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsPrecheckResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsPrecheckResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsPrecheckResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsPrecheckResult>
     {
         /// <summary>
         /// Underlying JSON string

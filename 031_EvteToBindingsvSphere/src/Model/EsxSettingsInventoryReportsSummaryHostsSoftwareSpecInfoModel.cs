@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// We also need to be able to detect equality.
     /// Thie wrappper is to be used in-place of the actual model as the food for Typed Definition.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfoJsonWrapper : EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfoJsonWrapper : EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsSoftwareSpecInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received. All output, equality and hashing in this wrapper

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// We also need to be able to detect equality.
     /// Thie wrappper is to be used in-place of the actual model as the food for Typed Definition.
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsStageResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsStageResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsStageResultJsonWrapper : EsxSettingsInventoryReportsSummaryHostsStageResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsStageResult>
     {
         /// <summary>
         /// The raw JSON text is the sole state of this wrapper. All typed members are unusable.

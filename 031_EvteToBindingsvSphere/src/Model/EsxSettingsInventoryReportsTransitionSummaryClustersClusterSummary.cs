@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Client wrapper class to encapsulate json string.
     /// </summary>
-    public class EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummaryJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary, IJsonWrapper {
+    public class EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummaryJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummary> {
         /// <summary>
         /// Holds the raw JSON as given. It is never parsed into the properties.
         /// </summary>

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Client wrapper class to encapsulate json string.
     /// </summary>
-    public class EsxSettingsInventoryReportsTransitionSummaryClustersGetParamsJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersGetParams, IJsonWrapper {
+    public class EsxSettingsInventoryReportsTransitionSummaryClustersGetParamsJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersGetParams, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryClustersGetParams> {
         /// <summary>
         /// Holds the raw JSON as given. It is never parsed into Type.
         /// </summary>

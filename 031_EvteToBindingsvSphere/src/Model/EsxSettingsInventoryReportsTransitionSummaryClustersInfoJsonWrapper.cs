@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a clusters info object when only its raw JSON is at hand; the string is kept
     /// unchanged and every typed property throws instead of returning data.
     /// </summary>
-    public class EsxSettingsInventoryReportsTransitionSummaryClustersInfoJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsTransitionSummaryClustersInfoJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryClustersInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryClustersInfo>
     {
         #region Private Data
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// This is used as a wrapper class Esx.Settings.Inventory.Reports.TransitionSummary.Hosts.Info.
 	/// In cases where in the JSON payload is supplied by the consumer
 	/// </summary>
-    public class EsxSettingsInventoryReportsTransitionSummaryHostsInfoJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsInfo, IJsonWrapper
+    public class EsxSettingsInventoryReportsTransitionSummaryHostsInfoJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsInfo, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryHostsInfo>
     {
         /// <summary>
         /// Raw JSON supplied by the caller, returned unchanged by ToJson and used for equality and

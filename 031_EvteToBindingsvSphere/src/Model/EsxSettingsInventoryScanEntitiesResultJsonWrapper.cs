@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// This is used as a wrapper class com.evteto.esx.settings.inventory.scan_entities_result.
 	/// In cases where in the JSON payload is supplied by the consumer
 	/// </summary>
-    public class EsxSettingsInventoryScanEntitiesResultJsonWrapper : EsxSettingsInventoryScanEntitiesResult, IJsonWrapper
+    public class EsxSettingsInventoryScanEntitiesResultJsonWrapper : EsxSettingsInventoryScanEntitiesResult, IJsonWrapper, IEquatable<EsxSettingsInventoryScanEntitiesResult>
     {
         /// <summary>
         /// Caller-supplied JSON, kept verbatim as the only state of this wrapper.

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// and hashing.
     /// </summary>
     public class EsxSettingsInventoryScanEntityResultJsonWrapper : EsxSettingsInventoryScanEntityResult,
-        EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsInventoryScanEntityResult>
     {
         private readonly string _jsonString;
 

@@ -1,7 +1,7 @@
 namespace EvteTo.Bindings.vSphere.Model
 {
     public class EsxSettingsInventoryScanSpecJsonWrapper : EsxSettingsInventoryScanSpec,
-        EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsInventoryScanSpec>
     {
         private readonly string _jsonString;
 

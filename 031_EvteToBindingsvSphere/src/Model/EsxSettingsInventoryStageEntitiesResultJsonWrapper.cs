@@ -1,7 +1,7 @@
 namespace EvteTo.Bindings.vSphere.Model
 {
     public class EsxSettingsInventoryStageEntitiesResultJsonWrapper : EsxSettingsInventoryStageEntitiesResult,
-        EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsInventoryStageEntitiesResult>
     {
         private readonly string _jsonString;
 

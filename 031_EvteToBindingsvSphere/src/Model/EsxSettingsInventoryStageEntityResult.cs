@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Converter class for EsxSettingsInventoryStageEntityResult to convert it to JSON formatted string and back.
     /// </summary>
-    public class EsxSettingsInventoryStageEntityResultJsonWrapper : EsxSettingsInventoryStageEntityResult, IJsonWrapper
+    public class EsxSettingsInventoryStageEntityResultJsonWrapper : EsxSettingsInventoryStageEntityResult, IJsonWrapper, IEquatable<EsxSettingsInventoryStageEntityResult>
     {
         /// <summary>
         /// Holds raw JSON text and never parses it. Null text is accepted here.

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Converter class for EsxSettingsInventoryStageSpec to convert it to JSON formatted string and back.
     /// </summary>
-    public class EsxSettingsInventoryStageSpecJsonWrapper : EsxSettingsInventoryStageSpec, IJsonWrapper
+    public class EsxSettingsInventoryStageSpecJsonWrapper : EsxSettingsInventoryStageSpec, IJsonWrapper, IEquatable<EsxSettingsInventoryStageSpec>
     {
         /// <summary>
         /// Raw JSON text, stored as given and never parsed.

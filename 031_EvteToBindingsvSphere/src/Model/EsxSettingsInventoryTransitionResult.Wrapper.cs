@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
      * It should never be used to create an instance.
      * This wrapper is used to send the result Json as is.
      */
-    public class EsxSettingsInventoryTransitionResultJsonWrapper : EsxSettingsInventoryTransitionResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryTransitionResultJsonWrapper : EsxSettingsInventoryTransitionResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryTransitionResult>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received; it is what ToJson returns, so serialization

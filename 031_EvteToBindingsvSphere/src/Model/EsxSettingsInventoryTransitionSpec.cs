@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
      * It should never be used to create an instance.
      * This wrapper is used to send the result Json as is.
      */
-    public class EsxSettingsInventoryTransitionSpecJsonWrapper : EsxSettingsInventoryTransitionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryTransitionSpecJsonWrapper : EsxSettingsInventoryTransitionSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryTransitionSpec>
     {
         private readonly string _jsonString;
 

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
      * It should never be used to create an instance.
      * This wrapper is used to send the result Json as is.
      */
-    public class EsxSettingsInventoryUpdateVumCapabilityResultJsonWrapper : EsxSettingsInventoryUpdateVumCapabilityResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsInventoryUpdateVumCapabilityResultJsonWrapper : EsxSettingsInventoryUpdateVumCapabilityResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsInventoryUpdateVumCapabilityResult>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON text in place of a typed reservation, so it can be sent or compared without
     /// ever being parsed into properties.
     /// </summary>
-    public class EsxSettingsMemoryReservationJsonWrapper : EsxSettingsMemoryReservation, IJsonWrapper
+    public class EsxSettingsMemoryReservationJsonWrapper : EsxSettingsMemoryReservation, IJsonWrapper, IEquatable<EsxSettingsMemoryReservation>
     {
         private readonly String _jsonString;
         public EsxSettingsMemoryReservationJsonWrapper(String jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a notification as raw JSON text, so it passes through without being parsed into typed
     /// fields.
     /// </summary>
-    public class EsxSettingsNotificationJsonWrapper : EsxSettingsNotification, IJsonWrapper
+    public class EsxSettingsNotificationJsonWrapper : EsxSettingsNotification, IJsonWrapper, IEquatable<EsxSettingsNotification>
     {
         private readonly String _jsonString;
         public EsxSettingsNotificationJsonWrapper(String jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Passes a notifications object through as unparsed JSON text.
     /// </summary>
-    public class EsxSettingsNotificationsJsonWrapper : EsxSettingsNotifications, IJsonWrapper
+    public class EsxSettingsNotificationsJsonWrapper : EsxSettingsNotifications, IJsonWrapper, IEquatable<EsxSettingsNotifications>
     {
         private readonly String _jsonString;
         public EsxSettingsNotificationsJsonWrapper(String jsonString)

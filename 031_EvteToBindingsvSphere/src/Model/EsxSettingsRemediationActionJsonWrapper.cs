@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields. It is used where the payload should be
     /// passed through as text.
     /// </summary>
-    public class EsxSettingsRemediationActionJsonWrapper : EsxSettingsRemediationAction, IJsonWrapper
+    public class EsxSettingsRemediationActionJsonWrapper : EsxSettingsRemediationAction, IJsonWrapper, IEquatable<EsxSettingsRemediationAction>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The inherited Action and extension data are

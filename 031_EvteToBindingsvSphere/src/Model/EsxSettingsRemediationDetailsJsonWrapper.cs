@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON string in place of a typed action list.
     /// </summary>
-    public class EsxSettingsRemediationDetailsJsonWrapper : EsxSettingsRemediationDetails, IJsonWrapper
+    public class EsxSettingsRemediationDetailsJsonWrapper : EsxSettingsRemediationDetails, IJsonWrapper, IEquatable<EsxSettingsRemediationDetails>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The inherited list and extension data are never

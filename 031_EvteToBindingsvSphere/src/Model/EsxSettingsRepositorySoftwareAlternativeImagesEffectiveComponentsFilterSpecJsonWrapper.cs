@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON string in place of the typed filter flag.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpec>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The inherited flag and extension data are never

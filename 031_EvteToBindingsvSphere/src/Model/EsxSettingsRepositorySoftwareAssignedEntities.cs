@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed fields; every property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareAssignedEntitiesJsonWrapper: EsxSettingsRepositorySoftwareAssignedEntities, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareAssignedEntitiesJsonWrapper: EsxSettingsRepositorySoftwareAssignedEntities, IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareAssignedEntities>
     {
         readonly string _jsonString;
 

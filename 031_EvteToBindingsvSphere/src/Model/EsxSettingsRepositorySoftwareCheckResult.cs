@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text; the typed Matches property throws on any access.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareCheckResultJsonWrapper: EsxSettingsRepositorySoftwareCheckResult, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareCheckResultJsonWrapper: EsxSettingsRepositorySoftwareCheckResult, IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareCheckResult>
     {
         readonly string _jsonString;
 

@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text; SoftwareSpec and DisplayName throw on any get or set.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareCheckSpecJsonWrapper: EsxSettingsRepositorySoftwareCheckSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareCheckSpecJsonWrapper: EsxSettingsRepositorySoftwareCheckSpec, IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareCheckSpec>
     {
         readonly string _jsonString;
 

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json subtypes of EsxSettingsRepositorySoftwareClusterInfo
     /// </summary>
-    public class EsxSettingsRepositorySoftwareClusterInfoJsonWrapper : EsxSettingsRepositorySoftwareClusterInfo, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareClusterInfoJsonWrapper : EsxSettingsRepositorySoftwareClusterInfo, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareClusterInfo>
     {
         /// <summary>
         /// Holds raw JSON for a value that is carried as text and not bound to the typed

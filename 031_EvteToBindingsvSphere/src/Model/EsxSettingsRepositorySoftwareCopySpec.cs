@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json subtypes of EsxSettingsRepositorySoftwareCopySpec
     /// </summary>
-    public class EsxSettingsRepositorySoftwareCopySpecJsonWrapper : EsxSettingsRepositorySoftwareCopySpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareCopySpecJsonWrapper : EsxSettingsRepositorySoftwareCopySpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareCopySpec>
     {
         /// <summary>
         /// Raw JSON carried in place of typed values; ToJson and GetJson return it unchanged.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is used to wrap Json string in the model object.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpecJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpecJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec, IJsonWrapper, IEquatable<Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesComponentsUpdateSpec>
     {
         /// <summary>
         /// Holds the raw JSON exactly as passed in; it is never parsed or checked, so a null or

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// leads to SerDe mismatch on this end. This is to avoid doing the default SerDe.
     /// <remarks>This is for internal use only. Please do not attempt to use this elsewhere.</remarks>
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResultJsonWrapper : EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult, IJsonWrapper {
+    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResultJsonWrapper : EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsAlternativeImagesListResult> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@
     /// <summary>
       /// The com.evteto.esx.settings.repository.software.drafts.commit.spec structure contains the specification for committing a software draft.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsCommitSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsCommitSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {  
+    public class EsxSettingsRepositorySoftwareDraftsCommitSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsCommitSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsCommitSpec> {  
 		private readonly string _jsonString;  
 		
 		/// <summary>

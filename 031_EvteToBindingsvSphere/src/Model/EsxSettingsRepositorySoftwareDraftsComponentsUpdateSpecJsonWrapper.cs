@@ -13,7 +13,7 @@
     /// <summary>
       /// The com.evteto.esx.settings.repository.software.drafts.components.update.spec structure contains the specification for editing the components of a software specification for ESXi hosts.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {  
+    public class EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpec> {  
 		private readonly string _jsonString;  
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is only used to wrap Json string.
     /// </summary>
 
-    public class EsxSettingsRepositorySoftwareDraftsCreateSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsCreateSpec, OpenAPITools.Model.IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsCreateSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsCreateSpec, OpenAPITools.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsCreateSpec>
     {
         /// <summary>
         /// Held unchanged and never parsed, so malformed or null JSON is accepted here and only

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is only used to wrap Json string.
     /// </summary>
 
-    public class EsxSettingsRepositorySoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsRepositorySoftwareDraftsDisplayNameInfo, OpenAPITools.Model.IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsDisplayNameInfoJsonWrapper : EsxSettingsRepositorySoftwareDraftsDisplayNameInfo, OpenAPITools.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsDisplayNameInfo>
     {
         /// <summary>
         /// Kept verbatim; nothing here checks that it is JSON or that it is non-null.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is only used to wrap Json string.
     /// </summary>
 
-    public class EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec, OpenAPITools.Model.IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec, OpenAPITools.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsDisplayNameSetSpec>
     {
         /// <summary>
         /// Stored without parsing; errors in its content appear only where ToJson output is

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the filter spec when the caller already holds the JSON text, so the text is
     /// sent as given instead of being rebuilt from properties.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec, IJsonWrapper{
+    public class EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpec>{
         private readonly string _jsonString;
 
         public EsxSettingsRepositorySoftwareDraftsEffectiveComponentsFilterSpecJsonWrapper(string jsonString)

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a ready-made JSON string for the filter; the typed Owners and SoftwareSpecIds
     /// members throw on any access.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsFilterSpec, IJsonWrapper{
+    public class EsxSettingsRepositorySoftwareDraftsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsFilterSpec>{
         private readonly string _jsonString;
 
         public EsxSettingsRepositorySoftwareDraftsFilterSpecJsonWrapper(string jsonString)

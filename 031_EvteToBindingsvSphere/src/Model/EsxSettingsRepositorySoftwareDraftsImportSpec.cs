@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Sends a caller-supplied JSON import request as is; every typed property throws, so the
     /// request can only be read through ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsImportSpec, IJsonWrapper{
+    public class EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsImportSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsImportSpec>{
         private readonly string _jsonString;
 
         public EsxSettingsRepositorySoftwareDraftsImportSpecJsonWrapper(string jsonString)

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode and
     /// Validate are usable; every property accessor throws.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsInfoJsonWrapper : EsxSettingsRepositorySoftwareDraftsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsInfoJsonWrapper : EsxSettingsRepositorySoftwareDraftsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsInfo>
     {
         private readonly string _jsonString;
 

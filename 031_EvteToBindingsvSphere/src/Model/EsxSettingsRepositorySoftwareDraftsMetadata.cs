@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON text for metadata. Reading or writing Owner, CreationTime or Status throws
     /// NotSupportedException.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsMetadataJsonWrapper : EsxSettingsRepositorySoftwareDraftsMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsMetadataJsonWrapper : EsxSettingsRepositorySoftwareDraftsMetadata, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsMetadata>
     {
         private readonly string _jsonString;
 

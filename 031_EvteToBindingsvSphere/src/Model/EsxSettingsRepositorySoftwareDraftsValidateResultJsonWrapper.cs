@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Stands in for a typed validation result when only raw JSON text is at hand; the text is kept
   /// as given and is never parsed.
   /// </summary>
-  public  class EsxSettingsRepositorySoftwareDraftsValidateResultJsonWrapper : EsxSettingsRepositorySoftwareDraftsValidateResult, IJsonWrapper {
+  public  class EsxSettingsRepositorySoftwareDraftsValidateResultJsonWrapper : EsxSettingsRepositorySoftwareDraftsValidateResult, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareDraftsValidateResult> {
 
     private readonly string _jsonString;
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Stands in for an edit spec when only raw JSON text is at hand; the text is sent as given,
   /// without parsing or checks.
   /// </summary>
-  public  class EsxSettingsRepositorySoftwareEditSpecJsonWrapper : EsxSettingsRepositorySoftwareEditSpec, IJsonWrapper {
+  public  class EsxSettingsRepositorySoftwareEditSpecJsonWrapper : EsxSettingsRepositorySoftwareEditSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareEditSpec> {
 
     private readonly string _jsonString;
 

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Carries a filter as raw JSON text that is passed through unchanged and never parsed.
   /// </summary>
-  public  class EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec, IJsonWrapper {
+  public  class EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec> {
 
     private readonly string _jsonString;
 

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a prebuilt JSON body as is. Every typed property throws, so only ToJson, GetJson,
     /// Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareExportSpecJsonWrapper : EsxSettingsRepositorySoftwareExportSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareExportSpecJsonWrapper : EsxSettingsRepositorySoftwareExportSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareExportSpec>
     {
         private readonly string _jsonString;
 

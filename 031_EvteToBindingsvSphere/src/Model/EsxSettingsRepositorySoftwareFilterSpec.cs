@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a ready JSON string. Both list properties throw on get and set.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareFilterSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareFilterSpecJsonWrapper : EsxSettingsRepositorySoftwareFilterSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// <para>Class used to represent the JSON data needed in creation and updates of Esx.Settings.Repository.Software.HostInfo.</para>
     /// </summary>
-    public class EsxSettingsRepositorySoftwareHostInfoJsonWrapper : EsxSettingsRepositorySoftwareHostInfo, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareHostInfoJsonWrapper : EsxSettingsRepositorySoftwareHostInfo, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareHostInfo>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked here.

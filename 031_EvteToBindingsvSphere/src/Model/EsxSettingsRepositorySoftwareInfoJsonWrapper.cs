@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// <para>Class used to represent the JSON data needed in creation and updates of Esx.Settings.Repository.Software.Info.</para>
     /// </summary>
-    public class EsxSettingsRepositorySoftwareInfoJsonWrapper : EsxSettingsRepositorySoftwareInfo, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareInfoJsonWrapper : EsxSettingsRepositorySoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareInfo>
     {
         /// <summary>
         /// The JSON text returned as given for create and update requests.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// <para>Class used to represent the JSON data needed in creation and updates of Esx.Settings.Repository.Software.ListResult.</para>
     /// </summary>
-    public class EsxSettingsRepositorySoftwareListResultJsonWrapper : EsxSettingsRepositorySoftwareListResult, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareListResultJsonWrapper : EsxSettingsRepositorySoftwareListResult, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareListResult>
     {
         private readonly string _jsonString;
 

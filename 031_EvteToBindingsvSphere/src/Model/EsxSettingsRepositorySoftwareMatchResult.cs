@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToJson, GetJson, Equals and GetHashCode may be used. Passing it to code that reads
     /// properties fails at run time.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareMatchResultJsonWrapper : EsxSettingsRepositorySoftwareMatchResult, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareMatchResultJsonWrapper : EsxSettingsRepositorySoftwareMatchResult, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareMatchResult>
     {
         readonly string _jsonString;
         public EsxSettingsRepositorySoftwareMatchResultJsonWrapper(string jsonString)

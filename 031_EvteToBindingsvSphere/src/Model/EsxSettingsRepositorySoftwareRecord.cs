@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// DateTime and bool ones, so no field can be read even as a default. Only ToJson, GetJson,
     /// Equals and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareRecordJsonWrapper : EsxSettingsRepositorySoftwareRecord, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareRecordJsonWrapper : EsxSettingsRepositorySoftwareRecord, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareRecord>
     {
         readonly string _jsonString;
         public EsxSettingsRepositorySoftwareRecordJsonWrapper(string jsonString)

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
         /// <summary>
         /// The &#x60;EsxSettingsRepositorySoftwareUpdateSpec&#x60; This Model defines the information needed for updating the settings of an ESX Software Repository.  The  Software Repository must be a valid one, previously registered by a POST call. The  following validations are performed during an update operation:  Error validation : will result in an error and the update operation will be stopped:  If the Orchestrator of the ESX software repository is OFFLINE or INACCESSIBLE.  Warning validation : will be ignored and an informational message will be returned:  If the Orchestrator of the ESX software repository is UNCONFIGURED. This class is a wrapper on Json string and is used in operation parameters where type information is lost. /// </summary>
-        public class EsxSettingsRepositorySoftwareUpdateSpecJsonWrapper : EsxSettingsRepositorySoftwareUpdateSpec, IJsonWrapper
+        public class EsxSettingsRepositorySoftwareUpdateSpecJsonWrapper : EsxSettingsRepositorySoftwareUpdateSpec, IJsonWrapper, IEquatable<EsxSettingsRepositorySoftwareUpdateSpec>
         {
             /// <summary>
             /// The raw JSON text is the only state this class uses. The inherited fields stay

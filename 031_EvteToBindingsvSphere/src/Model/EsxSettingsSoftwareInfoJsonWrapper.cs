@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
         /// <summary>
         /// The  <c>EsxSettingsSoftwareInfo</c> Contains information about all software installed  on the host. This is the current software that is installed.   This class is a wrapper on Json string and is used in operation parameters where type information is lost. /// </summary>
-        public class EsxSettingsSoftwareInfoJsonWrapper : EsxSettingsSoftwareInfo, IJsonWrapper
+        public class EsxSettingsSoftwareInfoJsonWrapper : EsxSettingsSoftwareInfo, IJsonWrapper, IEquatable<EsxSettingsSoftwareInfo>
         {
             /// <summary>
             /// The sole state of this wrapper. The base fields and caches stay untouched.

@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of typed values. Every typed property throws, so the base
     /// ToString also throws when called on a wrapper.
     /// </summary>
-    public class EsxSettingsSolutionComplianceJsonWrapper : EsxSettingsSolutionCompliance, IJsonWrapper {
+    public class EsxSettingsSolutionComplianceJsonWrapper : EsxSettingsSolutionCompliance, IJsonWrapper, IEquatable<EsxSettingsSolutionCompliance> {
         private readonly string _jsonString;
 
         /// <summary>

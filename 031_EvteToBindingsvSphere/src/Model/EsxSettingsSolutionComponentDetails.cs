@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text. The typed members throw on any access, so only ToJson, GetJson, Equals
     /// and GetHashCode are usable.
     /// </summary>
-    public class EsxSettingsSolutionComponentDetailsJsonWrapper : EsxSettingsSolutionComponentDetails, IJsonWrapper {
+    public class EsxSettingsSolutionComponentDetailsJsonWrapper : EsxSettingsSolutionComponentDetails, IJsonWrapper, IEquatable<EsxSettingsSolutionComponentDetails> {
         private readonly string _jsonString;
 
         public EsxSettingsSolutionComponentDetailsJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// the Json string of EsxSettingsSolutionComponentSpec. Here is the ToJson of this wrapper object will return
     /// the Json string in the constructor.
     /// </summary>
-    public class EsxSettingsSolutionComponentSpecJsonWrapper : EsxSettingsSolutionComponentSpec, IJsonWrapper {
+    public class EsxSettingsSolutionComponentSpecJsonWrapper : EsxSettingsSolutionComponentSpec, IJsonWrapper, IEquatable<EsxSettingsSolutionComponentSpec> {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so ToJson, GetJson,
         /// Equals and GetHashCode all work from this one string.

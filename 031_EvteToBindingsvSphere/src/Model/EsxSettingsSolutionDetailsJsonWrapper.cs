@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// the Json string of EsxSettingsSolutionDetails. Here is the ToJson of this wrapper object will return
     /// the Json string in the constructor.
     /// </summary>
-    public class EsxSettingsSolutionDetailsJsonWrapper : EsxSettingsSolutionDetails, IJsonWrapper {
+    public class EsxSettingsSolutionDetailsJsonWrapper : EsxSettingsSolutionDetails, IJsonWrapper, IEquatable<EsxSettingsSolutionDetails> {
         /// <summary>
         /// The raw JSON is kept as given and never parsed; all behaviour of this wrapper reads only
         /// this string.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// the Json string of EsxSettingsSolutionInfo. Here is the ToJson of this wrapper object will return
     /// the Json string in the constructor.
     /// </summary>
-    public class EsxSettingsSolutionInfoJsonWrapper : EsxSettingsSolutionInfo, IJsonWrapper {
+    public class EsxSettingsSolutionInfoJsonWrapper : EsxSettingsSolutionInfo, IJsonWrapper, IEquatable<EsxSettingsSolutionInfo> {
         /// <summary>
         /// The raw JSON is kept as given and never parsed; all behaviour of this wrapper reads only
         /// this string.

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification of a solution for different components a solution supports.
     /// </summary>
-    public  class EsxSettingsSolutionSpecJsonWrapper : EsxSettingsSolutionSpec, IJsonWrapper
+    public  class EsxSettingsSolutionSpecJsonWrapper : EsxSettingsSolutionSpec, IJsonWrapper, IEquatable<EsxSettingsSolutionSpec>
     {
         /// <summary>
         /// The raw text is held exactly as given and is never parsed or checked.

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Settings status info.
     /// </summary>
-    public  class EsxSettingsStatusInfoJsonWrapper : EsxSettingsStatusInfo, IJsonWrapper
+    public  class EsxSettingsStatusInfoJsonWrapper : EsxSettingsStatusInfo, IJsonWrapper, IEquatable<EsxSettingsStatusInfo>
     {
         /// <summary>
         /// Raw JSON held verbatim; it is never parsed, so invalid text goes unnoticed until

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The return value of the property accessors of this class and all its properties will result in an exception.
     /// Only GetJson() can be used to retrieve the Json string.
     /// </summary>
-    public class EsxSettingsTaskInfoJsonWrapper : EsxSettingsTaskInfo, IJsonWrapper
+    public class EsxSettingsTaskInfoJsonWrapper : EsxSettingsTaskInfo, IJsonWrapper, IEquatable<EsxSettingsTaskInfo>
     {
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// An instance of this class is created by the custom deserializer and stores the json string
     /// corresponding to the attribute which was deserialize into this object.
     /// </summary>
-    public class EsxSettingsTaskSummaryJsonWrapper : EsxSettingsTaskSummary, IJsonWrapper
+    public class EsxSettingsTaskSummaryJsonWrapper : EsxSettingsTaskSummary, IJsonWrapper, IEquatable<EsxSettingsTaskSummary>
     {
         /// <summary>
         /// This field stores the json string corresponding to the attribute data

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
      /// Carries a raw JSON string in place of typed fields. Every property accessor throws, so only
      /// ToJson, GetJson, Equals and GetHashCode may be used.
      /// </summary>
-     public class VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper  : VcenterNamespacesNetworksNsxIpv4Cidr , IJsonWrapper  {
+     public class VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper  : VcenterNamespacesNetworksNsxIpv4Cidr , IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxIpv4Cidr>  {
          public VcenterNamespacesNetworksNsxIpv4CidrJsonWrapper(string jsonString) 
          {
              _jsonString = jsonString;

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
      /// Carries a raw JSON string in place of typed fields. Every property accessor throws, so only
      /// ToJson, GetJson, Equals and GetHashCode may be used.
      /// </summary>
-     public class VcenterNamespacesNetworksNsxProjectInfoJsonWrapper  : VcenterNamespacesNetworksNsxProjectInfo , IJsonWrapper  {
+     public class VcenterNamespacesNetworksNsxProjectInfoJsonWrapper  : VcenterNamespacesNetworksNsxProjectInfo , IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxProjectInfo>  {
          public VcenterNamespacesNetworksNsxProjectInfoJsonWrapper(string jsonString) 
          {
              _jsonString = jsonString;

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class for polymorphism serialization of class VcenterContentRegistriesHarborCreateSpec.
     /// </summary>
-    public class VcenterContentRegistriesHarborCreateSpecJsonWrapper : VcenterContentRegistriesHarborCreateSpec, IJsonWrapper
+    public class VcenterContentRegistriesHarborCreateSpecJsonWrapper : VcenterContentRegistriesHarborCreateSpec, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborCreateSpec>
     {
         private readonly string _jsonString;
     
@@ -566,7 +566,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class for polymorphism serialization of class VcenterContentRegistriesHarborGarbageCollection.
     /// </summary>
-    public class VcenterContentRegistriesHarborGarbageCollectionJsonWrapper : VcenterContentRegistriesHarborGarbageCollection, IJsonWrapper
+    public class VcenterContentRegistriesHarborGarbageCollectionJsonWrapper : VcenterContentRegistriesHarborGarbageCollection, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborGarbageCollection>
     {
         private readonly string _jsonString;
     

@@ -339,7 +339,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields, so a request body can be sent exactly as
     /// supplied.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDeploySpecJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDeploySpecJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDeploySpec>
     {
         private readonly string _jsonString;
 

@@ -205,7 +205,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a raw JSON string for disk storage. Its typed members are not usable.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDeploySpecDiskStorageJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecDiskStorage, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDeploySpecDiskStorageJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecDiskStorage, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDeploySpecDiskStorage>
     {
         private readonly string _jsonString;
 

@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to wrap the sting value as a response.
     /// </summary>
-    public class VcenterTaggingTagsInfoJsonWrapper : VcenterTaggingTagsInfo, IJsonWrapper
+    public class VcenterTaggingTagsInfoJsonWrapper : VcenterTaggingTagsInfo, IJsonWrapper, IEquatable<VcenterTaggingTagsInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as received. It is never parsed.

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wrapper class can be used to create an instance of VcenterVchaClusterIpv4Info
     /// using JSON string. VcenterVchaClusterIpv4Info does not have opaque subschemas.
     /// </summary>
-    public class VcenterVchaClusterIpv4InfoJsonWrapper : VcenterVchaClusterIpv4Info, IJsonWrapper, IValidatableObject
+    public class VcenterVchaClusterIpv4InfoJsonWrapper : VcenterVchaClusterIpv4Info, IJsonWrapper, IValidatableObject, IEquatable<VcenterVchaClusterIpv4Info>
     {
         private readonly string _jsonString;
 

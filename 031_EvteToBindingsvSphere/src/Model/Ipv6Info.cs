@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wrapper class can be used to create an instance of VcenterVchaClusterIpv6Info
     /// using JSON string. VcenterVchaClusterIpv6Info does not have opaque subschemas.
     /// </summary>
-    public class VcenterVchaClusterIpv6InfoJsonWrapper : VcenterVchaClusterIpv6Info, IJsonWrapper, IValidatableObject
+    public class VcenterVchaClusterIpv6InfoJsonWrapper : VcenterVchaClusterIpv6Info, IJsonWrapper, IValidatableObject, IEquatable<VcenterVchaClusterIpv6Info>
     {
         private readonly string _jsonString;
 

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to wrap the sting value as a response.
     /// </summary>
-    public class VcenterTaggingTagsIterationSpecJsonWrapper : VcenterTaggingTagsIterationSpec, IJsonWrapper
+    public class VcenterTaggingTagsIterationSpecJsonWrapper : VcenterTaggingTagsIterationSpec, IJsonWrapper, IEquatable<VcenterTaggingTagsIterationSpec>
     {
         /// <summary>
         /// Raw JSON text held as received and never parsed.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #endregion
     }
 
-    public class EsxSettingsInventoryReportsTransitionSummaryHostsGetParamsJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsGetParams, IJsonWrapper
+    public class EsxSettingsInventoryReportsTransitionSummaryHostsGetParamsJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsGetParams, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryHostsGetParams>
     {
         #region Private Data
 

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #endregion
     }
 
-    public class EsxSettingsInventoryReportsTransitionSummaryHostsHostSummaryJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary, IJsonWrapper
+    public class EsxSettingsInventoryReportsTransitionSummaryHostsHostSummaryJsonWrapper : EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsTransitionSummaryHostsHostSummary>
     {
         #region Private Data
 

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to wrap the sting value as a response.
     /// </summary>
-    public class VcenterTaggingTagsListItemJsonWrapper : VcenterTaggingTagsListItem, IJsonWrapper
+    public class VcenterTaggingTagsListItemJsonWrapper : VcenterTaggingTagsListItem, IJsonWrapper, IEquatable<VcenterTaggingTagsListItem>
     {
         /// <summary>
         /// Raw JSON text for a whole list entry, kept unparsed.

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// The class to wrap Json String.
 	/// </summary>
-	public class VcenterNamespaceManagementSoftwareClustersMessageJsonWrapper : VcenterNamespaceManagementSoftwareClustersMessage, IJsonWrapper
+	public class VcenterNamespaceManagementSoftwareClustersMessageJsonWrapper : VcenterNamespaceManagementSoftwareClustersMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersMessage>
 	{
 		private readonly string _jsonString;
 

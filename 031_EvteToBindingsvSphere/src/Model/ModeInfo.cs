@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wrapper class can be used to create an instance of VcenterVchaClusterModeInfo
     /// using JSON string. VcenterVchaClusterModeInfo does not have opaque subschemas.
     /// </summary>
-    public class VcenterVchaClusterModeInfoJsonWrapper : VcenterVchaClusterModeInfo, IJsonWrapper, IValidatableObject
+    public class VcenterVchaClusterModeInfoJsonWrapper : VcenterVchaClusterModeInfo, IJsonWrapper, IValidatableObject, IEquatable<VcenterVchaClusterModeInfo>
     {
         private readonly string _jsonString;
 

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every property accessor throws, and ToJson,
     /// equality and hashing work on the stored text only.
     /// </summary>
-    public class VcenterStoragePoliciesVMInfoJsonWrapper : VcenterStoragePoliciesVMInfo, IJsonWrapper
+    public class VcenterStoragePoliciesVMInfoJsonWrapper : VcenterStoragePoliciesVMInfo, IJsonWrapper, IEquatable<VcenterStoragePoliciesVMInfo>
     {
 
         private readonly string _jsonString;
@@ -479,7 +479,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Raw JSON carrier. The Type accessors throw, and identity comes only from the stored text.
     /// </summary>
-    public class VcenterSystemConfigDeploymentTypeInfoJsonWrapper : VcenterSystemConfigDeploymentTypeInfo, IJsonWrapper
+    public class VcenterSystemConfigDeploymentTypeInfoJsonWrapper : VcenterSystemConfigDeploymentTypeInfo, IJsonWrapper, IEquatable<VcenterSystemConfigDeploymentTypeInfo>
     {
 
         private readonly string _jsonString;
@@ -756,7 +756,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends or holds pre-built JSON for a reconfigure request. Both typed properties throw, so
     /// only ToJson or GetJson give access to the content.
     /// </summary>
-    public class VcenterSystemConfigDeploymentTypeReconfigureSpecJsonWrapper : VcenterSystemConfigDeploymentTypeReconfigureSpec, IJsonWrapper
+    public class VcenterSystemConfigDeploymentTypeReconfigureSpecJsonWrapper : VcenterSystemConfigDeploymentTypeReconfigureSpec, IJsonWrapper, IEquatable<VcenterSystemConfigDeploymentTypeReconfigureSpec>
     {
 
         private readonly string _jsonString;

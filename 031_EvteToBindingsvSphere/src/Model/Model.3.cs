@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// There could be manipulations in the generated code after this type was generated for serialization / deserialization tasks. In those cases, we wont read the Json string properties.
 	/// This wrapper class will wrap the Json string. Since this inherits from the original type, this can be used anyplace, that expects the original type.
 	/// </summary>
-	public class VcenterVmTemplateLibraryItemsGuestCustomizationSpecJsonWrapper : VcenterVmTemplateLibraryItemsGuestCustomizationSpec, IJsonWrapper {
+	public class VcenterVmTemplateLibraryItemsGuestCustomizationSpecJsonWrapper : VcenterVmTemplateLibraryItemsGuestCustomizationSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsGuestCustomizationSpec> {
 		private readonly string _jsonString;
 
 		/// <summary>
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// There could be manipulations in the generated code after this type was generated for serialization / deserialization tasks. In those cases, we wont read the Json string properties.
 	/// This wrapper class will wrap the Json string. Since this inherits from the original type, this can be used anyplace, that expects the original type.
 	/// </summary>
-	public class VcenterVmTemplateLibraryItemsHardwareCustomizationSpecJsonWrapper : VcenterVmTemplateLibraryItemsHardwareCustomizationSpec, IJsonWrapper {
+	public class VcenterVmTemplateLibraryItemsHardwareCustomizationSpecJsonWrapper : VcenterVmTemplateLibraryItemsHardwareCustomizationSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsHardwareCustomizationSpec> {
 		private readonly string _jsonString;
 
 		public VcenterVmTemplateLibraryItemsHardwareCustomizationSpecJsonWrapper(string jsonString) : base() {

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// GuestFamilyMatchSpec describes an infrastructure policy match expression for
     /// the guest OS family.
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesGuestFamilyMatchSpec>
     {
         /// <summary>
         /// Raw JSON text that stands in for the typed properties of this object.

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// *VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo* type that allow developers to manipulate the Json data using
     /// strongly type class properties and via **JsonPath** to extract/modify Json data.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfo>
     {
         /// <summary>
         /// Held exactly as given. It is never parsed or checked, so malformed JSON is carried
@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Json data using strongly type class properties and via **JsonPath** to extract/modify
     /// Json data.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfo>
     {
         /// <summary>
         /// The raw JSON text, kept unparsed and unchanged.

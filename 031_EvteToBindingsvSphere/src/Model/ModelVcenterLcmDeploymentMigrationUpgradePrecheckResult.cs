@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed fields: every typed property throws, and JSON
     /// output, equality and hashing all work on the stored string.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradePrecheckResultJsonWrapper : VcenterLcmDeploymentMigrationUpgradePrecheckResult, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradePrecheckResultJsonWrapper : VcenterLcmDeploymentMigrationUpgradePrecheckResult, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePrecheckResult>
     {
         private readonly string _jsonString;
 

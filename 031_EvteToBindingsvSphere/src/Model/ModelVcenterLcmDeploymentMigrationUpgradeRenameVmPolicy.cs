@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text only; typed properties throw, and equality and hashing use the string.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeRenameVmPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeRenameVmPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeRenameVmPolicy>
     {
         private readonly string _jsonString;
 

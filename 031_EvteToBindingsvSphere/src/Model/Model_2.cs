@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// GuestMatchSpec describes an infrastructure policy match expression for the
     /// guest OS.
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesGuestMatchSpec>
     {
         /// <summary>
         /// Raw JSON text held in place of the typed members.

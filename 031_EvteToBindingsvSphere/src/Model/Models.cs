@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The com.evteto.vcenter.namespace_management.supervisors.enable_spec model with JSON wrapper.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsEnableSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsEnableSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsEnableSpec> {
         /// <summary>
         /// This property holds the JSON string which is used to construct
         /// the object.
@@ -545,7 +545,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The com.evteto.vcenter.namespace_management.supervisors.identity.domains.info model with JSON wrapper.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityDomainsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsIdentityDomainsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsIdentityDomainsInfo> {
         /// <summary>
         /// This property holds the JSON string which is used to construct
         /// the object.

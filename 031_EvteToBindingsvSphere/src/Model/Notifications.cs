@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper object on a JSON string.
     /// </summary>
-    public class EsxHostsNotificationsJsonWrapper : EsxHostsNotifications, IJsonWrapper
+    public class EsxHostsNotificationsJsonWrapper : EsxHostsNotifications, IJsonWrapper, IEquatable<EsxHostsNotifications>
     {
         private readonly string _jsonString;
 

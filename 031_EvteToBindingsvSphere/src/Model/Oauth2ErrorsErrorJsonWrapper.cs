@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// An instance of this class is created by the custom deserializer and stores the json string
     /// corresponding to the attribute which was deserialize into this object.
     /// </summary>
-    public class Oauth2ErrorsErrorJsonWrapper : Oauth2ErrorsError, IJsonWrapper
+    public class Oauth2ErrorsErrorJsonWrapper : Oauth2ErrorsError, IJsonWrapper, IEquatable<Oauth2ErrorsError>
     {
         /// <summary>
         /// This field stores the json string corresponding to the attribute data

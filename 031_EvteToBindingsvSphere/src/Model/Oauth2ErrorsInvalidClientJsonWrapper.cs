@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// An instance of this class is created by the custom deserializer and stores the json string
     /// corresponding to the attribute which was deserialize into this object.
     /// </summary>
-    public class Oauth2ErrorsInvalidClientJsonWrapper : Oauth2ErrorsInvalidClient, IJsonWrapper
+    public class Oauth2ErrorsInvalidClientJsonWrapper : Oauth2ErrorsInvalidClient, IJsonWrapper, IEquatable<Oauth2ErrorsInvalidClient>
     {
         /// <summary>
         /// This field stores the json string corresponding to the attribute data

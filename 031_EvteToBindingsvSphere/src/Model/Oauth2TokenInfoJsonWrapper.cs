@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Carries raw JSON text in place of parsed fields. Only ToJson, GetJson, Equals, GetHashCode and
 /// Validate work. Any code that reads or writes the typed properties gets NotSupportedException.
 /// </summary>
-public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper {
+public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper, IEquatable<Oauth2TokenInfo> {
     // Holds the json string
     private readonly string _jsonString;
 

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text. The Component property throws on get and set, and ToJson and GetJson
     /// return the text exactly as it was given.
     /// </summary>
-    public class ApplianceUpdatePendingStageRequestJsonWrapper : ApplianceUpdatePendingStageRequest, IJsonWrapper
+    public class ApplianceUpdatePendingStageRequestJsonWrapper : ApplianceUpdatePendingStageRequest, IJsonWrapper, IEquatable<ApplianceUpdatePendingStageRequest>
     {
         private readonly string _jsonString;
         public ApplianceUpdatePendingStageRequestJsonWrapper(string jsonString)

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Reading or writing any property throws, and
     /// serialization returns the stored string unchanged.
     /// </summary>
-    public class ApplianceUpdatePendingStageAndInstallRequestJsonWrapper : ApplianceUpdatePendingStageAndInstallRequest, IJsonWrapper
+    public class ApplianceUpdatePendingStageAndInstallRequestJsonWrapper : ApplianceUpdatePendingStageAndInstallRequest, IJsonWrapper, IEquatable<ApplianceUpdatePendingStageAndInstallRequest>
     {
         private readonly string _jsonString;
         public ApplianceUpdatePendingStageAndInstallRequestJsonWrapper(string jsonString)

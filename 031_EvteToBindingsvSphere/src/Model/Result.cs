@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// The class to wrap Json String.
 	/// </summary>
-	public class VcenterNamespaceManagementSoftwareClustersResultJsonWrapper : VcenterNamespaceManagementSoftwareClustersResult, IJsonWrapper
+	public class VcenterNamespaceManagementSoftwareClustersResultJsonWrapper : VcenterNamespaceManagementSoftwareClustersResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersResult>
 	{
 		private readonly string _jsonString;
 

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a wrapper class of type <see cref="EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult"/>
     /// The serializer will treat this type as <see cref="EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult"/> instead of the actual class.
     /// </remarks>
-    public class EsxSettingsClustersSoftwareReportsLastApplyResultApplyResultJsonWrapper : EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastApplyResultApplyResultJsonWrapper : EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsLastApplyResultApplyResult>
     {
         private readonly string _jsonString;
 

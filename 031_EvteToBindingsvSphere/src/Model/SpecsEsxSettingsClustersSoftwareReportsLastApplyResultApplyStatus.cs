@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a wrapper class of type <see cref="EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus"/>
     /// The serializer will treat this type as <see cref="EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus"/> instead of the actual class.
     /// </remarks>
-    public class EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatusJsonWrapper : EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus, IJsonWrapper
+    public class EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatusJsonWrapper : EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus, IJsonWrapper, System.IEquatable<EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatus>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents a class that is a type map type.
     /// </summary>
-    public class CisTaggingTagCreateSpecJsonWrapper : CisTaggingTagCreateSpec, IJsonWrapper
+    public class CisTaggingTagCreateSpecJsonWrapper : CisTaggingTagCreateSpec, IJsonWrapper, IEquatable<CisTaggingTagCreateSpec>
     {
         #region private properties
         /// <summary>
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents a class that is a type map type.
     /// </summary>
-    public class CisTaggingTagListTagsForCategoryRequestJsonWrapper : CisTaggingTagListTagsForCategoryRequest, IJsonWrapper
+    public class CisTaggingTagListTagsForCategoryRequestJsonWrapper : CisTaggingTagListTagsForCategoryRequest, IJsonWrapper, IEquatable<CisTaggingTagListTagsForCategoryRequest>
     {
         #region private properties
         private readonly string _jsonString;
@@ -444,7 +444,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents a class that is a type map type.
     /// </summary>
-    public class CisTaggingTagListUsedTagsRequestJsonWrapper : CisTaggingTagListUsedTagsRequest, IJsonWrapper
+    public class CisTaggingTagListUsedTagsRequestJsonWrapper : CisTaggingTagListUsedTagsRequest, IJsonWrapper, IEquatable<CisTaggingTagListUsedTagsRequest>
     {
         #region private properties
         private readonly string _jsonString;

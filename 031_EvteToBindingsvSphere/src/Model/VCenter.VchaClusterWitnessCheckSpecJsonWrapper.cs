@@ -2,7 +2,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Used to instantiate an Object using pure Json rather than Object properties
     /// </summary>
-    public class VcenterVchaClusterWitnessCheckSpecJsonWrapper : VcenterVchaClusterWitnessCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaClusterWitnessCheckSpecJsonWrapper : VcenterVchaClusterWitnessCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterVchaClusterWitnessCheckSpec> {
         /// <summary>
         /// The wrapped text is kept verbatim and is never parsed or checked, so a malformed or null
         /// string only shows up when the caller sends or compares it.

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }/// <summary>
     /// Used to instantiate an Object using pure Json rather than Object properties
     /// </summary>
-    public class VcenterVchaClusterWitnessInfoJsonWrapper : VcenterVchaClusterWitnessInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaClusterWitnessInfoJsonWrapper : VcenterVchaClusterWitnessInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterVchaClusterWitnessInfo> {
         private readonly string _jsonString;
 
         public VcenterVchaClusterWitnessInfoJsonWrapper(string jsonString) {

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }/// <summary>
     /// Used to instantiate an Object using pure Json rather than Object properties
     /// </summary>
-    public class VcenterVchaClusterWitnessRedeploySpecJsonWrapper : VcenterVchaClusterWitnessRedeploySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaClusterWitnessRedeploySpecJsonWrapper : VcenterVchaClusterWitnessRedeploySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterVchaClusterWitnessRedeploySpec> {
         private readonly string _jsonString;
 
         public VcenterVchaClusterWitnessRedeploySpecJsonWrapper(string jsonString) {

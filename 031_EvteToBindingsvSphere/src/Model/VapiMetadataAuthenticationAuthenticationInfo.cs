@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// This class was generated from the VAPI Structure type Vapi.Metadata.Authentication.AuthenticationInfo.
     /// </summary>
-    public class VapiMetadataAuthenticationAuthenticationInfoJsonWrapper : VapiMetadataAuthenticationAuthenticationInfo, IJsonWrapper
+    public class VapiMetadataAuthenticationAuthenticationInfoJsonWrapper : VapiMetadataAuthenticationAuthenticationInfo, IJsonWrapper, IEquatable<VapiMetadataAuthenticationAuthenticationInfo>
     {
         /// <summary>
         /// The raw response text; it is the sole state this wrapper uses in ToJson, GetJson, Equals

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// This class was generated from the VAPI Structure type Vapi.Metadata.Authentication.ComponentData.
     /// </summary>
-    public class VapiMetadataAuthenticationComponentDataJsonWrapper : VapiMetadataAuthenticationComponentData, IJsonWrapper
+    public class VapiMetadataAuthenticationComponentDataJsonWrapper : VapiMetadataAuthenticationComponentData, IJsonWrapper, IEquatable<VapiMetadataAuthenticationComponentData>
     {
         /// <summary>
         /// The raw JSON text; all behaviour of this wrapper rests on it, not on the typed

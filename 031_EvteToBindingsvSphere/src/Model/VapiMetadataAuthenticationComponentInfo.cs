@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// This class was generated from the VAPI Structure type Vapi.Metadata.Authentication.ComponentInfo.
     /// </summary>
-    public class VapiMetadataAuthenticationComponentInfoJsonWrapper : VapiMetadataAuthenticationComponentInfo, IJsonWrapper
+    public class VapiMetadataAuthenticationComponentInfoJsonWrapper : VapiMetadataAuthenticationComponentInfo, IJsonWrapper, IEquatable<VapiMetadataAuthenticationComponentInfo>
     {
         /// <summary>
         /// The unparsed JSON text that stands in for the Packages map.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VapiMetadataAuthenticationOperationInfoJsonWrapper
     /// </summary>
-    public class VapiMetadataAuthenticationOperationInfoJsonWrapper : VapiMetadataAuthenticationOperationInfo, IJsonWrapper
+    public class VapiMetadataAuthenticationOperationInfoJsonWrapper : VapiMetadataAuthenticationOperationInfo, IJsonWrapper, IEquatable<VapiMetadataAuthenticationOperationInfo>
     {
         /// <summary>
         /// Raw JSON text kept exactly as given and never parsed into the properties.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VapiMetadataAuthenticationPackageInfoJsonWrapper
     /// </summary>
-    public class VapiMetadataAuthenticationPackageInfoJsonWrapper : VapiMetadataAuthenticationPackageInfo, IJsonWrapper
+    public class VapiMetadataAuthenticationPackageInfoJsonWrapper : VapiMetadataAuthenticationPackageInfo, IJsonWrapper, IEquatable<VapiMetadataAuthenticationPackageInfo>
     {
         /// <summary>
         /// Raw JSON text kept exactly as given and never parsed into the properties.

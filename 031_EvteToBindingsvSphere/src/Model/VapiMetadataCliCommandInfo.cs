@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VapiMetadataCliCommandInfoJsonWrapper is serializable
     /// </summary>
-    public class VapiMetadataCliCommandInfoJsonWrapper : VapiMetadataCliCommandInfo, IJsonWrapper
+    public class VapiMetadataCliCommandInfoJsonWrapper : VapiMetadataCliCommandInfo, IJsonWrapper, IEquatable<VapiMetadataCliCommandInfo>
     {
         /// <summary>
         /// Raw JSON text supplied by the caller. It is returned byte for byte by ToJson and

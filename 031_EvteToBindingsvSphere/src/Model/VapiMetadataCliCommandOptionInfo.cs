@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VapiMetadataCliCommandOptionInfoJsonWrapper is serializable
     /// </summary>
-    public class VapiMetadataCliCommandOptionInfoJsonWrapper : VapiMetadataCliCommandOptionInfo, IJsonWrapper
+    public class VapiMetadataCliCommandOptionInfoJsonWrapper : VapiMetadataCliCommandOptionInfo, IJsonWrapper, IEquatable<VapiMetadataCliCommandOptionInfo>
     {
         /// <summary>
         /// Raw JSON text supplied by the caller, returned unchanged by ToJson and GetJson and never

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for inbuilt types.
     /// </summary>
-    public class VapiMetadataCliCommandOutputFieldInfoJsonWrapper : VapiMetadataCliCommandOutputFieldInfo, IJsonWrapper
+    public class VapiMetadataCliCommandOutputFieldInfoJsonWrapper : VapiMetadataCliCommandOutputFieldInfo, IJsonWrapper, IEquatable<VapiMetadataCliCommandOutputFieldInfo>
     {
         /// <summary>
         /// The raw JSON text this instance stands for. It is fixed at construction and used for

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for inbuilt types.
     /// </summary>
-    public class VapiMetadataCliCommandOutputInfoJsonWrapper : VapiMetadataCliCommandOutputInfo, IJsonWrapper
+    public class VapiMetadataCliCommandOutputInfoJsonWrapper : VapiMetadataCliCommandOutputInfo, IJsonWrapper, IEquatable<VapiMetadataCliCommandOutputInfo>
     {
         /// <summary>
         /// The raw JSON text this instance stands for. It is fixed at construction and used for

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for inbuilt types.
     /// </summary>
-    public class VapiMetadataCliNamespaceGetRequestJsonWrapper : VapiMetadataCliNamespaceGetRequest, IJsonWrapper
+    public class VapiMetadataCliNamespaceGetRequestJsonWrapper : VapiMetadataCliNamespaceGetRequest, IJsonWrapper, IEquatable<VapiMetadataCliNamespaceGetRequest>
     {
         /// <summary>
         /// The raw JSON text this instance stands for. It is fixed at construction and used in

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for a namespace.
     /// </summary>
-    public class VapiMetadataCliNamespaceIdentityJsonWrapper : VapiMetadataCliNamespaceIdentity, IJsonWrapper
+    public class VapiMetadataCliNamespaceIdentityJsonWrapper : VapiMetadataCliNamespaceIdentity, IJsonWrapper, IEquatable<VapiMetadataCliNamespaceIdentity>
     {
         /// <summary>
         /// Internal field to hold json string for the objects.

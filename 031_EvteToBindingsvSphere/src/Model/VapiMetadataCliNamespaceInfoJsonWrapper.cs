@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for a namespace.
     /// </summary>
-    public class VapiMetadataCliNamespaceInfoJsonWrapper : VapiMetadataCliNamespaceInfo, IJsonWrapper
+    public class VapiMetadataCliNamespaceInfoJsonWrapper : VapiMetadataCliNamespaceInfo, IJsonWrapper, IEquatable<VapiMetadataCliNamespaceInfo>
     {
         /// <summary>
         /// Internal field to hold json string for the objects.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for component level metamodel data used for fetching namespaces.
     /// </summary>
-    public class VapiMetadataMetamodelComponentDataJsonWrapper : VapiMetadataMetamodelComponentData, IJsonWrapper
+    public class VapiMetadataMetamodelComponentDataJsonWrapper : VapiMetadataMetamodelComponentData, IJsonWrapper, IEquatable<VapiMetadataMetamodelComponentData>
     {
         /// <summary>
         /// Internal field to hold json string for the objects.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class to wrap original Json String
     /// </summary>
-    public class VapiMetadataMetamodelComponentInfoJsonWrapper : VapiMetadataMetamodelComponentInfo, IJsonWrapper
+    public class VapiMetadataMetamodelComponentInfoJsonWrapper : VapiMetadataMetamodelComponentInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelComponentInfo>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class to wrap original Json String
     /// </summary>
-    public class VapiMetadataMetamodelConstantInfoJsonWrapper : VapiMetadataMetamodelConstantInfo, IJsonWrapper
+    public class VapiMetadataMetamodelConstantInfoJsonWrapper : VapiMetadataMetamodelConstantInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelConstantInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// See `com.evteto.vapi.metadata.metamodel.constant.ConstantElement`.
     /// </summary>   
-	public partial class VapiMetadataMetamodelConstantValueJsonWrapper : VapiMetadataMetamodelConstantValue, IJsonWrapper
+	public partial class VapiMetadataMetamodelConstantValueJsonWrapper : VapiMetadataMetamodelConstantValue, IJsonWrapper, System.IEquatable<VapiMetadataMetamodelConstantValue>
     {
         /// <summary>
         /// The wrapped text is stored as given, with no parsing or check that it is valid JSON;

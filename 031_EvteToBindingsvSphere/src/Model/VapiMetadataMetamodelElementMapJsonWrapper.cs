@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// This is used in com.evteto.vapi.metadata.metamodel.structure.ParameterMap and com.evteto.vapi.metadata.metamodel.structure.DataValueMap.
     /// </summary>   
-	public partial class VapiMetadataMetamodelElementMapJsonWrapper : VapiMetadataMetamodelElementMap, IJsonWrapper
+	public partial class VapiMetadataMetamodelElementMapJsonWrapper : VapiMetadataMetamodelElementMap, IJsonWrapper, System.IEquatable<VapiMetadataMetamodelElementMap>
     {
         /// <summary>
         /// The wrapped text is stored as given, with no parsing; equality, hashing and ToJson read

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents a value for a data structure element. Only one of string_value, structure_id, bool_value, double_value, long_value, set_value, structure_ids, or binary_value will be present.
     /// </summary>   
-	public partial class VapiMetadataMetamodelElementValueJsonWrapper : VapiMetadataMetamodelElementValue, IJsonWrapper
+	public partial class VapiMetadataMetamodelElementValueJsonWrapper : VapiMetadataMetamodelElementValue, IJsonWrapper, System.IEquatable<VapiMetadataMetamodelElementValue>
     {
         /// <summary>
         /// The wrapped text is kept unchanged; no typed property is ever filled from it.

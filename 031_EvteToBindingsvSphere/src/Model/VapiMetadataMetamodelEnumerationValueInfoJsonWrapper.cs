@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This stands in for an enumeration value whose content is held only as raw JSON text. Every
     /// typed property throws, so only the JSON, equality and hashing members can be used.
     /// </summary>
-    public class VapiMetadataMetamodelEnumerationValueInfoJsonWrapper : VapiMetadataMetamodelEnumerationValueInfo, IJsonWrapper
+    public class VapiMetadataMetamodelEnumerationValueInfoJsonWrapper : VapiMetadataMetamodelEnumerationValueInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelEnumerationValueInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text as a VapiMetadataMetamodelErrorInfo so it can be passed where that type
     /// is expected without being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VapiMetadataMetamodelErrorInfoJsonWrapper : VapiMetadataMetamodelErrorInfo, IJsonWrapper {
+    public class VapiMetadataMetamodelErrorInfoJsonWrapper : VapiMetadataMetamodelErrorInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelErrorInfo> {
         private readonly string _jsonString;
 
         public VapiMetadataMetamodelErrorInfoJsonWrapper(string jsonString) {

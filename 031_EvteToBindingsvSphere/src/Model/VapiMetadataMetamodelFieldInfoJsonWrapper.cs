@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text as a VapiMetadataMetamodelFieldInfo so it travels as that type without
     /// being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VapiMetadataMetamodelFieldInfoJsonWrapper : VapiMetadataMetamodelFieldInfo, IJsonWrapper {
+    public class VapiMetadataMetamodelFieldInfoJsonWrapper : VapiMetadataMetamodelFieldInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelFieldInfo> {
         private readonly string _jsonString;
 
         public VapiMetadataMetamodelFieldInfoJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text as a VapiMetadataMetamodelGenericInstantiation so it travels as that
     /// type without being parsed; only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VapiMetadataMetamodelGenericInstantiationJsonWrapper : VapiMetadataMetamodelGenericInstantiation, IJsonWrapper {
+    public class VapiMetadataMetamodelGenericInstantiationJsonWrapper : VapiMetadataMetamodelGenericInstantiation, IJsonWrapper, IEquatable<VapiMetadataMetamodelGenericInstantiation> {
         private readonly string _jsonString;
 
         public VapiMetadataMetamodelGenericInstantiationJsonWrapper(string jsonString) {

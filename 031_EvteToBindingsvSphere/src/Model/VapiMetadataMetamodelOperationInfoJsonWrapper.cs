@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Model
-{   public class VapiMetadataMetamodelOperationInfoJsonWrapper : VapiMetadataMetamodelOperationInfo, IJsonWrapper
+{   public class VapiMetadataMetamodelOperationInfoJsonWrapper : VapiMetadataMetamodelOperationInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelOperationInfo>
     {
         /// <summary>
         /// Holds the raw JSON. None of the typed properties are ever populated.

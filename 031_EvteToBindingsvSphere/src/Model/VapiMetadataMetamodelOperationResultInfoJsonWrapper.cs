@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using JsonSubTypes;
 
 namespace EvteTo.Bindings.vSphere.Model
-{   public class VapiMetadataMetamodelOperationResultInfoJsonWrapper : VapiMetadataMetamodelOperationResultInfo, IJsonWrapper
+{   public class VapiMetadataMetamodelOperationResultInfoJsonWrapper : VapiMetadataMetamodelOperationResultInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelOperationResultInfo>
     {
         /// <summary>
         /// The single source of this object's JSON. The typed fields inherited from the base stay

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// PackageInfo
     /// </summary>
-    public class VapiMetadataMetamodelPackageInfoJsonWrapper : VapiMetadataMetamodelPackageInfo, IJsonWrapper
+    public class VapiMetadataMetamodelPackageInfoJsonWrapper : VapiMetadataMetamodelPackageInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelPackageInfo>
     {
     
         /// <summary>

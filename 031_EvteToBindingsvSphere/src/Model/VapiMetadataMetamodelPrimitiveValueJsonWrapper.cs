@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// PrimitiveValue
     /// </summary>
-    public class VapiMetadataMetamodelPrimitiveValueJsonWrapper : VapiMetadataMetamodelPrimitiveValue, IJsonWrapper
+    public class VapiMetadataMetamodelPrimitiveValueJsonWrapper : VapiMetadataMetamodelPrimitiveValue, IJsonWrapper, IEquatable<VapiMetadataMetamodelPrimitiveValue>
     {
     
         /// <summary>

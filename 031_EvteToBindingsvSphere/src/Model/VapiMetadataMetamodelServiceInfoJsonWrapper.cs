@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// VapiMetadataMetamodelServiceInfo Json Wrapper
     /// Wrapper for raw json string
     /// </summary>
-    public class VapiMetadataMetamodelServiceInfoJsonWrapper : VapiMetadataMetamodelServiceInfo, IJsonWrapper
+    public class VapiMetadataMetamodelServiceInfoJsonWrapper : VapiMetadataMetamodelServiceInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelServiceInfo>
     {
         private readonly string _jsonString;
 

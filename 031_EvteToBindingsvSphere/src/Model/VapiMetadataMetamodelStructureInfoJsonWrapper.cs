@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ToJson, GetJson, Equals, GetHashCode and Validate work; every overridden property throws on
     /// get and set.
     /// </summary>
-    public class VapiMetadataMetamodelStructureInfoJsonWrapper : VapiMetadataMetamodelStructureInfo, IJsonWrapper
+    public class VapiMetadataMetamodelStructureInfoJsonWrapper : VapiMetadataMetamodelStructureInfo, IJsonWrapper, IEquatable<VapiMetadataMetamodelStructureInfo>
     {
         private readonly string _jsonString;
 

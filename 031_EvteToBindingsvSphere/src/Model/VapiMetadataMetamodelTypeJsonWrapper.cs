@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON for a type. Any property access through the base type throws, so this object
     /// can only be serialized through ToJson.
     /// </summary>
-    public class VapiMetadataMetamodelTypeJsonWrapper : VapiMetadataMetamodelType, IJsonWrapper
+    public class VapiMetadataMetamodelTypeJsonWrapper : VapiMetadataMetamodelType, IJsonWrapper, IEquatable<VapiMetadataMetamodelType>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries the raw JSON of a user-defined type. The properties throw, and only the JSON text is
     /// meaningful.
     /// </summary>
-    public class VapiMetadataMetamodelUserDefinedTypeJsonWrapper : VapiMetadataMetamodelUserDefinedType, IJsonWrapper
+    public class VapiMetadataMetamodelUserDefinedTypeJsonWrapper : VapiMetadataMetamodelUserDefinedType, IJsonWrapper, IEquatable<VapiMetadataMetamodelUserDefinedType>
     {
         private readonly string _jsonString;
 

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// Holds raw JSON text without parsing it; every model property throws, so only ToJson, GetJson,
 /// Equals and GetHashCode are usable.
 /// </summary>
-public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivilegeComponentData, IJsonWrapper
+public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivilegeComponentData, IJsonWrapper, IEquatable<VapiMetadataPrivilegeComponentData>
 {
     private readonly string _jsonString;
 

@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// Carries raw JSON text; Packages throws on any access, so code that walks the model must not
 /// receive this wrapper.
 /// </summary>
-public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivilegeComponentInfo, IJsonWrapper
+public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivilegeComponentInfo, IJsonWrapper, IEquatable<VapiMetadataPrivilegeComponentInfo>
 {
     private readonly string _jsonString;
 

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// Raw JSON holder; both list properties throw, so serializing it through the base ToJson path is
 /// not possible and ToJson is overridden to return the text.
 /// </summary>
-public class VapiMetadataPrivilegeOperationInfoJsonWrapper : VapiMetadataPrivilegeOperationInfo, IJsonWrapper
+public class VapiMetadataPrivilegeOperationInfoJsonWrapper : VapiMetadataPrivilegeOperationInfo, IJsonWrapper, IEquatable<VapiMetadataPrivilegeOperationInfo>
 {
     private readonly string _jsonString;
 

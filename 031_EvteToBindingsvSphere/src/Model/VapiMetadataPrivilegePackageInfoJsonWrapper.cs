@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a wrapper class to be used to supply input arguments solely in the
     /// form of Json strings
     /// </summary>
-    public class VapiMetadataPrivilegePackageInfoJsonWrapper: VapiMetadataPrivilegePackageInfo, IJsonWrapper
+    public class VapiMetadataPrivilegePackageInfoJsonWrapper: VapiMetadataPrivilegePackageInfo, IJsonWrapper, IEquatable<VapiMetadataPrivilegePackageInfo>
     {
         /// <summary>
         /// Instance of the wrapper to Json string

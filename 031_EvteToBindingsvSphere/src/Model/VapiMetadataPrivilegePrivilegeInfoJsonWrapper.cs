@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a wrapper class to be used to supply input arguments solely in the
     /// form of Json strings
     /// </summary>
-    public class VapiMetadataPrivilegePrivilegeInfoJsonWrapper: VapiMetadataPrivilegePrivilegeInfo, IJsonWrapper
+    public class VapiMetadataPrivilegePrivilegeInfoJsonWrapper: VapiMetadataPrivilegePrivilegeInfo, IJsonWrapper, IEquatable<VapiMetadataPrivilegePrivilegeInfo>
     {
         /// <summary>
         /// Instance of the wrapper to Json string

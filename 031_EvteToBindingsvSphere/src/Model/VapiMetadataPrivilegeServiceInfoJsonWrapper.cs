@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a wrapper class to be used to supply input arguments solely in the
     /// form of Json strings
     /// </summary>
-    public class VapiMetadataPrivilegeServiceInfoJsonWrapper: VapiMetadataPrivilegeServiceInfo, IJsonWrapper
+    public class VapiMetadataPrivilegeServiceInfoJsonWrapper: VapiMetadataPrivilegeServiceInfo, IJsonWrapper, IEquatable<VapiMetadataPrivilegeServiceInfo>
     {
         /// <summary>
         /// Instance of the wrapper to Json string

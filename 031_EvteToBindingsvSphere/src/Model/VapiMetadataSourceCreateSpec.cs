@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class for VapiMetadataSourceCreateSpec
     /// </summary>
-    public class VapiMetadataSourceCreateSpecJsonWrapper : VapiMetadataSourceCreateSpec, IJsonWrapper
+    public class VapiMetadataSourceCreateSpecJsonWrapper : VapiMetadataSourceCreateSpec, IJsonWrapper, IEquatable<VapiMetadataSourceCreateSpec>
     {
         /// <summary>
         /// Carries raw JSON text in place of the model's members. Every property override throws

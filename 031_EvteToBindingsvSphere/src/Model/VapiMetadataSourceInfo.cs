@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class for VapiMetadataSourceInfo
     /// </summary>
-    public class VapiMetadataSourceInfoJsonWrapper : VapiMetadataSourceInfo, IJsonWrapper
+    public class VapiMetadataSourceInfoJsonWrapper : VapiMetadataSourceInfo, IJsonWrapper, IEquatable<VapiMetadataSourceInfo>
     {
         /// <summary>
         /// Stands for raw JSON text instead of the model's members. Every property override throws

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Container class for the two locations of an argument.
     /// </summary>
-    public class VapiStdErrorsArgumentLocationsJsonWrapper : VapiStdErrorsArgumentLocations, IJsonWrapper
+    public class VapiStdErrorsArgumentLocationsJsonWrapper : VapiStdErrorsArgumentLocations, IJsonWrapper, IEquatable<VapiStdErrorsArgumentLocations>
     {
         /// <summary>
         /// Raw text handed to the constructor. It is returned unchanged and never parsed.

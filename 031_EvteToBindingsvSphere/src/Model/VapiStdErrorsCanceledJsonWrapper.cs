@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text in place of a parsed VapiStdErrorsCanceled.
     /// </summary>
-    public class VapiStdErrorsCanceledJsonWrapper : VapiStdErrorsCanceled, IJsonWrapper
+    public class VapiStdErrorsCanceledJsonWrapper : VapiStdErrorsCanceled, IJsonWrapper, IEquatable<VapiStdErrorsCanceled>
     {
         /// <summary>
         /// Raw text handed to the constructor. It is returned unchanged and never parsed.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text in place of a parsed VapiStdErrorsConcurrentChange.
     /// </summary>
-    public class VapiStdErrorsConcurrentChangeJsonWrapper : VapiStdErrorsConcurrentChange, IJsonWrapper
+    public class VapiStdErrorsConcurrentChangeJsonWrapper : VapiStdErrorsConcurrentChange, IJsonWrapper, IEquatable<VapiStdErrorsConcurrentChange>
     {
         /// <summary>
         /// Raw text handed to the constructor. It is returned unchanged and never parsed.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text unchanged, so the typed properties are not backed by any data and throw
     /// when read or written.
     /// </summary>
-    public class VapiStdErrorsErrorJsonWrapper : VapiStdErrorsError, IJsonWrapper
+    public class VapiStdErrorsErrorJsonWrapper : VapiStdErrorsError, IJsonWrapper, IEquatable<VapiStdErrorsError>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Unlike the base wrapper, this one does not override Messages, Data or ErrorType, so they
     /// read as plain auto-properties that are never filled from the stored text.
     /// </summary>
-    public class VapiStdErrorsFeatureInUseJsonWrapper : VapiStdErrorsFeatureInUse, IJsonWrapper
+    public class VapiStdErrorsFeatureInUseJsonWrapper : VapiStdErrorsFeatureInUse, IJsonWrapper, IEquatable<VapiStdErrorsFeatureInUse>
     {
         private readonly string _jsonString;
         public VapiStdErrorsFeatureInUseJsonWrapper( string jsonString) => _jsonString = jsonString;

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds already-formed JSON text as it arrived. The typed members are not filled in, and
     /// reading them throws.
     /// </summary>
-    public class VapiStdErrorsFileLocationsJsonWrapper: VapiStdErrorsFileLocations, IJsonWrapper
+    public class VapiStdErrorsFileLocationsJsonWrapper: VapiStdErrorsFileLocations, IJsonWrapper, IEquatable<VapiStdErrorsFileLocations>
     {
         private readonly string _jsonString;
         public VapiStdErrorsFileLocationsJsonWrapper(string jsonString)

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for this error type without parsing it. The inherited members stay at their
     /// defaults.
     /// </summary>
-    public class VapiStdErrorsInternalServerErrorJsonWrapper: VapiStdErrorsInternalServerError, IJsonWrapper
+    public class VapiStdErrorsInternalServerErrorJsonWrapper: VapiStdErrorsInternalServerError, IJsonWrapper, IEquatable<VapiStdErrorsInternalServerError>
     {
         private readonly string _jsonString;
         public VapiStdErrorsInternalServerErrorJsonWrapper(string jsonString)

@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps unparsed JSON text. The members inherited from the base are left unset.
     /// </summary>
-    public class VapiStdErrorsInvalidArgumentJsonWrapper: VapiStdErrorsInvalidArgument, IJsonWrapper
+    public class VapiStdErrorsInvalidArgumentJsonWrapper: VapiStdErrorsInvalidArgument, IJsonWrapper, IEquatable<VapiStdErrorsInvalidArgument>
     {
         private readonly string _jsonString;
         public VapiStdErrorsInvalidArgumentJsonWrapper(string jsonString)

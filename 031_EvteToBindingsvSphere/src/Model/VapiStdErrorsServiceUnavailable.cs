@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wrapper is to make sure deserialized JSON objects having the same presentation as the original. 
     /// Ex: "{'string_to_integer_key':{'0':0,'2147483648':-2147483648,'-2147483648':2147483647,'4294967295':4294967295,'-1':0}}" will by deserialized as "System.Collections.Generic.Dictionary`2[System.String,System.UInt32]". When we serialize the dictionary, it will become {'string_to_integer_key':{'0':0,'2147483648':2147483648,'-2147483648':2147483648,'4294967295':4294967295,'-1':4294967295}} based on the uint boundaries
     /// </summary>
-    public class VapiStdErrorsServiceUnavailableJsonWrapper :  VapiStdErrorsServiceUnavailable, IJsonWrapper
+    public class VapiStdErrorsServiceUnavailableJsonWrapper :  VapiStdErrorsServiceUnavailable, IJsonWrapper, IEquatable<VapiStdErrorsServiceUnavailable>
     {
         /// <summary>
         /// Holds the JSON text exactly as it was received. Serializing, equality and hashing all

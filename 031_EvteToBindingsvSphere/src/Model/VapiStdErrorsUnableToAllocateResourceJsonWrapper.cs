@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string and reports it unchanged; none of the typed fields are filled from
     /// it.
     /// </summary>
-    public class VapiStdErrorsUnableToAllocateResourceJsonWrapper: VapiStdErrorsUnableToAllocateResource, IJsonWrapper
+    public class VapiStdErrorsUnableToAllocateResourceJsonWrapper: VapiStdErrorsUnableToAllocateResource, IJsonWrapper, IEquatable<VapiStdErrorsUnableToAllocateResource>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string for an unauthenticated error and reports it unchanged; typed members
     /// are not usable.
     /// </summary>
-    public class VapiStdErrorsUnauthenticatedJsonWrapper: VapiStdErrorsUnauthenticated, IJsonWrapper
+    public class VapiStdErrorsUnauthenticatedJsonWrapper: VapiStdErrorsUnauthenticated, IJsonWrapper, IEquatable<VapiStdErrorsUnauthenticated>
     {
         private readonly string _jsonString;
 

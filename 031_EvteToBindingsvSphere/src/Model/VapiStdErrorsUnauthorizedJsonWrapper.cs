@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an Unauthorized error whose body is kept as raw JSON text rather than parsed
     /// into properties.
     /// </summary>
-    public class VapiStdErrorsUnauthorizedJsonWrapper : VapiStdErrorsUnauthorized, IJsonWrapper
+    public class VapiStdErrorsUnauthorizedJsonWrapper : VapiStdErrorsUnauthorized, IJsonWrapper, System.IEquatable<VapiStdErrorsUnauthorized>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an UnexpectedInput error whose body is kept as raw JSON text rather than
     /// parsed into properties.
     /// </summary>
-    public class VapiStdErrorsUnexpectedInputJsonWrapper : VapiStdErrorsUnexpectedInput, IJsonWrapper
+    public class VapiStdErrorsUnexpectedInputJsonWrapper : VapiStdErrorsUnexpectedInput, IJsonWrapper, System.IEquatable<VapiStdErrorsUnexpectedInput>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an Unsupported error whose body is kept as raw JSON text rather than parsed
     /// into properties.
     /// </summary>
-    public class VapiStdErrorsUnsupportedJsonWrapper : VapiStdErrorsUnsupported, IJsonWrapper
+    public class VapiStdErrorsUnsupportedJsonWrapper : VapiStdErrorsUnsupported, IJsonWrapper, System.IEquatable<VapiStdErrorsUnsupported>
     {
         private readonly string _jsonString;
 

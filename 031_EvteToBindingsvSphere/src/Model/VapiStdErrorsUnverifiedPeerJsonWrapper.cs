@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VapiStdErrorsUnverifiedPeer by carrying only a raw JSON string; equality,
     /// hashing and ToJson all work on that text alone.
     /// </summary>
-    public class VapiStdErrorsUnverifiedPeerJsonWrapper : VapiStdErrorsUnverifiedPeer, IJsonWrapper
+    public class VapiStdErrorsUnverifiedPeerJsonWrapper : VapiStdErrorsUnverifiedPeer, IJsonWrapper, System.IEquatable<VapiStdErrorsUnverifiedPeer>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VapiStdLocalizableMessage by carrying only a raw JSON string; every data
     /// property throws, so code must go through ToJson or GetJson.
     /// </summary>
-    public class VapiStdLocalizableMessageJsonWrapper : VapiStdLocalizableMessage, IJsonWrapper
+    public class VapiStdLocalizableMessageJsonWrapper : VapiStdLocalizableMessage, IJsonWrapper, System.IEquatable<VapiStdLocalizableMessage>
     {
         private readonly string _jsonString;
 

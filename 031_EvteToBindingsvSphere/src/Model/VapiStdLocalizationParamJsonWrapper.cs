@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VapiStdLocalizationParam by carrying only a raw JSON string; every data
     /// property throws, so only ToJson, GetJson, equality and hashing are usable.
     /// </summary>
-    public class VapiStdLocalizationParamJsonWrapper : VapiStdLocalizationParam, IJsonWrapper
+    public class VapiStdLocalizationParamJsonWrapper : VapiStdLocalizationParam, IJsonWrapper, System.IEquatable<VapiStdLocalizationParam>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds JSON text as-is in place of typed fields. It stands in wherever the base type is
     /// expected, but only the JSON-based members work.
     /// </summary>
-    public class VapiStdNestedLocalizableMessageJsonWrapper : VapiStdNestedLocalizableMessage, IJsonWrapper {
+    public class VapiStdNestedLocalizableMessageJsonWrapper : VapiStdNestedLocalizableMessage, IJsonWrapper, IEquatable<VapiStdNestedLocalizableMessage> {
 
         /// <summary>
         /// Set once in the constructor. ToJson, GetJson, Equals and GetHashCode all read this text

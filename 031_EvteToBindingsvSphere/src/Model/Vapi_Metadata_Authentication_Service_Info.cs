@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The class <c>VapiMetadataAuthenticationServiceInfoJsonWrapper</c> is a derived class for <see cref="VapiMetadataAuthenticationServiceInfo" />, used for deserializing JSON string in <see cref="System.Runtime.Serialization.IDeserializationCallback.OnDeserialization" />. This class should really be internal, but can't due to C# language restrictions.
     /// </summary>
-    public class VapiMetadataAuthenticationServiceInfoJsonWrapper : VapiMetadataAuthenticationServiceInfo, IJsonWrapper
+    public class VapiMetadataAuthenticationServiceInfoJsonWrapper : VapiMetadataAuthenticationServiceInfo, IJsonWrapper, IEquatable<VapiMetadataAuthenticationServiceInfo>
     {
         /// <summary>
         /// Held as given and never parsed, so ToJson and GetJson return exactly the text passed in,

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The class <c>VapiMetadataCliCommandIdentityJsonWrapper</c> is a derived class for <see cref="VapiMetadataCliCommandIdentity" />, used for deserializing JSON string in <see cref="System.Runtime.Serialization.IDeserializationCallback.OnDeserialization" />. This class should really be internal, but can't due to C# language restrictions.
     /// </summary>
-    public class VapiMetadataCliCommandIdentityJsonWrapper : VapiMetadataCliCommandIdentity, IJsonWrapper
+    public class VapiMetadataCliCommandIdentityJsonWrapper : VapiMetadataCliCommandIdentity, IJsonWrapper, IEquatable<VapiMetadataCliCommandIdentity>
     {
         /// <summary>
         /// Kept exactly as received and never parsed into Name or Path.

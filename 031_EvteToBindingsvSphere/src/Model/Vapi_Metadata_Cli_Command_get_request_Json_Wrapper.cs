@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The class <c>VapiMetadataCliCommandGetRequestJsonWrapper</c> is a derived class for <see cref="VapiMetadataCliCommandGetRequest" />, used for deserializing JSON string in <see cref="System.Runtime.Serialization.IDeserializationCallback.OnDeserialization" />. This class should really be internal, but can't due to C# language restrictions.
     /// </summary>
-    public class VapiMetadataCliCommandGetRequestJsonWrapper : VapiMetadataCliCommandGetRequest, IJsonWrapper
+    public class VapiMetadataCliCommandGetRequestJsonWrapper : VapiMetadataCliCommandGetRequest, IJsonWrapper, IEquatable<VapiMetadataCliCommandGetRequest>
     {
         /// <summary>
         /// The raw text stands in for the whole object; the inherited Identity is never filled in.

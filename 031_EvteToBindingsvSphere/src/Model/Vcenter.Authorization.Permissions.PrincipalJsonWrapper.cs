@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Model that corresponds to VMODL2 structure: com.evteto.vcenter.authorization.PermissionsTypes.Principal
     /// </summary>
-    public class VcenterAuthorizationPermissionsPrincipalJsonWrapper : VcenterAuthorizationPermissionsPrincipal, IJsonWrapper
+    public class VcenterAuthorizationPermissionsPrincipalJsonWrapper : VcenterAuthorizationPermissionsPrincipal, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsPrincipal>
     {
         /// <summary>
         /// The raw JSON exactly as supplied. It is returned unchanged by ToJson and GetJson, and it

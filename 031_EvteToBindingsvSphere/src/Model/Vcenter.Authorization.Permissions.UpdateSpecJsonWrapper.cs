@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Model that corresponds to VMODL2 structure: com.evteto.vcenter.authorization.PermissionsTypes.UpdateSpec
     /// </summary>
-    public class VcenterAuthorizationPermissionsUpdateSpecJsonWrapper : VcenterAuthorizationPermissionsUpdateSpec, IJsonWrapper
+    public class VcenterAuthorizationPermissionsUpdateSpecJsonWrapper : VcenterAuthorizationPermissionsUpdateSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsUpdateSpec>
     {
         /// <summary>
         /// The raw JSON text. It is kept and returned exactly as given, never parsed.

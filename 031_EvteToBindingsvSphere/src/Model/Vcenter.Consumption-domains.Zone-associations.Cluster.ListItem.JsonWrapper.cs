@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///VcenterConsumptionDomainsZoneAssociationsClusterListItemJsonWrapper
     ///</summary>
-    public class VcenterConsumptionDomainsZoneAssociationsClusterListItemJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterListItem, IJsonWrapper{
+    public class VcenterConsumptionDomainsZoneAssociationsClusterListItemJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterListItem, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZoneAssociationsClusterListItem>{
         /// <summary>
         /// Raw JSON is kept exactly as given. It is never parsed or checked, and null is accepted.
         /// </summary>

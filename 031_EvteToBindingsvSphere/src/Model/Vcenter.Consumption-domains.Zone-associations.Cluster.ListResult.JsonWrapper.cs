@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper
     ///</summary>
-    public class VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterListResult, IJsonWrapper{
+    public class VcenterConsumptionDomainsZoneAssociationsClusterListResultJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterListResult, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZoneAssociationsClusterListResult>{
         /// <summary>
         /// Raw JSON is kept exactly as given, without parsing. Null is accepted.
         /// </summary>

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for <see cref="VcenterHostEntropyExternalPoolAddSpec"/>.
     /// </summary>
-    public class VcenterHostEntropyExternalPoolAddSpecJsonWrapper : VcenterHostEntropyExternalPoolAddSpec, IJsonWrapper
+    public class VcenterHostEntropyExternalPoolAddSpecJsonWrapper : VcenterHostEntropyExternalPoolAddSpec, IJsonWrapper, IEquatable<VcenterHostEntropyExternalPoolAddSpec>
     {
         /// <summary>
         /// Wrapped JSON string.

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for <see cref="VcenterHostEntropyExternalPoolInfo"/>.
     /// </summary>
-    public class VcenterHostEntropyExternalPoolInfoJsonWrapper : VcenterHostEntropyExternalPoolInfo, IJsonWrapper
+    public class VcenterHostEntropyExternalPoolInfoJsonWrapper : VcenterHostEntropyExternalPoolInfo, IJsonWrapper, IEquatable<VcenterHostEntropyExternalPoolInfo>
     {
         /// <summary>
         /// Wrapped JSON string.

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// properties of this wrapper class are ignored. User is responsible for marshalling/unmarshalling of the 
     /// the request in the api method implementation.
     /// </summary>
-    public class VcenterLcmDeploymentRepositorySpecJsonWrapper : VcenterLcmDeploymentRepositorySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterLcmDeploymentRepositorySpecJsonWrapper : VcenterLcmDeploymentRepositorySpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmDeploymentRepositorySpec> {
          /// <summary>
          /// Holds the caller's JSON text as given; it is never parsed or checked against the spec
          /// model.

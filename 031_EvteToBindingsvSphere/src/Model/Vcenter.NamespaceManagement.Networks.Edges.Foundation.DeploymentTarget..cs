@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is used to wrap string which is supposed to be used as JSON data object. Non of the properties are used in anyway. 
     /// </summary>
     /// <seealso cref="EvteTo.Binding.OpenApi.Model.IJsonWrapper"/>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTargetJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTargetJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationDeploymentTarget>
     {
         /// <summary>
         /// This wrapper carries raw JSON verbatim. ToJson, GetJson, Equals and GetHashCode all

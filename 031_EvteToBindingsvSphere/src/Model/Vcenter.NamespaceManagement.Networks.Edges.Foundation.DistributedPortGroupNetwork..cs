@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class is used to wrap string which is supposed to be used as JSON data object. Non of the properties are used in anyway. 
     /// </summary>
     /// <seealso cref="EvteTo.Binding.OpenApi.Model.IJsonWrapper"/>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetworkJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetworkJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationDistributedPortGroupNetwork>
     {
         /// <summary>
         /// The raw JSON text is returned as is, never parsed or validated.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// List of identity domains in the system.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityDomainsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityDomainsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityDomainsListResult>
     {
         /// <summary>
         /// The raw JSON is kept exactly as given and is the only state this wrapper uses; the

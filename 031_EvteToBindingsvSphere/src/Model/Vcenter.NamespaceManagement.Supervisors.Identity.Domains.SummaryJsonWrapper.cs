@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about an identity domain.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityDomainsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityDomainsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityDomainsSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityDomainsSummary>
     {
         /// <summary>
         /// The raw JSON is held unchanged and stands in for every property of the base class.

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON text is at hand. Its typed members cannot be
     /// used, and all behaviour comes from the stored string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsConfigurationJsonWrapper : VcenterNamespaceManagementSupervisorsLogsConfiguration, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsConfigurationJsonWrapper : VcenterNamespaceManagementSupervisorsLogsConfiguration, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsConfiguration>
     {
         private readonly string _jsonString;
 

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON for the core shape. The typed accessors are unusable and every call works
     /// from the stored string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsConfigurationCoreJsonWrapper : VcenterNamespaceManagementSupervisorsLogsConfigurationCore, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsConfigurationCoreJsonWrapper : VcenterNamespaceManagementSupervisorsLogsConfigurationCore, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsConfigurationCore>
     {
         private readonly string _jsonString;
 

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper used in generic deserialization for void/unknown json
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesAviUpdateSpec>
     {
         /// <summary>
         /// Holds raw JSON for payloads that are not bound to the typed fields.

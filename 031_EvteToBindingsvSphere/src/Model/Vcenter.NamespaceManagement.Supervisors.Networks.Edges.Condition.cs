@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper used in generic deserialization for void/unknown json
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesConditionJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesCondition, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesConditionJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesCondition, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesCondition>
     {
         /// <summary>
         /// Holds raw JSON for payloads that are not bound to the typed fields.

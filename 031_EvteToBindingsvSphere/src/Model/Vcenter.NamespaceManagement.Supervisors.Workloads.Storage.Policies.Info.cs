@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// A wrapper to implement <see cref="VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo"/> using json string
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesInfo>
 	{
 		#region Private Members
 

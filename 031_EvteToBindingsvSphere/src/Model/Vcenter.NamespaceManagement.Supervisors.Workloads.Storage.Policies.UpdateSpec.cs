@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// A wrapper to implement <see cref="VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec"/> using json string
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsStoragePoliciesUpdateSpec>
 	{
 		#region Private Members
 

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for &lt;see cref=&quot;VcenterOvfImportFlagInfo&quot;/&gt;
     /// </summary>
-    public class VcenterOvfImportFlagInfoJsonWrapper : VcenterOvfImportFlagInfo, IJsonWrapper
+    public class VcenterOvfImportFlagInfoJsonWrapper : VcenterOvfImportFlagInfo, IJsonWrapper, IEquatable<VcenterOvfImportFlagInfo>
     {
         /// <summary>
         /// The raw JSON text stands in for every field. ToJson and GetJson return it unchanged.

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for &lt;see cref=&quot;VcenterOvfIpAllocationParams&quot;/&gt;
     /// </summary>
-    public class VcenterOvfIpAllocationParamsJsonWrapper : VcenterOvfIpAllocationParams, IJsonWrapper
+    public class VcenterOvfIpAllocationParamsJsonWrapper : VcenterOvfIpAllocationParams, IJsonWrapper, IEquatable<VcenterOvfIpAllocationParams>
     {
         /// <summary>
         /// The raw JSON text stands in for all six fields. ToJson and GetJson return it unchanged.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a filter spec whose JSON is already written; it carries that text as is and
     /// never builds it from properties.
     /// </summary>
-    public class VcenterTopologyReplicationStatusFilterSpecJsonWrapper : VcenterTopologyReplicationStatusFilterSpec, IJsonWrapper
+    public class VcenterTopologyReplicationStatusFilterSpecJsonWrapper : VcenterTopologyReplicationStatusFilterSpec, IJsonWrapper, IEquatable<VcenterTopologyReplicationStatusFilterSpec>
     {
         readonly String _jsonString;
         public VcenterTopologyReplicationStatusFilterSpecJsonWrapper(String jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a replication summary whose JSON is already written; it returns that text
     /// unchanged and never reads the base properties.
     /// </summary>
-    public class VcenterTopologyReplicationStatusSummaryJsonWrapper : VcenterTopologyReplicationStatusSummary, IJsonWrapper
+    public class VcenterTopologyReplicationStatusSummaryJsonWrapper : VcenterTopologyReplicationStatusSummary, IJsonWrapper, IEquatable<VcenterTopologyReplicationStatusSummary>
     {
         readonly String _jsonString;
         public VcenterTopologyReplicationStatusSummaryJsonWrapper(String jsonString)

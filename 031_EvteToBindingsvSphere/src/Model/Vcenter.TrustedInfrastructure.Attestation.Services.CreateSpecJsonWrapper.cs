@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a create spec whose JSON is already written; that text is the only content it
     /// carries.
     /// </summary>
-    public class VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureAttestationServicesCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureAttestationServicesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureAttestationServicesCreateSpec>
     {
         readonly String _jsonString;
         public VcenterTrustedInfrastructureAttestationServicesCreateSpecJsonWrapper(String jsonString)

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Equals, GetHashCode and Validate are usable. The inherited ToString reads the properties and
     /// therefore throws too.
     /// </summary>
-    public class VcenterVMCreateSpecJsonWrapper: VcenterVMCreateSpec, IJsonWrapper {
+    public class VcenterVMCreateSpecJsonWrapper: VcenterVMCreateSpec, IJsonWrapper, IEquatable<VcenterVMCreateSpec> {
 
         private readonly string _jsonString;
     

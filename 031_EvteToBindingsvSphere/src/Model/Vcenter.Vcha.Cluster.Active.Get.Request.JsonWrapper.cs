@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to de-serialize specific object from json
     /// </summary>
-    public class VcenterVchaClusterActiveGetRequestJsonWrapper : VcenterVchaClusterActiveGetRequest, IJsonWrapper
+    public class VcenterVchaClusterActiveGetRequestJsonWrapper : VcenterVchaClusterActiveGetRequest, IJsonWrapper, IEquatable<VcenterVchaClusterActiveGetRequest>
     {
         /// <summary>
         /// The json string representing underlying object

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to de-serialize specific object from json
     /// </summary>
-    public class VcenterVchaClusterActiveInfoJsonWrapper : VcenterVchaClusterActiveInfo, IJsonWrapper
+    public class VcenterVchaClusterActiveInfoJsonWrapper : VcenterVchaClusterActiveInfo, IJsonWrapper, IEquatable<VcenterVchaClusterActiveInfo>
     {
         /// <summary>
         /// The json string representing underlying object

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper to de-serialize specific object from json
     /// </summary>
-    public class VcenterVchaClusterActiveSpecJsonWrapper : VcenterVchaClusterActiveSpec, IJsonWrapper
+    public class VcenterVchaClusterActiveSpecJsonWrapper : VcenterVchaClusterActiveSpec, IJsonWrapper, IEquatable<VcenterVchaClusterActiveSpec>
     {
         /// <summary>
         /// The json string representing underlying object

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries the create body as raw JSON text. The typed members are blocked, and identity is
     /// taken from the text.
     /// </summary>
-    public class VcenterAuthorizationPermissionsCreateSpecJsonWrapper : VcenterAuthorizationPermissionsCreateSpec, IJsonWrapper {
+    public class VcenterAuthorizationPermissionsCreateSpecJsonWrapper : VcenterAuthorizationPermissionsCreateSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsCreateSpec> {
 
         /// <summary>
         /// The only state used. It is assigned once in the constructor.

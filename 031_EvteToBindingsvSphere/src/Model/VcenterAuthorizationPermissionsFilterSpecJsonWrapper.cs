@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text so it can stand where a filter spec is expected; every typed property
     /// throws, and the text is the only state.
     /// </summary>
-    public class VcenterAuthorizationPermissionsFilterSpecJsonWrapper : VcenterAuthorizationPermissionsFilterSpec, IJsonWrapper {
+    public class VcenterAuthorizationPermissionsFilterSpecJsonWrapper : VcenterAuthorizationPermissionsFilterSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsFilterSpec> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given, neither parsed nor checked, so malformed JSON is only

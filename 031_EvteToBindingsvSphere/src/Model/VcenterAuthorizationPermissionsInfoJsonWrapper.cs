@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text for a permission record; all typed properties throw and only the text is
     /// kept.
     /// </summary>
-    public class VcenterAuthorizationPermissionsInfoJsonWrapper : VcenterAuthorizationPermissionsInfo, IJsonWrapper {
+    public class VcenterAuthorizationPermissionsInfoJsonWrapper : VcenterAuthorizationPermissionsInfo, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsInfo> {
         private readonly string _jsonString;
         public VcenterAuthorizationPermissionsInfoJsonWrapper(string jsonString){
             _jsonString = jsonString;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text for paging settings; reading or setting PageSize or Marker always
     /// throws.
     /// </summary>
-    public class VcenterAuthorizationPermissionsIterationSpecJsonWrapper : VcenterAuthorizationPermissionsIterationSpec, IJsonWrapper {
+    public class VcenterAuthorizationPermissionsIterationSpecJsonWrapper : VcenterAuthorizationPermissionsIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPermissionsIterationSpec> {
         private readonly string _jsonString;
         public VcenterAuthorizationPermissionsIterationSpecJsonWrapper(string jsonString){
             _jsonString = jsonString;

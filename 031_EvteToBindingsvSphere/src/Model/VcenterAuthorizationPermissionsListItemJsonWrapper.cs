@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a parsed list item; every typed property throws, and only
     /// ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterAuthorizationPermissionsListItemJsonWrapper : VcenterAuthorizationPermissionsListItem, IJsonWrapper
+    public class VcenterAuthorizationPermissionsListItemJsonWrapper : VcenterAuthorizationPermissionsListItem, IJsonWrapper, System.IEquatable<VcenterAuthorizationPermissionsListItem>
     {
         private readonly string _jsonString;
         public VcenterAuthorizationPermissionsListItemJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a request as raw JSON text; Filter and Iterate throw, so it can only be serialized
     /// through ToJson or compared.
     /// </summary>
-    public class VcenterAuthorizationPermissionsListRequestJsonWrapper : VcenterAuthorizationPermissionsListRequest, IJsonWrapper
+    public class VcenterAuthorizationPermissionsListRequestJsonWrapper : VcenterAuthorizationPermissionsListRequest, IJsonWrapper, System.IEquatable<VcenterAuthorizationPermissionsListRequest>
     {
         private readonly string _jsonString;
         public VcenterAuthorizationPermissionsListRequestJsonWrapper(string jsonString)

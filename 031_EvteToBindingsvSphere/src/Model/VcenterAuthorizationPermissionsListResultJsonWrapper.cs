@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a list result as raw JSON text; Marker and Items throw, so paging through the result
     /// needs a parsed result instead.
     /// </summary>
-    public class VcenterAuthorizationPermissionsListResultJsonWrapper : VcenterAuthorizationPermissionsListResult, IJsonWrapper
+    public class VcenterAuthorizationPermissionsListResultJsonWrapper : VcenterAuthorizationPermissionsListResult, IJsonWrapper, System.IEquatable<VcenterAuthorizationPermissionsListResult>
     {
         private readonly string _jsonString;
         public VcenterAuthorizationPermissionsListResultJsonWrapper(string jsonString)

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// IJsonWrapper)&lt;/span&gt;&lt;br&gt;&lt;br&gt;. Wrapper class over the
     /// Json string obtained either from CustomGson or PrettyGson.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksFilterSpecJsonWrapper : VcenterAuthorizationPrivilegeChecksFilterSpec, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksFilterSpecJsonWrapper : VcenterAuthorizationPrivilegeChecksFilterSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksFilterSpec>
     {
         /// <summary>
         /// The raw JSON text is the whole state of this wrapper; the inherited list properties are

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// IJsonWrapper)&lt;/span&gt;&lt;br&gt;&lt;br&gt;. Wrapper class over the
     /// Json string obtained either from CustomGson or PrettyGson.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksInfoJsonWrapper : VcenterAuthorizationPrivilegeChecksInfo, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksInfoJsonWrapper : VcenterAuthorizationPrivilegeChecksInfo, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksInfo>
     {
         /// <summary>
         /// The raw JSON text is the only state; the inherited Privilege, Object and Principal are

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// IJsonWrapper)&lt;/span&gt;&lt;br&gt;&lt;br&gt;. Wrapper class over the
     /// Json string obtained either from CustomGson or PrettyGson.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksIterationSpecJsonWrapper : VcenterAuthorizationPrivilegeChecksIterationSpec, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksIterationSpecJsonWrapper : VcenterAuthorizationPrivilegeChecksIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksIterationSpec>
     {
         /// <summary>
         /// The wrapper holds nothing but JSON text; all four paging properties are unusable on it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type carries prebuilt JSON in place of typed fields. Only ToJson, GetJson, Equals and
     /// GetHashCode work on it.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksListRequestJsonWrapper : VcenterAuthorizationPrivilegeChecksListRequest, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksListRequestJsonWrapper : VcenterAuthorizationPrivilegeChecksListRequest, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksListRequest>
     {
         private readonly string _jsonString;
 

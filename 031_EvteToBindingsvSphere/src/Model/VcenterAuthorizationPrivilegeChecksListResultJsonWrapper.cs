@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type carries prebuilt JSON for a result. Items, Truncated and Marker all throw, so only
     /// the JSON members can be used.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksListResultJsonWrapper : VcenterAuthorizationPrivilegeChecksListResult, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksListResultJsonWrapper : VcenterAuthorizationPrivilegeChecksListResult, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksListResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type carries prebuilt JSON for a principal. Name and Domain throw, so only the JSON
     /// members can be used.
     /// </summary>
-    public class VcenterAuthorizationPrivilegeChecksPrincipalJsonWrapper : VcenterAuthorizationPrivilegeChecksPrincipal, IJsonWrapper
+    public class VcenterAuthorizationPrivilegeChecksPrincipalJsonWrapper : VcenterAuthorizationPrivilegeChecksPrincipal, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegeChecksPrincipal>
     {
         private readonly string _jsonString;
 

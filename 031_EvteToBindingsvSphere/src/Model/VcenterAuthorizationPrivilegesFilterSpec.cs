@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// as part of the response. This wrapper will be useful when user need to call ToString(), so
     /// that instead of having to serialize the bindings object, you can just send the response string back.      
     /// </summary>
-    public class VcenterAuthorizationPrivilegesFilterSpecJsonWrapper : VcenterAuthorizationPrivilegesFilterSpec, IJsonWrapper
+    public class VcenterAuthorizationPrivilegesFilterSpecJsonWrapper : VcenterAuthorizationPrivilegesFilterSpec, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// as part of the response. This wrapper will be useful when user need to call ToString(), so
     /// that instead of having to serialize the bindings object, you can just send the response string back.      
     /// </summary>
-    public class VcenterAuthorizationPrivilegesInfoJsonWrapper : VcenterAuthorizationPrivilegesInfo, IJsonWrapper
+    public class VcenterAuthorizationPrivilegesInfoJsonWrapper : VcenterAuthorizationPrivilegesInfo, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesInfo>
     {
         private readonly string _jsonString;
 

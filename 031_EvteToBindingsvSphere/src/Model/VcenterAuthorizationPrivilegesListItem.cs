@@ -202,7 +202,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     /// <summary>
     /// Wrapper type backing Vcenter.Authorization.Privileges.ListItem
     /// </summary>
-    public class VcenterAuthorizationPrivilegesListItemJsonWrapper : VcenterAuthorizationPrivilegesListItem, IJsonWrapper
+    public class VcenterAuthorizationPrivilegesListItemJsonWrapper : VcenterAuthorizationPrivilegesListItem, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesListItem>
     {
         /// <summary>
         /// Held as given and never parsed; a null string makes GetHashCode throw.

@@ -202,7 +202,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     /// <summary>
     /// Wrapper type backing Vcenter.Authorization.Privileges.ListResult
     /// </summary>
-    public class VcenterAuthorizationPrivilegesListResultJsonWrapper : VcenterAuthorizationPrivilegesListResult, IJsonWrapper
+    public class VcenterAuthorizationPrivilegesListResultJsonWrapper : VcenterAuthorizationPrivilegesListResult, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesListResult>
     {
         /// <summary>
         /// Raw JSON returned unchanged by ToJson and GetJson; a null string breaks GetHashCode.

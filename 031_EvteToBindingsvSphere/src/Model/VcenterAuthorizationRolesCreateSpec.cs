@@ -213,7 +213,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     /// <summary>
     /// Wrapper type backing Vcenter.Authorization.Roles.CreateSpec
     /// </summary>
-    public class VcenterAuthorizationRolesCreateSpecJsonWrapper : VcenterAuthorizationRolesCreateSpec, IJsonWrapper
+    public class VcenterAuthorizationRolesCreateSpecJsonWrapper : VcenterAuthorizationRolesCreateSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesCreateSpec>
     {
         /// <summary>
         /// Kept verbatim and never checked as JSON; a null value makes GetHashCode throw.

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a prebuilt JSON text in place of typed values. Every typed property throws, so
     /// callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterAuthorizationRolesFilterSpecJsonWrapper : VcenterAuthorizationRolesFilterSpec, IJsonWrapper
+    public class VcenterAuthorizationRolesFilterSpecJsonWrapper : VcenterAuthorizationRolesFilterSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper around raw JSON text for a role. All four typed properties throw, so only ToJson and
     /// GetJson carry data.
     /// </summary>
-    public class VcenterAuthorizationRolesInfoJsonWrapper : VcenterAuthorizationRolesInfo, IJsonWrapper
+    public class VcenterAuthorizationRolesInfoJsonWrapper : VcenterAuthorizationRolesInfo, IJsonWrapper, IEquatable<VcenterAuthorizationRolesInfo>
     {
         private readonly string _jsonString;
 

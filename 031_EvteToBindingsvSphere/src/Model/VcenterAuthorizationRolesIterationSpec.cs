@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper holding a paging spec as raw JSON. PageSize and Marker throw, so only ToJson and
     /// GetJson are usable.
     /// </summary>
-    public class VcenterAuthorizationRolesIterationSpecJsonWrapper : VcenterAuthorizationRolesIterationSpec, IJsonWrapper
+    public class VcenterAuthorizationRolesIterationSpecJsonWrapper : VcenterAuthorizationRolesIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesIterationSpec>
     {
         private readonly string _jsonString;
 

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Purpose of this class is allowing user to pass Json payload durectly
     /// e.g. in case if user have already json with him (coming from different system etc.)
     /// </summary>
-    public class VcenterAuthorizationRolesListItemJsonWrapper : VcenterAuthorizationRolesListItem, IJsonWrapper{
+    public class VcenterAuthorizationRolesListItemJsonWrapper : VcenterAuthorizationRolesListItem, IJsonWrapper, System.IEquatable<VcenterAuthorizationRolesListItem>{
         readonly string _jsonString;
 
         public VcenterAuthorizationRolesListItemJsonWrapper(string jsonString) {

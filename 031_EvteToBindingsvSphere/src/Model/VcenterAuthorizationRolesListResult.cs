@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Purpose of this class is allowing user to pass Json payload durectly
     /// e.g. in case if user have already json with him (coming from different system etc.)
     /// </summary>
-    public class VcenterAuthorizationRolesListResultJsonWrapper : VcenterAuthorizationRolesListResult, IJsonWrapper{
+    public class VcenterAuthorizationRolesListResultJsonWrapper : VcenterAuthorizationRolesListResult, IJsonWrapper, System.IEquatable<VcenterAuthorizationRolesListResult>{
         readonly string _jsonString;
 
         public VcenterAuthorizationRolesListResultJsonWrapper(string jsonString) {

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Purpose of this class is allowing user to pass Json payload durectly
     /// e.g. in case if user have already json with him (coming from different system etc.)
     /// </summary>
-    public class VcenterAuthorizationRolesUpdateSpecJsonWrapper : VcenterAuthorizationRolesUpdateSpec, IJsonWrapper{
+    public class VcenterAuthorizationRolesUpdateSpecJsonWrapper : VcenterAuthorizationRolesUpdateSpec, IJsonWrapper, System.IEquatable<VcenterAuthorizationRolesUpdateSpec>{
         readonly string _jsonString;
 
         public VcenterAuthorizationRolesUpdateSpecJsonWrapper(string jsonString) {

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for Vcenter.Authorization.VtContainers.Mappings.CreateSpec
     /// </summary>
-    public class VcenterAuthorizationVtContainersMappingsCreateSpecJsonWrapper: VcenterAuthorizationVtContainersMappingsCreateSpec, IJsonWrapper
+    public class VcenterAuthorizationVtContainersMappingsCreateSpecJsonWrapper: VcenterAuthorizationVtContainersMappingsCreateSpec, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsCreateSpec>
     {
         /// <summary>
         /// The raw JSON exactly as given. It is what ToJson, GetJson, Equals and GetHashCode work

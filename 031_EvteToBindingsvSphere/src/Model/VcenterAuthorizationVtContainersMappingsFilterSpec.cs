@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for Vcenter.Authorization.VtContainers.Mappings.FilterSpec
     /// </summary>
-    public class VcenterAuthorizationVtContainersMappingsFilterSpecJsonWrapper: VcenterAuthorizationVtContainersMappingsFilterSpec, IJsonWrapper
+    public class VcenterAuthorizationVtContainersMappingsFilterSpecJsonWrapper: VcenterAuthorizationVtContainersMappingsFilterSpec, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsFilterSpec>
     {
         /// <summary>
         /// The raw JSON as given. It is the only state a wrapper uses.

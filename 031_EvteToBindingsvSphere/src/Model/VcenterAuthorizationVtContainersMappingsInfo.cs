@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for Vcenter.Authorization.VtContainers.Mappings.Info
     /// </summary>
-    public class VcenterAuthorizationVtContainersMappingsInfoJsonWrapper: VcenterAuthorizationVtContainersMappingsInfo, IJsonWrapper
+    public class VcenterAuthorizationVtContainersMappingsInfoJsonWrapper: VcenterAuthorizationVtContainersMappingsInfo, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsInfo>
     {
         /// <summary>
         /// The raw JSON as given, and the only state the wrapper uses.

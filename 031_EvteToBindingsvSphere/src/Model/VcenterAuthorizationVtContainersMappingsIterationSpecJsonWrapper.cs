@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// JSON wrapper for Model 'VcenterAuthorizationVtContainersMappingsIterationSpec'
 	/// <para>Currently processed mapping range for the selected directory.</para>
 	/// </summary>
-	public class VcenterAuthorizationVtContainersMappingsIterationSpecJsonWrapper : VcenterAuthorizationVtContainersMappingsIterationSpec, IJsonWrapper
+	public class VcenterAuthorizationVtContainersMappingsIterationSpecJsonWrapper : VcenterAuthorizationVtContainersMappingsIterationSpec, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsIterationSpec>
 	{
 		/// <summary>
 		/// The raw JSON is kept exactly as passed in and never parsed, so nothing ensures it is

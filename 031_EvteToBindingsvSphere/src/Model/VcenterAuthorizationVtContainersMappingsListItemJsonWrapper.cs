@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// JSON wrapper for Model 'VcenterAuthorizationVtContainersMappingsListItem'
 	/// <para>List item spec.</para>
 	/// </summary>
-	public class VcenterAuthorizationVtContainersMappingsListItemJsonWrapper : VcenterAuthorizationVtContainersMappingsListItem, IJsonWrapper
+	public class VcenterAuthorizationVtContainersMappingsListItemJsonWrapper : VcenterAuthorizationVtContainersMappingsListItem, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsListItem>
 	{
 		/// <summary>
 		/// The raw JSON is held as given and never parsed.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// JSON wrapper for Model 'VcenterAuthorizationVtContainersMappingsListResult'
 	/// <para>Get one chunk of the list of mappings.</para>
 	/// </summary>
-	public class VcenterAuthorizationVtContainersMappingsListResultJsonWrapper : VcenterAuthorizationVtContainersMappingsListResult, IJsonWrapper
+	public class VcenterAuthorizationVtContainersMappingsListResultJsonWrapper : VcenterAuthorizationVtContainersMappingsListResult, IJsonWrapper, IEquatable<VcenterAuthorizationVtContainersMappingsListResult>
 	{
 		/// <summary>
 		/// The raw JSON is kept unparsed, so it may hold any text, including a marker and items,

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON and stands in for the model wherever a VcenterCapacityUsageConfig is
     /// expected; its typed properties are not usable.
     /// </summary>
-    public class VcenterCapacityUsageConfigJsonWrapper : VcenterCapacityUsageConfig, IJsonWrapper
+    public class VcenterCapacityUsageConfigJsonWrapper : VcenterCapacityUsageConfig, IJsonWrapper, IEquatable<VcenterCapacityUsageConfig>
     {
         private readonly String _jsonString;
 

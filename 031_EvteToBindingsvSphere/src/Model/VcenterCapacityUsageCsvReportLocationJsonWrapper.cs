@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON in place of a typed VcenterCapacityUsageCsvReportLocation; AuthToken and
     /// Uri cannot be read or set.
     /// </summary>
-    public class VcenterCapacityUsageCsvReportLocationJsonWrapper : VcenterCapacityUsageCsvReportLocation, IJsonWrapper
+    public class VcenterCapacityUsageCsvReportLocationJsonWrapper : VcenterCapacityUsageCsvReportLocation, IJsonWrapper, IEquatable<VcenterCapacityUsageCsvReportLocation>
     {
         private readonly String _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// JSON wrapper class to hold generated JSON payload.
     /// </summary>
-    public class VcenterCapacityUsageInfoJsonWrapper : VcenterCapacityUsageInfo, IJsonWrapper {
+    public class VcenterCapacityUsageInfoJsonWrapper : VcenterCapacityUsageInfo, IJsonWrapper, IEquatable<VcenterCapacityUsageInfo> {
         /// <summary>
         /// Raw payload returned unchanged by ToJson. A null string makes GetHashCode throw.
         /// </summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// JSON wrapper class to hold generated JSON payload.
     /// </summary>
-    public class VcenterCapacityUsageTokenJsonWrapper : VcenterCapacityUsageToken, IJsonWrapper {
+    public class VcenterCapacityUsageTokenJsonWrapper : VcenterCapacityUsageToken, IJsonWrapper, IEquatable<VcenterCapacityUsageToken> {
         /// <summary>
         /// Raw payload returned unchanged by ToJson. A null string makes GetHashCode throw.
         /// </summary>

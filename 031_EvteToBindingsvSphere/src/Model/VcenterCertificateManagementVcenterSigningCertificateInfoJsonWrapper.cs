@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a signing certificate info whose JSON text is already known. The text is kept
     /// as given and returned unchanged, so nothing is parsed or validated here.
     /// </summary>
-    public class VcenterCertificateManagementVcenterSigningCertificateInfoJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateInfo, IJsonWrapper
+    public class VcenterCertificateManagementVcenterSigningCertificateInfoJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateInfo, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterSigningCertificateInfo>
     {
         private readonly string _jsonString;
 

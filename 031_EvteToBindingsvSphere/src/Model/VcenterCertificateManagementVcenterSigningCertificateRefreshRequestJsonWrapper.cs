@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a refresh request as raw JSON text, returned unchanged by ToJson and GetJson.
     /// </summary>
-    public class VcenterCertificateManagementVcenterSigningCertificateRefreshRequestJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateRefreshRequest, IJsonWrapper
+    public class VcenterCertificateManagementVcenterSigningCertificateRefreshRequestJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateRefreshRequest, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterSigningCertificateRefreshRequest>
     {
         private readonly string _jsonString;
 

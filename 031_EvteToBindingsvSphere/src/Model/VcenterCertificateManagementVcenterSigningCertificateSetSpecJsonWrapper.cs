@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a set-certificate request given as raw JSON, which may contain the private key; the
     /// text is kept as is.
     /// </summary>
-    public class VcenterCertificateManagementVcenterSigningCertificateSetSpecJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateSetSpec, IJsonWrapper
+    public class VcenterCertificateManagementVcenterSigningCertificateSetSpecJsonWrapper : VcenterCertificateManagementVcenterSigningCertificateSetSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterSigningCertificateSetSpec>
     {
         private readonly string _jsonString;
 

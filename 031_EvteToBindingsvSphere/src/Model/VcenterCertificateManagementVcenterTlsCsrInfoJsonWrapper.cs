@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// 
         /// Wrapper utility class for @see VcenterCertificateManagementVcenterTlsCsrInfo
         /// </summary>
-        public class VcenterCertificateManagementVcenterTlsCsrInfoJsonWrapper : VcenterCertificateManagementVcenterTlsCsrInfo, IJsonWrapper {
+        public class VcenterCertificateManagementVcenterTlsCsrInfoJsonWrapper : VcenterCertificateManagementVcenterTlsCsrInfo, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsCsrInfo> {
             /// <summary>
             /// Holds the raw JSON exactly as given; nothing parses or checks it, so a null or
             /// malformed string is kept as is.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// 
         /// Wrapper utility class for @see VcenterCertificateManagementVcenterTlsCsrSpec
         /// </summary>
-        public class VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper : VcenterCertificateManagementVcenterTlsCsrSpec, IJsonWrapper {
+        public class VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper : VcenterCertificateManagementVcenterTlsCsrSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsCsrSpec> {
             /// <summary>
             /// The raw JSON sent in place of a built spec; it is never parsed, so the caller is
             /// responsible for its content and for the required fields.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Tls Certificates of type VMCA_MANAGED or CUSTOM_CERTIFICATE. Only true Certificate Authority certificates (CA:true) may be be installed as CA certificates. Only valid certificates that are not yet expired may be installed.
     /// </summary>
-    public class VcenterCertificateManagementVcenterTlsInfoJsonWrapper : VcenterCertificateManagementVcenterTlsInfo , IJsonWrapper {
+    public class VcenterCertificateManagementVcenterTlsInfoJsonWrapper : VcenterCertificateManagementVcenterTlsInfo , IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsInfo> {
         /// <summary>
         /// This holds the raw JSON exactly as it was given. It is never parsed or checked, and null
         /// is accepted.

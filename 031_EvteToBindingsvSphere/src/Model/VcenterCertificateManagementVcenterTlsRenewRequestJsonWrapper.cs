@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Renew (and optionally update) VMCA-managed Certificate.
     /// </summary>
-    public class VcenterCertificateManagementVcenterTlsRenewRequestJsonWrapper : VcenterCertificateManagementVcenterTlsRenewRequest , IJsonWrapper {
+    public class VcenterCertificateManagementVcenterTlsRenewRequestJsonWrapper : VcenterCertificateManagementVcenterTlsRenewRequest , IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsRenewRequest> {
         readonly string _jsonString;
 
         /// <summary>

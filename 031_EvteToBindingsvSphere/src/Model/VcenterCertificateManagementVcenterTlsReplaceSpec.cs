@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Wrapper Class To Deserialize JSON To For enumerations
 	/// Not Intended For User Consumption
 	/// </summary>
-	public class VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper : VcenterCertificateManagementVcenterTlsReplaceSpec, IJsonWrapper {
+	public class VcenterCertificateManagementVcenterTlsReplaceSpecJsonWrapper : VcenterCertificateManagementVcenterTlsReplaceSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsReplaceSpec> {
 
 		///<summary>
 		/// Json String To Wrap

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Wrapper Class To Deserialize JSON To For enumerations
 	/// Not Intended For User Consumption
 	/// </summary>
-	public class VcenterCertificateManagementVcenterTlsSpecJsonWrapper : VcenterCertificateManagementVcenterTlsSpec, IJsonWrapper {
+	public class VcenterCertificateManagementVcenterTlsSpecJsonWrapper : VcenterCertificateManagementVcenterTlsSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTlsSpec> {
 
 		///<summary>
 		/// Json String To Wrap

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Contains configuration details for trusting a certificate chain. This structure is created by clients that want to inform vCenter Server that it should trust a chain of certificates. 
     /// </summary>
-    public class VcenterCertificateManagementVcenterTrustedRootChainsCreateSpecJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec, IJsonWrapper
+    public class VcenterCertificateManagementVcenterTrustedRootChainsCreateSpecJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTrustedRootChainsCreateSpec>
     { 
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, equality and hashing all read

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Contains properties describing a chain of root certificates that vCenter Server trusts. 
     /// </summary>
-    public class VcenterCertificateManagementVcenterTrustedRootChainsInfoJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsInfo, IJsonWrapper
+    public class VcenterCertificateManagementVcenterTrustedRootChainsInfoJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsInfo, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTrustedRootChainsInfo>
     { 
         /// <summary>
         /// Raw JSON text; every override in this class reads it instead of typed properties.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Describes the chain of trusted root X.509 certificates that vCenter Server trusts.
     /// </summary>
-    public class VcenterCertificateManagementVcenterTrustedRootChainsSummaryJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsSummary, IJsonWrapper
+    public class VcenterCertificateManagementVcenterTrustedRootChainsSummaryJsonWrapper : VcenterCertificateManagementVcenterTrustedRootChainsSummary, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterTrustedRootChainsSummary>
     { 
         /// <summary>
         /// Raw JSON text used by ToJson, GetJson, Equals and GetHashCode in place of typed

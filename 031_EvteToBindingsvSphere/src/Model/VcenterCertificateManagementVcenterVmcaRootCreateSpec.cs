@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The class <c>VcenterCertificateManagementVcenterVmcaRootCreateSpecJsonWrapper</c> contains Data Transfer Object to wrap Vcenter CertificateManagement Vcenter VmcaRoot createSpec.
     /// </summary>
-    public class VcenterCertificateManagementVcenterVmcaRootCreateSpecJsonWrapper : VcenterCertificateManagementVcenterVmcaRootCreateSpec, IJsonWrapper {
+    public class VcenterCertificateManagementVcenterVmcaRootCreateSpecJsonWrapper : VcenterCertificateManagementVcenterVmcaRootCreateSpec, IJsonWrapper, IEquatable<VcenterCertificateManagementVcenterVmcaRootCreateSpec> {
         /// <summary>
         /// Held exactly as given, with no parsing, so malformed or null JSON is not caught here.
         /// </summary>

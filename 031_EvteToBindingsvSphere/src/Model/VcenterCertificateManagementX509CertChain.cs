@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The class <c>VcenterCertificateManagementX509CertChainJsonWrapper</c> contains Data Transfer Object to wrap Vcenter CertificateManagement complex data structure.
     /// </summary>
-    public class VcenterCertificateManagementX509CertChainJsonWrapper : VcenterCertificateManagementX509CertChain, IJsonWrapper {
+    public class VcenterCertificateManagementX509CertChainJsonWrapper : VcenterCertificateManagementX509CertChain, IJsonWrapper, IEquatable<VcenterCertificateManagementX509CertChain> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to store the object together with its extensions as a json string.
     /// </summary>
-    public class VcenterClusterEvcModeCheckResultJsonWrapper : VcenterClusterEvcModeCheckResult, IJsonWrapper
+    public class VcenterClusterEvcModeCheckResultJsonWrapper : VcenterClusterEvcModeCheckResult, IJsonWrapper, IEquatable<VcenterClusterEvcModeCheckResult>
     {
         /// <summary>
         /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals and GetHashCode all

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to store the object together with its extensions as a json string.
     /// </summary>
-    public class VcenterClusterEvcModeInfoJsonWrapper : VcenterClusterEvcModeInfo, IJsonWrapper
+    public class VcenterClusterEvcModeInfoJsonWrapper : VcenterClusterEvcModeInfo, IJsonWrapper, IEquatable<VcenterClusterEvcModeInfo>
     {
         /// <summary>
         /// Holds the JSON exactly as it was passed in; ToJson, GetJson, Equals and GetHashCode use

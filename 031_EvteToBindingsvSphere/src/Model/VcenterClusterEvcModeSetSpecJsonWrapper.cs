@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to store the object together with its extensions as a json string.
     /// </summary>
-    public class VcenterClusterEvcModeSetSpecJsonWrapper : VcenterClusterEvcModeSetSpec, IJsonWrapper
+    public class VcenterClusterEvcModeSetSpecJsonWrapper : VcenterClusterEvcModeSetSpec, IJsonWrapper, IEquatable<VcenterClusterEvcModeSetSpec>
     {
         /// <summary>
         /// Holds the JSON exactly as it was passed in; all the overrides below read only this

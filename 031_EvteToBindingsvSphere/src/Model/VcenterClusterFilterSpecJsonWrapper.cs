@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Stands in for a VcenterClusterFilterSpec when the caller already holds the JSON; the raw
   /// string is the whole state and is handed back unchanged by ToJson and GetJson.
   /// </summary>
-  public class VcenterClusterFilterSpecJsonWrapper : VcenterClusterFilterSpec, IJsonWrapper {
+  public class VcenterClusterFilterSpecJsonWrapper : VcenterClusterFilterSpec, IJsonWrapper, IEquatable<VcenterClusterFilterSpec> {
 
     /// <summary>
     /// JSON string that wraps the object.

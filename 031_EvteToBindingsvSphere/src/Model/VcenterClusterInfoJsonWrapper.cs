@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Wraps a raw VcenterClusterInfo JSON string; the string is the only state, and ToJson and
   /// GetJson return it unchanged.
   /// </summary>
-  public class VcenterClusterInfoJsonWrapper : VcenterClusterInfo, IJsonWrapper {
+  public class VcenterClusterInfoJsonWrapper : VcenterClusterInfo, IJsonWrapper, IEquatable<VcenterClusterInfo> {
 
     /// <summary>
     /// JSON string that wraps the object.

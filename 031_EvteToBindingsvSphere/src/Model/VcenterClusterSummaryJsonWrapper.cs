@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Wraps raw VcenterClusterSummary JSON; the string is the only state and is returned unchanged
   /// by ToJson and GetJson.
   /// </summary>
-  public class VcenterClusterSummaryJsonWrapper : VcenterClusterSummary, IJsonWrapper {
+  public class VcenterClusterSummaryJsonWrapper : VcenterClusterSummary, IJsonWrapper, IEquatable<VcenterClusterSummary> {
 
     /// <summary>
     /// JSON string that wraps the object.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper class for VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpec>
     {
         /// <summary>
         /// The raw JSON supplied at construction; it is returned exactly as given and never parsed.

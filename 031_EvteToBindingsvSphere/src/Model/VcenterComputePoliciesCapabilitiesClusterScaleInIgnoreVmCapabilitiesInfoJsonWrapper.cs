@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper class for VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper : VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfoJsonWrapper : VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesInfo>
     {
         /// <summary>
         /// The raw JSON supplied at construction; it is returned exactly as given and never parsed.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// For serdes testing
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpec>
     {
         /// <summary>
         /// Raw JSON held as given; it is never parsed or validated.

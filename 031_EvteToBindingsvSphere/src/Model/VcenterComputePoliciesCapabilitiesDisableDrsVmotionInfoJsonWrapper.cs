@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// For serdes testing
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfoJsonWrapper : VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfoJsonWrapper : VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesDisableDrsVmotionInfo>
     {
         /// <summary>
         /// Unparsed JSON text returned by ToJson and GetJson.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields. Every typed property throws, so callers
     /// must read the content through ToJson or GetJson.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesInfoJsonWrapper : VcenterComputePoliciesCapabilitiesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterComputePoliciesCapabilitiesInfoJsonWrapper : VcenterComputePoliciesCapabilitiesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesInfo> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps raw JSON for the summary type. All typed members throw when used.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesSummaryJsonWrapper : VcenterComputePoliciesCapabilitiesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterComputePoliciesCapabilitiesSummaryJsonWrapper : VcenterComputePoliciesCapabilitiesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesSummary> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw-JSON wrapper for the best-effort restart create spec. Its typed members throw, and the
     /// content is available only through ToJson and GetJson.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartCreateSpec> {
         private readonly string _jsonString;
 
         /// <summary>

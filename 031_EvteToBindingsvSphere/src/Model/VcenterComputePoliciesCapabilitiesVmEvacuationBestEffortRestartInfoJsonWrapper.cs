@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Details of Capability of VCenterComputePolicies
     /// This class is a facade for Json string
     /// </summary>
-   public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo, IJsonWrapper
+   public class VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmEvacuationBestEffortRestartInfo>
    {
    		/// <summary>
    		/// Holds the JSON text exactly as given. It is never parsed or checked, and it may be null.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Specification of Capability of VCenterComputePolicies
     /// This class is a facade for Json string
     /// </summary>
-   public class VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec, IJsonWrapper
+   public class VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmEvacuationVmotionCreateSpec>
    {
    		/// <summary>
    		/// Holds the JSON text exactly as given. It is never parsed or checked, and it may be null.

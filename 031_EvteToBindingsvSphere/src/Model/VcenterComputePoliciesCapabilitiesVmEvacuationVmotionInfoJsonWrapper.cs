@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Model entity json wrapper class for
    /// VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo.
    /// 
-   public class VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo, IJsonWrapper
+   public class VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmEvacuationVmotionInfo>
    {
       private readonly System.String _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// Model entity json wrapper class for
    /// VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec.
    /// 
-   public class VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec, IJsonWrapper
+   public class VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmHostAffinityCreateSpec>
    {
       private readonly System.String _jsonString;
 

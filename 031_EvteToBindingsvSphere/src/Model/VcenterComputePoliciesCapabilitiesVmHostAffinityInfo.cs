@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only the raw JSON text is at hand. It keeps the text as given
     /// and never parses it.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmHostAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAffinityInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmHostAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAffinityInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmHostAffinityInfo>
     {
         private readonly string _jsonString;
 

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a populated create spec. The text is kept as given and
     /// never parsed.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmHostAntiAffinityCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Holds a raw JSON string in place of typed fields. Every member that could reach the typed
 /// properties is overridden to use the string instead.
 /// </summary>
-public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo, IJsonWrapper
+public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsInfo>
 {
         private readonly string _jsonString;
      #region Properties

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
 /// Wraps a raw JSON string for this create spec, and the typed fields are unusable.
 /// </summary>
-public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec, IJsonWrapper
+public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceCreateSpec>
 {
         private readonly string _jsonString;
      #region Properties

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Represents the capability of VM placement host span limited to number of hosts plus one reserved for
     /// maintenance for the group of virtual machines.
     /// </remarks>
-    public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHostsPlusOneForMaintenanceInfo>
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson; no parsing or formatting is applied.

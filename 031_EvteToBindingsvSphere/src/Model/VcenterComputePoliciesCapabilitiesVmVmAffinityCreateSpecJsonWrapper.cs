@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <remarks>
     /// Represents the vm-vm affinity capability for the virtual machines.
     /// </remarks>
-    public class VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmVmAffinityCreateSpec>
     {
         /// <summary>
         /// Kept exactly as passed in and returned unchanged by ToJson and GetJson.

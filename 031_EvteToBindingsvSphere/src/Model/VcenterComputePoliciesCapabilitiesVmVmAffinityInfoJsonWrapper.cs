@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object used when payload is Json
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmVmAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAffinityInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmVmAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAffinityInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmVmAffinityInfo>
     {
         private readonly string _jsonString;
 

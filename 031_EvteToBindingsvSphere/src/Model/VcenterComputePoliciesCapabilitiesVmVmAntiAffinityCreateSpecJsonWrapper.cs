@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object used when payload is Json
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpec>
     {
         private readonly string _jsonString;
 

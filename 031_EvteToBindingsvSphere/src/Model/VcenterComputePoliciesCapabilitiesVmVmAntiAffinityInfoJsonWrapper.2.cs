@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VM-to-VM anti-affinity info record whose content is held only as the raw
     /// JSON text passed to the constructor; nothing is parsed or checked.
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo>
     {
         private readonly string _jsonString;
         

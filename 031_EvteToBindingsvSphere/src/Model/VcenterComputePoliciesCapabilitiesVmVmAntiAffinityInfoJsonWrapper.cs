@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object used when payload is Json
     /// </summary>
-    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo, IJsonWrapper
+    public class VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesCapabilitiesVmVmAntiAffinityInfo>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a create spec as raw JSON text, to send or store without binding to a
     /// capability-specific subtype. Every typed member throws.
     /// </summary>
-    public class VcenterComputePoliciesCreateSpecJsonWrapper : VcenterComputePoliciesCreateSpec, IJsonWrapper
+    public class VcenterComputePoliciesCreateSpecJsonWrapper : VcenterComputePoliciesCreateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesCreateSpec>
     {
         private readonly string _jsonString;
         

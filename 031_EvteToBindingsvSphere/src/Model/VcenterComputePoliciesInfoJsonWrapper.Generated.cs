@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// expected without being parsed. Every field property throws, so callers may only read the
     /// text back through ToJson or GetJson.
     /// </summary>
-    public class VcenterComputePoliciesInfoJsonWrapper : VcenterComputePoliciesInfo, IJsonWrapper {
+    public class VcenterComputePoliciesInfoJsonWrapper : VcenterComputePoliciesInfo, IJsonWrapper, IEquatable<VcenterComputePoliciesInfo> {
         private readonly String _jsonString;
 
         /// <summary>

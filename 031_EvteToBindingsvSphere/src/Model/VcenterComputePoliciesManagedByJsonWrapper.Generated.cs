@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text as a VcenterComputePoliciesManagedBy; Entity cannot be read or set, only
     /// the text is available.
     /// </summary>
-    public class VcenterComputePoliciesManagedByJsonWrapper : VcenterComputePoliciesManagedBy, IJsonWrapper {
+    public class VcenterComputePoliciesManagedByJsonWrapper : VcenterComputePoliciesManagedBy, IJsonWrapper, IEquatable<VcenterComputePoliciesManagedBy> {
         private readonly String _jsonString;
 
         public VcenterComputePoliciesManagedByJsonWrapper(String jsonString) {

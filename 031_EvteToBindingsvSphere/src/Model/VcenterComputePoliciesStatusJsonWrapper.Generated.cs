@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text as a VcenterComputePoliciesStatus; Status cannot be read or set, only
     /// the text is available.
     /// </summary>
-    public class VcenterComputePoliciesStatusJsonWrapper : VcenterComputePoliciesStatus, IJsonWrapper {
+    public class VcenterComputePoliciesStatusJsonWrapper : VcenterComputePoliciesStatus, IJsonWrapper, IEquatable<VcenterComputePoliciesStatus> {
         private readonly String _jsonString;
 
         public VcenterComputePoliciesStatusJsonWrapper(String jsonString) {

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a summary whose JSON is already known, so the string is sent as is and no
     /// model properties are read or written.
     /// </summary>
-    public class VcenterComputePoliciesSummaryJsonWrapper : VcenterComputePoliciesSummary, IJsonWrapper
+    public class VcenterComputePoliciesSummaryJsonWrapper : VcenterComputePoliciesSummary, IJsonWrapper, IEquatable<VcenterComputePoliciesSummary>
     {
         /// <summary>
         /// Held as given; ToJson, GetJson, Equals and GetHashCode all return or compare this exact

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a filter spec whose JSON is already known, so the string is sent as is and no
     /// list properties are used.
     /// </summary>
-    public class VcenterComputePoliciesTagUsageFilterSpecJsonWrapper : VcenterComputePoliciesTagUsageFilterSpec, IJsonWrapper
+    public class VcenterComputePoliciesTagUsageFilterSpecJsonWrapper : VcenterComputePoliciesTagUsageFilterSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesTagUsageFilterSpec>
     {
         private readonly string _jsonString;
 

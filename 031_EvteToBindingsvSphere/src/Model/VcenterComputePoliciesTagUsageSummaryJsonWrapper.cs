@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterComputePoliciesTagUsageSummary when the caller already holds the JSON
     /// text; the text is carried as given and never parsed.
     /// </summary>
-    public class VcenterComputePoliciesTagUsageSummaryJsonWrapper : VcenterComputePoliciesTagUsageSummary, IJsonWrapper
+    public class VcenterComputePoliciesTagUsageSummaryJsonWrapper : VcenterComputePoliciesTagUsageSummary, IJsonWrapper, IEquatable<VcenterComputePoliciesTagUsageSummary>
     {
         readonly String _jsonString;
 

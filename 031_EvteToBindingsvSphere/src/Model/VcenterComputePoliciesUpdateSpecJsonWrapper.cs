@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterComputePoliciesUpdateSpec when the caller already holds the JSON text
     /// for the PATCH body.
     /// </summary>
-    public class VcenterComputePoliciesUpdateSpecJsonWrapper : VcenterComputePoliciesUpdateSpec, IJsonWrapper
+    public class VcenterComputePoliciesUpdateSpecJsonWrapper : VcenterComputePoliciesUpdateSpec, IJsonWrapper, IEquatable<VcenterComputePoliciesUpdateSpec>
     {
         readonly String _jsonString;
 

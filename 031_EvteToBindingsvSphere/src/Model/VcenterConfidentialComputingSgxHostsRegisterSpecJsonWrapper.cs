@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterConfidentialComputingSgxHostsRegisterSpec when the caller already
     /// holds the JSON text for the POST body.
     /// </summary>
-    public class VcenterConfidentialComputingSgxHostsRegisterSpecJsonWrapper : VcenterConfidentialComputingSgxHostsRegisterSpec, IJsonWrapper
+    public class VcenterConfidentialComputingSgxHostsRegisterSpecJsonWrapper : VcenterConfidentialComputingSgxHostsRegisterSpec, IJsonWrapper, IEquatable<VcenterConfidentialComputingSgxHostsRegisterSpec>
     {
         readonly String _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Information about a single change that occurred in the set of consumption
     /// domain zone 1:1 associations on a given vCenter.
     /// </summary>
-    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesChangeJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange, IJsonWrapper
+    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesChangeJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZoneAssociationsAssociationChangesChange>
     {
         /// <summary>
         /// Held exactly as given, including null, and never parsed; it is the only state this

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// method. If multiple criteria are specified, all of them must match for a change
     /// to be returned.
     /// </summary>
-    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec, IJsonWrapper
+    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZoneAssociationsAssociationChangesFilterSpec>
     {
         /// <summary>
         /// Held exactly as given, including null, and never parsed.

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a list result when only raw JSON text is at hand; every typed property throws,
     /// so callers must go through ToJson or GetJson.
     /// </summary>
-    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResultJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult, IJsonWrapper {
+    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResultJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult, IJsonWrapper, System.IEquatable<VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResult> {
         private readonly string _jsonString;
 
         public VcenterConsumptionDomainsZoneAssociationsAssociationChangesListResultJsonWrapper(string jsonString) {

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a query spec when only raw JSON text is at hand; the typed members throw, so
     /// only ToJson and GetJson yield content.
     /// </summary>
-    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec, IJsonWrapper {
+    public class VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec, IJsonWrapper, System.IEquatable<VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpec> {
         private readonly string _jsonString;
 
         public VcenterConsumptionDomainsZoneAssociationsAssociationChangesQuerySpecJsonWrapper(string jsonString) {

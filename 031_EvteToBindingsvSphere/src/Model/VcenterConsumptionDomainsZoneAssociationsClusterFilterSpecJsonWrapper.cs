@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries raw JSON text for a cluster filter; Zones and Clusters throw on any access.
     /// </summary>
-    public class VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec, IJsonWrapper {
+    public class VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper : VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec, IJsonWrapper, System.IEquatable<VcenterConsumptionDomainsZoneAssociationsClusterFilterSpec> {
         private readonly string _jsonString;
 
         public VcenterConsumptionDomainsZoneAssociationsClusterFilterSpecJsonWrapper(string jsonString) {

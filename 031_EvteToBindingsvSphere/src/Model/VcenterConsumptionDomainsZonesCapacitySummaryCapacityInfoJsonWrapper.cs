@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a capacity info whose JSON text is already known; serialising it yields that
     /// text unchanged, and its typed properties cannot be read or written.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfo>
     {
         private readonly string _jsonString;
 

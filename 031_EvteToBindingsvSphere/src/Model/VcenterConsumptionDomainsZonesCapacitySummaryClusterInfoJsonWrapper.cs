@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about key resource consumption and reservation for a cluster. The Required parameters are:  &#x60;cluster_infos&#x60;.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesCapacitySummaryClusterInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesCapacitySummaryClusterInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesCapacitySummaryClusterInfo>
     {
         /// <summary>
         /// Holds the cluster info JSON as given; it is never parsed here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about key resource consumption and reservation for a cluster. The Nullable parameters are:  &#x60;vm_resource_profiles&#x60;. The Required parameters are:  &#x60;vm_resource_profiles&#x60;, &#x60;cpu&#x60;, &#x60;memory&#x60;.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesCapacitySummaryInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryInfo, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesCapacitySummaryInfoJsonWrapper : VcenterConsumptionDomainsZonesCapacitySummaryInfo, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesCapacitySummaryInfo>
     {
         /// <summary>
         /// Raw cluster summary JSON, kept unchanged for sending.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when raw JSON must pass through as-is; the typed properties throw
     /// and the string is returned unchanged.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesClusterAssociationsStatusJsonWrapper : VcenterConsumptionDomainsZonesClusterAssociationsStatus, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesClusterAssociationsStatusJsonWrapper : VcenterConsumptionDomainsZonesClusterAssociationsStatus, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesClusterAssociationsStatus>
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw CreateSpec JSON unchanged; the typed properties throw on any access.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesCreateSpecJsonWrapper : VcenterConsumptionDomainsZonesCreateSpec, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesCreateSpecJsonWrapper : VcenterConsumptionDomainsZonesCreateSpec, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesCreateSpec>
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw FilterSpec JSON unchanged; Zones throws on any access.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesFilterSpecJsonWrapper : VcenterConsumptionDomainsZonesFilterSpec, IJsonWrapper
+    public class VcenterConsumptionDomainsZonesFilterSpecJsonWrapper : VcenterConsumptionDomainsZonesFilterSpec, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesFilterSpec>
     {
 
         /// <summary>

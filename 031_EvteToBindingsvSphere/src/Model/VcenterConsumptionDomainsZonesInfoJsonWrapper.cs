@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of typed members. Only the JSON text is meaningful; every typed
     /// member throws.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesInfoJsonWrapper : VcenterConsumptionDomainsZonesInfo, IJsonWrapper {
+    public class VcenterConsumptionDomainsZonesInfoJsonWrapper : VcenterConsumptionDomainsZonesInfo, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesInfo> {
         private readonly string _jsonString;
         public VcenterConsumptionDomainsZonesInfoJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

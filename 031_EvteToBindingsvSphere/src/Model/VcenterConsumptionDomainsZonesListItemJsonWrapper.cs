@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a list item as raw JSON text. The typed Info and Zone are not available and throw on
     /// any access.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesListItemJsonWrapper : VcenterConsumptionDomainsZonesListItem, IJsonWrapper {
+    public class VcenterConsumptionDomainsZonesListItemJsonWrapper : VcenterConsumptionDomainsZonesListItem, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesListItem> {
         private readonly string _jsonString;
         public VcenterConsumptionDomainsZonesListItemJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wraps the JSON text of a list result; the typed Items member throws on any access.
     /// </summary>
-    public class VcenterConsumptionDomainsZonesListResultJsonWrapper : VcenterConsumptionDomainsZonesListResult, IJsonWrapper {
+    public class VcenterConsumptionDomainsZonesListResultJsonWrapper : VcenterConsumptionDomainsZonesListResult, IJsonWrapper, IEquatable<VcenterConsumptionDomainsZonesListResult> {
         private readonly string _jsonString;
         public VcenterConsumptionDomainsZonesListResultJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of typed members. Every typed property throws, so read only
     /// ToJson or GetJson.
     /// </summary>
-    public class VcenterContentRegistriesHarborInfoJsonWrapper : VcenterContentRegistriesHarborInfo, IJsonWrapper {
+    public class VcenterContentRegistriesHarborInfoJsonWrapper : VcenterContentRegistriesHarborInfo, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborInfo> {
         /// <summary>
         /// Readonly and set only in the constructor, so the text is fixed for the life of the
         /// object.

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a prebuilt JSON body for the create request. Typed members are not usable on it.
     /// </summary>
-    public class VcenterContentRegistriesHarborProjectsCreateSpecJsonWrapper : VcenterContentRegistriesHarborProjectsCreateSpec, IJsonWrapper {
+    public class VcenterContentRegistriesHarborProjectsCreateSpecJsonWrapper : VcenterContentRegistriesHarborProjectsCreateSpec, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborProjectsCreateSpec> {
         private readonly string _jsonString;
 
         public VcenterContentRegistriesHarborProjectsCreateSpecJsonWrapper(string jsonString) {

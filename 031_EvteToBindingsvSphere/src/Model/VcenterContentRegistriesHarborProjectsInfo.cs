@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON text is kept; the typed properties are
     /// unavailable and every accessor throws.
     /// </summary>
-    public class VcenterContentRegistriesHarborProjectsInfoJsonWrapper : VcenterContentRegistriesHarborProjectsInfo, IJsonWrapper
+    public class VcenterContentRegistriesHarborProjectsInfoJsonWrapper : VcenterContentRegistriesHarborProjectsInfo, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborProjectsInfo>
     {
         private readonly string _jsonString;
 

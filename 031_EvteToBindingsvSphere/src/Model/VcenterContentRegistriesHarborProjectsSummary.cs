@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a populated Summary; every typed property throws when read
     /// or written.
     /// </summary>
-    public class VcenterContentRegistriesHarborProjectsSummaryJsonWrapper : VcenterContentRegistriesHarborProjectsSummary, IJsonWrapper
+    public class VcenterContentRegistriesHarborProjectsSummaryJsonWrapper : VcenterContentRegistriesHarborProjectsSummary, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborProjectsSummary>
     {
         private readonly string _jsonString;
 

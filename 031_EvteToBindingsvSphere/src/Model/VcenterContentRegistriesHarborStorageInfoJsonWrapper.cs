@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for<see cref="VcenterContentRegistriesHarborStorageInfo"/>
     /// </summary>
-    public class VcenterContentRegistriesHarborStorageInfoJsonWrapper : VcenterContentRegistriesHarborStorageInfo, IJsonWrapper
+    public class VcenterContentRegistriesHarborStorageInfoJsonWrapper : VcenterContentRegistriesHarborStorageInfo, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborStorageInfo>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; serialization, equality and hashing of

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for<see cref="VcenterContentRegistriesHarborStorageSpec"/>
     /// </summary>
-    public class VcenterContentRegistriesHarborStorageSpecJsonWrapper : VcenterContentRegistriesHarborStorageSpec, IJsonWrapper
+    public class VcenterContentRegistriesHarborStorageSpecJsonWrapper : VcenterContentRegistriesHarborStorageSpec, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborStorageSpec>
     {
         /// <summary>
         /// Raw JSON text the caller supplied; this field is the only state the wrapper uses.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for<see cref="VcenterContentRegistriesHarborSummary"/>
     /// </summary>
-    public class VcenterContentRegistriesHarborSummaryJsonWrapper : VcenterContentRegistriesHarborSummary, IJsonWrapper
+    public class VcenterContentRegistriesHarborSummaryJsonWrapper : VcenterContentRegistriesHarborSummary, IJsonWrapper, IEquatable<VcenterContentRegistriesHarborSummary>
     {
         /// <summary>
         /// The supplied JSON text, the only data this wrapper has; it is never parsed.

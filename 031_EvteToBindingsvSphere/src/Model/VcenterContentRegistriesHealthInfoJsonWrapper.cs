@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Health status of the Content Registry Service
     /// </summary>
-    public class VcenterContentRegistriesHealthInfoJsonWrapper : VcenterContentRegistriesHealthInfo, IJsonWrapper {
+    public class VcenterContentRegistriesHealthInfoJsonWrapper : VcenterContentRegistriesHealthInfo, IJsonWrapper, IEquatable<VcenterContentRegistriesHealthInfo> {
         /// <summary>
         /// The raw JSON is kept as given and is the only state this wrapper uses.
         /// </summary>

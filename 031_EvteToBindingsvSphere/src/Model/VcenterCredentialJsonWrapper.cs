@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Structure representing the user credential.
     /// </summary>
-    public class VcenterCredentialJsonWrapper : VcenterCredential, IJsonWrapper {
+    public class VcenterCredentialJsonWrapper : VcenterCredential, IJsonWrapper, IEquatable<VcenterCredential> {
         /// <summary>
         /// Holds the wrapped JSON; none of the typed credential fields are parsed from it.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the model type is expected. Every overridden property throws, so callers must read the
     /// payload through ToJson or GetJson.
     /// </summary>
-    public class VcenterCryptoFipsModulesInfoJsonWrapper : VcenterCryptoFipsModulesInfo, IJsonWrapper
+    public class VcenterCryptoFipsModulesInfoJsonWrapper : VcenterCryptoFipsModulesInfo, IJsonWrapper, System.IEquatable<VcenterCryptoFipsModulesInfo>
     {
         #region Fields
         private readonly string _jsonString;

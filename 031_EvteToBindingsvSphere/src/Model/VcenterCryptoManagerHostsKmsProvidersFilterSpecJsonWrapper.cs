@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps an unparsed JSON filter spec. Types, Providers and Health all throw, so only ToJson
     /// and GetJson give access to the content.
     /// </summary>
-    public class VcenterCryptoManagerHostsKmsProvidersFilterSpecJsonWrapper : VcenterCryptoManagerHostsKmsProvidersFilterSpec, IJsonWrapper
+    public class VcenterCryptoManagerHostsKmsProvidersFilterSpecJsonWrapper : VcenterCryptoManagerHostsKmsProvidersFilterSpec, IJsonWrapper, System.IEquatable<VcenterCryptoManagerHostsKmsProvidersFilterSpec>
     {
         #region Fields
         private readonly string _jsonString;

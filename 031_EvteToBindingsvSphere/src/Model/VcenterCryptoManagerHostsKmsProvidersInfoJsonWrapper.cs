@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON provider-info response. All overridden properties throw, so the payload
     /// is reachable only as text.
     /// </summary>
-    public class VcenterCryptoManagerHostsKmsProvidersInfoJsonWrapper : VcenterCryptoManagerHostsKmsProvidersInfo, IJsonWrapper
+    public class VcenterCryptoManagerHostsKmsProvidersInfoJsonWrapper : VcenterCryptoManagerHostsKmsProvidersInfo, IJsonWrapper, System.IEquatable<VcenterCryptoManagerHostsKmsProvidersInfo>
     {
         #region Fields
         private readonly string _jsonString;

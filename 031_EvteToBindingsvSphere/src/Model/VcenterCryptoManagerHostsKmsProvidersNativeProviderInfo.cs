@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// but only the JSON string as a whole. If one tries to call any of the properties defined in `VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo`,
     /// for example `VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo.KeyId`, it will throw NotSupportedException
     /// </summary>
-    public class VcenterCryptoManagerHostsKmsProvidersNativeProviderInfoJsonWrapper : VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterCryptoManagerHostsKmsProvidersNativeProviderInfoJsonWrapper : VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterCryptoManagerHostsKmsProvidersNativeProviderInfo>
     {
         /// <summary>
         /// This raw JSON is the only state the wrapper uses. The inherited fields stay unset.

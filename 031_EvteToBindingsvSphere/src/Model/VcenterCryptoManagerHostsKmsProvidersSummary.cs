@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// but only the JSON string as a whole. If one tries to call any of the properties defined in `VcenterCryptoManagerHostsKmsProvidersSummary`,
     /// for example `VcenterCryptoManagerHostsKmsProvidersSummary.Health`, it will throw NotSupportedException
     /// </summary>
-    public class VcenterCryptoManagerHostsKmsProvidersSummaryJsonWrapper : VcenterCryptoManagerHostsKmsProvidersSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterCryptoManagerHostsKmsProvidersSummaryJsonWrapper : VcenterCryptoManagerHostsKmsProvidersSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterCryptoManagerHostsKmsProvidersSummary>
     {
         /// <summary>
         /// The raw JSON text is the wrapper's only state.

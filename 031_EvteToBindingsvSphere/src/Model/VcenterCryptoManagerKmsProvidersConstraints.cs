@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// but only the JSON string as a whole. If one tries to call any of the properties defined in `VcenterCryptoManagerKmsProvidersConstraints`,
     /// for example `VcenterCryptoManagerKmsProvidersConstraints.TpmRequired`, it will throw NotSupportedException
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersConstraintsJsonWrapper : VcenterCryptoManagerKmsProvidersConstraints, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersConstraintsJsonWrapper : VcenterCryptoManagerKmsProvidersConstraints, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersConstraints>
     {
         /// <summary>
         /// The raw JSON text is the only state of the wrapper.

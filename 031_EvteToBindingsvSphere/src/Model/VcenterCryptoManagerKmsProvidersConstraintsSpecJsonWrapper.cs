@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a typed constraints spec; the typed property throws, and
     /// only the text is used.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersConstraintsSpecJsonWrapper : VcenterCryptoManagerKmsProvidersConstraintsSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersConstraintsSpecJsonWrapper : VcenterCryptoManagerKmsProvidersConstraintsSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersConstraintsSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text for a create request; every typed property throws, so callers must use
     /// ToJson or GetJson.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersCreateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersCreateSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersCreateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersCreateSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersCreateSpec>
     {
         private readonly string _jsonString;
 

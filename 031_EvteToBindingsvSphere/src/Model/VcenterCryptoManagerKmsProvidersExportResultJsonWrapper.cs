@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Class that is used to wrap the json string payload so that the Json string payload can be fed to existing methods
     /// which expects C# object.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersExportResultJsonWrapper : VcenterCryptoManagerKmsProvidersExportResult, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersExportResultJsonWrapper : VcenterCryptoManagerKmsProvidersExportResult, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersExportResult>
     {
         /// <summary>
         /// The payload is kept verbatim and is never parsed, so malformed JSON is only noticed by

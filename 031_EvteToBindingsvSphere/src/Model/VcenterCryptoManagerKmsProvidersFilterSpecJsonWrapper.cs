@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Class that is used to wrap the json string payload so that the Json string payload can be fed to existing methods
     /// which expects C# object.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersFilterSpecJsonWrapper : VcenterCryptoManagerKmsProvidersFilterSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersFilterSpecJsonWrapper : VcenterCryptoManagerKmsProvidersFilterSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for json input
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersImportResultJsonWrapper : VcenterCryptoManagerKmsProvidersImportResult, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersImportResultJsonWrapper : VcenterCryptoManagerKmsProvidersImportResult, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersImportResult>
     {
         /// <summary>
         /// Holds the raw JSON, which is returned as given by ToJson and GetJson and is never

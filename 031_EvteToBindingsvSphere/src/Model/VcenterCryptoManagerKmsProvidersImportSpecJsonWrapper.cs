@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for json input
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersImportSpecJsonWrapper : VcenterCryptoManagerKmsProvidersImportSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersImportSpecJsonWrapper : VcenterCryptoManagerKmsProvidersImportSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersImportSpec>
     {
         /// <summary>
         /// The request body exactly as the caller supplied it.

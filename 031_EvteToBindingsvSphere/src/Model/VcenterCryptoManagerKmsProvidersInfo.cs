@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This subclass carries a prebuilt JSON document instead of typed members. Every typed
     /// property throws, and JSON output, equality and hashing all work on the stored string alone.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersInfoJsonWrapper : VcenterCryptoManagerKmsProvidersInfo, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersInfoJsonWrapper : VcenterCryptoManagerKmsProvidersInfo, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersInfo>
     {
         /// <summary>
         /// The string is kept exactly as passed in, with no parsing or reformatting, so it must

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This subclass stands in for a Location by holding raw JSON text. Its typed members throw,
     /// and only ToJson, GetJson, Equals, GetHashCode and Validate are usable.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersLocationJsonWrapper : VcenterCryptoManagerKmsProvidersLocation, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersLocationJsonWrapper : VcenterCryptoManagerKmsProvidersLocation, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersLocation>
     {
         /// <summary>
         /// The text is stored as passed in and never parsed, so malformed JSON is not detected when

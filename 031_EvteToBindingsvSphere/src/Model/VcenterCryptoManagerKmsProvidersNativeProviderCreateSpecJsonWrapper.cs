@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the spec when the caller supplies raw JSON. The JsonSubtypes mapping on the
     /// base class links it to the "json_object" discriminator.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersNativeProviderCreateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersNativeProviderCreateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersNativeProviderCreateSpec>
     {
         /// <summary>
         /// The JSON is sent exactly as given. The typed fields are never filled in.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw-JSON form of the provider info. KeyId access throws, and only the stored string carries
     /// data.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersNativeProviderInfoJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderInfo, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersNativeProviderInfoJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderInfo, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersNativeProviderInfo>
     {
         private readonly string _jsonString;
 

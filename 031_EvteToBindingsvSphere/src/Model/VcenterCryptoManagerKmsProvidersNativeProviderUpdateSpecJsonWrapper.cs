@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Sends caller-written JSON as the update body. Its typed KeyId is unusable.
     /// </summary>
-    public class VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec, IJsonWrapper
+    public class VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec, IJsonWrapper, IEquatable<VcenterCryptoManagerKmsProvidersNativeProviderUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Carries JSON text in place of typed fields. The text is stored as given and never parsed;
   /// ToJson and GetJson return it unchanged.
   /// </summary>
-  public class VcenterCryptoManagerKmsProvidersSummaryJsonWrapper : VcenterCryptoManagerKmsProvidersSummary, IJsonWrapper {
+  public class VcenterCryptoManagerKmsProvidersSummaryJsonWrapper : VcenterCryptoManagerKmsProvidersSummary, IJsonWrapper, System.IEquatable<VcenterCryptoManagerKmsProvidersSummary> {
     private readonly string _jsonString;
 
     public VcenterCryptoManagerKmsProvidersSummaryJsonWrapper(string jsonString) {

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Holds raw JSON for a token. The string is stored as given, and only ToJson and GetJson expose
   /// it.
   /// </summary>
-  public class VcenterCryptoManagerKmsProvidersTokenJsonWrapper : VcenterCryptoManagerKmsProvidersToken, IJsonWrapper {
+  public class VcenterCryptoManagerKmsProvidersTokenJsonWrapper : VcenterCryptoManagerKmsProvidersToken, IJsonWrapper, System.IEquatable<VcenterCryptoManagerKmsProvidersToken> {
     private readonly string _jsonString;
 
     public VcenterCryptoManagerKmsProvidersTokenJsonWrapper(string jsonString) {

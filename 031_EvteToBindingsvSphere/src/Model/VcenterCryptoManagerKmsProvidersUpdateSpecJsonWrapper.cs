@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Stands in for an update spec with raw JSON text. ToJson returns the text as given.
   /// </summary>
-  public class VcenterCryptoManagerKmsProvidersUpdateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersUpdateSpec, IJsonWrapper {
+  public class VcenterCryptoManagerKmsProvidersUpdateSpecJsonWrapper : VcenterCryptoManagerKmsProvidersUpdateSpec, IJsonWrapper, System.IEquatable<VcenterCryptoManagerKmsProvidersUpdateSpec> {
     private readonly string _jsonString;
 
     public VcenterCryptoManagerKmsProvidersUpdateSpecJsonWrapper(string jsonString) {

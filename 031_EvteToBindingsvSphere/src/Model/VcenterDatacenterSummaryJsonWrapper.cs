@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON text is available: typed members throw, and JSON,
     /// equality and hashing all use the stored string.
     /// </summary>
-    public class VcenterDatacenterSummaryJsonWrapper : VcenterDatacenterSummary, IJsonWrapper
+    public class VcenterDatacenterSummaryJsonWrapper : VcenterDatacenterSummary, IJsonWrapper, IEquatable<VcenterDatacenterSummary>
     {
         private readonly string _jsonString;
         public VcenterDatacenterSummaryJsonWrapper(string jsonString) : base() {

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw filter JSON text: the typed list members throw, and serialization, equality and
     /// hashing use only the stored text.
     /// </summary>
-    public class VcenterDatastoreFilterSpecJsonWrapper : VcenterDatastoreFilterSpec, IJsonWrapper
+    public class VcenterDatastoreFilterSpecJsonWrapper : VcenterDatastoreFilterSpec, IJsonWrapper, IEquatable<VcenterDatastoreFilterSpec>
     {
         private readonly string _jsonString;
         public VcenterDatastoreFilterSpecJsonWrapper(string jsonString) : base() {

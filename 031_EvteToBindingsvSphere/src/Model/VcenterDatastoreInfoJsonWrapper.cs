@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is json wrapper around the class VcenterDatastoreInfo.
     /// </summary>
-    public class VcenterDatastoreInfoJsonWrapper : VcenterDatastoreInfo, IJsonWrapper
+    public class VcenterDatastoreInfoJsonWrapper : VcenterDatastoreInfo, IJsonWrapper, IEquatable<VcenterDatastoreInfo>
     {
         /// <summary>
         /// Raw JSON text as received; it is the only state this wrapper uses.

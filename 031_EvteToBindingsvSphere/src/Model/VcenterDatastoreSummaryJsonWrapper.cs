@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is json wrapper around the class VcenterDatastoreSummary.
     /// </summary>
-    public class VcenterDatastoreSummaryJsonWrapper : VcenterDatastoreSummary, IJsonWrapper
+    public class VcenterDatastoreSummaryJsonWrapper : VcenterDatastoreSummary, IJsonWrapper, IEquatable<VcenterDatastoreSummary>
     {
         private readonly string _jsonString;
 

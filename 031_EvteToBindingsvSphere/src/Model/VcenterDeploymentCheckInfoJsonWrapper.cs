@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is json wrapper around the class VcenterDeploymentCheckInfo.
     /// </summary>
-    public class VcenterDeploymentCheckInfoJsonWrapper : VcenterDeploymentCheckInfo, IJsonWrapper
+    public class VcenterDeploymentCheckInfoJsonWrapper : VcenterDeploymentCheckInfo, IJsonWrapper, IEquatable<VcenterDeploymentCheckInfo>
     {
         /// <summary>
         /// Raw JSON text; the only state this wrapper uses.

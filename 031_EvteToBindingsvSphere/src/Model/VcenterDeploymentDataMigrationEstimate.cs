@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	using Newtonsoft.Json;
 
 	/// <summary>Wrapper used by internal json serializer.</summary>
-	public class VcenterDeploymentDataMigrationEstimateJsonWrapper : VcenterDeploymentDataMigrationEstimate, IJsonWrapper {
+	public class VcenterDeploymentDataMigrationEstimateJsonWrapper : VcenterDeploymentDataMigrationEstimate, IJsonWrapper, IEquatable<VcenterDeploymentDataMigrationEstimate> {
 		/// <summary>
 		/// Raw JSON held as given. It is never parsed here, so this type keeps no field values.
 		/// </summary>

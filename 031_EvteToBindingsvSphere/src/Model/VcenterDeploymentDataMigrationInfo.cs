@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	using Newtonsoft.Json;
 
 	/// <summary>Wrapper used by internal json serializer.</summary>
-	public class VcenterDeploymentDataMigrationInfoJsonWrapper : VcenterDeploymentDataMigrationInfo, IJsonWrapper {
+	public class VcenterDeploymentDataMigrationInfoJsonWrapper : VcenterDeploymentDataMigrationInfo, IJsonWrapper, IEquatable<VcenterDeploymentDataMigrationInfo> {
 		/// <summary>
 		/// Holds the serialized text unchanged. Every scope property below throws, so this text is
 		/// the only content the wrapper carries.

@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The wrapper class will be an aggregate of all the properties in the target class.
     /// The Json wrapper is mainly used for lazy deserialization.
     /// </summary>
-    public class VcenterDeploymentDeploymentInfoJsonWrapper : VcenterDeploymentDeploymentInfo, IJsonWrapper
+    public class VcenterDeploymentDeploymentInfoJsonWrapper : VcenterDeploymentDeploymentInfo, IJsonWrapper, IEquatable<VcenterDeploymentDeploymentInfo>
     {
         /// <summary>
         /// This holds the raw JSON kept for deferred parsing. Every typed member below throws

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The wrapper class will be an aggregate of all the properties in the target class.
     /// The Json wrapper is mainly used for lazy deserialization.
     /// </summary>
-    public class VcenterDeploymentDiskJsonWrapper : VcenterDeploymentDisk, IJsonWrapper
+    public class VcenterDeploymentDiskJsonWrapper : VcenterDeploymentDisk, IJsonWrapper, IEquatable<VcenterDeploymentDisk>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterDeploymentDiskDimension when only raw JSON text is at hand; the text
     /// is kept as given and never parsed.
     /// </summary>
-    public class VcenterDeploymentDiskDimensionJsonWrapper : VcenterDeploymentDiskDimension, IJsonWrapper
+    public class VcenterDeploymentDiskDimensionJsonWrapper : VcenterDeploymentDiskDimension, IJsonWrapper, IEquatable<VcenterDeploymentDiskDimension>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a VcenterDeploymentDiskInfo when only raw JSON text is at hand; the text is
     /// kept as given.
     /// </summary>
-    public class VcenterDeploymentDiskInfoJsonWrapper : VcenterDeploymentDiskInfo, IJsonWrapper
+    public class VcenterDeploymentDiskInfoJsonWrapper : VcenterDeploymentDiskInfo, IJsonWrapper, IEquatable<VcenterDeploymentDiskInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Stands in for a VcenterDeploymentHistoryMigrationSpec when only raw JSON text is at hand.
     /// </summary>
-    public class VcenterDeploymentHistoryMigrationSpecJsonWrapper : VcenterDeploymentHistoryMigrationSpec, IJsonWrapper
+    public class VcenterDeploymentHistoryMigrationSpecJsonWrapper : VcenterDeploymentHistoryMigrationSpec, IJsonWrapper, IEquatable<VcenterDeploymentHistoryMigrationSpec>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterDeploymentImportHistoryCreateSpec when the caller already holds the
     /// JSON text; only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterDeploymentImportHistoryCreateSpecJsonWrapper : VcenterDeploymentImportHistoryCreateSpec, IJsonWrapper
+    public class VcenterDeploymentImportHistoryCreateSpecJsonWrapper : VcenterDeploymentImportHistoryCreateSpec, IJsonWrapper, IEquatable<VcenterDeploymentImportHistoryCreateSpec>
     {
         private readonly string _jsonString;
 

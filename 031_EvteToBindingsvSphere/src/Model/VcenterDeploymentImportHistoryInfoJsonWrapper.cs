@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterDeploymentImportHistoryInfo when only the JSON text is at hand, for
     /// example to pass a server response through without mapping it.
     /// </summary>
-    public class VcenterDeploymentImportHistoryInfoJsonWrapper : VcenterDeploymentImportHistoryInfo, IJsonWrapper
+    public class VcenterDeploymentImportHistoryInfoJsonWrapper : VcenterDeploymentImportHistoryInfo, IJsonWrapper, IEquatable<VcenterDeploymentImportHistoryInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON in place of typed values; every typed property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode can be used on it.
     /// </summary>
-    public class VcenterDeploymentInfoJsonWrapper : VcenterDeploymentInfo, IJsonWrapper
+    public class VcenterDeploymentInfoJsonWrapper : VcenterDeploymentInfo, IJsonWrapper, IEquatable<VcenterDeploymentInfo>
     {
         private readonly string _jsonString;
 

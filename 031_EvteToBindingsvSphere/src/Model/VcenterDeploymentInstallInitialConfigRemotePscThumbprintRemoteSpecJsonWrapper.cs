@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON only; the typed accessors throw.
     /// </summary>
-    public class VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpecJsonWrapper : VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec, IJsonWrapper
+    public class VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpecJsonWrapper : VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec, IJsonWrapper, IEquatable<VcenterDeploymentInstallInitialConfigRemotePscThumbprintRemoteSpec>
     {
         private readonly string _jsonString;
 

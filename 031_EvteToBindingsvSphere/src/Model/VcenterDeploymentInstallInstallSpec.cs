@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// parsed. Only ToJson, GetJson, Equals and GetHashCode are meaningful. Every typed property
     /// throws, so code that reads fields must not receive a wrapper.
     /// </summary>
-    public class VcenterDeploymentInstallInstallSpecJsonWrapper : VcenterDeploymentInstallInstallSpec, IJsonWrapper {
+    public class VcenterDeploymentInstallInstallSpecJsonWrapper : VcenterDeploymentInstallInstallSpec, IJsonWrapper, IEquatable<VcenterDeploymentInstallInstallSpec> {
         private readonly string _jsonString;
 
         public VcenterDeploymentInstallInstallSpecJsonWrapper(string jsonString) {

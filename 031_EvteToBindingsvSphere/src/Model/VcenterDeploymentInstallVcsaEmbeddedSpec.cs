@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON for the embedded spec. Only the JSON text can be read. Every typed property,
     /// including the non-nullable CeipEnabled, throws on get and set.
     /// </summary>
-    public class VcenterDeploymentInstallVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentInstallVcsaEmbeddedSpec, IJsonWrapper {
+    public class VcenterDeploymentInstallVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentInstallVcsaEmbeddedSpec, IJsonWrapper, IEquatable<VcenterDeploymentInstallVcsaEmbeddedSpec> {
         private readonly string _jsonString;
 
         public VcenterDeploymentInstallVcsaEmbeddedSpecJsonWrapper(string jsonString) {

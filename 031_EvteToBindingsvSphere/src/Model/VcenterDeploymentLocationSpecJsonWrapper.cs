@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is to only hold Json data. This class will be used when unknown subtype is encountered.
     /// It will hold the Json data for future usage                                                                     
     /// </summary>
-    public class VcenterDeploymentLocationSpecJsonWrapper : VcenterDeploymentLocationSpec, IJsonWrapper {
+    public class VcenterDeploymentLocationSpecJsonWrapper : VcenterDeploymentLocationSpec, IJsonWrapper, IEquatable<VcenterDeploymentLocationSpec> {
         /// <summary>
         /// Holds the JSON text exactly as received; every override below returns or compares this
         /// string instead of reading properties, because the typed properties all throw.

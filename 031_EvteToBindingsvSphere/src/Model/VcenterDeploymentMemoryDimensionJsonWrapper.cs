@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is to only hold Json data. This class will be used when unknown subtype is encountered.
     /// It will hold the Json data for future usage                                                                     
     /// </summary>
-    public class VcenterDeploymentMemoryDimensionJsonWrapper : VcenterDeploymentMemoryDimension, IJsonWrapper {
+    public class VcenterDeploymentMemoryDimensionJsonWrapper : VcenterDeploymentMemoryDimension, IJsonWrapper, IEquatable<VcenterDeploymentMemoryDimension> {
         /// <summary>
         /// Raw JSON for a memory dimension of an unknown subtype; the typed Unit and Value throw,
         /// so only this text holds data.

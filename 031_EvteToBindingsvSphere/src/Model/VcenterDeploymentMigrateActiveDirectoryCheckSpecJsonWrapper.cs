@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is to only hold Json data. This class will be used when unknown subtype is encountered.
     /// It will hold the Json data for future usage                                                                     
     /// </summary>
-    public class VcenterDeploymentMigrateActiveDirectoryCheckSpecJsonWrapper : VcenterDeploymentMigrateActiveDirectoryCheckSpec, IJsonWrapper {
+    public class VcenterDeploymentMigrateActiveDirectoryCheckSpecJsonWrapper : VcenterDeploymentMigrateActiveDirectoryCheckSpec, IJsonWrapper, IEquatable<VcenterDeploymentMigrateActiveDirectoryCheckSpec> {
         /// <summary>
         /// Raw JSON for an Active Directory check spec of an unknown subtype; the typed accessors
         /// throw, so only this text holds data.

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a prebuilt JSON string in place of typed fields. Every typed property throws, so
     /// code must use ToJson or GetJson instead of the members.
     /// </summary>
-    public class VcenterDeploymentMigrateActiveDirectorySpecJsonWrapper : VcenterDeploymentMigrateActiveDirectorySpec, IJsonWrapper
+    public class VcenterDeploymentMigrateActiveDirectorySpecJsonWrapper : VcenterDeploymentMigrateActiveDirectorySpec, IJsonWrapper, IEquatable<VcenterDeploymentMigrateActiveDirectorySpec>
     {
         private readonly string _jsonString;
         public VcenterDeploymentMigrateActiveDirectorySpecJsonWrapper(string jsonString)

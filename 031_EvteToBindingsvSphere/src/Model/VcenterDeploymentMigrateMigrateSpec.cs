@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON for this request. All nine typed properties throw NotSupportedException on
     /// get and set, so only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterDeploymentMigrateMigrateSpecJsonWrapper : VcenterDeploymentMigrateMigrateSpec, IJsonWrapper
+    public class VcenterDeploymentMigrateMigrateSpecJsonWrapper : VcenterDeploymentMigrateMigrateSpec, IJsonWrapper, IEquatable<VcenterDeploymentMigrateMigrateSpec>
     {
         private readonly string _jsonString;
         public VcenterDeploymentMigrateMigrateSpecJsonWrapper(string jsonString)

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a ready JSON string in place of typed fields. Every typed property throws, so code
     /// that reads fields must not be handed this type.
     /// </summary>
-    public class VcenterDeploymentMigrateMigrationAssistantSpecJsonWrapper : VcenterDeploymentMigrateMigrationAssistantSpec, IJsonWrapper
+    public class VcenterDeploymentMigrateMigrationAssistantSpecJsonWrapper : VcenterDeploymentMigrateMigrationAssistantSpec, IJsonWrapper, IEquatable<VcenterDeploymentMigrateMigrationAssistantSpec>
     {
         private readonly string _jsonString;
         public VcenterDeploymentMigrateMigrationAssistantSpecJsonWrapper(string jsonString)

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A wrapper for pre-built JSON. Reading or writing CeipEnabled throws, and ToJson returns the
     /// stored text.
     /// </summary>
-    public class VcenterDeploymentMigratePscSpecJsonWrapper : VcenterDeploymentMigratePscSpec, IJsonWrapper
+    public class VcenterDeploymentMigratePscSpecJsonWrapper : VcenterDeploymentMigratePscSpec, IJsonWrapper, IEquatable<VcenterDeploymentMigratePscSpec>
     {
         private readonly string _jsonString;
         public VcenterDeploymentMigratePscSpecJsonWrapper(string jsonString)

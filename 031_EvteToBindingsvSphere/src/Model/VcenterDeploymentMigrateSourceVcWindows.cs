@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text. The credential properties throw on any access, so only ToJson and
     /// GetJson are usable.
     /// </summary>
-    public class VcenterDeploymentMigrateSourceVcWindowsJsonWrapper : VcenterDeploymentMigrateSourceVcWindows, IJsonWrapper
+    public class VcenterDeploymentMigrateSourceVcWindowsJsonWrapper : VcenterDeploymentMigrateSourceVcWindows, IJsonWrapper, IEquatable<VcenterDeploymentMigrateSourceVcWindows>
     {
         private readonly string _jsonString;
         public VcenterDeploymentMigrateSourceVcWindowsJsonWrapper(string jsonString)

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper class for ToJson method which returns backing Json string
     /// </summary>
-    public class VcenterDeploymentMigrateVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentMigrateVcsaEmbeddedSpec, IJsonWrapper {
+    public class VcenterDeploymentMigrateVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentMigrateVcsaEmbeddedSpec, IJsonWrapper, IEquatable<VcenterDeploymentMigrateVcsaEmbeddedSpec> {
           
         /// <summary>
         /// Holds the raw JSON as given; ToJson, GetJson, Equals and GetHashCode all work from this

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper class for ToJson method which returns backing Json string
     /// </summary>
-    public class VcenterDeploymentNotificationJsonWrapper : VcenterDeploymentNotification, IJsonWrapper {
+    public class VcenterDeploymentNotificationJsonWrapper : VcenterDeploymentNotification, IJsonWrapper, IEquatable<VcenterDeploymentNotification> {
           
         private readonly string _jsonString;
 

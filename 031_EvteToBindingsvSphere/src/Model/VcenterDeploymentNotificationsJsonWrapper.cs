@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a notifications model whose JSON text is kept exactly as received, so it can
     /// be passed on without a round trip through the typed properties.
     /// </summary>
-    public class VcenterDeploymentNotificationsJsonWrapper : VcenterDeploymentNotifications, IJsonWrapper {
+    public class VcenterDeploymentNotificationsJsonWrapper : VcenterDeploymentNotifications, IJsonWrapper, IEquatable<VcenterDeploymentNotifications> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds the answer-spec JSON text unchanged; its typed properties are not available.
     /// </summary>
-    public class VcenterDeploymentQuestionAnswerSpecJsonWrapper : VcenterDeploymentQuestionAnswerSpec, IJsonWrapper {
+    public class VcenterDeploymentQuestionAnswerSpecJsonWrapper : VcenterDeploymentQuestionAnswerSpec, IJsonWrapper, IEquatable<VcenterDeploymentQuestionAnswerSpec> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds question-info JSON text unchanged; Questions cannot be read or written.
     /// </summary>
-    public class VcenterDeploymentQuestionInfoJsonWrapper : VcenterDeploymentQuestionInfo, IJsonWrapper {
+    public class VcenterDeploymentQuestionInfoJsonWrapper : VcenterDeploymentQuestionInfo, IJsonWrapper, IEquatable<VcenterDeploymentQuestionInfo> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON text is at hand; the typed properties cannot be
     /// used.
     /// </summary>
-    public class VcenterDeploymentQuestionQuestionJsonWrapper : VcenterDeploymentQuestionQuestion , IJsonWrapper
+    public class VcenterDeploymentQuestionQuestionJsonWrapper : VcenterDeploymentQuestionQuestion , IJsonWrapper, IEquatable<VcenterDeploymentQuestionQuestion>
     {
         private readonly string _jsonString;
 

@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text for the spec; all typed properties throw.
     /// </summary>
-    public class VcenterDeploymentRemotePscSpecJsonWrapper : VcenterDeploymentRemotePscSpec , IJsonWrapper
+    public class VcenterDeploymentRemotePscSpecJsonWrapper : VcenterDeploymentRemotePscSpec , IJsonWrapper, IEquatable<VcenterDeploymentRemotePscSpec>
     {
         private readonly string _jsonString;
 

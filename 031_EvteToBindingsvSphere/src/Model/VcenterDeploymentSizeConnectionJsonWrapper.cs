@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of parsed members, so it can stand wherever the base type
     /// is expected while its exact text is kept.
     /// </summary>
-    public class VcenterDeploymentSizeConnectionJsonWrapper : VcenterDeploymentSizeConnection, IJsonWrapper
+    public class VcenterDeploymentSizeConnectionJsonWrapper : VcenterDeploymentSizeConnection, IJsonWrapper, IEquatable<VcenterDeploymentSizeConnection>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Keeps the raw JSON text of a requirements result and exposes it through the base type
     /// without parsing it.
     /// </summary>
-    public class VcenterDeploymentSizeRequirementsInfoJsonWrapper : VcenterDeploymentSizeRequirementsInfo, IJsonWrapper
+    public class VcenterDeploymentSizeRequirementsInfoJsonWrapper : VcenterDeploymentSizeRequirementsInfo, IJsonWrapper, IEquatable<VcenterDeploymentSizeRequirementsInfo>
     {
         private readonly string _jsonString;
 

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed values. It is passed wherever a
     /// VcenterDeploymentSizeResizeInfo is expected, with the text used as is.
     /// </summary>
-    public class VcenterDeploymentSizeResizeInfoJsonWrapper : VcenterDeploymentSizeResizeInfo, IJsonWrapper
+    public class VcenterDeploymentSizeResizeInfoJsonWrapper : VcenterDeploymentSizeResizeInfo, IJsonWrapper, IEquatable<VcenterDeploymentSizeResizeInfo>
     {
         private readonly string _jsonString;
 

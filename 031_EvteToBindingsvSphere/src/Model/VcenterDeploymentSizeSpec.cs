@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Sends raw JSON text as the request body in place of typed values.
     /// </summary>
-    public class VcenterDeploymentSizeSpecJsonWrapper : VcenterDeploymentSizeSpec, IJsonWrapper
+    public class VcenterDeploymentSizeSpecJsonWrapper : VcenterDeploymentSizeSpec, IJsonWrapper, IEquatable<VcenterDeploymentSizeSpec>
     {
         private readonly string _jsonString;
 

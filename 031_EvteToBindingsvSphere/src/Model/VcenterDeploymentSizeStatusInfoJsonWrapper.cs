@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON text in place of parsed fields, so every overridden property throws and
     /// only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterDeploymentSizeStatusInfoJsonWrapper : VcenterDeploymentSizeStatusInfo, IJsonWrapper
+    public class VcenterDeploymentSizeStatusInfoJsonWrapper : VcenterDeploymentSizeStatusInfo, IJsonWrapper, IEquatable<VcenterDeploymentSizeStatusInfo>
     {
         private readonly String _jsonString;
 

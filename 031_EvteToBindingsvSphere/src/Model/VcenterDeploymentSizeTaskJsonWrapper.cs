@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON text for one subtask in place of parsed fields; only ToJson, GetJson,
     /// Equals and GetHashCode can be used.
     /// </summary>
-    public class VcenterDeploymentSizeTaskJsonWrapper : VcenterDeploymentSizeTask, IJsonWrapper
+    public class VcenterDeploymentSizeTaskJsonWrapper : VcenterDeploymentSizeTask, IJsonWrapper, IEquatable<VcenterDeploymentSizeTask>
     {
         private readonly String _jsonString;
 

@@ -325,7 +325,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// service client. This type is very generic and will be same for all the sdk objects 
 	/// irrespective of the model type.
 	/// </summary>
-	public class VcenterDeploymentSourceInfoJsonWrapper : VcenterDeploymentSourceInfo, IJsonWrapper
+	public class VcenterDeploymentSourceInfoJsonWrapper : VcenterDeploymentSourceInfo, IJsonWrapper, IEquatable<VcenterDeploymentSourceInfo>
 	{
 		/// <summary>
 		/// The raw JSON is held exactly as given and is never parsed or checked.

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// service client. This type is very generic and will be same for all the sdk objects 
 	/// irrespective of the model type.
 	/// </summary>
-	public class VcenterDeploymentStandalonePscSpecJsonWrapper : VcenterDeploymentStandalonePscSpec, IJsonWrapper
+	public class VcenterDeploymentStandalonePscSpecJsonWrapper : VcenterDeploymentStandalonePscSpec, IJsonWrapper, IEquatable<VcenterDeploymentStandalonePscSpec>
 	{
 		/// <summary>
 		/// The raw JSON is held exactly as given and is never parsed.

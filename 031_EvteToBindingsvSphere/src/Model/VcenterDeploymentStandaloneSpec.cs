@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// so only ToJson, GetJson, Equals, GetHashCode and Validate are usable. The inherited ToString
     /// reads the properties and therefore throws on this type.
     /// </summary>
-    public class VcenterDeploymentStandaloneSpecJsonWrapper : VcenterDeploymentStandaloneSpec, IJsonWrapper
+    public class VcenterDeploymentStandaloneSpecJsonWrapper : VcenterDeploymentStandaloneSpec, IJsonWrapper, IEquatable<VcenterDeploymentStandaloneSpec>
     {
         private readonly string _jsonString;
     

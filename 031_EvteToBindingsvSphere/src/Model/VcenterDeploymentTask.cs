@@ -462,7 +462,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// or GetJson. The inherited ToString reads those properties and throws NotSupportedException
     /// on this type.
     /// </summary>
-    public class VcenterDeploymentTaskJsonWrapper : VcenterDeploymentTask, IJsonWrapper
+    public class VcenterDeploymentTaskJsonWrapper : VcenterDeploymentTask, IJsonWrapper, IEquatable<VcenterDeploymentTask>
     {
         private readonly string _jsonString;
     

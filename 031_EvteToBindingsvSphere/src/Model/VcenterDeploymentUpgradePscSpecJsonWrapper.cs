@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON for a PSC spec. ToJson returns the text as given, and the typed properties
     /// cannot be used.
     /// </summary>
-    public class VcenterDeploymentUpgradePscSpecJsonWrapper : VcenterDeploymentUpgradePscSpec, IJsonWrapper {
+    public class VcenterDeploymentUpgradePscSpecJsonWrapper : VcenterDeploymentUpgradePscSpec, IJsonWrapper, IEquatable<VcenterDeploymentUpgradePscSpec> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON for a source appliance spec. Every typed property throws, so any code that
     /// reads fields, including the base ToString, fails on this type.
     /// </summary>
-    public class VcenterDeploymentUpgradeSourceApplianceSpecJsonWrapper : VcenterDeploymentUpgradeSourceApplianceSpec, IJsonWrapper {
+    public class VcenterDeploymentUpgradeSourceApplianceSpecJsonWrapper : VcenterDeploymentUpgradeSourceApplianceSpec, IJsonWrapper, IEquatable<VcenterDeploymentUpgradeSourceApplianceSpec> {
         private readonly string _jsonString;
 
         /// <summary>

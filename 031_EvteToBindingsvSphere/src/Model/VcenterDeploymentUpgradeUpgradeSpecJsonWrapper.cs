@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// <summary>
 /// Request specification for upgrade
 /// </summary>
-public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentUpgradeUpgradeSpec, IJsonWrapper
+public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentUpgradeUpgradeSpec, IJsonWrapper, IEquatable<VcenterDeploymentUpgradeUpgradeSpec>
 {
 
 #region Constructors

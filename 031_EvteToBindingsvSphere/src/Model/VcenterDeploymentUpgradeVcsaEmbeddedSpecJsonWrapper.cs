@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 /// <summary>
 /// (base for the Vcenter.Deployment.Upgrade.UpgradeSpec *VCSA Source workflow). VCSA Embedded upgrade specification
 /// </summary>
-public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentUpgradeVcsaEmbeddedSpec, IJsonWrapper
+public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploymentUpgradeVcsaEmbeddedSpec, IJsonWrapper, IEquatable<VcenterDeploymentUpgradeVcsaEmbeddedSpec>
 {
 
 #region Constructors

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <exception cref="System.NotSupportedException">Thrown when one tries to modify any property or on serialization of this object</exception>
 
-    public class VcenterEnvironmentBrowserConfigOptionDescriptorsListParamsJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsListParams, IJsonWrapper
+    public class VcenterEnvironmentBrowserConfigOptionDescriptorsListParamsJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsListParams, IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigOptionDescriptorsListParams>
     {
         /// <summary>
         /// Raw JSON returned unchanged by ToJson and GetJson; the typed properties are never

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <exception cref="System.NotSupportedException">Thrown when one tries to modify any property or on serialization of this object</exception>
 
-    public class VcenterEnvironmentBrowserConfigOptionDescriptorsListResultJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsListResult, IJsonWrapper
+    public class VcenterEnvironmentBrowserConfigOptionDescriptorsListResultJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsListResult, IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigOptionDescriptorsListResult>
     {
         /// <summary>
         /// Raw JSON kept as given, for sending as a request body or holding a server response.

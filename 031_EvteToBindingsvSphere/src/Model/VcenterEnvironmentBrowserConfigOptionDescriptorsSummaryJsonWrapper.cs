@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a summary when only raw JSON is available; every typed property throws, so
     /// callers must use ToJson or GetJson instead.
     /// </summary>
-    public class VcenterEnvironmentBrowserConfigOptionDescriptorsSummaryJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsSummary , IJsonWrapper {
+    public class VcenterEnvironmentBrowserConfigOptionDescriptorsSummaryJsonWrapper : VcenterEnvironmentBrowserConfigOptionDescriptorsSummary , IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigOptionDescriptorsSummary> {
 
         /// <summary>
         /// Kept exactly as given; it is never parsed, so malformed JSON is not detected here.

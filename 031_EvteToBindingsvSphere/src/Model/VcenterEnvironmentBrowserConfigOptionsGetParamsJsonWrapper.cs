@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries raw JSON for the get-params request instead of a typed ConfigOption.
     /// </summary>
-    public class VcenterEnvironmentBrowserConfigOptionsGetParamsJsonWrapper : VcenterEnvironmentBrowserConfigOptionsGetParams , IJsonWrapper {
+    public class VcenterEnvironmentBrowserConfigOptionsGetParamsJsonWrapper : VcenterEnvironmentBrowserConfigOptionsGetParams , IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigOptionsGetParams> {
 
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ using System.Net.Http.Headers;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model {
-    public class VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper : VcenterEnvironmentBrowserConfigOptionsInfo , IJsonWrapper {
+    public class VcenterEnvironmentBrowserConfigOptionsInfoJsonWrapper : VcenterEnvironmentBrowserConfigOptionsInfo , IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigOptionsInfo> {
 
         private readonly string _jsonString;
 

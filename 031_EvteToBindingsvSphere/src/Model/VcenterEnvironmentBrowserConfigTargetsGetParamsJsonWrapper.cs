@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a class to wrap the JSON String
     /// </summary>
-    public class VcenterEnvironmentBrowserConfigTargetsGetParamsJsonWrapper : VcenterEnvironmentBrowserConfigTargetsGetParams, IJsonWrapper
+    public class VcenterEnvironmentBrowserConfigTargetsGetParamsJsonWrapper : VcenterEnvironmentBrowserConfigTargetsGetParams, IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigTargetsGetParams>
     { 
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked here, so malformed

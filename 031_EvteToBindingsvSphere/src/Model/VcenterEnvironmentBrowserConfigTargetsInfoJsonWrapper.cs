@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a class to wrap the JSON String
     /// </summary>
-    public class VcenterEnvironmentBrowserConfigTargetsInfoJsonWrapper : VcenterEnvironmentBrowserConfigTargetsInfo, IJsonWrapper
+    public class VcenterEnvironmentBrowserConfigTargetsInfoJsonWrapper : VcenterEnvironmentBrowserConfigTargetsInfo, IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigTargetsInfo>
     { 
         /// <summary>
         /// Holds the raw JSON as given, with no parsing; ToJson and GetJson return it unchanged.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a class to wrap the JSON String
     /// </summary>
-    public class VcenterEvcModeEvcModeJsonWrapper : VcenterEvcModeEvcMode, IJsonWrapper
+    public class VcenterEvcModeEvcModeJsonWrapper : VcenterEvcModeEvcMode, IJsonWrapper, IEquatable<VcenterEvcModeEvcMode>
     { 
         /// <summary>
         /// Raw JSON text, kept as given; typed members are unavailable.

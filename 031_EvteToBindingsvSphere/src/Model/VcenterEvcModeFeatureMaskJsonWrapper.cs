@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a feature mask whose JSON text is already known, so ToJson returns that text
     /// as given instead of serializing properties.
     /// </summary>
-    public class VcenterEvcModeFeatureMaskJsonWrapper : VcenterEvcModeFeatureMask, IJsonWrapper {
+    public class VcenterEvcModeFeatureMaskJsonWrapper : VcenterEvcModeFeatureMask, IJsonWrapper, IEquatable<VcenterEvcModeFeatureMask> {
         private readonly string _jsonString;
 
         /// <summary>

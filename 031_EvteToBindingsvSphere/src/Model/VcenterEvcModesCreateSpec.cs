@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries JSON text for a create spec unchanged; Sources throws, and ToJson returns the stored
     /// text.
     /// </summary>
-    public class VcenterEvcModesCreateSpecJsonWrapper : VcenterEvcModesCreateSpec, IJsonWrapper {
+    public class VcenterEvcModesCreateSpecJsonWrapper : VcenterEvcModesCreateSpec, IJsonWrapper, IEquatable<VcenterEvcModesCreateSpec> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json Wrapper class.
     /// <see cref="EvteTo.Binding.OpenApi.Model"/>.
     /// </summary>
-    public class VcenterEvcModesSourceJsonWrapper : VcenterEvcModesSource, IJsonWrapper{
+    public class VcenterEvcModesSourceJsonWrapper : VcenterEvcModesSource, IJsonWrapper, IEquatable<VcenterEvcModesSource>{
 
         /// <summary>
         /// Json String.

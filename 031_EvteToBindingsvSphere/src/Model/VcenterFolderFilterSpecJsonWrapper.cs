@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json Wrapper class.
     /// <see cref="EvteTo.Binding.OpenApi.Model"/>.
     /// </summary>
-    public class VcenterFolderFilterSpecJsonWrapper : VcenterFolderFilterSpec, IJsonWrapper{
+    public class VcenterFolderFilterSpecJsonWrapper : VcenterFolderFilterSpec, IJsonWrapper, IEquatable<VcenterFolderFilterSpec>{
 
         /// <summary>
         /// Json String.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json Wrapper class.
     /// <see cref="EvteTo.Binding.OpenApi.Model"/>.
     /// </summary>
-    public class VcenterFolderSummaryJsonWrapper : VcenterFolderSummary, IJsonWrapper{
+    public class VcenterFolderSummaryJsonWrapper : VcenterFolderSummary, IJsonWrapper, IEquatable<VcenterFolderSummary>{
 
         /// <summary>
         /// Json String.

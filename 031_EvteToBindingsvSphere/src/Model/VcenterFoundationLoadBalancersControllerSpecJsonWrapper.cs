@@ -3,7 +3,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the spec when the body is already a JSON string, so the text passes through as
     /// given and never goes through the typed properties.
     /// </summary>
-    public class VcenterFoundationLoadBalancersControllerSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+    public class VcenterFoundationLoadBalancersControllerSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersControllerSpec>{
         private readonly string _jsonString;
 
         public  VcenterFoundationLoadBalancersControllerSpecJsonWrapper(string jsonString) {

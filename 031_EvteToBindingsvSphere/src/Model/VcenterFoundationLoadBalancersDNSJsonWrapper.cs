@@ -1,5 +1,5 @@
 namespace EvteTo.Bindings.vSphere.Model {
-    public class VcenterFoundationLoadBalancersDNSJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+    public class VcenterFoundationLoadBalancersDNSJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersDNS>{
         private readonly string _jsonString;
 
         public  VcenterFoundationLoadBalancersDNSJsonWrapper(string jsonString) {

@@ -2,7 +2,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a raw JSON filter in place of typed fields. Every typed member throws if touched.
     /// </summary>
-    public class VcenterFoundationLoadBalancersFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper{
+    public class VcenterFoundationLoadBalancersFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.vSphere.Model.VcenterFoundationLoadBalancersFilterSpec>{
         private readonly string _jsonString;
 
         public  VcenterFoundationLoadBalancersFilterSpecJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// A wrapper over Json data to model
     /// <term>VcenterFoundationLoadBalancersInfo</term>.
     /// </summary>
-    public class VcenterFoundationLoadBalancersInfoJsonWrapper  : VcenterFoundationLoadBalancersInfo , IJsonWrapper {
+    public class VcenterFoundationLoadBalancersInfoJsonWrapper  : VcenterFoundationLoadBalancersInfo , IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersInfo> {
         /// <summary>
         /// The text is stored exactly as given and never parsed. It is the only state this subclass
         /// uses.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an ip address spec whose JSON is already known; it carries the raw text and
     /// never parses it into the typed properties.
     /// </summary>
-    public class VcenterFoundationLoadBalancersIpAddressSpecJsonWrapper : VcenterFoundationLoadBalancersIpAddressSpec, IJsonWrapper
+    public class VcenterFoundationLoadBalancersIpAddressSpecJsonWrapper : VcenterFoundationLoadBalancersIpAddressSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersIpAddressSpec>
     {
         private readonly string _jsonString;
 

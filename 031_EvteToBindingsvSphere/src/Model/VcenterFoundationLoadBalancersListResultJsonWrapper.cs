@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a list result whose JSON is already known; it carries the raw text instead of
     /// parsed lists.
     /// </summary>
-    public class VcenterFoundationLoadBalancersListResultJsonWrapper : VcenterFoundationLoadBalancersListResult, IJsonWrapper
+    public class VcenterFoundationLoadBalancersListResultJsonWrapper : VcenterFoundationLoadBalancersListResult, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersListResult>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a controller whose JSON is already known; it carries the raw text instead of
     /// address and port.
     /// </summary>
-    public class VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper : VcenterFoundationLoadBalancersLoadBalancerController, IJsonWrapper
+    public class VcenterFoundationLoadBalancersLoadBalancerControllerJsonWrapper : VcenterFoundationLoadBalancersLoadBalancerController, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersLoadBalancerController>
     {
         private readonly string _jsonString;
 

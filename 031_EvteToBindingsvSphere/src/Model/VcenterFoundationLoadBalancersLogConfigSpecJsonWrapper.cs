@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for the spec by holding raw JSON text; the typed properties cannot be used.
     /// </summary>
-    public class VcenterFoundationLoadBalancersLogConfigSpecJsonWrapper : VcenterFoundationLoadBalancersLogConfigSpec, IJsonWrapper {
+    public class VcenterFoundationLoadBalancersLogConfigSpecJsonWrapper : VcenterFoundationLoadBalancersLogConfigSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersLogConfigSpec> {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson; never parsed or checked.
         /// </summary>

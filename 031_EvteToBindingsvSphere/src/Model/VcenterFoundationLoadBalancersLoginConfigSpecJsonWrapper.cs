@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON for the login spec; the typed members throw when used.
     /// </summary>
-    public class VcenterFoundationLoadBalancersLoginConfigSpecJsonWrapper : VcenterFoundationLoadBalancersLoginConfigSpec, IJsonWrapper {
+    public class VcenterFoundationLoadBalancersLoginConfigSpecJsonWrapper : VcenterFoundationLoadBalancersLoginConfigSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersLoginConfigSpec> {
         private readonly string _jsonString;
 
         public VcenterFoundationLoadBalancersLoginConfigSpecJsonWrapper(string jsonString) : base() {

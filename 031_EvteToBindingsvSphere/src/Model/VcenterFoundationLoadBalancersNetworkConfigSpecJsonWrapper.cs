@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a typed network config spec while carrying only the raw JSON text it was built
     /// from; every typed property throws, so callers must go through ToJson or GetJson.
     /// </summary>
-    public class VcenterFoundationLoadBalancersNetworkConfigSpecJsonWrapper : VcenterFoundationLoadBalancersNetworkConfigSpec, IJsonWrapper { private readonly string _jsonString;
+    public class VcenterFoundationLoadBalancersNetworkConfigSpecJsonWrapper : VcenterFoundationLoadBalancersNetworkConfigSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNetworkConfigSpec> { private readonly string _jsonString;
         
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterFoundationLoadBalancersNetworkConfigSpecJsonWrapper"/> class.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text in place of a typed network interface spec; its typed members throw
     /// and only the stored text is used.
     /// </summary>
-    public class VcenterFoundationLoadBalancersNetworkInterfaceSpecJsonWrapper : VcenterFoundationLoadBalancersNetworkInterfaceSpec, IJsonWrapper { private readonly string _jsonString;
+    public class VcenterFoundationLoadBalancersNetworkInterfaceSpecJsonWrapper : VcenterFoundationLoadBalancersNetworkInterfaceSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNetworkInterfaceSpec> { private readonly string _jsonString;
         
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterFoundationLoadBalancersNetworkInterfaceSpecJsonWrapper"/> class.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON text for a node info; the typed members, including the required ones, are
     /// unusable and throw.
     /// </summary>
-    public class VcenterFoundationLoadBalancersNodeInfoJsonWrapper : VcenterFoundationLoadBalancersNodeInfo, IJsonWrapper { private readonly string _jsonString;
+    public class VcenterFoundationLoadBalancersNodeInfoJsonWrapper : VcenterFoundationLoadBalancersNodeInfo, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNodeInfo> { private readonly string _jsonString;
         
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterFoundationLoadBalancersNodeInfoJsonWrapper"/> class.

@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// object from client invoke methods. Json string is got deserialized on an 'on demand' basis i.e. only when type 
     /// validation is required using <see cref="To{T}()"/> method.
     /// </summary>
-    public class VcenterFoundationLoadBalancersNodeRuntimeInfoJsonWrapper: VcenterFoundationLoadBalancersNodeRuntimeInfo, IJsonWrapper
+    public class VcenterFoundationLoadBalancersNodeRuntimeInfoJsonWrapper: VcenterFoundationLoadBalancersNodeRuntimeInfo, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNodeRuntimeInfo>
     {
         /// <summary>
         /// The raw response text. It is the single source for ToJson, GetJson, Equals and

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// object from client invoke methods. Json string is got deserialized on an 'on demand' basis i.e. only when type 
     /// validation is required using <see cref="To{T}()"/> method.
     /// </summary>
-    public class VcenterFoundationLoadBalancersNodesInfoJsonWrapper: VcenterFoundationLoadBalancersNodesInfo, IJsonWrapper
+    public class VcenterFoundationLoadBalancersNodesInfoJsonWrapper: VcenterFoundationLoadBalancersNodesInfo, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNodesInfo>
     {
         /// <summary>
         /// Raw response JSON that backs ToJson, GetJson, Equals and GetHashCode.

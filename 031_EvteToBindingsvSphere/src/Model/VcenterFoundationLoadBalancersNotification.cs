@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
    /// String wrapper to hold json string into a wrapper class, wrapper implements
    /// equals, hashcode and toString methods over the values provide
    /// </summary>
-    public class VcenterFoundationLoadBalancersNotificationJsonWrapper : VcenterFoundationLoadBalancersNotification, IJsonWrapper
+    public class VcenterFoundationLoadBalancersNotificationJsonWrapper : VcenterFoundationLoadBalancersNotification, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersNotification>
    {
       /// <summary>
       /// The exact text given to the constructor; ToJson, equality and hashing all use it, never

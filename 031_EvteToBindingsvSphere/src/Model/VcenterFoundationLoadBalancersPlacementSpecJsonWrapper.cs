@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a PlacementSpec whose content is kept only as the raw JSON text passed to the
     /// constructor.
     /// </summary>
-    public class VcenterFoundationLoadBalancersPlacementSpecJsonWrapper : VcenterFoundationLoadBalancersPlacementSpec, IJsonWrapper
+    public class VcenterFoundationLoadBalancersPlacementSpecJsonWrapper : VcenterFoundationLoadBalancersPlacementSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersPlacementSpec>
     {
         /// <summary>
         /// The text is stored as given and is never parsed. It may be null, and it is not checked

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The `Vcenter.FoundationLoadBalancers.SizingSpec` model wrapping JSON string
     /// </summary>
-    public class VcenterFoundationLoadBalancersSizingSpecJsonWrapper : VcenterFoundationLoadBalancersSizingSpec, IJsonWrapper
+    public class VcenterFoundationLoadBalancersSizingSpecJsonWrapper : VcenterFoundationLoadBalancersSizingSpec, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersSizingSpec>
     {
         /// <summary>
         /// Json string representation of target instance

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The `Vcenter.FoundationLoadBalancers.UtilizationInfo` model wrapping JSON string
     /// </summary>
-    public class VcenterFoundationLoadBalancersUtilizationInfoJsonWrapper : VcenterFoundationLoadBalancersUtilizationInfo, IJsonWrapper
+    public class VcenterFoundationLoadBalancersUtilizationInfoJsonWrapper : VcenterFoundationLoadBalancersUtilizationInfo, IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersUtilizationInfo>
     {
         /// <summary>
         /// Json string representation of target instance

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A helper class to provide source of OpenApi objects using a string that contains JSON.
     /// The OpenApi object for which we provide an instance of this class will not have any properties populated.
     /// </summary>
-    public class VcenterFoundationLoadBalancersVersionJsonWrapper : VcenterFoundationLoadBalancersVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterFoundationLoadBalancersVersionJsonWrapper : VcenterFoundationLoadBalancersVersion, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterFoundationLoadBalancersVersion>
     {
         /// <summary>
         /// Holds the JSON exactly as passed in; it is returned by ToJson and GetJson and drives

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A helper class to provide source of OpenApi objects using a string that contains JSON.
     /// The OpenApi object for which we provide an instance of this class will not have any properties populated.
     /// </summary>
-    public class VcenterGuestAdapterMappingJsonWrapper : VcenterGuestAdapterMapping, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterGuestAdapterMappingJsonWrapper : VcenterGuestAdapterMapping, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterGuestAdapterMapping>
     {
         /// <summary>
         /// Holds the JSON as given; it alone drives ToJson, GetJson, equality and hashing.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Schema definition for #/components/schemaWrappers/Vcenter.Guest.CloudinitConfiguration of type object.</summary>
-    public class VcenterGuestCloudinitConfigurationJsonWrapper : VcenterGuestCloudinitConfiguration, IJsonWrapper
+    public class VcenterGuestCloudinitConfigurationJsonWrapper : VcenterGuestCloudinitConfiguration, IJsonWrapper, IEquatable<VcenterGuestCloudinitConfiguration>
     {
         /// <summary>
         /// Raw JSON text kept exactly as passed in. ToJson, GetJson, Equals and GetHashCode read

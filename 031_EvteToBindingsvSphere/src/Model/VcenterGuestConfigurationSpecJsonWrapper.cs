@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Model used as a wrapper for storing customizations to be applied to the guest. Use Vcenter.Guest.CloudconfigurationSpec to specify cloud-init user data and metadata in configuration.  .</summary>
-    public class VcenterGuestConfigurationSpecJsonWrapper : VcenterGuestConfigurationSpec, IJsonWrapper
+    public class VcenterGuestConfigurationSpecJsonWrapper : VcenterGuestConfigurationSpec, IJsonWrapper, IEquatable<VcenterGuestConfigurationSpec>
     {
         /// <summary>
         /// Raw JSON for a whole configuration spec, kept verbatim. All serialization and comparison

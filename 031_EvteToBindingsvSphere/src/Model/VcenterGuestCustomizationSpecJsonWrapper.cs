@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Specification describing customization that needs to be applied to the guest.</summary>.
-    public class VcenterGuestCustomizationSpecJsonWrapper : VcenterGuestCustomizationSpec, IJsonWrapper
+    public class VcenterGuestCustomizationSpecJsonWrapper : VcenterGuestCustomizationSpec, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpec>
     {
         /// <summary>
         /// Verbatim JSON for a complete customization spec. This text is the only state the wrapper

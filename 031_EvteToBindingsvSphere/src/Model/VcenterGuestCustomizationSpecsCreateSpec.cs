@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a CreateSpec whose JSON is already built. ToJson returns the given text
     /// unchanged, and the typed members throw if touched.
     /// </summary>
-    public class VcenterGuestCustomizationSpecsCreateSpecJsonWrapper : VcenterGuestCustomizationSpecsCreateSpec, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsCreateSpecJsonWrapper : VcenterGuestCustomizationSpecsCreateSpec, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsCreateSpec>
     {
         private readonly string _jsonString;
         /// <summary>

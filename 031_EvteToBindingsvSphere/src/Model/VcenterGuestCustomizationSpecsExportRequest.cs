@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps ready-made JSON text for an export request. The Format member throws, and ToJson
     /// returns the text as given.
     /// </summary>
-    public class VcenterGuestCustomizationSpecsExportRequestJsonWrapper : VcenterGuestCustomizationSpecsExportRequest, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsExportRequestJsonWrapper : VcenterGuestCustomizationSpecsExportRequest, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsExportRequest>
     {
         private readonly string _jsonString;
         /// <summary>

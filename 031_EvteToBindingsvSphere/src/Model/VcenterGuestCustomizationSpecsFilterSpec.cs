@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps prepared JSON text for a list filter. OSType throws, and ToJson hands back the text
     /// unchanged.
     /// </summary>
-    public class VcenterGuestCustomizationSpecsFilterSpecJsonWrapper : VcenterGuestCustomizationSpecsFilterSpec, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsFilterSpecJsonWrapper : VcenterGuestCustomizationSpecsFilterSpec, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsFilterSpec>
     {
         private readonly string _jsonString;
         /// <summary>

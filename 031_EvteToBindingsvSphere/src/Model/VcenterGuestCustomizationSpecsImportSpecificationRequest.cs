@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This version of JSON wrapper does not perform any validations. Object deserialization validations are also disabled.
     /// </remarks>
-    public class VcenterGuestCustomizationSpecsImportSpecificationRequestJsonWrapper : VcenterGuestCustomizationSpecsImportSpecificationRequest, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsImportSpecificationRequestJsonWrapper : VcenterGuestCustomizationSpecsImportSpecificationRequest, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsImportSpecificationRequest>
     {
         /// <summary>
         /// The text is stored exactly as passed and is never parsed. ToJson, GetJson, Equals and

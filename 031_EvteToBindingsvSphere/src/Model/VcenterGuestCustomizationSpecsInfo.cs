@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This version of JSON wrapper does not perform any validations. Object deserialization validations are also disabled.
     /// </remarks>
-    public class VcenterGuestCustomizationSpecsInfoJsonWrapper : VcenterGuestCustomizationSpecsInfo, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsInfoJsonWrapper : VcenterGuestCustomizationSpecsInfo, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsInfo>
     {
         /// <summary>
         /// The raw JSON is kept as given and never parsed. Only ToJson, GetJson, Equals and

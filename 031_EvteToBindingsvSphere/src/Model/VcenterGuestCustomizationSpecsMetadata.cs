@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This version of JSON wrapper does not perform any validations. Object deserialization validations are also disabled.
     /// </remarks>
-    public class VcenterGuestCustomizationSpecsMetadataJsonWrapper : VcenterGuestCustomizationSpecsMetadata, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsMetadataJsonWrapper : VcenterGuestCustomizationSpecsMetadata, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsMetadata>
     {
         /// <summary>
         /// The JSON text is stored unchanged and never parsed or validated.

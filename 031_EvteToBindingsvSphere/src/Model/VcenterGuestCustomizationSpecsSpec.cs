@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON in place of typed values. Every typed property throws, so any code that
     /// reads fields must not be handed this type.
     /// </summary>
-    public class VcenterGuestCustomizationSpecsSpecJsonWrapper : VcenterGuestCustomizationSpecsSpec, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsSpecJsonWrapper : VcenterGuestCustomizationSpecsSpec, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsSpec>
     {
         private readonly string _jsonString;
 

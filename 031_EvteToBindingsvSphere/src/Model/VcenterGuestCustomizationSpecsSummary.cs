@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #endregion
     }
 
-    public class VcenterGuestCustomizationSpecsSummaryJsonWrapper : VcenterGuestCustomizationSpecsSummary, IJsonWrapper
+    public class VcenterGuestCustomizationSpecsSummaryJsonWrapper : VcenterGuestCustomizationSpecsSummary, IJsonWrapper, IEquatable<VcenterGuestCustomizationSpecsSummary>
     {
         private readonly string _jsonString;
 

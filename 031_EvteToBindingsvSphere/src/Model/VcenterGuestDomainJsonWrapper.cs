@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a domain model whose JSON is already known, so the text is passed through
     /// exactly as given instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterGuestDomainJsonWrapper : VcenterGuestDomain, IJsonWrapper
+    public class VcenterGuestDomainJsonWrapper : VcenterGuestDomain, IJsonWrapper, IEquatable<VcenterGuestDomain>
     {
         /// <summary>
         /// The only state this wrapper holds; serialization, equality and hashing all read from it.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Information about DNS settings that apply to all interfaces if interfaces
     /// specific DNS information is not used.
     /// </summary>
-    public class VcenterGuestGlobalDNSSettingsJsonWrapper : VcenterGuestGlobalDNSSettings, IJsonWrapper
+    public class VcenterGuestGlobalDNSSettingsJsonWrapper : VcenterGuestGlobalDNSSettings, IJsonWrapper, IEquatable<VcenterGuestGlobalDNSSettings>
     {
         /// <summary>
         /// Holds the raw JSON that ToJson returns in place of serializing the two lists.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about Windows guestcustomization of GUI.
     /// </summary>
-    public class VcenterGuestGuiUnattendedJsonWrapper : VcenterGuestGuiUnattended, IJsonWrapper
+    public class VcenterGuestGuiUnattendedJsonWrapper : VcenterGuestGuiUnattended, IJsonWrapper, IEquatable<VcenterGuestGuiUnattended>
     {
         /// <summary>
         /// The JSON text returned as is in place of serializing the four fields.

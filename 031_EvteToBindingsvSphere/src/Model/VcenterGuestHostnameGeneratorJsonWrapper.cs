@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// serialization, preventing translation of the response from json string to types
     /// defined in the .net client, to the extent possible
     /// </summary>
-    public class VcenterGuestHostnameGeneratorJsonWrapper : VcenterGuestHostnameGenerator, IJsonWrapper
+    public class VcenterGuestHostnameGeneratorJsonWrapper : VcenterGuestHostnameGenerator, IJsonWrapper, IEquatable<VcenterGuestHostnameGenerator>
     {
         /// <summary>
         /// The raw server JSON is held unchanged for the life of the wrapper. It is what gets

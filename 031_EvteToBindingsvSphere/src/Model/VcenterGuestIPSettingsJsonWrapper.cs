@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// serialization, preventing translation of the response from json string to types
     /// defined in the .net client, to the extent possible
     /// </summary>
-    public class VcenterGuestIPSettingsJsonWrapper : VcenterGuestIPSettings, IJsonWrapper
+    public class VcenterGuestIPSettingsJsonWrapper : VcenterGuestIPSettings, IJsonWrapper, IEquatable<VcenterGuestIPSettings>
     {
         /// <summary>
         /// The raw JSON text from the server is kept unchanged and is used in place of serializing

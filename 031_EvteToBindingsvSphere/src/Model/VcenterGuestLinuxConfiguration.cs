@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed values. Reading or writing any typed property
     /// throws, so the text is only available through ToJson or GetJson.
     /// </summary>
-    public class VcenterGuestLinuxConfigurationJsonWrapper : VcenterGuestLinuxConfiguration, IJsonWrapper
+    public class VcenterGuestLinuxConfigurationJsonWrapper : VcenterGuestLinuxConfiguration, IJsonWrapper, IEquatable<VcenterGuestLinuxConfiguration>
     {
         private readonly string _jsonString;
 

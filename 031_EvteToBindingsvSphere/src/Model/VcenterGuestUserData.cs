@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for user data with a fixed JSON string. All typed members throw, so only ToJson,
     /// GetJson, equality and hashing are usable.
     /// </summary>
-    public class VcenterGuestUserDataJsonWrapper : VcenterGuestUserData, IJsonWrapper
+    public class VcenterGuestUserDataJsonWrapper : VcenterGuestUserData, IJsonWrapper, IEquatable<VcenterGuestUserData>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Json wrapper class for VcenterGuestWindowsConfiguration. Json string is
     /// stored and wrapped in this class.
     /// </summary>
-    public class VcenterGuestWindowsConfigurationJsonWrapper : VcenterGuestWindowsConfiguration, IJsonWrapper
+    public class VcenterGuestWindowsConfigurationJsonWrapper : VcenterGuestWindowsConfiguration, IJsonWrapper, IEquatable<VcenterGuestWindowsConfiguration>
     {
         #region Private Members
         /// <summary>

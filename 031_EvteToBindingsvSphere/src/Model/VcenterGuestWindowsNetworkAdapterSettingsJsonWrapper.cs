@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Json wrapper class for VcenterGuestWindowsNetworkAdapterSettings. Json
     /// string is stored and wrapped in this class.
     /// </summary>
-    public class VcenterGuestWindowsNetworkAdapterSettingsJsonWrapper : VcenterGuestWindowsNetworkAdapterSettings, IJsonWrapper
+    public class VcenterGuestWindowsNetworkAdapterSettingsJsonWrapper : VcenterGuestWindowsNetworkAdapterSettings, IJsonWrapper, IEquatable<VcenterGuestWindowsNetworkAdapterSettings>
     {
         #region Private Members
         /// <summary>

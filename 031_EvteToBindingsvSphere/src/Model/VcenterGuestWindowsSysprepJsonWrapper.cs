@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Json wrapper class for VcenterGuestWindowsSysprep. Json string is
     /// stored and wrapped in this class.
     /// </summary>
-    public class VcenterGuestWindowsSysprepJsonWrapper : VcenterGuestWindowsSysprep, IJsonWrapper
+    public class VcenterGuestWindowsSysprepJsonWrapper : VcenterGuestWindowsSysprep, IJsonWrapper, IEquatable<VcenterGuestWindowsSysprep>
     {
         #region Private Members
         /// <summary>

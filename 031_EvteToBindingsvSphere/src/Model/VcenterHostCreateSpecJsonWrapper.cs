@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for a spec when the caller already has raw JSON text. Only ToJson, GetJson,
 	/// equality and hashing are usable on this type.
 	/// </summary>
-	public class VcenterHostCreateSpecJsonWrapper : VcenterHostCreateSpec, IJsonWrapper
+	public class VcenterHostCreateSpecJsonWrapper : VcenterHostCreateSpec, IJsonWrapper, IEquatable<VcenterHostCreateSpec>
 	{
 		private readonly string _jsonString;
 		/// <summary>

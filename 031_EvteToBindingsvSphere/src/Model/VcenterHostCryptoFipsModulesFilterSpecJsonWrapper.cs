@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Carries raw JSON text in place of a typed filter. The typed list properties cannot be used
 	/// on this type.
 	/// </summary>
-	public class VcenterHostCryptoFipsModulesFilterSpecJsonWrapper : VcenterHostCryptoFipsModulesFilterSpec, IJsonWrapper
+	public class VcenterHostCryptoFipsModulesFilterSpecJsonWrapper : VcenterHostCryptoFipsModulesFilterSpec, IJsonWrapper, IEquatable<VcenterHostCryptoFipsModulesFilterSpec>
 	{
 		private readonly string _jsonString;
 		public VcenterHostCryptoFipsModulesFilterSpecJsonWrapper(string jsonString)

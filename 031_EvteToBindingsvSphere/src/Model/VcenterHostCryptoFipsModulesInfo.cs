@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A helper for wrapping Json string to a typed object
     /// </summary>
-    public class VcenterHostCryptoFipsModulesInfoJsonWrapper : VcenterHostCryptoFipsModulesInfo, IJsonWrapper
+    public class VcenterHostCryptoFipsModulesInfoJsonWrapper : VcenterHostCryptoFipsModulesInfo, IJsonWrapper, IEquatable<VcenterHostCryptoFipsModulesInfo>
     {
         /// <summary>
         /// The raw JSON is kept as given and returned unchanged by ToJson and GetJson.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A helper for wrapping Json string to a typed object
     /// </summary>
-    public class VcenterHostCryptoFipsModulesIterationSpecJsonWrapper : VcenterHostCryptoFipsModulesIterationSpec, IJsonWrapper
+    public class VcenterHostCryptoFipsModulesIterationSpecJsonWrapper : VcenterHostCryptoFipsModulesIterationSpec, IJsonWrapper, IEquatable<VcenterHostCryptoFipsModulesIterationSpec>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  View of a FIPS-certified cryptographic module. This structure is used in 
     /// <se>list</se> method to return a variable sized list of the FIPS-certified cryptographic modules across all cryptographic domains.
     /// </summary>
-    public partial class VcenterHostCryptoFipsModulesListItemJsonWrapper : VcenterHostCryptoFipsModulesListItem, IJsonWrapper
+    public partial class VcenterHostCryptoFipsModulesListItemJsonWrapper : VcenterHostCryptoFipsModulesListItem, IJsonWrapper, IEquatable<VcenterHostCryptoFipsModulesListItem>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as passed in; it is never parsed, so ToJson, equality

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Summary information about the list of FIPS-certified cryptographic modules across all cryptographic domains. This structure is returned by 
     /// <se>list</se> method.
     /// </summary>
-    public partial class VcenterHostCryptoFipsModulesListResultJsonWrapper : VcenterHostCryptoFipsModulesListResult, IJsonWrapper
+    public partial class VcenterHostCryptoFipsModulesListResultJsonWrapper : VcenterHostCryptoFipsModulesListResult, IJsonWrapper, IEquatable<VcenterHostCryptoFipsModulesListResult>
     {
         /// <summary>
         /// Holds the raw JSON of the whole page; Marker and Items are not parsed from it.

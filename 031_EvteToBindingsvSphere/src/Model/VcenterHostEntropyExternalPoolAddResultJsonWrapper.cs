@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A structure representing result of a 
     /// <se>addHost</se> call invoked on a given host..
     /// </summary>
-    public partial class VcenterHostEntropyExternalPoolAddResultJsonWrapper : VcenterHostEntropyExternalPoolAddResult, IJsonWrapper
+    public partial class VcenterHostEntropyExternalPoolAddResultJsonWrapper : VcenterHostEntropyExternalPoolAddResult, IJsonWrapper, IEquatable<VcenterHostEntropyExternalPoolAddResult>
     {
         /// <summary>
         /// Raw JSON for an add result; none of the four numbers are read from it.

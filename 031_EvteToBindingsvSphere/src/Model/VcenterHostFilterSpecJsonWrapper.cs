@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterHostFilterSpec whose JSON text is already known, so that text is sent
     /// as is instead of being built from properties.
     /// </summary>
-    public class VcenterHostFilterSpecJsonWrapper : VcenterHostFilterSpec, IJsonWrapper
+    public class VcenterHostFilterSpecJsonWrapper : VcenterHostFilterSpec, IJsonWrapper, IEquatable<VcenterHostFilterSpec>
     {
         readonly string _jsonString;
         

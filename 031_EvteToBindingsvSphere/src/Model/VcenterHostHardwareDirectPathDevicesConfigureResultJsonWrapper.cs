@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a configure result whose JSON text is already known, so that text is returned
     /// as is instead of being built from properties.
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesConfigureResultJsonWrapper : VcenterHostHardwareDirectPathDevicesConfigureResult, IJsonWrapper
+    public class VcenterHostHardwareDirectPathDevicesConfigureResultJsonWrapper : VcenterHostHardwareDirectPathDevicesConfigureResult, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesConfigureResult>
     {
         readonly string _jsonString;
         

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a configure spec whose JSON text is already known, so that text is sent as is
     /// without reading Device or NewMode.
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesConfigureSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesConfigureSpec, IJsonWrapper
+    public class VcenterHostHardwareDirectPathDevicesConfigureSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesConfigureSpec, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesConfigureSpec>
     {
         readonly string _jsonString;
         

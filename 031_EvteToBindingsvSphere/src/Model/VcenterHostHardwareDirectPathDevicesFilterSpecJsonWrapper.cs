@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Subclass that carries raw JSON text in place of typed fields; ToJson returns that text unchanged
 /// and every overridden property throws NotSupportedException on get or set.
 /// </summary>
-public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesFilterSpec, IJsonWrapper {
+public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : VcenterHostHardwareDirectPathDevicesFilterSpec, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesFilterSpec> {
     private readonly string _jsonString;
 
     public VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper(string jsonString) {

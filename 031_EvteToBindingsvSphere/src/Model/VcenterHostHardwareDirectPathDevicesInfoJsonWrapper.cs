@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Raw-JSON subclass of the Info model: every data property throws, and only ToJson and GetJson
 /// expose the stored text.
 /// </summary>
-public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesInfo, IJsonWrapper {
+public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesInfo, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesInfo> {
     private readonly string _jsonString;
 
     public VcenterHostHardwareDirectPathDevicesInfoJsonWrapper(string jsonString) {

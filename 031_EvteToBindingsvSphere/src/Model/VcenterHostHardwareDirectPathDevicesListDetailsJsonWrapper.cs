@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text for a list-details value; VmClass cannot be read or written.
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesListDetailsJsonWrapper : VcenterHostHardwareDirectPathDevicesListDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper      {
+    public class VcenterHostHardwareDirectPathDevicesListDetailsJsonWrapper : VcenterHostHardwareDirectPathDevicesListDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesListDetails>      {
         
 private readonly string _jsonString;
  

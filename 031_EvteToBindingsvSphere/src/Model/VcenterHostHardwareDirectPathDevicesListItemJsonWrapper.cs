@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for one list entry; Device and Info throw on access, so only the JSON,
     /// equality and hashing members are usable.
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesListItemJsonWrapper : VcenterHostHardwareDirectPathDevicesListItem, EvteTo.Binding.OpenApi.Model.IJsonWrapper      {
+    public class VcenterHostHardwareDirectPathDevicesListItemJsonWrapper : VcenterHostHardwareDirectPathDevicesListItem, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesListItem>      {
         
 private readonly string _jsonString;
  

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds the raw JSON string of the model instead of its properties
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesListResultJsonWrapper : VcenterHostHardwareDirectPathDevicesListResult, IJsonWrapper
+    public class VcenterHostHardwareDirectPathDevicesListResultJsonWrapper : VcenterHostHardwareDirectPathDevicesListResult, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesListResult>
     {
         /// <summary>
         /// Stored as given and never parsed, so equality, hashing and ToJson all work on this exact

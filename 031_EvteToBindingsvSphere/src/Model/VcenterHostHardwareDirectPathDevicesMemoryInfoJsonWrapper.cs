@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds the raw JSON string of the model instead of its properties
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesMemoryInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesMemoryInfo, IJsonWrapper
+    public class VcenterHostHardwareDirectPathDevicesMemoryInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesMemoryInfo, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesMemoryInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds the raw JSON string of the model instead of its properties
     /// </summary>
-    public class VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesVmClassInfo, IJsonWrapper
+    public class VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper : VcenterHostHardwareDirectPathDevicesVmClassInfo, IJsonWrapper, IEquatable<VcenterHostHardwareDirectPathDevicesVmClassInfo>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text wherever the model type is expected. The text is the whole content,
     /// and the typed members cannot be used.
     /// </summary>
-    public class VcenterHostSummaryJsonWrapper : VcenterHostSummary, IJsonWrapper
+    public class VcenterHostSummaryJsonWrapper : VcenterHostSummary, IJsonWrapper, IEquatable<VcenterHostSummary>
     {
         /// <summary>
         /// The text is stored as given and not parsed, so malformed or null text is accepted at

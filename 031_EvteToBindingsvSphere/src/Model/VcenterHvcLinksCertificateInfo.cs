@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class for VcenterHvcLinksCertificateInfo
     /// </summary>
-    public class VcenterHvcLinksCertificateInfoJsonWrapper : VcenterHvcLinksCertificateInfo, IJsonWrapper
+    public class VcenterHvcLinksCertificateInfoJsonWrapper : VcenterHvcLinksCertificateInfo, IJsonWrapper, IEquatable<VcenterHvcLinksCertificateInfo>
     {
         /// <summary>
         /// Holds raw JSON text in place of the model's members. Every property override throws

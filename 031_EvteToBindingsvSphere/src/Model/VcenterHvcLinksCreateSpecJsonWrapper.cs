@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// throws NotSupportedException, so the text is reachable only through ToJson or GetJson, which
     /// return it unchanged.
     /// </summary>
-    public class VcenterHvcLinksCreateSpecJsonWrapper : VcenterHvcLinksCreateSpec, IJsonWrapper
+    public class VcenterHvcLinksCreateSpecJsonWrapper : VcenterHvcLinksCreateSpec, IJsonWrapper, IEquatable<VcenterHvcLinksCreateSpec>
     {
         private readonly string _jsonString;
         public VcenterHvcLinksCreateSpecJsonWrapper(string jsonString)

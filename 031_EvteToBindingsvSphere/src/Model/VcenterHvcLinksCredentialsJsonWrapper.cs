@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries credentials that are already JSON text. Both typed properties throw, so only ToJson
     /// and GetJson give access to the content.
     /// </summary>
-    public class VcenterHvcLinksCredentialsJsonWrapper : VcenterHvcLinksCredentials, IJsonWrapper
+    public class VcenterHvcLinksCredentialsJsonWrapper : VcenterHvcLinksCredentials, IJsonWrapper, IEquatable<VcenterHvcLinksCredentials>
     {
         private readonly string _jsonString;
         public VcenterHvcLinksCredentialsJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends an already written delete request body as is. The Credentials accessor throws, so the
     /// body is reachable only through ToJson or GetJson.
     /// </summary>
-    public class VcenterHvcLinksDeleteWithCredentialsRequestJsonWrapper : VcenterHvcLinksDeleteWithCredentialsRequest, IJsonWrapper
+    public class VcenterHvcLinksDeleteWithCredentialsRequestJsonWrapper : VcenterHvcLinksDeleteWithCredentialsRequest, IJsonWrapper, IEquatable<VcenterHvcLinksDeleteWithCredentialsRequest>
     {
         private readonly string _jsonString;
         public VcenterHvcLinksDeleteWithCredentialsRequestJsonWrapper(string jsonString)

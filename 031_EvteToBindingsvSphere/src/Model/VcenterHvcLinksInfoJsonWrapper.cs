@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON info payload. Both typed properties, the health status included, throw
     /// NotSupportedException. ToJson and GetJson return the stored text.
     /// </summary>
-    public class VcenterHvcLinksInfoJsonWrapper : VcenterHvcLinksInfo, IJsonWrapper
+    public class VcenterHvcLinksInfoJsonWrapper : VcenterHvcLinksInfo, IJsonWrapper, IEquatable<VcenterHvcLinksInfo>
     {
         private readonly string _jsonString;
         public override VcenterHvcLinksInfoHealthStatus? ConnectionHealthStatus

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps summary JSON text without parsing it. Link and DisplayName both throw, so the text is
     /// reachable only through ToJson or GetJson.
     /// </summary>
-    public class VcenterHvcLinksSummaryJsonWrapper : VcenterHvcLinksSummary, IJsonWrapper
+    public class VcenterHvcLinksSummaryJsonWrapper : VcenterHvcLinksSummary, IJsonWrapper, IEquatable<VcenterHvcLinksSummary>
     {
         private readonly string _jsonString;
         public VcenterHvcLinksSummaryJsonWrapper(string jsonString)

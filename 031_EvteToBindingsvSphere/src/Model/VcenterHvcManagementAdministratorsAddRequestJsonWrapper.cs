@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends an add request body that is already JSON. GroupName throws, so the text is reachable
     /// only through ToJson or GetJson.
     /// </summary>
-    public class VcenterHvcManagementAdministratorsAddRequestJsonWrapper : VcenterHvcManagementAdministratorsAddRequest, IJsonWrapper
+    public class VcenterHvcManagementAdministratorsAddRequestJsonWrapper : VcenterHvcManagementAdministratorsAddRequest, IJsonWrapper, IEquatable<VcenterHvcManagementAdministratorsAddRequest>
     {
         private readonly string _jsonString;
         public VcenterHvcManagementAdministratorsAddRequestJsonWrapper(string jsonString)

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a remove request body as raw JSON. GroupName throws, so only ToJson and GetJson expose
     /// the content.
     /// </summary>
-    public class VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper : VcenterHvcManagementAdministratorsRemoveRequest, IJsonWrapper
+    public class VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper : VcenterHvcManagementAdministratorsRemoveRequest, IJsonWrapper, IEquatable<VcenterHvcManagementAdministratorsRemoveRequest>
     {
         private readonly string _jsonString;
         public VcenterHvcManagementAdministratorsRemoveRequestJsonWrapper(string jsonString)

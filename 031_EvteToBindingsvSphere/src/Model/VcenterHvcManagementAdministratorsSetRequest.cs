@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// This is a wrapper class for Json string. This is used by CLI only.
-    public class VcenterHvcManagementAdministratorsSetRequestJsonWrapper : VcenterHvcManagementAdministratorsSetRequest, IJsonWrapper
+    public class VcenterHvcManagementAdministratorsSetRequestJsonWrapper : VcenterHvcManagementAdministratorsSetRequest, IJsonWrapper, IEquatable<VcenterHvcManagementAdministratorsSetRequest>
     {
         private readonly string _jsonString;
         /// Constructor

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text in place of the model. Its typed members cannot be used.
     /// </summary>
-    public class VcenterIdentityBrokerTenantsTokenInfoJsonWrapper : VcenterIdentityBrokerTenantsTokenInfo, IJsonWrapper
+    public class VcenterIdentityBrokerTenantsTokenInfoJsonWrapper : VcenterIdentityBrokerTenantsTokenInfo, IJsonWrapper, IEquatable<VcenterIdentityBrokerTenantsTokenInfo>
     {
         /// <summary>
         /// The text is stored without parsing, and null is accepted here.

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <br/>You can always call <see cref="GetJson"/> to get the original Json string back.
     /// <br/>3. All <term>structures</term> might returned from the server as base class for flexibility. The client SDK wraps the actual type in this wrapper class.
     /// </summary>
-    public class VcenterIdentityProvidersActiveDirectoryOverLdapJsonWrapper : VcenterIdentityProvidersActiveDirectoryOverLdap, IJsonWrapper {
+    public class VcenterIdentityProvidersActiveDirectoryOverLdapJsonWrapper : VcenterIdentityProvidersActiveDirectoryOverLdap, IJsonWrapper, IEquatable<VcenterIdentityProvidersActiveDirectoryOverLdap> {
         /// <summary>
         /// Holds the server's JSON text unchanged; ToJson, GetJson, Equals and GetHashCode all read
         /// from it, so it must stay in step with them.

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <br/>You can always call <see cref="GetJson"/> to get the original Json string back.
     /// <br/>3. All <term>structures</term> might returned from the server as base class for flexibility. The client SDK wraps the actual type in this wrapper class.
     /// </summary>
-    public class VcenterIdentityProvidersCreateSpecJsonWrapper : VcenterIdentityProvidersCreateSpec, IJsonWrapper {
+    public class VcenterIdentityProvidersCreateSpecJsonWrapper : VcenterIdentityProvidersCreateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersCreateSpec> {
         /// <summary>
         /// The text returned by ToJson and GetJson, and the only input to Equals and GetHashCode,
         /// so changing it would break equality for any instance already used as a key.

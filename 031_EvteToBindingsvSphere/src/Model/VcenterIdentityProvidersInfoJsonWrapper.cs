@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterIdentityProvidersInfo that is carried as raw JSON text. Every typed
     /// member throws, and serialization, equality and hashing all work on the stored string.
     /// </summary>
-    public class VcenterIdentityProvidersInfoJsonWrapper : VcenterIdentityProvidersInfo, IJsonWrapper
+    public class VcenterIdentityProvidersInfoJsonWrapper : VcenterIdentityProvidersInfo, IJsonWrapper, IEquatable<VcenterIdentityProvidersInfo>
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterIdentityProvidersOauth2CreateSpecJsonWrapper
     /// </summary>
-    public class VcenterIdentityProvidersOauth2CreateSpecJsonWrapper : VcenterIdentityProvidersOauth2CreateSpec, IJsonWrapper
+    public class VcenterIdentityProvidersOauth2CreateSpecJsonWrapper : VcenterIdentityProvidersOauth2CreateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersOauth2CreateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; serialization, equality and hashing all

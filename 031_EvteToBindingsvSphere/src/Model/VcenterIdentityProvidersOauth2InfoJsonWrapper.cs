@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterIdentityProvidersOauth2InfoJsonWrapper
     /// </summary>
-    public class VcenterIdentityProvidersOauth2InfoJsonWrapper : VcenterIdentityProvidersOauth2Info, IJsonWrapper
+    public class VcenterIdentityProvidersOauth2InfoJsonWrapper : VcenterIdentityProvidersOauth2Info, IJsonWrapper, IEquatable<VcenterIdentityProvidersOauth2Info>
     {
         /// <summary>
         /// Holds the caller's JSON text verbatim; serialization, equality and hashing all use this

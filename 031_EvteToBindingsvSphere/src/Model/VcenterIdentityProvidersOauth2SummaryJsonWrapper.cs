@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a summary whose JSON is already held as text, so the text can be sent or
     /// compared without parsing it into typed properties.
     /// </summary>
-    public class VcenterIdentityProvidersOauth2SummaryJsonWrapper : VcenterIdentityProvidersOauth2Summary, IJsonWrapper
+    public class VcenterIdentityProvidersOauth2SummaryJsonWrapper : VcenterIdentityProvidersOauth2Summary, IJsonWrapper, IEquatable<VcenterIdentityProvidersOauth2Summary>
     {
         private readonly string _jsonString;
 

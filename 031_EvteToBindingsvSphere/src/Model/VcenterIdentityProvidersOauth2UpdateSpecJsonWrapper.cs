@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw update-spec JSON text in place of the typed properties, for passing JSON through
     /// unchanged.
     /// </summary>
-    public class VcenterIdentityProvidersOauth2UpdateSpecJsonWrapper : VcenterIdentityProvidersOauth2UpdateSpec, IJsonWrapper
+    public class VcenterIdentityProvidersOauth2UpdateSpecJsonWrapper : VcenterIdentityProvidersOauth2UpdateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersOauth2UpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// without reserializing any property. Every typed property throws, so the instance is usable
     /// only through ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterIdentityProvidersOidcCreateSpecJsonWrapper : VcenterIdentityProvidersOidcCreateSpec, IJsonWrapper {
+    public class VcenterIdentityProvidersOidcCreateSpecJsonWrapper : VcenterIdentityProvidersOidcCreateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersOidcCreateSpec> {
         /// <summary>
         /// Json string that is holding the actual data
         /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// typed properties throw NotSupportedException, and equality and hashing work on the text
     /// alone.
     /// </summary>
-    public class VcenterIdentityProvidersOidcInfoJsonWrapper : VcenterIdentityProvidersOidcInfo, IJsonWrapper {
+    public class VcenterIdentityProvidersOidcInfoJsonWrapper : VcenterIdentityProvidersOidcInfo, IJsonWrapper, IEquatable<VcenterIdentityProvidersOidcInfo> {
         /// <summary>
         /// Json string that is holding the actual data
         /// </summary>

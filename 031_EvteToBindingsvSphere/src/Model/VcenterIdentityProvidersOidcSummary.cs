@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON string in place of parsed members. Every typed property throws, so it is
     /// only usable through ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterIdentityProvidersOidcSummaryJsonWrapper : VcenterIdentityProvidersOidcSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterIdentityProvidersOidcSummaryJsonWrapper : VcenterIdentityProvidersOidcSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIdentityProvidersOidcSummary> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON update spec; the typed members throw on access, so the JSON string is the
     /// only content.
     /// </summary>
-    public class VcenterIdentityProvidersOidcUpdateSpecJsonWrapper : VcenterIdentityProvidersOidcUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterIdentityProvidersOidcUpdateSpecJsonWrapper : VcenterIdentityProvidersOidcUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIdentityProvidersOidcUpdateSpec> {
         private readonly string _jsonString;
 
         public VcenterIdentityProvidersOidcUpdateSpecJsonWrapper(string jsonString) : base() {

@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text where a summary is expected, so the text can be sent or compared
     /// without being parsed into fields.
     /// </summary>
-    public class VcenterIdentityProvidersSummaryJsonWrapper : VcenterIdentityProvidersSummary, IJsonWrapper
+    public class VcenterIdentityProvidersSummaryJsonWrapper : VcenterIdentityProvidersSummary, IJsonWrapper, IEquatable<VcenterIdentityProvidersSummary>
     {
         /// <summary>
         /// Fixed at construction; every JSON, equality and hash result of the wrapper comes from

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Empty json object wrapper. Used for API that expect an empty body
     /// </summary>
-    public class VcenterIdentityProvidersUpdateSpecJsonWrapper : VcenterIdentityProvidersUpdateSpec, IJsonWrapper
+    public class VcenterIdentityProvidersUpdateSpecJsonWrapper : VcenterIdentityProvidersUpdateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersUpdateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON body exactly as given. It is never parsed or checked here, so

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Empty json object wrapper. Used for API that expect an empty body
     /// </summary>
-    public class VcenterInventoryDatastoreInfoJsonWrapper : VcenterInventoryDatastoreInfo, IJsonWrapper
+    public class VcenterInventoryDatastoreInfoJsonWrapper : VcenterInventoryDatastoreInfo, IJsonWrapper, IEquatable<VcenterInventoryDatastoreInfo>
     {
         /// <summary>
         /// Holds the caller's JSON text as given, with no parsing. A null value only fails later,

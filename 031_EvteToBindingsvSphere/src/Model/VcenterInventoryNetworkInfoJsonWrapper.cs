@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Empty json object wrapper. Used for API that expect an empty body
     /// </summary>
-    public class VcenterInventoryNetworkInfoJsonWrapper : VcenterInventoryNetworkInfo, IJsonWrapper
+    public class VcenterInventoryNetworkInfoJsonWrapper : VcenterInventoryNetworkInfo, IJsonWrapper, IEquatable<VcenterInventoryNetworkInfo>
     {
         /// <summary>
         /// The raw JSON body is stored unparsed and returned as is.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a prebuilt JSON string in place of typed fields; the string is sent as is.
     /// </summary>
-    public class VcenterIsoImageMountRequestJsonWrapper : VcenterIsoImageMountRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterIsoImageMountRequestJsonWrapper : VcenterIsoImageMountRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIsoImageMountRequest>
     {
         private readonly string _jsonString;
 

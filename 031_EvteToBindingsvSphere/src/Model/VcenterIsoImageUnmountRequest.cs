@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Sends a raw JSON string instead of typed fields.
     /// </summary>
-    public class VcenterIsoImageUnmountRequestJsonWrapper : VcenterIsoImageUnmountRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterIsoImageUnmountRequestJsonWrapper : VcenterIsoImageUnmountRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterIsoImageUnmountRequest>
     {
         private readonly string _jsonString;
 

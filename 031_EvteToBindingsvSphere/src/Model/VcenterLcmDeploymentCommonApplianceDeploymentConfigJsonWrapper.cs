@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON for a deployment config. The typed properties are sealed off, and all
     /// behaviour comes from the stored string.
     /// </summary>
-    public class VcenterLcmDeploymentCommonApplianceDeploymentConfigJsonWrapper : VcenterLcmDeploymentCommonApplianceDeploymentConfig, IJsonWrapper
+    public class VcenterLcmDeploymentCommonApplianceDeploymentConfigJsonWrapper : VcenterLcmDeploymentCommonApplianceDeploymentConfig, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonApplianceDeploymentConfig>
     {
         /// <summary>
         /// Never reparsed. It is the only source for ToJson, Equals and GetHashCode.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string as an appliance deployment so it can travel where the typed model is
     /// expected. The text is kept exactly as given and returned unchanged by ToJson.
     /// </summary>
-    public class VcenterLcmDeploymentCommonApplianceDeploymentJsonWrapper : VcenterLcmDeploymentCommonApplianceDeployment, IJsonWrapper
+    public class VcenterLcmDeploymentCommonApplianceDeploymentJsonWrapper : VcenterLcmDeploymentCommonApplianceDeployment, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonApplianceDeployment>
     {
         /// <summary>
         /// Only state of the wrapper. Equality, hashing and serialization all read this field, and

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object of VcenterLcmDeploymentCommonCommonInfoJsonWrapper
     /// </summary>
-    public class VcenterLcmDeploymentCommonCommonInfoJsonWrapper : VcenterLcmDeploymentCommonCommonInfo, IJsonWrapper
+    public class VcenterLcmDeploymentCommonCommonInfoJsonWrapper : VcenterLcmDeploymentCommonCommonInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonCommonInfo>
     {
         /// <summary>
         /// The raw JSON text is the whole state of this wrapper; it is stored as given, so it may

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object of VcenterLcmDeploymentCommonCommonPrecheckResultJsonWrapper
     /// </summary>
-    public class VcenterLcmDeploymentCommonCommonPrecheckResultJsonWrapper : VcenterLcmDeploymentCommonCommonPrecheckResult, IJsonWrapper
+    public class VcenterLcmDeploymentCommonCommonPrecheckResultJsonWrapper : VcenterLcmDeploymentCommonCommonPrecheckResult, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonCommonPrecheckResult>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it may be null.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object of VcenterLcmDeploymentCommonConnectionJsonWrapper
     /// </summary>
-    public class VcenterLcmDeploymentCommonConnectionJsonWrapper : VcenterLcmDeploymentCommonConnection, IJsonWrapper
+    public class VcenterLcmDeploymentCommonConnectionJsonWrapper : VcenterLcmDeploymentCommonConnection, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonConnection>
     {
         /// <summary>
         /// The raw JSON stands in for all fields and is stored unvalidated; it may be null.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
 /// A JSON wrapper of the original type <see cref="VcenterLcmDeploymentCommonEsx"/>
 /// </summary>
-public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentCommonEsx, IJsonWrapper
+public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentCommonEsx, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonEsx>
 {
     /// <summary>
     /// Constructor accepting the original Json string.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
 /// A JSON wrapper of the original type <see cref="VcenterLcmDeploymentCommonEsxPlacementConfig"/>
 /// </summary>
-public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLcmDeploymentCommonEsxPlacementConfig, IJsonWrapper
+public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLcmDeploymentCommonEsxPlacementConfig, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonEsxPlacementConfig>
 {
     /// <summary>
     /// Constructor accepting the original Json string.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a location whose JSON is already known; it carries that text unchanged instead
     /// of typed members, so every overridden property throws on access.
     /// </summary>
-    public class VcenterLcmDeploymentCommonLocationJsonWrapper : VcenterLcmDeploymentCommonLocation, IJsonWrapper
+    public class VcenterLcmDeploymentCommonLocationJsonWrapper : VcenterLcmDeploymentCommonLocation, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonLocation>
     {
 
         /// <summary>

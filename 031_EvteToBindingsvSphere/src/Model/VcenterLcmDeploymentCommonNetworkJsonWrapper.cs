@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries network JSON text unchanged; every typed member throws, so callers must use GetJson.
     /// </summary>
-    public class VcenterLcmDeploymentCommonNetworkJsonWrapper : VcenterLcmDeploymentCommonNetwork, IJsonWrapper
+    public class VcenterLcmDeploymentCommonNetworkJsonWrapper : VcenterLcmDeploymentCommonNetwork, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonNetwork>
     {
 
         /// <summary>

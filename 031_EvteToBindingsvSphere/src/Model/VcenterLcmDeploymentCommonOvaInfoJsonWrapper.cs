@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries OVA info JSON unchanged; the typed members all throw, so GetJson is the only way to
     /// read it.
     /// </summary>
-    public class VcenterLcmDeploymentCommonOvaInfoJsonWrapper : VcenterLcmDeploymentCommonOvaInfo, IJsonWrapper
+    public class VcenterLcmDeploymentCommonOvaInfoJsonWrapper : VcenterLcmDeploymentCommonOvaInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonOvaInfo>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Only ToJson, GetJson, Equals and GetHashCode
     /// are usable.
     /// </summary>
-    public class VcenterLcmDeploymentCommonResourceAllocationInfoJsonWrapper : VcenterLcmDeploymentCommonResourceAllocationInfo, IJsonWrapper
+    public class VcenterLcmDeploymentCommonResourceAllocationInfoJsonWrapper : VcenterLcmDeploymentCommonResourceAllocationInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonResourceAllocationInfo>
     {
         readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text instead of a typed Policy. Only the JSON and equality members work.
     /// </summary>
-    public class VcenterLcmDeploymentCommonStoragePolicySpecJsonWrapper : VcenterLcmDeploymentCommonStoragePolicySpec, IJsonWrapper
+    public class VcenterLcmDeploymentCommonStoragePolicySpecJsonWrapper : VcenterLcmDeploymentCommonStoragePolicySpec, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonStoragePolicySpec>
     {
         readonly string _jsonString;
 

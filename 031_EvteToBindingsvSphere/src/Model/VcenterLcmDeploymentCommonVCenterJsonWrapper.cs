@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text for a vCenter target. The nested typed properties are unavailable.
     /// </summary>
-    public class VcenterLcmDeploymentCommonVCenterJsonWrapper : VcenterLcmDeploymentCommonVCenter, IJsonWrapper
+    public class VcenterLcmDeploymentCommonVCenterJsonWrapper : VcenterLcmDeploymentCommonVCenter, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonVCenter>
     {
         readonly string _jsonString;
 

@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for <see cref="VcenterLcmDeploymentCommonVcPlacementConfig"/>.
     /// </summary>
-    public class VcenterLcmDeploymentCommonVcPlacementConfigJsonWrapper : VcenterLcmDeploymentCommonVcPlacementConfig, IJsonWrapper
+    public class VcenterLcmDeploymentCommonVcPlacementConfigJsonWrapper : VcenterLcmDeploymentCommonVcPlacementConfig, IJsonWrapper, IEquatable<VcenterLcmDeploymentCommonVcPlacementConfig>
     {
         /// <summary>
         /// The raw JSON stands in for the model. ToJson, GetJson, Equals and GetHashCode all work

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for <see cref="VcenterLcmDeploymentMigrationUpgradeApplySpec"/>.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeApplySpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeApplySpec, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeApplySpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeApplySpec, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeApplySpec>
     {
         /// <summary>
         /// The raw JSON is held in place of the typed fields; only ToJson, GetJson, Equals and

@@ -11,7 +11,7 @@ using EvteTo.Bindings.vSphere;
 /// <summary>
 /// Holds raw JSON text in place of typed values; serialization and equality use that text only.
 /// </summary>
-public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeCancellationPolicy, IJsonWrapper {
+public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeCancellationPolicy, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeCancellationPolicy> {
 
     private readonly string _jsonString;
     /// <summary>

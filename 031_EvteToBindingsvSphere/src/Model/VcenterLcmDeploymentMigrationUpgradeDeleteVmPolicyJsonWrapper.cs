@@ -11,7 +11,7 @@ using EvteTo.Bindings.vSphere;
 /// <summary>
 /// Holds raw JSON text for the delete policy; the typed SourceVc is not available on this type.
 /// </summary>
-public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy, IJsonWrapper {
+public class VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicy> {
 
     private readonly string _jsonString;
     public VcenterLcmDeploymentMigrationUpgradeDeleteVmPolicyJsonWrapper(string jsonString) {

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for an init spec whose JSON text is already built. Serialization, equality and
 	/// hashing all go through the stored string, and every typed property throws.
 	/// </summary>
-	public class VcenterLcmDeploymentMigrationUpgradeInitSpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeInitSpec, IJsonWrapper
+	public class VcenterLcmDeploymentMigrationUpgradeInitSpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeInitSpec, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeInitSpec>
 	{
 	    private readonly string _jsonString;
 

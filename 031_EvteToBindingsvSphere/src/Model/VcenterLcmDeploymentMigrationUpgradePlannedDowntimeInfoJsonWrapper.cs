@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wraps ready-made planned downtime JSON text. Reading or writing Expected throws, so only
 	/// ToJson and GetJson are usable.
 	/// </summary>
-	public class VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo, IJsonWrapper
+	public class VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePlannedDowntimeInfo>
 	{
 	    private readonly string _jsonString;
 

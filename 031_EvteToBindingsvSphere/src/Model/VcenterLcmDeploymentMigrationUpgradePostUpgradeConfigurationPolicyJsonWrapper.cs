@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wraps post-upgrade policy JSON text unchanged. Both policy properties throw, so the base
 	/// ToString throws too on this wrapper.
 	/// </summary>
-	public class VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy, IJsonWrapper
+	public class VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicyJsonWrapper : VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradePostUpgradeConfigurationPolicy>
 	{
 	    private readonly string _jsonString;
 

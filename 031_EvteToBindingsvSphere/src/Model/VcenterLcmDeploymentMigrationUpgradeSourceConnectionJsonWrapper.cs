@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a typed source connection when only raw JSON is at hand. It carries the text
     /// unchanged and answers every typed property with NotSupportedException.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeSourceConnectionJsonWrapper : VcenterLcmDeploymentMigrationUpgradeSourceConnection, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeSourceConnectionJsonWrapper : VcenterLcmDeploymentMigrationUpgradeSourceConnection, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeSourceConnection>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Detailed status information of the task performed by LCM on upgrade. Document this structure
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeStatusInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusInfo, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeStatusInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeStatusInfo>
     {
         /// <summary>
         /// Raw JSON for a status object. It is stored instead of typed data and is returned

@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// A special version of VcenterLcmDeploymentMigrationUpgradeStatusTask object to use when Json
     /// string has fields not supported by the schema definition of actual object
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeStatusTaskJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusTask, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeStatusTaskJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusTask, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeStatusTask>
     {
         /// <summary>
         /// This raw text is the whole state of the wrapper: ToJson, GetJson, Equals and GetHashCode

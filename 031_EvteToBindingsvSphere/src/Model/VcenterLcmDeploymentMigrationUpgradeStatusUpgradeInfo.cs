@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// A special version of VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo object to use when Json
     /// string has fields not supported by the schema definition of actual object
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfoJsonWrapper : VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeStatusUpgradeInfo>
     {
         /// <summary>
         /// The wrapper keeps only this raw text; ToJson, GetJson, Equals and GetHashCode all use

@@ -32,7 +32,7 @@ using System = global::System;
     /// <c>com.evteto.vcenter.lcm.deployment.migration_upgrade.validation_result</c>
     /// represents the vCenter Server Migration/Upgrade validation results.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeValidationResultJsonWrapper : VcenterLcmDeploymentMigrationUpgradeValidationResult, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeValidationResultJsonWrapper : VcenterLcmDeploymentMigrationUpgradeValidationResult, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeValidationResult>
     {
         private readonly string _jsonString;
         public VcenterLcmDeploymentMigrationUpgradeValidationResultJsonWrapper(string jsonString)

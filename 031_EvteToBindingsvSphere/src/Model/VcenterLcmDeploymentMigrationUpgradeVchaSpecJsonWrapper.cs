@@ -33,7 +33,7 @@ using System = global::System;
     /// <c>com.evteto.vcenter.lcm.deployment.migration_upgrade.vcha_spec</c>
     /// represents The specification for VCHA while create/Precheck a migration/Upgrade.
     /// </summary>
-    public class VcenterLcmDeploymentMigrationUpgradeVchaSpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeVchaSpec, IJsonWrapper
+    public class VcenterLcmDeploymentMigrationUpgradeVchaSpecJsonWrapper : VcenterLcmDeploymentMigrationUpgradeVchaSpec, IJsonWrapper, IEquatable<VcenterLcmDeploymentMigrationUpgradeVchaSpec>
     {
         private readonly string _jsonString;
         public VcenterLcmDeploymentMigrationUpgradeVchaSpecJsonWrapper(string jsonString)

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This a JSON wrapper model to wrap Json object as string value. This JSON wrapper object should be treated
     /// as Opaque and does not guarantee any functionality from the actual object that is being wrappped.
     /// </summary>
-    public class VcenterLcmDepotServicesInfoJsonWrapper : VcenterLcmDepotServicesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterLcmDepotServicesInfoJsonWrapper : VcenterLcmDepotServicesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmDepotServicesInfo>
     {
         private readonly string _jsonString;
         /// <summary>

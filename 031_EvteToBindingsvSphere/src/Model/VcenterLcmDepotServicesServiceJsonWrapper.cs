@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /*
      * This class is only used to wrap Json string. All the setters/getters will throw Exception
      */
-    public class VcenterLcmDepotServicesServiceJsonWrapper : VcenterLcmDepotServicesService, IJsonWrapper
+    public class VcenterLcmDepotServicesServiceJsonWrapper : VcenterLcmDepotServicesService, IJsonWrapper, IEquatable<VcenterLcmDepotServicesService>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so ToJson, Equals and GetHashCode all work from

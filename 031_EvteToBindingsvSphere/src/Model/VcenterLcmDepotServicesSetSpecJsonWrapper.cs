@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /*
      * This class is only used to wrap Json string. All the setters/getters will throw Exception
      */
-    public class VcenterLcmDepotServicesSetSpecJsonWrapper : VcenterLcmDepotServicesSetSpec, IJsonWrapper
+    public class VcenterLcmDepotServicesSetSpecJsonWrapper : VcenterLcmDepotServicesSetSpec, IJsonWrapper, IEquatable<VcenterLcmDepotServicesSetSpec>
     {
         /// <summary>
         /// Kept exactly as passed in and used for all JSON output, equality and hashing; the text

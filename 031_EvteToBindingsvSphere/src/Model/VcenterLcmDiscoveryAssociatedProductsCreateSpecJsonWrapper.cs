@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /*
      * This class is only used to wrap Json string. All the setters/getters will throw Exception
      */
-    public class VcenterLcmDiscoveryAssociatedProductsCreateSpecJsonWrapper : VcenterLcmDiscoveryAssociatedProductsCreateSpec, IJsonWrapper
+    public class VcenterLcmDiscoveryAssociatedProductsCreateSpecJsonWrapper : VcenterLcmDiscoveryAssociatedProductsCreateSpec, IJsonWrapper, IEquatable<VcenterLcmDiscoveryAssociatedProductsCreateSpec>
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson and used on its own for Equals and GetHashCode;

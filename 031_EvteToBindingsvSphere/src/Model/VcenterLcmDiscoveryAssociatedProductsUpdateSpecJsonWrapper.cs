@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper for <em>resulttype</em> VcenterLcmDiscoveryAssociatedProductsUpdateSpec
     /// </summary>
-    public class VcenterLcmDiscoveryAssociatedProductsUpdateSpecJsonWrapper : VcenterLcmDiscoveryAssociatedProductsUpdateSpec, IJsonWrapper
+    public class VcenterLcmDiscoveryAssociatedProductsUpdateSpecJsonWrapper : VcenterLcmDiscoveryAssociatedProductsUpdateSpec, IJsonWrapper, System.IEquatable<VcenterLcmDiscoveryAssociatedProductsUpdateSpec>
     {
         /// <summary>
         /// Held verbatim; it is never parsed or checked for valid JSON.

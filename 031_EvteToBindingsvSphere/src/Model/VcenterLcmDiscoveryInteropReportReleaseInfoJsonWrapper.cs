@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper for <em>resulttype</em> VcenterLcmDiscoveryInteropReportReleaseInfo
     /// </summary>
-    public class VcenterLcmDiscoveryInteropReportReleaseInfoJsonWrapper : VcenterLcmDiscoveryInteropReportReleaseInfo, IJsonWrapper
+    public class VcenterLcmDiscoveryInteropReportReleaseInfoJsonWrapper : VcenterLcmDiscoveryInteropReportReleaseInfo, IJsonWrapper, System.IEquatable<VcenterLcmDiscoveryInteropReportReleaseInfo>
     {
         /// <summary>
         /// Kept as given and returned unchanged by ToJson and GetJson.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for a report whose JSON is held as raw text; every typed property throws, so only
 	/// ToJson, GetJson, Equals and GetHashCode are usable.
 	/// </summary>
-	public class VcenterLcmDiscoveryInteropReportReportJsonWrapper : VcenterLcmDiscoveryInteropReportReport , IJsonWrapper
+	public class VcenterLcmDiscoveryInteropReportReportJsonWrapper : VcenterLcmDiscoveryInteropReportReport , IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportReport>
 	{
 		private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wraps raw JSON for a row; Product, Compatible and CompatibleReleases all throw when touched.
 	/// </summary>
-	public class VcenterLcmDiscoveryInteropReportReportRowJsonWrapper : VcenterLcmDiscoveryInteropReportReportRow , IJsonWrapper
+	public class VcenterLcmDiscoveryInteropReportReportRowJsonWrapper : VcenterLcmDiscoveryInteropReportReportRow , IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportReportRow>
 	{
 		private readonly string _jsonString;
 

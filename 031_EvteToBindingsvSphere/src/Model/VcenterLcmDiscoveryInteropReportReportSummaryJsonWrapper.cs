@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wraps raw summary JSON; both count properties throw on access.
 	/// </summary>
-	public class VcenterLcmDiscoveryInteropReportReportSummaryJsonWrapper : VcenterLcmDiscoveryInteropReportReportSummary , IJsonWrapper
+	public class VcenterLcmDiscoveryInteropReportReportSummaryJsonWrapper : VcenterLcmDiscoveryInteropReportReportSummary , IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportReportSummary>
 	{
 		private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Result for interoperability report retrieval.
 	/// </summary>
-	 public class VcenterLcmDiscoveryInteropReportResultJsonWrapper : VcenterLcmDiscoveryInteropReportResult, IJsonWrapper
+	 public class VcenterLcmDiscoveryInteropReportResultJsonWrapper : VcenterLcmDiscoveryInteropReportResult, IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportResult>
 	{
 		/// <summary>
 		/// The JSON text is held as given and returned verbatim; it is never parsed here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Specification for obtaining an interoperability report.
 	/// </summary>
-	 public class VcenterLcmDiscoveryInteropReportSpecJsonWrapper : VcenterLcmDiscoveryInteropReportSpec, IJsonWrapper
+	 public class VcenterLcmDiscoveryInteropReportSpecJsonWrapper : VcenterLcmDiscoveryInteropReportSpec, IJsonWrapper, IEquatable<VcenterLcmDiscoveryInteropReportSpec>
 	{
 		private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a product catalog summary whose JSON is already built; the string is carried
     /// as given and never parsed.
     /// </summary>
-    public class VcenterLcmDiscoveryProductCatalogSummaryJsonWrapper : VcenterLcmDiscoveryProductCatalogSummary, IJsonWrapper
+    public class VcenterLcmDiscoveryProductCatalogSummaryJsonWrapper : VcenterLcmDiscoveryProductCatalogSummary, IJsonWrapper, System.IEquatable<VcenterLcmDiscoveryProductCatalogSummary>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterLcmDiscoveryProduct whose JSON is already built; the string is
     /// carried as given and never parsed or checked.
     /// </summary>
-    public class VcenterLcmDiscoveryProductJsonWrapper : VcenterLcmDiscoveryProduct, IJsonWrapper
+    public class VcenterLcmDiscoveryProductJsonWrapper : VcenterLcmDiscoveryProduct, IJsonWrapper, System.IEquatable<VcenterLcmDiscoveryProduct>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an interop bundle set spec whose JSON is already built; the string is never
     /// parsed.
     /// </summary>
-    public class VcenterLcmInteropInteropBundleSetSpecJsonWrapper : VcenterLcmInteropInteropBundleSetSpec, IJsonWrapper
+    public class VcenterLcmInteropInteropBundleSetSpecJsonWrapper : VcenterLcmInteropInteropBundleSetSpec, IJsonWrapper, System.IEquatable<VcenterLcmInteropInteropBundleSetSpec>
     {
         private readonly string _jsonString;
         

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Notification structure.
 	/// </summary>
-	public partial class VcenterLcmNotificationJsonWrapper : VcenterLcmNotification, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+	public partial class VcenterLcmNotificationJsonWrapper : VcenterLcmNotification, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmNotification> { 
 		/// <summary>
 		/// The JSON is held exactly as given and never parsed, so a malformed string goes unnoticed
 		/// until a consumer reads it.

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Active LCM notifications.
 	/// </summary>
-	public partial class VcenterLcmNotificationsJsonWrapper : VcenterLcmNotifications, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+	public partial class VcenterLcmNotificationsJsonWrapper : VcenterLcmNotifications, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmNotifications> { 
 		/// <summary>
 		/// Raw JSON supplied by the caller, returned as is by ToJson and GetJson.
 		/// </summary>

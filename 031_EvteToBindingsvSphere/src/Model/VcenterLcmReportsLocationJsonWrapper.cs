@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Holds raw JSON text in place of field values; every typed property throws, so callers must
 	/// go through ToJson or GetJson.
 	/// </summary>
-	public class VcenterLcmReportsLocationJsonWrapper : VcenterLcmReportsLocation,  EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterLcmReportsLocationJsonWrapper : VcenterLcmReportsLocation,  EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmReportsLocation>
 	{
 		private readonly string _jsonString;
 		public VcenterLcmReportsLocationJsonWrapper(string jsonString)

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Raw JSON form of the token; Expiry and Token throw on any access, so only the text is
 	/// usable.
 	/// </summary>
-	public class VcenterLcmReportsTokenJsonWrapper : VcenterLcmReportsToken,  EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterLcmReportsTokenJsonWrapper : VcenterLcmReportsToken,  EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterLcmReportsToken>
 	{
 		private readonly string _jsonString;
 		public VcenterLcmReportsTokenJsonWrapper(string jsonString)

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Json string is used as the source of truth for all the operations it supports
     /// such as GetJson, GetHashCode, Equals etc.
     /// </summary>
-    public class VcenterLcmUpdatePendingInfoJsonWrapper : VcenterLcmUpdatePendingInfo, IJsonWrapper
+    public class VcenterLcmUpdatePendingInfoJsonWrapper : VcenterLcmUpdatePendingInfo, IJsonWrapper, IEquatable<VcenterLcmUpdatePendingInfo>
     {
         /// <summary>
         /// Field containing json string associated with the data object.

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class for the sole intent of calling the Api using Payload_Group C# property and compile it with Newtonsoft
     /// </summary>
-    public class VcenterLcmUpdatePrecheckReportResultJsonWrapper : VcenterLcmUpdatePrecheckReportResult, IJsonWrapper
+    public class VcenterLcmUpdatePrecheckReportResultJsonWrapper : VcenterLcmUpdatePrecheckReportResult, IJsonWrapper, IEquatable<VcenterLcmUpdatePrecheckReportResult>
     {
         private readonly string _jsonString;
         /// <summary>

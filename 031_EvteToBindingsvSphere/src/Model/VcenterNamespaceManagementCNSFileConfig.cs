@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class for the sole intent of calling the Api using Payload_Group C# property and compile it with Newtonsoft
     /// </summary>
-    public class VcenterNamespaceManagementCNSFileConfigJsonWrapper : VcenterNamespaceManagementCNSFileConfig, IJsonWrapper
+    public class VcenterNamespaceManagementCNSFileConfigJsonWrapper : VcenterNamespaceManagementCNSFileConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementCNSFileConfig>
     {
         private readonly string _jsonString;
         /// <summary>

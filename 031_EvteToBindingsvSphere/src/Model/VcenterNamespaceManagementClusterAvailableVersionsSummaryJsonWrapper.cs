@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Stands in for a summary whose content is kept only as raw JSON text; every typed property
 /// throws, so callers must read the text through ToJson or GetJson.
 /// </summary>
-public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrapper : VcenterNamespaceManagementClusterAvailableVersionsSummary, IJsonWrapper
+public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrapper : VcenterNamespaceManagementClusterAvailableVersionsSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterAvailableVersionsSummary>
 {
 
 

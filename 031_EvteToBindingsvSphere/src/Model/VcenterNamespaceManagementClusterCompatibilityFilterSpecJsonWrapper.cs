@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Holds a filter spec as raw JSON text; reading or writing NetworkProvider or Compatible throws,
 /// so use ToJson or GetJson.
 /// </summary>
-public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementClusterCompatibilityFilterSpec, IJsonWrapper
+public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementClusterCompatibilityFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterCompatibilityFilterSpec>
 {
 
 

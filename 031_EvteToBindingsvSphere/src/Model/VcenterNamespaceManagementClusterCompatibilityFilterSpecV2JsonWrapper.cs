@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Raw JSON holder for the version 2 filter spec; the typed properties always throw, and the
 /// content is reached through ToJson or GetJson.
 /// </summary>
-public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapper : VcenterNamespaceManagementClusterCompatibilityFilterSpecV2, IJsonWrapper
+public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapper : VcenterNamespaceManagementClusterCompatibilityFilterSpecV2, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterCompatibilityFilterSpecV2>
 {
 
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// If you use this class as a output of a service, the service will only feed back the raw json string from the executor and no json deserialization will happen.
     /// </summary>
-    public class VcenterNamespaceManagementClusterCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementClusterCompatibilitySummary, IJsonWrapper
+    public class VcenterNamespaceManagementClusterCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementClusterCompatibilitySummary, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementClusterCompatibilitySummary>
     {
         /// <summary>
         /// Holds the text exactly as it was passed in. It is never parsed or checked.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// If you use this class as a output of a service, the service will only feed back the raw json string from the executor and no json deserialization will happen.
     /// </summary>
-    public class VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfoJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfoJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementClusterCompatibilityZoneCompatibilityInfo>
     {
         /// <summary>
         /// The raw text is stored as given and never parsed.

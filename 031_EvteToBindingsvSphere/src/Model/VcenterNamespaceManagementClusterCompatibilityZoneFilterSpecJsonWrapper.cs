@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string as a filter spec so it can be passed where the model type is
     /// expected; every property throws, and only the stored string, equality and hash are usable.
     /// </summary>
-    public class VcenterNamespaceManagementClusterCompatibilityZoneFilterSpecJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClusterCompatibilityZoneFilterSpecJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterCompatibilityZoneFilterSpec>
     {
 
         /// <summary>

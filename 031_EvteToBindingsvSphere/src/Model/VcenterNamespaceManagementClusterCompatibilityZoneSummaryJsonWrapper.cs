@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string as a zone summary; Zone, Compatible and ClusterSummaries all throw,
     /// and only the stored text is usable.
     /// </summary>
-    public class VcenterNamespaceManagementClusterCompatibilityZoneSummaryJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneSummary, IJsonWrapper
+    public class VcenterNamespaceManagementClusterCompatibilityZoneSummaryJsonWrapper : VcenterNamespaceManagementClusterCompatibilityZoneSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterCompatibilityZoneSummary>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string as size info; all six properties throw, and only ToJson, GetJson,
     /// equality and hash work.
     /// </summary>
-    public class VcenterNamespaceManagementClusterSizeInfoInfoJsonWrapper : VcenterNamespaceManagementClusterSizeInfoInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClusterSizeInfoInfoJsonWrapper : VcenterNamespaceManagementClusterSizeInfoInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterSizeInfoInfo>
     {
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Use the AdditionalProperties property
     /// to access properties that are not known to the SDK.
     /// </summary>
-    public class VcenterNamespaceManagementClusterSizeInfoVmInfoJsonWrapper: VcenterNamespaceManagementClusterSizeInfoVmInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClusterSizeInfoVmInfoJsonWrapper: VcenterNamespaceManagementClusterSizeInfoVmInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClusterSizeInfoVmInfo>
     {
         /// <summary>
         /// The text is kept exactly as given, without parsing or validation, and it serves as the

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Use the AdditionalProperties property
     /// to access properties that are not known to the SDK.
     /// </summary>
-    public class VcenterNamespaceManagementClustersConditionJsonWrapper: VcenterNamespaceManagementClustersCondition, IJsonWrapper
+    public class VcenterNamespaceManagementClustersConditionJsonWrapper: VcenterNamespaceManagementClustersCondition, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersCondition>
     {
         /// <summary>
         /// The text is kept verbatim without parsing, and it is the only state of the wrapper. Null

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed fields. ToJson hands the string back unchanged,
     /// so the text is passed through exactly as it was given.
     /// </summary>
-    public class VcenterNamespaceManagementClustersContentLibrarySpecJsonWrapper : VcenterNamespaceManagementClustersContentLibrarySpec,  IJsonWrapper
+    public class VcenterNamespaceManagementClustersContentLibrarySpecJsonWrapper : VcenterNamespaceManagementClustersContentLibrarySpec,  IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersContentLibrarySpec>
     {
         private readonly string _jsonString;
 		

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper of 'Vcenter.NamespaceManagement.Clusters.EnableSpec' model.
     /// </summary>
-    public class VcenterNamespaceManagementClustersEnableSpecJsonWrapper : VcenterNamespaceManagementClustersEnableSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersEnableSpecJsonWrapper : VcenterNamespaceManagementClustersEnableSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersEnableSpec>
     {
         /// <summary>
         /// Initializes a new instance of the

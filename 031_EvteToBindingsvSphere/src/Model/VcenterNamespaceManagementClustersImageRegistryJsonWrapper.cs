@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper of 'Vcenter.NamespaceManagement.Clusters.ImageRegistry' model.
     /// </summary>
-    public class VcenterNamespaceManagementClustersImageRegistryJsonWrapper : VcenterNamespaceManagementClustersImageRegistry, IJsonWrapper
+    public class VcenterNamespaceManagementClustersImageRegistryJsonWrapper : VcenterNamespaceManagementClustersImageRegistry, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersImageRegistry>
     {
         /// <summary>
         /// Initializes a new instance of the

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper of 'Vcenter.NamespaceManagement.Clusters.ImageStorageSpec' model.
     /// </summary>
-    public class VcenterNamespaceManagementClustersImageStorageSpecJsonWrapper : VcenterNamespaceManagementClustersImageStorageSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersImageStorageSpecJsonWrapper : VcenterNamespaceManagementClustersImageStorageSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersImageStorageSpec>
     {
         /// <summary>
         /// Initializes a new instance of the

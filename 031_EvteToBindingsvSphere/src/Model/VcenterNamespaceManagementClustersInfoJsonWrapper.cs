@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// throws NotSupportedException, so only ToJson, GetJson, Equals, GetHashCode and Validate are
     /// usable on an instance.
     /// </summary>
-    public class VcenterNamespaceManagementClustersInfoJsonWrapper :VcenterNamespaceManagementClustersInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClustersInfoJsonWrapper :VcenterNamespaceManagementClustersInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersInfo>
     {
         /// <summary>
         /// The wrapped JSON is stored exactly as given and never parsed. A null string is accepted

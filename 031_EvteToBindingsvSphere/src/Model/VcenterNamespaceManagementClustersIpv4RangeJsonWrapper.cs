@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON for an IPv4 range. The four overridden range properties throw on both get and
     /// set, so only the JSON text is usable.
     /// </summary>
-    public class VcenterNamespaceManagementClustersIpv4RangeJsonWrapper :VcenterNamespaceManagementClustersIpv4Range, IJsonWrapper
+    public class VcenterNamespaceManagementClustersIpv4RangeJsonWrapper :VcenterNamespaceManagementClustersIpv4Range, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersIpv4Range>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed or checked. A null string makes

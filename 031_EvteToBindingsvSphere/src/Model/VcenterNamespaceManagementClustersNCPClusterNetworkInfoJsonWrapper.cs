@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON in place of typed values. Every property getter and setter throws, so this
     /// object can only be used through ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterNamespaceManagementClustersNCPClusterNetworkInfoJsonWrapper : VcenterNamespaceManagementClustersNCPClusterNetworkInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClustersNCPClusterNetworkInfoJsonWrapper : VcenterNamespaceManagementClustersNCPClusterNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersNCPClusterNetworkInfo>
     {
         /// <summary>
         /// Kept exactly as it was passed in, and it is returned as is by both ToJson and GetJson.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for Json string
     /// </summary>
-    public class VcenterNamespaceManagementClustersNCPClusterNetworkSetSpecJsonWrapper: VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersNCPClusterNetworkSetSpecJsonWrapper: VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersNCPClusterNetworkSetSpec>
     {
         /// <summary>
         /// Holds the JSON text given to the constructor. ToJson, GetJson, Equals and GetHashCode

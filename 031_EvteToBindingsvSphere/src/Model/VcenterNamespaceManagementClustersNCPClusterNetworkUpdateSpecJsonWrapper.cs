@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for Json string
     /// </summary>
-    public class VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpecJsonWrapper: VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpecJsonWrapper: VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpec>
     {
         /// <summary>
         /// Holds the JSON text given to the constructor. Equality, hashing and serialization all

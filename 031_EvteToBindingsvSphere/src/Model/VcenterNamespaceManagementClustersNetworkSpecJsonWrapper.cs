@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 
-    public class VcenterNamespaceManagementClustersNetworkSpecJsonWrapper : VcenterNamespaceManagementClustersNetworkSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersNetworkSpecJsonWrapper : VcenterNamespaceManagementClustersNetworkSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementClustersNetworkSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Bindings.vSphere.Model
 {
 
-    public class VcenterNamespaceManagementClustersProjectInfoJsonWrapper : VcenterNamespaceManagementClustersProjectInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClustersProjectInfoJsonWrapper : VcenterNamespaceManagementClustersProjectInfo, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementClustersProjectInfo>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// property throws NotSupportedException on get and set, so callers must read the payload only
     /// through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementClustersSetSpecJsonWrapper : VcenterNamespaceManagementClustersSetSpec, OpenApiModel.IJsonWrapper
+    public class VcenterNamespaceManagementClustersSetSpecJsonWrapper : VcenterNamespaceManagementClustersSetSpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersSetSpec>
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries cluster statistics as raw JSON text. All six numeric properties throw on get and
     /// set, so the data can be read only through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementClustersStatsJsonWrapper : VcenterNamespaceManagementClustersStats, OpenApiModel.IJsonWrapper
+    public class VcenterNamespaceManagementClustersStatsJsonWrapper : VcenterNamespaceManagementClustersStats, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersStats>
     {
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Class that wraps a JSON string and can return serialized forms of the
     /// object as JSON string.
     /// </summary>
-    public class VcenterNamespaceManagementClustersSummaryJsonWrapper : VcenterNamespaceManagementClustersSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementClustersSummaryJsonWrapper : VcenterNamespaceManagementClustersSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersSummary> {
 
         /// <summary>
         /// Kept exactly as given, including null. ToJson, GetJson, equality and hashing all work

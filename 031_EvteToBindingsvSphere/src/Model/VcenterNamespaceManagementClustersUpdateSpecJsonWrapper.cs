@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// No other methods are defined except GetJson as this wrapper class can be used
    /// to hold any request payload json string e.g. for PATCH operation
    /// </summary>
-   public class VcenterNamespaceManagementClustersUpdateSpecJsonWrapper : global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersUpdateSpec, IJsonWrapper {
+   public class VcenterNamespaceManagementClustersUpdateSpecJsonWrapper : global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersUpdateSpec, IJsonWrapper, IEquatable<global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersUpdateSpec> {
       /// <summary>
       /// Holds the request body exactly as given. ToJson, GetJson, Equals and GetHashCode all read
       /// this text and never any property.

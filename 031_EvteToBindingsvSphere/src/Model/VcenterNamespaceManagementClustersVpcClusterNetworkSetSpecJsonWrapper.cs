@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
    /// No other methods are defined except GetJson as this wrapper class can be used
    /// to hold any request payload json string e.g. for PATCH operation
    /// </summary>
-   public class VcenterNamespaceManagementClustersVpcClusterNetworkSetSpecJsonWrapper : global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec, IJsonWrapper {
+   public class VcenterNamespaceManagementClustersVpcClusterNetworkSetSpecJsonWrapper : global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec, IJsonWrapper, IEquatable<global::EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementClustersVpcClusterNetworkSetSpec> {
       /// <summary>
       /// The wrapped request body. No property of the base class is ever used for it.
       /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class wraps the original response JSON string and is returned as a response if the model can not be deserialized.
     /// Deserialization succeeds if specified property names and types correspond to the ones in server's response.
     /// </summary>
-    public class VcenterNamespaceManagementClustersVpcConfigJsonWrapper : VcenterNamespaceManagementClustersVpcConfig, IJsonWrapper {
+    public class VcenterNamespaceManagementClustersVpcConfigJsonWrapper : VcenterNamespaceManagementClustersVpcConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersVpcConfig> {
 
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementClustersVpcConfig" /> class. 

@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of parsed values, so the text is passed along exactly as
     /// received.
     /// </summary>
-    public class VcenterNamespaceManagementClustersVpcNetworkSummaryJsonWrapper : VcenterNamespaceManagementClustersVpcNetworkSummary, IJsonWrapper
+    public class VcenterNamespaceManagementClustersVpcNetworkSummaryJsonWrapper : VcenterNamespaceManagementClustersVpcNetworkSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersVpcNetworkSummary>
     {
         /// <summary>
         /// The text is stored as given, with no parsing or checking, and it may be null.

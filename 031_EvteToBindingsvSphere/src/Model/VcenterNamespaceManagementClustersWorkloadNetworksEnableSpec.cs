@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text unchanged in place of the parsed fields.
     /// </summary>
-    public class VcenterNamespaceManagementClustersWorkloadNetworksEnableSpecJsonWrapper : VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec, IJsonWrapper
+    public class VcenterNamespaceManagementClustersWorkloadNetworksEnableSpecJsonWrapper : VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersWorkloadNetworksEnableSpec>
     {
         /// <summary>
         /// Stored as given, with no parsing; it may be null.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the typed model by carrying raw JSON text; every typed property throws, so
     /// only ToJson, GetJson, equality and hashing work.
     /// </summary>
-    public class VcenterNamespaceManagementClustersWorkloadNetworksInfoJsonWrapper : VcenterNamespaceManagementClustersWorkloadNetworksInfo, IJsonWrapper
+    public class VcenterNamespaceManagementClustersWorkloadNetworksInfoJsonWrapper : VcenterNamespaceManagementClustersWorkloadNetworksInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersWorkloadNetworksInfo>
     {
         private readonly string _jsonString;
 

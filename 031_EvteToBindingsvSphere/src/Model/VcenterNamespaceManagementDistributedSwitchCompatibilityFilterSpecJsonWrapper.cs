@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementDistributedSwitchCompatibilityFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterNamespaceManagementDistributedSwitchCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementDistributedSwitchCompatibilitySummary, IJsonWrapper
+    public class VcenterNamespaceManagementDistributedSwitchCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementDistributedSwitchCompatibilitySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementDistributedSwitchCompatibilitySummary>
     {
         private readonly string _jsonString;
 

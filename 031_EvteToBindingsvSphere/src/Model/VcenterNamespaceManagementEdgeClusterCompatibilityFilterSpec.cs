@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper of VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec
     /// </summary>
-    public class VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpec>
     {
         /// <summary>
         /// The raw JSON text is kept verbatim; ToJson, GetJson, Equals and GetHashCode all work

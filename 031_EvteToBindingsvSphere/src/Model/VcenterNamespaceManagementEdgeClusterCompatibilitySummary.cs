@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper of VcenterNamespaceManagementEdgeClusterCompatibilitySummary
     /// </summary>
-    public class VcenterNamespaceManagementEdgeClusterCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementEdgeClusterCompatibilitySummary, IJsonWrapper
+    public class VcenterNamespaceManagementEdgeClusterCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementEdgeClusterCompatibilitySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementEdgeClusterCompatibilitySummary>
     {
         /// <summary>
         /// The raw JSON text is kept verbatim and backs ToJson, GetJson, Equals and GetHashCode.

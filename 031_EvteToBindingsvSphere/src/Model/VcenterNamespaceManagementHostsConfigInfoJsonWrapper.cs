@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a typed host configuration object; the typed properties
     /// throw, so callers must read the JSON through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementHostsConfigInfoJsonWrapper : VcenterNamespaceManagementHostsConfigInfo, IJsonWrapper
+    public class VcenterNamespaceManagementHostsConfigInfoJsonWrapper : VcenterNamespaceManagementHostsConfigInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementHostsConfigInfo>
     {
         /// <summary>
         /// JSON string to be wrapped

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification of an address range (contiguous IP addresses)
     /// </summary>
-    public class VcenterNamespaceManagementIPRangeJsonWrapper : VcenterNamespaceManagementIPRange, IJsonWrapper
+    public class VcenterNamespaceManagementIPRangeJsonWrapper : VcenterNamespaceManagementIPRange, IJsonWrapper, IEquatable<VcenterNamespaceManagementIPRange>
     {
         /// <summary>
         /// JSON string to be wrapped

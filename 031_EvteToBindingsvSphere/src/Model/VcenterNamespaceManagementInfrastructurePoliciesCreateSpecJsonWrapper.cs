@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Infrastructure policy creation spec
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesCreateSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesCreateSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesCreateSpec>
     {
         /// <summary>
         /// JSON string to be wrapped

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Class to wrap the JSON string for the
     /// com.evteto.vcenter.namespace_management.infrastructure_policies.info
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesInfoJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesInfoJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; no parsing or validation happens, so a null or

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Class to wrap the JSON string for the
     /// Vcenter.NamespaceManagement.InfrastructurePolicies.LabelSelectorRequirement
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirementJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirementJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement>
     {
         /// <summary>
         /// Holds the JSON text as given, with no parsing. A null string only fails later, in

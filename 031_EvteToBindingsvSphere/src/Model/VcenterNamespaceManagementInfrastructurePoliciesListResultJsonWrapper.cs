@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Class to wrap the JSON string for the
     /// Vcenter.NamespaceManagement.InfrastructurePolicies.ListResult
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesListResultJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesListResultJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesListResult>
     {
         /// <summary>
         /// Raw JSON text, stored without being parsed.

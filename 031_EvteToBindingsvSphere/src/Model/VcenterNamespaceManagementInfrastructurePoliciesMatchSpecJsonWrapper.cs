@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Stands in for a MatchSpec whose JSON text is already known; ToJson returns that text as
 	/// given instead of serializing members.
 	/// </summary>
-	public class VcenterNamespaceManagementInfrastructurePoliciesMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesMatchSpec, IJsonWrapper {
+	public class VcenterNamespaceManagementInfrastructurePoliciesMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesMatchSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesMatchSpec> {
 		private readonly string _jsonString;
 		public VcenterNamespaceManagementInfrastructurePoliciesMatchSpecJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

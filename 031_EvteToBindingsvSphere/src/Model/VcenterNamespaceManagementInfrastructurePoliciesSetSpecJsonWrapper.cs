@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Carries pre-built SetSpec JSON text; serialization returns the text unchanged and the typed
 	/// members cannot be used.
 	/// </summary>
-	public class VcenterNamespaceManagementInfrastructurePoliciesSetSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesSetSpec, IJsonWrapper {
+	public class VcenterNamespaceManagementInfrastructurePoliciesSetSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesSetSpec> {
 		private readonly string _jsonString;
 		public VcenterNamespaceManagementInfrastructurePoliciesSetSpecJsonWrapper(string jsonString) {
 			_jsonString = jsonString;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a StringMatchSpec when only the raw JSON text is at hand; the text is kept as
     /// given and never parsed.
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesStringMatchSpec>
     {
         private readonly string _jsonString;
 

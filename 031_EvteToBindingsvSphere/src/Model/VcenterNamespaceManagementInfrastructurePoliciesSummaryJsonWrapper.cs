@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a Summary when only the raw JSON text is at hand; the text is kept as given
     /// and never parsed.
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesSummaryJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesSummaryJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesSummary>
     {
         private readonly string _jsonString;
 

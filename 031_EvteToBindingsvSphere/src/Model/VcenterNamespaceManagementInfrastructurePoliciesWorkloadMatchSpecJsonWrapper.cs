@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw WorkloadMatchSpec JSON unchanged in place of parsed fields, so it can be passed
     /// where the model type is expected.
     /// </summary>
-    public class VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpecJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesWorkloadMatchSpec>
     {
         private readonly string _jsonString;
 

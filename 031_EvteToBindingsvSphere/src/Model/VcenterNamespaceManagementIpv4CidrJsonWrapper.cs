@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper for VcenterNamespaceManagementIpv4Cidr
     /// </summary>
-    public class VcenterNamespaceManagementIpv4CidrJsonWrapper : VcenterNamespaceManagementIpv4Cidr, IJsonWrapper {
+    public class VcenterNamespaceManagementIpv4CidrJsonWrapper : VcenterNamespaceManagementIpv4Cidr, IJsonWrapper, IEquatable<VcenterNamespaceManagementIpv4Cidr> {
         
         /// <summary>
         /// The raw JSON text as supplied. ToJson, equality and hashing all rely on it, and none of

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper for VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec
     /// </summary>
-    public class VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpecJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec, IJsonWrapper {
+    public class VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpecJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpec> {
         
         /// <summary>
         /// The caller-supplied JSON. It is the sole source for ToJson, GetJson, Equals and

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// hand back the wrapped string unchanged, and every typed property throws, so callers must
     /// treat it only as JSON text.
     /// </summary>
-    public class VcenterNamespaceManagementLifecycleContentLibrariesInfoJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementLifecycleContentLibrariesInfoJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementLifecycleContentLibrariesInfo>
     {
         private readonly string _jsonString;
 

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a list result whose JSON is already serialized; ToJson returns the wrapped
     /// text as is.
     /// </summary>
-    public class VcenterNamespaceManagementLifecycleContentLibrariesListResultJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementLifecycleContentLibrariesListResultJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementLifecycleContentLibrariesListResult>
     {
         private readonly string _jsonString;
 

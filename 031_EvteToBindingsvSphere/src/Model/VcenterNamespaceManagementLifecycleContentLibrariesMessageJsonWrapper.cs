@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a message whose JSON is already serialized; both typed properties throw and
     /// only the stored text is used.
     /// </summary>
-    public class VcenterNamespaceManagementLifecycleContentLibrariesMessageJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesMessage, IJsonWrapper
+    public class VcenterNamespaceManagementLifecycleContentLibrariesMessageJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementLifecycleContentLibrariesMessage>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// CAUTION: once the JSON wrapper is used, all properties of original model object are not available. responsibility for accessing and verification of deserialize json string are moved to caller's responsibility.
     /// </summary>
     #pragma warning disable 1591
-    public class VcenterNamespaceManagementLifecycleContentLibrariesSummaryJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementLifecycleContentLibrariesSummaryJsonWrapper : VcenterNamespaceManagementLifecycleContentLibrariesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementLifecycleContentLibrariesSummary>
     {
         /// <summary>
         /// The raw JSON text is held as given and never parsed, so it may be malformed without

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// CAUTION: once the JSON wrapper is used, all properties of original model object are not available. responsibility for accessing and verification of deserialize json string are moved to caller's responsibility.
     /// </summary>
     #pragma warning disable 1591
-    public class VcenterNamespaceManagementLoadBalancersAviConfigCreateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersAviConfigCreateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersAviConfigCreateSpec>
     {
         /// <summary>
         /// The raw JSON text is stored unparsed, so credentials inside it are neither read nor

@@ -3,7 +3,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// Wrapper class for agnostic JSON representation of  .
     /// 
-    public class VcenterNamespaceManagementLoadBalancersAviInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersAviInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersAviInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersAviInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementLoadBalancersAviInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

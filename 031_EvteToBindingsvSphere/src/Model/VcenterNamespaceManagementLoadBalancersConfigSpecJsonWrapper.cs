@@ -3,7 +3,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// Wrapper class for agnostic JSON representation of  .
     /// 
-    public class VcenterNamespaceManagementLoadBalancersConfigSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersConfigSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersConfigSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersConfigSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementLoadBalancersConfigSpec>
     {
         /// <summary>
         /// Holds the raw JSON text that stands in for the whole config spec; no typed fields are

@@ -3,7 +3,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// 
     /// Wrapper class for agnostic JSON representation of  .
     /// 
-    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpec>
     {
         /// <summary>
         /// The wrapped JSON text; it is the only state this wrapper uses.

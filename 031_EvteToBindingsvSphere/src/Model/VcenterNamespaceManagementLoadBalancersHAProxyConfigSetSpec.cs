@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     // JSON wrapper class for VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec
-    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersHAProxyConfigSetSpec>
     {
         private readonly string _jsonString;
 
@@ -423,7 +423,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     // JSON wrapper class for VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec
-    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersHAProxyConfigUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an HA proxy info object whose JSON text is already known; the text is returned
     /// unchanged instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersHAProxyInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyInfo, IJsonWrapper 
+    public class VcenterNamespaceManagementLoadBalancersHAProxyInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersHAProxyInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersHAProxyInfo> 
     {
         private readonly string _jsonString;
 

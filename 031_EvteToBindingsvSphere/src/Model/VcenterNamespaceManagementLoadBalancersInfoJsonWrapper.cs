@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a load balancer info object whose JSON text is already known; ToJson returns
     /// that text unchanged.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersInfo, IJsonWrapper 
+    public class VcenterNamespaceManagementLoadBalancersInfoJsonWrapper : VcenterNamespaceManagementLoadBalancersInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersInfo> 
     {
         private readonly string _jsonString;
 

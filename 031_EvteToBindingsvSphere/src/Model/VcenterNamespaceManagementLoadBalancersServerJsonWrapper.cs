@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper for a server endpoint given as JSON text; Port and Host throw, only the text is
     /// used.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersServerJsonWrapper : VcenterNamespaceManagementLoadBalancersServer, IJsonWrapper 
+    public class VcenterNamespaceManagementLoadBalancersServerJsonWrapper : VcenterNamespaceManagementLoadBalancersServer, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersServer> 
     {
         private readonly string _jsonString;
 

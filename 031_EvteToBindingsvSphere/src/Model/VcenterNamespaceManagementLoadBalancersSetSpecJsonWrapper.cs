@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every typed property throws, so code must use
     /// ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersSetSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text. Id and Provider throw when accessed.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersSummaryJsonWrapper : VcenterNamespaceManagementLoadBalancersSummary, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersSummaryJsonWrapper : VcenterNamespaceManagementLoadBalancersSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersSummary>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a ready-made JSON string so it can be passed wherever the update spec type is
     /// expected; the string is sent as is and the typed properties are never read.
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersUpdateSpec>
     {
         /// <summary>
         /// Set once in the constructor and never changed, so equality and hash code stay stable for

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a prebuilt JSON filter string in place of a typed filter; only the string is used.
     /// </summary>
-    public class VcenterNamespaceManagementNSXTier0GatewayFilterSpecJsonWrapper : VcenterNamespaceManagementNSXTier0GatewayFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementNSXTier0GatewayFilterSpecJsonWrapper : VcenterNamespaceManagementNSXTier0GatewayFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNSXTier0GatewayFilterSpec>
     {
         private readonly string _jsonString;
 

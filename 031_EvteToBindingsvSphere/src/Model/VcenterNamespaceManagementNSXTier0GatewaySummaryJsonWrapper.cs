@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw summary JSON string and stands in for the typed summary; the typed fields cannot
     /// be used.
     /// </summary>
-    public class VcenterNamespaceManagementNSXTier0GatewaySummaryJsonWrapper : VcenterNamespaceManagementNSXTier0GatewaySummary, IJsonWrapper
+    public class VcenterNamespaceManagementNSXTier0GatewaySummaryJsonWrapper : VcenterNamespaceManagementNSXTier0GatewaySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNSXTier0GatewaySummary>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Carries a raw JSON string in place of typed fields. Every typed property throws, so only
   /// ToJson, GetJson, Equals, GetHashCode and Validate may be used.
   /// </summary>
-  public class VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper : VcenterNamespaceManagementNamespaceResourceOptionsInfo, IJsonWrapper
+  public class VcenterNamespaceManagementNamespaceResourceOptionsInfoJsonWrapper : VcenterNamespaceManagementNamespaceResourceOptionsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNamespaceResourceOptionsInfo>
   {
     private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Lets a prebuilt JSON body stand in wherever a VcenterNamespaceManagementNetworksCreateSpec is
   /// expected. The typed members below throw, so nothing that reads fields can handle this object.
   /// </summary>
-  public class VcenterNamespaceManagementNetworksCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksCreateSpec, IJsonWrapper
+  public class VcenterNamespaceManagementNetworksCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksCreateSpec>
   {
     private readonly string _jsonString;
 

@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class is a special variation of it's base class that wraps the Json.
     /// This class is helpful when user wants Json and not to bother serializing and deserializing POCO objects
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesEdgeJsonWrapper : VcenterNamespaceManagementNetworksEdgesEdge, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesEdgeJsonWrapper : VcenterNamespaceManagementNetworksEdgesEdge, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesEdge>
     {
         /// <summary>
         /// Kept exactly as given, without parsing. It may be null or invalid JSON.

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class is a special variation of it's base class that wraps the Json.
     /// This class is helpful when user wants Json and not to bother serializing and deserializing POCO objects
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationDNSJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDNS, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationDNSJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationDNS, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationDNS>
     {
         /// <summary>
         /// Stored verbatim and never parsed or checked.

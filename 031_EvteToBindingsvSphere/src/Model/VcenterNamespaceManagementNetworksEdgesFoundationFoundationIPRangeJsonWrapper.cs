@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Stands in for an IP range when only raw JSON text is at hand; every typed property
         /// throws, so only ToJson, GetJson, Equals, GetHashCode and Validate may be used.
         /// </summary>
-        public class VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRangeJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRangeJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationFoundationIPRange>
         {
 
                 private readonly string _jsonString;

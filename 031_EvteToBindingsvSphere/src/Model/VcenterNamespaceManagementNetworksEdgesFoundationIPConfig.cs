@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Holds raw JSON text in place of an IP configuration; the typed properties throw, so use
         /// ToJson or GetJson.
         /// </summary>
-        public class VcenterNamespaceManagementNetworksEdgesFoundationIPConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationIPConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class VcenterNamespaceManagementNetworksEdgesFoundationIPConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationIPConfig, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationIPConfig>
         {
 
                 private readonly string _jsonString;

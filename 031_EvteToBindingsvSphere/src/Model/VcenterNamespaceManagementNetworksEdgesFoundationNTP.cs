@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 }
         }
 
-        public class VcenterNamespaceManagementNetworksEdgesFoundationNTPJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNTP, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+        public class VcenterNamespaceManagementNetworksEdgesFoundationNTPJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNTP, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationNTP>
         {
 
                 private readonly string _jsonString;

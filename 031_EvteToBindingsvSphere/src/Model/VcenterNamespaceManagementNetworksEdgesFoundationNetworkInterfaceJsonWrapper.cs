@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a Json wrapper for NetworkInterface model. It simply wraps the provided Json string. 
     /// Non of the properties are used serialization or validation. 
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterfaceJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterfaceJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterface>
     {
         /// <summary>
         /// A Json String representing the NetworkInterface.

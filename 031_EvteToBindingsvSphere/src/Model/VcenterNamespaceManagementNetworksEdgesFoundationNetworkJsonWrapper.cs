@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This is a Json wrapper for Network model. It simply wraps the provided Json string. 
     /// Non of the properties are used serialization or validation. 
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetwork, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationNetwork>
     {
         /// <summary>
         /// A Json String representing the Network.

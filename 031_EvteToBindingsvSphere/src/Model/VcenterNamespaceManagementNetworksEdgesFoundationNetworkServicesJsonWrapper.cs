@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the network services model when only raw JSON text is held; every property
     /// throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkServicesJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesFoundationNetworkServicesJsonWrapper : VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesFoundationNetworkServices>
     {
         private readonly string _jsonString;
         public VcenterNamespaceManagementNetworksEdgesFoundationNetworkServicesJsonWrapper(string jsonString)

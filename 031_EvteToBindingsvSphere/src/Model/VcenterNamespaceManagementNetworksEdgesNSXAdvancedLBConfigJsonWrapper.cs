@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to wrap and hold Json string data for the ModelType
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfig>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to wrap and hold Json string data for the ModelType
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesNSXConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesNSXConfig, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksEdgesNSXConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesNSXConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesNSXConfig>
     {
         private readonly string _jsonString;
 

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper Object to wrap the input Type for VcenterNamespaceManagementNetworksEdgesServer Json string
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesServerJsonWrapper : VcenterNamespaceManagementNetworksEdgesServer, IJsonWrapper {
+    public class VcenterNamespaceManagementNetworksEdgesServerJsonWrapper : VcenterNamespaceManagementNetworksEdgesServer, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesServer> {
         readonly string _jsonString;
 
         /// <summary>

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper Object to wrap the input Type for VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig Json string
     /// </summary>
-    public class VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig, IJsonWrapper {
+    public class VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfigJsonWrapper : VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksEdgesVsphereFoundationConfig> {
         readonly string _jsonString;
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// List of IP ranges associated with an assignment
     /// </summary>
-    public class VcenterNamespaceManagementNetworksIPAssignmentJsonWrapper : VcenterNamespaceManagementNetworksIPAssignment, IJsonWrapper {
+    public class VcenterNamespaceManagementNetworksIPAssignmentJsonWrapper : VcenterNamespaceManagementNetworksIPAssignment, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksIPAssignment> {
 
         /// <summary>
         /// The wrapped text is kept exactly as given and is returned by ToJson, GetJson, Equals and

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// IP management spec to specify or view the different methods of IP address allocation (manual/dhcp) for various NCP services. Also used to represent the spec for gateway for all vnets in a namespace.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksIPManagementJsonWrapper : VcenterNamespaceManagementNetworksIPManagement, IJsonWrapper {
+    public class VcenterNamespaceManagementNetworksIPManagementJsonWrapper : VcenterNamespaceManagementNetworksIPManagement, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksIPManagement> {
 
         private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Range of IPs to be used in a subnet.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksIPRangeJsonWrapper : VcenterNamespaceManagementNetworksIPRange, IJsonWrapper {
+    public class VcenterNamespaceManagementNetworksIPRangeJsonWrapper : VcenterNamespaceManagementNetworksIPRange, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksIPRange> {
 
         private readonly string _jsonString;
 

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This a wrapper class that provides a proper json string.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksInfoJsonWrapper : VcenterNamespaceManagementNetworksInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksInfoJsonWrapper : VcenterNamespaceManagementNetworksInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksInfo>
     {
         /// <summary>
         /// This holds the JSON text exactly as supplied. It is returned unchanged by ToJson and

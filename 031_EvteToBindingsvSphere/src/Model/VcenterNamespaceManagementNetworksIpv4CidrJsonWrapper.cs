@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This a wrapper class that provides a proper json string.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksIpv4CidrJsonWrapper : VcenterNamespaceManagementNetworksIpv4Cidr, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksIpv4CidrJsonWrapper : VcenterNamespaceManagementNetworksIpv4Cidr, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksIpv4Cidr>
     {
         /// <summary>
         /// This is the raw JSON for a CIDR, kept as given and never parsed or validated.

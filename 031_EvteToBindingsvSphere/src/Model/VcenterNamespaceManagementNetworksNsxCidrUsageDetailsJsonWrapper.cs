@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON payload in place of a parsed model, so the text can be passed through as
     /// is; every typed property throws and only the stored string is used.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxCidrUsageDetailsJsonWrapper : VcenterNamespaceManagementNetworksNsxCidrUsageDetails, AbstractModel.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxCidrUsageDetailsJsonWrapper : VcenterNamespaceManagementNetworksNsxCidrUsageDetails, AbstractModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxCidrUsageDetails>
     {
         private readonly string _jsonString;
 

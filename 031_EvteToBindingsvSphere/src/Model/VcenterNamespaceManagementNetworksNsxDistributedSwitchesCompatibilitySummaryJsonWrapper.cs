@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON for a compatibility summary; all four typed properties throw, so callers must
     /// use ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary, AbstractModel.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary, AbstractModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxDistributedSwitchesCompatibilitySummary>
     {
         private readonly string _jsonString;
 

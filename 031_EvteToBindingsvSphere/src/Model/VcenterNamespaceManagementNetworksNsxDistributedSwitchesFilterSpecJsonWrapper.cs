@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON for a filter spec; Cluster and Compatible throw, so only the stored text can
     /// be used.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec, AbstractModel.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec, AbstractModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Carries raw JSON text unchanged. Every typed property throws, so callers must use ToJson or
   /// GetJson.
   /// </summary>
-  public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary, IJsonWrapper {
+  public class VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxDistributedSwitchesSummary> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Wrapper that holds untouched JSON text; all typed accessors throw.
   /// </summary>
-  public class VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary, IJsonWrapper {
+  public class VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxEdgesCompatibilitySummary> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class
         VcenterNamespaceManagementNetworksNsxEdgesFilterSpecJsonWrapper :
-        VcenterNamespaceManagementNetworksNsxEdgesFilterSpec, IJsonWrapper
+        VcenterNamespaceManagementNetworksNsxEdgesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxEdgesFilterSpec>
     {
         /// <summary>
         /// Constructor of VcenterNamespaceManagementNetworksNsxEdgesFilterSpecJsonWrapper

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class
         VcenterNamespaceManagementNetworksNsxEdgesSummaryJsonWrapper :
-        VcenterNamespaceManagementNetworksNsxEdgesSummary, IJsonWrapper
+        VcenterNamespaceManagementNetworksNsxEdgesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxEdgesSummary>
     {
         /// <summary>
         /// Constructor of VcenterNamespaceManagementNetworksNsxEdgesSummaryJsonWrapper

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// JSON text is kept, so every model property throws and callers must read the data through
     /// ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxIPBlockInfo, IJsonWrapper { 
+    public class VcenterNamespaceManagementNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxIPBlockInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxIPBlockInfo> { 
 
         /// <summary>
         /// Set once in the constructor and never changed, so Equals and GetHashCode stay stable for

@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a create spec when received JSON does not fit the model type. Only the raw
     /// JSON text is kept, so every model property throws.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxNetworkCreateSpec, IJsonWrapper { 
+    public class VcenterNamespaceManagementNetworksNsxNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxNetworkCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxNetworkCreateSpec> { 
 
         private readonly string _jsonString;
 

@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON is available. The typed properties throw, and
     /// serialization, equality and hashing all work on the stored string.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxNetworkUpdateSpec>
     {
         /// <summary>
         /// Stored exactly as given. It is never parsed or checked here, and it may be null.

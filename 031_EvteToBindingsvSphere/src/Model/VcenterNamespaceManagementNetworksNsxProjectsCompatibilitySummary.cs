@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds an unparsed JSON string in place of the summary. All typed members throw, and only the
     /// JSON text is used.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsCompatibilitySummary>
     {
         private readonly string _jsonString;
 

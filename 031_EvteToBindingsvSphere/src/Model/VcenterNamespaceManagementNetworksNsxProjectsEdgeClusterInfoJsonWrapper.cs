@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo, IJsonWrapper 
+    public class VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsEdgeClusterInfo> 
     {
         /// <summary>
         /// Holds the JSON text exactly as given. It is returned as-is and never parsed or checked.

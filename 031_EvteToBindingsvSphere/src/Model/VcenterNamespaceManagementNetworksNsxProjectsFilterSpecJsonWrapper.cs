@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// VcenterNamespaceManagementNetworksNsxProjectsFilterSpec
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsFilterSpec, IJsonWrapper 
+    public class VcenterNamespaceManagementNetworksNsxProjectsFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsFilterSpec> 
     {
         /// <summary>
         /// The JSON text is kept verbatim and is the only state the wrapper uses.

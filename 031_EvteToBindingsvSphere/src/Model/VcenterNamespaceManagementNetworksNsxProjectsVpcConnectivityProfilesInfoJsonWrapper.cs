@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An external model is a model that is declared outside the swagger and only referenced in swagger
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfoJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesInfo>
    {
         /// <summary>
         /// The wrapped text is this object's whole state. ToJson, GetJson, Equals and GetHashCode

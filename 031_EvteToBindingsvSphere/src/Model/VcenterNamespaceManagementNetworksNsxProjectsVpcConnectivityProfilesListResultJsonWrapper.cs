@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An external model is a model that is declared outside the swagger and only referenced in swagger
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResultJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResultJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfilesListResult>
    {
         /// <summary>
         /// The wrapped text is this object's whole state, read by ToJson, GetJson, Equals and

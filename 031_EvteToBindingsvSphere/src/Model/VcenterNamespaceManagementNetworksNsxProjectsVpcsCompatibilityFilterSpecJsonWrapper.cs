@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed compatibility filter spec; only the JSON-facing
     /// members work, and the overridden property throws.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed compatibility summary; every data property throws,
     /// and only the JSON-facing members work.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilitySummary>
     {
         private readonly string _jsonString;
 

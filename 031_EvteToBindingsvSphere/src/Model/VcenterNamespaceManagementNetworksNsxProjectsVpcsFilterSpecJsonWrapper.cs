@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw filter JSON text in place of a parsed spec; both filter properties throw when
     /// used.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcsFilterSpec>
     {
         private readonly string _jsonString;
 

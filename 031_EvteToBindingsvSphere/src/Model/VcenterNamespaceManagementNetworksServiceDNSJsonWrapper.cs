@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// This wrapper class directly wraps a JSON string. This class will be used by clients to pass back a JSON string as input when a custom
 	/// derived type is expected. Custom derived type is not supported in .NET. This class provides the ability to wrap a JSON string as an object of such class type
 	/// </summary>
-	public class VcenterNamespaceManagementNetworksServiceDNSJsonWrapper : VcenterNamespaceManagementNetworksServiceDNS, IJsonWrapper
+	public class VcenterNamespaceManagementNetworksServiceDNSJsonWrapper : VcenterNamespaceManagementNetworksServiceDNS, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksServiceDNS>
 	{
 		/// <summary>
 		/// Held as given; null or malformed JSON is never checked here.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// This wrapper class directly wraps a JSON string. This class will be used by clients to pass back a JSON string as input when a custom
 	/// derived type is expected. Custom derived type is not supported in .NET. This class provides the ability to wrap a JSON string as an object of such class type
 	/// </summary>
-	public class VcenterNamespaceManagementNetworksServiceNTPJsonWrapper : VcenterNamespaceManagementNetworksServiceNTP, IJsonWrapper
+	public class VcenterNamespaceManagementNetworksServiceNTPJsonWrapper : VcenterNamespaceManagementNetworksServiceNTP, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksServiceNTP>
 	{
 		/// <summary>
 		/// Held as given; the string is never parsed or checked for null.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a Services object when only raw JSON text is at hand; every typed property
     /// throws, so callers can only read the JSON, compare it or hash it.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksServicesJsonWrapper : VcenterNamespaceManagementNetworksServices, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksServicesJsonWrapper : VcenterNamespaceManagementNetworksServices, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksServices>
     {
         /// <summary>
         /// Stored exactly as given; a null string makes GetHashCode throw.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a SetSpec when only raw JSON text is at hand; every typed property throws, so
     /// callers can only read the JSON, compare it or hash it.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksSetSpecJsonWrapper : VcenterNamespaceManagementNetworksSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementNetworksSetSpecJsonWrapper : VcenterNamespaceManagementNetworksSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksSetSpec>
     {
         /// <summary>
         /// Stored exactly as given; a null string makes GetHashCode throw.

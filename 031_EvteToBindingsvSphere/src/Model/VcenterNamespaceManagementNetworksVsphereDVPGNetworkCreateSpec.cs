@@ -209,7 +209,7 @@ public virtual IEnumerable<IValidationResult> Validate() {
 /// This class is used to wrap the return UI Json string so that it supports all function of the auto generation class,
 /// while it will not partially deserialize the Json string, but display the complete UI Json response.
 /// </summary>
-public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec, IJsonWrapper {
+public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpec> {
       private readonly string _jsonString;
       public VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonWrapper(string jsonString) {
          _jsonString = jsonString;
@@ -496,7 +496,7 @@ public virtual IEnumerable<IValidationResult> Validate() {
 /// This class is used to wrap the return UI Json string so that it supports all function of the auto generation class,
 /// while it will not partially deserialize the Json string, but display the complete UI Json response.
 /// </summary>
-public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo, IJsonWrapper {
+public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfo> {
       private readonly string _jsonString;
       public VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper(string jsonString) {
          _jsonString = jsonString;

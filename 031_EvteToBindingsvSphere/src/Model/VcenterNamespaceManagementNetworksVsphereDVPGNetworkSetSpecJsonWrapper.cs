@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Extends <see cref="VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec"/> 
     /// and wraps around the Json string passed in the constructor.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksVsphereDVPGNetworkSetSpec>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson and is the only state used for

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Extends <see cref="VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec"/> 
     /// and wraps around the Json string passed in the constructor.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksVsphereDVPGNetworkUpdateSpec>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson and is the only state used for

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
      /// Holds raw JSON text in place of the typed fields; only the JSON methods work, and every
      /// typed property throws.
      /// </summary>
-     public class VcenterNamespaceManagementProxyConfigurationJsonWrapper : VcenterNamespaceManagementProxyConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+     public class VcenterNamespaceManagementProxyConfigurationJsonWrapper : VcenterNamespaceManagementProxyConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementProxyConfiguration>
      {
         private readonly string _jsonString;
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
      /// Holds raw JSON text for a cluster info in place of the typed fields; the typed members, the
      /// obsolete UpgradeStatus included, all throw.
      /// </summary>
-     public class VcenterNamespaceManagementSoftwareClustersInfoJsonWrapper : VcenterNamespaceManagementSoftwareClustersInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+     public class VcenterNamespaceManagementSoftwareClustersInfoJsonWrapper : VcenterNamespaceManagementSoftwareClustersInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersInfo>
      {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// expensive as well as unnecessary. This can be performant and useful in applications
     /// such as file based content libraries where they receive items in Json format and have to transfer them as is without accessing any of its properties.
     /// </summary>
-    public  class VcenterNamespaceManagementSoftwareClustersSummaryJsonWrapper : VcenterNamespaceManagementSoftwareClustersSummary, IJsonWrapper
+    public  class VcenterNamespaceManagementSoftwareClustersSummaryJsonWrapper : VcenterNamespaceManagementSoftwareClustersSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersSummary>
     {
         /// <summary>
         /// Held as given and never parsed or checked, so malformed JSON is only seen by whoever

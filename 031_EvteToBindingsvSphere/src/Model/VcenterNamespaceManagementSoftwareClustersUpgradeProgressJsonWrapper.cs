@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// expensive as well as unnecessary. This can be performant and useful in applications
     /// such as file based content libraries where they receive items in Json format and have to transfer them as is without accessing any of its properties.
     /// </summary>
-    public  class VcenterNamespaceManagementSoftwareClustersUpgradeProgressJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeProgress, IJsonWrapper
+    public  class VcenterNamespaceManagementSoftwareClustersUpgradeProgressJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeProgress, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersUpgradeProgress>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// expensive as well as unnecessary. This can be performant and useful in applications
     /// such as file based content libraries where they receive items in Json format and have to transfer them as is without accessing any of its properties.
     /// </summary>
-    public  class VcenterNamespaceManagementSoftwareClustersUpgradeSpecJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeSpec, IJsonWrapper
+    public  class VcenterNamespaceManagementSoftwareClustersUpgradeSpecJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersUpgradeSpec>
     {
         /// <summary>
         /// Stored without parsing, so an invalid payload is not detected here.

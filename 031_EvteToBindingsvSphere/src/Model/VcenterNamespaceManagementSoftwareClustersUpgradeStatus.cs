@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Defines the Json wrapper for Vcenter.NamespaceManagement.Software.Clusters.UpgradeStatus model.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareClustersUpgradeStatusJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeStatus, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareClustersUpgradeStatusJsonWrapper : VcenterNamespaceManagementSoftwareClustersUpgradeStatus, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareClustersUpgradeStatus>
     {
         #region constructors
 

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Defines the Json wrapper for Vcenter.NamespaceManagement.Software.Supervisors.Prechecks.FilterSpec model.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsPrechecksFilterSpec>
     {
         #region constructors
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to be used to wrap Json string
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsPrechecksInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read it,

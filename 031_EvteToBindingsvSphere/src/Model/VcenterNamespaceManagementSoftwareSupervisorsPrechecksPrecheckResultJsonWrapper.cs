@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to be used to wrap Json string
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckResult>
     {
         /// <summary>
         /// The raw JSON is the only source for serialization, comparison and hashing, and the

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to be used to wrap Json string
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsPrechecksPrecheckSpec>
     {
         /// <summary>
         /// The spec is sent as this exact text and is never parsed.

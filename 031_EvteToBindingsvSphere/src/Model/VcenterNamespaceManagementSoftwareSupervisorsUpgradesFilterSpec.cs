@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesFilterSpec> {
         private readonly string _jsonString;
         
         /// <summary>

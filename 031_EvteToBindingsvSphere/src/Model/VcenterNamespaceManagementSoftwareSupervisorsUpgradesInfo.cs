@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesInfo> {
         private readonly string _jsonString;
         
         /// <summary>

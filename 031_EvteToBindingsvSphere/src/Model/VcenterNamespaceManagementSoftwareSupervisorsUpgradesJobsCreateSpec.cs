@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This wrapper holds raw JSON in place of typed fields. It is built from a string so that a
     /// caller can send or compare a payload without mapping it onto properties.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesJobsCreateSpec>
     {
         private readonly string _jsonString;
 

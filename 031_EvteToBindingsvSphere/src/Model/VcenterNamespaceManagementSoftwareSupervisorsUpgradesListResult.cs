@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// This wrapper carries a raw JSON string, and its Supervisors property always throws.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesListResult>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a Message when only the raw JSON text is at hand. Every typed property throws,
     /// so callers must go through ToJson or GetJson and never read fields.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessageJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessageJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesMessage>
     {
         private readonly string _jsonString;
 

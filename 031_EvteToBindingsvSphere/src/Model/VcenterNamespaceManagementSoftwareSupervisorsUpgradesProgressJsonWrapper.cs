@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// so any code that reads them, including the base ToString and GetHashCode paths, cannot be
     /// used here.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgressJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesProgress>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a Status as unparsed JSON. All four typed properties throw NotSupportedException, so
     /// only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatusJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatusJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesStatus>
     {
         private readonly string _jsonString;
 

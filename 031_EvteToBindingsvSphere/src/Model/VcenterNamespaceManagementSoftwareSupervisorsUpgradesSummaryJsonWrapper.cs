@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed fields. Any read or write of a typed property throws,
     /// so code that touches this object must use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsUpgradesSummary>
     {
         private readonly string _jsonString;
 

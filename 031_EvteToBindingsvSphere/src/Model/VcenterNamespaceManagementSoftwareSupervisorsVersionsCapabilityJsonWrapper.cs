@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps unparsed JSON text. The typed properties throw on any access, so the text can be
     /// reached only through ToJson and GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCapabilityJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCapabilityJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCapability>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of a spec object, so the text is passed on unchanged and
     /// never rebuilt from properties.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec>
     {
         /// <summary>
         /// Holds the JSON exactly as given; nothing here checks that it parses, and a null string

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string in place of a compatibility info object, so it is passed on without
     /// being rebuilt from properties.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo>
     {
         /// <summary>
         /// Held exactly as given and not parsed; a null string makes GetHashCode throw.

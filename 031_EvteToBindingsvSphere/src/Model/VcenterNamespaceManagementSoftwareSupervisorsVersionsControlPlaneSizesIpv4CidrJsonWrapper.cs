@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// of this object instance happens, the provided Json string would be used directly. The class does
     /// not support get/set operation on the properties.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4CidrJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4Cidr, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4CidrJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4Cidr, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4Cidr>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// of this object instance happens, the provided Json string would be used directly. The class does
     /// not support get/set operation on the properties.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1DefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1Defaults, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1DefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1Defaults, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxT1Defaults>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of parsed values. Member properties throw, so it must only be
     /// used through ToJson, GetJson and the equality members.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaults, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaults, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaults>
     {
         private readonly string _jsonString;
 

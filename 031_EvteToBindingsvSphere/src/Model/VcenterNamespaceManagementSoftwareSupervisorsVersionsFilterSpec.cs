@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     }
 
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Example, say there is a vlan profile json string that you want to send in the request body.
     /// You can use JsonWrapper object then and pass it in as the request body.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo>
     {
         /// <summary>
         /// Held exactly as passed in and never parsed or checked, so malformed or null JSON is only

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Example, say there is a vlan profile json string that you want to send in the request body.
     /// You can use JsonWrapper object then and pass it in as the request body.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsListResult>
     {
         /// <summary>
         /// Kept verbatim; it is sent as the request body in place of a serialized list result.

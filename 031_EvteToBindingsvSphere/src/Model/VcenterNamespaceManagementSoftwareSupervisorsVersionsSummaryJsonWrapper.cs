@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Example, say there is a vlan profile json string that you want to send in the request body.
     /// You can use JsonWrapper object then and pass it in as the request body.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsSummary>
     {
         /// <summary>
         /// Kept verbatim and never validated; it becomes the request body in place of a serialized

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Vcenter.NamespaceManagement.Stats.TimeSeries.PodIdentifier
     /// </summary>
-    public class VcenterNamespaceManagementStatsTimeSeriesPodIdentifierJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesPodIdentifier, IJsonWrapper
+    public class VcenterNamespaceManagementStatsTimeSeriesPodIdentifierJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesPodIdentifier, IJsonWrapper, IEquatable<VcenterNamespaceManagementStatsTimeSeriesPodIdentifier>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. It is never parsed, and null is accepted.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Vcenter.NamespaceManagement.Stats.TimeSeries.Spec
     /// </summary>
-    public class VcenterNamespaceManagementStatsTimeSeriesSpecJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesSpec, IJsonWrapper
+    public class VcenterNamespaceManagementStatsTimeSeriesSpecJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementStatsTimeSeriesSpec>
     {
         /// <summary>
         /// Raw JSON kept verbatim. It is never parsed, so its fields can't be read through this

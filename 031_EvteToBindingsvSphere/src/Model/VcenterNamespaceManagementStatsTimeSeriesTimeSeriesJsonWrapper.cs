@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap json string response for '<see cref="VcenterNamespaceManagementStatsTimeSeriesTimeSeries"/>'
     /// </summary>
-    public class VcenterNamespaceManagementStatsTimeSeriesTimeSeriesJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesTimeSeries, IJsonWrapper
+    public class VcenterNamespaceManagementStatsTimeSeriesTimeSeriesJsonWrapper : VcenterNamespaceManagementStatsTimeSeriesTimeSeries, IJsonWrapper, IEquatable<VcenterNamespaceManagementStatsTimeSeriesTimeSeries>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so ToJson, GetJson,

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap json string response for '<see cref="VcenterNamespaceManagementStorageProfilesFilterSpec"/>'
     /// </summary>
-    public class VcenterNamespaceManagementStorageProfilesFilterSpecJsonWrapper : VcenterNamespaceManagementStorageProfilesFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementStorageProfilesFilterSpecJsonWrapper : VcenterNamespaceManagementStorageProfilesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementStorageProfilesFilterSpec>
     {
         /// <summary>
         /// The raw text from the constructor is what this type stands for; the inherited fields and

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class to wrap json string response for '<see cref="VcenterNamespaceManagementStorageProfilesItem"/>'
     /// </summary>
-    public class VcenterNamespaceManagementStorageProfilesItemJsonWrapper : VcenterNamespaceManagementStorageProfilesItem, IJsonWrapper
+    public class VcenterNamespaceManagementStorageProfilesItemJsonWrapper : VcenterNamespaceManagementStorageProfilesItem, IJsonWrapper, IEquatable<VcenterNamespaceManagementStorageProfilesItem>
     {
         /// <summary>
         /// Holds the raw text; the base item's fields and extension data are never filled.

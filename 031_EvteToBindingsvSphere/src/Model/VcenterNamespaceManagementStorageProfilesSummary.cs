@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper for VcenterNamespaceManagementStorageProfilesSummary.
     /// </summary> 
-    public class VcenterNamespaceManagementStorageProfilesSummaryJsonWrapper : VcenterNamespaceManagementStorageProfilesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementStorageProfilesSummaryJsonWrapper : VcenterNamespaceManagementStorageProfilesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementStorageProfilesSummary>
     {
         /// <summary>
         /// The raw JSON text is the whole state of the wrapper; every property getter and setter

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper for VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult.
     /// </summary> 
-    public class VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResultJsonWrapper : VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResultJsonWrapper : VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCarvelAppsCheckResult>
     {
         /// <summary>
         /// The wrapper keeps only this text; all typed properties throw when touched.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// property throws, so callers must go through ToJson or GetJson.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesCarvelCreateSpecJsonWrapper :
-        VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec , IJsonWrapper {
+        VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec , IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec> {
         /// <summary>
         /// Held exactly as given; it is never parsed or checked, so malformed or null JSON is only
         /// noticed where the text is used.

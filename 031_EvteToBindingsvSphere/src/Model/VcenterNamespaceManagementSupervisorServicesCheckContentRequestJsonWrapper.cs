@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
     
     public class VcenterNamespaceManagementSupervisorServicesCheckContentRequestJsonWrapper :
-        VcenterNamespaceManagementSupervisorServicesCheckContentRequest , IJsonWrapper {
+        VcenterNamespaceManagementSupervisorServicesCheckContentRequest , IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCheckContentRequest> {
         private readonly string _jsonString;
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
     
     public class VcenterNamespaceManagementSupervisorServicesCheckResultJsonWrapper :
-        VcenterNamespaceManagementSupervisorServicesCheckResult , IJsonWrapper {
+        VcenterNamespaceManagementSupervisorServicesCheckResult , IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCheckResult> {
         private readonly string _jsonString;
 
         /// <summary>

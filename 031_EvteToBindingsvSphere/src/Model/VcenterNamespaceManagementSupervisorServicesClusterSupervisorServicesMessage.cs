@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of typed fields. All typed properties throw, so any code that
     /// reads or sets them fails on a wrapper instance.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessageJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessageJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessage> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesMessageJsonWrapper(string jsonString) {

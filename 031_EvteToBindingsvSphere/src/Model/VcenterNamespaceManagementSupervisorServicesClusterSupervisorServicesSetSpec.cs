@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text for a set spec. Every typed property throws NotSupportedException, so
     /// this can only be used through ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpecJsonWrapper(string jsonString) {

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummaryJsonWrapper : 
         VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSummary>
     {
         
         private readonly string _jsonString;

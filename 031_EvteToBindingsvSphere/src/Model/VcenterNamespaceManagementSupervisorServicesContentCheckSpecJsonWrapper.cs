@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesContentCheckSpecJsonWrapper : 
         VcenterNamespaceManagementSupervisorServicesContentCheckSpec,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesContentCheckSpec>
     {
         
         private readonly string _jsonString;

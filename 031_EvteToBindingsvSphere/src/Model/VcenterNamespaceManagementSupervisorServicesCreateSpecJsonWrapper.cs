@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesCreateSpecJsonWrapper : 
         VcenterNamespaceManagementSupervisorServicesCreateSpec,
-        IJsonWrapper
+        IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCreateSpec>
     {
         
         private readonly string _jsonString;

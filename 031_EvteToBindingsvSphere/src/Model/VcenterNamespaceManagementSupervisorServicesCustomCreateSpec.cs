@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the model when the caller already holds the JSON text. Every typed property
     /// throws, so only ToJson, GetJson, Equals and GetHashCode can be used.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesCustomCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesCustomCreateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesCustomCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesCustomCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCustomCreateSpec> {
         #region Fields
         private readonly string _jsonString;
         #endregion Fields

@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON for an Info value without parsing it. All typed properties throw, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesInfo> {
         #region Fields
         private readonly string _jsonString;
         #endregion Fields

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper is a wrapper around JSON string for EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesSummary
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorServicesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorServicesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesSummary>
     {
         private readonly string _jsonString;
 

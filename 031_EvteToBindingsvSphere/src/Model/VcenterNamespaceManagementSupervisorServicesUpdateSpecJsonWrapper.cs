@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorServicesUpdateSpecJsonWrapper is a wrapper around JSON string for EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesUpdateSpec
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpecJsonWrapper is a wrapper around JSON string for EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsCarvelCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds ready-made JSON text in place of typed members, so it can be passed wherever the spec
     /// type is expected.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesVersionsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesVersionsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsCreateSpec> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorServicesVersionsCreateSpecJsonWrapper(string jsonString) {

@@ -9,7 +9,7 @@ using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model {
-    public class VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsCustomCreateSpec> {
         private readonly string _jsonString;
 
         /// <summary>

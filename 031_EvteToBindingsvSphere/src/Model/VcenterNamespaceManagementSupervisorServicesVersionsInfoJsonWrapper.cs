@@ -12,7 +12,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterNamespaceManagementSupervisorServicesVersionsInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsInfo, Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesVersionsInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsInfo, Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsInfo>
     {
         private readonly string _jsonString;
 

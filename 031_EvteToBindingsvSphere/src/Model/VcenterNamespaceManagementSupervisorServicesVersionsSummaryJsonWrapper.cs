@@ -12,7 +12,7 @@ using System.Collections.Generic;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterNamespaceManagementSupervisorServicesVersionsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsSummary, Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesVersionsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsSummary, Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsSummary>
     {
         private readonly string _jsonString;
 

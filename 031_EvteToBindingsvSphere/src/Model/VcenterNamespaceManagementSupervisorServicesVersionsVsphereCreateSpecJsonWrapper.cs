@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The class is only used to wrap Json string. Non of the properties are
     /// used in anyway
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVersionsVsphereCreateSpec>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The inherited members are never filled.

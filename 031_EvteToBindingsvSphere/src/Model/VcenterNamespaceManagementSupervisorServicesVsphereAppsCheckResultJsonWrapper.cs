@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The class is only used to wrap Json string. Non of the properties are
     /// used in anyway
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResultJsonWrapper : VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResultJsonWrapper : VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVsphereAppsCheckResult>
     {
         /// <summary>
         /// This raw JSON is the wrapper's only state. The inherited members are never populated.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the typed properties are not usable.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorServicesVsphereCreateSpecJsonWrapper
-        : VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec, IJsonWrapper
+        : VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesVsphereCreateSpec>
     {
         private readonly String _jsonString;
 

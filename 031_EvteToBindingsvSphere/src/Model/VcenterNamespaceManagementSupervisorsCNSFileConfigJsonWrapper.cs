@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed fields; the cluster list cannot be read or written.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsCNSFileConfigJsonWrapper
-        : VcenterNamespaceManagementSupervisorsCNSFileConfig, IJsonWrapper
+        : VcenterNamespaceManagementSupervisorsCNSFileConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCNSFileConfig>
     {
         private readonly String _jsonString;
 

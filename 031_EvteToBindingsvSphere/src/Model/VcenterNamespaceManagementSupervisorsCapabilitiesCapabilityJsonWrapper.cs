@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// write.
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsCapabilitiesCapabilityJsonWrapper
-        : VcenterNamespaceManagementSupervisorsCapabilitiesCapability, IJsonWrapper
+        : VcenterNamespaceManagementSupervisorsCapabilitiesCapability, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCapabilitiesCapability>
     {
         private readonly String _jsonString;
 

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec binding class
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCapabilitiesFilterSpec>
     {
         /// <summary>
         /// The raw JSON text is returned as given and never parsed, so it may hold fields this

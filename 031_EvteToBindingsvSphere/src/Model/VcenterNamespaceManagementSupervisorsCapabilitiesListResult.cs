@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for VcenterNamespaceManagementSupervisorsCapabilitiesListResult binding class
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCapabilitiesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCapabilitiesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCapabilitiesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCapabilitiesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCapabilitiesListResult>
     {
         /// <summary>
         /// Holds the raw JSON text unchanged; nothing here parses or checks it.

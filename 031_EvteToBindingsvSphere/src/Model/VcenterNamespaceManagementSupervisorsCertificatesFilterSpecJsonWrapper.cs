@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorsCertificatesFilterSpecJsonWrapper
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCertificatesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCertificatesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorsCertificatesInfoJsonWrapper
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCertificatesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCertificatesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesInfo>
     {
         private readonly string _jsonString;
 

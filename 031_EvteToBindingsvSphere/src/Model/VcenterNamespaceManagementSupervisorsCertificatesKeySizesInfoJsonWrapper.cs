@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfoJsonWrapper
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesKeySizesInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Holds raw JSON text in place of typed fields. Serialization and equality work on that text.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesKeySizesUpdateSpec>
 	{
 		private readonly string _jsonString;
 

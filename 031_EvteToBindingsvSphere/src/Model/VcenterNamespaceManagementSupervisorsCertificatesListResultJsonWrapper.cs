@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Holds raw JSON text in place of a typed certificate list. Serialization and equality work on
 	/// that text.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsCertificatesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesListResult, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsCertificatesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesListResult>
 	{
 		private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Holds raw JSON text in place of a typed CSR field. Serialization and equality work on that
 	/// text.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResultJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResultJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateResult>
 	{
 		private readonly string _jsonString;
 

@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpecJsonWrapper"/> model.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesSigningRequestsCreateSpec>
     {
         /// <summary>
         /// This is the raw JSON text, kept as given and never parsed or checked. It may be null.

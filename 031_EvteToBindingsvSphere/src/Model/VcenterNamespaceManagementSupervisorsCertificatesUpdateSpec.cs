@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The <seealso cref="VcenterNamespaceManagementSupervisorsCertificatesUpdateSpecJsonWrapper"/> model.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCertificatesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCertificatesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCertificatesUpdateSpec>
     {
         /// <summary>
         /// Unparsed JSON text, stored as given.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for the VcenterNamespaceManagementSupervisorsConditionsConditionGroup type model.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsConditionGroup, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsConditionGroup, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsConditionsConditionGroup>
     {
         /// <summary>
         /// Kept verbatim; nothing checks that the text is valid JSON for a group.

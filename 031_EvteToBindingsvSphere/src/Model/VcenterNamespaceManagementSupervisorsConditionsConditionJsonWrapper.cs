@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for the VcenterNamespaceManagementSupervisorsConditionsCondition type model.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsConditionsConditionJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsCondition, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsConditionsConditionJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsCondition, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsConditionsCondition>
     {
         /// <summary>
         /// The JSON text is kept exactly as given, with no parsing or validation, and every member

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wrapper Object of VcenterNamespaceManagementSupervisorsConditionsMessage to contain Json string.
 	/// This object is used when there are more sub-classes/derived classes for VcenterNamespaceManagementSupervisorsConditionsMessage.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsConditionsMessageJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsMessage, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsConditionsMessageJsonWrapper : VcenterNamespaceManagementSupervisorsConditionsMessage, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsConditionsMessage>
 	{
 		/// <summary>
 		/// The raw text is kept as given and is never parsed by this type.

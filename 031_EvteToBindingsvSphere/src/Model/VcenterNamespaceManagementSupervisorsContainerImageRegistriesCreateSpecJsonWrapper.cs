@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Wrapper Object of VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec to contain Json string.
 	/// This object is used when there are more sub-classes/derived classes for VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsContainerImageRegistriesCreateSpec>
 	{
 		/// <summary>
 		/// The wrapper keeps the exact JSON text instead of typed fields.

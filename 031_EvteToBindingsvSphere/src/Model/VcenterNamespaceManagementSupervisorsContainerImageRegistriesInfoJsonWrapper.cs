@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the typed Info model when only a raw JSON string is at hand. Every typed
     /// property throws, so callers may use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsContainerImageRegistriesInfo>
     {
         /// <summary>
         /// This raw text is the wrapper's only state. It is returned verbatim and is never parsed

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for UpdateSpec when only raw JSON is available. Its typed properties all throw on
     /// get and set.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsContainerImageRegistriesUpdateSpec>
     {
         /// <summary>
         /// This raw text is the only state. It is never parsed or validated.

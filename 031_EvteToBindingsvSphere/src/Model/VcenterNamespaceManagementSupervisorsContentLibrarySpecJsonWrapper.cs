@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The `Vcenter.NamespaceManagement.Supervisors.ContentLibrarySpec` model provides sets and retrieves information about the configurations of local content library that is attached to the supervisor cluster. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsContentLibrarySpecJsonWrapper : VcenterNamespaceManagementSupervisorsContentLibrarySpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsContentLibrarySpecJsonWrapper : VcenterNamespaceManagementSupervisorsContentLibrarySpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsContentLibrarySpec>
     {
         /// <summary>
         /// The raw JSON text is the wrapper's only state. It is returned unchanged and never

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is used to provide both data model and the JSON document shaping for nested objects
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlane, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlane, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlane>
     {
         /// <summary>
         /// The complete JSON text as given. It is never parsed or checked, so invalid JSON is only

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is used to provide both data model and the JSON document shaping for nested objects
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo>
     {
         /// <summary>
         /// Raw JSON text passed straight through ToJson, never parsed. A null here breaks

@@ -203,7 +203,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for an Info payload; ToJson and GetJson return it untouched, and every
     /// typed member throws.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsInfo>
     {
         private readonly string _jsonString;
 

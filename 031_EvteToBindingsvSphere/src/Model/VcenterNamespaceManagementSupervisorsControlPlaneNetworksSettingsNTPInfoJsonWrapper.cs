@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper around a JSON that follows the Vcenter.NamespaceManagement.Supervisors.ControlPlane.Networks.Settings.NTPInfo schema
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfo>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPInfoJsonWrapper" /> class

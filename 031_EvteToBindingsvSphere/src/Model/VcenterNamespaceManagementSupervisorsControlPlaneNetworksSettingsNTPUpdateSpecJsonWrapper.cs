@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper around a JSON that follows the Vcenter.NamespaceManagement.Supervisors.ControlPlane.Networks.Settings.NTPUpdateSpec schema
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpec>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNTPUpdateSpecJsonWrapper" /> class

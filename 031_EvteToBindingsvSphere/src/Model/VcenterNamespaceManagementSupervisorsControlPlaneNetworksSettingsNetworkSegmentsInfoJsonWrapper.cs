@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the typed info object when only raw JSON text is at hand; every typed property
     /// throws, so callers must go through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsNetworkSegmentsInfo>
     {
         private readonly string _jsonString;
 

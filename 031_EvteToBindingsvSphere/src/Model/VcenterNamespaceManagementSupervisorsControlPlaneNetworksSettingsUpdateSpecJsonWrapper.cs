@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds this update spec as raw JSON text; typed members are unusable and throw on access.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsUpdateSpec>
     {
         private readonly string _jsonString;
 

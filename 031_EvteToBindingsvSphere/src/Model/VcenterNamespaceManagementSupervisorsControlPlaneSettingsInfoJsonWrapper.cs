@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// it possible to directly send JSON constructed by the caller, without the need for a
     /// pointless deserialization-serialization phase.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneSettingsInfo>
     {
 
         private readonly string _jsonString;

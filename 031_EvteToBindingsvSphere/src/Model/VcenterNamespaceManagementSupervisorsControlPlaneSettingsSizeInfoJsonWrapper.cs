@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// makes it possible to directly send JSON constructed by the caller, without the need
     /// for a pointless deserialization-serialization phase.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeInfo>
     {
 
         private readonly string _jsonString;

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Reason behind this is so the caller can use their own serializer to deserialize without interfering with the
     /// Newtonsoft attributes that are included in this SDK
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec>
     {
         /// <summary>
         /// Held exactly as passed in and never parsed or checked, so a null or malformed string is

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Reason behind this is so the caller can use their own serializer to deserialize without interfering with the
     /// Newtonsoft attributes that are included in this SDK
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesInfo>
     {
         /// <summary>
         /// Stored unchanged and never validated.

@@ -114,7 +114,7 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
 /// Wraps a raw JSON string in place of a
 /// <see cref="VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec"/>.
 /// </summary>
-public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec, IJsonWrapper {
+public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpdateSpec> {
 
     /// <summary>
     /// Returned as is by ToJson and GetJson. It is never parsed or checked.

@@ -244,7 +244,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
     }
 
-    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSUpdateSpec>
     {
         /// <summary>
         /// Held as given and returned unchanged by ToJson and GetJson; it is never parsed.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Detailed information about a cluster&apos;s registered Crypto FIPS Modules. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult>
     {
         /// <summary>
         /// Raw JSON text given at construction. It is never parsed or checked, so a malformed or

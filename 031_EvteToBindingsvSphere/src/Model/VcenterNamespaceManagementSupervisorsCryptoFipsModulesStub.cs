@@ -150,7 +150,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo : IExten
 /// Wraps a raw JSON string in place of a
 /// <see cref="VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo"/>.
 /// </summary>
-public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo, IJsonWrapper {
+public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfo> {
 
     /// <summary>
     /// Held as given. Equality, hashing and serialization all use this text instead of the six

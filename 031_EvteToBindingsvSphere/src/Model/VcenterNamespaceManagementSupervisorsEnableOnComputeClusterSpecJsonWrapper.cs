@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The &lt;&lt;Vcenter.NamespaceManagement.Supervisors.EnableOnComputeClusterSpec&gt;&gt; defines the information used to enable vSphere with Tanzu on a compute cluster. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsEnableOnComputeClusterSpec>
     {
         /// <summary>
         /// Raw JSON text. All typed members of the base spec are unusable on this subclass.

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The &lt;&lt;Vcenter.NamespaceManagement.Supervisors.EnableOnZonesSpec&gt;&gt; defines the information used to enable vSphere with Tanzu on one or more vSphere Zones. Use of this specification requires the vSphere vSphere Zones feature (vSphere 7.0 Update 1 or later) and the vSphere vSphere Zones capability in the product license. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsEnableOnZonesSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableOnZonesSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsEnableOnZonesSpecJsonWrapper : VcenterNamespaceManagementSupervisorsEnableOnZonesSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsEnableOnZonesSpec>
     {
         /// <summary>
         /// JSON text kept verbatim, with no parsing at construction.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a create spec when only its raw JSON text is held. Every typed property
     /// throws, so callers may use only ToJson, GetJson, Equals, GetHashCode and Validate.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpec>
     {
         /// <summary>
         /// Holds the JSON exactly as passed in. It is never parsed or reformatted, so equality and

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a provider Info when only its raw JSON text is held. Every typed property
     /// throws, so use only ToJson, GetJson, Equals, GetHashCode and Validate.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityProvidersInfoJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityProvidersInfoJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersInfo>
     {
         /// <summary>
         /// Kept byte for byte as given. It is never parsed, so whitespace and member order affect

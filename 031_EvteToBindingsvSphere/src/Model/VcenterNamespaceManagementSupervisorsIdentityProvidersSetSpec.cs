@@ -351,7 +351,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON string in place of typed values. ToJson and GetJson return that string
     /// unchanged, and every property accessor throws NotSupportedException.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersSetSpec>
     {
         readonly private string _jsonString;
         /// <summary>

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a raw JSON string. Property access throws, and JSON output is the stored text.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityProvidersSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityProvidersSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersSummary>
     {
         readonly private string _jsonString;
         /// <summary>

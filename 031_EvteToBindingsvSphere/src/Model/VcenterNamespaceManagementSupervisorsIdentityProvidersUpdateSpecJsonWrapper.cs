@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Serializer VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec Wrapper
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpec>
     {
         /// <summary>
         /// This holds the caller's JSON text exactly as given. It is returned unchanged and is

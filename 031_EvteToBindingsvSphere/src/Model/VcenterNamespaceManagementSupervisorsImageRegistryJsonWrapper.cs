@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of typed fields so it can be passed wherever the base
     /// registry type is expected. The string is used as is.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsImageRegistryJsonWrapper : VcenterNamespaceManagementSupervisorsImageRegistry, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsImageRegistryJsonWrapper : VcenterNamespaceManagementSupervisorsImageRegistry, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsImageRegistry> {
 
         /// <summary>
         /// Returned unchanged by ToJson and GetJson. It may be null, in which case GetHashCode

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a JSON string in place of the typed image source fields. It is returned by ToJson and
     /// compared as text.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsImageSourceSpecJsonWrapper : VcenterNamespaceManagementSupervisorsImageSourceSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsImageSourceSpecJsonWrapper : VcenterNamespaceManagementSupervisorsImageSourceSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsImageSourceSpec> {
 
         /// <summary>
         /// Not validated or parsed. Null is accepted, but GetHashCode then throws.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an image-sync config when only raw JSON text is at hand, so ToJson returns
     /// that text unchanged instead of serializing properties.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsImageSyncConfigJsonWrapper : VcenterNamespaceManagementSupervisorsImageSyncConfig, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsImageSyncConfigJsonWrapper : VcenterNamespaceManagementSupervisorsImageSyncConfig, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsImageSyncConfig>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for API server options when only raw JSON text is at hand; ToJson returns that
     /// text unchanged.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsKubeAPIServerOptionsJsonWrapper : VcenterNamespaceManagementSupervisorsKubeAPIServerOptions, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsKubeAPIServerOptionsJsonWrapper : VcenterNamespaceManagementSupervisorsKubeAPIServerOptions, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsKubeAPIServerOptions>
     {
         private readonly string _jsonString;
 

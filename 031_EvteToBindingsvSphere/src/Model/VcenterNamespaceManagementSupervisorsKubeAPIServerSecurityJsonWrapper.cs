@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the security options when only raw JSON text is at hand; ToJson returns that
     /// text unchanged.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsKubeAPIServerSecurityJsonWrapper : VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsKubeAPIServerSecurityJsonWrapper : VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsKubeAPIServerSecurity>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a configuration summary when only the raw server JSON is kept; every typed
     /// property throws, so callers must use ToJson or GetJson instead.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsConfigurationSummaryJsonWrapper: VcenterNamespaceManagementSupervisorsLogsConfigurationSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsConfigurationSummaryJsonWrapper: VcenterNamespaceManagementSupervisorsLogsConfigurationSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsConfigurationSummary>
     {
         // Internal field, is used internally
         readonly private string _jsonString = null;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a logs info result as raw server JSON; Configurations throws, so only ToJson and
     /// GetJson give access to the data.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper: VcenterNamespaceManagementSupervisorsLogsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper: VcenterNamespaceManagementSupervisorsLogsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsInfo>
     {
         // Internal field, is used internally
         readonly private string _jsonString = null;

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a set result as raw server JSON; Configurations throws, so read the data only through
     /// ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsSetResultJsonWrapper: VcenterNamespaceManagementSupervisorsLogsSetResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsSetResultJsonWrapper: VcenterNamespaceManagementSupervisorsLogsSetResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsSetResult>
     {
         // Internal field, is used internally
         readonly private string _jsonString = null;

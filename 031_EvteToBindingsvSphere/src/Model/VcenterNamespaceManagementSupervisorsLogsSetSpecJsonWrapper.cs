@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text where a set spec is expected. Every typed property throws, so only
     /// ToJson, GetJson, Equals, GetHashCode and Validate can be used.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsLogsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsLogsSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsLogsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsLogsSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsLogsSetSpec>
     {
         private readonly string _jsonString;
 

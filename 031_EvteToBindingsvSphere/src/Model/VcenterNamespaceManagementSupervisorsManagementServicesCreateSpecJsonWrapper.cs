@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a create spec. All five typed properties throw on get and
     /// set, so only the JSON, equality, hash and Validate members are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesCreateSpec>
     {
         private readonly string _jsonString;
 

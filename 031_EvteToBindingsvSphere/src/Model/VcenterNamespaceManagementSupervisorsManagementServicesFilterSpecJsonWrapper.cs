@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A pass through object meant for invoking java methods that takes Json string as input.
     /// </summary>
     
-    public class VcenterNamespaceManagementSupervisorsManagementServicesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesFilterSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesFilterSpec>
     {
 
         /// <summary>

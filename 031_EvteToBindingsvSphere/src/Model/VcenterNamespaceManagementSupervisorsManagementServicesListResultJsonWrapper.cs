@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A pass through object meant for invoking java methods that takes Json string as input.
     /// </summary>
     
-    public class VcenterNamespaceManagementSupervisorsManagementServicesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesListResult>
     {
 
         /// <summary>

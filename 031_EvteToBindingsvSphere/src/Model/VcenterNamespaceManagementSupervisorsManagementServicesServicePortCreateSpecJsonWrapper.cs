@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries pre-serialized JSON text in place of typed fields. Code that reads or writes any
     /// model property on it gets NotSupportedException.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesServicePortCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text for the info model. All typed properties throw, so only the JSON-based
     /// members are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfoJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfoJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesServicePortInfo>
     {
         private readonly string _jsonString;
 

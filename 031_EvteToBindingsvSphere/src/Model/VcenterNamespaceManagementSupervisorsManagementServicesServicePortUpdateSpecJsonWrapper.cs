@@ -15,7 +15,7 @@
   /// as given and every typed property throws, so code that reads fields must use the base class
   /// instead.
   /// </summary>
-  public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec, OpenApiModel.IJsonWrapper
+  public class VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec, OpenApiModel.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpec>
   {
     private readonly string _jsonString;
 

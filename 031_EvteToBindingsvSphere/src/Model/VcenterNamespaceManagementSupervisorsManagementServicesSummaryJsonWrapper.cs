@@ -14,7 +14,7 @@
   /// Stands in for a service summary when only raw JSON is at hand: the text passes through
   /// unchanged and every typed property throws.
   /// </summary>
-  public class VcenterNamespaceManagementSupervisorsManagementServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesSummary, OpenApiModel.IJsonWrapper
+  public class VcenterNamespaceManagementSupervisorsManagementServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesSummary, OpenApiModel.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesSummary>
   {
     private readonly string _jsonString;
 

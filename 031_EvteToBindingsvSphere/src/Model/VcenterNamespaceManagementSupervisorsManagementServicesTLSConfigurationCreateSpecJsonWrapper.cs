@@ -14,7 +14,7 @@
   /// Carries raw TLS create-spec JSON unchanged; the typed fields throw, so the settings live only
   /// in the text.
   /// </summary>
-  public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec, OpenApiModel.IJsonWrapper
+  public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec, OpenApiModel.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpec>
   {
     private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The &lt;&lt;structure&gt;&gt;  AppPlatform.ManagementServices.TLSConfigurationInfo  contains fields for
     /// Take the TLS configuration of the Supervisor Management Service . 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationInfo>
     {
         /// <summary>
         /// Holds the server text unchanged; it is the only state this wrapper uses.

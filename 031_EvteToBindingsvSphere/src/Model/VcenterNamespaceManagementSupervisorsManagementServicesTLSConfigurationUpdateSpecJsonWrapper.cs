@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The &lt;&lt;structure&gt;&gt;  AppPlatform.ManagementServices.TLSConfigurationUpdateSpec  contains fields to take the TLS configuration of the Supervisor cluster to update . 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationUpdateSpec>
     {
         /// <summary>
         /// Holds the server text unchanged; it is the only state this wrapper uses.

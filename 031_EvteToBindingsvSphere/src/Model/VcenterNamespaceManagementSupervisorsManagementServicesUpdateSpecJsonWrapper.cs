@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a caller-supplied JSON text in place of a typed update request; every typed property
     /// throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpec> {
         private readonly String _jsonString;
 
         /// <summary>

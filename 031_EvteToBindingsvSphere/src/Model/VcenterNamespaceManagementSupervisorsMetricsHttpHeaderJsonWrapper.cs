@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a caller-supplied JSON text for a header; the typed Name and Value throw, so the
     /// base Equals, GetHashCode and ToString must not run on an instance.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpHeader, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpHeader, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpHeader> {
         private readonly String _jsonString;
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// TlsClientConfig and HttpHeaders all throw, so the base Equals, GetHashCode and ToString must
     /// not run on an instance.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpec> {
         private readonly String _jsonString;
 
         /// <summary>

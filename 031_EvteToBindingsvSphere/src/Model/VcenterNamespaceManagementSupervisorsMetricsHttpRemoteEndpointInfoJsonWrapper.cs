@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It is used modeling union types
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfoJsonWrapper
-           : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo, IJsonWrapper
+           : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfo>
     {
         /// <summary>
         /// The raw server text, kept as it came. Every serialization and comparison in this class

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// It is used modeling union types
     /// </summary>
     public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpecJsonWrapper
-           : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec, IJsonWrapper
+           : VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpec>
     {
         /// <summary>
         /// Server JSON held verbatim. ToJson, equality and hashing all work from this string.

@@ -223,7 +223,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
 /// <summary>
 /// Wrapper of VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec which equilibrates nested structure like VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec between it's alternatives
 /// </summary>
-public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec, IJsonWrapper {
+public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpec> {
 
     /// <summary>
     /// Holds the JSON text exactly as given. It serves as the serialized form, the equality key and

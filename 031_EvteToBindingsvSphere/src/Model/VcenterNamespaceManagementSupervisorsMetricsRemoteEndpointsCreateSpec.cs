@@ -240,7 +240,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
 /// <summary>
 /// Wrapper of VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec which equilibrates nested structure like VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec between it's alternatives
 /// </summary>
-public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec, IJsonWrapper {
+public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpec> {
 
     /// <summary>
     /// Raw JSON that stands for the whole spec. ToJson, Equals and GetHashCode all use it.

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// arbitrary Json which does not have a structured model defined already to represent this. In this case, the Json 
     /// string can be wrapped using this wrapper class to pass it to the API.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsInfo>
     {
         /// <summary>
         /// This holds the raw JSON exactly as supplied and is not parsed or checked. Null is

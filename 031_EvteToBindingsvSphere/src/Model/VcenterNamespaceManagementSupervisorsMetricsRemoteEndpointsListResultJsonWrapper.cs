@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// arbitrary Json which does not have a structured model defined already to represent this. In this case, the Json 
     /// string can be wrapped using this wrapper class to pass it to the API.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResult>
     {
         readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields. Its serialized form and equality come from
     /// that text alone, so every typed property throws.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSetSpec>
     {
         private readonly string _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Dynamic;
     using Newtonsoft.Json;
 
-    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsSummary>
     {
         private readonly string _jsonString;
 

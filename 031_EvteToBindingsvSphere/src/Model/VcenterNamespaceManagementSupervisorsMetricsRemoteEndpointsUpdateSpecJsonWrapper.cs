@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Dynamic;
     using Newtonsoft.Json;
 
-    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// Sub class to wrap possible JSON strings
-	public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec, IJsonWrapper {
+	public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigCreateSpec> {
 		private readonly string _jsonString;
 		/// <summary>
 		/// The string is stored without parsing, so malformed JSON is accepted here and only fails

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     /// Sub class to wrap possible JSON strings
-	public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfoJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo, IJsonWrapper {
+	public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfoJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigInfo> {
 		private readonly string _jsonString;
 		/// <summary>
 		/// The JSON text is kept verbatim and never validated or parsed by this wrapper.

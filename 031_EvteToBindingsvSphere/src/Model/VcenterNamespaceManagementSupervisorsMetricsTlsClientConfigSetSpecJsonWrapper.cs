@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// &lt;span class&#x3D;\&#34;experimental\&#34;&gt;Methods and parameters whose names begin with &lt;b&gt;_&lt;/b&gt; are considered &lt;a href&#x3D;\&#34;enumerations-constants-and-defined-types.html#experimental\&#34;&gt;experimental&lt;/a&gt;.&lt;/span&gt; JSON model for TLS client credentials. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpec>
     {
         #region private members
         /// <summary>

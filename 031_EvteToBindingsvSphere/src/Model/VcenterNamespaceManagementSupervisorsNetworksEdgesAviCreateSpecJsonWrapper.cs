@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Model that is suitable for creating a AVI Load balancer and registering it with a
     ///  Supervisor. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Model that contains AVI metadata.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper object to hold the json string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text unchanged; ToJson, GetJson, equality and hashing all rest

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper object to hold the json string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerCreateSpec>
     {
         /// <summary>
         /// This text is the whole state; every inherited property is disabled below and ToJson

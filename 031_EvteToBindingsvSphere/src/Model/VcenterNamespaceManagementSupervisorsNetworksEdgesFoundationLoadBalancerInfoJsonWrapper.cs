@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every typed property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerInfo>
     {
         /// <summary>
         /// Stored as given, with no parsing. A null or malformed string is accepted here.

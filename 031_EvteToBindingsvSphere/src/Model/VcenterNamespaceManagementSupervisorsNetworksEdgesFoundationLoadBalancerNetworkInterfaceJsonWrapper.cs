@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a network interface whose content is only raw JSON text. Every typed property
     /// throws, so callers must use ToJson or GetJson instead of reading fields.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterfaceJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterfaceJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerNetworkInterface>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a runtime whose content is only raw JSON text. The typed properties throw, so
     /// only ToJson and GetJson are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntimeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntimeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerRuntime>
     {
         private readonly string _jsonString;
 

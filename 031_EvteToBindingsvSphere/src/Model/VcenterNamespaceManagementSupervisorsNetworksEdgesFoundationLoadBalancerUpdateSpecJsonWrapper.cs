@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for an update spec whose JSON text is already known. Serialization, equality and
     /// hashing all work from that text, and every property accessor throws.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpec> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper(string jsonString) {

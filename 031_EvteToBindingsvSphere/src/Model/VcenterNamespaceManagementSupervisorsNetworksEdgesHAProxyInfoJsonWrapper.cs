@@ -6,7 +6,7 @@ using System.Dynamic;
 using System.ComponentModel.DataAnnotations;
 
 namespace EvteTo.Bindings.vSphere.Model {
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfo> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfoJsonWrapper(string jsonString) {

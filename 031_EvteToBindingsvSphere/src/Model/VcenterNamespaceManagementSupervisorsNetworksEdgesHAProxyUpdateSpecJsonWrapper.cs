@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class of {@link VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec}.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpecJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec>
     {
         /// <summary>
         /// The wrapped text is held as given; nothing here parses or checks it, so it may be

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class of {@link VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange}.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesIPRangeJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesIPRangeJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange>
     {
         /// <summary>
         /// Raw JSON held verbatim and never parsed; a null value makes GetHashCode throw.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JsonWrapper class of {@link VcenterNamespaceManagementSupervisorsNetworksEdgesInfo}.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesInfoJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesInfoJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesInfo>
     {
         /// <summary>
         /// Raw JSON kept as supplied, with no parsing or validation.

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a typed object, for callers that want the payload
     /// unparsed.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesListResult, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesListResult>
     {
         readonly string _jsonString;
 

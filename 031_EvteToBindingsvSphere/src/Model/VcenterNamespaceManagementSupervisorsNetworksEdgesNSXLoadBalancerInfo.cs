@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text instead of a parsed load balancer info.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerInfo>
     {
         readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to support additional pass through json strings for model: Vcenter.NamespaceManagement.Supervisors.Networks.Edges.NSXLoadBalancerUpdateSpec
     /// </summary>
-	public class VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpec>
 	{ 
 		/// <summary>
         /// Gets or Sets DefaultIngressTlsPrivateKey

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to support additional pass through json strings for model: Vcenter.NamespaceManagement.Supervisors.Networks.Edges.Server
     /// </summary>
-	public class VcenterNamespaceManagementSupervisorsNetworksEdgesServerJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesServer, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsNetworksEdgesServerJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesServer, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesServer>
 	{ 
 		/// <summary>
         /// HTTP port number. Valid port numbers are 1-65535.

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to support additional pass through json strings for model: Vcenter.NamespaceManagement.Supervisors.Networks.Edges.UpdateSpec
     /// </summary>
-	public class VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec, IJsonWrapper
+	public class VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpec>
 	{ 
 		/// <summary>
         /// NSX-T Container Plugin specific settings. This attribute was added in vSphere API 7.0.2.0.

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// A wrapper for VcenterNamespaceManagementSupervisorsNetworksIPRange - Used for handling invalid JSON
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksIPRangeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksIPRange, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksIPRangeJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksIPRange, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksIPRange> {
         /// <summary>
         /// Holds the raw text exactly as received. It may not be valid JSON, so it is never parsed.
         /// </summary>

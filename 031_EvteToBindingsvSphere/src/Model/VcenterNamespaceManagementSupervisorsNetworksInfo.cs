@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// A wrapper for VcenterNamespaceManagementSupervisorsNetworksInfo - Used for handling invalid JSON
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksInfo> {
         /// <summary>
         /// Keeps the unparsed text. Every property getter and setter below throws, so ToJson,
         /// GetJson, Equals and GetHashCode only use this string.

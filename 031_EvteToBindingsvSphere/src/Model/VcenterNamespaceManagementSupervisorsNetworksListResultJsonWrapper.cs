@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a list result whose JSON text is already known; the text is kept as given and
     /// every read goes through ToJson or GetJson, never through the model properties.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksListResultJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksListResultJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksListResult>
     {
             // Json string value to return.
             private readonly string _jsonString;

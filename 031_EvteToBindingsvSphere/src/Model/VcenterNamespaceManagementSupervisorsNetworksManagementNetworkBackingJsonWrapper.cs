@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a backing whose JSON text is already known; only ToJson, GetJson, equality and
     /// the hash are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBackingJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBackingJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksManagementNetworkBacking>
     {
             // Json string value to return.
             private readonly string _jsonString;

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a management network whose JSON text is already known; the text is returned
     /// unchanged and none of the typed members can be used.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksManagementNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementNetwork, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksManagementNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksManagementNetwork>
     {
             // Json string value to return.
             private readonly string _jsonString;

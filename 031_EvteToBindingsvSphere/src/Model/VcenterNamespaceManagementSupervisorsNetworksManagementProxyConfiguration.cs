@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This subclass carries a raw JSON string instead of property values. ToJson returns that text
     /// unchanged, and every overridden property throws when read or written.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfigurationJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfigurationJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksManagementProxyConfiguration>
 	{
         private readonly string _jsonString;
 

@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wrapper stores raw JSON and serves it from ToJson. The Networks property throws on both
     /// get and set.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksNetworkSegmentJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksNetworkSegment, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksNetworkSegmentJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksNetworkSegment, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsNetworksNetworkSegment>
 	{
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class for <see cref="VcenterNamespaceManagementSupervisorsNetworksSummary"/> object. This class is only used to send JSON to the server in place of <see cref="VcenterNamespaceManagementSupervisorsNetworksSummary"/> object. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksSummary>
     {
         /// <summary>
         /// Holds the JSON exactly as given; it is never parsed or checked, so whatever the caller

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class for <see cref="VcenterNamespaceManagementSupervisorsNetworksUpdateSpec"/> object. This class is only used to send JSON to the server in place of <see cref="VcenterNamespaceManagementSupervisorsNetworksUpdateSpec"/> object. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksUpdateSpec>
     {
         /// <summary>
         /// The raw JSON is sent as is. The typed members of the base class are never filled in.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class for <see cref="VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec"/> object. This class is only used to send JSON to the server in place of <see cref="VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec"/> object. 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkCreateSpec>
     {
         /// <summary>
         /// Raw JSON sent in place of the typed spec. It is not parsed, so malformed content is not

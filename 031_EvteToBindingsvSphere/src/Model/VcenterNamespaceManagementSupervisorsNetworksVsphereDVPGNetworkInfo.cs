@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model with a raw JSON string. Every typed property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfoJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkInfo>
     {
 
         private readonly string _jsonString;

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON update body. Its typed properties all throw, and the JSON is returned
     /// from ToJson unchanged.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksVsphereDVPGNetworkUpdateSpec>
     {
 
         private readonly string _jsonString;

@@ -256,7 +256,7 @@ using System.Text;
     /// <summary>
     /// The type is used when the backing is a Json string instead of a constructed POCO. The GetJson method of the type can be used to access the value of Json.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksWorkloadNetwork> {
 
         /// <summary>
         /// Sole state of the wrapper; every inherited property throws, so all reads go through this

@@ -160,7 +160,7 @@ using System.Text;
     /// <summary>
     /// The type is used when the backing is a Json string instead of a constructed POCO. The GetJson method of the type can be used to access the value of Json.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksWorkloadNsxNetwork> {
 
         private readonly string _jsonString;
 

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper object that implements the Equals to make an Json string comparision
     /// instead of a object level comparison
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksWorkloadVSphereNetwork>
     {
 
         /// <summary>

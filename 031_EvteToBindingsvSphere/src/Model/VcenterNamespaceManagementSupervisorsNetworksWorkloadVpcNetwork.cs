@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Json wrapper object that implements the Equals to make an Json string comparision
     /// instead of a object level comparison
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetworkJsonWrapper : VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksWorkloadVpcNetwork>
     {
 
         /// <summary>

@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections.Generic;
 
     /// <summary>A wrapper class that holds the Json string.</summary>
-    public class VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpecJsonWrapper: VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpecJsonWrapper: VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesFilterSpec>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all read

@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model
     using System.Collections.Generic;
 
     /// <summary>A wrapper class that holds the Json string.</summary>
-    public class VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfoJsonWrapper: VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfoJsonWrapper: VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsRecoveryBackupArchivesInfo>
     {
         /// <summary>
         /// The only state this wrapper uses; every inherited property throws when accessed.

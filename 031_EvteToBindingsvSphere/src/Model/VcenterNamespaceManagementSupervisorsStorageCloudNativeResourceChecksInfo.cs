@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The create usage of a class wrapping a JSON string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfoJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfoJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksInfo>
     {
         /// <summary>
         /// The raw JSON stays as given; it is never parsed or checked here.

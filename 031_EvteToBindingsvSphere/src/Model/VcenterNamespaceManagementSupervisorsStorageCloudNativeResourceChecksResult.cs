@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The create usage of a class wrapping a JSON string.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResultJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResultJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksResult>
     {
         private readonly string _jsonString;
 

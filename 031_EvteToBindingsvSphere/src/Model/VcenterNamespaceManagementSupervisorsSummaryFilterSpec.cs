@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a caller-supplied JSON string in place of typed fields so it can be passed wherever
     /// the spec type is expected.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryFilterSpecJsonWrapper :VcenterNamespaceManagementSupervisorsSummaryFilterSpec, IJsonWrapper{
+    public class VcenterNamespaceManagementSupervisorsSummaryFilterSpecJsonWrapper :VcenterNamespaceManagementSupervisorsSummaryFilterSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryFilterSpec>{
 
         private readonly string _jsonString;
         public VcenterNamespaceManagementSupervisorsSummaryFilterSpecJsonWrapper(string jsonString) {

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the summary info when only raw JSON is available; none of its typed members
     /// are usable.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryInfoJsonWrapper :VcenterNamespaceManagementSupervisorsSummaryInfo, IJsonWrapper{
+    public class VcenterNamespaceManagementSupervisorsSummaryInfoJsonWrapper :VcenterNamespaceManagementSupervisorsSummaryInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryInfo>{
 
         private readonly string _jsonString;
         public VcenterNamespaceManagementSupervisorsSummaryInfoJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Model wrapper class for VcenterNamespaceManagementSupervisorsSummaryListItem to be able to support expand, etc..
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryListItemJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryListItem, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSummaryListItemJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryListItem, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryListItem>
     {
        #region Fields
 

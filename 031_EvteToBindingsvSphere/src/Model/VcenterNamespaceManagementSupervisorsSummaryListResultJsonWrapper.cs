@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Model wrapper class for VcenterNamespaceManagementSupervisorsSummaryListResult to be able to support expand, etc..
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSummaryListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryListResult>
     {
        #region Fields
 

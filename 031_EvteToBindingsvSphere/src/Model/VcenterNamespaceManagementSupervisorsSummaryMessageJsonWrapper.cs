@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Model wrapper class for VcenterNamespaceManagementSupervisorsSummaryMessage to be able to support expand, etc..
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryMessage, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSummaryMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryMessage>
     {
        #region Fields
 

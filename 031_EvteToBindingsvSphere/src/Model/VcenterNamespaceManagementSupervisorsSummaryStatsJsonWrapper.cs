@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the Stats record while carrying raw JSON text as is; the text is never parsed
     /// and none of the typed properties can be used.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSummaryStatsJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryStats, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsSummaryStatsJsonWrapper : VcenterNamespaceManagementSupervisorsSummaryStats, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSummaryStats> {
  
         /// <summary>
         /// Held exactly as given, including whitespace and field order; it may be null.

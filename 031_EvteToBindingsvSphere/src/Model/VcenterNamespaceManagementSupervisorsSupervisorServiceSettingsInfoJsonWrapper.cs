@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries raw JSON text for the services settings record; the flag property throws on any use.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsInfo> {
  
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// To be used by Json deserializer. This model contains json string against which this model
     /// is created. Contents of this model can be used by other services when creating request to them.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec, OpenApiModel.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpec> {
 
         /// <summary>
         /// Json string.

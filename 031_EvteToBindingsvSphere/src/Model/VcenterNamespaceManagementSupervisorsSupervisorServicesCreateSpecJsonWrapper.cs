@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// To be used by Json deserializer. This model contains json string against which this model
     /// is created. Contents of this model can be used by other services when creating request to them.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec, OpenApiModel.IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpec> {
 
         /// <summary>
         /// Json string.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     ///  Wrapper for Vcenter.NamespaceManagement.Supervisors.SupervisorServices.Info
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesInfo>
     {
         /// <summary>
         /// Raw JSON text that stands in for a parsed Info object; it is returned unchanged by

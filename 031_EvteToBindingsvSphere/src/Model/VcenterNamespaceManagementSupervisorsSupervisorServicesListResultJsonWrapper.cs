@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     ///  Wrapper for Vcenter.NamespaceManagement.Supervisors.SupervisorServices.ListResult
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesListResult>
     {
         /// <summary>
         /// Raw JSON text that stands in for a parsed ListResult; it is returned unchanged by ToJson

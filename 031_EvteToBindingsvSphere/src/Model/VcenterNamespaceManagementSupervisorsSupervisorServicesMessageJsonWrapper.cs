@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     ///  Wrapper for Vcenter.NamespaceManagement.Supervisors.SupervisorServices.Message
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesMessage>
     {
         /// <summary>
         /// Raw JSON text that stands in for a parsed Message; it is kept as given and never parsed.

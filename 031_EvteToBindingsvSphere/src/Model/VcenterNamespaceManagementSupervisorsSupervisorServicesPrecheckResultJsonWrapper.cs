@@ -14,7 +14,7 @@ using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult, IJsonWrapper  {
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResult>  {
     private readonly string _jsonString;
     public VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckResultJsonWrapper(string jsonString) {
       _jsonString = jsonString;

@@ -14,7 +14,7 @@ using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec, IJsonWrapper  {
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpec>  {
     private readonly string _jsonString;
     public VcenterNamespaceManagementSupervisorsSupervisorServicesPrecheckSpecJsonWrapper(string jsonString) {
       _jsonString = jsonString;

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper class for Info
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfoJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfo>
     {
         private readonly string _jsonString;
 

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper class for ListResult
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResult>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of a parsed message. Every property throws, so callers must
     /// use ToJson or GetJson and never read the fields.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessageJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesMessage>
     {
         private readonly string _jsonString;
 

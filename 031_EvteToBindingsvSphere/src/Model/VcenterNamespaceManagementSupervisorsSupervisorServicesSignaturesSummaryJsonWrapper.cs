@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string as a signature summary. All typed properties throw, and the text
     /// is only reachable through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesSummary>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a service summary as raw JSON text. The typed properties always throw, so only
     /// ToJson and GetJson give the content.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupervisorServicesSummaryJsonWrapper : VcenterNamespaceManagementSupervisorsSupervisorServicesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupervisorServicesSummary>
     {
         private readonly string _jsonString;
 

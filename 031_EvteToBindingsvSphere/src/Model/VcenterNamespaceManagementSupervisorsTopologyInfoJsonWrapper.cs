@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///     Information about a supervisor's topology.
     /// </summary>
 
-    public class VcenterNamespaceManagementSupervisorsTopologyInfoJsonWrapper : VcenterNamespaceManagementSupervisorsTopologyInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsTopologyInfoJsonWrapper : VcenterNamespaceManagementSupervisorsTopologyInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsTopologyInfo>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper holds. Every typed property throws, so

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///     additional information for supervisor.
     /// </summary>
 
-    public class VcenterNamespaceManagementSupervisorsVspherePodSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsVspherePodSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsVspherePodSettingsInfo>
     {
         /// <summary>
         /// The raw JSON text is the only state. The flag property throws in both directions, so

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///     contains information to update supervisor specifications.
     /// </summary>
 
-    public class VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsVspherePodSettingsUpdateSpec>
     {
         /// <summary>
         /// The raw JSON is the only state held. The flag property throws, so callers must read the

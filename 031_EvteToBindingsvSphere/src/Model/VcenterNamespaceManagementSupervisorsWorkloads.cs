@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of the typed members; every property getter and setter
     /// throws NotSupportedException.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsJsonWrapper: VcenterNamespaceManagementSupervisorsWorkloads, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsWorkloadsJsonWrapper: VcenterNamespaceManagementSupervisorsWorkloads, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsWorkloads> {
         private readonly string _jsonString;
 
         /// <summary>

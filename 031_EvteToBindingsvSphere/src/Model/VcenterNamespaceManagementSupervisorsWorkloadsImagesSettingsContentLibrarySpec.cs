@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON only; each typed property throws NotSupportedException on get or set.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpecJsonWrapper: VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpecJsonWrapper: VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpec> {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsContentLibrarySpecJsonWrapper(string jsonString) {

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class only exists to achieve the Json-Wrapping capability
     /// of the strongly typed DataValue object.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistryJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistryJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsImageRegistry> {
         /// <summary>
         /// Holds the raw JSON that stands in for the typed properties.
         /// </summary>

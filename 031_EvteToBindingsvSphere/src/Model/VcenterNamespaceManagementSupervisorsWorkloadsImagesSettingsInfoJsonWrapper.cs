@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class only exists to achieve the Json-Wrapping capability
     /// of the strongly typed DataValue object.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsInfo> {
         /// <summary>
         /// The raw JSON that replaces all typed fields.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an update spec whose JSON text is already known, so that text is sent as it
     /// stands instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpecJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec, Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpecJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec, Binding.OpenApi.Model.IJsonWrapper, IEquatable<Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsImagesSettingsUpdateSpec>
     {
         private readonly string _jsonString;
 

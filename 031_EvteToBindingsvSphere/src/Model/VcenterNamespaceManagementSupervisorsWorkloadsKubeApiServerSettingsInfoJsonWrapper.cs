@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about the Kubernetes API server
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfoJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo, Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfoJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo, Binding.OpenApi.Model.IJsonWrapper, IEquatable<Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsInfo>
     {
         /// <summary>
         /// The JSON this wrapper returns in place of the serialized properties; it is never parsed

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The KubeApiServerSettings.UpdateSpec data structure contains properties for updating Kubernetes API server configuration
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpecJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec, Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpecJsonWrapper : Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec, Binding.OpenApi.Model.IJsonWrapper, IEquatable<Bindings.vSphere.Model.VcenterNamespaceManagementSupervisorsWorkloadsKubeApiServerSettingsUpdateSpec>
     {
         /// <summary>
         /// Holds a caller-built update body that is sent as given, which lets fields this model

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfoJsonWrapper 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsInfo>
     {
         /// <summary>
         /// This text is returned verbatim by ToJson and GetJson. It is never parsed here.

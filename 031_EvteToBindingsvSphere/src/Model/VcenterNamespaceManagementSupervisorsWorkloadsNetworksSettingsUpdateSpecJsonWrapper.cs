@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpecJsonWrapper 
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsNetworksSettingsUpdateSpec>
     {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson. It is never parsed or checked.

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Skip deserialization, validation and serialization and replace backing type with Metadata type&#8209;name instead of expanding out
     /// Skip deserialization, validation and serialization and replace backing type with Model type&#8209;name instead of expanding out
     /// </remarks>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfoJsonWrapper:  VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo, IJsonWrapper 
+    public class VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfoJsonWrapper:  VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfo> 
     {
         /// <summary> Stores the wrapped JSON string. </summary>
         private readonly string _jsonString;

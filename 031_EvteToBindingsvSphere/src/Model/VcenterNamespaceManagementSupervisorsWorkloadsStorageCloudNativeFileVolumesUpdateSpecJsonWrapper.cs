@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Skip deserialization, validation and serialization and replace backing type with Metadata type&#8209;name instead of expanding out
     /// Skip deserialization, validation and serialization and replace backing type with Model type&#8209;name instead of expanding out
     /// </remarks>
-    public class VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpecJsonWrapper:  VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec, IJsonWrapper 
+    public class VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpecJsonWrapper:  VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpec> 
     {
         /// <summary> Stores the wrapped JSON string. </summary>
         private readonly string _jsonString;

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JsonWrapper to  Vcenter.NamespaceManagement.Supervisors.Zones.Bindings.CreateSpec
     /// </summary>
     #pragma warning disable CS1591
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpec>
     {
         /// <summary>
         /// Private member for storing the Json String

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JsonWrapper to  Vcenter.NamespaceManagement.Supervisors.Zones.Bindings.Info
     /// </summary>
     #pragma warning disable CS1591
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsInfo>
     {
         /// <summary>
         /// Private member for storing the Json String

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JsonWrapper to  Vcenter.NamespaceManagement.Supervisors.Zones.Bindings.ListResult
     /// </summary>
     #pragma warning disable CS1591
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsListResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsListResultJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsListResult>
     {
         /// <summary>
         /// Private member for storing the Json String

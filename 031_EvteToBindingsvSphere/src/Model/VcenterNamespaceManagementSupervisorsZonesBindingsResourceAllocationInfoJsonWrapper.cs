@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for the model when only raw JSON text is at hand. ToJson and GetJson hand back
     /// that text unchanged.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationInfo>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text in place of typed fields. Serialization hands back the text as given.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec, IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsResourceAllocationSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsSetSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsSetSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as supplied; ToJson, GetJson, Equals and GetHashCode all

@@ -10,7 +10,7 @@ using Model = EvteTo.Bindings.vSphere.Model;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsUpdateSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as supplied; all members below work on this string alone.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Virtual machine class support info for a zone
     /// </summary>
-    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public partial class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationInfo>
     {
         /// <summary>
         /// The raw JSON is the only state. Unlike a typed instance, nothing here enforces that

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Describes allocation of reserved virtual machine class.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpec> {
         /// <summary>
         /// This is the raw JSON given to the constructor. Every typed property of the base class
         /// throws instead of reading it.

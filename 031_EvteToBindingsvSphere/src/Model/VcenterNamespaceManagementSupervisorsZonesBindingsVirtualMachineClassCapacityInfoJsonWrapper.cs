@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Describes aggregate information on virtual machines class usage.
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo, IJsonWrapper {
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfo> {
         /// <summary>
         /// The unparsed JSON this object stands for. The typed Used and Reserved values are never
         /// filled.

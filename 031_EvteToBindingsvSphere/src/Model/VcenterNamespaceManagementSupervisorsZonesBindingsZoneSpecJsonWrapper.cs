@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper object for <c>VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec</c>
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpecJsonWrapper : VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsZonesBindingsZoneSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so nothing checks that it is

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper object for <c>VcenterNamespaceManagementSupportBundleLocation</c>
     /// </summary>
-    public class VcenterNamespaceManagementSupportBundleLocationJsonWrapper : VcenterNamespaceManagementSupportBundleLocation, IJsonWrapper
+    public class VcenterNamespaceManagementSupportBundleLocationJsonWrapper : VcenterNamespaceManagementSupportBundleLocation, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupportBundleLocation>
     {
         /// <summary>
         /// Holds the JSON text exactly as given, unparsed and unchecked.

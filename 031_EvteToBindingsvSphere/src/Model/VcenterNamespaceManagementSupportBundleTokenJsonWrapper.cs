@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper object for <c>VcenterNamespaceManagementSupportBundleToken</c>
     /// </summary>
-    public class VcenterNamespaceManagementSupportBundleTokenJsonWrapper : VcenterNamespaceManagementSupportBundleToken, IJsonWrapper
+    public class VcenterNamespaceManagementSupportBundleTokenJsonWrapper : VcenterNamespaceManagementSupportBundleToken, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupportBundleToken>
     {
         /// <summary>
         /// Stores the raw JSON body unchanged; it is not parsed or validated.

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// In opposite to that, this class stores the content as its original string and provides properties would would
     /// do deserialization on the fly. In this case the precision is no lost.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesCreateSpecJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesCreateSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesCreateSpecJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementVirtualMachineClassesCreateSpec> {
 
         /// <summary>
         /// The JSON text as given to the constructor; it is never parsed or rewritten in this

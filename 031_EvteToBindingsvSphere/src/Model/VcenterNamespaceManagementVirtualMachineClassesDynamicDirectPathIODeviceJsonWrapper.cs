@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// In opposite to that, this class stores the content as its original string and provides properties would would
     /// do deserialization on the fly. In this case the precision is no lost.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODeviceJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice, IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODeviceJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice, IJsonWrapper, IEquatable<VcenterNamespaceManagementVirtualMachineClassesDynamicDirectPathIODevice> {
 
         /// <summary>
         /// The raw JSON as received; it is never parsed, so no number loses precision.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Represents the information about a virtual machine class.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesInfoJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesInfoJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementVirtualMachineClassesInfo> {
 
         /// <summary>
         /// Raw JSON text kept exactly as received. ToJson, GetJson, Equals and GetHashCode all work

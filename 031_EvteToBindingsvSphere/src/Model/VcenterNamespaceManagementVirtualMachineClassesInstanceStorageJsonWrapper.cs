@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Contains the information about the instance storage volumes associated with the virtual machine when it is powered on. * This field is optional and it is only relevant when it is present as part of the request of any of the below listed API. * VirtualMachineClasses#create * VirtualMachineClasses#update If this field is not specified during virtual machine class creation, it is assumed that there is no instance storage volumes associated with virtual machine class. * In all other APIs when these fields are specified, they will be ignored and left unchanged even if it is provided. * This field is optional and will be specified only if the virtual machine class supports instance storage. * The field is optional and it is only relevant when it is provided as part of the response.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesInstanceStorageJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInstanceStorage, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesInstanceStorageJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInstanceStorage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementVirtualMachineClassesInstanceStorage> {
 
         /// <summary>
         /// Raw JSON text kept exactly as received. Every supported member works from this string.

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON string in place of field values. Serialization and equality work on that
     /// string, and the typed property always throws.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolumeJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolumeJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolume> {
         private readonly string _jsonString;
         
         public VcenterNamespaceManagementVirtualMachineClassesInstanceStorageVolumeJsonWrapper(string jsonString) {

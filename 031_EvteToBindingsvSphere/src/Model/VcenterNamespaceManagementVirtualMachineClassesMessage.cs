@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps a raw JSON string. Serialization, equality and hashing use only that string, and both
     /// typed properties always throw.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesMessageJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespaceManagementVirtualMachineClassesMessageJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementVirtualMachineClassesMessage> {
         private readonly string _jsonString;
         
         public VcenterNamespaceManagementVirtualMachineClassesMessageJsonWrapper(string jsonString) {

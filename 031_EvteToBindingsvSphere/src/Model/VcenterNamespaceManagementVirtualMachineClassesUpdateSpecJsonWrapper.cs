@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the Json string passed in the constructor is returned with NO modification at all.<br/>
     /// Note that the methods / properties defined in this class / base class are irrelevant.
     /// </summary>
-    public class VcenterNamespaceManagementVirtualMachineClassesUpdateSpecJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementVirtualMachineClassesUpdateSpecJsonWrapper : VcenterNamespaceManagementVirtualMachineClassesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementVirtualMachineClassesUpdateSpec>
     {
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
     /// <summary>
     ///  vCenter Namespace Management Service - Workloads Storage Config Model
     /// </summary>
-    public class VcenterNamespaceManagementWorkloadsStorageConfigJsonWrapper : VcenterNamespaceManagementWorkloadsStorageConfig, IJsonWrapper {
+    public class VcenterNamespaceManagementWorkloadsStorageConfigJsonWrapper : VcenterNamespaceManagementWorkloadsStorageConfig, IJsonWrapper, IEquatable<VcenterNamespaceManagementWorkloadsStorageConfig> {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is never parsed or validated, and may be
         /// null.

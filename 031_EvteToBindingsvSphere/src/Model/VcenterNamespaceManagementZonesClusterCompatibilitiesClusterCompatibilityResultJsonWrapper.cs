@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
     /// <summary>
     ///  Compatibility information about a single cluster.  &lt;p&gt;This information is only valid for the associated &lt;tt&gt;AvailabilityZone&lt;/tt&gt;...
     /// </summary>
-    public class VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResultJsonWrapper : VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult, IJsonWrapper {
+    public class VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResultJsonWrapper : VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementZonesClusterCompatibilitiesClusterCompatibilityResult> {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is never parsed or validated, and may be
         /// null.

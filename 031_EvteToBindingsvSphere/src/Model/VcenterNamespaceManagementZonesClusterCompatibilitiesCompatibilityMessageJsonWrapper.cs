@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a compatibility message when only raw JSON is at hand. The typed properties
     /// throw, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessageJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessageJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessage>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a create result as raw JSON. Results throws, so read the content through ToJson or
     /// GetJson.
     /// </summary>
-    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResultJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResultJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateResult>
     {
         private readonly string _jsonString;
 

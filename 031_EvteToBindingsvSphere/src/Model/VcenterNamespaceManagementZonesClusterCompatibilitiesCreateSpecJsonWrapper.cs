@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a create spec as raw JSON. Accessing Clusters always throws NotSupportedException.
     /// </summary>
-    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespaceManagementZonesClusterCompatibilitiesCreateSpec>
     {
         private readonly string _jsonString;
 

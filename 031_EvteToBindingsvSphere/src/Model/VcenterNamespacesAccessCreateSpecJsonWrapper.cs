@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the typed spec when the caller already has the JSON body, so the text is
     /// passed through unchanged instead of being built from properties.
     /// </summary>
-    public class VcenterNamespacesAccessCreateSpecJsonWrapper: VcenterNamespacesAccessCreateSpec, IJsonWrapper {
+    public class VcenterNamespacesAccessCreateSpecJsonWrapper: VcenterNamespacesAccessCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesAccessCreateSpec> {
 
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps the raw JSON of an access info, so callers can pass through text they already have
     /// without mapping it to typed properties.
     /// </summary>
-    public class VcenterNamespacesAccessInfoJsonWrapper: VcenterNamespacesAccessInfo, IJsonWrapper {
+    public class VcenterNamespacesAccessInfoJsonWrapper: VcenterNamespacesAccessInfo, IJsonWrapper, IEquatable<VcenterNamespacesAccessInfo> {
 
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds a complete set-spec JSON body as text, for callers who build the request themselves.
     /// </summary>
-    public class VcenterNamespacesAccessSetSpecJsonWrapper: VcenterNamespacesAccessSetSpec, IJsonWrapper {
+    public class VcenterNamespacesAccessSetSpecJsonWrapper: VcenterNamespacesAccessSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesAccessSetSpec> {
 
         private readonly string _jsonString;
 

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// JsonWrapper for VcenterNamespacesInstancesAccess
   /// </summary>
-  public class VcenterNamespacesInstancesAccessJsonWrapper : VcenterNamespacesInstancesAccess, IJsonWrapper {
+  public class VcenterNamespacesInstancesAccessJsonWrapper : VcenterNamespacesInstancesAccess, IJsonWrapper, IEquatable<VcenterNamespacesInstancesAccess> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// JsonWrapper for VcenterNamespacesInstancesAviCreateSpec
   /// </summary>
-  public class VcenterNamespacesInstancesAviCreateSpecJsonWrapper : VcenterNamespacesInstancesAviCreateSpec, IJsonWrapper {
+  public class VcenterNamespacesInstancesAviCreateSpecJsonWrapper : VcenterNamespacesInstancesAviCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesAviCreateSpec> {
     private readonly string _jsonString;
 
     /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// JsonWrapper for VcenterNamespacesInstancesAviInfo
   /// </summary>
-  public class VcenterNamespacesInstancesAviInfoJsonWrapper : VcenterNamespacesInstancesAviInfo, IJsonWrapper {
+  public class VcenterNamespacesInstancesAviInfoJsonWrapper : VcenterNamespacesInstancesAviInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesAviInfo> {
     private readonly string _jsonString;
 
     /// <summary>

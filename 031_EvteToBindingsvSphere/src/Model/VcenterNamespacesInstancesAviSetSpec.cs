@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Wrapper class allowing deserialization of fields of type VcenterNamespacesInstancesAviSetSpec
   /// </summary>
-  public class VcenterNamespacesInstancesAviSetSpecJsonWrapper : VcenterNamespacesInstancesAviSetSpec, IJsonWrapper
+  public class VcenterNamespacesInstancesAviSetSpecJsonWrapper : VcenterNamespacesInstancesAviSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesAviSetSpec>
   {
     /// <summary>
     /// The raw text is kept unparsed; typed properties are unavailable on this subclass.

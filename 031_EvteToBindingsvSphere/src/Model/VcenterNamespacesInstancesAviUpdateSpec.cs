@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Wrapper class allowing deserialization of fields of type VcenterNamespacesInstancesAviUpdateSpec
   /// </summary>
-  public class VcenterNamespacesInstancesAviUpdateSpecJsonWrapper : VcenterNamespacesInstancesAviUpdateSpec, IJsonWrapper
+  public class VcenterNamespacesInstancesAviUpdateSpecJsonWrapper : VcenterNamespacesInstancesAviUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesAviUpdateSpec>
   {
     /// <summary>
     /// The raw text is kept unparsed; typed properties are unavailable on this subclass.

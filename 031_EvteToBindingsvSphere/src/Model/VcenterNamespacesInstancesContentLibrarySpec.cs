@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// Wrapper class allowing deserialization of fields of type VcenterNamespacesInstancesContentLibrarySpec
   /// </summary>
-  public class VcenterNamespacesInstancesContentLibrarySpecJsonWrapper : VcenterNamespacesInstancesContentLibrarySpec, IJsonWrapper
+  public class VcenterNamespacesInstancesContentLibrarySpecJsonWrapper : VcenterNamespacesInstancesContentLibrarySpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesContentLibrarySpec>
   {
     /// <summary>
     /// The raw text is kept unparsed; all four typed properties are unavailable on this subclass.

@@ -380,7 +380,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// typed property throws, so code that reads fields from a spec must not be handed one of these.
   /// Callers are expected to use ToJson or GetJson instead.
   /// </summary>
-  public class VcenterNamespacesInstancesCreateSpecJsonWrapper : VcenterNamespacesInstancesCreateSpec, IJsonWrapper
+  public class VcenterNamespacesInstancesCreateSpecJsonWrapper : VcenterNamespacesInstancesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesCreateSpec>
   {
     private readonly string _jsonString;
 

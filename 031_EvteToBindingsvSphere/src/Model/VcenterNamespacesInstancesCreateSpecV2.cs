@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A utility class to wrap Json Serialized String into object of type VcenterNamespacesInstancesCreateSpecV2
     /// </summary> 
-    public class VcenterNamespacesInstancesCreateSpecV2JsonWrapper : VcenterNamespacesInstancesCreateSpecV2, IJsonWrapper
+    public class VcenterNamespacesInstancesCreateSpecV2JsonWrapper : VcenterNamespacesInstancesCreateSpecV2, IJsonWrapper, IEquatable<VcenterNamespacesInstancesCreateSpecV2>
     {
         /// <summary>
         /// Gets the json string when object is just a Json wrapper

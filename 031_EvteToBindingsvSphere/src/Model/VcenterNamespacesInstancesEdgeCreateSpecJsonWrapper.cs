@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text and stands in for a create spec, so a caller can send a body as-is; the
     /// typed properties are never backed by data.
     /// </summary>
-    public class VcenterNamespacesInstancesEdgeCreateSpecJsonWrapper : VcenterNamespacesInstancesEdgeCreateSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesEdgeCreateSpecJsonWrapper : VcenterNamespacesInstancesEdgeCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesEdgeCreateSpec>
     {
         readonly string _jsonString;
         

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text and stands in for an edge info object; the typed properties are never
     /// backed by data.
     /// </summary>
-    public class VcenterNamespacesInstancesEdgeInfoJsonWrapper : VcenterNamespacesInstancesEdgeInfo, IJsonWrapper
+    public class VcenterNamespacesInstancesEdgeInfoJsonWrapper : VcenterNamespacesInstancesEdgeInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesEdgeInfo>
     {
         readonly string _jsonString;
         

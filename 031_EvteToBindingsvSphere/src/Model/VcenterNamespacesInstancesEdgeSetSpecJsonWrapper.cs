@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text and stands in for an update spec, letting a body be sent as-is; the
     /// typed properties are never backed by data.
     /// </summary>
-    public class VcenterNamespacesInstancesEdgeSetSpecJsonWrapper : VcenterNamespacesInstancesEdgeSetSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesEdgeSetSpecJsonWrapper : VcenterNamespacesInstancesEdgeSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesEdgeSetSpec>
     {
         readonly string _jsonString;
         

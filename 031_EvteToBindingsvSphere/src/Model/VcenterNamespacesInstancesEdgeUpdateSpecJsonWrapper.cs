@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a spec whose only state is a raw JSON string. The typed properties are
     /// unusable, so callers get the text through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespacesInstancesEdgeUpdateSpecJsonWrapper : VcenterNamespacesInstancesEdgeUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterNamespacesInstancesEdgeUpdateSpecJsonWrapper : VcenterNamespacesInstancesEdgeUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesInstancesEdgeUpdateSpec> {
 
         /// <summary>
         /// Stored exactly as given. The string is not parsed or checked, and it may be null.

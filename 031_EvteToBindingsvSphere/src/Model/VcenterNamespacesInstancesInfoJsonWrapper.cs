@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// This object should only be used by serializers to accurately serialize the Json string to the specified type.
 	/// </summary>
-	public class VcenterNamespacesInstancesInfoJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterNamespacesInstancesInfoJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespacesInstancesInfo>
 	{
 		/// <summary>
 		/// Holds the JSON text exactly as passed in. Serialization, equality and hashing all come

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// expected, passing the text through without parsing it. Only ToJson, GetJson, equality,
     /// hashing and Validate work; every model property throws.
     /// </summary>
-    public class VcenterNamespacesInstancesInfoV2JsonWrapper : VcenterNamespacesInstancesInfoV2, IJsonWrapper
+    public class VcenterNamespacesInstancesInfoV2JsonWrapper : VcenterNamespacesInstancesInfoV2, IJsonWrapper, IEquatable<VcenterNamespacesInstancesInfoV2>
     {
         /// <summary>
         /// Held exactly as given and never reparsed, so whitespace and field order survive the

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw JSON pass-through for VcenterNamespacesInstancesIpv4Cidr. Its properties throw, and only
     /// ToJson, GetJson, equality, hashing and Validate are usable.
     /// </summary>
-    public class VcenterNamespacesInstancesIpv4CidrJsonWrapper: VcenterNamespacesInstancesIpv4Cidr , IJsonWrapper
+    public class VcenterNamespacesInstancesIpv4CidrJsonWrapper: VcenterNamespacesInstancesIpv4Cidr , IJsonWrapper, IEquatable<VcenterNamespacesInstancesIpv4Cidr>
     {
         private readonly string _jsonString;
 

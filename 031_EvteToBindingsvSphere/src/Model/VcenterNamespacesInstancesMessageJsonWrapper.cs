@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Raw JSON pass-through for VcenterNamespacesInstancesMessage. Reading or writing any property
     /// throws, which also applies to the inherited ToString.
     /// </summary>
-    public class VcenterNamespacesInstancesMessageJsonWrapper: VcenterNamespacesInstancesMessage , IJsonWrapper
+    public class VcenterNamespacesInstancesMessageJsonWrapper: VcenterNamespacesInstancesMessage , IJsonWrapper, IEquatable<VcenterNamespacesInstancesMessage>
     {
         private readonly string _jsonString;
 

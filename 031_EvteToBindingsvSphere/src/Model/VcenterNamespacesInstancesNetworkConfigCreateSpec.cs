@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// having two duplicate constructors for this model class - one for serialization and one for deserialization.
     /// To avoid this duplication we are using this wrapper class.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkConfigCreateSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigCreateSpec, IJsonWrapper {
+    public class VcenterNamespacesInstancesNetworkConfigCreateSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkConfigCreateSpec> {
         /// <summary>
         /// Holds the raw JSON text that ToJson, Equals, GetHashCode and GetJson all work from.
         /// </summary>

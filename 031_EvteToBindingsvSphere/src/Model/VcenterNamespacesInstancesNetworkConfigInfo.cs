@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// having two duplicate constructors for this model class - one for serialization and one for deserialization.
     /// To avoid this duplication we are using this wrapper class.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkConfigInfoJsonWrapper : VcenterNamespacesInstancesNetworkConfigInfo, IJsonWrapper {
+    public class VcenterNamespacesInstancesNetworkConfigInfoJsonWrapper : VcenterNamespacesInstancesNetworkConfigInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkConfigInfo> {
         /// <summary>
         /// Raw JSON text used by ToJson, Equals, GetHashCode and GetJson.
         /// </summary>

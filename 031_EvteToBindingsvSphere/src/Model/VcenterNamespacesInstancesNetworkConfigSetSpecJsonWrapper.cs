@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a set spec whose JSON is already written. It keeps the caller's text as is and
     /// never builds it from typed properties.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkConfigSetSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesInstancesNetworkConfigSetSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigSetSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkConfigSetSpec>
     {
         private readonly string _jsonString;
 

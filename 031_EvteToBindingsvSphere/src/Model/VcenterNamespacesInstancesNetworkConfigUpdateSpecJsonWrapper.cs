@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries an update spec as ready-made JSON text. The typed properties are not used to hold
     /// the content.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkConfigUpdateSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesInstancesNetworkConfigUpdateSpecJsonWrapper : VcenterNamespacesInstancesNetworkConfigUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkConfigUpdateSpec>
     {
         private readonly string _jsonString;
 

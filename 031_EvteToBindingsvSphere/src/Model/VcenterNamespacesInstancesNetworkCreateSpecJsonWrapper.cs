@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a create spec's JSON text, which is passed through as is and never parsed into Network
     /// or NetworkProvider.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesNetworkCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesInstancesNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesNetworkCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkCreateSpec>
     {
         private readonly string _jsonString;
 

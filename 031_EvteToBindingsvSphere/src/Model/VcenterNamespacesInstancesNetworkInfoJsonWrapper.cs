@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Additional information about a network attached to a namespace.
     /// </summary>
-    public class VcenterNamespacesInstancesNetworkInfoJsonWrapper : VcenterNamespacesInstancesNetworkInfo , IJsonWrapper
+    public class VcenterNamespacesInstancesNetworkInfoJsonWrapper : VcenterNamespacesInstancesNetworkInfo , IJsonWrapper, IEquatable<VcenterNamespacesInstancesNetworkInfo>
     {
 
         /// <summary>

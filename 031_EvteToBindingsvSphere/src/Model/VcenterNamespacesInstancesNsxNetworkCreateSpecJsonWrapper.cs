@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The NSX network creation specification for a namespace networking instance.
     /// </summary>
-    public class VcenterNamespacesInstancesNsxNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesNsxNetworkCreateSpec , IJsonWrapper
+    public class VcenterNamespacesInstancesNsxNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesNsxNetworkCreateSpec , IJsonWrapper, IEquatable<VcenterNamespacesInstancesNsxNetworkCreateSpec>
     {
 
         /// <summary>

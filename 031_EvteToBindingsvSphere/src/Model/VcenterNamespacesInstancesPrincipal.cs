@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This subclass stands in for a principal when only its raw JSON text is held. The text is
     /// kept as given and is not parsed or checked.
     /// </summary>
-    public class VcenterNamespacesInstancesPrincipalJsonWrapper : VcenterNamespacesInstancesPrincipal, IJsonWrapper
+    public class VcenterNamespacesInstancesPrincipalJsonWrapper : VcenterNamespacesInstancesPrincipal, IJsonWrapper, IEquatable<VcenterNamespacesInstancesPrincipal>
     {
         private readonly string _jsonString;
 

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a register request as raw JSON text. The typed Vm property is unusable on this type.
     /// </summary>
-    public class VcenterNamespacesInstancesRegisterVMSpecJsonWrapper : VcenterNamespacesInstancesRegisterVMSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesRegisterVMSpecJsonWrapper : VcenterNamespacesInstancesRegisterVMSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesRegisterVMSpec>
     {
         private readonly string _jsonString;
 

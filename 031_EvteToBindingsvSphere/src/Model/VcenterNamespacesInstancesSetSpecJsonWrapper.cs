@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a set spec when only its raw JSON text is known; the text is kept exactly as
     /// given and every typed property is unusable.
     /// </summary>
-    public class VcenterNamespacesInstancesSetSpecJsonWrapper : VcenterNamespacesInstancesSetSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesSetSpecJsonWrapper : VcenterNamespacesInstancesSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesSetSpec>
     {
         private readonly string _jsonString;
 

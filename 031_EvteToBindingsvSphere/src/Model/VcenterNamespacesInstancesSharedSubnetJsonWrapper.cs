@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw shared subnet JSON text; Path throws on access, so callers must use GetJson
     /// instead.
     /// </summary>
-    public class VcenterNamespacesInstancesSharedSubnetJsonWrapper : VcenterNamespacesInstancesSharedSubnet, IJsonWrapper
+    public class VcenterNamespacesInstancesSharedSubnetJsonWrapper : VcenterNamespacesInstancesSharedSubnet, IJsonWrapper, IEquatable<VcenterNamespacesInstancesSharedSubnet>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper holding raw stats JSON; the three usage properties throw when accessed.
     /// </summary>
-    public class VcenterNamespacesInstancesStatsJsonWrapper : VcenterNamespacesInstancesStats, IJsonWrapper
+    public class VcenterNamespacesInstancesStatsJsonWrapper : VcenterNamespacesInstancesStats, IJsonWrapper, IEquatable<VcenterNamespacesInstancesStats>
     {
         private readonly string _jsonString;
 

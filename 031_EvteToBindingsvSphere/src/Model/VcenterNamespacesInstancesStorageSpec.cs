@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed spec. Every property throws, so callers must read
     /// it through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespacesInstancesStorageSpecJsonWrapper : VcenterNamespacesInstancesStorageSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesStorageSpecJsonWrapper : VcenterNamespacesInstancesStorageSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesStorageSpec>
     {
         readonly string _jsonString;
 

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed summary. Every property throws
     /// NotSupportedException, so callers must read it through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespacesInstancesSummaryJsonWrapper : VcenterNamespacesInstancesSummary, IJsonWrapper
+    public class VcenterNamespacesInstancesSummaryJsonWrapper : VcenterNamespacesInstancesSummary, IJsonWrapper, IEquatable<VcenterNamespacesInstancesSummary>
     {
         readonly string _jsonString;
 

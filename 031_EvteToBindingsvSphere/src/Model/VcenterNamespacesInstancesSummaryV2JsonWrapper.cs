@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// This object is a wrapper for unserviced Json. AdditionalProperties will have raw Json for that field.
     /// </summary>
-    public class VcenterNamespacesInstancesSummaryV2JsonWrapper : VcenterNamespacesInstancesSummaryV2, IJsonWrapper {
+    public class VcenterNamespacesInstancesSummaryV2JsonWrapper : VcenterNamespacesInstancesSummaryV2, IJsonWrapper, IEquatable<VcenterNamespacesInstancesSummaryV2> {
         /// <summary>
         /// The text is kept exactly as given. It is never parsed, so invalid JSON is accepted here
         /// and only shows up when some consumer reads it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an update spec whose JSON is already fully formed, so it can be passed
     /// wherever the spec type is expected without being rebuilt property by property.
     /// </summary>
-    public class VcenterNamespacesInstancesUpdateSpecJsonWrapper : VcenterNamespacesInstancesUpdateSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesUpdateSpecJsonWrapper : VcenterNamespacesInstancesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesUpdateSpec>
     {
         /// <summary>
         /// Held exactly as given and never parsed; every member below reads from this string rather

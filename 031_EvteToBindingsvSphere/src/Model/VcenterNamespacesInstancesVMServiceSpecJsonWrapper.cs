@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a VM service spec as raw JSON; reading or writing either typed property throws.
     /// </summary>
-    public class VcenterNamespacesInstancesVMServiceSpecJsonWrapper : VcenterNamespacesInstancesVMServiceSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesVMServiceSpecJsonWrapper : VcenterNamespacesInstancesVMServiceSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVMServiceSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries an allocation spec as raw JSON; Count and ReservedVmClass both throw on access.
     /// </summary>
-    public class VcenterNamespacesInstancesVirtualMachineClassAllocationSpecJsonWrapper : VcenterNamespacesInstancesVirtualMachineClassAllocationSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesVirtualMachineClassAllocationSpecJsonWrapper : VcenterNamespacesInstancesVirtualMachineClassAllocationSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVirtualMachineClassAllocationSpec>
     {
         private readonly string _jsonString;
 

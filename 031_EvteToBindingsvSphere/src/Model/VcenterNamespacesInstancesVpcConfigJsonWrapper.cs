@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// Holds raw JSON text in place of typed fields; the text is kept as given and is never parsed
 /// here.
 /// </summary>
-public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesInstancesVpcConfig, IJsonWrapper
+public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesInstancesVpcConfig, IJsonWrapper, System.IEquatable<VcenterNamespacesInstancesVpcConfig>
 {
     private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 /// <summary>
 /// Raw JSON wrapper; every typed property throws, and the stored string is the whole value.
 /// </summary>
-public class VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkCreateSpec, IJsonWrapper
+public class VcenterNamespacesInstancesVpcNetworkCreateSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkCreateSpec, IJsonWrapper, System.IEquatable<VcenterNamespacesInstancesVpcNetworkCreateSpec>
 {
     private readonly string _jsonString;
 

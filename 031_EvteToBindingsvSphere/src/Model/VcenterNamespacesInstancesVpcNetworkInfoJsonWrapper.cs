@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Request body json wrapper for {@link VcenterNamespacesInstancesVpcNetworkInfo} Only used when overload with
     /// same data type had issues deserializing correctly, Not used for anything else!!!
     /// </summary>
-    public class VcenterNamespacesInstancesVpcNetworkInfoJsonWrapper : VcenterNamespacesInstancesVpcNetworkInfo, IJsonWrapper
+    public class VcenterNamespacesInstancesVpcNetworkInfoJsonWrapper : VcenterNamespacesInstancesVpcNetworkInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVpcNetworkInfo>
     {
         /// <summary>
         /// JSON String of the given object

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Request body json wrapper for {@link VcenterNamespacesInstancesVpcNetworkSetSpec} Only used when overload with
     /// same data type had issues deserializing correctly, Not used for anything else!!!
     /// </summary>
-    public class VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkSetSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVpcNetworkSetSpec>
     {
         /// <summary>
         /// JSON String of the given object

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Request body json wrapper for {@link VcenterNamespacesInstancesVpcNetworkUpdateSpec} Only used when overload
     /// with same data type had issues deserializing correctly, Not used for anything else!!!
     /// </summary>
-    public class VcenterNamespacesInstancesVpcNetworkUpdateSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkUpdateSpec, IJsonWrapper
+    public class VcenterNamespacesInstancesVpcNetworkUpdateSpecJsonWrapper : VcenterNamespacesInstancesVpcNetworkUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVpcNetworkUpdateSpec>
     {
         /// <summary>
         /// JSON String of the given object

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// JSON wrapper model for Vcenter_namespaces_instances_vsphere_network_config_create_spec
 	/// </summary>
-	public class VcenterNamespacesInstancesVsphereNetworkConfigCreateSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec, IJsonWrapper
+	public class VcenterNamespacesInstancesVsphereNetworkConfigCreateSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVsphereNetworkConfigCreateSpec>
 	{
 		private readonly string _jsonString;
 		/// <summary>

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// JSON wrapper model for Vcenter_namespaces_instances_vsphere_network_config_info
 	/// </summary>
-	public class VcenterNamespacesInstancesVsphereNetworkConfigInfoJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigInfo, IJsonWrapper
+	public class VcenterNamespacesInstancesVsphereNetworkConfigInfoJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVsphereNetworkConfigInfo>
 	{
 		private readonly string _jsonString;
 		/// <summary>

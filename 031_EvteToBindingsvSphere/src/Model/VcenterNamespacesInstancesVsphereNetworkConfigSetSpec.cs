@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// JSON wrapper model for Vcenter_namespaces_instances_vsphere_network_config_set_spec
 	/// </summary>
-	public class VcenterNamespacesInstancesVsphereNetworkConfigSetSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigSetSpec, IJsonWrapper
+	public class VcenterNamespacesInstancesVsphereNetworkConfigSetSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigSetSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVsphereNetworkConfigSetSpec>
 	{
 		private readonly string _jsonString;
 		/// <summary>

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// this type. This can happen if the document does not have a discriminator at all or the discriminator field has a value
 	/// that is not known to the deserializer.
 	/// </summary>
-	public class VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec, IJsonWrapper
+	public class VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpecJsonWrapper : VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesInstancesVsphereNetworkConfigUpdateSpec>
 	{
 		/// <summary>
 		/// This is the actual Json string that is captured by this wrapper

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// this type. This can happen if the document does not have a discriminator at all or the discriminator field has a value
 	/// that is not known to the deserializer.
 	/// </summary>
-	public class VcenterNamespacesInstancesZoneInfoJsonWrapper : VcenterNamespacesInstancesZoneInfo, IJsonWrapper
+	public class VcenterNamespacesInstancesZoneInfoJsonWrapper : VcenterNamespacesInstancesZoneInfo, IJsonWrapper, IEquatable<VcenterNamespacesInstancesZoneInfo>
 	{
 		/// <summary>
 		/// This is the actual Json string that is captured by this wrapper

@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class holds ready-made JSON text in place of typed values. It is used wherever a spec
     /// must be sent as-is.
     /// </summary>
-    public class VcenterNamespacesInstancesZoneSpecJsonWrapper : VcenterNamespacesInstancesZoneSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesInstancesZoneSpecJsonWrapper : VcenterNamespacesInstancesZoneSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespacesInstancesZoneSpec>
     {
         private readonly string _jsonString;
         /// <summary>

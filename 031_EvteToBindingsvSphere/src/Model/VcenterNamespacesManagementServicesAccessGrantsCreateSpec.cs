@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class carries prebuilt JSON text for a create request in place of typed fields.
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsCreateSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesManagementServicesAccessGrantsCreateSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespacesManagementServicesAccessGrantsCreateSpec>
     {
         private readonly string _jsonString;
         public VcenterNamespacesManagementServicesAccessGrantsCreateSpecJsonWrapper(string jsonString) : base()

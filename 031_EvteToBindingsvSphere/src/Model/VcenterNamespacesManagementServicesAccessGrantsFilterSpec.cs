@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of a populated model, so its output is exactly the string it
     /// was built from.
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsFilterSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsFilterSpec, IJsonWrapper
+    public class VcenterNamespacesManagementServicesAccessGrantsFilterSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsFilterSpec, IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for a grant whose JSON is kept verbatim; every typed property throws on access.
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsInfoJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsInfo, IJsonWrapper
+    public class VcenterNamespacesManagementServicesAccessGrantsInfoJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsInfo, IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsInfo>
     {
         private readonly string _jsonString;
 

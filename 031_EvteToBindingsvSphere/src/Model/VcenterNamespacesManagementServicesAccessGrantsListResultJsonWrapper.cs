@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a list result whose JSON text is already known; every operation works on that
     /// text, never on the typed members.
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsListResultJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsListResult, IJsonWrapper {
+    public class VcenterNamespacesManagementServicesAccessGrantsListResultJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsListResult, IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsListResult> {
         private readonly string _jsonString;
         public VcenterNamespacesManagementServicesAccessGrantsListResultJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

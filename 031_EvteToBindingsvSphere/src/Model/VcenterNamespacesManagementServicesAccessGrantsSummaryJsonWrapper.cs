@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Summary that carries its JSON text verbatim; the typed members are not available on it.
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsSummaryJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsSummary, IJsonWrapper {
+    public class VcenterNamespacesManagementServicesAccessGrantsSummaryJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsSummary, IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsSummary> {
         private readonly string _jsonString;
         public VcenterNamespacesManagementServicesAccessGrantsSummaryJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

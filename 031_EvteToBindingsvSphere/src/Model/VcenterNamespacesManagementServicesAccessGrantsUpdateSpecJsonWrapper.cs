@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Defines the specification used to update Management Service Access Grants &#39;ManagedByClient:UpdateSpec&#39;
     /// </summary>
-    public class VcenterNamespacesManagementServicesAccessGrantsUpdateSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsUpdateSpec, IJsonWrapper {
+    public class VcenterNamespacesManagementServicesAccessGrantsUpdateSpecJsonWrapper : VcenterNamespacesManagementServicesAccessGrantsUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsUpdateSpec> {
         private readonly string _jsonString;
         public VcenterNamespacesManagementServicesAccessGrantsUpdateSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// corresponding model objects.
     /// </summary>
     public class VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpecJsonWrapper :
-    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorCreateSpec>
     {
         /// <summary>
         /// JSON string of the object

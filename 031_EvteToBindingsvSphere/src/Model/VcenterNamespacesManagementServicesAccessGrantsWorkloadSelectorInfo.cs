@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// corresponding model objects.
     /// </summary>
     public class VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfoJsonWrapper :
-    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorInfo>
     {
         /// <summary>
         /// JSON string of the object

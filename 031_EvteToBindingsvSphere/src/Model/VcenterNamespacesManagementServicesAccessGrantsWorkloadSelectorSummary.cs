@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// corresponding model objects.
     /// </summary>
     public class VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummaryJsonWrapper :
-    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorSummary>
     {
         /// <summary>
         /// JSON string of the object

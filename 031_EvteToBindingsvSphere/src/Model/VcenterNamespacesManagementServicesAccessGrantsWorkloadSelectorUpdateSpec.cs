@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// corresponding model objects.
     /// </summary>
     public class VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpecJsonWrapper :
-    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesManagementServicesAccessGrantsWorkloadSelectorUpdateSpec>
     {
         /// <summary>
         /// JSON string of the object

@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// corresponding model objects.
     /// </summary>
     public class VcenterNamespacesMobilityVirtualmachinesImportsConditionJsonWrapper : 
-    VcenterNamespacesMobilityVirtualmachinesImportsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    VcenterNamespacesMobilityVirtualmachinesImportsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesMobilityVirtualmachinesImportsCondition>
     {
         /// <summary>
         /// JSON string of the object

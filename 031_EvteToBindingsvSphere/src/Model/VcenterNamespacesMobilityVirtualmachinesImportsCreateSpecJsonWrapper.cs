@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper substitutes the original object if the original object allows access to the underlying JSON string.
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsCreateSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesMobilityVirtualmachinesImportsCreateSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCreateSpec>
     {
         /// <summary>
         /// Holds the raw response text exactly as received; every output and comparison of this

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper substitutes the original object if the original object allows access to the underlying JSON string.
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserDataJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserDataJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserData>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper uses.

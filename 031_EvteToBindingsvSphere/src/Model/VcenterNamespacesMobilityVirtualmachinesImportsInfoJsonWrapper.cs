@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to unwrap the Vcenter.Namespaces.Mobility.Virtualmachines.Imports.InfoHelper class  in order to support pattern matching.
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsInfoJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsInfo, IJsonWrapper
+    public class VcenterNamespacesMobilityVirtualmachinesImportsInfoJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsInfo, IJsonWrapper, IEquatable<VcenterNamespacesMobilityVirtualmachinesImportsInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; every override below reads from or compares against

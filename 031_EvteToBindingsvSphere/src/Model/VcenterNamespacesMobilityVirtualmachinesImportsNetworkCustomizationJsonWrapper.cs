@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to unwrap the Vcenter.Namespaces.Mobility.Virtualmachines.Imports.NetworkCustomizationHelper class  in order to support pattern matching.
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomizationJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization, IJsonWrapper
+    public class VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomizationJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization, IJsonWrapper, IEquatable<VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomization>
     {
         /// <summary>
         /// Raw JSON for the network customization; the typed property is not populated from it.

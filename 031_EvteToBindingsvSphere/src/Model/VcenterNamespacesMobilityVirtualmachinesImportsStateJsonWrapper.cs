@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to unwrap the Vcenter.Namespaces.Mobility.Virtualmachines.Imports.StateHelper class  in order to support pattern matching.
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsStateJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsState, IJsonWrapper
+    public class VcenterNamespacesMobilityVirtualmachinesImportsStateJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsState, IJsonWrapper, IEquatable<VcenterNamespacesMobilityVirtualmachinesImportsState>
     {
         /// <summary>
         /// Raw JSON for the import state; the typed members are never filled from it.

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper to store Json string payload
     /// </summary>
-    public class VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfoJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo, IJsonWrapper {
+    public class VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfoJsonWrapper : VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo, IJsonWrapper, IEquatable<VcenterNamespacesMobilityVirtualmachinesImportsSubnetInfo> {
         /// <summary>
         /// This holds the raw JSON exactly as given. It is never parsed or checked here.
         /// </summary>

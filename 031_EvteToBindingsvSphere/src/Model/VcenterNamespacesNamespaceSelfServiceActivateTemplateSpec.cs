@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Wrapper to store Json string payload
     /// </summary>
-    public class VcenterNamespacesNamespaceSelfServiceActivateTemplateSpecJsonWrapper : VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec, IJsonWrapper {
+    public class VcenterNamespacesNamespaceSelfServiceActivateTemplateSpecJsonWrapper : VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceSelfServiceActivateTemplateSpec> {
         /// <summary>
         /// This holds the JSON payload as given. It is neither parsed nor validated.
         /// </summary>

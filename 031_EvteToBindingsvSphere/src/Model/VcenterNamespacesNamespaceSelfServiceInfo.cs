@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This is used to store Namespace Self Service workload related information
     /// </remarks>
-    public class VcenterNamespacesNamespaceSelfServiceInfoJsonWrapper : VcenterNamespacesNamespaceSelfServiceInfo, IJsonWrapper
+    public class VcenterNamespacesNamespaceSelfServiceInfoJsonWrapper : VcenterNamespacesNamespaceSelfServiceInfo, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceSelfServiceInfo>
     {
         /// <summary>
         /// Holds the raw text exactly as given. ToJson, GetJson, Equals and GetHashCode all rely on

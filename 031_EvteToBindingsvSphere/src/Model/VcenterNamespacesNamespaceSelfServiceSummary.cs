@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <remarks>
     /// This is used to return a summary of the workload of a particular Namespace Self Service
     /// </remarks>
-    public class VcenterNamespacesNamespaceSelfServiceSummaryJsonWrapper : VcenterNamespacesNamespaceSelfServiceSummary, IJsonWrapper
+    public class VcenterNamespacesNamespaceSelfServiceSummaryJsonWrapper : VcenterNamespacesNamespaceSelfServiceSummary, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceSelfServiceSummary>
     {
         /// <summary>
         /// Holds the raw JSON text that ToJson, Equals and GetHashCode return or compare. A null

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// pass the Json way of serialization for a given structure. The class takes a Json string in the form of a
     /// dictionary and acts as a surrogate for the given class.
     /// </summary>
-    public  class VcenterNamespacesNamespaceTemplatesCreateSpecJsonWrapper : VcenterNamespacesNamespaceTemplatesCreateSpec, IJsonWrapper
+    public  class VcenterNamespacesNamespaceTemplatesCreateSpecJsonWrapper : VcenterNamespacesNamespaceTemplatesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesCreateSpec>
 
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a JSON text and stands in for a parsed template info; every property override throws,
     /// so only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespacesNamespaceTemplatesInfoJsonWrapper : VcenterNamespacesNamespaceTemplatesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesInfoJsonWrapper : VcenterNamespacesNamespaceTemplatesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesInfo>
     {
         private readonly string _jsonString;
 

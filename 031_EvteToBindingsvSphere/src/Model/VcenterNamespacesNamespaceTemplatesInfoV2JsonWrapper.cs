@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a JSON text in place of a parsed template info V2; every property override throws, so
     /// only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespacesNamespaceTemplatesInfoV2JsonWrapper : VcenterNamespacesNamespaceTemplatesInfoV2, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesInfoV2JsonWrapper : VcenterNamespacesNamespaceTemplatesInfoV2, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesInfoV2>
     {
         private readonly string _jsonString;
 

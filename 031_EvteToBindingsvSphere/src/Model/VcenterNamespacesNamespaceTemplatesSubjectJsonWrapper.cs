@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Information about a NamespaceTemplate
     /// </summary>
     
-    public class VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper : VcenterNamespacesNamespaceTemplatesSubject, IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper : VcenterNamespacesNamespaceTemplatesSubject, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesSubject>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; ToJson, GetJson, equality and hashing all read

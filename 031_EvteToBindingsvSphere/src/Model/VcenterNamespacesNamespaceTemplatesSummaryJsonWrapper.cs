@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Summary of NamespaceTemplate on vSphere 7 whose SupervisorCluster is converged with vCenter.
     /// </summary>
     
-    public class VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper : VcenterNamespacesNamespaceTemplatesSummary, IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper : VcenterNamespacesNamespaceTemplatesSummary, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesSummary>
     {
         /// <summary>
         /// Raw JSON held for ToJson, GetJson, Equals and GetHashCode; the base fields stay unset.

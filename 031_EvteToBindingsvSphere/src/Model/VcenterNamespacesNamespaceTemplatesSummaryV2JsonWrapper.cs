@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Summary of NamespaceTemplate on vSphere 8.
     /// </summary>
     
-    public class VcenterNamespacesNamespaceTemplatesSummaryV2JsonWrapper : VcenterNamespacesNamespaceTemplatesSummaryV2, IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesSummaryV2JsonWrapper : VcenterNamespacesNamespaceTemplatesSummaryV2, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesSummaryV2>
     {
         /// <summary>
         /// Raw JSON behind ToJson, GetJson, Equals and hashing; the base fields are never filled.

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to hold a Json Response and to represent a Json typed variable in SDK methods/classes.
     /// </summary>
-    public class VcenterNamespacesNamespaceTemplatesUpdateSpecJsonWrapper : VcenterNamespacesNamespaceTemplatesUpdateSpec, IJsonWrapper
+    public class VcenterNamespacesNamespaceTemplatesUpdateSpecJsonWrapper : VcenterNamespacesNamespaceTemplatesUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceTemplatesUpdateSpec>
     {
         /// <summary>
         /// The raw JSON is kept as given. Every member of the wrapper that reads JSON uses this

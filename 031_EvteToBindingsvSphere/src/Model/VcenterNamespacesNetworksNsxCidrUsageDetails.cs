@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class to hold a Json Response and to represent a Json typed variable in SDK methods/classes.
     /// </summary>
-    public class VcenterNamespacesNetworksNsxCidrUsageDetailsJsonWrapper : VcenterNamespacesNetworksNsxCidrUsageDetails, IJsonWrapper
+    public class VcenterNamespacesNetworksNsxCidrUsageDetailsJsonWrapper : VcenterNamespacesNetworksNsxCidrUsageDetails, IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxCidrUsageDetails>
     {
         private readonly string _jsonString;
 

@@ -348,7 +348,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfo : EvteTo.Binding.OpenApi.Mo
 /// The underlying JSON may not be completely correct for the associated model, but this serves as
 /// a wrapper for pure JSON strings meant as opaque representation of a model regardless of their format.
 /// </summary>
-public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespacesNetworksNsxIPBlockInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespacesNetworksNsxIPBlockInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxIPBlockInfo> {
 
     /// <summary>
     /// Holds the caller's text unchanged. Every overridden member below works from this string

@@ -203,7 +203,7 @@ public class VcenterNamespacesNetworksNsxIPRange : EvteTo.Binding.OpenApi.Model.
 /// The underlying JSON may not be completely correct for the associated model, but this serves as
 /// a wrapper for pure JSON strings meant as opaque representation of a model regardless of their format.
 /// </summary>
-public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesNetworksNsxIPRange, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesNetworksNsxIPRange, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxIPRange> {
 
     /// <summary>
     /// The caller's raw text is the only state this wrapper uses.

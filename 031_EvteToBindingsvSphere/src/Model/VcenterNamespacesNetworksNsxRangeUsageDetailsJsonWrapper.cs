@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper
     /// </summary>
-    public class VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper : VcenterNamespacesNetworksNsxRangeUsageDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper : VcenterNamespacesNetworksNsxRangeUsageDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxRangeUsageDetails>
     {
         /// <summary>
         /// The JSON text is kept exactly as passed in and is never parsed here, so a malformed or

@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper
     /// </summary>
-    public class VcenterNamespacesNetworksNsxSubnetsConditionJsonWrapper : VcenterNamespacesNetworksNsxSubnetsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespacesNetworksNsxSubnetsConditionJsonWrapper : VcenterNamespacesNetworksNsxSubnetsCondition, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxSubnetsCondition>
     {
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxSubnetsConditionJsonWrapper(string jsonString)

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a subnet info by holding JSON text as given. Every typed property throws, so
     /// callers may only read the text back through ToJson or GetJson.
     /// </summary>
-    public class VcenterNamespacesNetworksNsxSubnetsInfoJsonWrapper : VcenterNamespacesNetworksNsxSubnetsInfo, IJsonWrapper {
+    public class VcenterNamespacesNetworksNsxSubnetsInfoJsonWrapper : VcenterNamespacesNetworksNsxSubnetsInfo, IJsonWrapper, System.IEquatable<VcenterNamespacesNetworksNsxSubnetsInfo> {
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxSubnetsInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a list result as raw JSON text. Reading or setting Subnets throws, so the text is
     /// reachable only through ToJson and GetJson.
     /// </summary>
-    public class VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper : VcenterNamespacesNetworksNsxSubnetsListResult, IJsonWrapper {
+    public class VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper : VcenterNamespacesNetworksNsxSubnetsListResult, IJsonWrapper, System.IEquatable<VcenterNamespacesNetworksNsxSubnetsListResult> {
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxSubnetsListResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;

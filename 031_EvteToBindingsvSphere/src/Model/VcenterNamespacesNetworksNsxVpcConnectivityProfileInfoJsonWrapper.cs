@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper for a connectivity profile that keeps JSON text as given. Every typed property
     /// throws, so the text is the only content.
     /// </summary>
-    public class VcenterNamespacesNetworksNsxVpcConnectivityProfileInfoJsonWrapper : VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo, IJsonWrapper {
+    public class VcenterNamespacesNetworksNsxVpcConnectivityProfileInfoJsonWrapper : VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo, IJsonWrapper, System.IEquatable<VcenterNamespacesNetworksNsxVpcConnectivityProfileInfo> {
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxVpcConnectivityProfileInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;

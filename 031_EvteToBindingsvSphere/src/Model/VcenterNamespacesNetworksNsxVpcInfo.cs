@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries JSON text as-is in place of a populated object. Only ToJson, GetJson, equality,
     /// hashing and Validate are usable.
     /// </summary>
-    public class VcenterNamespacesNetworksNsxVpcInfoJsonWrapper: VcenterNamespacesNetworksNsxVpcInfo, IJsonWrapper
+    public class VcenterNamespacesNetworksNsxVpcInfoJsonWrapper: VcenterNamespacesNetworksNsxVpcInfo, IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxVpcInfo>
     {
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxVpcInfoJsonWrapper(string jsonString)

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// <summary>
   /// JSON Wrapper to wrap an instance of VcenterNamespacesResourceQuotaOptionsV1
   /// </summary>
-  public class VcenterNamespacesResourceQuotaOptionsV1JsonWrapper : VcenterNamespacesResourceQuotaOptionsV1, IJsonWrapper {
+  public class VcenterNamespacesResourceQuotaOptionsV1JsonWrapper : VcenterNamespacesResourceQuotaOptionsV1, IJsonWrapper, IEquatable<VcenterNamespacesResourceQuotaOptionsV1> {
     /// <summary>
     /// The raw JSON is kept exactly as given and is the only state this wrapper uses for
     /// serializing, comparing and hashing.

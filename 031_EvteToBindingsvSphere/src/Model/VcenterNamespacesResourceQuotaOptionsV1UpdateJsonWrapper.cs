@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// sent exactly as supplied. Every typed quota property of the base class is overridden to
     /// throw, so the only usable content is the stored string returned by ToJson and GetJson.
     /// </summary>
-    public class VcenterNamespacesResourceQuotaOptionsV1UpdateJsonWrapper : VcenterNamespacesResourceQuotaOptionsV1Update, IJsonWrapper {
+    public class VcenterNamespacesResourceQuotaOptionsV1UpdateJsonWrapper : VcenterNamespacesResourceQuotaOptionsV1Update, IJsonWrapper, IEquatable<VcenterNamespacesResourceQuotaOptionsV1Update> {
         private readonly string _jsonString;
         /// <summary>
         /// Create new instance in case deserialized JSON string is passed as a parameter.

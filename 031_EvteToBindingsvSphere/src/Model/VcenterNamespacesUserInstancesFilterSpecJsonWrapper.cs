@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a filter spec as raw JSON to pass through unchanged. Username is made inaccessible, so
     /// only ToJson and GetJson expose content.
     /// </summary>
-    public class VcenterNamespacesUserInstancesFilterSpecJsonWrapper : VcenterNamespacesUserInstancesFilterSpec, IJsonWrapper {
+    public class VcenterNamespacesUserInstancesFilterSpecJsonWrapper : VcenterNamespacesUserInstancesFilterSpec, IJsonWrapper, IEquatable<VcenterNamespacesUserInstancesFilterSpec> {
         private readonly string _jsonString;
         /// <summary>
         /// Create new instance in case deserialized JSON string is passed as a parameter.

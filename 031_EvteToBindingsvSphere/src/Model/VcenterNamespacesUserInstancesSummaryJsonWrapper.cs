@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Summary information about a WCP namespace.
     /// </summary>
     
-    public class VcenterNamespacesUserInstancesSummaryJsonWrapper : VcenterNamespacesUserInstancesSummary, IJsonWrapper
+    public class VcenterNamespacesUserInstancesSummaryJsonWrapper : VcenterNamespacesUserInstancesSummary, IJsonWrapper, IEquatable<VcenterNamespacesUserInstancesSummary>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is never parsed, so it is not checked to

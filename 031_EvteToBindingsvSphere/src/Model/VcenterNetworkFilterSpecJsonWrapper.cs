@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Attributes for filtering the network summaries. If multiple attributes are specified, only networks matching all of the attributes match the filter.
     /// </summary>
     
-    public class VcenterNetworkFilterSpecJsonWrapper : VcenterNetworkFilterSpec, IJsonWrapper
+    public class VcenterNetworkFilterSpecJsonWrapper : VcenterNetworkFilterSpec, IJsonWrapper, IEquatable<VcenterNetworkFilterSpec>
     {
         /// <summary>
         /// The raw text is stored as given and never parsed. Serializing this wrapper returns that

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Attributes for filtering the network summaries. If multiple attributes are specified, only networks matching all of the attributes match the filter.
     /// </summary>
     
-    public class VcenterNetworkProjectsFilterSpecJsonWrapper : VcenterNetworkProjectsFilterSpec, IJsonWrapper
+    public class VcenterNetworkProjectsFilterSpecJsonWrapper : VcenterNetworkProjectsFilterSpec, IJsonWrapper, IEquatable<VcenterNetworkProjectsFilterSpec>
     {
         /// <summary>
         /// The raw text is stored as given and never parsed or checked.

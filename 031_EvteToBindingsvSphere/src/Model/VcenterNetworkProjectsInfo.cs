@@ -143,7 +143,7 @@ public class VcenterNetworkProjectsInfo : EvteTo.Binding.OpenApi.Model.IExtensio
 /// Holds raw JSON text in place of parsed members. Only ToJson, GetJson, Equals and GetHashCode
 /// work on it.
 /// </summary>
-public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNetworkProjectsInfo> { 
     private readonly string _jsonString;        
     
     public VcenterNetworkProjectsInfoJsonWrapper(string jsonString) {

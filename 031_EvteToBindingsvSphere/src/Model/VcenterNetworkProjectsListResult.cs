@@ -141,7 +141,7 @@ public class VcenterNetworkProjectsListResult : EvteTo.Binding.OpenApi.Model.IEx
 /// <summary>
 /// Holds raw JSON text for a list result in place of a parsed Projects list.
 /// </summary>
-public class VcenterNetworkProjectsListResultJsonWrapper : VcenterNetworkProjectsListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+public class VcenterNetworkProjectsListResultJsonWrapper : VcenterNetworkProjectsListResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNetworkProjectsListResult> { 
     private readonly string _jsonString;        
     
     public VcenterNetworkProjectsListResultJsonWrapper(string jsonString) {

@@ -166,7 +166,7 @@ public class VcenterNetworkProjectsProjectInfo : EvteTo.Binding.OpenApi.Model.IE
 /// <summary>
 /// Holds raw JSON text for one project in place of parsed members.
 /// </summary>
-public class VcenterNetworkProjectsProjectInfoJsonWrapper : VcenterNetworkProjectsProjectInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper { 
+public class VcenterNetworkProjectsProjectInfoJsonWrapper : VcenterNetworkProjectsProjectInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNetworkProjectsProjectInfo> { 
     private readonly string _jsonString;        
     
     public VcenterNetworkProjectsProjectInfoJsonWrapper(string jsonString) {

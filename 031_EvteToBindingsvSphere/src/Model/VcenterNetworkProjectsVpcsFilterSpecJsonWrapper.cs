@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Stands in for the typed filter with raw JSON text. Every typed property throws, and ToJson and
   /// GetJson return the text unchanged.
   /// </summary>
-  public class VcenterNetworkProjectsVpcsFilterSpecJsonWrapper : VcenterNetworkProjectsVpcsFilterSpec, IJsonWrapper {
+  public class VcenterNetworkProjectsVpcsFilterSpecJsonWrapper : VcenterNetworkProjectsVpcsFilterSpec, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsFilterSpec> {
     private readonly string _jsonString;
 
     /// <summary>

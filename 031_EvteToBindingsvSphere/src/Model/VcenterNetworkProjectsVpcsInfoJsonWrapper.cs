@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Carries raw JSON text in place of a typed Vpc and Project. ToJson and GetJson return that text
   /// unchanged.
   /// </summary>
-  public class VcenterNetworkProjectsVpcsInfoJsonWrapper : VcenterNetworkProjectsVpcsInfo, IJsonWrapper {
+  public class VcenterNetworkProjectsVpcsInfoJsonWrapper : VcenterNetworkProjectsVpcsInfo, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsInfo> {
     private readonly string _jsonString;
 
     /// <summary>

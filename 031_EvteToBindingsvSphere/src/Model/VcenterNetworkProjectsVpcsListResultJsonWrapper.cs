@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Carries a JSON text unchanged in place of a typed list result, so only ToJson, GetJson,
         /// Equals and GetHashCode are usable.
         /// </summary>
-        public class VcenterNetworkProjectsVpcsListResultJsonWrapper : VcenterNetworkProjectsVpcsListResult, IJsonWrapper
+        public class VcenterNetworkProjectsVpcsListResultJsonWrapper : VcenterNetworkProjectsVpcsListResult, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsListResult>
         {
                 private readonly string _jsonString;
 

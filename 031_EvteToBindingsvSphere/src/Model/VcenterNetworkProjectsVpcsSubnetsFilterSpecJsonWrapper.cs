@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Stands in for a filter spec when the request body is already JSON text; the typed filter
         /// properties are not available.
         /// </summary>
-        public class VcenterNetworkProjectsVpcsSubnetsFilterSpecJsonWrapper : VcenterNetworkProjectsVpcsSubnetsFilterSpec, IJsonWrapper
+        public class VcenterNetworkProjectsVpcsSubnetsFilterSpecJsonWrapper : VcenterNetworkProjectsVpcsSubnetsFilterSpec, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsSubnetsFilterSpec>
         {
                 private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Holds a subnet record as unparsed JSON text; Project, Subnet and Vpc cannot be read from
         /// it.
         /// </summary>
-        public class VcenterNetworkProjectsVpcsSubnetsInfoJsonWrapper : VcenterNetworkProjectsVpcsSubnetsInfo, IJsonWrapper
+        public class VcenterNetworkProjectsVpcsSubnetsInfoJsonWrapper : VcenterNetworkProjectsVpcsSubnetsInfo, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsSubnetsInfo>
         {
                 private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// Holds raw JSON text and returns it unchanged; the typed properties cannot be used on this
   /// type.
   /// </summary>
-  public class VcenterNetworkProjectsVpcsSubnetsListResultJsonWrapper : VcenterNetworkProjectsVpcsSubnetsListResult, IJsonWrapper {
+  public class VcenterNetworkProjectsVpcsSubnetsListResultJsonWrapper : VcenterNetworkProjectsVpcsSubnetsListResult, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsSubnetsListResult> {
     private readonly string _jsonString;
 
     public VcenterNetworkProjectsVpcsSubnetsListResultJsonWrapper(string jsonString) {

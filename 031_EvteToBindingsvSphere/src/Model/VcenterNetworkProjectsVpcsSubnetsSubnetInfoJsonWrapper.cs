@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// <summary>
   /// Carries raw JSON text; every typed property throws when touched.
   /// </summary>
-  public class VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper : VcenterNetworkProjectsVpcsSubnetsSubnetInfo, IJsonWrapper {
+  public class VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper : VcenterNetworkProjectsVpcsSubnetsSubnetInfo, IJsonWrapper, IEquatable<VcenterNetworkProjectsVpcsSubnetsSubnetInfo> {
     private readonly string _jsonString;
 
     public VcenterNetworkProjectsVpcsSubnetsSubnetInfoJsonWrapper(string jsonString) {

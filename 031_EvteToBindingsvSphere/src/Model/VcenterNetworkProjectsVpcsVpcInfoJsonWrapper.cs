@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
     /// Wrapper class to transport Json as string
     /// </summary>
-    public class VcenterNetworkProjectsVpcsVpcInfoJsonWrapper : VcenterNetworkProjectsVpcsVpcInfo, IJsonWrapper
+    public class VcenterNetworkProjectsVpcsVpcInfoJsonWrapper : VcenterNetworkProjectsVpcsVpcInfo, IJsonWrapper, System.IEquatable<VcenterNetworkProjectsVpcsVpcInfo>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so this object carries no field values of its

@@ -243,7 +243,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
     /// Wrapper class to transport Json as string
     /// </summary>
-    public class VcenterNetworkSummaryJsonWrapper : VcenterNetworkSummary, IJsonWrapper
+    public class VcenterNetworkSummaryJsonWrapper : VcenterNetworkSummary, IJsonWrapper, System.IEquatable<VcenterNetworkSummary>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so this object carries no field values of its

@@ -441,7 +441,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// <summary>
     /// Wrapper class to transport Json as string
     /// </summary>
-    public class VcenterOvfCertificateParamsJsonWrapper : VcenterOvfCertificateParams, IJsonWrapper
+    public class VcenterOvfCertificateParamsJsonWrapper : VcenterOvfCertificateParams, IJsonWrapper, System.IEquatable<VcenterOvfCertificateParams>
     {
         /// <summary>
         /// Held exactly as given and never parsed, so this object carries no field values of its

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class on top of VcenterOvfDeploymentOption.
     /// It handles serialization/deserialization of JSON strings only. Any of the operation like Clone, GetHashCode will not function as expected.
     /// </summary>
-    public class VcenterOvfDeploymentOptionJsonWrapper : VcenterOvfDeploymentOption, IJsonWrapper
+    public class VcenterOvfDeploymentOptionJsonWrapper : VcenterOvfDeploymentOption, IJsonWrapper, IEquatable<VcenterOvfDeploymentOption>
     {
 
         private readonly string _jsonString;

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class on top of VcenterOvfDeploymentOptionParams.
     /// It handles serialization/deserialization of JSON strings only. Any of the operation like Clone, GetHashCode will not function as expected.
     /// </summary>
-    public class VcenterOvfDeploymentOptionParamsJsonWrapper : VcenterOvfDeploymentOptionParams, IJsonWrapper
+    public class VcenterOvfDeploymentOptionParamsJsonWrapper : VcenterOvfDeploymentOptionParams, IJsonWrapper, IEquatable<VcenterOvfDeploymentOptionParams>
     {
 
         private readonly string _jsonString;

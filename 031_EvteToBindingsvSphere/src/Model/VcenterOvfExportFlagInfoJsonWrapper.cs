@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is only used to wrap Json string.
     /// </summary>
-    public class VcenterOvfExportFlagInfoJsonWrapper : VcenterOvfExportFlagInfo, IJsonWrapper
+    public class VcenterOvfExportFlagInfoJsonWrapper : VcenterOvfExportFlagInfo, IJsonWrapper, IEquatable<VcenterOvfExportFlagInfo>
     {
         /// <summary>
         /// Field to store Json string.

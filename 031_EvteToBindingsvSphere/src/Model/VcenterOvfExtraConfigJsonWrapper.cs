@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is only used to wrap Json string.
     /// </summary>
-    public class VcenterOvfExtraConfigJsonWrapper : VcenterOvfExtraConfig, IJsonWrapper
+    public class VcenterOvfExtraConfigJsonWrapper : VcenterOvfExtraConfig, IJsonWrapper, IEquatable<VcenterOvfExtraConfig>
     {
         /// <summary>
         /// Field to store Json string.

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This class is only used to wrap Json string.
     /// </summary>
-    public class VcenterOvfExtraConfigParamsJsonWrapper : VcenterOvfExtraConfigParams, IJsonWrapper
+    public class VcenterOvfExtraConfigParamsJsonWrapper : VcenterOvfExtraConfigParams, IJsonWrapper, IEquatable<VcenterOvfExtraConfigParams>
     {
         /// <summary>
         /// Field to store Json string.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Since 6.7.0. Json representation of com.evteto.vcenter.ovf.library_item.create_request.
     /// </summary>
-    public class VcenterOvfLibraryItemCreateRequestJsonWrapper : VcenterOvfLibraryItemCreateRequest ,  IJsonWrapper
+    public class VcenterOvfLibraryItemCreateRequestJsonWrapper : VcenterOvfLibraryItemCreateRequest ,  IJsonWrapper, IEquatable<VcenterOvfLibraryItemCreateRequest>
     {
         /// <summary>
         /// data string which wraps

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Since 6.7.0. Json representation of com.evteto.vcenter.ovf.library_item.create_result.
     /// </summary>
-    public class VcenterOvfLibraryItemCreateResultJsonWrapper : VcenterOvfLibraryItemCreateResult ,  IJsonWrapper
+    public class VcenterOvfLibraryItemCreateResultJsonWrapper : VcenterOvfLibraryItemCreateResult ,  IJsonWrapper, IEquatable<VcenterOvfLibraryItemCreateResult>
     {
         /// <summary>
         /// data string which wraps

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Since 6.7.0. Json representation of com.evteto.vcenter.ovf.library_item.create_spec.
     /// </summary>
-    public class VcenterOvfLibraryItemCreateSpecJsonWrapper : VcenterOvfLibraryItemCreateSpec ,  IJsonWrapper
+    public class VcenterOvfLibraryItemCreateSpecJsonWrapper : VcenterOvfLibraryItemCreateSpec ,  IJsonWrapper, IEquatable<VcenterOvfLibraryItemCreateSpec>
     {
         /// <summary>
         /// data string which wraps

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Target to create library item
     /// </summary>
-    public class VcenterOvfLibraryItemCreateTargetJsonWrapper : VcenterOvfLibraryItemCreateTarget, IJsonWrapper
+    public class VcenterOvfLibraryItemCreateTargetJsonWrapper : VcenterOvfLibraryItemCreateTarget, IJsonWrapper, IEquatable<VcenterOvfLibraryItemCreateTarget>
     {
         /// <summary>
         /// The caller supplies this text and it is never parsed or checked. It can be null or not

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps ready-made request JSON so it can be sent as it is without building the typed spec and
     /// target.
     /// </summary>
-    public class VcenterOvfLibraryItemDeployRequestJsonWrapper : VcenterOvfLibraryItemDeployRequest, IJsonWrapper
+    public class VcenterOvfLibraryItemDeployRequestJsonWrapper : VcenterOvfLibraryItemDeployRequest, IJsonWrapper, IEquatable<VcenterOvfLibraryItemDeployRequest>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Used to identify the object of deployment. This can be either a library item, an OVF uploaded to a client or a server, or the URL to an OVF.
     /// </summary>
-    public class VcenterOvfLibraryItemDeployableIdentityJsonWrapper : VcenterOvfLibraryItemDeployableIdentity, IJsonWrapper
+    public class VcenterOvfLibraryItemDeployableIdentityJsonWrapper : VcenterOvfLibraryItemDeployableIdentity, IJsonWrapper, IEquatable<VcenterOvfLibraryItemDeployableIdentity>
     {
         /// <summary>
         /// The JSON is kept as given, without parsing. Type and Id cannot be read from it.

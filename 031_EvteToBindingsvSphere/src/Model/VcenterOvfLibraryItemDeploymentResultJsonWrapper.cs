@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type only carries raw JSON text. Every mapped property throws, so the text must never
     /// be read through the typed members.
     /// </summary>
-    public class VcenterOvfLibraryItemDeploymentResultJsonWrapper : VcenterOvfLibraryItemDeploymentResult, IJsonWrapper
+    public class VcenterOvfLibraryItemDeploymentResultJsonWrapper : VcenterOvfLibraryItemDeploymentResult, IJsonWrapper, IEquatable<VcenterOvfLibraryItemDeploymentResult>
     {
         private readonly string _jsonString;
 

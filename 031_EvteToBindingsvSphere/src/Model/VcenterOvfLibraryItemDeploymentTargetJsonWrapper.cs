@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type wraps raw JSON for a target. All typed identifiers throw, so only the JSON text is
     /// usable.
     /// </summary>
-    public class VcenterOvfLibraryItemDeploymentTargetJsonWrapper : VcenterOvfLibraryItemDeploymentTarget, IJsonWrapper
+    public class VcenterOvfLibraryItemDeploymentTargetJsonWrapper : VcenterOvfLibraryItemDeploymentTarget, IJsonWrapper, IEquatable<VcenterOvfLibraryItemDeploymentTarget>
     {
         private readonly string _jsonString;
 

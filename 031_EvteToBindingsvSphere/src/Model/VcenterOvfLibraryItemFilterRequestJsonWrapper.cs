@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This type wraps raw request JSON. Target throws, so only ToJson, GetJson, Equals and
     /// GetHashCode are usable.
     /// </summary>
-    public class VcenterOvfLibraryItemFilterRequestJsonWrapper : VcenterOvfLibraryItemFilterRequest, IJsonWrapper
+    public class VcenterOvfLibraryItemFilterRequestJsonWrapper : VcenterOvfLibraryItemFilterRequest, IJsonWrapper, IEquatable<VcenterOvfLibraryItemFilterRequest>
     {
         private readonly string _jsonString;
 

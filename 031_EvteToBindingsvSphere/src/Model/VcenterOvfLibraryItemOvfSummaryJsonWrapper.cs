@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// OVF summary for the specified OVF .
     /// </summary>
-    public class VcenterOvfLibraryItemOvfSummaryJsonWrapper : VcenterOvfLibraryItemOvfSummary, IJsonWrapper
+    public class VcenterOvfLibraryItemOvfSummaryJsonWrapper : VcenterOvfLibraryItemOvfSummary, IJsonWrapper, IEquatable<VcenterOvfLibraryItemOvfSummary>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// getting the hash-code and equals comparison. All other apis will throw none-supported
     /// exception.
     /// </summary>
-    public class VcenterOvfLibraryItemResourcePoolDeploymentSpecJsonWrapper : VcenterOvfLibraryItemResourcePoolDeploymentSpec, IJsonWrapper {
+    public class VcenterOvfLibraryItemResourcePoolDeploymentSpecJsonWrapper : VcenterOvfLibraryItemResourcePoolDeploymentSpec, IJsonWrapper, IEquatable<VcenterOvfLibraryItemResourcePoolDeploymentSpec> {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is never parsed or checked here, and null is
         /// accepted.

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// getting the hash-code and equals comparison. All other apis will throw none-supported
     /// exception.
     /// </summary>
-    public class VcenterOvfLibraryItemResultInfoJsonWrapper : VcenterOvfLibraryItemResultInfo, IJsonWrapper {
+    public class VcenterOvfLibraryItemResultInfoJsonWrapper : VcenterOvfLibraryItemResultInfo, IJsonWrapper, IEquatable<VcenterOvfLibraryItemResultInfo> {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is never parsed here.
         /// </summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// getting the hash-code and equals comparison. All other apis will throw none-supported
     /// exception.
     /// </summary>
-    public class VcenterOvfLibraryItemStorageGroupMappingJsonWrapper : VcenterOvfLibraryItemStorageGroupMapping, IJsonWrapper {
+    public class VcenterOvfLibraryItemStorageGroupMappingJsonWrapper : VcenterOvfLibraryItemStorageGroupMapping, IJsonWrapper, IEquatable<VcenterOvfLibraryItemStorageGroupMapping> {
         /// <summary>
         /// Holds the caller's JSON text unchanged; it is never parsed here.
         /// </summary>

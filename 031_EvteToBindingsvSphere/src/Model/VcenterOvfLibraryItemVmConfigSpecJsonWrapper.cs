@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper class to wrap given json string and produce it when ToJson is called.
     /// </summary>
-    public partial class VcenterOvfLibraryItemVmConfigSpecJsonWrapper : VcenterOvfLibraryItemVmConfigSpec, IJsonWrapper
+    public partial class VcenterOvfLibraryItemVmConfigSpecJsonWrapper : VcenterOvfLibraryItemVmConfigSpec, IJsonWrapper, IEquatable<VcenterOvfLibraryItemVmConfigSpec>
     {
         /// <summary>
         /// Definition of jsonString.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This is a wrapper class to wrap given json string and produce it when ToJson is called.
     /// </summary>
-    public partial class VcenterOvfOvfErrorJsonWrapper : VcenterOvfOvfError, IJsonWrapper
+    public partial class VcenterOvfOvfErrorJsonWrapper : VcenterOvfOvfError, IJsonWrapper, IEquatable<VcenterOvfOvfError>
     {
         /// <summary>
         /// Definition of jsonString.

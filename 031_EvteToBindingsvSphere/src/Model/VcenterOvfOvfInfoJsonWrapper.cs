@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterOvfOvfInfo by carrying raw JSON text; the text is never parsed, so
     /// nothing here checks that it is valid JSON.
     /// </summary>
-    public class VcenterOvfOvfInfoJsonWrapper : VcenterOvfOvfInfo, IJsonWrapper
+    public class VcenterOvfOvfInfoJsonWrapper : VcenterOvfOvfInfo, IJsonWrapper, IEquatable<VcenterOvfOvfInfo>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterOvfOvfMessage by carrying raw JSON text; every typed property throws,
     /// so only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterOvfOvfMessageJsonWrapper : VcenterOvfOvfMessage, IJsonWrapper
+    public class VcenterOvfOvfMessageJsonWrapper : VcenterOvfOvfMessage, IJsonWrapper, IEquatable<VcenterOvfOvfMessage>
     {
         private readonly string _jsonString;
 

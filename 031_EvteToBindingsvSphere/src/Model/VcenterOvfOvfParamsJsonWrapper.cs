@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterOvfOvfParams by carrying raw JSON text that is never parsed or
     /// checked.
     /// </summary>
-    public class VcenterOvfOvfParamsJsonWrapper : VcenterOvfOvfParams, IJsonWrapper
+    public class VcenterOvfOvfParamsJsonWrapper : VcenterOvfOvfParams, IJsonWrapper, IEquatable<VcenterOvfOvfParams>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class is used by Json.Net deserializer to store Json string as is instead of deserializing
     /// the content. This is used to store json for subtypes in oneOf case.
     /// </summary>
-    public class VcenterOvfOvfWarningJsonWrapper : VcenterOvfOvfWarning, IJsonWrapper {
+    public class VcenterOvfOvfWarningJsonWrapper : VcenterOvfOvfWarning, IJsonWrapper, IEquatable<VcenterOvfOvfWarning> {
 
         /// <summary>
         /// Raw JSON kept exactly as received; the wrapper never parses it.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This class is used by Json.Net deserializer to store Json string as is instead of deserializing
     /// the content. This is used to store json for subtypes in oneOf case.
     /// </summary>
-    public class VcenterOvfParseIssueJsonWrapper : VcenterOvfParseIssue, IJsonWrapper {
+    public class VcenterOvfParseIssueJsonWrapper : VcenterOvfParseIssue, IJsonWrapper, IEquatable<VcenterOvfParseIssue> {
 
         /// <summary>
         /// Original JSON text, stored untouched.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text and hands it back unchanged; every typed property throws, so code must
     /// use ToJson or GetJson and never read fields.
     /// </summary>
-    public class VcenterOvfPropertyJsonWrapper : VcenterOvfProperty, IJsonWrapper {
+    public class VcenterOvfPropertyJsonWrapper : VcenterOvfProperty, IJsonWrapper, IEquatable<VcenterOvfProperty> {
                 
         private readonly string _jsonString;
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON for the parameter group unchanged; typed members throw, so only ToJson and
     /// GetJson are usable.
     /// </summary>
-    public class VcenterOvfPropertyParamsJsonWrapper : VcenterOvfPropertyParams, IJsonWrapper {
+    public class VcenterOvfPropertyParamsJsonWrapper : VcenterOvfPropertyParams, IJsonWrapper, IEquatable<VcenterOvfPropertyParams> {
                 
         private readonly string _jsonString;
         /// <summary>

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a JSON string in place of a VcenterOvfSizeParams.
     /// </summary>
-    public class VcenterOvfSizeParamsJsonWrapper : VcenterOvfSizeParams, IJsonWrapper
+    public class VcenterOvfSizeParamsJsonWrapper : VcenterOvfSizeParams, IJsonWrapper, IEquatable<VcenterOvfSizeParams>
     {
         readonly string _jsonString;
 

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a JSON string in place of a VcenterOvfTagNameSpec.
     /// </summary>
-    public class VcenterOvfTagNameSpecJsonWrapper : VcenterOvfTagNameSpec, IJsonWrapper
+    public class VcenterOvfTagNameSpecJsonWrapper : VcenterOvfTagNameSpec, IJsonWrapper, IEquatable<VcenterOvfTagNameSpec>
     {
         readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterOvfTagParams whose content is already JSON text; only ToJson,
     /// GetJson, Equals and GetHashCode work, and every typed property throws.
     /// </summary>
-    public class VcenterOvfTagParamsJsonWrapper : VcenterOvfTagParams, IJsonWrapper
+    public class VcenterOvfTagParamsJsonWrapper : VcenterOvfTagParams, IJsonWrapper, IEquatable<VcenterOvfTagParams>
     {
 
         /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterOvfTagSpec built from raw JSON text; TagNameSpec and TagId cannot be
     /// read or set, and only the JSON-based members work.
     /// </summary>
-    public class VcenterOvfTagSpecJsonWrapper : VcenterOvfTagSpec, IJsonWrapper
+    public class VcenterOvfTagSpecJsonWrapper : VcenterOvfTagSpec, IJsonWrapper, IEquatable<VcenterOvfTagSpec>
     {
 
         private readonly string _jsonString;

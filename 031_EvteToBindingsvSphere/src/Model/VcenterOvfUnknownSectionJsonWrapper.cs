@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Stands in for a VcenterOvfUnknownSection as raw JSON; Tag and Info throw on any access.
     /// </summary>
-    public class VcenterOvfUnknownSectionJsonWrapper : VcenterOvfUnknownSection, IJsonWrapper
+    public class VcenterOvfUnknownSectionJsonWrapper : VcenterOvfUnknownSection, IJsonWrapper, IEquatable<VcenterOvfUnknownSection>
     {
 
         private readonly string _jsonString;

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper class. It is used for Polymorphism
     /// </summary>
-    public class VcenterOvfUnknownSectionParamsJsonWrapper : VcenterOvfUnknownSectionParams, IJsonWrapper
+    public class VcenterOvfUnknownSectionParamsJsonWrapper : VcenterOvfUnknownSectionParams, IJsonWrapper, IEquatable<VcenterOvfUnknownSectionParams>
     {
         /// <summary>
         /// Raw JSON text kept verbatim; every Json-facing member returns it unchanged, so no

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper class. It is used for Polymorphism
     /// </summary>
-    public class VcenterOvfVcenterExtensionParamsJsonWrapper : VcenterOvfVcenterExtensionParams, IJsonWrapper
+    public class VcenterOvfVcenterExtensionParamsJsonWrapper : VcenterOvfVcenterExtensionParams, IJsonWrapper, IEquatable<VcenterOvfVcenterExtensionParams>
     {
         /// <summary>
         /// Raw JSON text returned as-is by ToJson and GetJson; the typed properties below are never

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper class. It is used for Polymorphism
     /// </summary>
-    public class VcenterOvfWarningInfoJsonWrapper : VcenterOvfWarningInfo, IJsonWrapper
+    public class VcenterOvfWarningInfoJsonWrapper : VcenterOvfWarningInfo, IJsonWrapper, IEquatable<VcenterOvfWarningInfo>
     {
         /// <summary>
         /// JSON text held verbatim as the only state; used when the value cannot be bound to the

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a datastore info whose JSON text is already known; the text is passed through
     /// as is instead of being built from properties.
     /// </summary>
-    public class VcenterOvfsDatastoreInfoJsonWrapper : VcenterOvfsDatastoreInfo, IJsonWrapper
+    public class VcenterOvfsDatastoreInfoJsonWrapper : VcenterOvfsDatastoreInfo, IJsonWrapper, IEquatable<VcenterOvfsDatastoreInfo>
     {
         private readonly string _jsonString;
 

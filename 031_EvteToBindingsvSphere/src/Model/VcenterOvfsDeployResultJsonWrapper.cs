@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a deploy result whose JSON text is already known; the text is passed through
     /// unchanged.
     /// </summary>
-    public class VcenterOvfsDeployResultJsonWrapper : VcenterOvfsDeployResult, IJsonWrapper
+    public class VcenterOvfsDeployResultJsonWrapper : VcenterOvfsDeployResult, IJsonWrapper, IEquatable<VcenterOvfsDeployResult>
     {
         private readonly string _jsonString;
 

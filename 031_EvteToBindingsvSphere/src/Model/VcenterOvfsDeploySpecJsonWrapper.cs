@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This also implements the required interfaces for serialization. Rest of the methods
     /// will not throw a NotSupportedException
     /// </summary>
-    public class VcenterOvfsDeploySpecJsonWrapper : VcenterOvfsDeploySpec, OpenApiModel.IJsonWrapper
+    public class VcenterOvfsDeploySpecJsonWrapper : VcenterOvfsDeploySpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterOvfsDeploySpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so malformed or null input is

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This also implements the required interfaces for serialization. Rest of the methods
     /// will not throw a NotSupportedException
     /// </summary>
-    public class VcenterOvfsNetworkInfoJsonWrapper : VcenterOvfsNetworkInfo, OpenApiModel.IJsonWrapper
+    public class VcenterOvfsNetworkInfoJsonWrapper : VcenterOvfsNetworkInfo, OpenApiModel.IJsonWrapper, IEquatable<VcenterOvfsNetworkInfo>
     {
         /// <summary>
         /// Holds the JSON text unparsed; its content is never checked here.

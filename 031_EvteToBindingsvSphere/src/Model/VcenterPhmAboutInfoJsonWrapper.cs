@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This also implements the required interfaces for serialization. Rest of the methods
     /// will not throw a NotSupportedException
     /// </summary>
-    public class VcenterPhmAboutInfoJsonWrapper : VcenterPhmAboutInfo, OpenApiModel.IJsonWrapper
+    public class VcenterPhmAboutInfoJsonWrapper : VcenterPhmAboutInfo, OpenApiModel.IJsonWrapper, IEquatable<VcenterPhmAboutInfo>
     {
         /// <summary>
         /// JSON text kept exactly as supplied and never parsed.

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// This subclass carries prebuilt JSON text for a create spec in place of typed fields. Every
   /// typed property throws, so the only usable content is the string passed in.
   /// </summary>
-  public class VcenterPhmHardwareSupportManagersCreateSpecJsonWrapper : VcenterPhmHardwareSupportManagersCreateSpec, IJsonWrapper {
+  public class VcenterPhmHardwareSupportManagersCreateSpecJsonWrapper : VcenterPhmHardwareSupportManagersCreateSpec, IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersCreateSpec> {
     private readonly string _jsonString;
     public VcenterPhmHardwareSupportManagersCreateSpecJsonWrapper(string jsonString) {
       // The string is stored as given and is not parsed or checked. A null string is accepted

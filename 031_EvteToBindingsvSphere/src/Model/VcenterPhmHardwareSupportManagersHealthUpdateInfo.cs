@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model {
   /// This subclass stands in for a health update using raw JSON text. The typed properties all
   /// throw, so only ToJson, GetJson, Equals and GetHashCode are usable.
   /// </summary>
-  public class VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper : VcenterPhmHardwareSupportManagersHealthUpdateInfo, IJsonWrapper {
+  public class VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper : VcenterPhmHardwareSupportManagersHealthUpdateInfo, IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersHealthUpdateInfo> {
     private readonly string _jsonString;
     public VcenterPhmHardwareSupportManagersHealthUpdateInfoJsonWrapper(string jsonString) {
       // The text is stored without parsing. Malformed or null JSON is not rejected here.

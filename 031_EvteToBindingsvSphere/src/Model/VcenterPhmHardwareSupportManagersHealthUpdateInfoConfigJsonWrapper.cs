@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// object data type so that an instance of this class is used to represent
     /// the object.
     /// </summary>
-    public class VcenterPhmHardwareSupportManagersHealthUpdateInfoConfigJsonWrapper :  VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig , IJsonWrapper
+    public class VcenterPhmHardwareSupportManagersHealthUpdateInfoConfigJsonWrapper :  VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig , IJsonWrapper, System.IEquatable<VcenterPhmHardwareSupportManagersHealthUpdateInfoConfig>
     {
         /// <summary>
         /// This string is the only state of the wrapper. Output, equality and hashing all come from

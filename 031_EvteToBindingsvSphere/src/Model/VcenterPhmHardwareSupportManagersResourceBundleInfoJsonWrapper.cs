@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper method
     /// </summary>
-    public class VcenterPhmHardwareSupportManagersResourceBundleInfoJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterPhmHardwareSupportManagersResourceBundleInfoJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersResourceBundleInfo>
     {
         /// <summary>
         /// Holds the JSON text exactly as given; it is never parsed, so ToJson, Equals and

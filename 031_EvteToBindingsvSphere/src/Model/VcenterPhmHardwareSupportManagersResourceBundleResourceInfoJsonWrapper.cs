@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper method
     /// </summary>
-    public class VcenterPhmHardwareSupportManagersResourceBundleResourceInfoJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleResourceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterPhmHardwareSupportManagersResourceBundleResourceInfoJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleResourceInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersResourceBundleResourceInfo>
     {
         /// <summary>
         /// The raw JSON for one locale's resources, returned unchanged and used as the only basis

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper method
     /// </summary>
-    public class VcenterPhmHardwareSupportManagersResourceBundleUpdateSpecJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterPhmHardwareSupportManagersResourceBundleUpdateSpecJsonWrapper : VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersResourceBundleUpdateSpec>
     {
         /// <summary>
         /// The update request as raw JSON, sent unchanged by ToJson and never checked or parsed.

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a JSON body as raw text and sends it unchanged in place of a typed model.
     /// </summary>
-    public class VcenterPhmHardwareSupportManagersSetSpecJsonWrapper : VcenterPhmHardwareSupportManagersSetSpec, IJsonWrapper
+    public class VcenterPhmHardwareSupportManagersSetSpecJsonWrapper : VcenterPhmHardwareSupportManagersSetSpec, IJsonWrapper, IEquatable<VcenterPhmHardwareSupportManagersSetSpec>
     {
         private readonly string _jsonString;
 

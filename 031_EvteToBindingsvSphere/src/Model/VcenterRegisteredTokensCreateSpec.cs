@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a create-token body as raw JSON text. The typed property is never used.
     /// </summary>
-    public class VcenterRegisteredTokensCreateSpecJsonWrapper : VcenterRegisteredTokensCreateSpec, IJsonWrapper
+    public class VcenterRegisteredTokensCreateSpecJsonWrapper : VcenterRegisteredTokensCreateSpec, IJsonWrapper, IEquatable<VcenterRegisteredTokensCreateSpec>
     {
         private readonly string _jsonString;
 

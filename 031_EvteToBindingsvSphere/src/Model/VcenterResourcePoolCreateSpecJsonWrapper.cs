@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a create spec whose JSON is already written: the caller's string is carried as
     /// is, and the typed properties are never read or written.
     /// </summary>
-    public class VcenterResourcePoolCreateSpecJsonWrapper : VcenterResourcePoolCreateSpec, IJsonWrapper
+    public class VcenterResourcePoolCreateSpecJsonWrapper : VcenterResourcePoolCreateSpec, IJsonWrapper, IEquatable<VcenterResourcePoolCreateSpec>
     {
         /// <summary>
         /// Held exactly as given; nothing here parses or checks it, so a null or malformed string

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a prebuilt filter as raw JSON; the typed list properties all throw, and only ToJson,
     /// GetJson and equality are usable.
     /// </summary>
-    public class VcenterResourcePoolFilterSpecJsonWrapper : VcenterResourcePoolFilterSpec, IJsonWrapper
+    public class VcenterResourcePoolFilterSpecJsonWrapper : VcenterResourcePoolFilterSpec, IJsonWrapper, IEquatable<VcenterResourcePoolFilterSpec>
     {
         private readonly string _jsonString;
     

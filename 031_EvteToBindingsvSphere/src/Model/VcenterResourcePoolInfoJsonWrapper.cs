@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries pool details as raw JSON; the typed properties throw, so callers read the text
     /// through GetJson or ToJson.
     /// </summary>
-    public class VcenterResourcePoolInfoJsonWrapper : VcenterResourcePoolInfo, IJsonWrapper
+    public class VcenterResourcePoolInfoJsonWrapper : VcenterResourcePoolInfo, IJsonWrapper, IEquatable<VcenterResourcePoolInfo>
     {
         private readonly string _jsonString;
     

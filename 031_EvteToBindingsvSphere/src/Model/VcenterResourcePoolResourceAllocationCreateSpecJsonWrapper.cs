@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The JsonWrapper class of VcenterResourcePoolResourceAllocationCreateSpec.
     /// </summary>
-    public class VcenterResourcePoolResourceAllocationCreateSpecJsonWrapper : VcenterResourcePoolResourceAllocationCreateSpec, IJsonWrapper
+    public class VcenterResourcePoolResourceAllocationCreateSpecJsonWrapper : VcenterResourcePoolResourceAllocationCreateSpec, IJsonWrapper, IEquatable<VcenterResourcePoolResourceAllocationCreateSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as passed in; nothing parses or checks it, and it may be

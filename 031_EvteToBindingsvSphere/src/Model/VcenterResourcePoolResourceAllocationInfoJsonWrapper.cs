@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The JsonWrapper class of VcenterResourcePoolResourceAllocationInfo.
     /// </summary>
-    public class VcenterResourcePoolResourceAllocationInfoJsonWrapper : VcenterResourcePoolResourceAllocationInfo, IJsonWrapper
+    public class VcenterResourcePoolResourceAllocationInfoJsonWrapper : VcenterResourcePoolResourceAllocationInfo, IJsonWrapper, IEquatable<VcenterResourcePoolResourceAllocationInfo>
     {
         /// <summary>
         /// The raw JSON text, stored as given and never parsed; may be null.

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// represents the user-specified limit. If &#x60;limit&#x60; is -1, then "Unlimited" is
     /// shown. Units are MB for memory, MHz for CPU.
     /// </summary>
-    public class VcenterResourcePoolResourceAllocationUpdateSpecJsonWrapper : VcenterResourcePoolResourceAllocationUpdateSpec, IJsonWrapper
+    public class VcenterResourcePoolResourceAllocationUpdateSpecJsonWrapper : VcenterResourcePoolResourceAllocationUpdateSpec, IJsonWrapper, IEquatable<VcenterResourcePoolResourceAllocationUpdateSpec>
     {
         /// <summary>
         /// The wrapped text is kept exactly as given and is the only state this type uses; the

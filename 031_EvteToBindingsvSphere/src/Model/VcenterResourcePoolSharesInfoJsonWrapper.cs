@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// specified. The default value of &lt;&lt;SharesInfo.shares&gt;&gt; is zero and can
     /// be skipped during creation if &lt;&lt;SharesInfo.level&gt;&gt; is &lt;&lt;SharesLevel.CUSTOM&gt;&gt;.
     /// </summary>
-    public class VcenterResourcePoolSharesInfoJsonWrapper : VcenterResourcePoolSharesInfo, IJsonWrapper
+    public class VcenterResourcePoolSharesInfoJsonWrapper : VcenterResourcePoolSharesInfo, IJsonWrapper, IEquatable<VcenterResourcePoolSharesInfo>
     {
         /// <summary>
         /// The raw text is the whole state of this wrapper; the inherited Shares and Level are

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a resource pool summary when the JSON text must pass through unchanged; only
     /// the raw string carries data.
     /// </summary>
-    public class VcenterResourcePoolSummaryJsonWrapper : VcenterResourcePoolSummary, IJsonWrapper
+    public class VcenterResourcePoolSummaryJsonWrapper : VcenterResourcePoolSummary, IJsonWrapper, IEquatable<VcenterResourcePoolSummary>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for an update spec when the JSON text must pass through unchanged; only the raw
     /// string carries data.
     /// </summary>
-    public class VcenterResourcePoolUpdateSpecJsonWrapper : VcenterResourcePoolUpdateSpec, IJsonWrapper
+    public class VcenterResourcePoolUpdateSpecJsonWrapper : VcenterResourcePoolUpdateSpec, IJsonWrapper, IEquatable<VcenterResourcePoolUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a service locator when the JSON text must pass through unchanged; only the raw
     /// string carries data.
     /// </summary>
-    public class VcenterServiceLocatorJsonWrapper : VcenterServiceLocator, IJsonWrapper
+    public class VcenterServiceLocatorJsonWrapper : VcenterServiceLocator, IJsonWrapper, IEquatable<VcenterServiceLocator>
     {
         private readonly string _jsonString;
 

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper VcenterServicesServiceInfo. This wraps the Json string entity.
     /// </summary>
-    public class VcenterServicesServiceInfoJsonWrapper : VcenterServicesServiceInfo, IJsonWrapper
+    public class VcenterServicesServiceInfoJsonWrapper : VcenterServicesServiceInfo, IJsonWrapper, IEquatable<VcenterServicesServiceInfo>
     {
         /// <summary>
         /// The JSON text is stored exactly as given and is never parsed or validated, so it can be

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper VcenterServicesServiceUpdateSpec. This wraps the Json string entity.
     /// </summary>
-    public class VcenterServicesServiceUpdateSpecJsonWrapper : VcenterServicesServiceUpdateSpec, IJsonWrapper
+    public class VcenterServicesServiceUpdateSpecJsonWrapper : VcenterServicesServiceUpdateSpec, IJsonWrapper, IEquatable<VcenterServicesServiceUpdateSpec>
     {
         /// <summary>
         /// The text is stored raw, with no parsing, so malformed or null JSON is accepted here.

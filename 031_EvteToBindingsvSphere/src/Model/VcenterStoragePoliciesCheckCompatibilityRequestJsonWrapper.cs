@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a request whose body is already JSON text, so the text reaches the wire
     /// exactly as given instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper : VcenterStoragePoliciesCheckCompatibilityRequest, IJsonWrapper {
+    public class VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper : VcenterStoragePoliciesCheckCompatibilityRequest, IJsonWrapper, IEquatable<VcenterStoragePoliciesCheckCompatibilityRequest> {
         private readonly string _jsonString;
 
         /// <summary>

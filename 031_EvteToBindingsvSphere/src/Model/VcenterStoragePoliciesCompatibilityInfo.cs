@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a compatibility result kept as raw JSON text; the text is neither parsed nor
     /// validated.
     /// </summary>
-    public class VcenterStoragePoliciesCompatibilityInfoJsonWrapper : VcenterStoragePoliciesCompatibilityInfo, IJsonWrapper {
+    public class VcenterStoragePoliciesCompatibilityInfoJsonWrapper : VcenterStoragePoliciesCompatibilityInfo, IJsonWrapper, IEquatable<VcenterStoragePoliciesCompatibilityInfo> {
         private readonly string _jsonString;
 
         public VcenterStoragePoliciesCompatibilityInfoJsonWrapper(string jsonString) {

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a single datastore entry as raw JSON text, passed through unchanged by ToJson and
     /// GetJson.
     /// </summary>
-    public class VcenterStoragePoliciesCompatibleDatastoreInfoJsonWrapper : VcenterStoragePoliciesCompatibleDatastoreInfo, IJsonWrapper {
+    public class VcenterStoragePoliciesCompatibleDatastoreInfoJsonWrapper : VcenterStoragePoliciesCompatibleDatastoreInfo, IJsonWrapper, IEquatable<VcenterStoragePoliciesCompatibleDatastoreInfo> {
         private readonly string _jsonString;
 
         public VcenterStoragePoliciesCompatibleDatastoreInfoJsonWrapper(string jsonString) {

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <exception cref="System.NotSupportedException"/>
     /// <exception cref="System.ArgumentException"/>
-    public class VcenterStoragePoliciesComplianceFilterSpecJsonWrapper : VcenterStoragePoliciesComplianceFilterSpec, IJsonWrapper
+    public class VcenterStoragePoliciesComplianceFilterSpecJsonWrapper : VcenterStoragePoliciesComplianceFilterSpec, IJsonWrapper, IEquatable<VcenterStoragePoliciesComplianceFilterSpec>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper carries. All inherited data properties

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <exception cref="System.NotSupportedException"/>
     /// <exception cref="System.ArgumentException"/>
-    public class VcenterStoragePoliciesComplianceSummaryJsonWrapper : VcenterStoragePoliciesComplianceSummary, IJsonWrapper
+    public class VcenterStoragePoliciesComplianceSummaryJsonWrapper : VcenterStoragePoliciesComplianceSummary, IJsonWrapper, IEquatable<VcenterStoragePoliciesComplianceSummary>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper carries. Every data property throws on

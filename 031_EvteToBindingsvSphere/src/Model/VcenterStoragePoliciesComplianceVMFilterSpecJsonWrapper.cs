@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <exception cref="System.NotSupportedException"/>
     /// <exception cref="System.ArgumentException"/>
-    public class VcenterStoragePoliciesComplianceVMFilterSpecJsonWrapper : VcenterStoragePoliciesComplianceVMFilterSpec, IJsonWrapper
+    public class VcenterStoragePoliciesComplianceVMFilterSpecJsonWrapper : VcenterStoragePoliciesComplianceVMFilterSpec, IJsonWrapper, IEquatable<VcenterStoragePoliciesComplianceVMFilterSpec>
     {
         /// <summary>
         /// The raw JSON text is the only state this wrapper carries.

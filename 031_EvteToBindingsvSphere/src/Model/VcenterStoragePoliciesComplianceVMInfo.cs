@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///   "hello": "world"
     /// }
     /// </summary>
-    public class VcenterStoragePoliciesComplianceVMInfoJsonWrapper : VcenterStoragePoliciesComplianceVMInfo, IJsonWrapper {
+    public class VcenterStoragePoliciesComplianceVMInfoJsonWrapper : VcenterStoragePoliciesComplianceVMInfo, IJsonWrapper, IEquatable<VcenterStoragePoliciesComplianceVMInfo> {
         /// <summary>
         /// The stored JSON text that stands in for every property of the base class.
         /// </summary>

@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///   "hello": "world"
     /// }
     /// </summary>
-    public class VcenterStoragePoliciesFilterSpecJsonWrapper : VcenterStoragePoliciesFilterSpec, IJsonWrapper {
+    public class VcenterStoragePoliciesFilterSpecJsonWrapper : VcenterStoragePoliciesFilterSpec, IJsonWrapper, IEquatable<VcenterStoragePoliciesFilterSpec> {
         private readonly string _jsonString;
 
         public VcenterStoragePoliciesFilterSpecJsonWrapper(string jsonString) {

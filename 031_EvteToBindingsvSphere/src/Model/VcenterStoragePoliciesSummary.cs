@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///   "hello": "world"
     /// }
     /// </summary>
-    public class VcenterStoragePoliciesSummaryJsonWrapper : VcenterStoragePoliciesSummary, IJsonWrapper {
+    public class VcenterStoragePoliciesSummaryJsonWrapper : VcenterStoragePoliciesSummary, IJsonWrapper, IEquatable<VcenterStoragePoliciesSummary> {
         private readonly string _jsonString;
 
         public VcenterStoragePoliciesSummaryJsonWrapper(string jsonString) {

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about services, such as infrastructure security, deployed on a Platform Services Controller instance.
     /// </summary>
-    public class VcenterSystemConfigPscRegistrationInfoJsonWrapper : VcenterSystemConfigPscRegistrationInfo, IJsonWrapper
+    public class VcenterSystemConfigPscRegistrationInfoJsonWrapper : VcenterSystemConfigPscRegistrationInfo, IJsonWrapper, IEquatable<VcenterSystemConfigPscRegistrationInfo>
     {
         /// <summary>
         /// The wrapper holds raw JSON text in place of typed values; every typed property throws,

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Represents the result of a hello to vCenter Server
     /// </summary>
-    public class VcenterSystemHelloResultJsonWrapper : VcenterSystemHelloResult, IJsonWrapper
+    public class VcenterSystemHelloResultJsonWrapper : VcenterSystemHelloResult, IJsonWrapper, IEquatable<VcenterSystemHelloResult>
     {
         /// <summary>
         /// Raw JSON text stands in for the typed ApiRelease, which throws on every access.

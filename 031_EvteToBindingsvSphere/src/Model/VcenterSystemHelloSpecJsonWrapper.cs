@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification for the hello operation
     /// </summary>
-    public class VcenterSystemHelloSpecJsonWrapper : VcenterSystemHelloSpec, IJsonWrapper
+    public class VcenterSystemHelloSpecJsonWrapper : VcenterSystemHelloSpec, IJsonWrapper, IEquatable<VcenterSystemHelloSpec>
     {
         /// <summary>
         /// The raw JSON replaces ApiReleases, whose getter and setter both throw.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String Wrapper for Vcenter.Tagging.Associations.IterationSpec
     /// </summary>
-    public class VcenterTaggingAssociationsIterationSpecJsonWrapper : VcenterTaggingAssociationsIterationSpec, IJsonWrapper
+    public class VcenterTaggingAssociationsIterationSpecJsonWrapper : VcenterTaggingAssociationsIterationSpec, IJsonWrapper, IEquatable<VcenterTaggingAssociationsIterationSpec>
     {
         /// <summary>
         /// Kept exactly as given; it is the only state this wrapper uses.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String Wrapper for Vcenter.Tagging.Associations.ListResult
     /// </summary>
-    public class VcenterTaggingAssociationsListResultJsonWrapper : VcenterTaggingAssociationsListResult, IJsonWrapper
+    public class VcenterTaggingAssociationsListResultJsonWrapper : VcenterTaggingAssociationsListResult, IJsonWrapper, IEquatable<VcenterTaggingAssociationsListResult>
     {
         /// <summary>
         /// Kept exactly as given; it is the only state this wrapper uses.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json String Wrapper for Vcenter.Tagging.Associations.ResultItem
     /// </summary>
-    public class VcenterTaggingAssociationsResultItemJsonWrapper : VcenterTaggingAssociationsResultItem, IJsonWrapper
+    public class VcenterTaggingAssociationsResultItemJsonWrapper : VcenterTaggingAssociationsResultItem, IJsonWrapper, IEquatable<VcenterTaggingAssociationsResultItem>
     {
         /// <summary>
         /// Kept exactly as given; it is the only state this wrapper uses.

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This object just wraps Json string and does not interpret.
     /// </summary>
-    public class VcenterTaggingAssociationsSummaryJsonWrapper : VcenterTaggingAssociationsSummary, IJsonWrapper
+    public class VcenterTaggingAssociationsSummaryJsonWrapper : VcenterTaggingAssociationsSummary, IJsonWrapper, IEquatable<VcenterTaggingAssociationsSummary>
     {
         /// <summary>
         /// Raw JSON kept exactly as given and never parsed.

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This object just wraps Json string and does not interpret.
     /// </summary>
-    public class VcenterTaggingAssociationsTagCategoryNameInfoJsonWrapper : VcenterTaggingAssociationsTagCategoryNameInfo, IJsonWrapper
+    public class VcenterTaggingAssociationsTagCategoryNameInfoJsonWrapper : VcenterTaggingAssociationsTagCategoryNameInfo, IJsonWrapper, IEquatable<VcenterTaggingAssociationsTagCategoryNameInfo>
     {
         /// <summary>
         /// JSON text held verbatim; the wrapper never parses it.

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// This object just wraps Json string and does not interpret.
     /// </summary>
-    public class VcenterTaggingAssociationsTagSpecJsonWrapper : VcenterTaggingAssociationsTagSpec, IJsonWrapper
+    public class VcenterTaggingAssociationsTagSpecJsonWrapper : VcenterTaggingAssociationsTagSpec, IJsonWrapper, IEquatable<VcenterTaggingAssociationsTagSpec>
     {
         /// <summary>
         /// Verbatim JSON text that the wrapper never interprets.

@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// For request using GZIP, this wrapper will be used, and constructed via the JSON string that already exists. Operations should not check for this class type! This method should not be used unless absolutely sure.
     /// </summary>
-    public class VcenterTaggingAssociationsUpdateResultJsonWrapper : VcenterTaggingAssociationsUpdateResult, IJsonWrapper
+    public class VcenterTaggingAssociationsUpdateResultJsonWrapper : VcenterTaggingAssociationsUpdateResult, IJsonWrapper, IEquatable<VcenterTaggingAssociationsUpdateResult>
     {
         /// <summary>
         /// The text is kept as given and never parsed, so malformed JSON is only noticed by whoever

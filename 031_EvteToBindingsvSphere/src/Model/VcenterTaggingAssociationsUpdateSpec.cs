@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// For request using GZIP, this wrapper will be used, and constructed via the JSON string that already exists. Operations should not check for this class type! This method should not be used unless absolutely sure.
     /// </summary>
-    public class VcenterTaggingAssociationsUpdateSpecJsonWrapper : VcenterTaggingAssociationsUpdateSpec, IJsonWrapper
+    public class VcenterTaggingAssociationsUpdateSpecJsonWrapper : VcenterTaggingAssociationsUpdateSpec, IJsonWrapper, IEquatable<VcenterTaggingAssociationsUpdateSpec>
     {
         /// <summary>
         /// Stored verbatim and never parsed or checked.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a JSON string unchanged in place of a typed filter spec; every typed property throws,
     /// so callers may use only ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class VcenterTaggingCategoriesFilterSpecJsonWrapper : VcenterTaggingCategoriesFilterSpec, IJsonWrapper
+    public class VcenterTaggingCategoriesFilterSpecJsonWrapper : VcenterTaggingCategoriesFilterSpec, IJsonWrapper, IEquatable<VcenterTaggingCategoriesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This &lt;code&gt;VcenterTaggingCategoriesInfo&lt;/code&gt; class contains commonly-used information
     /// about a category.
     /// </summary>
-    public class VcenterTaggingCategoriesInfoJsonWrapper : VcenterTaggingCategoriesInfo, IJsonWrapper
+    public class VcenterTaggingCategoriesInfoJsonWrapper : VcenterTaggingCategoriesInfo, IJsonWrapper, IEquatable<VcenterTaggingCategoriesInfo>
     {
         private readonly string _jsonString;
 

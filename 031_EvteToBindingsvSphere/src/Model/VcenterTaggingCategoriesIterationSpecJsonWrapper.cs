@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// &lt;code&gt;VcenterTaggingCategoriesIterationSpec&lt;/code&gt; describes information for
     /// iterating over a large number of categories.
     /// </summary>
-    public class VcenterTaggingCategoriesIterationSpecJsonWrapper : VcenterTaggingCategoriesIterationSpec, IJsonWrapper
+    public class VcenterTaggingCategoriesIterationSpecJsonWrapper : VcenterTaggingCategoriesIterationSpec, IJsonWrapper, IEquatable<VcenterTaggingCategoriesIterationSpec>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Could make sense to be internal, but some cases would required those classes 
 	/// to be public as they are used as return types
 	/// </summary>	
-	public class VcenterTaggingCategoriesListItemJsonWrapper : VcenterTaggingCategoriesListItem, IJsonWrapper
+	public class VcenterTaggingCategoriesListItemJsonWrapper : VcenterTaggingCategoriesListItem, IJsonWrapper, IEquatable<VcenterTaggingCategoriesListItem>
 	{
 		/// <summary>
 		/// The raw JSON text, returned unchanged by ToJson, GetJson and hashing. It is never

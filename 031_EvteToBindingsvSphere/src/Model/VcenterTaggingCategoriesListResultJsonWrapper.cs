@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Could make sense to be internal, but some cases would required those classes 
 	/// to be public as they are used as return types
 	/// </summary>	
-	public class VcenterTaggingCategoriesListResultJsonWrapper : VcenterTaggingCategoriesListResult, IJsonWrapper
+	public class VcenterTaggingCategoriesListResultJsonWrapper : VcenterTaggingCategoriesListResult, IJsonWrapper, IEquatable<VcenterTaggingCategoriesListResult>
 	{
 		/// <summary>
 		/// Raw JSON text, served back as is by ToJson and GetJson.

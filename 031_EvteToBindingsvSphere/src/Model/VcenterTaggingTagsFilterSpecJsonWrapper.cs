@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Could make sense to be internal, but some cases would required those classes 
 	/// to be public as they are used as return types
 	/// </summary>	
-	public class VcenterTaggingTagsFilterSpecJsonWrapper : VcenterTaggingTagsFilterSpec, IJsonWrapper
+	public class VcenterTaggingTagsFilterSpecJsonWrapper : VcenterTaggingTagsFilterSpec, IJsonWrapper, IEquatable<VcenterTaggingTagsFilterSpec>
 	{
 		/// <summary>
 		/// Raw JSON text, returned unchanged by ToJson and GetJson.

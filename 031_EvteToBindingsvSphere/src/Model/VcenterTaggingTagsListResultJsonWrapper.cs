@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Example of â€œitemsâ€ : [ { "id": "urn:vmomi:InventoryServiceTag:08059233-306e-42b4-8447-aa0fa7d4e19f:GLOBAL", "category_id": "urn:vmomi:InventoryServiceCategory:86745906-069f-47c8-85b9-e7d2e65e5085:GLOBAL" }, { "id": "urn:vmomi:InventoryServiceTag:0ec270c1-a490-4bc0-b18c-420bffdff53b:GLOBAL", "category_id": "urn:vmomi:InventoryServiceCategory:7357bb0f-08ac-4a17-9c06-9462abf265cc:GLOBAL" } ] Example of â€œmarkerâ€ : marker
     /// </summary>
-    public class VcenterTaggingTagsListResultJsonWrapper : VcenterTaggingTagsListResult, IJsonWrapper {
+    public class VcenterTaggingTagsListResultJsonWrapper : VcenterTaggingTagsListResult, IJsonWrapper, IEquatable<VcenterTaggingTagsListResult> {
         /// <summary>
         /// Holds the raw JSON exactly as given. Nothing here parses or checks it.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Example of â€œdataâ€ : null Example of â€œmessagesâ€ : [ { "args": [ "TokenType.BEARERs_TOKEN" ], "default_message": "Unsupported request type: TokenType.BEARERs_TOKEN",
     /// "id": "com.evteto.vapi.errors.invalidargument" } ]
     /// </summary>
-    public class VcenterTokenserviceErrorJsonWrapper : VcenterTokenserviceError, IJsonWrapper {
+    public class VcenterTokenserviceErrorJsonWrapper : VcenterTokenserviceError, IJsonWrapper, IEquatable<VcenterTokenserviceError> {
         /// <summary>
         /// Holds the raw JSON exactly as given. Nothing here parses or checks it.
         /// </summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// match the redirection URI used or grant not issued to this client",
     /// "id": "com.evteto.vapi.endpoint.tokenservice.invalidgrant" } ]
     /// </summary>
-    public class VcenterTokenserviceInvalidGrantJsonWrapper : VcenterTokenserviceInvalidGrant, IJsonWrapper {
+    public class VcenterTokenserviceInvalidGrantJsonWrapper : VcenterTokenserviceInvalidGrant, IJsonWrapper, IEquatable<VcenterTokenserviceInvalidGrant> {
         /// <summary>
         /// Holds the raw JSON exactly as given. Nothing here parses or checks it.
         /// </summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// VcenterTokenserviceTokenExchangeExchangeSpec to JSON string.
     /// </summary>
 
-    public class VcenterTokenserviceTokenExchangeExchangeSpecJsonWrapper : VcenterTokenserviceTokenExchangeExchangeSpec, IJsonWrapper
+    public class VcenterTokenserviceTokenExchangeExchangeSpecJsonWrapper : VcenterTokenserviceTokenExchangeExchangeSpec, IJsonWrapper, IEquatable<VcenterTokenserviceTokenExchangeExchangeSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. It is never parsed or checked, so a null or

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// VcenterTokenserviceTokenExchangeInfo to JSON string.
     /// </summary>
 
-    public class VcenterTokenserviceTokenExchangeInfoJsonWrapper : VcenterTokenserviceTokenExchangeInfo, IJsonWrapper
+    public class VcenterTokenserviceTokenExchangeInfoJsonWrapper : VcenterTokenserviceTokenExchangeInfo, IJsonWrapper, IEquatable<VcenterTokenserviceTokenExchangeInfo>
     {
         /// <summary>
         /// The JSON text given at construction. It stays unchanged, is never parsed, and may be

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Specification for filtering the set of nodes of topology.  This object is used to serialize instances of  VcenterTopologyNodesFilterSpec to JSON string.
     /// </summary>
 
-    public class VcenterTopologyNodesFilterSpecJsonWrapper : VcenterTopologyNodesFilterSpec, IJsonWrapper
+    public class VcenterTopologyNodesFilterSpecJsonWrapper : VcenterTopologyNodesFilterSpec, IJsonWrapper, IEquatable<VcenterTopologyNodesFilterSpec>
     {
         /// <summary>
         /// Stored JSON text. It is never parsed, and null is allowed.

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for unknown JSON type
     /// </summary>
-    public class VcenterTopologyNodesInfoJsonWrapper : VcenterTopologyNodesInfo, IJsonWrapper
+    public class VcenterTopologyNodesInfoJsonWrapper : VcenterTopologyNodesInfo, IJsonWrapper, IEquatable<VcenterTopologyNodesInfo>
     {
         // Store the original json string that this object is based on
         private readonly string _jsonString;

@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for unknown JSON type
     /// </summary>
-    public class VcenterTopologyNodesSummaryJsonWrapper : VcenterTopologyNodesSummary, IJsonWrapper
+    public class VcenterTopologyNodesSummaryJsonWrapper : VcenterTopologyNodesSummary, IJsonWrapper, IEquatable<VcenterTopologyNodesSummary>
     {
         // Store the original json string that this object is based on
         private readonly string _jsonString;

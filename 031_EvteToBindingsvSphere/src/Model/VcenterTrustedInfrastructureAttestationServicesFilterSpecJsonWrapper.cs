@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON text that is sent as is, without going through the typed properties.
     /// </summary>
-    public class VcenterTrustedInfrastructureAttestationServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureAttestationServicesFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureAttestationServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureAttestationServicesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureAttestationServicesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON text that is sent as is in place of a typed Info.
     /// </summary>
-    public class VcenterTrustedInfrastructureAttestationServicesInfoJsonWrapper : VcenterTrustedInfrastructureAttestationServicesInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureAttestationServicesInfoJsonWrapper : VcenterTrustedInfrastructureAttestationServicesInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureAttestationServicesInfo>
     {
         private readonly string _jsonString;
 

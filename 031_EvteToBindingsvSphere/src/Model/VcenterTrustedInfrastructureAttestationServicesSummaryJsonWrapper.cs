@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries a raw JSON string in place of the typed fields. Only the JSON-related members work.
     /// </summary>
-    public class VcenterTrustedInfrastructureAttestationServicesSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureAttestationServicesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterTrustedInfrastructureAttestationServicesSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureAttestationServicesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureAttestationServicesSummary> {
         private readonly string _jsonString;
         /// <summary>
         /// The string is stored as given. Nothing parses or checks it here.

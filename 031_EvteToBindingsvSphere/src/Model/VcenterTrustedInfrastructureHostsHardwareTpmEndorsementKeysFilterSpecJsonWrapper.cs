@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds pre-built filter JSON. The typed Types property is unusable.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpec> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysFilterSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;

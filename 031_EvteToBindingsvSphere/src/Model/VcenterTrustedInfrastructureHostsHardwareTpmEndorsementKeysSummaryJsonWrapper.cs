@@ -12,7 +12,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for json string of VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary object.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummaryJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummaryJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummary>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given to the constructor. ToJson, GetJson, Equals and

@@ -12,7 +12,7 @@ namespace  EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for json string of VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec object.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpec>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as supplied. All identity and serialization behavior of

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo, IJsonWrapper
+    public partial class VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmEventLogInfo>
     {
         /// <summary>
         /// Holds the ready-made JSON text verbatim; ToJson, GetJson, Equals and GetHashCode all

@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class VcenterTrustedInfrastructureHostsHardwareTpmInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmInfo, IJsonWrapper
+    public partial class VcenterTrustedInfrastructureHostsHardwareTpmInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmInfo>
     {
         /// <summary>
         /// Raw JSON returned as-is in place of the seven model properties.

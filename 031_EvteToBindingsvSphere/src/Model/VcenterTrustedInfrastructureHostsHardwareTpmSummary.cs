@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Represents a Json string. Can be used to construct test objects without applying data binding/model validation during test runtime.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmSummaryJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmSummary, IJsonWrapper {
+    public class VcenterTrustedInfrastructureHostsHardwareTpmSummaryJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmSummary> {
         private readonly string _jsonString;
 
         public VcenterTrustedInfrastructureHostsHardwareTpmSummaryJsonWrapper(string jsonString) {

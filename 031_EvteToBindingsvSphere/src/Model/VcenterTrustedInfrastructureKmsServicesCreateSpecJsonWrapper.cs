@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a create spec whose JSON body is already built: it carries the raw string
     /// unchanged and refuses every typed property, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterTrustedInfrastructureKmsServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureKmsServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesCreateSpec>
     {
         private readonly string _jsonString;
         

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a filter spec whose JSON is already built: the raw string is kept unchanged
     /// and every typed property throws, so only ToJson or GetJson are usable.
     /// </summary>
-    public class VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureKmsServicesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesFilterSpec>
     {
         private readonly string _jsonString;
         

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a server info whose raw JSON body is kept unchanged, with every typed property
     /// refused, so the body can travel without being parsed.
     /// </summary>
-    public class VcenterTrustedInfrastructureKmsServicesInfoJsonWrapper : VcenterTrustedInfrastructureKmsServicesInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureKmsServicesInfoJsonWrapper : VcenterTrustedInfrastructureKmsServicesInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesInfo>
     {
         private readonly string _jsonString;
         

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Holds raw JSON text in place of typed fields; every typed property throws, so only the
         /// JSON accessors, equality and hashing can be used.
         /// </summary>
-        public class VcenterTrustedInfrastructureKmsServicesSummaryJsonWrapper : VcenterTrustedInfrastructureKmsServicesSummary, IJsonWrapper
+        public class VcenterTrustedInfrastructureKmsServicesSummaryJsonWrapper : VcenterTrustedInfrastructureKmsServicesSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureKmsServicesSummary>
         {
                 private readonly string _jsonString;
 

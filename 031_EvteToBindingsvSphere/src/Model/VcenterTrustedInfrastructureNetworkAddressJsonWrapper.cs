@@ -7,7 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-        public class VcenterTrustedInfrastructureNetworkAddressJsonWrapper : VcenterTrustedInfrastructureNetworkAddress, IJsonWrapper
+        public class VcenterTrustedInfrastructureNetworkAddressJsonWrapper : VcenterTrustedInfrastructureNetworkAddress, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureNetworkAddress>
         {
                 private readonly string _jsonString;
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of typed fields; every typed property throws, so only ToJson,
     /// GetJson, equality and hashing are usable.
     /// </summary>
-    public class VcenterTrustedInfrastructurePrincipalInfoJsonWrapper : VcenterTrustedInfrastructurePrincipalInfo, IJsonWrapper {
+    public class VcenterTrustedInfrastructurePrincipalInfoJsonWrapper : VcenterTrustedInfrastructurePrincipalInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructurePrincipalInfo> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructurePrincipalInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;

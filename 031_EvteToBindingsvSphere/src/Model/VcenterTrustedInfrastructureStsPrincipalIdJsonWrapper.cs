@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds the raw JSON text of a principal id; Name and Domain throw when read or written.
     /// </summary>
-    public class VcenterTrustedInfrastructureStsPrincipalIdJsonWrapper : VcenterTrustedInfrastructureStsPrincipalId, IJsonWrapper {
+    public class VcenterTrustedInfrastructureStsPrincipalIdJsonWrapper : VcenterTrustedInfrastructureStsPrincipalId, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureStsPrincipalId> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureStsPrincipalIdJsonWrapper(string jsonString) {
             _jsonString = jsonString;

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds the raw JSON text of a principal; Id and Type throw, so only the text, equality and
     /// hashing are usable.
     /// </summary>
-    public class VcenterTrustedInfrastructureStsPrincipalJsonWrapper : VcenterTrustedInfrastructureStsPrincipal, IJsonWrapper {
+    public class VcenterTrustedInfrastructureStsPrincipalJsonWrapper : VcenterTrustedInfrastructureStsPrincipal, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureStsPrincipal> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureStsPrincipalJsonWrapper(string jsonString) {
             _jsonString = jsonString;

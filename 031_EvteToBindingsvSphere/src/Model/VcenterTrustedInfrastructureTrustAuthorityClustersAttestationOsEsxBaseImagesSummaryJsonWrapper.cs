@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of a parsed summary. Only ToJson, GetJson, Equals,
     /// GetHashCode and Validate can be used.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesSummary>
     {
         private readonly String _jsonString;
 

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text for a service status. Its properties are not backed by any data.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationServiceStatusInfo>
     {
         private readonly String _jsonString;
 

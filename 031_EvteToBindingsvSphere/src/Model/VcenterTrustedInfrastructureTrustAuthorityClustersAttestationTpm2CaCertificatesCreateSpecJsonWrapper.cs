@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Subclass that carries a prepared JSON string in place of typed fields, so code expecting the
     /// create spec can pass raw JSON through unchanged.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec> {
 
         /// <summary>
         /// Held exactly as given and never parsed here, so a null or malformed string is only

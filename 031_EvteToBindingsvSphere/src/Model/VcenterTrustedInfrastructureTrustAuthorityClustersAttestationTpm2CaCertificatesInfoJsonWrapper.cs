@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Subclass that carries a prepared JSON string in place of the typed info fields.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo> {
 
         /// <summary>
         /// Held verbatim and never parsed, so a bad or null string only fails where it is used.

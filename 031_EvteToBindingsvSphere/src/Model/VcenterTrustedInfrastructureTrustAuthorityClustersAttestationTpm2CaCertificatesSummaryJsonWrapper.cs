@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Subclass that carries a prepared JSON string in place of the typed summary fields.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesSummary> {
 
         /// <summary>
         /// Stored unparsed, so validity is left to the consumer of ToJson.

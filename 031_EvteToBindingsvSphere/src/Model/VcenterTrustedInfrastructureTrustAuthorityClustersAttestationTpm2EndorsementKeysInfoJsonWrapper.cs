@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Info variant that holds only raw JSON text. Its typed members throw on any access.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysInfo>
     {
         private readonly string _jsonString;
 

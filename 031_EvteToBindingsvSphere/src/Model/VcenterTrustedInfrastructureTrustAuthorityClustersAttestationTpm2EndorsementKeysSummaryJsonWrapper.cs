@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Equals and GetHashCode work. Every property accessor throws, so callers must treat instances
     /// as opaque text.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2EndorsementKeysSummary> {
 
         /// <summary>
         /// Set once in the constructor. It is the only state that ToJson, Equals and GetHashCode

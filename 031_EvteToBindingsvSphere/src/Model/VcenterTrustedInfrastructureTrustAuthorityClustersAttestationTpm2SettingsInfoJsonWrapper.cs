@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON for the settings info model. All four settings properties throw on get and
     /// set. Only the text-based members are usable.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsInfo> {
 
         /// <summary>
         /// Set once in the constructor and never changed. It is the sole input to ToJson, Equals

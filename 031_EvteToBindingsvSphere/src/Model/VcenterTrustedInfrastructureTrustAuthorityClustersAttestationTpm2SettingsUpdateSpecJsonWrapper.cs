@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps raw JSON for an update spec. The nullable settings properties throw on any access.
     /// Only the text members work.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpec, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2SettingsUpdateSpec> {
 
         /// <summary>
         /// Holds the caller's text unchanged for the life of the wrapper.

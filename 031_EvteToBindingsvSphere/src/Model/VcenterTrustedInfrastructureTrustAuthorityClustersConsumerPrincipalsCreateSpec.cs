@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to present json string as object of VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsCreateSpec>
     {
         /// <summary>
         /// Raw JSON text that stands in for every property of the base type.

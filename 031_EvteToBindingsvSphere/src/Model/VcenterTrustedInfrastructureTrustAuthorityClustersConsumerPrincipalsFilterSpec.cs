@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper to present json string as object of VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsFilterSpec>
     {
         readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class around JSON string.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsInfo>
     {
         /// <summary>
         /// The JSON text is kept exactly as passed in, never parsed or reformatted. ToJson,

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class around JSON string.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersConsumerPrincipalsSummary>
     {
         /// <summary>
         /// The JSON text is kept exactly as passed in, never parsed. ToJson, GetJson, Equals and

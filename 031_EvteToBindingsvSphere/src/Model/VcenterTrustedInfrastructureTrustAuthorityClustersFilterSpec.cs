@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class used to wrap json string into a VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec object.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersFilterSpec>
     {
         /// <summary>
         /// Held verbatim; it is never parsed or checked, so it may be any text, including null.

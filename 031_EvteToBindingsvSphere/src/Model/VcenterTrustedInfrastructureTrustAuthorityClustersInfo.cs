@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class used to wrap json string into a VcenterTrustedInfrastructureTrustAuthorityClustersInfo object.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersInfo>
     {
         /// <summary>
         /// Held verbatim; it is never parsed or checked, so it may be any text, including null.

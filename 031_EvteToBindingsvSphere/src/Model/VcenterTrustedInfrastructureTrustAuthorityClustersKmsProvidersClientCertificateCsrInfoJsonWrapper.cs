@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// CSR info from KMS client. This represents the CSR information. Use the
     /// given common and organization name to generate the CSR for the CN.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo>
     {
         /// <summary>
         /// Raw JSON text for the whole object; it stands in for every property, which is why the

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Client Certificate Information
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfo>
     {
         /// <summary>
         /// Raw JSON text that replaces the Certificate field; the base class's extension-data

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON string verbatim in place of a typed CreateSpec. Only ToJson, GetJson,
     /// equality and hashing work; every typed property throws.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON filter string. The Trusted property throws, so only the JSON, equality and
     /// hash members can be used.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about the KMS Provider.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersInfo>
     {
         /// <summary>
         /// Raw JSON text that ToJson returns unchanged; the Info properties are never populated

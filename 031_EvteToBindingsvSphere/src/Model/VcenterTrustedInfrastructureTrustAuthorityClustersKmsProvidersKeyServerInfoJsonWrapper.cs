@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about a key server connected to the key provider.
     /// </summary>
-    public partial class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo, IJsonWrapper
+    public partial class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerInfo>
     {
         /// <summary>
         /// The raw JSON passed to the constructor, kept unparsed. Every JSON read on this object

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification for updating KeyServer.
     /// </summary>
-    public partial class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec, IJsonWrapper
+    public partial class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerUpdateSpec>
     {
         /// <summary>
         /// The raw JSON passed to the constructor, kept unparsed. Every JSON read on this object

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// and is exclusively used during Json serialization and deserialization.
     /// Properties are not used in any way.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpec>
     {
         /// <summary>
         /// This is the only state the wrapper uses. The inherited fields and properties are never

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// and is exclusively used during Json serialization and deserialization.
     /// Properties are not used in any way.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfo>
     {
         /// <summary>
         /// The raw JSON text is the wrapper's whole state.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Json wrapper for VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec which is
 	/// only used to transfer json between program and front objects
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerUpdateSpec>
 	{
 		/// <summary>
 		/// The raw JSON is the whole state of this object; nothing here parses or checks it, so a

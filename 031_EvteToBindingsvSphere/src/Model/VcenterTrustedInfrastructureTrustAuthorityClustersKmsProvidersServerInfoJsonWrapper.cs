@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Json wrapper for VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo which is
 	/// only used to transfer json between program and front objects
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerInfo>
 	{
 		/// <summary>
 		/// The whole state is this raw JSON; it is kept as given and never parsed.

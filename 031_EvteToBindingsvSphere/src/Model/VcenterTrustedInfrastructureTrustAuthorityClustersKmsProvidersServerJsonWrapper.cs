@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Json wrapper for VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer which is
 	/// only used to transfer json between program and front objects
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper
+	public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServerJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer, global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersServer>
 	{
 		/// <summary>
 		/// This string is all the wrapper holds; it is stored without parsing or null checks.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatusJsonWrapper : 
         VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatus, 
-        EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersStatus> {
     /// <summary>
     /// Raw JSON given by the caller. It is not parsed or checked, and a null value is accepted.
     /// </summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummaryJsonWrapper : 
         VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary, 
-        EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+        EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersSummary> {
     /// <summary>
     /// Unvalidated JSON text taken as given; it may even be null.
     /// </summary>

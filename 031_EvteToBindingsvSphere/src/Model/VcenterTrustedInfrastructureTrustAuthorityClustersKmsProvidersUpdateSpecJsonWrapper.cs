@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// be used in deserializing the object when polymorphism is applied for object. Normally object is deserialized using forward declaration
     /// because of the cycle dependency.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersUpdateSpec>
     {
         
         /// <summary>

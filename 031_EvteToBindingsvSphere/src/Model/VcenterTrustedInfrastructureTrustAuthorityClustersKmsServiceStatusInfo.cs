@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Provides deserialization capability to EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo
     /// even though it is based on interface and has subtypes.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersKmsServiceStatusInfo> {
         /// <summary>
         /// JSON string representing the type
         /// </summary>

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Provides deserialization capability to EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersSummary
     /// even though it is based on interface and has subtypes.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersSummary, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersSummary> {
         /// <summary>
         /// JSON string representing the type
         /// </summary>

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Provides deserialization capability to EvteTo.Bindings.vSphere.Model.VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec
     /// even though it is based on interface and has subtypes.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersUpdateSpec> {
         /// <summary>
         /// JSON string representing the type
         /// </summary>

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Wrapper for VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec
     ///</summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationFilterSpec>
     {
         /// <summary>
         /// This holds the caller's JSON text exactly as given. It is not parsed or checked here.

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Wrapper for VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo
     ///</summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo>
     {
         /// <summary>
         /// This is the caller's raw JSON, kept unparsed. ToJson, GetJson, Equals and GetHashCode

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of the typed members; every member override throws, so
     /// only ToJson, GetJson, Equals and GetHashCode may be called on it.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummary>
     {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureTrustAuthorityHostsAttestationSummaryJsonWrapper(string jsonString)

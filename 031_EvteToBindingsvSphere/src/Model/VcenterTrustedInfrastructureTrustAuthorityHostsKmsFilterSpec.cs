@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
             __extensionData = extensionData;
         }
     }
-    public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpec>
     {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureTrustAuthorityHostsKmsFilterSpecJsonWrapper(string jsonString)

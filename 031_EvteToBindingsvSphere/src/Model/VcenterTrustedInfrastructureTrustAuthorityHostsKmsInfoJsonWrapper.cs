@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wrapper class for JSON content
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo, IJsonWrapper
+	public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfo>
 	{
 		/// <summary>
 		/// Holds the raw response text; every field of the base type is unusable on a wrapper.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wrapper class for JSON content
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary, IJsonWrapper
+	public class VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummaryJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummary>
 	{
 		/// <summary>
 		/// Raw response text; the base fields are never populated on a wrapper.

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This holds prebuilt JSON text in place of typed values. Every typed property throws, so code
     /// must read the text through ToJson or GetJson.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This carries raw JSON text in place of typed values. All six typed properties throw, so
     /// callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigInfo>
     {
         private readonly string _jsonString;
 

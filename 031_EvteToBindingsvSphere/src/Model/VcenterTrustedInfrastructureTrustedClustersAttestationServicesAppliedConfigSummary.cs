@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for dynamically deserialized types
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummary>
     {
         /// <summary>
         /// The raw text is kept exactly as given. It is never parsed, and it is the only state this

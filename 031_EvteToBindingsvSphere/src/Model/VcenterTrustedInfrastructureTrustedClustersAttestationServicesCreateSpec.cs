@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for dynamically deserialized types
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesCreateSpec>
     {
         /// <summary>
         /// The raw text is kept exactly as given. It is never parsed, and it is the only state this

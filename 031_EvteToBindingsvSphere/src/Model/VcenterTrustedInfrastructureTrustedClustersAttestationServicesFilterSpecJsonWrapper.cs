@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Passes a caller-supplied JSON string through unchanged; every typed property throws, so
 	/// callers must use ToJson or GetJson instead of reading or setting fields.
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper  {
+	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpec>  {
 		/// <summary>
 		/// You can assign a Json string which will be wrapped by this object.
 		/// Then you can call <see cref="ToJson"/> and return the same json string to the api.

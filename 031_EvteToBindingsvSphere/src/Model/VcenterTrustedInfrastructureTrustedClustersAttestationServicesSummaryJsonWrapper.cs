@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	/// Passes a caller-supplied JSON string through unchanged; every typed property throws, so only
 	/// ToJson and GetJson give access to the content.
 	/// </summary>
-	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper  {
+	public class VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersAttestationServicesSummary>  {
 		/// <summary>
 		/// You can assign a Json string which will be wrapped by this object.
 		/// Then you can call <see cref="ToJson"/> and return the same json string to the api.

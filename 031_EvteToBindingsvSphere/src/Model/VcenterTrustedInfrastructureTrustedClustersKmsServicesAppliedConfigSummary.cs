@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A special implementation of the VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary to wrap the existing JSON String.
     /// This is to be used by SDK users in special cases where they need to pass JSON directly
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesAppliedConfigSummary>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given. Nothing here parses or checks it.

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// A special implementation of the VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec to wrap the existing JSON String.
     /// This is to be used by SDK users in special cases where they need to pass JSON directly
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesCreateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given. Nothing here parses or checks it.

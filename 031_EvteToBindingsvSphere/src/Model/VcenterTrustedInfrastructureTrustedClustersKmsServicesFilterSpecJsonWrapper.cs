@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a JSON string that is passed through as is, so ToJson, GetJson, equality and hashing
     /// all work on the raw text rather than on the typed properties.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpecJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpec>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON for an Info object. The typed fields cannot be used; only the stored text
     /// serves as the content.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesInfo>
     {
         private readonly string _jsonString;
 

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON for a Summary object. Equality, hashing and output are based only on the
     /// stored text.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary, IJsonWrapper
+    public class VcenterTrustedInfrastructureTrustedClustersKmsServicesSummaryJsonWrapper : VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersKmsServicesSummary>
     {
         private readonly string _jsonString;
 

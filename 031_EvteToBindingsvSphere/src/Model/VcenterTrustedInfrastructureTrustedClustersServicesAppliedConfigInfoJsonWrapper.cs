@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the model where only the raw JSON text is carried. The typed properties are
     /// not available.
     /// </summary>
-    public class VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo, IJsonWrapper {
+    public class VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfoJsonWrapper : VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfo> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureTrustedClustersServicesAppliedConfigInfoJsonWrapper(string jsonString) {
             // The text is stored as given. It is not parsed or checked here.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a certificate chain as raw JSON text. The CertChain property is not available on
     /// this type.
     /// </summary>
-    public class VcenterTrustedInfrastructureX509CertChainJsonWrapper : VcenterTrustedInfrastructureX509CertChain, IJsonWrapper {
+    public class VcenterTrustedInfrastructureX509CertChainJsonWrapper : VcenterTrustedInfrastructureX509CertChain, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureX509CertChain> {
         private readonly string _jsonString;
         public VcenterTrustedInfrastructureX509CertChainJsonWrapper(string jsonString) {
             // The text is stored without being parsed.

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Represents a Json string. Can be used to construct test objects without applying data binding/model validation during test runtime.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmPcrBankJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmPcrBank, IJsonWrapper {
+    public class VcenterTrustedInfrastructureHostsHardwareTpmPcrBankJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmPcrBank, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmPcrBank> {
         private readonly string _jsonString;
 
         /// <summary>

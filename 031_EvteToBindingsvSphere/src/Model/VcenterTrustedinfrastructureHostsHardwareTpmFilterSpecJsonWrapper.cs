@@ -12,7 +12,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public partial class VcenterTrustedInfrastructureHostsHardwareTpmFilterSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec, IJsonWrapper
+    public partial class VcenterTrustedInfrastructureHostsHardwareTpmFilterSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmFilterSpec>
     {
         /// <summary>
         /// Holds the ready-made JSON text used in place of the Active property.

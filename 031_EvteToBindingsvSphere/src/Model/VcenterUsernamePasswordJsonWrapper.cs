@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Carries a credential as raw JSON text. Neither field can be read or set on this type.
     /// </summary>
-    public class VcenterUsernamePasswordJsonWrapper : VcenterUsernamePassword, IJsonWrapper {
+    public class VcenterUsernamePasswordJsonWrapper : VcenterUsernamePassword, IJsonWrapper, IEquatable<VcenterUsernamePassword> {
         private readonly string _jsonString;
         public VcenterUsernamePasswordJsonWrapper(string jsonString) {
             // The text is stored as given and is not parsed. Any password in it stays in plain

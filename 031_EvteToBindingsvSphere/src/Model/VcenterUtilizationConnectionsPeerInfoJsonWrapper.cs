@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text for a peer and stands in for a parsed peer; every typed property throws,
     /// so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterUtilizationConnectionsPeerInfoJsonWrapper : VcenterUtilizationConnectionsPeerInfo, IJsonWrapper
+    public class VcenterUtilizationConnectionsPeerInfoJsonWrapper : VcenterUtilizationConnectionsPeerInfo, IJsonWrapper, IEquatable<VcenterUtilizationConnectionsPeerInfo>
     {
         /// <summary>
         /// Kept exactly as given; it is never parsed or checked, so malformed or null text is only

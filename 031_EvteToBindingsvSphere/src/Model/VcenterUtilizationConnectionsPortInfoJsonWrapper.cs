@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text for a port and stands in for a parsed port; every typed property throws,
     /// so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterUtilizationConnectionsPortInfoJsonWrapper : VcenterUtilizationConnectionsPortInfo, IJsonWrapper
+    public class VcenterUtilizationConnectionsPortInfoJsonWrapper : VcenterUtilizationConnectionsPortInfo, IJsonWrapper, IEquatable<VcenterUtilizationConnectionsPortInfo>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text for server info and stands in for a parsed object; every typed property
     /// throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterUtilizationConnectionsServerInfoJsonWrapper : VcenterUtilizationConnectionsServerInfo, IJsonWrapper
+    public class VcenterUtilizationConnectionsServerInfoJsonWrapper : VcenterUtilizationConnectionsServerInfo, IJsonWrapper, IEquatable<VcenterUtilizationConnectionsServerInfo>
     {
         private readonly string _jsonString;
 

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class
     /// </summary>
-    public class VcenterUtilizationProxiesBackpressureInfoJsonWrapper : VcenterUtilizationProxiesBackpressureInfo, IJsonWrapper
+    public class VcenterUtilizationProxiesBackpressureInfoJsonWrapper : VcenterUtilizationProxiesBackpressureInfo, IJsonWrapper, IEquatable<VcenterUtilizationProxiesBackpressureInfo>
     {
         /// <summary>
         /// This wrapper holds the raw JSON text and answers ToJson, equality and hashing from that

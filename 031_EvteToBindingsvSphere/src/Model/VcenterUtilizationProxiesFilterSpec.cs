@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class
     /// </summary>
-    public class VcenterUtilizationProxiesFilterSpecJsonWrapper : VcenterUtilizationProxiesFilterSpec, IJsonWrapper
+    public class VcenterUtilizationProxiesFilterSpecJsonWrapper : VcenterUtilizationProxiesFilterSpec, IJsonWrapper, IEquatable<VcenterUtilizationProxiesFilterSpec>
     {
         /// <summary>
         /// This wrapper carries raw JSON and never materialises Services.

@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON Wrapper class
     /// </summary>
-    public class VcenterUtilizationProxiesListResultJsonWrapper : VcenterUtilizationProxiesListResult, IJsonWrapper
+    public class VcenterUtilizationProxiesListResultJsonWrapper : VcenterUtilizationProxiesListResult, IJsonWrapper, IEquatable<VcenterUtilizationProxiesListResult>
     {
         /// <summary>
         /// This wrapper keeps the raw JSON of a list result and exposes it only as text.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the JSON string for VcenterUtilizationProxiesPeerInfo is copied here in order to recover
     /// the polymorphism.
     /// </summary>
-    public class VcenterUtilizationProxiesPeerInfoJsonWrapper : VcenterUtilizationProxiesPeerInfo, IJsonWrapper
+    public class VcenterUtilizationProxiesPeerInfoJsonWrapper : VcenterUtilizationProxiesPeerInfo, IJsonWrapper, IEquatable<VcenterUtilizationProxiesPeerInfo>
     {
         /// <summary>
         /// Raw JSON kept verbatim; it is what ToJson, equality and hashing use, while the typed

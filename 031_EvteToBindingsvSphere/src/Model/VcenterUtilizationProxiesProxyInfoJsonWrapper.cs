@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the JSON string for VcenterUtilizationProxiesProxyInfo is copied here in order to recover
     /// the polymorphism.
     /// </summary>
-    public class VcenterUtilizationProxiesProxyInfoJsonWrapper : VcenterUtilizationProxiesProxyInfo, IJsonWrapper
+    public class VcenterUtilizationProxiesProxyInfoJsonWrapper : VcenterUtilizationProxiesProxyInfo, IJsonWrapper, IEquatable<VcenterUtilizationProxiesProxyInfo>
     {
         /// <summary>
         /// Verbatim JSON that stands in for the whole object; every typed member below throws.

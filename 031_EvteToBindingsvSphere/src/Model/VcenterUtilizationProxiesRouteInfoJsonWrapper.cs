@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// the JSON string for VcenterUtilizationProxiesRouteInfo is copied here in order to recover
     /// the polymorphism.
     /// </summary>
-    public class VcenterUtilizationProxiesRouteInfoJsonWrapper : VcenterUtilizationProxiesRouteInfo, IJsonWrapper
+    public class VcenterUtilizationProxiesRouteInfoJsonWrapper : VcenterUtilizationProxiesRouteInfo, IJsonWrapper, IEquatable<VcenterUtilizationProxiesRouteInfo>
     {
         /// <summary>
         /// Verbatim JSON used for ToJson, equality and hashing; the typed properties are unusable.

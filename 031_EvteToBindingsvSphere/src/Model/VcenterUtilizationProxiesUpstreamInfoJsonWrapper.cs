@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  VcenterUtilizationProxiesUpstreamInfo
     /// </summary>
     public class VcenterUtilizationProxiesUpstreamInfoJsonWrapper
-        : VcenterUtilizationProxiesUpstreamInfo, IJsonWrapper
+        : VcenterUtilizationProxiesUpstreamInfo, IJsonWrapper, IEquatable<VcenterUtilizationProxiesUpstreamInfo>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterUtilizationProxiesUpstreamInfoJsonWrapper" /> class.

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///  VcenterVMClonePlacementSpec
     /// </summary>
     public class VcenterVMClonePlacementSpecJsonWrapper
-        : VcenterVMClonePlacementSpec, IJsonWrapper
+        : VcenterVMClonePlacementSpec, IJsonWrapper, IEquatable<VcenterVMClonePlacementSpec>
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="VcenterVMClonePlacementSpecJsonWrapper" /> class.

@@ -299,7 +299,7 @@ public override bool Equals(object input)
         #endregion
     }
 
-    public class VcenterVMCloneSpecJsonWrapper : VcenterVMCloneSpec, IJsonWrapper
+    public class VcenterVMCloneSpecJsonWrapper : VcenterVMCloneSpec, IJsonWrapper, IEquatable<VcenterVMCloneSpec>
     {
         private readonly string _jsonString;
 

@@ -235,7 +235,7 @@ public override bool Equals(object input)
     /// Carries raw JSON in place of typed members. Every typed property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode work.
     /// </summary>
-    public class VcenterVMComputePlacementSpecJsonWrapper : VcenterVMComputePlacementSpec, IJsonWrapper
+    public class VcenterVMComputePlacementSpecJsonWrapper : VcenterVMComputePlacementSpec, IJsonWrapper, IEquatable<VcenterVMComputePlacementSpec>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends a raw JSON string as the body in place of the typed fields. Only the stored string has
     /// meaning.
     /// </summary>
-    public class VcenterVMDiskCloneSpecJsonWrapper : VcenterVMDiskCloneSpec, IJsonWrapper
+    public class VcenterVMDiskCloneSpecJsonWrapper : VcenterVMDiskCloneSpec, IJsonWrapper, IEquatable<VcenterVMDiskCloneSpec>
     {
         private readonly string _jsonString;
 

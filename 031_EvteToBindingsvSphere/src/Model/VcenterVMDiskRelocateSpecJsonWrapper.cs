@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Sends a raw JSON string as the body in place of the typed fields. Only the stored string has
     /// meaning.
     /// </summary>
-    public class VcenterVMDiskRelocateSpecJsonWrapper : VcenterVMDiskRelocateSpec, IJsonWrapper
+    public class VcenterVMDiskRelocateSpecJsonWrapper : VcenterVMDiskRelocateSpec, IJsonWrapper, IEquatable<VcenterVMDiskRelocateSpec>
     {
         private readonly string _jsonString;
 

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// VcenterVMFilterSpec class. This class substitutes the properties and methods
     /// of the base class to return the json string.
     /// </summary>
-    public class VcenterVMFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMFilterSpec, IJsonWrapper
+    public class VcenterVMFilterSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMFilterSpec, IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterVMFilterSpec>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; ToJson, GetJson, equality and hashing all read

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// instance of VcenterVMGuestCustomizationSpec class. This class substitutes the
     /// properties and methods of the base class to return the json string.
     /// </summary>
-    public class VcenterVMGuestCustomizationSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMGuestCustomizationSpec, IJsonWrapper
+    public class VcenterVMGuestCustomizationSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMGuestCustomizationSpec, IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterVMGuestCustomizationSpec>
     {
         /// <summary>
         /// The only state; the inherited Name property throws, so nothing else on this object

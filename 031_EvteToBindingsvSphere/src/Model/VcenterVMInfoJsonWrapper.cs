@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Developers should never consider the metadata to be reflecting the actual definitions.
     /// </summary>
     
-    public class VcenterVMInfoJsonWrapper : VcenterVMInfo, IJsonWrapper
+    public class VcenterVMInfoJsonWrapper : VcenterVMInfo, IJsonWrapper, IEquatable<VcenterVMInfo>
     {
         /// <summary>
         /// Source of truth for everything this wrapper returns; it is never parsed here.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a ready JSON string for sending as is; the typed properties are not available and
     /// throw on any access.
     /// </summary>
-    public class VcenterVMInstantClonePlacementSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMInstantClonePlacementSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVMInstantClonePlacementSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMInstantClonePlacementSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.vSphere.Model.VcenterVMInstantClonePlacementSpec> {
         /// <summary>
         /// Returned unchanged by ToJson and GetJson; the constructor does not check or parse it, so
         /// null or invalid JSON is accepted here.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Sends a prepared JSON string unchanged; all typed members throw so nothing reads or sets
     /// stale empty values.
     /// </summary>
-    public class VcenterVMInstantCloneSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMInstantCloneSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVMInstantCloneSpecJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterVMInstantCloneSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EvteTo.Bindings.vSphere.Model.VcenterVMInstantCloneSpec> {
         /// <summary>
         /// Taken as given without parsing; null is accepted.
         /// </summary>

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class over VcenterVMInventoryPlacementSpec which exists only to wrap json string.
     /// </summary>
-    public class VcenterVMInventoryPlacementSpecJsonWrapper : VcenterVMInventoryPlacementSpec, IJsonWrapper
+    public class VcenterVMInventoryPlacementSpecJsonWrapper : VcenterVMInventoryPlacementSpec, IJsonWrapper, IEquatable<VcenterVMInventoryPlacementSpec>
     {
         /// <summary>
         /// The JSON text exactly as supplied; it is never parsed or checked here.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper class over VcenterVMPlacementSpec which exists only to wrap json string.
     /// </summary>
-    public class VcenterVMPlacementSpecJsonWrapper : VcenterVMPlacementSpec, IJsonWrapper
+    public class VcenterVMPlacementSpecJsonWrapper : VcenterVMPlacementSpec, IJsonWrapper, IEquatable<VcenterVMPlacementSpec>
     {
         /// <summary>
         /// Raw JSON supplied by the caller, neither parsed nor checked.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a placement spec whose JSON is already built; the typed properties are closed
     /// off and only the stored string is used for serialisation, comparison and hashing.
     /// </summary>
-    public class VcenterVMRegisterPlacementSpecJsonWrapper : VcenterVMRegisterPlacementSpec, IJsonWrapper
+    public class VcenterVMRegisterPlacementSpecJsonWrapper : VcenterVMRegisterPlacementSpec, IJsonWrapper, IEquatable<VcenterVMRegisterPlacementSpec>
     {
         private readonly string _jsonString;
 

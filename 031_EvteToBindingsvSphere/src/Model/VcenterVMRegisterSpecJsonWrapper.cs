@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a register spec whose JSON is already built; only the stored string takes part
     /// in serialisation, comparison and hashing.
     /// </summary>
-    public class VcenterVMRegisterSpecJsonWrapper : VcenterVMRegisterSpec, IJsonWrapper
+    public class VcenterVMRegisterSpecJsonWrapper : VcenterVMRegisterSpec, IJsonWrapper, IEquatable<VcenterVMRegisterSpec>
     {
         private readonly string _jsonString;
 

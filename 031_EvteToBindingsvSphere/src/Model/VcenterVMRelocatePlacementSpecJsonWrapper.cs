@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a relocate placement spec whose JSON is already built; typed properties are
     /// closed off and the stored string is used instead.
     /// </summary>
-    public class VcenterVMRelocatePlacementSpecJsonWrapper : VcenterVMRelocatePlacementSpec, IJsonWrapper
+    public class VcenterVMRelocatePlacementSpecJsonWrapper : VcenterVMRelocatePlacementSpec, IJsonWrapper, IEquatable<VcenterVMRelocatePlacementSpec>
     {
         private readonly string _jsonString;
 

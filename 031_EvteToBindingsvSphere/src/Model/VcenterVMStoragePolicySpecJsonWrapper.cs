@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Thie wrapper object is to preserve the sub class type of serialized Json string.
     /// </summary>
     /// 
-    public class VcenterVMStoragePolicySpecJsonWrapper : VcenterVMStoragePolicySpec, IJsonWrapper {
+    public class VcenterVMStoragePolicySpecJsonWrapper : VcenterVMStoragePolicySpec, IJsonWrapper, IEquatable<VcenterVMStoragePolicySpec> {
         /// <summary>
         /// The JSON text given at construction. It is returned unchanged by ToJson and GetJson and
         /// is the only state that Equals and GetHashCode use.

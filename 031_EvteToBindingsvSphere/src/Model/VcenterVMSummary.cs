@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class used for wrapping json string into object.
     /// </summary>
-    public class VcenterVMSummaryJsonWrapper : VcenterVMSummary, IJsonWrapper
+    public class VcenterVMSummaryJsonWrapper : VcenterVMSummary, IJsonWrapper, IEquatable<VcenterVMSummary>
     {
         /// <summary>
         /// Holds caller-supplied JSON that is returned unchanged by ToJson and GetJson, so it is

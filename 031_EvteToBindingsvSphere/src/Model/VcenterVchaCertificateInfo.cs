@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Class used for wrapping json string into object.
     /// </summary>
-    public class VcenterVchaCertificateInfoJsonWrapper : VcenterVchaCertificateInfo, IJsonWrapper
+    public class VcenterVchaCertificateInfoJsonWrapper : VcenterVchaCertificateInfo, IJsonWrapper, IEquatable<VcenterVchaCertificateInfo>
     {
         private readonly string _jsonString;
 

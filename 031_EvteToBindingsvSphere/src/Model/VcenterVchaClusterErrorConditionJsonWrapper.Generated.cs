@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
 
 
-    public class VcenterVchaClusterErrorConditionJsonWrapper : VcenterVchaClusterErrorCondition, IJsonWrapper
+    public class VcenterVchaClusterErrorConditionJsonWrapper : VcenterVchaClusterErrorCondition, IJsonWrapper, IEquatable<VcenterVchaClusterErrorCondition>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; ToJson, GetJson, Equals and GetHashCode

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps caller-supplied JSON text so it can be sent in place of a typed failover request;
     /// every typed property throws.
     /// </summary>
-    public class VcenterVchaClusterFailoverTaskRequestJsonWrapper : VcenterVchaClusterFailoverTaskRequest, IJsonWrapper
+    public class VcenterVchaClusterFailoverTaskRequestJsonWrapper : VcenterVchaClusterFailoverTaskRequest, IJsonWrapper, IEquatable<VcenterVchaClusterFailoverTaskRequest>
     {
         private readonly string _jsonString;
 

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries raw JSON text in place of a typed get request; every typed property throws.
     /// </summary>
-    public class VcenterVchaClusterGetRequestJsonWrapper : VcenterVchaClusterGetRequest, IJsonWrapper
+    public class VcenterVchaClusterGetRequestJsonWrapper : VcenterVchaClusterGetRequest, IJsonWrapper, IEquatable<VcenterVchaClusterGetRequest>
     {
         private readonly string _jsonString;
 

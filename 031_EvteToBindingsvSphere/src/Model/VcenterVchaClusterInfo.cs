@@ -427,7 +427,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This stands in for a VcenterVchaClusterInfo when only its JSON text is at hand. It is used
     /// through ToJson and GetJson only.
     /// </summary>
-    public class VcenterVchaClusterInfoJsonWrapper : VcenterVchaClusterInfo, IJsonWrapper
+    public class VcenterVchaClusterInfoJsonWrapper : VcenterVchaClusterInfo, IJsonWrapper, IEquatable<VcenterVchaClusterInfo>
     {
         private readonly string _jsonString;
 

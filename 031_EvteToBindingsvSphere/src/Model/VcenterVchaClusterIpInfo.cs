@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This wraps prebuilt JSON for an IpInfo. Only ToJson, GetJson, Equals and GetHashCode are
     /// usable.
     /// </summary>
-    public class VcenterVchaClusterIpInfoJsonWrapper : VcenterVchaClusterIpInfo, IJsonWrapper
+    public class VcenterVchaClusterIpInfoJsonWrapper : VcenterVchaClusterIpInfo, IJsonWrapper, IEquatable<VcenterVchaClusterIpInfo>
     {
         private readonly string _jsonString;
 

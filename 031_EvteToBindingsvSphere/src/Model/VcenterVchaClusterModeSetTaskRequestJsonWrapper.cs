@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVchaClusterModeSetTaskRequest that wraps a Json string
     /// </summary>
-    public class VcenterVchaClusterModeSetTaskRequestJsonWrapper : VcenterVchaClusterModeSetTaskRequest, IJsonWrapper
+    public class VcenterVchaClusterModeSetTaskRequestJsonWrapper : VcenterVchaClusterModeSetTaskRequest, IJsonWrapper, IEquatable<VcenterVchaClusterModeSetTaskRequest>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson, and Equals and GetHashCode both

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVchaClusterNodeInfo that wraps a Json string
     /// </summary>
-    public class VcenterVchaClusterNodeInfoJsonWrapper : VcenterVchaClusterNodeInfo, IJsonWrapper
+    public class VcenterVchaClusterNodeInfoJsonWrapper : VcenterVchaClusterNodeInfo, IJsonWrapper, IEquatable<VcenterVchaClusterNodeInfo>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson, and Equals and GetHashCode both

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVchaClusterNodeRuntimeInfo that wraps a Json string
     /// </summary>
-    public class VcenterVchaClusterNodeRuntimeInfoJsonWrapper : VcenterVchaClusterNodeRuntimeInfo, IJsonWrapper
+    public class VcenterVchaClusterNodeRuntimeInfoJsonWrapper : VcenterVchaClusterNodeRuntimeInfo, IJsonWrapper, IEquatable<VcenterVchaClusterNodeRuntimeInfo>
     {
         /// <summary>
         /// This text is returned unchanged by ToJson and GetJson, and Equals and GetHashCode both

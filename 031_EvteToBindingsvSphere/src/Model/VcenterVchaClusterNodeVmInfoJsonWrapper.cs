@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds raw JSON text in place of typed fields; every property override throws, and ToJson
     /// returns the stored text unchanged.
     /// </summary>
-    public class VcenterVchaClusterNodeVmInfoJsonWrapper : VcenterVchaClusterNodeVmInfo, IJsonWrapper{
+    public class VcenterVchaClusterNodeVmInfoJsonWrapper : VcenterVchaClusterNodeVmInfo, IJsonWrapper, IEquatable<VcenterVchaClusterNodeVmInfo>{
 	    
     	
         /// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Holds raw JSON text; the typed list properties throw instead of parsing it.
     /// </summary>
-    public class VcenterVchaClusterPassiveCheckResultJsonWrapper : VcenterVchaClusterPassiveCheckResult, IJsonWrapper{
+    public class VcenterVchaClusterPassiveCheckResultJsonWrapper : VcenterVchaClusterPassiveCheckResult, IJsonWrapper, IEquatable<VcenterVchaClusterPassiveCheckResult>{
 	    
     	
         /// <summary>

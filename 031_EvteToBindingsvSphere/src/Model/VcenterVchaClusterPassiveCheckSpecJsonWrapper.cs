@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Holds a raw JSON request body as text; the typed spec properties throw instead of parsing
     /// it.
     /// </summary>
-    public class VcenterVchaClusterPassiveCheckSpecJsonWrapper : VcenterVchaClusterPassiveCheckSpec, IJsonWrapper{
+    public class VcenterVchaClusterPassiveCheckSpecJsonWrapper : VcenterVchaClusterPassiveCheckSpec, IJsonWrapper, IEquatable<VcenterVchaClusterPassiveCheckSpec>{
 	    
     	
         /// <summary>

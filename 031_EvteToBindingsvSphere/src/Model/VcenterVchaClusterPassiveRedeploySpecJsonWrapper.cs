@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The VcenterVchaClusterPassiveRedeploySpecJsonWrapper wraps the JSON as a string and embeds the equals/hashcode/validate behaviours of VcenterVchaClusterPassiveRedeploySpec
     /// </summary>
-    public class VcenterVchaClusterPassiveRedeploySpecJsonWrapper : VcenterVchaClusterPassiveRedeploySpec, IJsonWrapper
+    public class VcenterVchaClusterPassiveRedeploySpecJsonWrapper : VcenterVchaClusterPassiveRedeploySpec, IJsonWrapper, IEquatable<VcenterVchaClusterPassiveRedeploySpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as given. ToJson, GetJson, Equals and GetHashCode all read

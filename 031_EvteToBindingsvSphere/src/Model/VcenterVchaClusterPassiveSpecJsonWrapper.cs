@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// The VcenterVchaClusterPassiveSpecJsonWrapper wraps the JSON as a string and embeds the equals/hashcode/validate behaviours of VcenterVchaClusterPassiveSpec
     /// </summary>
-    public class VcenterVchaClusterPassiveSpecJsonWrapper : VcenterVchaClusterPassiveSpec, IJsonWrapper
+    public class VcenterVchaClusterPassiveSpecJsonWrapper : VcenterVchaClusterPassiveSpec, IJsonWrapper, IEquatable<VcenterVchaClusterPassiveSpec>
     {
         /// <summary>
         /// Holds the raw JSON text. ToJson, GetJson, Equals and GetHashCode all read this string.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a VcenterVchaClusterUndeploySpec; the text is the whole
     /// state and the typed properties are unusable.
     /// </summary>
-    public class VcenterVchaClusterUndeploySpecJsonWrapper : VcenterVchaClusterUndeploySpec, IJsonWrapper
+    public class VcenterVchaClusterUndeploySpecJsonWrapper : VcenterVchaClusterUndeploySpec, IJsonWrapper, IEquatable<VcenterVchaClusterUndeploySpec>
     {
         private readonly string _jsonString;
 

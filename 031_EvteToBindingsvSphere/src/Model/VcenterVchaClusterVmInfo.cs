@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text in place of a VcenterVchaClusterVmInfo; the text is the whole state.
     /// </summary>
-    public class VcenterVchaClusterVmInfoJsonWrapper : VcenterVchaClusterVmInfo, IJsonWrapper
+    public class VcenterVchaClusterVmInfoJsonWrapper : VcenterVchaClusterVmInfo, IJsonWrapper, IEquatable<VcenterVchaClusterVmInfo>
     {
         private readonly string _jsonString;
 
@@ -226,9 +226,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Hides the base IEquatable method, so a call through an
-        /// IEquatable&lt;VcenterVchaClusterVmInfo&gt; reference still runs the base comparison,
-        /// which reads the throwing properties.
+        /// Hides the base IEquatable method; the class re-implements
+        /// IEquatable&lt;VcenterVchaClusterVmInfo&gt;, so a call through that interface runs this one.
         /// </summary>
         public new bool Equals(VcenterVchaClusterVmInfo input)
         {

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a VcenterVchaClusterWitnessCheckResult; the typed lists are
     /// unusable.
     /// </summary>
-    public class VcenterVchaClusterWitnessCheckResultJsonWrapper : VcenterVchaClusterWitnessCheckResult, IJsonWrapper
+    public class VcenterVchaClusterWitnessCheckResultJsonWrapper : VcenterVchaClusterWitnessCheckResult, IJsonWrapper, IEquatable<VcenterVchaClusterWitnessCheckResult>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// be passed on unchanged instead of being rebuilt from typed properties. Only ToJson, GetJson,
     /// Equals, GetHashCode and Validate can be used; every property accessor throws.
     /// </summary>
-    public class VcenterVchaClusterWitnessSpecJsonWrapper: VcenterVchaClusterWitnessSpec, IJsonWrapper
+    public class VcenterVchaClusterWitnessSpecJsonWrapper: VcenterVchaClusterWitnessSpec, IJsonWrapper, IEquatable<VcenterVchaClusterWitnessSpec>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// passed on unchanged instead of being rebuilt from typed properties. Only ToJson, GetJson,
     /// Equals, GetHashCode and Validate can be used.
     /// </summary>
-    public class VcenterVchaConnectionSpecJsonWrapper: VcenterVchaConnectionSpec, IJsonWrapper
+    public class VcenterVchaConnectionSpecJsonWrapper: VcenterVchaConnectionSpec, IJsonWrapper, IEquatable<VcenterVchaConnectionSpec>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// passed on unchanged instead of being rebuilt. Only ToJson, GetJson, Equals, GetHashCode and
     /// Validate can be used.
     /// </summary>
-    public class VcenterVchaCredentialsSpecJsonWrapper: VcenterVchaCredentialsSpec, IJsonWrapper
+    public class VcenterVchaCredentialsSpecJsonWrapper: VcenterVchaCredentialsSpec, IJsonWrapper, IEquatable<VcenterVchaCredentialsSpec>
     {
         private readonly string _jsonString;
 

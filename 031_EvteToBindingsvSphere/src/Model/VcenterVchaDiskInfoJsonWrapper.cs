@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Structure representing the disk info in a HA configuration.
     /// </summary>
-    public class VcenterVchaDiskInfoJsonWrapper : VcenterVchaDiskInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaDiskInfoJsonWrapper : VcenterVchaDiskInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVchaDiskInfo> {
 
         /// <summary>
         /// Backing string for json string of VcenterVchaDiskInfo

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Structure representing the specification for configuring a disk for a HA configuraton.
     /// </summary>
-    public class VcenterVchaDiskSpecJsonWrapper : VcenterVchaDiskSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaDiskSpecJsonWrapper : VcenterVchaDiskSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVchaDiskSpec> {
 
         /// <summary>
         /// Backing string for json string of VcenterVchaDiskSpec

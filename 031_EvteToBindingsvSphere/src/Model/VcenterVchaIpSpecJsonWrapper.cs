@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// IP addressing scheme for VCHA nodes.
     /// </summary>
-    public class VcenterVchaIpSpecJsonWrapper : VcenterVchaIpSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VcenterVchaIpSpecJsonWrapper : VcenterVchaIpSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVchaIpSpec> {
 
         /// <summary>
         /// Backing string for json string of VcenterVchaIpSpec

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Any read or write of a field throws, so
     /// callers may use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterVchaIpv4SpecJsonWrapper : VcenterVchaIpv4Spec, IJsonWrapper
+    public class VcenterVchaIpv4SpecJsonWrapper : VcenterVchaIpv4Spec, IJsonWrapper, IEquatable<VcenterVchaIpv4Spec>
     {
         /// <summary>
         /// Backing property for JSON string

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds raw JSON text. The typed fields throw on both get and set, so nothing may read them.
     /// </summary>
-    public class VcenterVchaIpv6SpecJsonWrapper : VcenterVchaIpv6Spec, IJsonWrapper
+    public class VcenterVchaIpv6SpecJsonWrapper : VcenterVchaIpv6Spec, IJsonWrapper, IEquatable<VcenterVchaIpv6Spec>
     {
         /// <summary>
         /// Backing property for JSON string

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text. Reading or writing Disabled or Active throws, so calling code must not
     /// touch these lists.
     /// </summary>
-    public class VcenterVchaOperationsInfoJsonWrapper : VcenterVchaOperationsInfo, IJsonWrapper
+    public class VcenterVchaOperationsInfoJsonWrapper : VcenterVchaOperationsInfo, IJsonWrapper, IEquatable<VcenterVchaOperationsInfo>
     {
         /// <summary>
         /// Backing property for JSON string

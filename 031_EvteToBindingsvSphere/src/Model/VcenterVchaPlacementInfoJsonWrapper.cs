@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper of VcenterVchaPlacementInfo
     /// </summary>
-    public class VcenterVchaPlacementInfoJsonWrapper : VcenterVchaPlacementInfo, IJsonWrapper
+    public class VcenterVchaPlacementInfoJsonWrapper : VcenterVchaPlacementInfo, IJsonWrapper, IEquatable<VcenterVchaPlacementInfo>
     {
         /// <summary>
         /// The raw JSON text as it was passed in. It is the only state this type uses; the

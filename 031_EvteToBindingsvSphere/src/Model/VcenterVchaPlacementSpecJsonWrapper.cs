@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///see <see cref="VcenterVchaPlacementSpec"/>
     ///</summary>
 
-    public class VcenterVchaPlacementSpecJsonWrapper : VcenterVchaPlacementSpec, IJsonWrapper
+    public class VcenterVchaPlacementSpecJsonWrapper : VcenterVchaPlacementSpec, IJsonWrapper, IEquatable<VcenterVchaPlacementSpec>
     {
         /// <summary>
         /// The text is stored as given and never parsed, so invalid or null JSON is only noticed by

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///see <see cref="VcenterVmComputePoliciesInfo"/>
     ///</summary>
 
-    public class VcenterVmComputePoliciesInfoJsonWrapper : VcenterVmComputePoliciesInfo, IJsonWrapper
+    public class VcenterVmComputePoliciesInfoJsonWrapper : VcenterVmComputePoliciesInfo, IJsonWrapper, IEquatable<VcenterVmComputePoliciesInfo>
     {
         /// <summary>
         /// The text is stored as given and never parsed, so invalid or null JSON surfaces only

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///see <see cref="VcenterVmConsoleTicketsCreateSpec"/>
     ///</summary>
 
-    public class VcenterVmConsoleTicketsCreateSpecJsonWrapper : VcenterVmConsoleTicketsCreateSpec, IJsonWrapper
+    public class VcenterVmConsoleTicketsCreateSpecJsonWrapper : VcenterVmConsoleTicketsCreateSpec, IJsonWrapper, IEquatable<VcenterVmConsoleTicketsCreateSpec>
     {
         /// <summary>
         /// Stored without parsing; malformed or null text is passed on unchanged by ToJson.

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
   // To not to break this wrapper with inheritance related things, should not define anything
   // Any definitions here will break `wrapper.SomeMember = 'something'` cases.
 
-  public class VcenterVmConsoleTicketsSummaryJsonWrapper : VcenterVmConsoleTicketsSummary, IJsonWrapper
+  public class VcenterVmConsoleTicketsSummaryJsonWrapper : VcenterVmConsoleTicketsSummary, IJsonWrapper, IEquatable<VcenterVmConsoleTicketsSummary>
   {
     /// <summary>
     /// Holds the raw JSON exactly as given; it is never parsed, so ToJson, GetJson, Equals and

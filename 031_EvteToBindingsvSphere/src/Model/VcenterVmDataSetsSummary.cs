@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// JSON Wrapper for &lt;code&gt;Vcenter.Vm.DataSets.Summary&lt;/code&gt;.&lt;br /&gt;
     /// Information about one data set.
     /// </summary>
-    public class VcenterVmDataSetsSummaryJsonWrapper : VcenterVmDataSetsSummary, IJsonWrapper {
+    public class VcenterVmDataSetsSummaryJsonWrapper : VcenterVmDataSetsSummary, IJsonWrapper, IEquatable<VcenterVmDataSetsSummary> {
         /// <summary>
         /// Holds the raw JSON given at construction; it is returned unchanged from ToJson and
         /// GetJson and is never parsed.

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Restricted set of updatable attributes for data sets that are created by the
     /// system
     /// </summary>
-    public class VcenterVmDataSetsUpdateSpecJsonWrapper : VcenterVmDataSetsUpdateSpec, IJsonWrapper {
+    public class VcenterVmDataSetsUpdateSpecJsonWrapper : VcenterVmDataSetsUpdateSpec, IJsonWrapper, IEquatable<VcenterVmDataSetsUpdateSpec> {
         /// <summary>
         /// Stays fixed after construction, so the hash based on it never changes while the wrapper
         /// sits in a hash set.

@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Information about the Enhanced vMotion Compatibility mode for the virtual
     /// machine.
     /// </summary>
-    public class VcenterVmEvcModeInfoJsonWrapper : VcenterVmEvcModeInfo, IJsonWrapper {
+    public class VcenterVmEvcModeInfoJsonWrapper : VcenterVmEvcModeInfo, IJsonWrapper, IEquatable<VcenterVmEvcModeInfo> {
         private readonly string _jsonString;
 
         public VcenterVmEvcModeInfoJsonWrapper(string jsonString) {

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed values, so the payload is passed through exactly
     /// as given.
     /// </summary>
-    public class VcenterVmEvcModeSetSpecJsonWrapper : VcenterVmEvcModeSetSpec, IJsonWrapper
+    public class VcenterVmEvcModeSetSpecJsonWrapper : VcenterVmEvcModeSetSpec, IJsonWrapper, IEquatable<VcenterVmEvcModeSetSpec>
     {
         private readonly string _jsonString;
 

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON payload in place of typed credential values. The typed properties must
     /// not be read or assigned.
     /// </summary>
-    public class VcenterVmGuestCredentialsJsonWrapper : VcenterVmGuestCredentials, IJsonWrapper
+    public class VcenterVmGuestCredentialsJsonWrapper : VcenterVmGuestCredentials, IJsonWrapper, IEquatable<VcenterVmGuestCredentials>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Info for Check waiting for customization to complete during guest OS boot.
     /// </summary>
-    public class VcenterVmGuestCustomizationCheckInfoJsonWrapper: VcenterVmGuestCustomizationCheckInfo, IJsonWrapper
+    public class VcenterVmGuestCustomizationCheckInfoJsonWrapper: VcenterVmGuestCustomizationCheckInfo, IJsonWrapper, IEquatable<VcenterVmGuestCustomizationCheckInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. Every member that still works reads from this

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Customization status for a running guest OS customization operation.
     /// </summary>
-    public class VcenterVmGuestCustomizationInfoJsonWrapper: VcenterVmGuestCustomizationInfo, IJsonWrapper
+    public class VcenterVmGuestCustomizationInfoJsonWrapper: VcenterVmGuestCustomizationInfo, IJsonWrapper, IEquatable<VcenterVmGuestCustomizationInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. ToJson, GetJson, Equals and GetHashCode all read

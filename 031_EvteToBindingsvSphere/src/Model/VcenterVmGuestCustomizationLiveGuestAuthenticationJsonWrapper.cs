@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// "DOMAIN/username"). EvteTo Tools does not accept domain-qualified user
     /// names.
     /// </summary>
-    public class VcenterVmGuestCustomizationLiveGuestAuthenticationJsonWrapper: VcenterVmGuestCustomizationLiveGuestAuthentication, IJsonWrapper
+    public class VcenterVmGuestCustomizationLiveGuestAuthenticationJsonWrapper: VcenterVmGuestCustomizationLiveGuestAuthentication, IJsonWrapper, IEquatable<VcenterVmGuestCustomizationLiveGuestAuthentication>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given. Only ToJson, GetJson, Equals and GetHashCode read

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of a parsed spec; serialization and equality work on that
     /// text, and every typed property throws.
     /// </summary>
-    public class VcenterVmGuestCustomizationSetSpecJsonWrapper : VcenterVmGuestCustomizationSetSpec, IJsonWrapper
+    public class VcenterVmGuestCustomizationSetSpecJsonWrapper : VcenterVmGuestCustomizationSetSpec, IJsonWrapper, IEquatable<VcenterVmGuestCustomizationSetSpec>
     {
       private readonly string _jsonString;
 

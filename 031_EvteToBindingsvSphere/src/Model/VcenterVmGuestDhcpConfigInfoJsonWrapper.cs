@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterVmGuestDhcpConfigInfoJsonWrapper : VcenterVmGuestDhcpConfigInfo, IJsonWrapper
+    public class VcenterVmGuestDhcpConfigInfoJsonWrapper : VcenterVmGuestDhcpConfigInfo, IJsonWrapper, IEquatable<VcenterVmGuestDhcpConfigInfo>
     {
       private readonly string _jsonString;
 

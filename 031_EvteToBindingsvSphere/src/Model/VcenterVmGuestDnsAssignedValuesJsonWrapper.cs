@@ -5,7 +5,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterVmGuestDnsAssignedValuesJsonWrapper : VcenterVmGuestDnsAssignedValues, IJsonWrapper
+    public class VcenterVmGuestDnsAssignedValuesJsonWrapper : VcenterVmGuestDnsAssignedValues, IJsonWrapper, IEquatable<VcenterVmGuestDnsAssignedValues>
     {
       private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterVmGuestDnsConfigInfo whose JSON is already known, so the text is
     /// passed through as given instead of being built from properties.
     /// </summary>
-    public class VcenterVmGuestDnsConfigInfoJsonWrapper : VcenterVmGuestDnsConfigInfo, IJsonWrapper
+    public class VcenterVmGuestDnsConfigInfoJsonWrapper : VcenterVmGuestDnsConfigInfo, IJsonWrapper, System.IEquatable<VcenterVmGuestDnsConfigInfo>
     {
         /// <summary>
         /// Never parsed or checked; a null or malformed string is kept as is and only fails where

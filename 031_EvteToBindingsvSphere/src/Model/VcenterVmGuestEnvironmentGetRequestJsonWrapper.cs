@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries preformed JSON for this request; its ToJson returns the text unchanged instead of
     /// serializing properties.
     /// </summary>
-    public class VcenterVmGuestEnvironmentGetRequestJsonWrapper : VcenterVmGuestEnvironmentGetRequest, IJsonWrapper
+    public class VcenterVmGuestEnvironmentGetRequestJsonWrapper : VcenterVmGuestEnvironmentGetRequest, IJsonWrapper, System.IEquatable<VcenterVmGuestEnvironmentGetRequest>
     {
         private readonly string _jsonString;
 

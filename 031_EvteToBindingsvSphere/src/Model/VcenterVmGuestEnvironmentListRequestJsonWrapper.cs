@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps ready JSON for a list request; properties are unusable and only the text is exposed.
     /// </summary>
-    public class VcenterVmGuestEnvironmentListRequestJsonWrapper : VcenterVmGuestEnvironmentListRequest, IJsonWrapper
+    public class VcenterVmGuestEnvironmentListRequestJsonWrapper : VcenterVmGuestEnvironmentListRequest, IJsonWrapper, System.IEquatable<VcenterVmGuestEnvironmentListRequest>
     {
         private readonly string _jsonString;
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for VcenterVmGuestFilesystemDirectoriesCreateRequest
     /// </summary>
-    public class VcenterVmGuestFilesystemDirectoriesCreateRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesCreateRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemDirectoriesCreateRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesCreateRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemDirectoriesCreateRequest>
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; the constructor stores it without parsing or

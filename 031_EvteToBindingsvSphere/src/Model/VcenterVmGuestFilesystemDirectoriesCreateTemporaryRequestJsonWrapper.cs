@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest
     /// </summary>
-    public class VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemDirectoriesCreateTemporaryRequest>
     {
         /// <summary>
         /// Keeps the caller's JSON text verbatim; no parse or null check is done when it is stored.

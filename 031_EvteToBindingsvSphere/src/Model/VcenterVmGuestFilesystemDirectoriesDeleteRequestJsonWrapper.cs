@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class for VcenterVmGuestFilesystemDirectoriesDeleteRequest
     /// </summary>
-    public class VcenterVmGuestFilesystemDirectoriesDeleteRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesDeleteRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemDirectoriesDeleteRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesDeleteRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemDirectoriesDeleteRequest>
     {
         /// <summary>
         /// Stores the raw JSON text unparsed and unchecked; a null string fails only when it is

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// A JSON wrapper for VcenterVmGuestFilesystemDirectoriesMoveRequest.
-    public class VcenterVmGuestFilesystemDirectoriesMoveRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesMoveRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemDirectoriesMoveRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesMoveRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemDirectoriesMoveRequest>
     {
         private readonly string _jsonString;
 

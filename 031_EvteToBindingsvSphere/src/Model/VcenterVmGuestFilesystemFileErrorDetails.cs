@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
 
     /// A JSON wrapper for VcenterVmGuestFilesystemFileErrorDetails.
-    public class VcenterVmGuestFilesystemFileErrorDetailsJsonWrapper : VcenterVmGuestFilesystemFileErrorDetails, IJsonWrapper
+    public class VcenterVmGuestFilesystemFileErrorDetailsJsonWrapper : VcenterVmGuestFilesystemFileErrorDetails, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFileErrorDetails>
     {
         private readonly string _jsonString;
 

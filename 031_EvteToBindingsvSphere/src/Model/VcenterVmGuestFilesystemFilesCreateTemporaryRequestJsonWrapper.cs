@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class of <see cref="VcenterVmGuestFilesystemFilesCreateTemporaryRequest"/>
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper : VcenterVmGuestFilesystemFilesCreateTemporaryRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper : VcenterVmGuestFilesystemFilesCreateTemporaryRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesCreateTemporaryRequest>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; it is never parsed or checked, so null or malformed

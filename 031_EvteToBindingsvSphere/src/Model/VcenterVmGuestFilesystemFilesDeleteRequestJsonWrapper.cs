@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class of <see cref="VcenterVmGuestFilesystemFilesDeleteRequest"/>
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesDeleteRequestJsonWrapper : VcenterVmGuestFilesystemFilesDeleteRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesDeleteRequestJsonWrapper : VcenterVmGuestFilesystemFilesDeleteRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesDeleteRequest>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; null or malformed text is not rejected here.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper class of <see cref="VcenterVmGuestFilesystemFilesFileAttributesInfo"/>
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesInfo, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesInfo, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFileAttributesInfo>
     {
         /// <summary>
         /// Holds the raw JSON unparsed; null or malformed text is kept and only surfaces when it is

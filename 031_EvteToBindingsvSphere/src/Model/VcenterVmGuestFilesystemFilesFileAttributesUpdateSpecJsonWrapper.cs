@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values; every typed property throws, so only ToJson,
     /// GetJson, Equals and GetHashCode may be used.
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFileAttributesUpdateSpec>
     {
         // JsonWrapper is considered read only. Modification is not allowed to the jsonString
         private readonly string _jsonString;

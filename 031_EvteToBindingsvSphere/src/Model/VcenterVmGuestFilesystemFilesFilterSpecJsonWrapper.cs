@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text; the MatchPattern accessors throw, so only ToJson, GetJson, Equals and
     /// GetHashCode may be used.
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesFilterSpecJsonWrapper : VcenterVmGuestFilesystemFilesFilterSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesFilterSpecJsonWrapper : VcenterVmGuestFilesystemFilesFilterSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFilterSpec>
     {
         // JsonWrapper is considered read only. Modification is not allowed to the jsonString
         private readonly string _jsonString;

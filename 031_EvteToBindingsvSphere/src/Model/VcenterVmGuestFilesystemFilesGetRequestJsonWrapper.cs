@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wrapper class for the JSON string deserialized from ToJson() method of VcenterVmGuestFilesystemFilesGetRequest class 
 	/// </summary>
-	public class VcenterVmGuestFilesystemFilesGetRequestJsonWrapper : VcenterVmGuestFilesystemFilesGetRequest, IJsonWrapper
+	public class VcenterVmGuestFilesystemFilesGetRequestJsonWrapper : VcenterVmGuestFilesystemFilesGetRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesGetRequest>
 	{
 
 		/// <summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wrapper class for the JSON string deserialized from ToJson() method of VcenterVmGuestFilesystemFilesInfo class 
 	/// </summary>
-	public class VcenterVmGuestFilesystemFilesInfoJsonWrapper : VcenterVmGuestFilesystemFilesInfo, IJsonWrapper
+	public class VcenterVmGuestFilesystemFilesInfoJsonWrapper : VcenterVmGuestFilesystemFilesInfo, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesInfo>
 	{
 
 		/// <summary>

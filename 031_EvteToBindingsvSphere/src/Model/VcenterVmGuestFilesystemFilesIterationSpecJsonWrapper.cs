@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// <summary>
 	/// Wrapper class for the JSON string deserialized from ToJson() method of VcenterVmGuestFilesystemFilesIterationSpec class 
 	/// </summary>
-	public class VcenterVmGuestFilesystemFilesIterationSpecJsonWrapper : VcenterVmGuestFilesystemFilesIterationSpec, IJsonWrapper
+	public class VcenterVmGuestFilesystemFilesIterationSpecJsonWrapper : VcenterVmGuestFilesystemFilesIterationSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesIterationSpec>
 	{
 
 		/// <summary>

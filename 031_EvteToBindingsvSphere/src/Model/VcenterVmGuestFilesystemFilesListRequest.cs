@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// List regular files, directories, and other filesystem objects in a guest.
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesListRequestJsonWrapper : VcenterVmGuestFilesystemFilesListRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesListRequestJsonWrapper : VcenterVmGuestFilesystemFilesListRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesListRequest>
     {
         /// <summary>
         /// The raw JSON text is kept as given and stands in for every typed property.

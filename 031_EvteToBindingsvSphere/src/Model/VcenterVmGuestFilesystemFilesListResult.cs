@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Information about filesystem objects returned by a query.
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesListResultJsonWrapper : VcenterVmGuestFilesystemFilesListResult, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesListResultJsonWrapper : VcenterVmGuestFilesystemFilesListResult, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesListResult>
     {
         /// <summary>
         /// The raw JSON text is kept as given and stands in for every typed property.

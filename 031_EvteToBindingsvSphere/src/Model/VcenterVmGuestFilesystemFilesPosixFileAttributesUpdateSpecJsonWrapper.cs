@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// json string specified and passed by them. The actual content is processed. Users need to be very careful
     /// to specified a right json string without missing any mandatory properties etc.  
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is never parsed or checked here, so a

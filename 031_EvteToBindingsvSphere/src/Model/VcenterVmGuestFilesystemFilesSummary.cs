@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// json string specified and passed by them. The actual content is processed. Users need to be very careful
     /// to specified a right json string without missing any mandatory properties etc.  
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesSummaryJsonWrapper : VcenterVmGuestFilesystemFilesSummary, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesSummaryJsonWrapper : VcenterVmGuestFilesystemFilesSummary, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesSummary>
     {
         /// <summary>
         /// Holds the caller's JSON text as given and never parses it, so errors in it surface only

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// json string specified and passed by them. The actual content is processed. Users need to be very careful
     /// to specified a right json string without missing any mandatory properties etc.  
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesUpdateRequestJsonWrapper : VcenterVmGuestFilesystemFilesUpdateRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesUpdateRequestJsonWrapper : VcenterVmGuestFilesystemFilesUpdateRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesUpdateRequest>
     {
         /// <summary>
         /// Holds the caller's JSON text as given; it is not checked, so it must already carry path,

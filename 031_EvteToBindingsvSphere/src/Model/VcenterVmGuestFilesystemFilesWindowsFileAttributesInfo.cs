@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVmGuestFilesystemFilesWindowsFileAttributesInfoJsonWrapper
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesWindowsFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesWindowsFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesWindowsFileAttributesInfo>
     {
         /// <summary>
         /// Raw JSON returned as is. It is never parsed, so it is not checked.

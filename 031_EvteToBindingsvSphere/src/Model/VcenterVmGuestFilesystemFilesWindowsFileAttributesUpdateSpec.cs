@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpecJsonWrapper
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpecJsonWrapper : VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesWindowsFileAttributesUpdateSpec>
     {
         /// <summary>
         /// Unparsed JSON text, served directly by ToJson and GetJson.

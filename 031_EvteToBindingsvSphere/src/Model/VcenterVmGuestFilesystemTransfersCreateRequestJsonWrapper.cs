@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The request message of the create-based operation.
     /// </summary>
-    public class VcenterVmGuestFilesystemTransfersCreateRequestJsonWrapper : VcenterVmGuestFilesystemTransfersCreateRequest, IJsonWrapper
+    public class VcenterVmGuestFilesystemTransfersCreateRequestJsonWrapper : VcenterVmGuestFilesystemTransfersCreateRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersCreateRequest>
     {
         /// <summary>
         /// Holds the caller's JSON verbatim; ToJson, GetJson, Equals and GetHashCode all read this

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// The new transfer operation for a guest OS file.
     /// </summary>
-    public class VcenterVmGuestFilesystemTransfersCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersCreateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemTransfersCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersCreateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification of attributes to assign to a new guest filesystem object.
     /// </summary>
-    public class VcenterVmGuestFilesystemTransfersFileCreationAttributesJsonWrapper : VcenterVmGuestFilesystemTransfersFileCreationAttributes, IJsonWrapper
+    public class VcenterVmGuestFilesystemTransfersFileCreationAttributesJsonWrapper : VcenterVmGuestFilesystemTransfersFileCreationAttributes, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersFileCreationAttributes>
     {
         private readonly string _jsonString;
 

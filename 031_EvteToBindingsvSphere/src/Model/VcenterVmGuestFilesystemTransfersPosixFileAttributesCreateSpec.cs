@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a raw JSON string in place of typed values. The typed properties throw, so only
     /// ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpec>
     {
         #region Constructors
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps ready-made JSON text. Reading or writing ReadOnly or Hidden throws, so only the
     /// string-based members work.
     /// </summary>
-    public class VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec, IJsonWrapper
+    public class VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpecJsonWrapper : VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemTransfersWindowsFileAttributesCreateSpec>
     {
         #region Constructors
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// given to the constructor. Every typed property throws, so callers must go through ToJson or
     /// GetJson.
     /// </summary>
-    public class VcenterVmGuestIdentityInfoJsonWrapper : VcenterVmGuestIdentityInfo, IJsonWrapper
+    public class VcenterVmGuestIdentityInfoJsonWrapper : VcenterVmGuestIdentityInfo, IJsonWrapper, IEquatable<VcenterVmGuestIdentityInfo>
     {
         private readonly string _jsonString;
 

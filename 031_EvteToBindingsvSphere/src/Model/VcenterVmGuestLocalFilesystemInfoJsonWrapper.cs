@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw local-filesystem JSON string. The typed fields inherited from the base class all
     /// throw, so its data is reachable only through ToJson or GetJson.
     /// </summary>
-    public class VcenterVmGuestLocalFilesystemInfoJsonWrapper : VcenterVmGuestLocalFilesystemInfo, IJsonWrapper
+    public class VcenterVmGuestLocalFilesystemInfoJsonWrapper : VcenterVmGuestLocalFilesystemInfo, IJsonWrapper, IEquatable<VcenterVmGuestLocalFilesystemInfo>
     {
         private readonly string _jsonString;
 

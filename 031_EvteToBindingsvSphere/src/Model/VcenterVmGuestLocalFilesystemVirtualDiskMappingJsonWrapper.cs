@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds the mapping as the raw JSON string. The Disk property throws, so only ToJson and
     /// GetJson give access to its content.
     /// </summary>
-    public class VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper : VcenterVmGuestLocalFilesystemVirtualDiskMapping, IJsonWrapper
+    public class VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper : VcenterVmGuestLocalFilesystemVirtualDiskMapping, IJsonWrapper, IEquatable<VcenterVmGuestLocalFilesystemVirtualDiskMapping>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of the typed members. Code that expects this base type gets the
     /// text back from ToJson.
     /// </summary>
-    public class VcenterVmGuestNetworkingInfoJsonWrapper :  VcenterVmGuestNetworkingInfo, IJsonWrapper
+    public class VcenterVmGuestNetworkingInfoJsonWrapper :  VcenterVmGuestNetworkingInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInfo>
     {
         private readonly string _jsonString;
 

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON for interface info. Every typed member throws, and only ToJson and GetJson
     /// are usable.
     /// </summary>
-    public class VcenterVmGuestNetworkingInterfacesInfoJsonWrapper :  VcenterVmGuestNetworkingInterfacesInfo, IJsonWrapper
+    public class VcenterVmGuestNetworkingInterfacesInfoJsonWrapper :  VcenterVmGuestNetworkingInterfacesInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesInfo>
     {
         private readonly string _jsonString;
 

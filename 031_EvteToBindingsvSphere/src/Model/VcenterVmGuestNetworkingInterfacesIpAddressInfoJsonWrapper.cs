@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for JSON string. Used for <see cref="VcenterVmGuestNetworkingInterfacesIpAddressInfo"/> model.
     /// </summary>
-    public class VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpAddressInfo, IJsonWrapper
+    public class VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpAddressInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesIpAddressInfo>
     {
         /// <summary>
         /// Holds the raw JSON text as given; no parsing or checking is done, so malformed or null

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for JSON string. Used for <see cref="VcenterVmGuestNetworkingInterfacesIpConfigInfo"/> model.
     /// </summary>
-    public class VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpConfigInfo, IJsonWrapper
+    public class VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpConfigInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesIpConfigInfo>
     {
         private readonly string _jsonString;
         public VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper(string jsonString)

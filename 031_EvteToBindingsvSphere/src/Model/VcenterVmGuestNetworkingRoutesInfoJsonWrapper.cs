@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for JSON string. Used for <see cref="VcenterVmGuestNetworkingRoutesInfo"/> model.
     /// </summary>
-    public class VcenterVmGuestNetworkingRoutesInfoJsonWrapper : VcenterVmGuestNetworkingRoutesInfo, IJsonWrapper
+    public class VcenterVmGuestNetworkingRoutesInfoJsonWrapper : VcenterVmGuestNetworkingRoutesInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingRoutesInfo>
     {
         private readonly string _jsonString;
         public VcenterVmGuestNetworkingRoutesInfoJsonWrapper(string jsonString)

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class implements the IJsonWrapper interface.
     /// It is used to wrap JSON content and treat as VcenterVmGuestOperationsInfo instance.
     /// </summary>
-    public class VcenterVmGuestOperationsInfoJsonWrapper : VcenterVmGuestOperationsInfo, IJsonWrapper
+    public class VcenterVmGuestOperationsInfoJsonWrapper : VcenterVmGuestOperationsInfo, IJsonWrapper, IEquatable<VcenterVmGuestOperationsInfo>
     {
         private readonly string _jsonString;
 

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class implements the IJsonWrapper interface.
     /// It is used to wrap JSON content and treat as VcenterVmGuestPowerInfo instance.
     /// </summary>
-    public class VcenterVmGuestPowerInfoJsonWrapper : VcenterVmGuestPowerInfo, IJsonWrapper
+    public class VcenterVmGuestPowerInfoJsonWrapper : VcenterVmGuestPowerInfo, IJsonWrapper, IEquatable<VcenterVmGuestPowerInfo>
     {
         private readonly string _jsonString;
 

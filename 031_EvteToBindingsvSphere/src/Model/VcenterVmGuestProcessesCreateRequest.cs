@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class implements the IJsonWrapper interface.
     /// It is used to wrap JSON content and treat as VcenterVmGuestProcessesCreateRequest instance.
     /// </summary>
-    public class VcenterVmGuestProcessesCreateRequestJsonWrapper : VcenterVmGuestProcessesCreateRequest, IJsonWrapper
+    public class VcenterVmGuestProcessesCreateRequestJsonWrapper : VcenterVmGuestProcessesCreateRequest, IJsonWrapper, IEquatable<VcenterVmGuestProcessesCreateRequest>
     {
         private readonly string _jsonString;
 

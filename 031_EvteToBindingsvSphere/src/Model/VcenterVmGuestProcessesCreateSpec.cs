@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for the spec with raw JSON text that is passed through as is. Every typed property
     /// throws, so read the text only through ToJson or GetJson.
     /// </summary>
-    public class VcenterVmGuestProcessesCreateSpecJsonWrapper : VcenterVmGuestProcessesCreateSpec, IJsonWrapper
+    public class VcenterVmGuestProcessesCreateSpecJsonWrapper : VcenterVmGuestProcessesCreateSpec, IJsonWrapper, System.IEquatable<VcenterVmGuestProcessesCreateSpec>
     {
         private readonly string _jsonString;
 

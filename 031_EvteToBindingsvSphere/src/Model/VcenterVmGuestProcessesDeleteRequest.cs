@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
     }
 
-    public class VcenterVmGuestProcessesDeleteRequestJsonWrapper : VcenterVmGuestProcessesDeleteRequest, IJsonWrapper
+    public class VcenterVmGuestProcessesDeleteRequestJsonWrapper : VcenterVmGuestProcessesDeleteRequest, IJsonWrapper, System.IEquatable<VcenterVmGuestProcessesDeleteRequest>
     {
         private readonly string _jsonString;
 

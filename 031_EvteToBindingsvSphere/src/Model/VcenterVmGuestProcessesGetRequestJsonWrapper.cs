@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for VcenterVmGuestProcessesGetRequest
     ///</summary>
-    public class VcenterVmGuestProcessesGetRequestJsonWrapper : VcenterVmGuestProcessesGetRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterVmGuestProcessesGetRequestJsonWrapper : VcenterVmGuestProcessesGetRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmGuestProcessesGetRequest>
     {
         /// <summary>
         /// Holds the JSON text as given; it is never parsed or checked, so a null or malformed

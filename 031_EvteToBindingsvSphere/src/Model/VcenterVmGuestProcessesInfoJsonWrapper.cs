@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for VcenterVmGuestProcessesInfo
     ///</summary>
-    public class VcenterVmGuestProcessesInfoJsonWrapper : VcenterVmGuestProcessesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterVmGuestProcessesInfoJsonWrapper : VcenterVmGuestProcessesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmGuestProcessesInfo>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON wrapper for VcenterVmGuestProcessesListRequest
     ///</summary>
-    public class VcenterVmGuestProcessesListRequestJsonWrapper : VcenterVmGuestProcessesListRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterVmGuestProcessesListRequestJsonWrapper : VcenterVmGuestProcessesListRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmGuestProcessesListRequest>
     {
         /// <summary>
         /// Stored unchanged and not parsed, so malformed or null text is only noticed by whoever

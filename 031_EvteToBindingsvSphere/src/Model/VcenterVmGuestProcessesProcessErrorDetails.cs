@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ]]>
     /// </code>
     /// </example>
-    public class VcenterVmGuestProcessesProcessErrorDetailsJsonWrapper : VcenterVmGuestProcessesProcessErrorDetails, IJsonWrapper
+    public class VcenterVmGuestProcessesProcessErrorDetailsJsonWrapper : VcenterVmGuestProcessesProcessErrorDetails, IJsonWrapper, IEquatable<VcenterVmGuestProcessesProcessErrorDetails>
     {
         /// <summary>
         /// The raw JSON is kept as given. It is never parsed, checked or normalized.

@@ -240,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// ]]>
     /// </code>
     /// </example>
-    public class VcenterVmGuestProcessesSummaryJsonWrapper : VcenterVmGuestProcessesSummary, IJsonWrapper
+    public class VcenterVmGuestProcessesSummaryJsonWrapper : VcenterVmGuestProcessesSummary, IJsonWrapper, IEquatable<VcenterVmGuestProcessesSummary>
     {
         /// <summary>
         /// The raw JSON is kept as given, never parsed or normalized.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for vSphere.Model.Vcenter.VM.Hardware.Adapter.NVME.CreateSpec Model
     /// </summary>
-    public class VcenterVmHardwareAdapterNvmeCreateSpecJsonWrapper : VcenterVmHardwareAdapterNvmeCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareAdapterNvmeCreateSpecJsonWrapper : VcenterVmHardwareAdapterNvmeCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterNvmeCreateSpec>
     {
         /// <summary>
         /// Holds the caller's JSON text exactly as given; every member that reports content returns

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for vSphere.Model.Vcenter.VM.Hardware.Adapter.NVME.Info Model
     /// </summary>
-    public class VcenterVmHardwareAdapterNvmeInfoJsonWrapper : VcenterVmHardwareAdapterNvmeInfo, IJsonWrapper
+    public class VcenterVmHardwareAdapterNvmeInfoJsonWrapper : VcenterVmHardwareAdapterNvmeInfo, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterNvmeInfo>
     {
         /// <summary>
         /// The raw JSON text this wrapper stands for; ToJson, GetJson, equality and hashing all use

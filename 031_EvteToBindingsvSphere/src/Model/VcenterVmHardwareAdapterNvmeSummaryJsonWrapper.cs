@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json Wrapper for vSphere.Model.Vcenter.VM.Hardware.Adapter.NVME.Summary Model
     /// </summary>
-    public class VcenterVmHardwareAdapterNvmeSummaryJsonWrapper : VcenterVmHardwareAdapterNvmeSummary, IJsonWrapper
+    public class VcenterVmHardwareAdapterNvmeSummaryJsonWrapper : VcenterVmHardwareAdapterNvmeSummary, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterNvmeSummary>
     {
         private readonly string _jsonString;
         /// <summary>

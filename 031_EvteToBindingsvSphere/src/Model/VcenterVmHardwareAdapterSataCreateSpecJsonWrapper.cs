@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// add a virtual SATA adapter to the virtual machine
     /// </summary>
 
-    public class VcenterVmHardwareAdapterSataCreateSpecJsonWrapper: VcenterVmHardwareAdapterSataCreateSpec, IJsonWrapper {
+    public class VcenterVmHardwareAdapterSataCreateSpecJsonWrapper: VcenterVmHardwareAdapterSataCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterSataCreateSpec> {
         private readonly string _jsonString;
         /// <summary>
         /// The text is stored as given, without parsing or checking. Null is accepted here but

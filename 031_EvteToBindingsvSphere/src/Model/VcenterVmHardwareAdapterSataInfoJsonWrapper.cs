@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// attached to a virtual machine
     /// </summary>
 
-    public class VcenterVmHardwareAdapterSataInfoJsonWrapper: VcenterVmHardwareAdapterSataInfo, IJsonWrapper {
+    public class VcenterVmHardwareAdapterSataInfoJsonWrapper: VcenterVmHardwareAdapterSataInfo, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterSataInfo> {
         private readonly string _jsonString;
         /// <summary>
         /// Stores the text unparsed. A null string makes GetHashCode throw.

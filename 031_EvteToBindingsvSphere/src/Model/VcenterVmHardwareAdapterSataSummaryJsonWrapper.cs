@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper class that wraps the underlying JSON string. Methods in this class have no effect on the underlying JSON string.
     /// </summary>
-    public class VcenterVmHardwareAdapterSataSummaryJsonWrapper : VcenterVmHardwareAdapterSataSummary, IJsonWrapper
+    public class VcenterVmHardwareAdapterSataSummaryJsonWrapper : VcenterVmHardwareAdapterSataSummary, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterSataSummary>
     {
         /// <summary>
         /// Holds the JSON text exactly as passed in; ToJson, GetJson, Equals and GetHashCode all

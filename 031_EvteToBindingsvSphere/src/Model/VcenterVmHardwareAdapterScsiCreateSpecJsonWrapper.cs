@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper class that wraps the underlying JSON string. Methods in this class have no effect on the underlying JSON string.
     /// </summary>
-    public class VcenterVmHardwareAdapterScsiCreateSpecJsonWrapper : VcenterVmHardwareAdapterScsiCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareAdapterScsiCreateSpecJsonWrapper : VcenterVmHardwareAdapterScsiCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterScsiCreateSpec>
     {
         /// <summary>
         /// The raw JSON is kept unparsed; the base class's typed properties are never filled for

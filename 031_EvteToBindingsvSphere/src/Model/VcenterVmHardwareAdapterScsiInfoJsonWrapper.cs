@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper class that wraps the underlying JSON string. Methods in this class have no effect on the underlying JSON string.
     /// </summary>
-    public class VcenterVmHardwareAdapterScsiInfoJsonWrapper : VcenterVmHardwareAdapterScsiInfo, IJsonWrapper
+    public class VcenterVmHardwareAdapterScsiInfoJsonWrapper : VcenterVmHardwareAdapterScsiInfo, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterScsiInfo>
     {
         /// <summary>
         /// Only this string determines the wrapper's JSON, equality and hash.

@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed fields. Serialization and comparison use that
     /// string, and reading or writing Adapter throws.
     /// </summary>
-    public class VcenterVmHardwareAdapterScsiSummaryJsonWrapper : VcenterVmHardwareAdapterScsiSummary, OpenApi.Model.IJsonWrapper
+    public class VcenterVmHardwareAdapterScsiSummaryJsonWrapper : VcenterVmHardwareAdapterScsiSummary, OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmHardwareAdapterScsiSummary>
     {
         readonly string _jsonString;
         

@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string for this spec. The typed Sharing member is unusable, and output and
     /// equality come from the string.
     /// </summary>
-    public class VcenterVmHardwareAdapterScsiUpdateSpecJsonWrapper : VcenterVmHardwareAdapterScsiUpdateSpec, OpenApi.Model.IJsonWrapper
+    public class VcenterVmHardwareAdapterScsiUpdateSpecJsonWrapper : VcenterVmHardwareAdapterScsiUpdateSpec, OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmHardwareAdapterScsiUpdateSpec>
     {
         readonly string _jsonString;
         

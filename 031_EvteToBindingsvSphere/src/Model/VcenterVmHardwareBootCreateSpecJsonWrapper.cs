@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a boot create spec by holding raw JSON text; serializing or comparing it uses
     /// that text only.
     /// </summary>
-    public class VcenterVmHardwareBootCreateSpecJsonWrapper : VcenterVmHardwareBootCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareBootCreateSpecJsonWrapper : VcenterVmHardwareBootCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareBootCreateSpec>
     {
         private readonly string _jsonString;
 

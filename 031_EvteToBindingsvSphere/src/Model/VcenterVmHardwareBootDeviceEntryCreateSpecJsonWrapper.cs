@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a create-spec boot device entry by holding raw JSON text, used as-is for
     /// output and equality.
     /// </summary>
-    public class VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper : VcenterVmHardwareBootDeviceEntryCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareBootDeviceEntryCreateSpecJsonWrapper : VcenterVmHardwareBootDeviceEntryCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareBootDeviceEntryCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a boot device entry by holding raw JSON text; serializing and comparing use
     /// that text only.
     /// </summary>
-    public class VcenterVmHardwareBootDeviceEntryJsonWrapper : VcenterVmHardwareBootDeviceEntry, IJsonWrapper
+    public class VcenterVmHardwareBootDeviceEntryJsonWrapper : VcenterVmHardwareBootDeviceEntry, IJsonWrapper, IEquatable<VcenterVmHardwareBootDeviceEntry>
     {
         private readonly string _jsonString;
 

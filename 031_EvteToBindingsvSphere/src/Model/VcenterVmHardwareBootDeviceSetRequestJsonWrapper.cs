@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>Json wrapper for type Vcenter_Vm_Hardware_Boot_Device_set_request</summary>
     /// <unmerged>Json attribute wrapper for Vcenter_Vm_Hardware_Boot_Device_set_request</unmerged>
-    public class VcenterVmHardwareBootDeviceSetRequestJsonWrapper: VcenterVmHardwareBootDeviceSetRequest, IJsonWrapper
+    public class VcenterVmHardwareBootDeviceSetRequestJsonWrapper: VcenterVmHardwareBootDeviceSetRequest, IJsonWrapper, IEquatable<VcenterVmHardwareBootDeviceSetRequest>
     {
         private readonly string _jsonString;
 

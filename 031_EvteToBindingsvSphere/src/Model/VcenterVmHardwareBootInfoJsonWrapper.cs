@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>Json wrapper for type Vcenter.Vm.Hardware.Boot.Info</summary>
     /// <unmerged>Json attribute wrapper for Vcenter.Vm.Hardware.Boot.Info</unmerged>
-    public class VcenterVmHardwareBootInfoJsonWrapper: VcenterVmHardwareBootInfo, IJsonWrapper
+    public class VcenterVmHardwareBootInfoJsonWrapper: VcenterVmHardwareBootInfo, IJsonWrapper, IEquatable<VcenterVmHardwareBootInfo>
     {
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification for boot adapter configuration on a virtual machine.
     /// </summary>
-    public class VcenterVmHardwareBootUpdateSpecJsonWrapper : VcenterVmHardwareBootUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareBootUpdateSpecJsonWrapper : VcenterVmHardwareBootUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareBootUpdateSpec>
     { 
         private readonly string _jsonString;
 

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Backing type definition for the IDE CD/DVD drives. This class is applicable in <code>Vcenter.Vm.Hardware.Cdrom.CreateSpec</code> for create operation and <code>Vcenter.Vm.Hardware.Cdrom.Info</code> for get/list operations.
     /// </summary>
-    public class VcenterVmHardwareCdromBackingInfoJsonWrapper : VcenterVmHardwareCdromBackingInfo, IJsonWrapper
+    public class VcenterVmHardwareCdromBackingInfoJsonWrapper : VcenterVmHardwareCdromBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareCdromBackingInfo>
     { 
         private readonly string _jsonString;
 

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Used by code to wrap .NET Core ASP MVC produced Json
     /// and pass it along to be used by common received code
     /// </summary>
-    public class VcenterVmHardwareCdromBackingSpecJsonWrapper : VcenterVmHardwareCdromBackingSpec, IJsonWrapper
+    public class VcenterVmHardwareCdromBackingSpecJsonWrapper : VcenterVmHardwareCdromBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareCdromBackingSpec>
     {
         /// <summary>
         /// The raw JSON is kept unchanged and returned as is, so it is never re-serialized.

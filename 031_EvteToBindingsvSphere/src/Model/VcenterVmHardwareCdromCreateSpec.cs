@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Used by code to wrap .NET Core ASP MVC produced Json
     /// and pass it along to be used by common received code
     /// </summary>
-    public class VcenterVmHardwareCdromCreateSpecJsonWrapper : VcenterVmHardwareCdromCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareCdromCreateSpecJsonWrapper : VcenterVmHardwareCdromCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareCdromCreateSpec>
     {
         /// <summary>
         /// Holds the JSON text exactly as received; it is used for ToJson, equality and hashing.

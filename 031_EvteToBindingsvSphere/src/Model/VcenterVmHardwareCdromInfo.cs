@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     }
 
-    public partial class VcenterVmHardwareCdromInfoJsonWrapper : VcenterVmHardwareCdromInfo , IJsonWrapper
+    public partial class VcenterVmHardwareCdromInfoJsonWrapper : VcenterVmHardwareCdromInfo , IJsonWrapper, IEquatable<VcenterVmHardwareCdromInfo>
     {
         /// <summary>
         /// Held exactly as given, so ToJson and equality work on this text and never re-serialize.

@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
     }
 
-    public partial class VcenterVmHardwareCdromSummaryJsonWrapper : VcenterVmHardwareCdromSummary , IJsonWrapper
+    public partial class VcenterVmHardwareCdromSummaryJsonWrapper : VcenterVmHardwareCdromSummary , IJsonWrapper, IEquatable<VcenterVmHardwareCdromSummary>
     {
         /// <summary>
         /// Kept verbatim; equality and hashing use this text, not parsed values.

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a CD-ROM update spec whose JSON is already a string; the string is sent as is
     /// and the typed properties are never read.
     /// </summary>
-    public class VcenterVmHardwareCdromUpdateSpecJsonWrapper : VcenterVmHardwareCdromUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareCdromUpdateSpecJsonWrapper : VcenterVmHardwareCdromUpdateSpec, IJsonWrapper, System.IEquatable<VcenterVmHardwareCdromUpdateSpec>
     {
         readonly private string _jsonString;
 

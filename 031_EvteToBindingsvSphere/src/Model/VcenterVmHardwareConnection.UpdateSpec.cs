@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper that wraps previously obtained json string.
     /// </summary>
-    public class VcenterVmHardwareConnectionUpdateSpecJsonWrapper : VcenterVmHardwareConnectionUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareConnectionUpdateSpecJsonWrapper : VcenterVmHardwareConnectionUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareConnectionUpdateSpec>
     {
         /// <summary>
         /// This holds the JSON exactly as given. It is never parsed, reformatted or checked.

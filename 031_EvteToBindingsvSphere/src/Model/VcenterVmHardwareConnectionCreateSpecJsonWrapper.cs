@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a raw JSON connection create spec; the typed flags throw and only the string is used.
     /// </summary>
-    public class VcenterVmHardwareConnectionCreateSpecJsonWrapper : VcenterVmHardwareConnectionCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareConnectionCreateSpecJsonWrapper : VcenterVmHardwareConnectionCreateSpec, IJsonWrapper, System.IEquatable<VcenterVmHardwareConnectionCreateSpec>
     {
         readonly private string _jsonString;
 

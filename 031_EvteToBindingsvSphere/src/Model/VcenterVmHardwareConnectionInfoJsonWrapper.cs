@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Carries connection info as raw JSON text; reading or writing any typed property throws.
     /// </summary>
-    public class VcenterVmHardwareConnectionInfoJsonWrapper : VcenterVmHardwareConnectionInfo, IJsonWrapper
+    public class VcenterVmHardwareConnectionInfoJsonWrapper : VcenterVmHardwareConnectionInfo, IJsonWrapper, System.IEquatable<VcenterVmHardwareConnectionInfo>
     {
         readonly private string _jsonString;
 

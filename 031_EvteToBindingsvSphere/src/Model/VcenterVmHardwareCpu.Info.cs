@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JSON wrapper that wraps previously obtained json string.
     /// </summary>
-    public class VcenterVmHardwareCpuInfoJsonWrapper : VcenterVmHardwareCpuInfo, IJsonWrapper
+    public class VcenterVmHardwareCpuInfoJsonWrapper : VcenterVmHardwareCpuInfo, IJsonWrapper, IEquatable<VcenterVmHardwareCpuInfo>
     {
         /// <summary>
         /// This holds the JSON exactly as received. It is never parsed or checked, and the typed

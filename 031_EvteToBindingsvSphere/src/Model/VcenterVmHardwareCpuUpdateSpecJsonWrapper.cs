@@ -11,7 +11,7 @@ using EvteTo.Binding.OpenApi.Model;
 namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///The <seealso cref="VcenterVmHardwareCpuUpdateSpecJsonWrapper"/> class provides a JSON wrapper to represent a given JSON string as <seealso cref="VcenterVmHardwareCpuUpdateSpec"/> object.</summary>
-    public class VcenterVmHardwareCpuUpdateSpecJsonWrapper : VcenterVmHardwareCpuUpdateSpec, IJsonWrapper {
+    public class VcenterVmHardwareCpuUpdateSpecJsonWrapper : VcenterVmHardwareCpuUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareCpuUpdateSpec> {
         /// <summary>
         /// The wrapped text is the whole state of this object; ToJson, equality and hashing all
         /// read only this field.

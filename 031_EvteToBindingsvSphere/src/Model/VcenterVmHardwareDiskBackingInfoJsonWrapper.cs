@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///The <seealso cref="VcenterVmHardwareDiskBackingInfoJsonWrapper"/> class provides a JSON wrapper to represent a given JSON string as
     ///<seealso cref="VcenterVmHardwareDiskBackingInfo"/> object.</summary>
-    public class VcenterVmHardwareDiskBackingInfoJsonWrapper : VcenterVmHardwareDiskBackingInfo, IJsonWrapper {
+    public class VcenterVmHardwareDiskBackingInfoJsonWrapper : VcenterVmHardwareDiskBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareDiskBackingInfo> {
         /// <summary>
         /// The wrapped text is the whole state of this object; ToJson, equality and hashing read
         /// only this field.

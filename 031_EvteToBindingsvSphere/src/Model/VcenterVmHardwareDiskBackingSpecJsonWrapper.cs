@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     ///The <seealso cref="VcenterVmHardwareDiskBackingSpecJsonWrapper"/> class provides a JSON wrapper to represent a given JSON string as
     ///<seealso cref="VcenterVmHardwareDiskBackingSpec"/> object.</summary>
-    public class VcenterVmHardwareDiskBackingSpecJsonWrapper : VcenterVmHardwareDiskBackingSpec, IJsonWrapper {
+    public class VcenterVmHardwareDiskBackingSpecJsonWrapper : VcenterVmHardwareDiskBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskBackingSpec> {
         /// <summary>
         /// The wrapped text is the whole state of this object; ToJson, equality and hashing read
         /// only this field.

@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON string as is, without parsing it. Every typed member throws on access, and
     /// only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterVmHardwareDiskCreateSpecJsonWrapper : VcenterVmHardwareDiskCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareDiskCreateSpecJsonWrapper : VcenterVmHardwareDiskCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskCreateSpec>
     {
 	    private readonly string _jsonString;
 	    /// <summary>

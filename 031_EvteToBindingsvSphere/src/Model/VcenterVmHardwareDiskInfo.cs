@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON string as is, without parsing it. Every typed member throws on access, and
     /// only ToJson, GetJson, Equals and GetHashCode are usable.
     /// </summary>
-    public class VcenterVmHardwareDiskInfoJsonWrapper : VcenterVmHardwareDiskInfo, IJsonWrapper
+    public class VcenterVmHardwareDiskInfoJsonWrapper : VcenterVmHardwareDiskInfo, IJsonWrapper, IEquatable<VcenterVmHardwareDiskInfo>
     {
 	    private readonly string _jsonString;
 	    /// <summary>

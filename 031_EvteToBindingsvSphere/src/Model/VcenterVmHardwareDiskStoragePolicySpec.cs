@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries caller-supplied JSON text and returns it as is, instead of serializing typed
     /// members.
     /// </summary>
-    public class VcenterVmHardwareDiskStoragePolicySpecJsonWrapper: VcenterVmHardwareDiskStoragePolicySpec, IJsonWrapper {
+    public class VcenterVmHardwareDiskStoragePolicySpecJsonWrapper: VcenterVmHardwareDiskStoragePolicySpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskStoragePolicySpec> {
         private readonly string _jsonString;
         /// <summary>
         /// The text is stored without parsing or any null check.

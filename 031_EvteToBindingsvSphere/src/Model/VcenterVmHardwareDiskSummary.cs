@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Passes raw JSON text through untouched; its typed Disk member cannot be used.
     /// </summary>
-    public class VcenterVmHardwareDiskSummaryJsonWrapper: VcenterVmHardwareDiskSummary, IJsonWrapper {
+    public class VcenterVmHardwareDiskSummaryJsonWrapper: VcenterVmHardwareDiskSummary, IJsonWrapper, IEquatable<VcenterVmHardwareDiskSummary> {
         private readonly string _jsonString;
         public VcenterVmHardwareDiskSummaryJsonWrapper(string jsonString) {
             // The string is kept as given, not parsed, not copied and not checked for null.

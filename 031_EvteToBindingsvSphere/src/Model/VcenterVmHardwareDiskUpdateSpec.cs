@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps caller-supplied JSON text for a disk update; the typed Backing member is unusable.
     /// </summary>
-    public class VcenterVmHardwareDiskUpdateSpecJsonWrapper: VcenterVmHardwareDiskUpdateSpec, IJsonWrapper {
+    public class VcenterVmHardwareDiskUpdateSpecJsonWrapper: VcenterVmHardwareDiskUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskUpdateSpec> {
         private readonly string _jsonString;
         public VcenterVmHardwareDiskUpdateSpecJsonWrapper(string jsonString) {
             // Stored verbatim without any check.

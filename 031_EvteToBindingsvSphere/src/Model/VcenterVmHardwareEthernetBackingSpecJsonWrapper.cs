@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// accessor throws, so anything reading the fields fails, including the inherited ToString and
     /// the base class Equals.
     /// </summary>
-    public class VcenterVmHardwareEthernetBackingSpecJsonWrapper : VcenterVmHardwareEthernetBackingSpec, IJsonWrapper
+    public class VcenterVmHardwareEthernetBackingSpecJsonWrapper : VcenterVmHardwareEthernetBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetBackingSpec>
     {
         /// <summary>
         /// Kept exactly as given, including null. It is returned unchanged by ToJson and GetJson.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// throws, so anything reading the fields fails, including the inherited ToString and the base
     /// class Equals.
     /// </summary>
-    public class VcenterVmHardwareEthernetCreateSpecJsonWrapper : VcenterVmHardwareEthernetCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareEthernetCreateSpecJsonWrapper : VcenterVmHardwareEthernetCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetCreateSpec>
     {
         /// <summary>
         /// Kept exactly as given, including null. It is returned unchanged by ToJson and GetJson.

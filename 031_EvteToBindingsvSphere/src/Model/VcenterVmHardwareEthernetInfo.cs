@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for json class VcenterVmHardwareEthernetInfo
     /// </summary>
-    public class VcenterVmHardwareEthernetInfoJsonWrapper : VcenterVmHardwareEthernetInfo, IJsonWrapper {
+    public class VcenterVmHardwareEthernetInfoJsonWrapper : VcenterVmHardwareEthernetInfo, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetInfo> {
         /// <summary>
         /// Holds the exact text passed in. It is never parsed, so malformed JSON is accepted and
         /// returned unchanged.

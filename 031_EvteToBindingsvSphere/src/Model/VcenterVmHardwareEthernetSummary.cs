@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for json class VcenterVmHardwareEthernetSummary
     /// </summary>
-    public class VcenterVmHardwareEthernetSummaryJsonWrapper : VcenterVmHardwareEthernetSummary, IJsonWrapper {
+    public class VcenterVmHardwareEthernetSummaryJsonWrapper : VcenterVmHardwareEthernetSummary, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetSummary> {
         /// <summary>
         /// Stored verbatim and never parsed or validated.
         /// </summary>

@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for Stream data. It is for internal use only and should not be used outside.
     /// </summary>
-    public class VcenterVmHardwareEthernetUpdateSpecJsonWrapper : VcenterVmHardwareEthernetUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareEthernetUpdateSpecJsonWrapper : VcenterVmHardwareEthernetUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareEthernetUpdateSpec>
     {
         /// <summary>
         /// The wrapper's whole content; its declared properties are never used, and this string is

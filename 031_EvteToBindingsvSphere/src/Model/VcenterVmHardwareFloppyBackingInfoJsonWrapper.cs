@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for Stream data. It is for internal use only and should not be used outside.
     /// </summary>
-    public class VcenterVmHardwareFloppyBackingInfoJsonWrapper : VcenterVmHardwareFloppyBackingInfo, IJsonWrapper
+    public class VcenterVmHardwareFloppyBackingInfoJsonWrapper : VcenterVmHardwareFloppyBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareFloppyBackingInfo>
     {
         /// <summary>
         /// Holds the preset JSON text that stands in for the declared members.

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// property accessor throws, so only ToJson, GetJson, Equals and GetHashCode are usable.
         /// Serializing it through the base ToJson path would read the properties and fail.
         /// </summary>
-        public class VcenterVmHardwareFloppyBackingSpecJsonWrapper: VcenterVmHardwareFloppyBackingSpec, IJsonWrapper
+        public class VcenterVmHardwareFloppyBackingSpecJsonWrapper: VcenterVmHardwareFloppyBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareFloppyBackingSpec>
     {
         private readonly string _jsonString;
 

@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// This substitutes raw JSON for the typed create spec. Every property getter and setter
         /// throws, so callers must go through ToJson or GetJson.
         /// </summary>
-        public class VcenterVmHardwareFloppyCreateSpecJsonWrapper: VcenterVmHardwareFloppyCreateSpec, IJsonWrapper
+        public class VcenterVmHardwareFloppyCreateSpecJsonWrapper: VcenterVmHardwareFloppyCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareFloppyCreateSpec>
     {
         private readonly string _jsonString;
 

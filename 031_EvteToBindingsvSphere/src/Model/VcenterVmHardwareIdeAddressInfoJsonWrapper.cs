@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Defines the VcenterVmHardwareIdeAddressInfoJsonWrapper
     /// </summary>
-    public class VcenterVmHardwareIdeAddressInfoJsonWrapper : VcenterVmHardwareIdeAddressInfo, IJsonWrapper {
+    public class VcenterVmHardwareIdeAddressInfoJsonWrapper : VcenterVmHardwareIdeAddressInfo, IJsonWrapper, IEquatable<VcenterVmHardwareIdeAddressInfo> {
 
         /// <summary>
         /// Private variable for JsonString

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Defines the VcenterVmHardwareIdeAddressSpecJsonWrapper
     /// </summary>
-    public class VcenterVmHardwareIdeAddressSpecJsonWrapper : VcenterVmHardwareIdeAddressSpec, IJsonWrapper {
+    public class VcenterVmHardwareIdeAddressSpecJsonWrapper : VcenterVmHardwareIdeAddressSpec, IJsonWrapper, IEquatable<VcenterVmHardwareIdeAddressSpec> {
 
         /// <summary>
         /// Private variable for JsonString

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Defines the VcenterVmHardwareInfoJsonWrapper
     /// </summary>
-    public class VcenterVmHardwareInfoJsonWrapper : VcenterVmHardwareInfo, IJsonWrapper {
+    public class VcenterVmHardwareInfoJsonWrapper : VcenterVmHardwareInfo, IJsonWrapper, IEquatable<VcenterVmHardwareInfo> {
 
         /// <summary>
         /// Private variable for JsonString

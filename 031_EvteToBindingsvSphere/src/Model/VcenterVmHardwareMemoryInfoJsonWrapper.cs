@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Memory information for a virtual machine.
     /// </summary>
-    public class VcenterVmHardwareMemoryInfoJsonWrapper : VcenterVmHardwareMemoryInfo, IJsonWrapper { 
+    public class VcenterVmHardwareMemoryInfoJsonWrapper : VcenterVmHardwareMemoryInfo, IJsonWrapper, IEquatable<VcenterVmHardwareMemoryInfo> { 
 
         /// <summary>
         /// This raw JSON text is the wrapper's whole state. The inherited typed fields are never

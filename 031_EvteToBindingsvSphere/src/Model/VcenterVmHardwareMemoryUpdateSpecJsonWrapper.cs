@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
     /// Specification for updating the memory configuration of a virtual machine. Only the specified configuration will be changed.
     /// </summary>
-    public class VcenterVmHardwareMemoryUpdateSpecJsonWrapper : VcenterVmHardwareMemoryUpdateSpec, IJsonWrapper { 
+    public class VcenterVmHardwareMemoryUpdateSpecJsonWrapper : VcenterVmHardwareMemoryUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareMemoryUpdateSpec> { 
 
         /// <summary>
         /// The raw JSON text is the whole state of this wrapper. The typed members are never set.

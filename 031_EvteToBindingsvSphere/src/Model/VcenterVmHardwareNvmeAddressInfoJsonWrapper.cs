@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterVmHardwareNvmeAddressInfo whose JSON text already exists, so that
     /// text is passed on as is rather than being built from properties.
     /// </summary>
-    public class VcenterVmHardwareNvmeAddressInfoJsonWrapper : VcenterVmHardwareNvmeAddressInfo, IJsonWrapper
+    public class VcenterVmHardwareNvmeAddressInfoJsonWrapper : VcenterVmHardwareNvmeAddressInfo, IJsonWrapper, IEquatable<VcenterVmHardwareNvmeAddressInfo>
     {
         private readonly string _jsonString;
         /// <summary>Creates a new instance of the VcenterVmHardwareNvmeAddressInfoJsonWrapper class.</summary>

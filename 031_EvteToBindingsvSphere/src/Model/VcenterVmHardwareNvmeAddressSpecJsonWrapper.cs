@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterVmHardwareNvmeAddressSpec whose JSON text already exists, so that
     /// text is passed on as is rather than being built from properties.
     /// </summary>
-    public class VcenterVmHardwareNvmeAddressSpecJsonWrapper : VcenterVmHardwareNvmeAddressSpec, IJsonWrapper
+    public class VcenterVmHardwareNvmeAddressSpecJsonWrapper : VcenterVmHardwareNvmeAddressSpec, IJsonWrapper, IEquatable<VcenterVmHardwareNvmeAddressSpec>
     {
         private readonly string _jsonString;
         /// <summary>Creates a new instance of the VcenterVmHardwareNvmeAddressSpecJsonWrapper class.</summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a VcenterVmHardwareParallelBackingInfo whose JSON text already exists, so that
     /// text is passed on as is rather than being built from properties.
     /// </summary>
-    public class VcenterVmHardwareParallelBackingInfoJsonWrapper : VcenterVmHardwareParallelBackingInfo, IJsonWrapper
+    public class VcenterVmHardwareParallelBackingInfoJsonWrapper : VcenterVmHardwareParallelBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareParallelBackingInfo>
     {
         private readonly string _jsonString;
         /// <summary>Creates a new instance of the VcenterVmHardwareParallelBackingInfoJsonWrapper class.</summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string unchanged in place of a typed backing spec. The typed properties
     /// throw, and only the text is used.
     /// </summary>
-    public class VcenterVmHardwareParallelBackingSpecJsonWrapper : VcenterVmHardwareParallelBackingSpec, IJsonWrapper
+    public class VcenterVmHardwareParallelBackingSpecJsonWrapper : VcenterVmHardwareParallelBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareParallelBackingSpec>
     {
         public VcenterVmHardwareParallelBackingSpecJsonWrapper(string jsonString) : base ()
         {

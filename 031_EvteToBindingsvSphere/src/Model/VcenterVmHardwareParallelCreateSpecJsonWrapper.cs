@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of a typed create spec. All typed members throw, and only
     /// the text is used.
     /// </summary>
-    public class VcenterVmHardwareParallelCreateSpecJsonWrapper : VcenterVmHardwareParallelCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareParallelCreateSpecJsonWrapper : VcenterVmHardwareParallelCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareParallelCreateSpec>
     {
         public VcenterVmHardwareParallelCreateSpecJsonWrapper(string jsonString) : base ()
         {

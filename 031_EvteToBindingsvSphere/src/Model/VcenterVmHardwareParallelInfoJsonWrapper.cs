@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is useful to invoke any operation when input model class required and it actually does
     /// not expose any property/operation to invoke.
     /// </summary>
-    public class VcenterVmHardwareParallelInfoJsonWrapper : VcenterVmHardwareParallelInfo, IJsonWrapper {
+    public class VcenterVmHardwareParallelInfoJsonWrapper : VcenterVmHardwareParallelInfo, IJsonWrapper, IEquatable<VcenterVmHardwareParallelInfo> {
         /// <summary>
         /// The wrapped text is kept as given and is never parsed here, so malformed JSON is only
         /// noticed by whoever consumes ToJson.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is useful to invoke any operation when input model class required and it actually does
     /// not expose any property/operation to invoke.
     /// </summary>
-    public class VcenterVmHardwareParallelSummaryJsonWrapper : VcenterVmHardwareParallelSummary, IJsonWrapper {
+    public class VcenterVmHardwareParallelSummaryJsonWrapper : VcenterVmHardwareParallelSummary, IJsonWrapper, IEquatable<VcenterVmHardwareParallelSummary> {
         private readonly string _jsonString;
         public VcenterVmHardwareParallelSummaryJsonWrapper(string jsonString) {
             _jsonString = jsonString;

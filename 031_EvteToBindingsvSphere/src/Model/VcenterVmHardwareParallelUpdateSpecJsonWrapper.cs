@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This is useful to invoke any operation when input model class required and it actually does
     /// not expose any property/operation to invoke.
     /// </summary>
-    public class VcenterVmHardwareParallelUpdateSpecJsonWrapper : VcenterVmHardwareParallelUpdateSpec, IJsonWrapper {
+    public class VcenterVmHardwareParallelUpdateSpecJsonWrapper : VcenterVmHardwareParallelUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareParallelUpdateSpec> {
         /// <summary>
         /// The raw JSON is held here and returned as is; nothing is parsed.
         /// </summary>

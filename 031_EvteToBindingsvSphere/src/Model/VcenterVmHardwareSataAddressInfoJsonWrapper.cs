@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JSON wrapper API.
     /// </summary>
 
-    public class VcenterVmHardwareSataAddressInfoJsonWrapper : VcenterVmHardwareSataAddressInfo, IJsonWrapper
+    public class VcenterVmHardwareSataAddressInfoJsonWrapper : VcenterVmHardwareSataAddressInfo, IJsonWrapper, IEquatable<VcenterVmHardwareSataAddressInfo>
     {
         /// <summary>
         /// Raw JSON text. ToJson and GetJson return it exactly as given and never build it again

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JSON wrapper API.
     /// </summary>
 
-    public class VcenterVmHardwareSataAddressSpecJsonWrapper : VcenterVmHardwareSataAddressSpec, IJsonWrapper
+    public class VcenterVmHardwareSataAddressSpecJsonWrapper : VcenterVmHardwareSataAddressSpec, IJsonWrapper, IEquatable<VcenterVmHardwareSataAddressSpec>
     {
         /// <summary>
         /// Raw JSON text. ToJson and GetJson return it unchanged, and it is never rebuilt from Bus

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JSON wrapper API.
     /// </summary>
 
-    public class VcenterVmHardwareScsiAddressInfoJsonWrapper : VcenterVmHardwareScsiAddressInfo, IJsonWrapper
+    public class VcenterVmHardwareScsiAddressInfoJsonWrapper : VcenterVmHardwareScsiAddressInfo, IJsonWrapper, IEquatable<VcenterVmHardwareScsiAddressInfo>
     {
         /// <summary>
         /// Raw JSON text, returned unchanged by ToJson and GetJson. It is never regenerated from

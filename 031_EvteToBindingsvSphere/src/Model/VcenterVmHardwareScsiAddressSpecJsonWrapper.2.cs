@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for VcenterVmHardwareScsiAddressSpec to enable creation from a Json string
     /// </summary>
-    public class VcenterVmHardwareScsiAddressSpecJsonWrapper : VcenterVmHardwareScsiAddressSpec, IJsonWrapper
+    public class VcenterVmHardwareScsiAddressSpecJsonWrapper : VcenterVmHardwareScsiAddressSpec, IJsonWrapper, IEquatable<VcenterVmHardwareScsiAddressSpec>
     {
         /// <summary>
         /// The raw JSON text is kept unchanged and is the only state this wrapper uses; ToJson,

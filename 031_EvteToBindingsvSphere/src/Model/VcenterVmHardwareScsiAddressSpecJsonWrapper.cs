@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// JSON wrapper API.
     /// </summary>
 
-    public class VcenterVmHardwareScsiAddressSpecJsonWrapper : VcenterVmHardwareScsiAddressSpec, IJsonWrapper
+    public class VcenterVmHardwareScsiAddressSpecJsonWrapper : VcenterVmHardwareScsiAddressSpec, IJsonWrapper, IEquatable<VcenterVmHardwareScsiAddressSpec>
     {
         /// <summary>
         /// Raw JSON text. ToJson and GetJson return it as given, and it is never rebuilt from Bus

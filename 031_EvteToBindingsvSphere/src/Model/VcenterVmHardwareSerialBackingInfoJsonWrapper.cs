@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for VcenterVmHardwareSerialBackingInfo to enable creation from a Json string
     /// </summary>
-    public class VcenterVmHardwareSerialBackingInfoJsonWrapper : VcenterVmHardwareSerialBackingInfo, IJsonWrapper
+    public class VcenterVmHardwareSerialBackingInfoJsonWrapper : VcenterVmHardwareSerialBackingInfo, IJsonWrapper, IEquatable<VcenterVmHardwareSerialBackingInfo>
     {
         /// <summary>
         /// The raw JSON text is kept unchanged and is the only state this wrapper uses; ToJson,

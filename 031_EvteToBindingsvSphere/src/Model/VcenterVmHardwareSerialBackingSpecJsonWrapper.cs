@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// (de)serialization is a pure passthrough and does not remove unknown properties, if any.
     /// All validation methods are supported.
     /// </summary>
-    public class VcenterVmHardwareSerialBackingSpecJsonWrapper : VcenterVmHardwareSerialBackingSpec, IJsonWrapper
+    public class VcenterVmHardwareSerialBackingSpecJsonWrapper : VcenterVmHardwareSerialBackingSpec, IJsonWrapper, IEquatable<VcenterVmHardwareSerialBackingSpec>
     {
         /// <summary>
         /// Holds the caller's text exactly as given. Nothing here parses or checks it, so malformed

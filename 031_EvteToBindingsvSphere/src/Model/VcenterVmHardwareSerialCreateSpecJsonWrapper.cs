@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// (de)serialization is a pure passthrough and does not remove unknown properties, if any.
     /// All validation methods are supported.
     /// </summary>
-    public class VcenterVmHardwareSerialCreateSpecJsonWrapper : VcenterVmHardwareSerialCreateSpec, IJsonWrapper
+    public class VcenterVmHardwareSerialCreateSpecJsonWrapper : VcenterVmHardwareSerialCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareSerialCreateSpec>
     {
         private readonly string _jsonString;
 

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// (de)serialization is a pure passthrough and does not remove unknown properties, if any.
     /// All validation methods are supported.
     /// </summary>
-    public class VcenterVmHardwareSerialInfoJsonWrapper : VcenterVmHardwareSerialInfo, IJsonWrapper
+    public class VcenterVmHardwareSerialInfoJsonWrapper : VcenterVmHardwareSerialInfo, IJsonWrapper, IEquatable<VcenterVmHardwareSerialInfo>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.vSphere.Model
 {
-    public class VcenterVmHardwareSerialSummaryJsonWrapper : VcenterVmHardwareSerialSummary, IJsonWrapper
+    public class VcenterVmHardwareSerialSummaryJsonWrapper : VcenterVmHardwareSerialSummary, IJsonWrapper, IEquatable<VcenterVmHardwareSerialSummary>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Specification used to update a virtual serial port defined in a virtual machine.
     /// </summary>
-    public class VcenterVmHardwareSerialUpdateSpecJsonWrapper : VcenterVmHardwareSerialUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareSerialUpdateSpecJsonWrapper : VcenterVmHardwareSerialUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareSerialUpdateSpec>
     {
         private readonly string _jsonString;
 

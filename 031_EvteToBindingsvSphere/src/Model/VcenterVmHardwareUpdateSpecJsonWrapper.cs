@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class of Json string
     /// This class is only used internally by vAPI runtime
     /// </summary>
-    public class VcenterVmHardwareUpdateSpecJsonWrapper : VcenterVmHardwareUpdateSpec, IJsonWrapper
+    public class VcenterVmHardwareUpdateSpecJsonWrapper : VcenterVmHardwareUpdateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareUpdateSpec>
     {
         /// <summary>
         /// Private variable which keeps the reference to the wrapped Json string

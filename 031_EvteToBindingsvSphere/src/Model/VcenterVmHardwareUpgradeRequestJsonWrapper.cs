@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class of Json string
     /// This class is only used internally by vAPI runtime
     /// </summary>
-    public class VcenterVmHardwareUpgradeRequestJsonWrapper : VcenterVmHardwareUpgradeRequest, IJsonWrapper
+    public class VcenterVmHardwareUpgradeRequestJsonWrapper : VcenterVmHardwareUpgradeRequest, IJsonWrapper, IEquatable<VcenterVmHardwareUpgradeRequest>
     {
         /// <summary>
         /// Private variable which keeps the reference to the wrapped Json string

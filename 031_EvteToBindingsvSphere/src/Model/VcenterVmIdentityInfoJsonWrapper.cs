@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wrapper class of Json string
     /// This class is only used internally by vAPI runtime
     /// </summary>
-    public class VcenterVmIdentityInfoJsonWrapper : VcenterVmIdentityInfo, IJsonWrapper
+    public class VcenterVmIdentityInfoJsonWrapper : VcenterVmIdentityInfo, IJsonWrapper, IEquatable<VcenterVmIdentityInfo>
     {
         /// <summary>
         /// Private variable which keeps the reference to the wrapped Json string

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVmLibraryItemCheckOutInfoJsonWrapper is a json wrapper object for VcenterVmLibraryItemCheckOutInfo
     /// </summary>
-    public class VcenterVmLibraryItemCheckOutInfoJsonWrapper : VcenterVmLibraryItemCheckOutInfo, IJsonWrapper 
+    public class VcenterVmLibraryItemCheckOutInfoJsonWrapper : VcenterVmLibraryItemCheckOutInfo, IJsonWrapper, System.IEquatable<VcenterVmLibraryItemCheckOutInfo> 
     {
         /// <summary>
         /// Holds the raw JSON text in place of typed values; ToJson, GetJson, equality and hashing

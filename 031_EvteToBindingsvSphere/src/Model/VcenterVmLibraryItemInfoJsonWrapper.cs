@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVmLibraryItemInfoJsonWrapper is a json wrapper object for VcenterVmLibraryItemInfo
     /// </summary>
-    public class VcenterVmLibraryItemInfoJsonWrapper : VcenterVmLibraryItemInfo, IJsonWrapper 
+    public class VcenterVmLibraryItemInfoJsonWrapper : VcenterVmLibraryItemInfo, IJsonWrapper, System.IEquatable<VcenterVmLibraryItemInfo> 
     {
         /// <summary>
         /// Stores the JSON text, which takes the place of every typed value in the base class.

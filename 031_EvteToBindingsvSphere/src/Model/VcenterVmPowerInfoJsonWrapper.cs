@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// VcenterVmPowerInfoJsonWrapper is a json wrapper object for VcenterVmPowerInfo
     /// </summary>
-    public class VcenterVmPowerInfoJsonWrapper : VcenterVmPowerInfo, IJsonWrapper 
+    public class VcenterVmPowerInfoJsonWrapper : VcenterVmPowerInfo, IJsonWrapper, System.IEquatable<VcenterVmPowerInfo> 
     {
         /// <summary>
         /// The raw JSON is kept as given and never parsed, so invalid JSON is accepted here.

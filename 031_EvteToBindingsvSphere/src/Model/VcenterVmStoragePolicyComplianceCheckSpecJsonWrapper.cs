@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Provides a JSON backed concrete implementation of the VcenterVmStoragePolicyComplianceCheckSpec class
     /// </summary>
-    public class VcenterVmStoragePolicyComplianceCheckSpecJsonWrapper : VcenterVmStoragePolicyComplianceCheckSpec, IJsonWrapper
+    public class VcenterVmStoragePolicyComplianceCheckSpecJsonWrapper : VcenterVmStoragePolicyComplianceCheckSpec, IJsonWrapper, IEquatable<VcenterVmStoragePolicyComplianceCheckSpec>
     {
         /// <summary>
         /// The raw JSON text, kept as given and returned unchanged by ToJson and GetJson, so a

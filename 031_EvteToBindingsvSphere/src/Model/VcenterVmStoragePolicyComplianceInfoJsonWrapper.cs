@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Provides a JSON backed concrete implementation of the VcenterVmStoragePolicyComplianceInfo class
     /// </summary>
-    public class VcenterVmStoragePolicyComplianceInfoJsonWrapper : VcenterVmStoragePolicyComplianceInfo, IJsonWrapper
+    public class VcenterVmStoragePolicyComplianceInfoJsonWrapper : VcenterVmStoragePolicyComplianceInfo, IJsonWrapper, IEquatable<VcenterVmStoragePolicyComplianceInfo>
     {
         private readonly string _jsonString;
 

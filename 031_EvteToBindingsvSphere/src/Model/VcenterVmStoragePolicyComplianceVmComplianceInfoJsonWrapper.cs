@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Provides a JSON backed concrete implementation of the VcenterVmStoragePolicyComplianceVmComplianceInfo class
     /// </summary>
-    public class VcenterVmStoragePolicyComplianceVmComplianceInfoJsonWrapper : VcenterVmStoragePolicyComplianceVmComplianceInfo, IJsonWrapper
+    public class VcenterVmStoragePolicyComplianceVmComplianceInfoJsonWrapper : VcenterVmStoragePolicyComplianceVmComplianceInfo, IJsonWrapper, IEquatable<VcenterVmStoragePolicyComplianceVmComplianceInfo>
     {
         private readonly string _jsonString;
 

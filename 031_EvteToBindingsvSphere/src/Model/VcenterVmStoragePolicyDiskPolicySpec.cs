@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds a raw JSON string in place of typed values. Every property accessor throws, so callers
     /// must use ToJson or GetJson.
     /// </summary>
-    public class VcenterVmStoragePolicyDiskPolicySpecJsonWrapper : VcenterVmStoragePolicyDiskPolicySpec, IJsonWrapper
+    public class VcenterVmStoragePolicyDiskPolicySpecJsonWrapper : VcenterVmStoragePolicyDiskPolicySpec, IJsonWrapper, IEquatable<VcenterVmStoragePolicyDiskPolicySpec>
     {
         private readonly string _jsonString;
 

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON string. The typed properties throw on both get and set, so only ToJson and
     /// GetJson give access to the content.
     /// </summary>
-    public class VcenterVmStoragePolicyInfoJsonWrapper : VcenterVmStoragePolicyInfo, IJsonWrapper
+    public class VcenterVmStoragePolicyInfoJsonWrapper : VcenterVmStoragePolicyInfo, IJsonWrapper, IEquatable<VcenterVmStoragePolicyInfo>
     {
         private readonly string _jsonString;
 

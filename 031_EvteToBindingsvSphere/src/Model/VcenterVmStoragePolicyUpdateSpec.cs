@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON string unchanged. Disks and VmHome throw on any access, so serialization has
     /// to go through ToJson.
     /// </summary>
-    public class VcenterVmStoragePolicyUpdateSpecJsonWrapper : VcenterVmStoragePolicyUpdateSpec, IJsonWrapper
+    public class VcenterVmStoragePolicyUpdateSpecJsonWrapper : VcenterVmStoragePolicyUpdateSpec, IJsonWrapper, IEquatable<VcenterVmStoragePolicyUpdateSpec>
     {
         private readonly string _jsonString;
 

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Reading or writing any property throws, so
     /// callers must use ToJson or GetJson.
     /// </summary>
-    public class VcenterVmStoragePolicyVmHomePolicySpecJsonWrapper : VcenterVmStoragePolicyVmHomePolicySpec, IJsonWrapper
+    public class VcenterVmStoragePolicyVmHomePolicySpecJsonWrapper : VcenterVmStoragePolicyVmHomePolicySpec, IJsonWrapper, IEquatable<VcenterVmStoragePolicyVmHomePolicySpec>
     {
         private readonly string _jsonString;
 

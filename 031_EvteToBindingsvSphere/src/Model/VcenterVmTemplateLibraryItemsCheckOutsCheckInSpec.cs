@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries raw JSON text in place of typed fields. Accessing Message throws, so callers must
     /// use ToJson or GetJson.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCheckOutsCheckInSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCheckOutsCheckInSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCheckOutsCheckInSpec>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a check-out spec whose JSON text is already known; every typed property
     /// throws, so callers may only use ToJson, GetJson, equality and hashing.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCheckOutsCheckOutSpec>
     {
         
         /// <summary>

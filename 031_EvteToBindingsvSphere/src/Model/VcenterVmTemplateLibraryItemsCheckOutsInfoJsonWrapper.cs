@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a check-out record whose JSON text is already known; Time and User throw on
     /// any access.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCheckOutsInfoJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCheckOutsInfoJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCheckOutsInfo>
     {
         
         /// <summary>

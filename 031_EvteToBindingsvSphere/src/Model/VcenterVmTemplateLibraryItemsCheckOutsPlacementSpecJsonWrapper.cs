@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a placement spec whose JSON text is already known; Folder, Host, Cluster and
     /// ResourcePool all throw on access.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCheckOutsPlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCheckOutsPlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCheckOutsPlacementSpec>
     {
         
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The JSON wrapper for VcenterVmTemplateLibraryItemsCreatePlacementSpec model.
     /// <p>Do not use the properties on this sub-class.</p>
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsCreatePlacementSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCreatePlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsCreatePlacementSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreatePlacementSpec>
     {
         /// <summary>
         /// The caller's text is kept exactly as given. It is not parsed or checked, so invalid JSON

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for Json string
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreateSpecDiskStorageJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecDiskStorage, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCreateSpecDiskStorageJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecDiskStorage, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreateSpecDiskStorage>
     {
         private readonly string _jsonString;
 

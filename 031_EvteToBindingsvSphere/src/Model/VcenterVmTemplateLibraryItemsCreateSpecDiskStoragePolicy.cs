@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for Json string
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreateSpecDiskStoragePolicy>
     {
         private readonly string _jsonString;
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// The JSON wrapper for VcenterVmTemplateLibraryItemsCreateSpec model.
     /// <p>Do not use the properties on this sub-class.</p>
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreateSpecJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsCreateSpecJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreateSpec>
     {
         /// <summary>
         /// The caller's text is kept exactly as given. It is not parsed or checked against the

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///  This wrapper object (instead of actual SDK class instance) is being used as method parameter for operation methods that take SDK model class.
     ///  Usage is always recommended with ORIGINAL_BODY, see ApiOperation.Builder.RequestHeadersCollection.AddHeader and ApiRequestHeaders.ORIGINAL_BODY.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicy>
     {
         private readonly string _jsonString;
 

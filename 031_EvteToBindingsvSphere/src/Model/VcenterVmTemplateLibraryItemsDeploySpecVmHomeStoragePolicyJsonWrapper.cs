@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// model can still go where the base type is expected. The typed properties always throw; only
     /// the JSON text is usable.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy>
     {
         readonly private string _jsonString;
 

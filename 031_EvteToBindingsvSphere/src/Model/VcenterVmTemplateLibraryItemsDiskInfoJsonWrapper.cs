@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of a disk info model; Capacity and DiskStorage always
     /// throw, and only ToJson and GetJson give the data.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDiskInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDiskInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDiskInfo>
     {
         readonly private string _jsonString;
 

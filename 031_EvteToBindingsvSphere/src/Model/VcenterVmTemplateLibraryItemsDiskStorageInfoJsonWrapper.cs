@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of a disk storage info model. StoragePolicy and Datastore
     /// always throw, so only ToJson and GetJson expose the content.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDiskStorageInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskStorageInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDiskStorageInfoJsonWrapper : VcenterVmTemplateLibraryItemsDiskStorageInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDiskStorageInfo>
     {
         readonly private string _jsonString;
 

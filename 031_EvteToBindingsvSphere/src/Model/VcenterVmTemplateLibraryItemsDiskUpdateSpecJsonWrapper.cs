@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Model class but offers best performance. When validating it validates only entire JSON string, not individual properties.
     /// </summary>   
     
-    public class VcenterVmTemplateLibraryItemsDiskUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsDiskUpdateSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsDiskUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsDiskUpdateSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDiskUpdateSpec>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed, so malformed JSON is accepted

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Model class but offers best performance. When validating it validates only entire JSON string, not individual properties.
     /// </summary>   
     
-    public class VcenterVmTemplateLibraryItemsEthernetInfoJsonWrapper : VcenterVmTemplateLibraryItemsEthernetInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsEthernetInfoJsonWrapper : VcenterVmTemplateLibraryItemsEthernetInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsEthernetInfo>
     {
         /// <summary>
         /// This holds the caller's JSON unparsed. The base class's extension-data fields stay

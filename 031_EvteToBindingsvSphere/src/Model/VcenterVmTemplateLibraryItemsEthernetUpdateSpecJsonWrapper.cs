@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Model class but offers best performance. When validating it validates only entire JSON string, not individual properties.
     /// </summary>   
     
-    public class VcenterVmTemplateLibraryItemsEthernetUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsEthernetUpdateSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsEthernetUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsEthernetUpdateSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsEthernetUpdateSpec>
     {
         /// <summary>
         /// This is the only state the wrapper holds; the base properties are overridden to throw.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// in the case of passing-through pure Json object
     /// </summary>
     /// <exclude/>
-    public class VcenterVmTemplateLibraryItemsInfoJsonWrapper : VcenterVmTemplateLibraryItemsInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsInfoJsonWrapper : VcenterVmTemplateLibraryItemsInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsInfo>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it is never parsed, so it is not checked for

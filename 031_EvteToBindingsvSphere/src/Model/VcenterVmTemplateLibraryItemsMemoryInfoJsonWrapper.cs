@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// in the case of passing-through pure Json object
     /// </summary>
     /// <exclude/>
-    public class VcenterVmTemplateLibraryItemsMemoryInfoJsonWrapper : VcenterVmTemplateLibraryItemsMemoryInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsMemoryInfoJsonWrapper : VcenterVmTemplateLibraryItemsMemoryInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsMemoryInfo>
     {
         /// <summary>
         /// Raw JSON stored verbatim and never parsed or checked against the memory info shape.

@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// in the case of passing-through pure Json object
     /// </summary>
     /// <exclude/>
-    public class VcenterVmTemplateLibraryItemsMemoryUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsMemoryUpdateSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsMemoryUpdateSpecJsonWrapper : VcenterVmTemplateLibraryItemsMemoryUpdateSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsMemoryUpdateSpec>
     {
         /// <summary>
         /// The wrapped JSON payload, returned verbatim and never parsed.

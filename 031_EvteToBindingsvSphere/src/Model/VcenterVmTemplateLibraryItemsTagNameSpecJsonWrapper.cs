@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a tag name spec whose JSON text is already known, so the text is sent and
     /// compared as given instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsTagNameSpecJsonWrapper : VcenterVmTemplateLibraryItemsTagNameSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsTagNameSpecJsonWrapper : VcenterVmTemplateLibraryItemsTagNameSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsTagNameSpec>
     {
         private readonly string _jsonString;
 

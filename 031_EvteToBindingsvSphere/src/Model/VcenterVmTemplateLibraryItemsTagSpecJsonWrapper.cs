@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for a tag spec whose JSON text is already known, so the text is sent and compared
     /// as given instead of being rebuilt from properties.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsTagSpecJsonWrapper : VcenterVmTemplateLibraryItemsTagSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsTagSpecJsonWrapper : VcenterVmTemplateLibraryItemsTagSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsTagSpec>
     {
         private readonly string _jsonString;
 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Stands in for version info whose JSON text is already known, so the text is sent and
     /// compared as given.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsVersionsInfoJsonWrapper : VcenterVmTemplateLibraryItemsVersionsInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsVersionsInfoJsonWrapper : VcenterVmTemplateLibraryItemsVersionsInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsVersionsInfo>
     {
         private readonly string _jsonString;
 

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for Vcenter.VmTemplate.LibraryItems.Versions.RollbackSpec json string
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsVersionsRollbackSpecJsonWrapper : VcenterVmTemplateLibraryItemsVersionsRollbackSpec, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsVersionsRollbackSpecJsonWrapper : VcenterVmTemplateLibraryItemsVersionsRollbackSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsVersionsRollbackSpec>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given, and every member that outputs or compares this

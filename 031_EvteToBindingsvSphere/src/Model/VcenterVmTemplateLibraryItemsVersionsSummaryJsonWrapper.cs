@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for Vcenter.VmTemplate.LibraryItems.Versions.Summary json string
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsVersionsSummaryJsonWrapper : VcenterVmTemplateLibraryItemsVersionsSummary, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsVersionsSummaryJsonWrapper : VcenterVmTemplateLibraryItemsVersionsSummary, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsVersionsSummary>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given. A null value makes GetHashCode throw.

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for Vcenter.VmTemplate.LibraryItems.VmHomeStorageInfo json string
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsVmHomeStorageInfoJsonWrapper : VcenterVmTemplateLibraryItemsVmHomeStorageInfo, IJsonWrapper
+    public class VcenterVmTemplateLibraryItemsVmHomeStorageInfoJsonWrapper : VcenterVmTemplateLibraryItemsVmHomeStorageInfo, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsVmHomeStorageInfo>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given. A null value makes GetHashCode throw.

@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper Class to wrap Json string to be used as a Model
     /// </summary>
-    public class VcenterVmToolsGuestRebootStatusJsonWrapper : VcenterVmToolsGuestRebootStatus, IJsonWrapper
+    public class VcenterVmToolsGuestRebootStatusJsonWrapper : VcenterVmToolsGuestRebootStatus, IJsonWrapper, IEquatable<VcenterVmToolsGuestRebootStatus>
     {
         /// <summary>
         /// The text passed in is kept exactly as given and is never parsed, so malformed JSON is

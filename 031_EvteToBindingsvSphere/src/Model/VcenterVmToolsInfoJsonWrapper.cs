@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper Class to wrap Json string to be used as a Model
     /// </summary>
-    public class VcenterVmToolsInfoJsonWrapper : VcenterVmToolsInfo, IJsonWrapper
+    public class VcenterVmToolsInfoJsonWrapper : VcenterVmToolsInfo, IJsonWrapper, IEquatable<VcenterVmToolsInfo>
     {
         /// <summary>
         /// The text passed in is held verbatim and never parsed.

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a raw JSON string in place of typed fields; the inherited properties are not backed
     /// by it.
     /// </summary>
-    public class VcenterVmToolsInstallerInfoJsonWrapper : VcenterVmToolsInstallerInfo, IJsonWrapper
+    public class VcenterVmToolsInstallerInfoJsonWrapper : VcenterVmToolsInstallerInfo, IJsonWrapper, IEquatable<VcenterVmToolsInstallerInfo>
     {
         private readonly string _jsonString;
 

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wraps a raw JSON string for the update spec; the typed property is not available on it.
     /// </summary>
-    public class VcenterVmToolsUpdateSpecJsonWrapper : VcenterVmToolsUpdateSpec, IJsonWrapper
+    public class VcenterVmToolsUpdateSpecJsonWrapper : VcenterVmToolsUpdateSpec, IJsonWrapper, IEquatable<VcenterVmToolsUpdateSpec>
     {
         private readonly string _jsonString;
 

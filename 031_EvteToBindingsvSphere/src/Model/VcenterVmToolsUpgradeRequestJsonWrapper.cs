@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Holds a raw JSON upgrade request; its typed property cannot be used.
     /// </summary>
-    public class VcenterVmToolsUpgradeRequestJsonWrapper : VcenterVmToolsUpgradeRequest, IJsonWrapper
+    public class VcenterVmToolsUpgradeRequestJsonWrapper : VcenterVmToolsUpgradeRequest, IJsonWrapper, IEquatable<VcenterVmToolsUpgradeRequest>
     {
         private readonly string _jsonString;
 

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///  
     /// This class was created from 'Vcenter_Vm_Guest_Filesystem_Files_move_request' Structure for request. 
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesMoveRequestJsonWrapper : VcenterVmGuestFilesystemFilesMoveRequest, IJsonWrapper {
+    public class VcenterVmGuestFilesystemFilesMoveRequestJsonWrapper : VcenterVmGuestFilesystemFilesMoveRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesMoveRequest> {
         /// <summary>
         /// The raw JSON is returned as given, never parsed or checked.
         /// </summary>

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///  
     /// This class was created from 'Vcenter.Vm.Guest.Filesystem.Files.PosixFileAttributesInfo' Structure for response body. 
     /// </summary>
-    public class VcenterVmGuestFilesystemFilesPosixFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesPosixFileAttributesInfo, IJsonWrapper {
+    public class VcenterVmGuestFilesystemFilesPosixFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesPosixFileAttributesInfo, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesPosixFileAttributesInfo> {
         /// <summary>
         /// The raw JSON is returned as given, never parsed or checked.
         /// </summary>

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// enable syntactic validations on inputs to 
     /// <c>operation</c>.
     /// </summary>
-    public class VcenterVmHardwareDiskVmdkCreateSpecJsonWrapper : VcenterVmHardwareDiskVmdkCreateSpec, IJsonWrapper {
+    public class VcenterVmHardwareDiskVmdkCreateSpecJsonWrapper : VcenterVmHardwareDiskVmdkCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareDiskVmdkCreateSpec> {
         private readonly string _jsonString;
 
         public VcenterVmHardwareDiskVmdkCreateSpecJsonWrapper(string jsonString) {

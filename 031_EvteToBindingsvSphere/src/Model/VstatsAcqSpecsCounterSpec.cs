@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries raw JSON text in place of a parsed model. Reading or setting any typed property
     /// throws, so callers must use ToJson or GetJson.
     /// </summary>
-    public class VstatsAcqSpecsCounterSpecJsonWrapper : VstatsAcqSpecsCounterSpec, IJsonWrapper
+    public class VstatsAcqSpecsCounterSpecJsonWrapper : VstatsAcqSpecsCounterSpec, IJsonWrapper, IEquatable<VstatsAcqSpecsCounterSpec>
     {        
         private readonly string _jsonString;
 

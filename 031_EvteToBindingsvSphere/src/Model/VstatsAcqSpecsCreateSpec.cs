@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a CreateSpec using raw JSON text. All typed members throw, and only ToJson,
     /// GetJson, Equals and GetHashCode work.
     /// </summary>
-    public class VstatsAcqSpecsCreateSpecJsonWrapper : VstatsAcqSpecsCreateSpec, IJsonWrapper
+    public class VstatsAcqSpecsCreateSpecJsonWrapper : VstatsAcqSpecsCreateSpec, IJsonWrapper, IEquatable<VstatsAcqSpecsCreateSpec>
     {        
         private readonly string _jsonString;
 

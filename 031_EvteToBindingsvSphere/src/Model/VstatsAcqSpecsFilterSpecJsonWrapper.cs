@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Implementation of JsonWrapper for <see cref="VstatsAcqSpecsFilterSpec"/>.
     /// </summary>
-    public class VstatsAcqSpecsFilterSpecJsonWrapper : VstatsAcqSpecsFilterSpec, IJsonWrapper
+    public class VstatsAcqSpecsFilterSpecJsonWrapper : VstatsAcqSpecsFilterSpec, IJsonWrapper, IEquatable<VstatsAcqSpecsFilterSpec>
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given; it is the only state this wrapper uses, and it

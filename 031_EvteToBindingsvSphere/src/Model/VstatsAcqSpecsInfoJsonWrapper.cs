@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Implementation of JsonWrapper for <see cref="VstatsAcqSpecsInfo"/>.
     /// </summary>
-    public class VstatsAcqSpecsInfoJsonWrapper : VstatsAcqSpecsInfo, IJsonWrapper
+    public class VstatsAcqSpecsInfoJsonWrapper : VstatsAcqSpecsInfo, IJsonWrapper, IEquatable<VstatsAcqSpecsInfo>
     {
         /// <summary>
         /// Raw JSON text for pass-through; every typed property below refuses access so callers

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Implementation of JsonWrapper for <see cref="VstatsAcqSpecsListResult"/>.
     /// </summary>
-    public class VstatsAcqSpecsListResultJsonWrapper : VstatsAcqSpecsListResult, IJsonWrapper
+    public class VstatsAcqSpecsListResultJsonWrapper : VstatsAcqSpecsListResult, IJsonWrapper, IEquatable<VstatsAcqSpecsListResult>
     {
         /// <summary>
         /// Raw JSON text returned as-is; the typed Next and AcqSpecs members are not backed by it.

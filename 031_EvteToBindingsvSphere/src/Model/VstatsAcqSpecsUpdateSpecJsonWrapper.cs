@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// There shouldn't be an user facing constructor for this object that takes string, as we want to make sure that
     /// users of binding interact with Json using JsonParser(user will use JsonParser along with this class).
     /// </summary>
-    public class VstatsAcqSpecsUpdateSpecJsonWrapper : VstatsAcqSpecsUpdateSpec, IJsonWrapper
+    public class VstatsAcqSpecsUpdateSpecJsonWrapper : VstatsAcqSpecsUpdateSpec, IJsonWrapper, IEquatable<VstatsAcqSpecsUpdateSpec>
     {
         /// <summary>
         /// Held exactly as given to the constructor and never parsed, so bad JSON is not caught

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// There shouldn't be an user facing constructor for this object that takes string, as we want to make sure that
     /// users of binding interact with Json using JsonParser(user will use JsonParser along with this class).
     /// </summary>
-    public class VstatsCidMidJsonWrapper : VstatsCidMid, IJsonWrapper
+    public class VstatsCidMidJsonWrapper : VstatsCidMid, IJsonWrapper, IEquatable<VstatsCidMid>
     {
         /// <summary>
         /// Raw JSON as given; never parsed or checked.

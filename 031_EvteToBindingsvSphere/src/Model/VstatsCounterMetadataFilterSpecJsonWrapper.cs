@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Its primary use case is to carry parameter values in Json form for ClientSidePresentationExecutor, which expects .NET object.
     /// Any attempt to access a property of this class will result in NotSupportedException.
     /// </summary>
-    public class VstatsCounterMetadataFilterSpecJsonWrapper : VstatsCounterMetadataFilterSpec, IJsonWrapper
+    public class VstatsCounterMetadataFilterSpecJsonWrapper : VstatsCounterMetadataFilterSpec, IJsonWrapper, IEquatable<VstatsCounterMetadataFilterSpec>
     {
          /// <summary>
          /// Raw JSON text returned verbatim by ToJson and GetJson. The constructor stores it

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Its primary use case is to carry parameter values in Json form for ClientSidePresentationExecutor, which expects .NET object.
     /// Any attempt to access a property of this class will result in NotSupportedException.
     /// </summary>
-    public class VstatsCounterMetadataInfoJsonWrapper : VstatsCounterMetadataInfo, IJsonWrapper
+    public class VstatsCounterMetadataInfoJsonWrapper : VstatsCounterMetadataInfo, IJsonWrapper, IEquatable<VstatsCounterMetadataInfo>
     {
          /// <summary>
          /// Raw JSON text stands in for every property. ToJson returns it unchanged.

@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Its primary use case is to carry parameter values in Json form for ClientSidePresentationExecutor, which expects .NET object.
     /// Any attempt to access a property of this class will result in NotSupportedException.
     /// </summary>
-    public class VstatsCounterSetsInfoJsonWrapper : VstatsCounterSetsInfo, IJsonWrapper
+    public class VstatsCounterSetsInfoJsonWrapper : VstatsCounterSetsInfo, IJsonWrapper, IEquatable<VstatsCounterSetsInfo>
     {
          /// <summary>
          /// Raw JSON text stands in for UserInfo, Counters and Id. It is never parsed.

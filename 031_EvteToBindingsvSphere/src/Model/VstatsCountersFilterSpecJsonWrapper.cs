@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON string wrapper for VstatsCountersFilterSpec
     /// </summary>
-    public class VstatsCountersFilterSpecJsonWrapper : VstatsCountersFilterSpec, IJsonWrapper
+    public class VstatsCountersFilterSpecJsonWrapper : VstatsCountersFilterSpec, IJsonWrapper, IEquatable<VstatsCountersFilterSpec>
     {
         /// <summary>
         /// The wrapped text is returned as is from ToJson and GetJson and is never parsed or

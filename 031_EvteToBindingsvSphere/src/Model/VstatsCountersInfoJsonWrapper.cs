@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// JSON string wrapper for VstatsCountersInfo
     /// </summary>
-    public class VstatsCountersInfoJsonWrapper : VstatsCountersInfo, IJsonWrapper
+    public class VstatsCountersInfoJsonWrapper : VstatsCountersInfo, IJsonWrapper, IEquatable<VstatsCountersInfo>
     {
         /// <summary>
         /// The raw JSON that stands in for all fields. It is not parsed, so malformed text is

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// model type is expected and written out unchanged. Every model property throws; callers may
   /// only use ToJson, GetJson, equality and hashing.
   /// </summary>
-  public class VstatsDataDataPointJsonWrapper : VstatsDataDataPoint, IJsonWrapper
+  public class VstatsDataDataPointJsonWrapper : VstatsDataDataPoint, IJsonWrapper, IEquatable<VstatsDataDataPoint>
   {
 
     /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Carries a ready-made page of results as JSON text. The page and next-token properties throw,
   /// so only the raw text is usable.
   /// </summary>
-  public class VstatsDataDataPointsResultJsonWrapper : VstatsDataDataPointsResult, IJsonWrapper
+  public class VstatsDataDataPointsResultJsonWrapper : VstatsDataDataPointsResult, IJsonWrapper, IEquatable<VstatsDataDataPointsResult>
   {
 
     /// <summary>

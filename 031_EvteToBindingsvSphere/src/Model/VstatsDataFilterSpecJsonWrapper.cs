@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
   /// Lets prebuilt filter JSON be sent as a filter spec without building one. All filter properties
   /// throw, so use ToJson or GetJson instead.
   /// </summary>
-  public class VstatsDataFilterSpecJsonWrapper : VstatsDataFilterSpec, IJsonWrapper
+  public class VstatsDataFilterSpecJsonWrapper : VstatsDataFilterSpec, IJsonWrapper, IEquatable<VstatsDataFilterSpec>
   {
 
     /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// All properties will throw NotSupportedException on read/write, and any serializing of this object will throw
 	/// NotSupportedException.
 	/// </summary>
-    public class VstatsResourceAddressSchemasInfoJsonWrapper : VstatsResourceAddressSchemasInfo, IJsonWrapper
+    public class VstatsResourceAddressSchemasInfoJsonWrapper : VstatsResourceAddressSchemasInfo, IJsonWrapper, IEquatable<VstatsResourceAddressSchemasInfo>
     {
 		/// <summary>
 		/// The internal Json string that this type wraps

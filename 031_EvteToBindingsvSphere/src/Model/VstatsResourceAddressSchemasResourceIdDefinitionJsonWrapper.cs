@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// All properties will throw NotSupportedException on read/write, and any serializing of this object will throw
 	/// NotSupportedException.
 	/// </summary>
-    public class VstatsResourceAddressSchemasResourceIdDefinitionJsonWrapper : VstatsResourceAddressSchemasResourceIdDefinition, IJsonWrapper
+    public class VstatsResourceAddressSchemasResourceIdDefinitionJsonWrapper : VstatsResourceAddressSchemasResourceIdDefinition, IJsonWrapper, IEquatable<VstatsResourceAddressSchemasResourceIdDefinition>
     {
 		/// <summary>
 		/// The internal Json string that this type wraps

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// OpenAPI object serializer
     /// </summary>
-    public class VstatsResourceAddressesInfoJsonWrapper : VstatsResourceAddressesInfo, IJsonWrapper
+    public class VstatsResourceAddressesInfoJsonWrapper : VstatsResourceAddressesInfo, IJsonWrapper, System.IEquatable<VstatsResourceAddressesInfo>
     {
         /// <summary>
         /// Holds the raw JSON exactly as given; ToJson, GetJson, equality and hashing all read it

@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// OpenAPI object serializer
     /// </summary>
-    public class VstatsResourceAddressesListResultJsonWrapper : VstatsResourceAddressesListResult, IJsonWrapper
+    public class VstatsResourceAddressesListResultJsonWrapper : VstatsResourceAddressesListResult, IJsonWrapper, System.IEquatable<VstatsResourceAddressesListResult>
     {
         private readonly string _jsonString;
 

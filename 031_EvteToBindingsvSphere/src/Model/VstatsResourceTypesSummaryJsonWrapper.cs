@@ -9,7 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// OpenAPI object serializer
     /// </summary>
-    public class VstatsResourceTypesSummaryJsonWrapper : VstatsResourceTypesSummary, IJsonWrapper
+    public class VstatsResourceTypesSummaryJsonWrapper : VstatsResourceTypesSummary, IJsonWrapper, System.IEquatable<VstatsResourceTypesSummary>
     {
         private readonly string _jsonString;
 

@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Stands in for a VstatsRsrcId when the JSON text is already known; the text is kept as given
     /// and never parsed or checked.
     /// </summary>
-    public class VstatsRsrcIdJsonWrapper : VstatsRsrcId , global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VstatsRsrcIdJsonWrapper : VstatsRsrcId , global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VstatsRsrcId> {
         private readonly string _jsonString;
         public VstatsRsrcIdJsonWrapper (string jsonString)
         {

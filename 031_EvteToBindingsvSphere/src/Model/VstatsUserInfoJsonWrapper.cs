@@ -5,7 +5,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Wraps already-built JSON text for a VstatsUserInfo; the text is returned as given and is
     /// never parsed.
     /// </summary>
-    public class VstatsUserInfoJsonWrapper : VstatsUserInfo , global::EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+    public class VstatsUserInfoJsonWrapper : VstatsUserInfo , global::EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VstatsUserInfo> {
         private readonly string _jsonString;
         public VstatsUserInfoJsonWrapper (string jsonString)
         {

@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This subclass carries a raw JSON string in place of typed fields. Serialization, equality
     /// and hashing all work on that string.
     /// </summary>
-    public class EsxHclDriverJsonWrapper : EsxHclDriver, IJsonWrapper
+    public class EsxHclDriverJsonWrapper : EsxHclDriver, IJsonWrapper, IEquatable<EsxHclDriver>
     {
         /// <summary>
         /// The text is kept exactly as given and is never parsed.

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// This subclass carries a raw JSON string in place of typed fields. Serialization, equality
     /// and hashing all work on that string.
     /// </summary>
-    public class EsxHclFirmwareJsonWrapper : EsxHclFirmware, IJsonWrapper
+    public class EsxHclFirmwareJsonWrapper : EsxHclFirmware, IJsonWrapper, IEquatable<EsxHclFirmware>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object for Json string
     /// </summary>
-    public class EsxSettingsDepotContentComponentsComponentVersionSummaryJsonWrapper : EsxSettingsDepotContentComponentsComponentVersionSummary, IJsonWrapper
+    public class EsxSettingsDepotContentComponentsComponentVersionSummaryJsonWrapper : EsxSettingsDepotContentComponentsComponentVersionSummary, IJsonWrapper, IEquatable<EsxSettingsDepotContentComponentsComponentVersionSummary>
     {
         /// <summary>
         /// Held exactly as given and never parsed. The override properties below throw, so this
@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object for Json string
     /// </summary>
-    public class EsxSettingsDepotContentComponentsFilterSpecJsonWrapper : EsxSettingsDepotContentComponentsFilterSpec, IJsonWrapper
+    public class EsxSettingsDepotContentComponentsFilterSpecJsonWrapper : EsxSettingsDepotContentComponentsFilterSpec, IJsonWrapper, IEquatable<EsxSettingsDepotContentComponentsFilterSpec>
     {
         /// <summary>
         /// Raw request text, sent as is in place of a serialized filter spec.
@@ -730,7 +730,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper object for Json string
     /// </summary>
-    public class EsxSettingsDepotContentComponentsSummaryJsonWrapper : EsxSettingsDepotContentComponentsSummary, IJsonWrapper
+    public class EsxSettingsDepotContentComponentsSummaryJsonWrapper : EsxSettingsDepotContentComponentsSummary, IJsonWrapper, IEquatable<EsxSettingsDepotContentComponentsSummary>
     {
         /// <summary>
         /// Raw component-summary text. Every typed property below throws, so the text is the only

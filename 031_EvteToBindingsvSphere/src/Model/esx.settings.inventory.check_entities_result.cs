@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An Object that wraps the underline json string. Used for de-serializing this object.
     /// </summary>
-    public class EsxSettingsInventoryCheckEntitiesResultJsonWrapper : EsxSettingsInventoryCheckEntitiesResult, IJsonWrapper
+    public class EsxSettingsInventoryCheckEntitiesResultJsonWrapper : EsxSettingsInventoryCheckEntitiesResult, IJsonWrapper, IEquatable<EsxSettingsInventoryCheckEntitiesResult>
     {
         /// <summary>
         /// Holds the raw JSON; every member below works from this string and never from the typed

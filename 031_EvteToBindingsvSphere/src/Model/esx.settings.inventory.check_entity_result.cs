@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// An Object that wraps the underline json string. Used for de-serializing this object.
     /// </summary>
-    public class EsxSettingsInventoryCheckEntityResultJsonWrapper : EsxSettingsInventoryCheckEntityResult, IJsonWrapper
+    public class EsxSettingsInventoryCheckEntityResultJsonWrapper : EsxSettingsInventoryCheckEntityResult, IJsonWrapper, IEquatable<EsxSettingsInventoryCheckEntityResult>
     {
         private readonly string _jsonString;
 

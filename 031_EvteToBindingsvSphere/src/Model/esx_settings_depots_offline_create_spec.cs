@@ -217,7 +217,7 @@ __extensionData = extensionData;
 /// Holds an already-serialized JSON string in place of typed values. Every typed property throws on
 /// both get and set, so only ToJson, GetJson, Equals and GetHashCode are usable.
 /// </summary>
-public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOfflineCreateSpec, IJsonWrapper {
+public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOfflineCreateSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineCreateSpec> {
 	private readonly string _jsonString;
 	public EsxSettingsDepotsOfflineCreateSpecJsonWrapper(string jsonString) {
 		this._jsonString = jsonString;

@@ -138,7 +138,7 @@ __extensionData = extensionData;
 /// <summary>
 /// Carries the raw JSON of a removal result. Reading or writing Notifications throws.
 /// </summary>
-public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepotsOfflineDeleteResult, IJsonWrapper {
+public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepotsOfflineDeleteResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOfflineDeleteResult> {
 	private readonly string _jsonString;
 	public EsxSettingsDepotsOfflineDeleteResultJsonWrapper(string jsonString) {
 		this._jsonString = jsonString;

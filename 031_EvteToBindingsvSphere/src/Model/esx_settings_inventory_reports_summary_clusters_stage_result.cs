@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for json part of the response in case the response part is not a JSON (This can happen if client has configured to receive protobuf etc) .
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryClustersStageResultJsonWrapper: EsxSettingsInventoryReportsSummaryClustersStageResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryClustersStageResultJsonWrapper: EsxSettingsInventoryReportsSummaryClustersStageResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryClustersStageResult>
     {
         /// <summary>
         /// Holds the raw response text exactly as received. All output and comparison use this

@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper for json part of the response in case the response part is not a JSON (This can happen if client has configured to receive protobuf etc) .
     /// </summary>
-    public class EsxSettingsInventoryReportsSummaryHostsApplyResultJsonWrapper: EsxSettingsInventoryReportsSummaryHostsApplyResult, IJsonWrapper
+    public class EsxSettingsInventoryReportsSummaryHostsApplyResultJsonWrapper: EsxSettingsInventoryReportsSummaryHostsApplyResult, IJsonWrapper, IEquatable<EsxSettingsInventoryReportsSummaryHostsApplyResult>
     {
         /// <summary>
         /// Raw response text, kept unchanged. It is the only state the wrapper uses.

@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Spec for creating an alternative image in a depot.
     /// This is used to wrap Json string in the model object.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpecJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpecJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec, IJsonWrapper, IEquatable<Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesCreateSpec>
     {
         /// <summary>
         /// Holds the raw JSON unchanged; the inherited DisplayName is never filled from it.

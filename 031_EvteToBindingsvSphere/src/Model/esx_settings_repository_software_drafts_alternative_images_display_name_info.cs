@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// This class contains information about an alternative image&#39;s display name.
     /// This is used to wrap Json string in the model object.
     /// </summary>
-    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfoJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo, IJsonWrapper
+    public class EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfoJsonWrapper : Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo, IJsonWrapper, IEquatable<Model.EsxSettingsRepositorySoftwareDraftsAlternativeImagesDisplayNameInfo>
     {
         /// <summary>
         /// Raw JSON is kept verbatim, and null is accepted here but fails later in GetHashCode.

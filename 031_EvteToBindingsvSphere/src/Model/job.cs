@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for JSON string source
     /// </summary>
-    public class ApplianceRecoveryRestoreJobReturnResultJsonWrapper : ApplianceRecoveryRestoreJobReturnResult, IJsonWrapper
+    public class ApplianceRecoveryRestoreJobReturnResultJsonWrapper : ApplianceRecoveryRestoreJobReturnResult, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreJobReturnResult>
     {
         /// <summary>
         /// Source JSON string to create instance of this type

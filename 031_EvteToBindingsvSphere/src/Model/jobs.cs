@@ -4,7 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>The JSON wrapper is used for responses that didn't have any content to
     /// specify any representation or the representation is unknown.</summary>
     ///  
-    public class VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsRecoveryBackupJobsCreateSpec>
     {
         /// <summary>
         /// This holds the exact text that ToJson and GetJson hand back. Nothing here parses or
@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>The JSON wrapper is used for responses that didn't have any content to
     /// specify any representation or the representation is unknown.</summary>
     ///  
-    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksCreateSpec>
     {
         /// <summary>
         /// This is the raw JSON returned unchanged by ToJson and GetJson.
@@ -600,7 +600,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>The JSON wrapper is used for responses that didn't have any content to
     /// specify any representation or the representation is unknown.</summary>
     ///  
-    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParamsJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParamsJsonWrapper : VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterNamespaceManagementSupervisorsStorageCloudNativeResourceChecksGetParams>
     {
         /// <summary>
         /// This is the raw JSON kept verbatim, and it is the only state this wrapper uses.

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// on the instance of this object will result in an exception. any get operation except 
     /// <seealso cref="VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorageJsonWrapper.ToJson"/> will result in an exception.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorageJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage, IJsonWrapper 
+    public class VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorageJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorage> 
     {
         /// <summary>
         /// Holds the raw text exactly as given; it is never parsed, so malformed JSON is only

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// on the instance of this object will result in an exception. any get operation except 
     /// <seealso cref="VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicyJsonWrapper.ToJson"/> will result in an exception.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy, IJsonWrapper 
+    public class VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicyJsonWrapper : VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicy> 
     {
         /// <summary>
         /// The unparsed JSON text; the only state this wrapper actually uses.

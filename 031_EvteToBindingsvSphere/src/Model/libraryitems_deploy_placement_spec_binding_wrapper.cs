@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// on the instance of this object will result in an exception. any get operation except 
     /// <seealso cref="VcenterVmTemplateLibraryItemsDeployPlacementSpecJsonWrapper.ToJson"/> will result in an exception.
     /// </summary>
-    public class VcenterVmTemplateLibraryItemsDeployPlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsDeployPlacementSpec, IJsonWrapper 
+    public class VcenterVmTemplateLibraryItemsDeployPlacementSpecJsonWrapper : VcenterVmTemplateLibraryItemsDeployPlacementSpec, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsDeployPlacementSpec> 
     {
         /// <summary>
         /// The raw JSON text; the placement properties are never filled from it.

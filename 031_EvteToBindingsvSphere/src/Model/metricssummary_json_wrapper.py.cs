@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Json wrapper over VstatsMetricsSummary model
     ///<summary>
-    public class VstatsMetricsSummaryJsonWrapper : VstatsMetricsSummary, IJsonWrapper
+    public class VstatsMetricsSummaryJsonWrapper : VstatsMetricsSummary, IJsonWrapper, IEquatable<VstatsMetricsSummary>
     {
         /// <summary>
         /// The JSON text is stored as given. It is never parsed or validated, and a null string is

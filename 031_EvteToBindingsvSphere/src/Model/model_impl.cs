@@ -6,7 +6,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of typed values. Every overridden property throws on get and
     /// set, so callers must use ToJson or GetJson and never read fields.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsHostSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsHostSolutionInfoJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersVmsSolutionsHostSolutionInfo>
     {
 
         private readonly string _jsonString;
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Same raw-JSON pattern as the host solution info wrapper: Solutions and Hosts throw, and only
     /// ToJson/GetJson carry data.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpecJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersVmsSolutionsHostSolutionsApplyFilterSpec>
     {
 
         private readonly string _jsonString;
@@ -558,7 +558,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps raw JSON for the apply status; Status and HostStatuses throw, and equality and hashing
     /// work on the stored text alone.
     /// </summary>
-    public class EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatusJsonWrapper : EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsClustersVmsSolutionsHostSolutionsApplyStatus>
     {
 
         private readonly string _jsonString;

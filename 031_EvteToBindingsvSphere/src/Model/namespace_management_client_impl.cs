@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// holds the received message details from the server in the form of
     /// valid JSON string.
     /// </summary>
-    public class VcenterNamespaceManagementClustersMessageJsonWrapper : VcenterNamespaceManagementClustersMessage, IJsonWrapper {
+    public class VcenterNamespaceManagementClustersMessageJsonWrapper : VcenterNamespaceManagementClustersMessage, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersMessage> {
         private readonly string _jsonString;
 
         /// <summary>
@@ -579,7 +579,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// holds the received message details from the server in the form of valid
     /// JSON string.
     /// </summary>
-    public class VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpecJsonWrapper : VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec, IJsonWrapper {
+    public class VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpecJsonWrapper : VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersNCPClusterNetworkEnableSpec> {
         private readonly string _jsonString;
 
         /// <summary>

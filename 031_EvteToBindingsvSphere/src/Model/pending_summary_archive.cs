@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed summary. Every typed property throws, so callers
     /// may use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterLcmUpdatePendingSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterLcmUpdatePendingSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePendingSummary>
     {
         private readonly string _jsonString;
 
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed report. Every typed property throws, so callers may
     /// use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterLcmUpdatePrecheckReportReportJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterLcmUpdatePrecheckReportReportJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReport>
     {
         private readonly string _jsonString;
 
@@ -501,7 +501,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Holds raw JSON text in place of a parsed summary. Every typed property throws, so callers
     /// may use only ToJson, GetJson, Equals and GetHashCode.
     /// </summary>
-    public class VcenterLcmUpdatePrecheckReportReportSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterLcmUpdatePrecheckReportReportSummaryJsonWrapper : EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EvteTo.Bindings.vSphere.Model.VcenterLcmUpdatePrecheckReportReportSummary>
     {
         private readonly string _jsonString;
 

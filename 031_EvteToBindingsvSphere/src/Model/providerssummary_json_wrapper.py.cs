@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///<summary>
     /// Json wrapper over VstatsProvidersSummary model
     ///<summary>
-    public class VstatsProvidersSummaryJsonWrapper : VstatsProvidersSummary, IJsonWrapper
+    public class VstatsProvidersSummaryJsonWrapper : VstatsProvidersSummary, IJsonWrapper, IEquatable<VstatsProvidersSummary>
     {
         /// <summary>
         /// The JSON text is stored as given. It is never parsed or validated, and a null string is

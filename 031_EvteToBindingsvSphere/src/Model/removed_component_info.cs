@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// the REST interface methods are typed hence all the properties in the class become Null especially in the REST API case we
     /// are only interested in passing the JSON string to and fro between the interface methods without further processing.
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo, IJsonWrapper {
+    public class EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo> {
         /// <summary>
         /// The JSON text is kept as given and never parsed; a null string makes GetHashCode throw.
         /// </summary>

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Wrapper class for JSON string source
     /// </summary>
-    public class ApplianceRecoveryRestoreLocalizableMessageJsonWrapper : ApplianceRecoveryRestoreLocalizableMessage, IJsonWrapper
+    public class ApplianceRecoveryRestoreLocalizableMessageJsonWrapper : ApplianceRecoveryRestoreLocalizableMessage, IJsonWrapper, IEquatable<ApplianceRecoveryRestoreLocalizableMessage>
     {
         /// <summary>
         /// Source JSON string to create instance of this type

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 }
 namespace EvteTo.Bindings.vSphere.Model {
-    public class CisTasksGetSpecJsonWrapper : CisTasksGetSpec, IJsonWrapper {
+    public class CisTasksGetSpecJsonWrapper : CisTasksGetSpec, IJsonWrapper, IEquatable<CisTasksGetSpec> {
         private readonly string _jsonString;
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 }
 namespace EvteTo.Bindings.vSphere.Model {
-    public class CisTasksListRequestJsonWrapper : CisTasksListRequest, IJsonWrapper {
+    public class CisTasksListRequestJsonWrapper : CisTasksListRequest, IJsonWrapper, IEquatable<CisTasksListRequest> {
         private readonly string _jsonString;
 
         /// <summary>

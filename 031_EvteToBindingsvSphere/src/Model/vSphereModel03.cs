@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// EsxSettingsDepotsOnlineCreateSpec is expected. Every typed property throws, so callers must
     /// use ToJson or GetJson.
     /// </summary>
-    public class EsxSettingsDepotsOnlineCreateSpecJsonWrapper : EsxSettingsDepotsOnlineCreateSpec, IJsonWrapper {
+    public class EsxSettingsDepotsOnlineCreateSpecJsonWrapper : EsxSettingsDepotsOnlineCreateSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineCreateSpec> {
 
         /// <summary>
         /// The string is stored exactly as given and is never parsed or checked. It is returned
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// EsxSettingsDepotsOnlineDeleteResult. The Notifications property throws, so only ToJson and
     /// GetJson give access to the content.
     /// </summary>
-    public class EsxSettingsDepotsOnlineDeleteResultJsonWrapper : EsxSettingsDepotsOnlineDeleteResult, IJsonWrapper {
+    public class EsxSettingsDepotsOnlineDeleteResultJsonWrapper : EsxSettingsDepotsOnlineDeleteResult, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineDeleteResult> {
 
         private readonly string _jsonString;
 
@@ -473,7 +473,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Carries a delete spec as a raw JSON string in place of EsxSettingsDepotsOnlineDeleteSpec.
     /// The Force property throws, so only ToJson and GetJson give access to the content.
     /// </summary>
-    public class EsxSettingsDepotsOnlineDeleteSpecJsonWrapper : EsxSettingsDepotsOnlineDeleteSpec, IJsonWrapper {
+    public class EsxSettingsDepotsOnlineDeleteSpecJsonWrapper : EsxSettingsDepotsOnlineDeleteSpec, IJsonWrapper, IEquatable<EsxSettingsDepotsOnlineDeleteSpec> {
 
         private readonly string _jsonString;
 

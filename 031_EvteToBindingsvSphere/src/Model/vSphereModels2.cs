@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupportBundlesCreateResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupportBundlesCreateResultJsonWrapper : VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupportBundlesCreateResult>
     {
         private readonly string _jsonString;
         public VcenterNamespaceManagementSupervisorsSupportBundlesCreateResultJsonWrapper(string jsonString)
@@ -461,7 +461,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Json wrapper for VcenterNamespaceManagementSupervisorsSupportBundlesToken
     /// </summary>
-    public class VcenterNamespaceManagementSupervisorsSupportBundlesTokenJsonWrapper : VcenterNamespaceManagementSupervisorsSupportBundlesToken, IJsonWrapper
+    public class VcenterNamespaceManagementSupervisorsSupportBundlesTokenJsonWrapper : VcenterNamespaceManagementSupervisorsSupportBundlesToken, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsSupportBundlesToken>
     {
         private readonly string _jsonString;
         public VcenterNamespaceManagementSupervisorsSupportBundlesTokenJsonWrapper(string jsonString)

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for a VcenterGuestIpv4 by holding raw JSON text. Every typed property throws, so
 	/// callers may use only ToJson, GetJson, Equals, GetHashCode and Validate.
 	/// </summary>
-	public class VcenterGuestIpv4JsonWrapper : VcenterGuestIpv4, IJsonWrapper {
+	public class VcenterGuestIpv4JsonWrapper : VcenterGuestIpv4, IJsonWrapper, IEquatable<VcenterGuestIpv4> {
 
 		private readonly string _jsonString;
 
@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for a VcenterGuestIpv6 by holding raw JSON text. Every typed property throws, so
 	/// the base members that read them cannot run on this object.
 	/// </summary>
-	public class VcenterGuestIpv6JsonWrapper : VcenterGuestIpv6, IJsonWrapper {
+	public class VcenterGuestIpv6JsonWrapper : VcenterGuestIpv6, IJsonWrapper, IEquatable<VcenterGuestIpv6> {
 
 		private readonly string _jsonString;
 
@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	/// Stands in for a VcenterGuestIpv6Address by holding raw JSON text. Reading or writing Prefix
 	/// or IpAddress throws.
 	/// </summary>
-	public class VcenterGuestIpv6AddressJsonWrapper : VcenterGuestIpv6Address, IJsonWrapper {
+	public class VcenterGuestIpv6AddressJsonWrapper : VcenterGuestIpv6Address, IJsonWrapper, IEquatable<VcenterGuestIpv6Address> {
 
 		private readonly string _jsonString;
 

@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JsonWrapper to wrap VcenterNamespaceManagementLoadBalancersAviConfigSetSpec Object quickly
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersAviConfigSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigSetSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersAviConfigSetSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigSetSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersAviConfigSetSpec>
     {
         private readonly string _jsonString;
         /// <summary>

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A JsonWrapper to wrap VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec Object quickly
     /// </summary>
-    public class VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec, IJsonWrapper
+    public class VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpecJsonWrapper : VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementLoadBalancersAviConfigUpdateSpec>
     {
         private readonly string _jsonString;
         /// <summary>

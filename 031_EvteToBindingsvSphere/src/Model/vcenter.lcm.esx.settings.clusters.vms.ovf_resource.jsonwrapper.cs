@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 /// Carries a raw JSON string in place of a typed resource. Every typed property throws, so anything
 /// that reads the fields must call ToJson or GetJson instead.
 /// </summary>
-public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVmsOvfResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper {
+public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVmsOvfResource, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<EsxSettingsClustersVmsOvfResource> {
     private readonly string _jsonString;
 
     /// <summary>

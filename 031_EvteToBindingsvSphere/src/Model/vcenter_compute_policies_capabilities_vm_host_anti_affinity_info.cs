@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     /// Wrapper for VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo to wrap the JSON string representation in this object
     /// </summary> 
-    public class VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo, IJsonWrapper {
+    public class VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfoJsonWrapper : VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo, IJsonWrapper, System.IEquatable<VcenterComputePoliciesCapabilitiesVmHostAntiAffinityInfo> {
 
         private readonly string _jsonString;
 

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     ///<summary>
     /// Wrapper for VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec to wrap the JSON string representation in this object
     /// </summary> 
-    public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec, IJsonWrapper {
+    public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpecJsonWrapper : VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec, IJsonWrapper, System.IEquatable<VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsCreateSpec> {
 
         private readonly string _jsonString;
 

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Carries a JSON string unchanged into an API call. Its typed properties throw and must never
     /// be read.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpec>
     {
         private readonly System.String _jsonString;
 

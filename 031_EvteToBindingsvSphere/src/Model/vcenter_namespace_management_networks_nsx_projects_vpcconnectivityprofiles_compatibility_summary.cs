@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Wraps a raw JSON summary string. Every typed member throws, so only ToJson, GetJson, Equals
     /// and GetHashCode are usable.
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummaryJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilitySummary>
     {
         private readonly System.String _jsonString;
 

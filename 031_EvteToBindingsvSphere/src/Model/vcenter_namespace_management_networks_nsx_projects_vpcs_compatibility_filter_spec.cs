@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// a class extends VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec, wrap json string with its properties.
     /// It only used to carry json string into rest api call. Never try to read its properties
     /// </summary>
-    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpecJsonWrapper : VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksNsxProjectsVpcsCompatibilityFilterSpec>
     {
         private readonly System.String _jsonString;
 

@@ -362,7 +362,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// A wrapper for Vcenter.TrustedInfrastructure.Hosts.Hardware.Tpm.EndorsementKeys.Info that wraps the raw Json string.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo, IJsonWrapper
+    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfoJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysInfo>
     {
         /// <summary>
         /// The raw JSON text this instance stands for. The constructor stores it as given,

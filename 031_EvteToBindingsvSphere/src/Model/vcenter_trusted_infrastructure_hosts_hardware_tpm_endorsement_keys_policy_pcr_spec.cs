@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Vcenter.TrustedInfrastructure.Hosts.Hardware.Tpm.EndorsementKeys.PolicyPcrSpec that wraps the
     /// raw Json string.
     /// </summary>
-    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec, IJsonWrapper
+    public class VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpecJsonWrapper : VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpec>
     {
         /// <summary>
         /// Raw JSON stored verbatim, with no parsing or validation.

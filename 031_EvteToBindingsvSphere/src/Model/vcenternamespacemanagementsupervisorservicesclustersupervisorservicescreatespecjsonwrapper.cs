@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
 	/// Specification for creating a cluster supervisor service.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec, IJsonWrapper {
+	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec> {
 		private readonly string _jsonString;
 		/// <summary>
 		/// The text is stored as given, without parsing or validation; a null string later makes

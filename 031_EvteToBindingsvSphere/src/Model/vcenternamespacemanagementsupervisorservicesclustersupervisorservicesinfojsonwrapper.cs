@@ -8,7 +8,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <summary>
 	/// Information on a cluster supervisor service.
 	/// </summary>
-	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo, IJsonWrapper {
+	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo> {
 		private readonly string _jsonString;
 		/// <summary>
 		/// Stored unparsed; a null string is accepted here but makes GetHashCode throw.

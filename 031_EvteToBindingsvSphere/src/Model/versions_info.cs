@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// the REST interface methods are typed hence all the properties in the class become Null especially in the REST API case we
     /// are only interested in passing the JSON string to and fro between the interface methods without further processing.
     /// </summary>
-    public class EsxSettingsDepotContentAddOnsVersionsInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsInfo, IJsonWrapper {
+    public class EsxSettingsDepotContentAddOnsVersionsInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentAddOnsVersionsInfo> {
         /// <summary>
         /// The string is stored as given, without parsing; null is not rejected here, though
         /// GetHashCode later needs it to be non-null.

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///
     /// Wrapper is supposed to be used to send the json string of the object.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults>
     {
         /// <summary>
         /// Kept exactly as given and never parsed or checked; a null here makes GetHashCode throw.

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
     ///
     /// Wrapper is supposed to be used to send the json string of the object.
     /// </summary>
-    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary, IJsonWrapper
+    public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary>
     {
         /// <summary>
         /// Kept exactly as given and never parsed; a null here makes GetHashCode throw and makes

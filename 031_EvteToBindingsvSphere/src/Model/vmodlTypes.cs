@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Virtual Class used to enable JSON Reference for EsxSettingsBaseImageSpecJsonWrapper
     /// </summary>
-    public class EsxSettingsBaseImageSpecJsonWrapper : EsxSettingsBaseImageSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsBaseImageSpecJsonWrapper : EsxSettingsBaseImageSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsBaseImageSpec>
     {
         private readonly string _jsonString;
         
@@ -472,7 +472,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Virtual Class used to enable JSON Reference for EsxSettingsBaseImageInfoJsonWrapper
     /// </summary>
-    public class EsxSettingsBaseImageInfoJsonWrapper : EsxSettingsBaseImageInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsBaseImageInfoJsonWrapper : EsxSettingsBaseImageInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsBaseImageInfo>
     {
         private readonly string _jsonString;
         
@@ -776,7 +776,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <summary>
     /// Virtual Class used to enable JSON Reference for EsxSettingsCheckDescriptionJsonWrapper
     /// </summary>
-    public class EsxSettingsCheckDescriptionJsonWrapper : EsxSettingsCheckDescription, EvteTo.Binding.OpenApi.Model.IJsonWrapper
+    public class EsxSettingsCheckDescriptionJsonWrapper : EsxSettingsCheckDescription, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<EsxSettingsCheckDescription>
     {
         private readonly string _jsonString;
         
