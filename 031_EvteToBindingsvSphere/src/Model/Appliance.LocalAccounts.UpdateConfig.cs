@@ -304,9 +304,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             sb.Append("Email: ").Append(Email).Append(", ");
             sb.Append("FullName: ").Append(FullName).Append(", ");
             sb.Append("InactiveAfterPasswordExpiration: ").Append(InactiveAfterPasswordExpiration).Append(", ");
-            sb.Append("OldPassword: ").Append(OldPassword).Append(", ");
-            // OldPassword and Password are written as plain text into this string.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("OldPassword: ").Append(OldPassword == null ? null : "********").Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("MinDaysBetweenPasswordChange: ").Append(MinDaysBetweenPasswordChange).Append(", ");
             // AdditionalProperties and the extension data are left out, so two objects with the
             // same text here may still differ.

@@ -285,8 +285,8 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("Email: " + Email + ", ");
             sb.Append("FullName: " + FullName + ", ");
             sb.Append("InactiveAfterPasswordExpiration: " + InactiveAfterPasswordExpiration + ", ");
-            sb.Append("OldPassword: " + OldPassword + ", ");
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("OldPassword: " + (OldPassword == null ? null : "********") + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("MinDaysBetweenPasswordChange: " + MinDaysBetweenPasswordChange + ", ");
             sb.Append("WarnDaysBeforePasswordExpiration: " + WarnDaysBeforePasswordExpiration);
             return sb.ToString();

@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
               .Append(Port)
               .Append(", ");
             sb.Append("Password: ")
-              .Append(Password)
+              .Append(Password == null ? null : "********")
               .Append(", ");
             sb.Append("Server: ")
               .Append(Server)

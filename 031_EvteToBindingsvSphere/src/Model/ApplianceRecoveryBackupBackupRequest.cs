@@ -191,11 +191,10 @@ namespace EvteTo.Bindings.vSphere.Model
             
             sb.Append("Comment: " + Comment + ", "); 
             sb.Append("LocationUser: " + LocationUser + ", "); 
-            // The password fields are written out as plain text.
-            sb.Append("LocationPassword: " + LocationPassword + ", "); 
+            sb.Append("LocationPassword: " + (LocationPassword == null ? null : "********") + ", "); 
             sb.Append("LocationType: " + LocationType + ", "); 
             sb.Append("FastBackup: " + FastBackup + ", "); 
-            sb.Append("BackupPassword: " + BackupPassword + ", "); 
+            sb.Append("BackupPassword: " + (BackupPassword == null ? null : "********") + ", "); 
             sb.Append("Location: " + Location + ", "); 
             // Prints the list type's name, not the item names.
             sb.Append("Parts: " + Parts?.ToString()); 

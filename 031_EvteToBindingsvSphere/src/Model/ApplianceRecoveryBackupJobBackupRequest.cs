@@ -342,19 +342,18 @@ namespace EvteTo.Bindings.vSphere.Model
         public override System.String ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // Credentials appear in the output as is. Extra fields are not included, and Parts
-            // prints the list's type name.
+            // Extra fields are not included, and Parts prints the list's type name.
             sb.Append("Comment: " + Comment + ", ");
 
             sb.Append("LocationUser: " + LocationUser + ", ");
 
-            sb.Append("LocationPassword: " + LocationPassword + ", ");
+            sb.Append("LocationPassword: " + (LocationPassword == null ? null : "********") + ", ");
 
             sb.Append("LocationType: " + LocationType + ", ");
 
             sb.Append("FastBackup: " + FastBackup + ", ");
 
-            sb.Append("BackupPassword: " + BackupPassword + ", ");
+            sb.Append("BackupPassword: " + (BackupPassword == null ? null : "********") + ", ");
 
             sb.Append("Location: " + Location + ", ");
 

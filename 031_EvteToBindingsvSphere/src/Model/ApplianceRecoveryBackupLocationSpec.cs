@@ -176,10 +176,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            // Additional properties are left out of this text. LocationPassword is written into it
-            // as is.
+            // Additional properties are left out of this text.
             var sb = new StringBuilder();
-            sb.Append("LocationPassword: ").Append(LocationPassword).Append(", ");
+            sb.Append("LocationPassword: ").Append(LocationPassword == null ? null : "********").Append(", ");
             sb.Append("LocationUser: ").Append(LocationUser).Append(", ");
             sb.Append("Location: ").Append(Location);
             return sb.ToString();

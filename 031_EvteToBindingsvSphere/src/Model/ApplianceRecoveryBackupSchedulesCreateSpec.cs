@@ -248,15 +248,15 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // ToString prints both passwords as plain text. AdditionalProperties is left out.
+            // AdditionalProperties is left out.
             StringBuilder sb = new StringBuilder();
             sb.Append("RetentionInfo: " + (RetentionInfo?.ToString()) + ", ");
             sb.Append("LocationUser: " + LocationUser + ", ");
             sb.Append("Enable: " + Enable + ", ");
-            sb.Append("LocationPassword: " + LocationPassword + ", ");
+            sb.Append("LocationPassword: " + (LocationPassword == null ? null : "********") + ", ");
             sb.Append("RecurrenceInfo: " + (RecurrenceInfo?.ToString()) + ", ");
             sb.Append("FastBackup: " + FastBackup + ", ");
-            sb.Append("BackupPassword: " + BackupPassword + ", ");
+            sb.Append("BackupPassword: " + (BackupPassword == null ? null : "********") + ", ");
             sb.Append("Location: " + Location + ", ");
             // List<string>.ToString prints the type name, not the items.
             sb.Append("Parts: " + (Parts?.ToString()));

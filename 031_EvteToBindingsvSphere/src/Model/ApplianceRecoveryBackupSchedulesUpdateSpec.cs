@@ -220,16 +220,14 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            // Passwords are written out in plain text, so this string should not reach logs shared
-            // beyond the caller.
             StringBuilder sb = new StringBuilder();
             sb.Append("RetentionInfo: ").Append(RetentionInfo?.ToString()).Append(", ");
             sb.Append("LocationUser: ").Append(LocationUser).Append(", ");
             sb.Append("Enable: ").Append(Enable).Append(", ");
-            sb.Append("LocationPassword: ").Append(LocationPassword).Append(", ");
+            sb.Append("LocationPassword: ").Append(LocationPassword == null ? null : "********").Append(", ");
             sb.Append("RecurrenceInfo: ").Append(RecurrenceInfo?.ToString()).Append(", ");
             sb.Append("FastBackup: ").Append(FastBackup).Append(", ");
-            sb.Append("BackupPassword: ").Append(BackupPassword).Append(", ");
+            sb.Append("BackupPassword: ").Append(BackupPassword == null ? null : "********").Append(", ");
             sb.Append("Location: ").Append(Location).Append(", ");
             // AdditionalProperties is left out, so two instances that differ only in unknown
             // fields print the same.

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("IgnoreWarnings: " + IgnoreWarnings + ", ");
-            // The password appears in plain text in this string, so logging ToString exposes it.
-            sb.Append("SsoAdminUserPassword: " + SsoAdminUserPassword + ", ");
+            sb.Append("SsoAdminUserPassword: " + (SsoAdminUserPassword == null ? null : "********") + ", ");
             sb.Append("SsoAdminUserName: " + SsoAdminUserName);
             return sb.ToString();
         }

@@ -248,12 +248,10 @@ namespace EvteTo.Bindings.vSphere.Model
                 sb.Append("LocationUser: ").Append(this.LocationUser).Append(", ");
                 sb.Append("SsoAdminUserName: ").Append(this.SsoAdminUserName).Append(", ");
                 sb.Append("IgnoreWarnings: ").Append(this.IgnoreWarnings).Append(", ");
-                // The location, SSO and backup passwords are written in plain text, so this output
-                // carries credentials wherever it is logged.
-                sb.Append("LocationPassword: ").Append(this.LocationPassword).Append(", ");
+                sb.Append("LocationPassword: ").Append(this.LocationPassword == null ? null : "********").Append(", ");
                 sb.Append("LocationType: ").Append(this.LocationType).Append(", ");
-                sb.Append("SsoAdminUserPassword: ").Append(this.SsoAdminUserPassword).Append(", ");
-                sb.Append("BackupPassword: ").Append(this.BackupPassword).Append(", ");
+                sb.Append("SsoAdminUserPassword: ").Append(this.SsoAdminUserPassword == null ? null : "********").Append(", ");
+                sb.Append("BackupPassword: ").Append(this.BackupPassword == null ? null : "********").Append(", ");
                 sb.Append("Location: ").Append(this.Location).Append(", ");
                 // List.ToString prints the type name and not the part names.
                 sb.Append("Parts: ").Append(this.Parts?.ToString());

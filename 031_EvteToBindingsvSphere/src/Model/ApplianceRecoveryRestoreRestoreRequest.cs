@@ -240,15 +240,14 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>String presentation of the object</returns>
 		public override string ToString()
 		{
-			// Writes every field, passwords included, in plain text.
 			StringBuilder sb = new StringBuilder();
 
 			sb.Append("LocationUser: " + this.LocationUser + ", ");
 			sb.Append("SsoAdminUserName: " + this.SsoAdminUserName + ", ");
-			sb.Append("LocationPassword: " + this.LocationPassword + ", ");
+			sb.Append("LocationPassword: " + (this.LocationPassword == null ? null : "********") + ", ");
 			sb.Append("LocationType: " + this.LocationType + ", ");
-			sb.Append("SsoAdminUserPassword: " + this.SsoAdminUserPassword + ", ");
-			sb.Append("BackupPassword: " + this.BackupPassword + ", ");
+			sb.Append("SsoAdminUserPassword: " + (this.SsoAdminUserPassword == null ? null : "********") + ", ");
+			sb.Append("BackupPassword: " + (this.BackupPassword == null ? null : "********") + ", ");
 			sb.Append("Location: " + this.Location + ", ");
 			// List ToString prints the type name rather than the items; a null list prints
 			// nothing.

@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             StringBuilder sb  = new StringBuilder();
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("CustomURL: ").Append(CustomURL).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("CheckSchedule: ").Append(CheckSchedule).Append(", ");
             sb.Append("CertificateCheck: ").Append(CertificateCheck).Append(", ");
             sb.Append("AutoStage: ").Append(AutoStage);

@@ -246,14 +246,12 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // Password and CurrentPassword appear in plain text in the output, so this string
-            // carries whatever secrets are set.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("AuthenticationMethod: " + AuthenticationMethod + ", ");
             sb.Append("PersistJsonEnabled: " + PersistJsonEnabled + ", ");
             sb.Append("Published: " + Published + ", ");
             sb.Append("UserName: " + UserName + ", ");
-            sb.Append("CurrentPassword: " + CurrentPassword + ", ");
+            sb.Append("CurrentPassword: " + (CurrentPassword == null ? null : "********") + ", ");
             // The last entry has no trailing separator, and unknown extra fields are not printed.
             sb.Append("PublishUrl: " + PublishUrl + "");
 

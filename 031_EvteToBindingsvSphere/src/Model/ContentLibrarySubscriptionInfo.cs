@@ -244,9 +244,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("AuthenticationMethod: ").Append(AuthenticationMethod).Append(", ");
-            // The password appears in plain text in this output, so it reaches any log that prints
-            // this object.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("OnDemand: ").Append(OnDemand).Append(", ");
             sb.Append("SubscriptionUrl: ").Append(SubscriptionUrl).Append(", ");
             sb.Append("AutomaticSyncEnabled: ").Append(AutomaticSyncEnabled).Append(", ");

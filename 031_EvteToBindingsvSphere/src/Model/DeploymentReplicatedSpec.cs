@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             var sb = new StringBuilder();
             sb.Append("PartnerHostname: ").Append(PartnerHostname).Append(", ");
-            sb.Append("SsoAdminPassword: ").Append(SsoAdminPassword).Append(", ");
+            sb.Append("SsoAdminPassword: ").Append(SsoAdminPassword == null ? null : "********").Append(", ");
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("SslVerify: ").Append(SslVerify).Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint).Append(", ");

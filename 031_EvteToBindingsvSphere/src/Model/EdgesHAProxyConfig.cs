@@ -165,9 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString() {
             var sb = new StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            // The password is written in plain text into the string form, so ToString output
-            // carries the credential.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             // Appending a List writes its type name, not the individual servers.
             sb.Append("Servers: ").Append(Servers);

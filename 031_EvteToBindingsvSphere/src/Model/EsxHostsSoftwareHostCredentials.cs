@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var sb = new StringBuilder();
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("HostName: ").Append(HostName).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             // A null Port appends nothing, because Append receives a boxed null.
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("SslThumbPrint: ").Append(SslThumbPrint).Append(", ");

@@ -226,9 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
             StringBuilder sb = new StringBuilder();
             sb.Append("SslCertificate: " + this.SslCertificate + ", ");
             sb.Append("HostName: " + this.HostName + ", ");
-            // The password is written out in the text form, so this string carries it wherever it
-            // is logged or shown.
-            sb.Append("Password: " + this.Password + ", ");
+            sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");
             sb.Append("Port: " + this.Port + ", ");
             // Reading the obsolete thumbprint here keeps it visible in the text form alongside the
             // certificate.

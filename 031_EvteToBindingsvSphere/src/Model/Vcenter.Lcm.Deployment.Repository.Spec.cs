@@ -191,8 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model {
           sb.Append("Certificate: " + Certificate + ", ");
           // A null SslVerify prints as an empty value, not as "null".
           sb.Append("SslVerify: " + SslVerify.ToString() + ", ");
-          // The password is written in plain text into this string.
-          sb.Append("Password: " + Password + ", ");
+          sb.Append("Password: " + (Password == null ? null : "********") + ", ");
           sb.Append("Username: " + Username + ", ");
           sb.Append("Address: " + Address);
 

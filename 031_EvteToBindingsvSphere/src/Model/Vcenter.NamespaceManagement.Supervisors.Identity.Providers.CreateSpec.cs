@@ -290,9 +290,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("EnableKubernetesJWTAuthentication: ").Append( EnableKubernetesJWTAuthentication).Append(", ");
             sb.Append("IssuerURL: ").Append(IssuerURL).Append(", ");
             sb.Append("CertificateAuthorityData: ").Append(CertificateAuthorityData).Append(", ");
-            // The client secret is written in plain text, so this string must not be placed where
-            // secrets must not appear.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("ClientID: ").Append(ClientID).Append(", ");
             sb.Append("AdditionalAuthorizeParameters: ").Append( AdditionalAuthorizeParameters);
             return sb.ToString();

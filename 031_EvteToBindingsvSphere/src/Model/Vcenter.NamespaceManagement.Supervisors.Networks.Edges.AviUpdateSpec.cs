@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Fields are joined with ", " in declaration order; a null value appends nothing after
             // its label.
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();
         }

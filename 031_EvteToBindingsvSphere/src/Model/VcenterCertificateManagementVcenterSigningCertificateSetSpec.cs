@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             var sb = new StringBuilder();
 
-            // Writes the private key text verbatim.
-            sb.Append("PrivateKey: ").Append(PrivateKey).Append(", ");
+            sb.Append("PrivateKey: ").Append(PrivateKey == null ? null : "********").Append(", ");
             sb.Append("SigningCertChain: ").Append(SigningCertChain);
             return sb.ToString();
         }

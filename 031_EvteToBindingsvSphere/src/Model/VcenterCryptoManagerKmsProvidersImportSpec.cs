@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // On a byte[], ToString returns the type name, so the contents of Config never show up
             // in this text.
             sb.Append("Config: ").Append(this.Config?.ToString()).Append(", ");
-            sb.Append("Password: ").Append(this.Password).Append(", ");
+            sb.Append("Password: ").Append(this.Password == null ? null : "********").Append(", ");
             // A DryRun with no value becomes an empty string here, not "null".
             sb.Append("DryRun: ").Append(this.DryRun.ToString()).Append(", ");
             sb.Append("Constraints: ").Append(this.Constraints?.ToString());

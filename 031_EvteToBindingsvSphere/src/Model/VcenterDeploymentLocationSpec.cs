@@ -240,8 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             var sb = new StringBuilder();
 
-            // Every field, including Password, is written verbatim into this text.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
 
             sb.Append("Username: " + Username + ", ");
 

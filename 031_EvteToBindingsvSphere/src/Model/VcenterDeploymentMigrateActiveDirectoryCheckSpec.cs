@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override string ToString() {
             var sb = new System.Text.StringBuilder();
             sb.Append("Domain: ").Append(Domain).Append(", ");
-            // The password is written in plain text into the string form.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             // A List prints as its type name, not its entries.
             sb.Append("DnsServers: ").Append(DnsServers).Append(", ");
             sb.Append("Username: ").Append(Username);

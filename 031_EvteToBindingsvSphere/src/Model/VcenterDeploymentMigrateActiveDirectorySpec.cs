@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var sb = new StringBuilder();
 
             sb.Append("Domain: ").Append(Domain).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username);
 
             return sb.ToString();

@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The password is written in plain text, so anything that logs ToString output also
-            // records the credential.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

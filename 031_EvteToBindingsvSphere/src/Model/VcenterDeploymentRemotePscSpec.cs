@@ -209,9 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("PscHostname: " + this.PscHostname + ", ");
-            // The password appears in clear text in this output, so anything that logs ToString
-            // will record it.
-            sb.Append("SsoAdminPassword: " + this.SsoAdminPassword + ", ");
+            sb.Append("SsoAdminPassword: " + (this.SsoAdminPassword == null ? null : "********") + ", ");
             sb.Append("SslCertificate: " + this.SslCertificate + ", ");
             sb.Append("SslVerify: " + this.SslVerify + ", ");
             sb.Append("SslThumbprint: " + this.SslThumbprint + ", ");

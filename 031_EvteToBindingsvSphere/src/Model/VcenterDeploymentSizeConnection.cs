@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("SslVerify: ").Append(SslVerify).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
             sb.Append("HttpsPort: ").Append(HttpsPort).Append(", ");

@@ -261,13 +261,11 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
-            // The text includes RootPassword and SsoAdminPassword in clear. Anything that logs
-            // this string also logs those credentials.
             var sb = new StringBuilder();
             sb.Append("SshVerify: ").Append(SshVerify).Append(", ");
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
-            sb.Append("SsoAdminPassword: ").Append(SsoAdminPassword).Append(", ");
+            sb.Append("SsoAdminPassword: ").Append(SsoAdminPassword == null ? null : "********").Append(", ");
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("SslVerify: ").Append(SslVerify).Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint).Append(", ");

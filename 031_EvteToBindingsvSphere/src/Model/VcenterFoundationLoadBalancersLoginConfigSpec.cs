@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The key list prints as its type name, not its contents.
             var sb = new StringBuilder();
-            // The password is written into the text as it stands.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("AuthorizedKeys: ").Append(AuthorizedKeys?.ToString());
             return sb.ToString();
         }

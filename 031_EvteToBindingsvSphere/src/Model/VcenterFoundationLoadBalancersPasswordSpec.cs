@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
       public override string ToString()
       {
          var sb = new StringBuilder();
-         // The password value is included verbatim in the text, so whatever logs this string also
-         // records it.
-         sb.Append("Password: ").Append(this.Password);
+         sb.Append("Password: ").Append(this.Password == null ? null : "********");
          return sb.ToString();
       }
 

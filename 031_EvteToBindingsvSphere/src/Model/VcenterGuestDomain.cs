@@ -198,9 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
             var sb = new StringBuilder();
                 
             sb.Append("Workgroup: " + Workgroup + ", ");
-            // The password is written into the text form as it stands, so anything that logs
-            // ToString output also records it.
-            sb.Append("DomainPassword: " + DomainPassword + ", ");
+            sb.Append("DomainPassword: " + (DomainPassword == null ? null : "********") + ", ");
             sb.Append("DomainUsername: " + DomainUsername + ", ");
             sb.Append("Domain: " + Domain + ", ");
             sb.Append("DomainOU: " + DomainOU + ", ");

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("AutoLogonCount: " + this.AutoLogonCount.ToString() + ", ");
-            // Writes the password into the string as is.
-            sb.Append("Password: " + this.Password + ", ");
+            sb.Append("Password: " + (this.Password == null ? null : "********") + ", ");
             sb.Append("TimeZone: " + this.TimeZone.ToString() + ", ");
             sb.Append("AutoLogon: " + this.AutoLogon.ToString());
             return sb.ToString();

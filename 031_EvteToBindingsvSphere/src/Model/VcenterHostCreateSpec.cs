@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			var sb = new System.Text.StringBuilder();
 			sb.Append("ForceAdd: ").Append(this.ForceAdd).Append(", ");
 			sb.Append("Hostname: ").Append(this.Hostname).Append(", ");
-			sb.Append("Password: ").Append(this.Password).Append(", ");
+			sb.Append("Password: ").Append(this.Password == null ? null : "********").Append(", ");
 			sb.Append("Port: ").Append(this.Port).Append(", ");
 			sb.Append("SslCertificate: ").Append(this.SslCertificate).Append(", ");
 			sb.Append("UserName: ").Append(this.UserName).Append(", ");

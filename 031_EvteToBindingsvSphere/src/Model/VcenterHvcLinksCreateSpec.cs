@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("DomainName: ").Append(DomainName).Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("SslThumbprint: ").Append(SslThumbprint).Append(", ");
             sb.Append("SslCertificate: ").Append(SslCertificate).Append(", ");
             sb.Append("AdminGroups: ").Append(AdminGroups);

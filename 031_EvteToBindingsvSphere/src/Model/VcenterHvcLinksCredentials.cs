@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // A null field appends as empty text after its label.
             StringBuilder sb = new StringBuilder();
             sb.Append("UserName: ").Append(UserName).Append(", ");
-            sb.Append("Password: ").Append(Password);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
 

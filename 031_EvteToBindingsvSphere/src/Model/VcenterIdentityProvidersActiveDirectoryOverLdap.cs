@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("CertChain: ").Append(CertChain).Append(", ");
             sb.Append("UsersBaseDn: ").Append(UsersBaseDn).Append(", ");
             sb.Append("GroupsBaseDn: ").Append(GroupsBaseDn).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("UserName: ").Append(UserName).Append(", ");
             sb.Append("ServerEndpoints: ").Append(ServerEndpoints);
             return sb.ToString();

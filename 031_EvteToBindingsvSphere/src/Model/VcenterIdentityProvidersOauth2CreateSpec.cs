@@ -67,8 +67,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public virtual string ClientId { get; set; }
 
         /// <summary>
-        /// The secret is serialized by ToJson and printed in plain text by ToString, so output from
-        /// either carries the credential.
+        /// The secret is serialized by ToJson, so its output carries the credential; ToString masks
+        /// it.
         /// </summary>
         [DataMember(Name="client_secret", IsRequired=true, EmitDefaultValue=true)]
             
@@ -243,9 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("TokenEndpoint: " + TokenEndpoint + ", ");
             sb.Append("AuthenticationMethod: " + AuthenticationMethod + ", ");
             sb.Append("ClientId: " + ClientId + ", ");
-            // The client secret appears in the output, so this string should not be logged as it
-            // stands.
-            sb.Append("ClientSecret: " + ClientSecret + ", ");
+            sb.Append("ClientSecret: " + (ClientSecret == null ? null : "********") + ", ");
             sb.Append("ClaimMap: " + ClaimMap?.ToString() + ", ");
             sb.Append("AuthEndpoint: " + AuthEndpoint + ", ");
             sb.Append("AuthQueryParams: " + AuthQueryParams?.ToString() + ", ");

@@ -384,9 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("TokenEndpoint: " + TokenEndpoint + ", ");
             sb.Append("AuthenticationMethod: " + AuthenticationMethod + ", ");
             sb.Append("ClientId: " + ClientId + ", ");
-            // The client secret is written out as plain text, so this string carries whatever
-            // secret value is set.
-            sb.Append("ClientSecret: " + ClientSecret + ", ");
+            sb.Append("ClientSecret: " + (ClientSecret == null ? null : "********") + ", ");
             // Dictionaries print as their type name rather than their contents; the
             // null-conditional operator leaves an empty value when the map is null.
             sb.Append("ClaimMap: " + ClaimMap?.ToString() + ", ");

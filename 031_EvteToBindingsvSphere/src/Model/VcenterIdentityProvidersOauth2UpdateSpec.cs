@@ -243,8 +243,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("TokenEndpoint: ").Append(TokenEndpoint).Append(", ");
             sb.Append("AuthenticationMethod: ").Append(AuthenticationMethod).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
-            // The secret is printed in clear text, so this string should not go to logs.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("ClaimMap: ").Append(ClaimMap?.ToString()).Append(", ");
             sb.Append("AuthEndpoint: ").Append(AuthEndpoint).Append(", ");
             sb.Append("AuthQueryParams: ").Append(AuthQueryParams?.ToString()).Append(", ");

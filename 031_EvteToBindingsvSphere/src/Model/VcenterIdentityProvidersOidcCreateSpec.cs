@@ -160,12 +160,12 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString()
         {
-            // ClientSecret appears in clear text, and ClaimMap shows only its type name.
             var sb = new StringBuilder();
             sb.Append("DiscoveryEndpoint: ").Append(DiscoveryEndpoint).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
+            // ClaimMap shows only its type name.
             sb.Append("ClaimMap: ").Append(ClaimMap?.ToString()).Append(", ");
-            sb.Append("ClientSecret: ").Append(ClientSecret);
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********");
             return sb.ToString();
         }
 

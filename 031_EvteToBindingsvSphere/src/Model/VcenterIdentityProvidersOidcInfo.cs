@@ -320,8 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             sb.Append("TokenEndpoint: ").Append(TokenEndpoint).Append(", ");
             sb.Append("AuthenticationMethod: ").Append(AuthenticationMethod).Append(", ");
             sb.Append("ClientId: ").Append(ClientId).Append(", ");
-            // The client secret is written into the string form as plain text.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             // Dictionary.ToString yields the type name, not the contents.
             sb.Append("ClaimMap: ").Append(ClaimMap?.ToString()).Append(", ");
             sb.Append("DiscoveryEndpoint: ").Append(DiscoveryEndpoint).Append(", ");

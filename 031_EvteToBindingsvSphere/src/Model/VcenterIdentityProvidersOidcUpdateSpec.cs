@@ -173,9 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // Prints the dictionary type name, not its contents; the ?. has no effect because
             // Append never returns null.
             sb.Append("ClaimMap: ").Append(ClaimMap)?.Append(", ");
-            // The client secret is written out in plain text, so this string carries the secret
-            // wherever it is logged.
-            sb.Append("ClientSecret: ").Append(ClientSecret);
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********");
             return sb.ToString();
         }
 

@@ -308,8 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("OvaInfo: ").Append(OvaInfo).Append(", ");
             sb.Append("MemoryAllocation: ").Append(MemoryAllocation).Append(", ");
             sb.Append("CeipEnabled: ").Append(CeipEnabled).Append(", ");
-            // The root password appears in plain text in this output.
-            sb.Append("RootPassword: ").Append(RootPassword).Append(", ");
+            sb.Append("RootPassword: ").Append(RootPassword == null ? null : "********").Append(", ");
             sb.Append("Size: ").Append(Size).Append(", ");
             sb.Append("Name: ").Append(Name).Append(", ");
             sb.Append("NetworkSettings: ").Append(NetworkSettings).Append(", ");

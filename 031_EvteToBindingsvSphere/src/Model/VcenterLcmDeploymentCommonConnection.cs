@@ -186,9 +186,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>String presentation of the object</returns>
         public override string ToString() {
             var sb = new StringBuilder();
-            // The password is written out in plain text, so this string carries the credential
-            // wherever it is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
             sb.Append("SslVerify: ").Append(SslVerify).Append(", ");

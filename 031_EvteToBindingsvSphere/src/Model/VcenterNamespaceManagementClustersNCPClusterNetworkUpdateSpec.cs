@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // empty string.
             sb.Append("PodCidrs: " + PodCidrs?.ToString() + ", ");
             sb.Append("EgressCidrs: " + EgressCidrs?.ToString() + ", ");
-            // The private key value is written out in full in this text.
-            sb.Append("DefaultIngressTlsPrivateKey: " + DefaultIngressTlsPrivateKey + ", ");
+            sb.Append("DefaultIngressTlsPrivateKey: " + (DefaultIngressTlsPrivateKey == null ? null : "********") + ", ");
             sb.Append("IngressCidrs: " + IngressCidrs?.ToString() + ", ");
             sb.Append("DefaultIngressTlsCertificate: " + DefaultIngressTlsCertificate);
             return sb.ToString();

@@ -585,7 +585,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             sb.Append("LoginBanner: ").Append(LoginBanner).Append(", ");
             sb.Append("NetworkProvider: ").Append(NetworkProvider).Append(", ");
             sb.Append("ImageStorage: ").Append(ImageStorage).Append(", ");
-            sb.Append("TlsEndpointPrivateKey: ").Append(TlsEndpointPrivateKey).Append(", ");
+            sb.Append("TlsEndpointPrivateKey: ").Append(TlsEndpointPrivateKey == null ? null : "********").Append(", ");
             sb.Append("CnsFileConfig: ").Append(CnsFileConfig).Append(", ");
             // The last entry has no trailing separator.
             sb.Append("MasterDNSSearchDomains: ").Append(MasterDNSSearchDomains);

@@ -209,11 +209,11 @@ namespace EvteTo.Bindings.vSphere.Model
         ///<returns>String</returns
         public override string ToString()
         {
-            // The text includes Password and the full certificate chain exactly as held.
             var sb = new StringBuilder();
             sb.Append("CloudName: ").Append(CloudName).Append(", ");
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // The text includes the full certificate chain exactly as held.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Server: ").Append(Server).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON string presentation of the object
         public virtual string ToJson()
         {
-            // The output includes Password in clear text, as do ToString and the hash.
+            // The output includes Password in clear text.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 
@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             var sb = new System.Text.StringBuilder();
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            // The password is written into the string in full.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("Username: ").Append(Username).Append(", ");
             sb.Append("Servers: ").Append(Servers);
             return sb.ToString();

@@ -213,9 +213,8 @@ namespace EvteTo.Bindings.vSphere.Model
             StringBuilder output = new StringBuilder();
             output.Append("CloudName: ").Append(CloudName).Append(", ");
             output.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            // The password and certificate chain are written in plain text, so any log that
-            // records this string also records them.
-            output.Append("Password: ").Append(Password).Append(", ");
+            // The certificate chain is written in plain text.
+            output.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             output.Append("Server: ").Append(Server).Append(", ");
             output.Append("Username: ").Append(Username);
             return output.ToString();

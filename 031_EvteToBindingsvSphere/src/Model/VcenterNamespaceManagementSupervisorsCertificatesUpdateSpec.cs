@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // out.
             var sb = new StringBuilder();
             sb.Append("TlsEndpointCertificate: ").Append(TlsEndpointCertificate).Append(", ");
-            sb.Append("TlsEndpointPrivateKey: ").Append(TlsEndpointPrivateKey).Append(", ");
+            sb.Append("TlsEndpointPrivateKey: ").Append(TlsEndpointPrivateKey == null ? null : "********").Append(", ");
             sb.Append("Endpoint: ").Append(Endpoint);
             return sb.ToString();
         }

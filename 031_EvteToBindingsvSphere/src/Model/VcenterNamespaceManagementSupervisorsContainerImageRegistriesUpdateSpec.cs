@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // label.
             builder.Append("Hostname: ").Append(this.Hostname).Append(", ");
             builder.Append("Username: ").Append(this.Username).Append(", ");
-            builder.Append("Password: ").Append(this.Password).Append(", ");
+            builder.Append("Password: ").Append(this.Password == null ? null : "********").Append(", ");
             builder.Append("Port: ").Append(this.Port).Append(", ");
             builder.Append("CertificateChain: ").Append(this.CertificateChain).Append(", ");
             builder.Append("Name: ").Append(this.Name).Append(", ");

@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             sb.Append("AllowCredentialsExchange: ").Append(AllowCredentialsExchange).Append(", ");
             sb.Append("UsernameClaim: ").Append(UsernameClaim).Append(", ");
             sb.Append("ClientID: ").Append(ClientID).Append(", ");
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("AdditionalScopes: ").Append(AdditionalScopes?.ToString()).Append(", ");
             sb.Append("CertificateAuthorityData: ").Append(CertificateAuthorityData).Append(", ");
             sb.Append("EnableKubernetesJWTAuthentication: ").Append(EnableKubernetesJWTAuthentication).Append(", ");

@@ -389,8 +389,7 @@ namespace EvteTo.Bindings.vSphere.Model
             sb.Append("EnableKubernetesJWTAuthentication: ").Append(EnableKubernetesJWTAuthentication).Append(", ");
             sb.Append("IssuerURL: ").Append(IssuerURL).Append(", ");
             sb.Append("UnsetGroupsClaim: ").Append(UnsetGroupsClaim).Append(", ");
-            // The client secret is written as plain text into this string.
-            sb.Append("ClientSecret: ").Append(ClientSecret).Append(", ");
+            sb.Append("ClientSecret: ").Append(ClientSecret == null ? null : "********").Append(", ");
             sb.Append("AdditionalAuthorizeParameters: ").Append(AdditionalAuthorizeParameters).Append(", ");
             sb.Append("DisplayName: ").Append(DisplayName).Append(", ");
             sb.Append("UnsetCertificateAuthorityData: ").Append(UnsetCertificateAuthorityData);

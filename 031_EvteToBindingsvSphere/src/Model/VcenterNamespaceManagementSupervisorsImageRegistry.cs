@@ -183,9 +183,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             var sb = new StringBuilder();
             sb.Append("Port: ").Append(Port).Append(", ");
             sb.Append("Hostname: ").Append(Hostname).Append(", ");
-            // Password and CertificateChain are written as plain text, so this string carries
-            // credentials wherever it is logged.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            // CertificateChain is written as plain text.
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("CertificateChain: ").Append(CertificateChain).Append(", ");
             sb.Append("Username: ").Append(Username);
             return sb.ToString();

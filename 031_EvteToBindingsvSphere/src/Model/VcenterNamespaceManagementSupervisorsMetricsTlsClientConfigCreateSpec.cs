@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             var sb = new StringBuilder();
             sb.Append("ClientCertificate: ").Append(ClientCertificate).Append(", ");
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            // The private key text is written into this string as is, so any log or debug output
-            // of the object carries it too.
-            sb.Append("ClientPrivateKey: ").Append(ClientPrivateKey); 
+            sb.Append("ClientPrivateKey: ").Append(ClientPrivateKey == null ? null : "********"); 
             return sb.ToString();
         }
 

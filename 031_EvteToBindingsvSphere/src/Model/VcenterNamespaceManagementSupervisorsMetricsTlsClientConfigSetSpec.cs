@@ -151,8 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             var sb = new StringBuilder();
             sb.Append("ClientCertificate: ").Append(ClientCertificate).Append(", ");
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
-            // The client private key is included in plain text in this representation.
-            sb.Append("ClientPrivateKey: ").Append(ClientPrivateKey); 
+            sb.Append("ClientPrivateKey: ").Append(ClientPrivateKey == null ? null : "********"); 
             return sb.ToString();
         }
 

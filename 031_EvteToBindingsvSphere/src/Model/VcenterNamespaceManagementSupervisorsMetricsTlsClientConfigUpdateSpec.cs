@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             sb.Append("ClientCertificate: " + ClientCertificate + ", ");
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
-            sb.Append("ClientPrivateKey: " + ClientPrivateKey);
+            sb.Append("ClientPrivateKey: " + (ClientPrivateKey == null ? null : "********"));
             return sb.ToString();
         }
 

@@ -216,8 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             
             sb.Append("CertificateAuthorityChain: ").Append(CertificateAuthorityChain).Append(", ");
             
-            // The password appears in the output as plain text.
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             
             sb.Append("Server: ").Append(Server).Append(", ");
             

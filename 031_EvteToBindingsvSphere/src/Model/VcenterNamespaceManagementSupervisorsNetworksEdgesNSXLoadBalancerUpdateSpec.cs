@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The private key text is included verbatim in this output.
-            sb.Append("DefaultIngressTlsPrivateKey: " + DefaultIngressTlsPrivateKey + ", ");
+            sb.Append("DefaultIngressTlsPrivateKey: " + (DefaultIngressTlsPrivateKey == null ? null : "********") + ", ");
             sb.Append("DefaultIngressTlsCertificate: " + DefaultIngressTlsCertificate);
             return sb.ToString();
         }

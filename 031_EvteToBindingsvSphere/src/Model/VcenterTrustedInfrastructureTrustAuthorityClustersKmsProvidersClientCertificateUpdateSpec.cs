@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             StringBuilder sb = new StringBuilder();
-            // The private key is printed in full alongside the certificate.
-            sb.Append("PrivateKey: " + PrivateKey + ", ");
+            sb.Append("PrivateKey: " + (PrivateKey == null ? null : "********") + ", ");
             sb.Append("Certificate: " + Certificate);
             return sb.ToString();
         }

@@ -221,8 +221,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // The text includes Password in clear and SslCertificate in full.
-            sb.Append("Password: " + Password + ", ");
+            // The text includes SslCertificate in full.
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("Username: " + Username + ", ");
             sb.Append("Hostname: " + Hostname + ", ");
             sb.Append("Port: " + Port + ", ");

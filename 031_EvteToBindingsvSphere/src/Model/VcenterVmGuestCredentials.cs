@@ -189,11 +189,10 @@ namespace EvteTo.Bindings.vSphere.Model
         public override string ToString()
         {
             var sb = new StringBuilder();
-            // Every credential field, including Password and SamlToken, appears verbatim in this
-            // text. Unknown properties do not appear.
+            // SamlToken appears verbatim in this text. Unknown properties do not appear.
             sb.Append("Type: ").Append(Type).Append(", ");
             sb.Append("InteractiveSession: ").Append(InteractiveSession).Append(", ");
-            sb.Append("Password: ").Append(Password).Append(", ");
+            sb.Append("Password: ").Append(Password == null ? null : "********").Append(", ");
             sb.Append("UserName: ").Append(UserName).Append(", ");
             sb.Append("SamlToken: ").Append(SamlToken);
             return sb.ToString();

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Members are printed in a fixed order, and a null value prints nothing after its
             // label.
             sb.Append("UserName: ").Append(UserName).Append(", ");
-            sb.Append("Password: ").Append(Password);
+            sb.Append("Password: ").Append(Password == null ? null : "********");
             return sb.ToString();
         }
 

@@ -165,9 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
             StringBuilder sb = new StringBuilder();
 
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
-            // The password is written out in clear text, so anything that logs this string also
-            // logs the password.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             // The null-conditional call lets a missing server print as empty instead of throwing.
             sb.Append("Server: " + Server?.ToString() + ", ");
             sb.Append("Username: " + Username);

@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
             StringBuilder sb = new StringBuilder();
 
             sb.Append("CertificateAuthorityChain: " + CertificateAuthorityChain + ", ");
-            // Includes the password in clear text.
-            sb.Append("Password: " + Password + ", ");
+            sb.Append("Password: " + (Password == null ? null : "********") + ", ");
             sb.Append("Username: " + Username);
 
             return sb.ToString();
