@@ -345,8 +345,7 @@ namespace EvteTo.Bindings.vSphere
         public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpecJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesFilterSpec>
         {
             /// <summary>
-            /// The text is stored exactly as given. Null is accepted here but makes GetHashCode
-            /// throw.
+            /// The text is stored exactly as given. Null is accepted here.
             /// </summary>
             private readonly string _jsonString;
 
@@ -453,7 +452,7 @@ namespace EvteTo.Bindings.vSphere
             /// </return>
             public override int GetHashCode()
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
 
             /// <summary>

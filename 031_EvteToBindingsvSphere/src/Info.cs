@@ -373,8 +373,7 @@ namespace EvteTo.Bindings.vSphere
         public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfoJsonWrapper : Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<Model.VcenterTrustedInfrastructureTrustAuthorityClustersAttestationOsEsxBaseImagesInfo>
         {
             /// <summary>
-            /// The raw JSON is held exactly as passed in. A null here makes GetHashCode throw
-            /// NullReferenceException.
+            /// The raw JSON is held exactly as passed in.
             /// </summary>
             private readonly string _jsonString;
 
@@ -487,7 +486,7 @@ namespace EvteTo.Bindings.vSphere
             public override int GetHashCode()
             {
                 // Wrappers that are equal can land in different hash buckets.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
 
             /// <summary>

@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// underlying json string for simplicity
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode()
-            => this._jsonString.GetHashCode();
+            => this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         /// <summary>
         /// To validate all properties of the instance
         /// </summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The json representation of this object</param>
         public ApplianceInfraprofileConfigsImportProfileSpecJsonWrapper(String jsonString) : base()
         {
-            // The string is kept exactly as given and never parsed, so malformed or null JSON is
-            // not detected here.
+            // The string is kept exactly as given and never parsed.
             _jsonString = jsonString;
         }
 
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         ///</summary>
         ///<returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Raw text is never validated, so the sequence is always empty.

@@ -225,11 +225,11 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       /// <summary>
-      /// It throws when the stored string is null.
+      /// Gets the hash code
       /// </summary>
       public override int GetHashCode()
       {
-          return this._jsonString.GetHashCode();
+          return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
       }
 
       

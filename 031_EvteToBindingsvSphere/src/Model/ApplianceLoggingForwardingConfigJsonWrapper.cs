@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	public class ApplianceLoggingForwardingConfigJsonWrapper : ApplianceLoggingForwardingConfig, IJsonWrapper, IEquatable<ApplianceLoggingForwardingConfig>
 	{
 		/// <summary>
-		/// The wrapped text is kept exactly as given and is never parsed, so malformed or null JSON
-		/// is accepted here and only surfaces where the text is consumed.
+		/// The wrapped text is kept exactly as given and is never parsed.
 		/// </summary>
 		private readonly string _jsonString;
 
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceLoggingForwardingTestRequestJsonWrapper(string jsonString) : base()
         {
-            // Stored as given, with no null check. A null string makes GetHashCode throw and makes
-            // Equals match only an input whose ToJson also returns null.
+            // Stored as given, with no null check.
             _jsonString = jsonString;
         }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceLoggingLiagentLogCollectionConfigJsonWrapper(string jsonString) : base()
         {
-            // Kept exactly as given. A null value makes GetHashCode throw.
+            // Kept exactly as given.
             _jsonString = jsonString;
         }
 
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceLoggingLiagentLogCollectionServerErrorJsonWrapper : ApplianceLoggingLiagentLogCollectionServerError, IJsonWrapper, IEquatable<ApplianceLoggingLiagentLogCollectionServerError>
     {
         /// <summary>
-        /// Held exactly as passed in. Nothing here parses or checks it, so malformed or null text
-        /// is only noticed by whatever consumes it later.
+        /// Held exactly as passed in. Nothing here parses or checks it.
         /// </summary>
         private readonly string _jsonString;
 
@@ -90,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

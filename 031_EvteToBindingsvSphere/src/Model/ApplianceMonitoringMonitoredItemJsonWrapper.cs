@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made here, so a null string is stored and later makes GetHashCode throw.
+        /// No check is made here.
         /// </summary>
         public ApplianceMonitoringMonitoredItemJsonWrapper (string jsonString) {
             this._jsonString = jsonString;
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public ApplianceNetworkingChangeSpecJsonWrapper(string jsonString) {
-            // The string is stored as given, without parsing or checks. A null string makes
-            // GetHashCode throw.
+            // The string is stored as given, without parsing or checks.
             _jsonString = jsonString;
         }
         
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode(){
-             return  _jsonString.GetHashCode();  
+             return  _jsonString == null ? 0 : _jsonString.GetHashCode();  
         }
 
         /// <summary>

@@ -247,8 +247,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public ApplianceNetworkingDNSInfoJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or check. GetHashCode needs it to be
-            // non-null.
+            // The text is stored as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -309,7 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceNetworkingDnsHostnameTestRequestJsonWrapper(string jsonString)
         {
-            // Stored without checks; a null string makes GetHashCode throw and makes Equals
-            // compare against null.
+            // Stored without checks.
             _jsonString = jsonString;
         }
 
@@ -81,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceNetworkingDnsHostnameTestStatusInfoJsonWrapper(string jsonString)
         {
-            // No check here; a null string later fails in GetHashCode.
+            // No check here.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">valid Json string</param>
         public ApplianceNetworkingDnsServersMessageJsonWrapper(string jsonString)
         {
-            // No null or format check happens here; a null string only fails later, in
-            // GetHashCode.
+            // No null or format check happens here.
             _jsonString = jsonString;
         }
 
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hascode of the object</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

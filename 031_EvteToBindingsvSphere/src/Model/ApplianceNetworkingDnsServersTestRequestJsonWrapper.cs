@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">json to wrap</param>
         public ApplianceNetworkingDnsServersTestRequestJsonWrapper(string jsonString) {
-            // The string is stored as given, with no parsing or null check, so malformed or null
-            // JSON only shows up when a caller reads it back.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -82,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Disabling validation

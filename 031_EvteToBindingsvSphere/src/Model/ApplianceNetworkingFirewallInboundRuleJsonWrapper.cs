@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">json to wrap</param>
         public ApplianceNetworkingFirewallInboundRuleJsonWrapper(string jsonString) {
-            // Stored without a check; a null value breaks GetHashCode later.
+            // Stored without a check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Disabling validation

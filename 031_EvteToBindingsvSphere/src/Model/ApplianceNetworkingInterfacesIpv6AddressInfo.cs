@@ -235,8 +235,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string.</param>
         public ApplianceNetworkingInterfacesIpv6AddressInfoJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing; a null string is accepted here but
-            // makes GetHashCode throw.
+            // The text is stored as given, with no parsing; a null string is accepted here.
             _jsonString = jsonString;
         }
         public override long Prefix
@@ -337,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns> 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

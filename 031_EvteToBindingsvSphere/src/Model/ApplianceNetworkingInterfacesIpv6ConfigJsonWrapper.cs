@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
         public ApplianceNetworkingInterfacesIpv6ConfigJsonWrapper(String jsonString)
         {
-            // The text is kept exactly as given, with no parsing or null check. A malformed or
-            // null string is only noticed by whoever reads it back.
+            // The text is kept exactly as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -127,8 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The call throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

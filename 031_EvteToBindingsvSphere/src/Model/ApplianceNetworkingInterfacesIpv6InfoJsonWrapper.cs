@@ -11,8 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
         public ApplianceNetworkingInterfacesIpv6InfoJsonWrapper(String jsonString)
         {
-            // Stored verbatim with no validation. A null string here makes GetHashCode throw
-            // later.
+            // Stored verbatim with no validation.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the JSON string alone and depends on its exact characters,
             // including their case.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -123,9 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Int value of hashcode</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException when the wrapper was built with a null string; Equals
-			// with such a wrapper never matches a non-null ToJson result.
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Int value of hashcode</returns>
 		public override int GetHashCode()
 		{
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceNtpSetRequestJsonWrapper(string jsonString)
         {
-            // A null string is stored as given. GetHashCode then throws NullReferenceException.
+            // A null string is stored as given.
             _jsonString = jsonString;
         }
         
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

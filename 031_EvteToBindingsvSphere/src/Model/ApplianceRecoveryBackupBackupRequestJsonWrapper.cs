@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string of the object that comming in wrapped</param>
         public ApplianceRecoveryBackupBackupRequestJsonWrapper(String jsonString)
         {
-            // The text is stored exactly as given, with no parsing. A null or malformed string is
-            // only discovered when ToJson, Equals or GetHashCode use it.
+            // The text is stored exactly as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -125,8 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> returns generated hashCode for the wrapped Json object </returns>
         public override System.Int32 GetHashCode()
         {
-            // Throws if the wrapper was built from null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string of the object that comming in wrapped</param>
         public ApplianceRecoveryBackupJobBackupJobStatusJsonWrapper(String jsonString)
         {
-            // Stored as it is, without parsing. A null string fails later, in GetHashCode.
+            // Stored as it is, without parsing.
             _jsonString = jsonString;
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> returns generated hashCode for the wrapped Json object </returns>
         public override System.Int32 GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; ToJson, GetJson, Equals and GetHashCode all
-        /// work from this text alone, so it must not be null or GetHashCode will throw.
+        /// work from this text alone.
         /// </summary>
         private readonly string _jsonString;
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

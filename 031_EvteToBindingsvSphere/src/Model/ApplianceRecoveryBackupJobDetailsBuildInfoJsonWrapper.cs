@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceRecoveryBackupJobDetailsBuildInfoJsonWrapper : ApplianceRecoveryBackupJobDetailsBuildInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobDetailsBuildInfo>
     {
         /// <summary>
-        /// The raw JSON this wrapper stands for; it must be non-null for GetHashCode to work.
+        /// The raw JSON this wrapper stands for.
         /// </summary>
         private readonly string _jsonString;
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

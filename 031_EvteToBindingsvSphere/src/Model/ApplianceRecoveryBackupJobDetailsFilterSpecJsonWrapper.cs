@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceRecoveryBackupJobDetailsFilterSpecJsonWrapper : ApplianceRecoveryBackupJobDetailsFilterSpec, IJsonWrapper, IEquatable<ApplianceRecoveryBackupJobDetailsFilterSpec>
     {
         /// <summary>
-        /// Raw JSON backing every method of this wrapper; a null value makes GetHashCode throw.
+        /// Raw JSON backing every method of this wrapper.
         /// </summary>
         private readonly string _jsonString;
 
@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </sumarry>
         public ApplianceRecoveryBackupJobDetailsInfoJsonWrapper(string jsonString) : base()
         {
-            // The text is not parsed or checked here, so malformed or null JSON is accepted. A
-            // null value later makes GetHashCode throw.
+            // The text is not parsed or checked here, so malformed or null JSON is accepted.
             _jsonString = jsonString;
         }
 
@@ -389,7 +388,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

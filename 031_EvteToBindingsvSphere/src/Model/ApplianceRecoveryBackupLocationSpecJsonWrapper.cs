@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// The string is stored without any check. A null here makes GetHashCode throw, and ToJson
-        /// then returns null.
+        /// The string is stored without any check.
         /// </summary>
         public ApplianceRecoveryBackupPartsPartJsonWrapper(string jsonString)
         {
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Two wrappers around "{\"A\":1}" and "{\"a\":1}" are equal but can hash
             // differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// No null check is made. A null string makes GetHashCode throw.
+        /// No null check is made.
         /// </summary>
         public ApplianceRecoveryBackupReturnResultJsonWrapper(string jsonString)
         {
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Objects that are equal can therefore land in different hash buckets.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         /// <summary>
-        /// No null check is made. A null string makes GetHashCode throw.
+        /// No null check is made.
         /// </summary>
         public ApplianceRecoveryBackupSchedulesCreateRequestJsonWrapper(string jsonString)
         {
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion

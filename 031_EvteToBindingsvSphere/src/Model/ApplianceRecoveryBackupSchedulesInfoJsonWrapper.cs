@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceRecoveryBackupSchedulesInfoJsonWrapper : ApplianceRecoveryBackupSchedulesInfo, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSchedulesInfo>
     {
         /// <summary>
-        /// Stored as given and never parsed. A null value makes GetHashCode throw.
+        /// Stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes only from the stored text. The base hash would call the throwing
             // getters.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hashes only the stored text. The base hash would read MaxCount and throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceRecoveryBackupSystemNameArchiveSummaryJsonWrapper : ApplianceRecoveryBackupSystemNameArchiveSummary, IJsonWrapper, IEquatable<ApplianceRecoveryBackupSystemNameArchiveSummary>
     {
         /// <summary>
-        /// Kept exactly as passed in. A null string makes GetHashCode throw and makes ToJson return
-        /// null.
+        /// Kept exactly as passed in.
         /// </summary>
         private readonly string _jsonString;
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -502,8 +502,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw stored text, and a null string throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

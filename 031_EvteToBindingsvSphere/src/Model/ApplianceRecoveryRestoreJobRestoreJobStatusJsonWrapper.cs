@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public ApplianceRecoveryRestoreJobRestoreJobStatusJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null string makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

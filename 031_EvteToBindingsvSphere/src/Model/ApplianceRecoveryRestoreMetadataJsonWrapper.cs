@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceRecoveryRestoreMetadataJsonWrapper(string jsonString)
         {
-			// The text is kept exactly as given; a null string is accepted here but makes
-			// GetHashCode throw later.
+			// The text is kept exactly as given; a null string is accepted here.
 			_jsonString = jsonString;
         }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns> Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceRecoveryRestoreRestoreRequestJsonWrapper(string jsonString)
         {
-			// Stores the text as given; a null string is accepted but makes GetHashCode throw.
+			// Stores the text as given; a null string is accepted.
 			_jsonString = jsonString;
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns> Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text, while
-            // Equals with the same wrapper would still compare.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         ///  Validate this Model obect against the schema

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON string from which this instance of ApplianceSubtaskInfo class is created.</param>
         public ApplianceSubtaskInfoJsonWrapper(string jsonString)
         {
-            // The string is taken as given; a null here makes GetHashCode throw and ToJson return
-            // null.
+            // The string is taken as given.
             this._jsonString = jsonString;
         }
 
@@ -311,7 +310,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

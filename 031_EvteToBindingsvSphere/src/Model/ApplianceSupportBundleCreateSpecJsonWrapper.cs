@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON string from which this instance of ApplianceSupportBundleCreateSpec class is created.</param>
         public ApplianceSupportBundleCreateSpecJsonWrapper(string jsonString)
         {
-            // Stored without parsing or a null check; a null value makes GetHashCode throw.
+            // Stored without parsing or a null check.
             this._jsonString = jsonString;
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Hashes the raw text. Two wrappers built from the same string always give the same
             // hash.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

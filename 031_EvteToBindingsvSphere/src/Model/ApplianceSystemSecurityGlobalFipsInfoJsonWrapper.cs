@@ -32,8 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public ApplianceSystemSecurityGlobalFipsInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check; a null string makes
-            // GetHashCode throw and ToJson return null.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public ApplianceSystemSecurityGlobalFipsUpdateSpecJsonWrapper(string jsonString)
         {
-            // The string is kept as passed in; a null string only fails later, in GetHashCode.
+            // The string is kept as passed in.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

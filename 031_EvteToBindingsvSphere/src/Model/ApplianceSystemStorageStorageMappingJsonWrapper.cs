@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Raw JSON held as given; it is returned unchanged by ToJson and GetJson and drives
-        /// equality and hashing, so a null here makes GetHashCode throw.
+        /// equality and hashing.
         /// </summary>
         private readonly string _jsonString;
     
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

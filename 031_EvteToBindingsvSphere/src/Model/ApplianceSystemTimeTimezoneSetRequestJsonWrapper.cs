@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceSystemTimeTimezoneSetRequestJsonWrapper : ApplianceSystemTimeTimezoneSetRequest, IJsonWrapper, IEquatable<ApplianceSystemTimeTimezoneSetRequest>
     {
         /// <summary>
-        /// Raw JSON held as given; it drives ToJson, equality and hashing, so a null here makes
-        /// GetHashCode throw.
+        /// Raw JSON held as given; it drives ToJson, equality and hashing.
         /// </summary>
         private readonly string _jsonString;
     
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

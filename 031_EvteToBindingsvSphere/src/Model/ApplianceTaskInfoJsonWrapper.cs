@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored as is: null or malformed JSON is not rejected here, but a null string
-        /// makes GetHashCode throw.
+        /// The text is stored as is: null or malformed JSON is not rejected here.
         /// </summary>
         public ApplianceTaskInfoJsonWrapper(String jsonString)
         {
@@ -249,7 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -92,9 +92,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes only the stored text. A wrapper built from a null string therefore throws
-            // here.
-            return _jsonString.GetHashCode();
+            // Hashes only the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

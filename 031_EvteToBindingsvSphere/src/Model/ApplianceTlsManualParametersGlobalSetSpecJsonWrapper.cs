@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <param name="jsonString">json string to be wrapped.</param>
         public ApplianceTlsManualParametersGlobalSetSpecJsonWrapper(string jsonString) 
 		{
-            // The string is not parsed or checked, and a null is accepted here but makes
-            // GetHashCode throw.
+            // The string is not parsed or checked, and a null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -73,9 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash depends only on the stored string, so a wrapper built with null throws
-            // here.
-            return _jsonString.GetHashCode();
+            // The hash depends only on the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes only the stored text, and throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Hashes only the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

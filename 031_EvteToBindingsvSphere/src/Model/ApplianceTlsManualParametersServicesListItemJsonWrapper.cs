@@ -33,8 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceTlsManualParametersServicesListItemJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or check. A null here makes GetHashCode
-            // throw and makes ToJson return null.
+            // The text is stored as given, with no parsing or check.
             this._jsonString = jsonString;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListItem" />
         public override IEnumerable<IValidationResult> Validate()

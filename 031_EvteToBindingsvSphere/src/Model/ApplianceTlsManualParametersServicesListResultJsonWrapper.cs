@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceTlsManualParametersServicesListResultJsonWrapper(string jsonString)
         {
-            // Stored without parsing. A null makes GetHashCode throw and ToJson return null.
+            // Stored without parsing.
             this._jsonString = jsonString;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesListResult" />
         public override IEnumerable<IValidationResult> Validate()

@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceTlsManualParametersServicesProtocolVersionInfoJsonWrapper(string jsonString)
         {
-            // Not parsed or checked. A null causes GetHashCode to throw.
+            // Not parsed or checked.
             this._jsonString = jsonString;
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <inheritdoc  cref="ApplianceTlsManualParametersServicesProtocolVersionInfo" />
         public override IEnumerable<IValidationResult> Validate()

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceTlsProfilesListResultJsonWrapper(String jsonString)
         {
-            // The text is stored exactly as given. A null here makes GetHashCode throw, and ToJson
-            // then returns null.
+            // The text is stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

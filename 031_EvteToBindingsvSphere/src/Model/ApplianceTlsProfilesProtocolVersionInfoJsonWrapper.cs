@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceTlsProfilesProtocolVersionInfoJsonWrapper(String jsonString)
         {
-            // The text is stored exactly as given. A null here makes GetHashCode throw.
+            // The text is stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

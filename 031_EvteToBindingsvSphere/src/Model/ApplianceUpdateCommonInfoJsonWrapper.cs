@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceUpdateCommonInfoJsonWrapper(String jsonString)
         {
-            // The text is stored exactly as given. A null here makes GetHashCode throw, and ToJson
-            // then returns null.
+            // The text is stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Objects that are equal may land in different hash buckets.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">A Json string of ApplianceUpdateInfo.</param>
         public ApplianceUpdateInfoJsonWrapper(string jsonString) // generated.method_declaration.void
         {
-            // The text is stored as is. A null value is accepted here and only fails later in
-            // GetHashCode.
+            // The text is stored as is.
             _jsonString = jsonString;
         }
         
@@ -163,8 +162,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() // generated.method_declaration.class.GetHashCode
         {
-            // Throws NullReferenceException when the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ApplianceUpdatePendingInfoJsonWrapper : ApplianceUpdatePendingInfo, IJsonWrapper, IEquatable<ApplianceUpdatePendingInfo>
     {
         /// <summary>
-        /// Stored exactly as given and never parsed, so a malformed or null string is only noticed
-        /// wherever the JSON is later consumed.
+        /// Stored exactly as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
         public ApplianceUpdatePendingInfoJsonWrapper(string jsonString)
@@ -265,8 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -306,8 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public ApplianceUpdatePendingQuestionJsonWrapper(string jsonString)
         {
-            // Accepted without parsing, so invalid or null JSON shows up only when a caller uses
-            // the text.
+            // Accepted without parsing.
             _jsonString = jsonString;
         }
         
@@ -399,7 +398,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <return>Hash code</return>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		public ApplianceUpdatePendingUpgradeableComponentJsonWrapper(string jsonString)
         {
             // The string is stored exactly as given, with no parsing or checks, so malformed JSON
-            // or null is accepted here. Null would only fail later, in GetHashCode.
+            // or null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -284,9 +284,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the wrapped string alone. It throws if the wrapper was built
-            // with null.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the wrapped string alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

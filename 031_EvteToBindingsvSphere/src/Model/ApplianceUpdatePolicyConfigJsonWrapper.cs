@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode()
         {
             // The hash depends on the wrapped text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ApplianceUpdatePolicyInfoJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing or null checks; a null here makes GetHashCode
-            // throw.
+            // The text is stored without parsing or null checks.
             _jsonString = jsonString;
         }
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => this._jsonString.GetHashCode();
+        public override int GetHashCode() => this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {

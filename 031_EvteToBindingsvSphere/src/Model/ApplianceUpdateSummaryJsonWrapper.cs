@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON string.</param>
         public ApplianceUpdateSummaryJsonWrapper(string jsonString) : base()
         {
-            // The text is stored as given, with no parsing or null check, so malformed or null
-            // JSON is only noticed when a caller reads it back or compares it.
+            // The text is stored as given, with no parsing or null check.
             this._jsonString = jsonString;
         }
 
@@ -270,8 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///  Constructor that take raw JSON
       /// </summary>
       public CisTaggingCategoryCreateSpecJsonWrapper(string jsonString) {
-         // Any string, including null, is accepted. A null then makes GetHashCode throw.
+         // Any string, including null, is accepted.
          _jsonString = jsonString;
       }
       /// <summary>
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-             return this._jsonString.GetHashCode();
+             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
          }
       }
       /// <summary>

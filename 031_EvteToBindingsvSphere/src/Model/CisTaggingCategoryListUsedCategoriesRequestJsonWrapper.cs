@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///  Constructor that take raw JSON
       /// </summary>
       public CisTaggingCategoryListUsedCategoriesRequestJsonWrapper(string jsonString) {
-         // A null string is accepted here, but GetHashCode would then throw.
+         // A null string is accepted here.
          _jsonString = jsonString;
       }
       /// <summary>
@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-             return this._jsonString.GetHashCode();
+             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
          }
       }
       /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// No parsing or checking happens here, so malformed JSON is only noticed by whoever
-        /// consumes ToJson. A null string makes GetHashCode throw.
+        /// consumes ToJson.
         /// </summary>
         public CisTaggingCategoryModelJsonWrapper(string jsonString)
         {
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -197,8 +197,8 @@ namespace EvteTo.Bindings.vSphere.Model
       /// Constructor of CisTaggingTagAssociationAttachTagToMultipleObjectsRequestJsonWrapper.
       /// </summary>
       public CisTaggingTagAssociationAttachTagToMultipleObjectsRequestJsonWrapper(string jsonString) {
-        // A null string is accepted here. Hashing will then throw, and equality goes through the
-        // ordinal comparison rules for null.
+        // A null string is accepted here. Equality goes through the ordinal comparison rules for
+        // null.
         _jsonString = jsonString;
       }
 
@@ -267,7 +267,7 @@ namespace EvteTo.Bindings.vSphere.Model
       public override int GetHashCode()
       {
          // So "A" and "a" compare equal but may hash differently.
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
       public override int GetHashCode()
       {
          // So two objects that compare equal may hash differently.
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns> Hash code of this object. </returns>
       public override int GetHashCode() {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       public override IEnumerable<IValidationResult> Validate() {

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class CisTaggingTagModelJsonWrapper : CisTaggingTagModel, IJsonWrapper, IEquatable<CisTaggingTagModel>
     {
         /// <summary>
-        /// Holds the raw JSON exactly as given; nothing here parses or checks it, so a null or
-        /// malformed string is only noticed when it is used.
+        /// Holds the raw JSON exactly as given; nothing here parses or checks it.
         /// </summary>
         private readonly string _jsonString;
 
@@ -190,8 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

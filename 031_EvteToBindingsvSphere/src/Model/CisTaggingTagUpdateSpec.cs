@@ -317,8 +317,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash takes case into account while Equals does not, so equal instances may hash
-            // differently. A null wrapped string throws here.
-            return _jsonString.GetHashCode();
+            // differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		private readonly string _jsonString;
 		/// <summary>
-		/// The text is stored unchecked: null, empty or malformed JSON is accepted here, and a null
-		/// value makes GetHashCode throw.
+		/// The text is stored unchecked: null, empty or malformed JSON is accepted here.
 		/// </summary>
 		public ContentConfigurationModelJsonWrapper(string jsonString)
 		{
@@ -191,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Without parsed fields there is nothing to check, so this always yields no results.

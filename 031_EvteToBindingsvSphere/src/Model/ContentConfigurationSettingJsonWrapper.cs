@@ -69,11 +69,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// A null wrapped string throws here.
+		/// Gets the hash code
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()
 		{

@@ -54,11 +54,11 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// A null string throws here.
+		/// Gets the hash code
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()
 		{

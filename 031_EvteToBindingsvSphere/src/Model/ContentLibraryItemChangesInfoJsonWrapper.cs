@@ -103,8 +103,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Depends only on the stored text. With a null text this call throws.
-            return _jsonString.GetHashCode();
+            // Depends only on the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Uses only the stored text. A null text makes this call throw.
-            return _jsonString.GetHashCode();
+            // Uses only the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -83,8 +83,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Based only on the stored text. A null text throws here.
-            return _jsonString.GetHashCode();
+            // Based only on the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

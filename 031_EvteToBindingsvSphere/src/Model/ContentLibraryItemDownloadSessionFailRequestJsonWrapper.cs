@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentLibraryItemDownloadSessionFailRequestJsonWrapper(string jsonString)
         {
-            // The text is stored without validation. A null here makes GetHashCode throw.
+            // The text is stored without validation.
             _jsonString = jsonString;
         }
 
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

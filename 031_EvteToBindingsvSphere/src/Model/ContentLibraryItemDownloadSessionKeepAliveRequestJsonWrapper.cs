@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentLibraryItemDownloadSessionKeepAliveRequestJsonWrapper(string jsonString)
         {
-            // The text is stored as given. A null makes GetHashCode throw.
+            // The text is stored as given.
             _jsonString = jsonString;
         }
 
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

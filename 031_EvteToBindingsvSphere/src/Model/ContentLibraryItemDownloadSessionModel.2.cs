@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public ContentLibraryItemDownloadSessionModelJsonWrapper(string jsonString)
         {
-            // The string is stored as given and never parsed or checked here, so malformed or null
-            // JSON only surfaces when it is sent or compared.
+            // The string is stored as given and never parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -156,8 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // A null string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets a hash code for this instance.
         /// </summary>
         /// <returns>A hash code for this instance, suitable for use in hashing algorithms and data structures like a hash table. </returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the wrapper will return no validation error

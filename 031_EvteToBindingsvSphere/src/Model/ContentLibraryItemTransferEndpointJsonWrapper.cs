@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without checks, so malformed or null JSON is only noticed by whoever
-        /// consumes ToJson.
+        /// The text is stored without checks.
         /// </summary>
         public ContentLibraryItemTransferEndpointJsonWrapper(string jsonString)
         {
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

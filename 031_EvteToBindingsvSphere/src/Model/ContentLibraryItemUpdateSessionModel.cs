@@ -495,7 +495,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             // Hashes only the raw text. Two wrappers built from the same string therefore share a
             // hash code.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public ContentLibraryItemUpdatesessionFileAddSpecJsonWrapper(string jsonString)
         {
             // The string is stored as given without parsing, so malformed or null JSON is accepted
-            // here. A null string makes GetHashCode throw later.
+            // here.
             _jsonString = jsonString;
         }
         #endregion Constructors
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validate an instance

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public ContentLibraryItemUpdatesessionFileInfoJsonWrapper(string jsonString)
         {
-            // The text is kept as given without parsing or null checks. A null string makes
-            // GetHashCode throw.
+            // The text is kept as given without parsing or null checks.
             _jsonString = jsonString;
         }
         #endregion Constructors
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validate an instance

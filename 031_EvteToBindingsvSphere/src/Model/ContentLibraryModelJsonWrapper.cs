@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ContentLibraryModelJsonWrapper : ContentLibraryModel, IJsonWrapper, IEquatable<ContentLibraryModel>
     {
         /// <summary>
-        /// Held exactly as given and never parsed or checked, so malformed JSON or null is accepted
-        /// here and only shows up when something reads it.
+        /// Held exactly as given and never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -32,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <path>/Content/Library=>get</path>
         public ContentLibraryModelJsonWrapper(string jsonString)
         {
-            // No validation or parsing happens here; a null string is stored as is, and
-            // GetHashCode will then throw NullReferenceException.
+            // No validation or parsing happens here; a null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -274,8 +272,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, although Equals ignores it. Throws if the stored string is null.
-            return _jsonString.GetHashCode();
+            // Hashes with case, although Equals ignores it.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <path>/Content/Library=>get</path>
         public ContentLibraryOptimizationInfoJsonWrapper(string jsonString)
         {
-            // Nothing is validated; a null string makes GetHashCode throw later.
+            // Nothing is validated.
             _jsonString = jsonString;
         }
 
@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given with no parsing, so malformed or null JSON is accepted here
-        /// and only shows up when it is used.
+        /// The text is stored as given with no parsing.
         /// </summary>
         public ContentLibraryPublishInfoJsonWrapper(string jsonString)
             : base()
@@ -162,9 +161,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // So "A" and "a" compare equal but can hash differently. If the wrapper was built
-            // with null, this throws.
-            return _jsonString.GetHashCode();
+            // So "A" and "a" compare equal but can hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

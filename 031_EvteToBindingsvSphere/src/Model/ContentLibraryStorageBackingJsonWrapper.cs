@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         public ContentLibraryStorageBackingJsonWrapper(string jsonString) {
-            // Kept as given, with no parsing or check; a null here makes GetHashCode throw.
+            // Kept as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 
         public ContentLibrarySubscriptionInfoJsonWrapper(string jsonString) {
-            // Kept unparsed. A null value makes GetHashCode throw, and Equals then always returns
-            // false.
+            // Kept unparsed. Equals then always returns false.
             _jsonString = jsonString;
         }
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

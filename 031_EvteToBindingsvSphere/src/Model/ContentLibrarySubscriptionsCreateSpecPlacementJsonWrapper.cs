@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class ContentLibrarySubscriptionsCreateSpecPlacementJsonWrapper : ContentLibrarySubscriptionsCreateSpecPlacement, IJsonWrapper, IEquatable<ContentLibrarySubscriptionsCreateSpecPlacement>
     {
         /// <summary>
-        /// Holds the caller's text exactly as given; nothing parses or checks it, so malformed or
-        /// null JSON is only noticed by whoever reads it later.
+        /// Holds the caller's text exactly as given; nothing parses or checks it.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -29,7 +28,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string for the representation of ContentLibrarySubscriptionsCreateSpecPlacement</param>
         public ContentLibrarySubscriptionsCreateSpecPlacementJsonWrapper(string jsonString)
         {
-            // No null check here: a null string makes ToJson return null and GetHashCode throw.
             _jsonString = jsonString; 
         }
         /// <summary>
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string for the representation of ContentLibrarySubscriptionsCreateSpecSubscribedLibrary</param>
         public ContentLibrarySubscriptionsCreateSpecSubscribedLibraryJsonWrapper(string jsonString)
         {
-            // A null string is accepted, after which GetHashCode throws.
+            // A null string is accepted.
             _jsonString = jsonString; 
         }
         /// <summary>
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Ordinal string hash of the raw text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

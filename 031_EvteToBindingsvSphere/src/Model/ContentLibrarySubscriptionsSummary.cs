@@ -331,13 +331,13 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Compares the raw texts ordinally and. A typed instance's ToJson is indented, so it
-            // matches only text with the same layout. A null wrapped string throws when
-            // GetHashCode runs, but in this comparison it equals only a null result.
+            // matches only text with the same layout. In this comparison it equals only a null
+            // result.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Hashing uses only the stored string, which keeps it clear of the throwing
             // properties.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

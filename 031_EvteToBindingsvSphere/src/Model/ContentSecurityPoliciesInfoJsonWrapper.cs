@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">String which is considered to contain JSON object.</param>
         public ContentSecurityPoliciesInfoJsonWrapper(string jsonString) {
-            // A null string is accepted here, but GetHashCode on such an instance throws.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored unchecked, so null or malformed JSON is accepted here. A null
-        /// string makes GetHashCode throw later.
+        /// The string is stored unchecked, so null or malformed JSON is accepted here.
         /// </summary>
         public ContentSubscribedLibraryProbeResultJsonWrapper(string jsonString)
             : base()
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The Json string</param>
         public ContentTrustedCertificatesListResultJsonWrapper(string jsonString)
         {
-            // Stored as given with no parsing or null check, so malformed or null JSON is only
-            // noticed later, for example when GetHashCode runs on a null string.
+            // Stored as given with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The Json string</param>
         public ContentTrustedCertificatesSummaryJsonWrapper(string jsonString)
         {
-            // Kept exactly as passed in, with no validation, so a null string makes GetHashCode
-            // throw.
+            // Kept exactly as passed in, with no validation.
             _jsonString = jsonString;
         }
 
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

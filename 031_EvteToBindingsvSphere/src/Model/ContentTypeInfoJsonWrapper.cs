@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The Json string</param>
         public ContentTypeInfoJsonWrapper(string jsonString)
         {
-            // Kept verbatim and never parsed; a null value surfaces only later, when GetHashCode
-            // dereferences it.
+            // Kept verbatim and never parsed.
             _jsonString = jsonString;
         }
 
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

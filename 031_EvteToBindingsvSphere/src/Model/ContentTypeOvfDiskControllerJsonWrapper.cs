@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentTypeOvfDiskControllerJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw, and Equals
-            // then compares against null.
+            // The string is stored as given. Equals then compares against null.
             _jsonString = jsonString;
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Two wrappers equal only up to case can hash differently, which matters for
             // dictionary and set keys.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

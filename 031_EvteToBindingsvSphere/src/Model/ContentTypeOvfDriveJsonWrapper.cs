@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentTypeOvfDriveJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Objects equal only up to case may produce different hashes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentTypeOvfFloppyJsonWrapper(string jsonString)
         {
-            // A null string is stored as is, and GetHashCode then throws.
+            // A null string is stored as is.
             _jsonString = jsonString;
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

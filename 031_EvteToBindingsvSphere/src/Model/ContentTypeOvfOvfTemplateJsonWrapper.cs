@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string being wrapped.</param>
         public ContentTypeOvfOvfTemplateJsonWrapper(string jsonString) : base()
         {
-            // Stored as given, with no parsing or null check; a null string makes GetHashCode
-            // throw later.
+            // Stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -235,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public ContentTypeOvfPolicyStoragePolicyGroupJsonWrapper(string jsonString)
         {
             // The text is kept exactly as given and is not parsed or checked here; a null value is
-            // accepted but makes GetHashCode throw.
+            // accepted.
             _jsonString = jsonString;
         }
         
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();;
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();;
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public ContentTypeOvfUSBControllerJsonWrapper(string jsonString)
         {
-            // Stored unparsed; invalid JSON is not detected here, and null text makes GetHashCode
-            // throw.
+            // Stored unparsed; invalid JSON is not detected here.
             _jsonString = jsonString;
         }
         
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();;
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();;
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Constructor
         public ContentTypeOvfVideoCardJsonWrapper(string jsonString)
         {
-            // No check is made here. A null string is accepted, but GetHashCode will then throw.
+            // No check is made here. A null string is accepted.
             _jsonString = jsonString;
         }
         #endregion
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // This hashes the exact stored text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
         /// <summary>

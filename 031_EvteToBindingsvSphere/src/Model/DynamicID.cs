@@ -195,8 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
         public VapiStdDynamicIDJsonWrapper(String jsonString)
         {
-            // The string is stored as given and never parsed or checked, so a null here makes
-            // GetHashCode throw.
+            // The string is stored as given and never parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -272,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

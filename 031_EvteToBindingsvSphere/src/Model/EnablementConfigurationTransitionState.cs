@@ -360,9 +360,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes the stored text, so this requires a non-null string; a wrapper built with
-                // null throws here.
-                return _jsonString.GetHashCode();
+                // Hashes the stored text.
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

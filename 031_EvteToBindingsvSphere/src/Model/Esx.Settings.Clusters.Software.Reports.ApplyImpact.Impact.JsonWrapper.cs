@@ -38,8 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</Params> 
         public EsxSettingsClustersSoftwareReportsApplyImpactImpactJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing or validation, so malformed or null JSON is
-            // only noticed later by whoever reads ToJson or GetHashCode.
+            // The string is stored without parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -109,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</Summary>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

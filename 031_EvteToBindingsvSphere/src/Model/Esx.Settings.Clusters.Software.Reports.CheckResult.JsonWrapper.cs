@@ -246,8 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         ///</Summary>
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/>
         public override int GetHashCode() {
             // This is overridden because the base hash reads properties that throw here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <inheritdoc/>

@@ -289,9 +289,9 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // The hash comes from the raw string. A wrapper built with a null string throws here,
-            // and the same applies to ToJson consumers that expect text.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw string. The same applies to ToJson consumers that
+            // expect text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         // Validate Model data.
         public override IEnumerable<IValidationResult> Validate()
@@ -482,7 +482,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the raw string alone, so it is consistent with the wrapper's own
             // equality rule only for identical text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         // Validate Model data.
         public override IEnumerable<IValidationResult> Validate()

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxHclHostsCompatibilityReleasesEsxiCompatibilityReleasesJsonWrapper(string jsonString)
         {
             // The text is stored exactly as given, so equality and the hash match this exact text.
-            // Null is not rejected here, but GetHashCode on a null string throws.
+            // Null is not rejected here.
             _jsonString = jsonString;
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public EsxHclHostsCompatibilityReportBiosConstraintJsonWrapper(string jsonString)
         {
-            // The given text is kept verbatim. A null string is accepted here but makes
-            // GetHashCode throw.
+            // The given text is kept verbatim. A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

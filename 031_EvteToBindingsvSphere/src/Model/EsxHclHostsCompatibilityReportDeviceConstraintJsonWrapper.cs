@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public EsxHclHostsCompatibilityReportDeviceConstraintJsonWrapper(string jsonString)
         {
-            // Kept exactly as given. A null value is not rejected, but GetHashCode would then
-            // throw.
+            // Kept exactly as given. A null value is not rejected.
             _jsonString = jsonString;
         }
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

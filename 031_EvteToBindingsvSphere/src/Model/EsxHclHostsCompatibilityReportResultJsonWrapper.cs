@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class EsxHclHostsCompatibilityReportResultJsonWrapper : EsxHclHostsCompatibilityReportResult, IJsonWrapper, IEquatable<EsxHclHostsCompatibilityReportResult> {
         readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given; a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public EsxHclHostsCompatibilityReportResultJsonWrapper(string jsonString) { _jsonString = jsonString; }
 
@@ -63,7 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

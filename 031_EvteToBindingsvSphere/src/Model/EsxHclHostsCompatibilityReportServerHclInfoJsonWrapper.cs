@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param> 
         public EsxHclHostsCompatibilityReportServerHclInfoJsonWrapper(string jsonString) : base()
         {
-            // The text is stored exactly as given, with no parsing or check, so malformed or null
-            // JSON is only noticed by whoever later consumes ToJson or GetJson.
+            // The text is stored exactly as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -110,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

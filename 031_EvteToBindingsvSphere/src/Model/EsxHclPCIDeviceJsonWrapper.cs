@@ -67,8 +67,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         }
 
         public override int GetHashCode() {
-            // Throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given; a null string makes GetHashCode throw.
+        /// The string is stored as given.
         /// </summary>
         public EsxHclServerJsonWrapper(string jsonString): base()
         {
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

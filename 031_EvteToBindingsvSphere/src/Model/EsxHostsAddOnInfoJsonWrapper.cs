@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxHostsAddOnInfoJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw later.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -174,9 +174,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string. Text
-            // that Equals accepts can still hash differently.
-            return _jsonString.GetHashCode();
+            // Text that Equals accepts can still hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -116,9 +116,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null; case-variant texts that compare equal may
-            // still hash differently.
-            return _jsonString.GetHashCode();
+            // Case-variant texts that compare equal may still hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

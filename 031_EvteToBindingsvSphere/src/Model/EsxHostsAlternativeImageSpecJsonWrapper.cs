@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxHostsAlternativeImageSpecJsonWrapper(string jsonString)
         {
-            // A null argument is accepted here, but GetHashCode then throws and Equals compares
-            // null against the other object's JSON.
+            // A null argument is accepted here.
             _jsonString = jsonString;
         }
         
@@ -193,7 +192,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         readonly string _jsonString;
         
         /// <summary>
-        /// The string is stored without parsing; a null value makes GetHashCode throw later.
+        /// The string is stored without parsing.
         /// </summary>
         public EsxHostsBaseImageInfoJsonWrapper(string jsonString)
         {
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

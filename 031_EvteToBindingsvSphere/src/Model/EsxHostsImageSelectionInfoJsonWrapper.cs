@@ -78,9 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/> 
         public override int GetHashCode()
         {
-            // Throws a NullReferenceException if the wrapper was built with a null string; Equals
-            // does not throw in that case.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc/> 

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the JSON exactly as given, and every member below answers from it rather than from
-        /// typed fields. A null string is not rejected here, but GetHashCode would then throw.
+        /// typed fields. A null string is not rejected here.
         /// </summary>
         private readonly string _jsonString;
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Dictionary and set lookups can then miss.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

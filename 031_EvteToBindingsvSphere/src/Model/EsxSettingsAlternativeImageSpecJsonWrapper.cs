@@ -120,8 +120,7 @@ public class EsxSettingsAlternativeImageSpecJsonWrapper : EsxSettingsAlternative
     }
     public override int GetHashCode()
     {
-        // A null string throws here.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <summary>
     /// Always yields no results; the wrapped text is never checked.

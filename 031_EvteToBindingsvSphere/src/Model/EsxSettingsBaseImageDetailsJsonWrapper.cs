@@ -80,8 +80,7 @@ public class EsxSettingsBaseImageDetailsJsonWrapper : EsxSettingsBaseImageDetail
     }
     public override int GetHashCode()
     {
-        // A null string throws.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
     {

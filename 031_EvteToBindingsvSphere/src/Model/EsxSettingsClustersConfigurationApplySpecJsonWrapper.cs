@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
       public EsxSettingsClustersConfigurationApplySpecJsonWrapper(string jsonString)
       {
-         // A null string is accepted here, but GetHashCode on such an instance throws
-         // NullReferenceException.
+         // A null string is accepted here.
          _jsonString = jsonString;
       }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
       {

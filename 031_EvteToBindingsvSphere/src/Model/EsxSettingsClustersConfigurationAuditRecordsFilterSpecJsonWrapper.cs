@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public EsxSettingsClustersConfigurationAuditRecordsFilterSpecJsonWrapper(string jsonString)
       {
-         // This string is not parsed; a null value makes GetHashCode throw.
+         // This string is not parsed.
          _jsonString = jsonString;
       }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
       {

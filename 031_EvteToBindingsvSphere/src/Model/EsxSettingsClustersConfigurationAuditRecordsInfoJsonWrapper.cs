@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// </summary>
       public EsxSettingsClustersConfigurationAuditRecordsInfoJsonWrapper(string jsonString)
       {
-         // The string is stored without being parsed or checked; a null value makes GetHashCode
-         // throw.
+         // The string is stored without being parsed or checked.
          _jsonString = jsonString;
       }
 
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
       {

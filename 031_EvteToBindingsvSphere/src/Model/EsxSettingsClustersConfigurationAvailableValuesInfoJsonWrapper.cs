@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
       private readonly string _jsonString;
       public EsxSettingsClustersConfigurationAvailableValuesInfoJsonWrapper(string jsonString)
       {
-        // A null string is stored as given, so GetHashCode would then throw.
+        // A null string is stored as given.
         _jsonString = jsonString;
       }
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>
       public override int GetHashCode()
       {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <remarks> This object is only used to wrap Json string. Non of the properties are used in any way </remarks>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given with no parsing, so malformed or null JSON is not detected
-        /// here and surfaces only when a consumer reads it.
+        /// The string is stored as given with no parsing.
         /// </summary>
         public EsxSettingsClustersConfigurationClusterComplianceJsonWrapper(string jsonString)
         {
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

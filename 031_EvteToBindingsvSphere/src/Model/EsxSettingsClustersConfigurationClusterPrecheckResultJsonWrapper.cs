@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept exactly as given. A null string makes GetHashCode throw and makes
-        /// ToJson and GetJson return null.
+        /// The string is kept exactly as given.
         /// </summary>
         public EsxSettingsClustersConfigurationClusterPrecheckResultJsonWrapper(string jsonString)
         {
@@ -232,7 +231,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash code depends on case while Equals does not.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

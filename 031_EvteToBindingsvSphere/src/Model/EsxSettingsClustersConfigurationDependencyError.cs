@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code of Json string</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -94,10 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null, while
-            // Equals does not; string hash codes also differ from run to run, so they must not be
-            // persisted.
-            return _jsonString.GetHashCode();
+            // String hash codes also differ from run to run, so they must not be persisted.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -85,9 +85,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This uses a hash that is sensitive to case, unlike Equals, and throws when the
-            // wrapped text is null.
-            return _jsonString.GetHashCode();
+            // This uses a hash that is sensitive to case, unlike Equals.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

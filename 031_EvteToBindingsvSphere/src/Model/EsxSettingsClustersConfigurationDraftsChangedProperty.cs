@@ -350,9 +350,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored string as it is and calls it directly, so a null string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // Hashes the stored string as it is and calls it directly.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	public class EsxSettingsClustersConfigurationDraftsChangesResultJsonWrapper : EsxSettingsClustersConfigurationDraftsChangesResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsChangesResult>
 	{
 		/// <summary>
-		/// May be null; ToJson and GetJson then return null and GetHashCode throws.
+		/// May be null.
 		/// </summary>
 		private readonly string _jsonString;
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			// String hash codes are randomized per process in .NET Core, so this value must not be
 			// stored or shared across runs.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -93,8 +93,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>hash code</returns>
 		public override int GetHashCode()
 		{
-			// Throws when the wrapped text is null; string hashes vary between processes.
-			return _jsonString.GetHashCode();
+			// String hashes vary between processes.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json string representing model</param>
         public EsxSettingsClustersConfigurationDraftsConflictPropertyInfoJsonWrapper(string jsonString) {
-            // No null check is made here, so a null string is stored and only fails later, in
-            // GetHashCode.
+            // No null check is made here.
             _jsonString = jsonString;
         }
 
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

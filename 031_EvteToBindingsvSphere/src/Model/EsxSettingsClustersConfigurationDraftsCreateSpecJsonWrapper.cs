@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json string representing model</param>
         public EsxSettingsClustersConfigurationDraftsCreateSpecJsonWrapper(string jsonString) {
-            // The string is kept as is; null is accepted here and fails later in GetHashCode.
+            // The string is kept as is.
             _jsonString = jsonString;
         }
 
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

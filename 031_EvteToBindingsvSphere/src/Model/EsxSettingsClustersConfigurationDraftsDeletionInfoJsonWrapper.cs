@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json string representing model</param>
         public EsxSettingsClustersConfigurationDraftsDeletionInfoJsonWrapper(string jsonString) {
-            // A null string is stored without complaint; GetHashCode then throws.
+            // A null string is stored without complaint.
             _jsonString = jsonString;
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Hash depends on case, but equality does not.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public EsxSettingsClustersConfigurationDraftsImportFromHostTaskRequestJsonWrapper(string jsonString)
         {
-            // Stored without a null check; a null string makes GetHashCode throw and ToJson return
-            // null.
+            // Stored without a null check.
             _jsonString = jsonString;
         }
 
@@ -65,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public EsxSettingsClustersConfigurationDraftsImportSpecJsonWrapper(string jsonString)
         {
-            // No null check here; a null string breaks GetHashCode and makes ToJson return null.
+            // No null check here.
             _jsonString = jsonString;
         }
 
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

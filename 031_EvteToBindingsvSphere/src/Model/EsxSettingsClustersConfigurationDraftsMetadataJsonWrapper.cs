@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsClustersConfigurationDraftsMetadataJsonWrapper : EsxSettingsClustersConfigurationDraftsMetadata, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationDraftsMetadata>
     {
         /// <summary>
-        /// Stored as given. Null is accepted here but makes GetHashCode throw.
+        /// Stored as given. Null is accepted here.
         /// </summary>
         private readonly string _jsonString;
         public EsxSettingsClustersConfigurationDraftsMetadataJsonWrapper(
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // <returns>Validation Result</returns>

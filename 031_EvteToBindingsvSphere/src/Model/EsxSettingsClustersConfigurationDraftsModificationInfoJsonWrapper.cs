@@ -18,7 +18,6 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersConfigurationDraftsModificationInfoJsonWrapper(
             string jsonString)
         {
-            // Null is stored without a check and later breaks GetHashCode.
             _jsonString = jsonString;
         }
 
@@ -75,7 +74,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // <returns>Validation Result</returns>

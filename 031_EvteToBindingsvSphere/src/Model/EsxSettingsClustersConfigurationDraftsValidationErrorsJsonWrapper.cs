@@ -34,8 +34,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper(string jsonString)
             : base()
         {
-            // The string is stored as given, with no parsing or null check. A null here makes
-            // GetHashCode throw, while ToJson and GetJson simply return null.
+            // The string is stored as given, with no parsing or null check. ToJson and
+            // GetJson simply return null.
             this._jsonString = jsonString;
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Two wrappers that Equals accepts can therefore hash differently, which matters
             // for dictionary and set keys.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

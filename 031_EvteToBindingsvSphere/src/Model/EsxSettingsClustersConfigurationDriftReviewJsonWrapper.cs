@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersConfigurationDriftReviewJsonWrapper(string jsonString)
             : base()
         {
-            // The string is stored as given. A null here makes GetHashCode throw.
+            // The string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDriftReviewJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

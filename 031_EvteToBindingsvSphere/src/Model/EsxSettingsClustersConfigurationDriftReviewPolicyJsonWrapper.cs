@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersConfigurationDriftReviewPolicyJsonWrapper(string jsonString)
             : base()
         {
-            // The string is stored as given. A null here makes GetHashCode throw.
+            // The string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDriftReviewPolicyJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.vSphere.Model{
 		/// </summary>
 		/// <returns> hashcode of the String underneath.</returns>
 		public override int GetHashCode() {
-				return this._jsonString.GetHashCode();
+				return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string constructor.</param>
         public EsxSettingsClustersConfigurationSolutionComplianceResultJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws, so callers are expected
-            // to pass real JSON.
+            // A null string is accepted here, so callers are expected to pass real JSON.
             _jsonString = jsonString;
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsClustersConfigurationSolutionPrecheckResultJsonWrapper : EsxSettingsClustersConfigurationSolutionPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsClustersConfigurationSolutionPrecheckResult>
     {
         /// <summary>
-        /// The only state kept; GetHashCode throws if this is null.
+        /// The only state kept.
         /// </summary>
         private readonly string _jsonString;
         
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

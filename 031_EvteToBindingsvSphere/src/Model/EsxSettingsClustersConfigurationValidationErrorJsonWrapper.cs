@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Hashing keeps case but Equals ignores it, so values that compare equal can still
             // hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -55,8 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
       }
       public EsxSettingsClustersEnablementConfigurationTransitionEnableResultJsonWrapper(string jsonString)
       {
-         // Stored as given with no parsing or check, so malformed or null JSON is only noticed by
-         // whoever reads it later.
+         // Stored as given with no parsing or check.
          _jsonString = jsonString;
       }
       public override string ToJson()
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
       }
       public override int GetHashCode()
       {
-         return _jsonString.GetHashCode();
+         return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
       public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
       {

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public EsxSettingsClustersPoliciesApplyParallelRemediationActionJsonWrapper(string jsonString) : base()
         {
-            // No null check here, so a null string is stored and later makes GetHashCode throw.
+            // No null check here.
             _jsonString = jsonString;
         }
 
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public EsxSettingsClustersPoliciesConfigManagerPolicySpecResetInfoJsonWrapper(string jsonString) : base()
         {
-            // No null check, so a null string is stored and GetHashCode throws later.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

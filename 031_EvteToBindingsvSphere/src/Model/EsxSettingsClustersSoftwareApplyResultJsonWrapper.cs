@@ -161,8 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 	    public override int GetHashCode()
 	    {
-	        // Throws on a null string.
-	        return _jsonString.GetHashCode();
+	        return _jsonString == null ? 0 : _jsonString.GetHashCode();
 	    }
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept as given and is never parsed. A null string makes GetHashCode throw.
+        /// The text is kept as given and is never parsed.
         /// </summary>
         public EsxSettingsClustersSoftwareCheckIssueJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

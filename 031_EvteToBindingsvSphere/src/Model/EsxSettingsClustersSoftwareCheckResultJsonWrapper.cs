@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored unparsed. Passing null breaks GetHashCode.
+        /// The string is stored unparsed.
         /// </summary>
         public EsxSettingsClustersSoftwareCheckResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json String</param>
         public EsxSettingsClustersSoftwareCheckSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check, so an invalid or null
-            // JSON text is only noticed by whatever later reads it.
+            // The string is stored as given, with no parsing or null check.
             this._jsonString = jsonString;
         }
 
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

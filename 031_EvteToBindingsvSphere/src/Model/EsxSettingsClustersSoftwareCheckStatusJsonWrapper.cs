@@ -151,8 +151,8 @@ namespace EvteTo.Bindings.vSphere.Model
         override public int GetHashCode()
         {
             // The hash keeps case although Equals ignores it, so equal wrappers can hash
-            // differently; a null string throws.
-            return _jsonString.GetHashCode();
+            // differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

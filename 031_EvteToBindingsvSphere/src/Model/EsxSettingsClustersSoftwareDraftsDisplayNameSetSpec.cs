@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// To get the object's hash code
         /// <returns>Returns the object's hash code</returns>
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Class doesn't implement any properties. Use Json on this call

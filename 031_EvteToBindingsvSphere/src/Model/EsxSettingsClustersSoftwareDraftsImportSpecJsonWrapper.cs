@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the raw text with case taken into account, and throws if the text is null.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text with case taken into account.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

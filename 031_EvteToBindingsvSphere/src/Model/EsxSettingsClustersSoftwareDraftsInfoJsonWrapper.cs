@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without parsing, so malformed or null input is kept as given and only
-        /// surfaces when the string is used.
+        /// The text is stored without parsing.
         /// </summary>
         public EsxSettingsClustersSoftwareDraftsInfoJsonWrapper(string jsonString)
         {
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is stored as given; GetHashCode then throws NullReferenceException and
-        /// Equals compares against null.
+        /// A null jsonString is stored as given.
         /// </summary>
         public EsxSettingsClustersSoftwareRecommendationsExplanationDetailsJsonWrapper(string jsonString)
         {
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws and Equals compares against
-        /// null text.
+        /// A null string is accepted here.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsDriverFirmwareVersionJsonWrapper(string jsonString)
         {
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -65,8 +65,7 @@ public class EsxSettingsClustersSoftwareReportsHardwareCompatibilityPciDeviceOve
 
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

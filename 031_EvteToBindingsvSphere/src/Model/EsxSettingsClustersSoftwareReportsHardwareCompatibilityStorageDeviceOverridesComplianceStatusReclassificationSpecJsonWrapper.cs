@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Wrapped JSON string of type EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpec</param>
         public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusReclassificationSpecJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing or checking it. If it is null, GetHashCode
-            // throws.
+            // The string is stored without parsing or checking it.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Wrappers around "A" and "a" are equal but can hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

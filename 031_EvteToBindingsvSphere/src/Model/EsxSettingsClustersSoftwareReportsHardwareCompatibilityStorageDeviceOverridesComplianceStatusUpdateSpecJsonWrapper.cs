@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Wrapped JSON string of type EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpec</param>
         public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesComplianceStatusUpdateSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null string makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made on the argument. A null string is stored as is, and GetHashCode then
-        /// throws when it dereferences it.
+        /// No check is made on the argument. A null string is stored as is.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsHardwareCompatibilityStorageDeviceOverridesVcgEntriesKeyJsonWrapper(string jsonString)
         {
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash is taken from the stored text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

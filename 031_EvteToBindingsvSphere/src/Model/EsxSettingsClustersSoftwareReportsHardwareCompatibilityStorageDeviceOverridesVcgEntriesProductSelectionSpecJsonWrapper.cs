@@ -104,8 +104,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region GetHashCode
         public override int GetHashCode()
         {
-            // The hash comes from the raw text; a null text throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -88,8 +88,8 @@ namespace EvteTo.Bindings.vSphere.Model
         #region GetHashCode
         public override int GetHashCode()
         {
-            // The hash depends on the text alone; a null text throws here.
-            return _jsonString.GetHashCode();
+            // The hash depends on the text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

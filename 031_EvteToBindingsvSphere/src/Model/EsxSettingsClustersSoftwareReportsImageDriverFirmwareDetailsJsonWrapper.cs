@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsClustersSoftwareReportsImageDriverFirmwareDetailsJsonWrapper(string jsonString)   
         {
-            // The text is stored as given and never parsed, so invalid or null JSON is not
-            // detected here.
+            // The text is stored as given and never parsed.
             this._jsonString = jsonString;
         }
 
@@ -88,8 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here.
-            return _jsonString.GetHashCode(); 
+            return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
         }
 
         /// <summary>

@@ -302,8 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Throws when the wrapper was built with a null string.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

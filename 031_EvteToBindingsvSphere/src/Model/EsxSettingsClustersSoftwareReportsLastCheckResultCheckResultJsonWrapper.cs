@@ -23,8 +23,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// The constructor does not parse or check the text, so malformed JSON is carried as is and
-        /// a null string makes GetHashCode throw.
+        /// The constructor does not parse or check the text.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsLastCheckResultCheckResultJsonWrapper(String jsonString)
         {
@@ -170,7 +169,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made here; a null string is stored as is and makes GetHashCode throw later.
+        /// No check is made here.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsStorageDeviceCompatibilityJsonWrapper(string jsonString)
         {
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

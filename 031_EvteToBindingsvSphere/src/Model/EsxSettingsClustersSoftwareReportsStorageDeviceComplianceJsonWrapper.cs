@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored without checks; a null value later makes GetHashCode throw.
+        /// The string is stored without checks.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsStorageDeviceComplianceJsonWrapper(string jsonString)
         {
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -39,8 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public EsxSettingsClustersSoftwareReportsStorageDeviceInfoJsonWrapper(string jsonString)
         {
-            // No null check is made here, but a null string makes GetHashCode throw
-            // NullReferenceException.
+            // No null check is made here.
             _jsonString = jsonString;
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

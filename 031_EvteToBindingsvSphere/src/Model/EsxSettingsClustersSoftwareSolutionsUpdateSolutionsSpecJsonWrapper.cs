@@ -38,7 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public EsxSettingsClustersSoftwareSolutionsUpdateSolutionsSpecJsonWrapper(string jsonString)
         {
-            // No null check is made. A null string makes GetHashCode throw NullReferenceException.
+            // No null check is made.
             _jsonString = jsonString;
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -306,8 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
        private readonly String _jsonString;
 
        /// <summary>
-       /// The text is stored without being parsed or checked. A null string is accepted here, but
-       /// GetHashCode will then throw.
+       /// The text is stored without being parsed or checked. A null string is accepted here.
        /// </summary>
        public EsxSettingsClustersSoftwareStageResultJsonWrapper(String jsonString)
        {
@@ -469,7 +468,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

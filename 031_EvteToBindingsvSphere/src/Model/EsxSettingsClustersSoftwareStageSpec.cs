@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model
        private readonly String _jsonString;
 
        /// <summary>
-       /// The JSON text is kept verbatim and is not parsed. A null text makes GetHashCode throw.
+       /// The JSON text is kept verbatim and is not parsed.
        /// </summary>
        public EsxSettingsClustersSoftwareStageSpecJsonWrapper(String jsonString)
        {
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

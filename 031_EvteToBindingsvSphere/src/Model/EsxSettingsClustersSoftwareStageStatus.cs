@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The json string.</param>
         public EsxSettingsClustersSoftwareStageStatusJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw later.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

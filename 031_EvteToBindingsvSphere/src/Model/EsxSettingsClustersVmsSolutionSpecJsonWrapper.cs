@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         private readonly string _jsonString; 
         public EsxSettingsClustersVmsSolutionSpecJsonWrapper(string jsonString) {
-            // No null check here. GetHashCode dereferences the string, so a null argument makes
-            // hashing throw NullReferenceException.
+            // No null check here.
             _jsonString = jsonString;
         }
         //
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         public override int GetHashCode() {
             // Hashes the raw text, so the string must be non-null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped content is never inspected, so validation always yields no results.

@@ -28,7 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersVmsSolutionsClusterComplianceJsonWrapper(string jsonString)
             : base()
         {
-            // The text is stored as given, so a null argument makes GetHashCode throw later.
+            // The text is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersVmsSolutionsClusterSolutionApplyStatusJsonWrapper(string jsonString)
             : base()
         {
-            // The text is not checked here; a null value is accepted but makes GetHashCode throw.
+            // The text is not checked here; a null value is accepted.
             this._jsonString = jsonString;
         }
 
@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

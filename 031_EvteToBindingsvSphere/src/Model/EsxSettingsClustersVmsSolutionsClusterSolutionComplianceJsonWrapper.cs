@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsClustersVmsSolutionsClusterSolutionComplianceJsonWrapper(string jsonString)
             : base()
         {
-            // No null or format check; a null string fails only when GetHashCode is called.
+            // No null or format check.
             this._jsonString = jsonString;
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

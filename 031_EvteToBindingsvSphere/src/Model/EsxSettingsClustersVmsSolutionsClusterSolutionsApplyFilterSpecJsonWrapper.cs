@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         ///(hide) Constructor that takes the json string
         ///</summary>
         public EsxSettingsClustersVmsSolutionsClusterSolutionsApplyFilterSpecJsonWrapper(string jsonString) {
-            // Null is accepted here, but GetHashCode then throws.
+            // Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         ///<inheritdoc/>

@@ -282,8 +282,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            // A null string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

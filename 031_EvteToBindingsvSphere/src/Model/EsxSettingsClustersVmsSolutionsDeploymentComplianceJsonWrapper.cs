@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or checking, so malformed or null JSON is
-        /// only noticed when something reads it.
+        /// The text is stored as given, with no parsing or checking.
         /// </summary>
         public EsxSettingsClustersVmsSolutionsDeploymentComplianceJsonWrapper(string jsonString) : base()
         {
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> Hash Code </returns>
         public override int GetHashCode()
         {
-           // A null text throws here.
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

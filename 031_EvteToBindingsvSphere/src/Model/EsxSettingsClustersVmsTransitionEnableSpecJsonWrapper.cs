@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns> Hash Code </returns>
         public override int GetHashCode()
         {
-           // Throws when constructed with null.
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

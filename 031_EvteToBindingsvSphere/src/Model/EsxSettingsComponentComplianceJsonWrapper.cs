@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsComponentComplianceJsonWrapper(string jsonString)
         {
             // The text is kept exactly as given, with no parsing or check. A null string is
-            // accepted here, but GetHashCode then throws.
+            // accepted here.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate the object.

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// param name=&quot;jsonString&quot; a string having the json to be stored.
         public EsxSettingsComponentDetailsJsonWrapper(string jsonString)
         {
-            // The text is stored as given. A null string is accepted here, but GetHashCode then
-            // throws.
+            // The text is stored as given. A null string is accepted here.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate the object.

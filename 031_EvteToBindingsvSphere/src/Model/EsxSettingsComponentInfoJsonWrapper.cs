@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate the object.

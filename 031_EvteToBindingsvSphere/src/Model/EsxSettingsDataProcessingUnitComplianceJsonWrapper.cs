@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsDataProcessingUnitComplianceJsonWrapper(string jsonString)
         {
             // The text is kept as it was passed, without parsing. A null value is not rejected
-            // here, but GetHashCode will throw for it later.
+            // here.
             _jsonString = jsonString;
         }
 
@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 

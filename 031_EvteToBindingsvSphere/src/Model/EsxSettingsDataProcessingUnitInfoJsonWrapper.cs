@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">actual object data in this object.</param>
         public EsxSettingsDataProcessingUnitInfoJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or null check; a null string later
-            // makes GetHashCode throw.
+            // The text is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">actual object data in this object.</param>
         public EsxSettingsDataProcessingUnitsComplianceJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing or a null check; a null here makes GetHashCode
-            // throw.
+            // The text is stored without parsing or a null check.
             _jsonString = jsonString;
         }
 
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON model as string</param>
         public EsxSettingsDefaultsClustersPoliciesApplyConfiguredPolicySpecJsonWrapper(string jsonString) : base()
         {
-            // The string is stored unchecked; null is accepted here, but GetHashCode then throws.
+            // The string is stored unchecked; null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsDefaultsClustersPoliciesApplyFailureActionJsonWrapper(String jsonString)
         {
-            // No check is made here, so a null string is stored as is and GetHashCode on this
-            // instance will then throw.
+            // No check is made here.
             _jsonString = jsonString;
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -241,8 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The string is stored as given. GetHashCode later dereferences it, so a null string makes
-        /// hashing throw.
+        /// The string is stored as given.
         /// </summary>
         public EsxSettingsDefaultsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper(string jsonString)
         {
@@ -321,7 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

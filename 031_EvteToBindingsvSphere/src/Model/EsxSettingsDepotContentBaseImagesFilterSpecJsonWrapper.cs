@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given, with no parsing, so malformed or null input is only noticed
-        /// when something reads it.
+        /// The string is kept as given, with no parsing.
         /// </summary>
         public EsxSettingsDepotContentBaseImagesFilterSpecJsonWrapper(string jsonString)
         {
@@ -90,8 +89,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw string; a null string here throws a NullReferenceException.
-            return _jsonString.GetHashCode();
+            // Hashes the raw string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -204,8 +204,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the raw string; throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Hash of the raw string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

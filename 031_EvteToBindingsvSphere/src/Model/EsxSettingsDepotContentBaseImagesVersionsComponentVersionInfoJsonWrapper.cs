@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString" >JsonString.</param>
         public EsxSettingsDepotContentBaseImagesVersionsComponentVersionInfoJsonWrapper(string jsonString) {
-            // The text is stored as given, without parsing or checks. It must be non-null for
-            // GetHashCode to work.
+            // The text is stored as given, without parsing or checks.
             this._jsonString = jsonString;
 
         }
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

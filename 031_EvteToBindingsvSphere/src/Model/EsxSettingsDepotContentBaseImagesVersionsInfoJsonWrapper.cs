@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString" >JsonString.</param>
         public EsxSettingsDepotContentBaseImagesVersionsInfoJsonWrapper(string jsonString) {
-            // Stored without parsing, so malformed text is accepted here. It must be non-null for
-            // GetHashCode to work.
+            // Stored without parsing, so malformed text is accepted here.
             this._jsonString = jsonString;
 
         }
@@ -205,7 +204,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

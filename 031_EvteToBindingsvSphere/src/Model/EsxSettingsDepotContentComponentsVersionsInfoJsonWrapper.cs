@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The Json string represented by the type</param>
         public EsxSettingsDepotContentComponentsVersionsInfoJsonWrapper(string jsonString)
         {
-            // Stored as given with no parsing, so malformed or null JSON is only discovered by
-            // whatever later reads GetJson or ToJson.
+            // Stored as given with no parsing.
             _jsonString = jsonString;
         }
 
@@ -199,8 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null _jsonString throws NullReferenceException here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -115,8 +115,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hashes the exact text, which can differ between strings that Equals accepts as equal
-            // apart from case. A null _jsonString throws NullReferenceException here.
-            return this._jsonString.GetHashCode();
+            // apart from case.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

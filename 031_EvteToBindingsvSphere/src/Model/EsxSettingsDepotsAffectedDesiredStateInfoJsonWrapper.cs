@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<param name="jsonString">JSON string</param>
       public EsxSettingsDepotsAffectedDesiredStateInfoJsonWrapper(string jsonString) {
-         // A null or malformed string is accepted as is. A null string makes GetHashCode throw
-         // later.
+         // A null or malformed string is accepted as is.
          this._jsonString = jsonString;
       }
 
@@ -246,7 +245,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       ///</summary>
       ///<returns>Hash code</returns>
       public override int GetHashCode() {
-         return this._jsonString.GetHashCode();
+         return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
       }
 
       ///<summary>

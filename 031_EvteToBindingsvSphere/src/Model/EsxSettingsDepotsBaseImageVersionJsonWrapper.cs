@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is stored as is; ToJson then returns null and GetHashCode throws.
+        /// A null jsonString is stored as is.
         /// </summary>
         public EsxSettingsDepotsBaseImageVersionJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

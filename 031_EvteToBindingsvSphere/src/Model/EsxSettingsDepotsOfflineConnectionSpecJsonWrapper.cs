@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check; a null string makes GetHashCode
-        /// throw.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public EsxSettingsDepotsOfflineConnectionSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -109,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -56,8 +56,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            // The hash depends on case, unlike Equals, and throws if the text is null.
-            return _jsonString.GetHashCode();
+            // The hash depends on case, unlike Equals.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing; null input makes GetHashCode throw later.
+        /// Stored without parsing.
         /// </summary>
         public EsxSettingsDepotsOfflineCreateResultJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -62,7 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The json serailized string.</param>
         public EsxSettingsDepotsOfflineDeleteSpecJsonWrapper(string jsonString)
         { 
-			// The string is kept exactly as given and is never parsed or checked here, so a
-			// malformed or null value only shows up when it is sent or when GetHashCode is called.
+			// The string is kept exactly as given and is never parsed or checked here.
 			_jsonString = jsonString;
         }
 
@@ -106,9 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw, although Equals with a non-null input would
-            // still work.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public EsxSettingsDepotsOfflineInfoJsonWrapper(string jsonString)
         {
             // The text is stored as given, without parsing or validation; a null string is
-            // accepted here but makes GetHashCode throw.
+            // accepted here.
             _jsonString = jsonString;
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
        /// <summary>
        /// To validate all properties of the instance

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Underlying JSON string value</param>
         public EsxSettingsDepotsOfflinePrecheckResultJsonWrapper(string jsonString)
         {
-            // The text is stored as given, without parsing; a null string makes GetHashCode throw.
+            // The text is stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
        /// <summary>
        /// To validate all properties of the instance

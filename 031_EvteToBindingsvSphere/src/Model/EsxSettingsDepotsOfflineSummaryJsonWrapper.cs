@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON of this object.</param>
         public EsxSettingsDepotsOfflineSummaryJsonWrapper(string jsonString)
         {
-            // The text is stored unchecked. A null string makes GetHashCode throw, and invalid
-            // JSON is not caught here.
+            // The text is stored unchecked. Invalid JSON is not caught here.
             _jsonString = jsonString;
         }
         
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Validate a EsxSettingsDepotsOfflineSummaryJsonWrapper instance.

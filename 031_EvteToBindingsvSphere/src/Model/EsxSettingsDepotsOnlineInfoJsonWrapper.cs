@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No parsing or null check happens here; a malformed or null string is only noticed by
-        /// whoever reads ToJson.
+        /// No parsing or null check happens here.
         /// </summary>
         public EsxSettingsDepotsOnlineInfoJsonWrapper(string jsonString)
         {
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

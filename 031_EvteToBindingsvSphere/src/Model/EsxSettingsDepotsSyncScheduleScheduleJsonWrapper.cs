@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">String json</param>
         public EsxSettingsDepotsSyncScheduleScheduleJsonWrapper(string jsonString) {
-            // A null jsonString is accepted here, but GetHashCode will then throw.
+            // A null jsonString is accepted here.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsDepotsUmdsInfoJsonWrapper : EsxSettingsDepotsUmdsInfo, IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsInfo>
     {
         /// <summary>
-        /// Held unchanged; no parsing or validation is done, so malformed or null text is only
-        /// noticed by whoever reads it later.
+        /// Held unchanged; no parsing or validation is done.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -143,8 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsDepotsUmdsPrecheckResultJsonWrapper : EsxSettingsDepotsUmdsPrecheckResult, IJsonWrapper, IEquatable<EsxSettingsDepotsUmdsPrecheckResult>
     {
         /// <summary>
-        /// The text is not checked; a null here makes GetHashCode throw.
+        /// The text is not checked.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // A null JSON string makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

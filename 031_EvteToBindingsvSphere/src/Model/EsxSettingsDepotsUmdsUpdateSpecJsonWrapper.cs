@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. Null is accepted, but GetHashCode will then throw
-        /// NullReferenceException.
+        /// The string is stored as given. Null is accepted.
         /// </summary>
         public EsxSettingsDepotsUmdsUpdateSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // For example, "{\"A\":1}" and "{\"a\":1}" compare equal yet may hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept as given without parsing, so invalid or null JSON is accepted here and
-        /// only shows up in later use.
+        /// The text is kept as given without parsing.
         /// </summary>
         public EsxSettingsHardwareModuleFirmwareComplianceJsonWrapper(string jsonString)
         {
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

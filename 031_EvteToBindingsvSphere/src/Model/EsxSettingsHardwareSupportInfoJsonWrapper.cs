@@ -93,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-                // A null string throws.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 		/// <summary>

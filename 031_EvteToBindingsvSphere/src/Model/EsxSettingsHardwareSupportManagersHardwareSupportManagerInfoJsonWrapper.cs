@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         override public int GetHashCode() {
-                // A null JSON string throws here.
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 		/// <summary>

@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes only from the stored text. The base hash is not used because it reads
             // the properties, and every property of the wrapper throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

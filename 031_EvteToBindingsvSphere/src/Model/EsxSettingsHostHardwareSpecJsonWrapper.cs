@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		/// <summary>
 		/// Validation yields no results because the wrapped text is never inspected.

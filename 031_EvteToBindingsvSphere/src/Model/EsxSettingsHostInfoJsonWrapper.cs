@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// Hashes the stored text with its case unchanged.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()
 		{

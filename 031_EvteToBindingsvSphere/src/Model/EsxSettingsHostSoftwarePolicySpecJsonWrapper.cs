@@ -67,7 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// Hash of the stored text with its case kept.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 		public override IEnumerable<IValidationResult> Validate()
 		{

@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         /// <returns>the hashcode of the JSON string presentation of the object</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <returns>true if model appears to be valid, false otherwise</returns>
         public override IEnumerable<IValidationResult> Validate() {

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public EsxSettingsHostsEnablementSoftwareEnableSpecJsonWrapper(string jsonString)
         {
-            // Nothing is parsed or checked here, so malformed or null JSON is stored as is and
-            // only shows up when a caller uses the text.
+            // Nothing is parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public EsxSettingsHostsEnablementSoftwareInfoJsonWrapper(string jsonString)
         {
-            // Nothing is parsed or checked here, so malformed or null JSON is only noticed when
-            // the text is used.
+            // Nothing is parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public EsxSettingsHostsPoliciesApplyConfiguredPolicySpecJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing, so a bad or null value shows up only when it is
-            // used.
+            // The text is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -152,9 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null text throws here, and in Equals when the other side wraps the same kind of
-            // null.
-            return _jsonString.GetHashCode();
+            // In Equals when the other side wraps the same kind of null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -241,8 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or null check; a null string makes
-        /// GetHashCode throw.
+        /// The text is stored as given, with no parsing or null check.
         /// </summary>
         public EsxSettingsHostsSoftwareApplyStatusJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -339,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing or a null check; a null string later makes GetHashCode throw.
+        /// Stored without parsing or a null check.
         /// </summary>
         public EsxSettingsHostsSoftwareCheckInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 // Hashes with case while Equals ignores it, so equal wrappers can hash
                 // differently.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

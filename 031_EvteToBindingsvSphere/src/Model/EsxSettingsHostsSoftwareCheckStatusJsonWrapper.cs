@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     private readonly string _jsonString;
 
     /// <summary>
-    /// A null jsonString is accepted here, but GetHashCode then throws.
+    /// A null jsonString is accepted here.
     /// </summary>
     public EsxSettingsHostsSoftwareCheckStatusJsonWrapper(string jsonString)
     {
@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

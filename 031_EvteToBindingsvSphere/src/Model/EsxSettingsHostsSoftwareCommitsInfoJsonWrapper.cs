@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
     public override int GetHashCode()
     {
-      // Throws when constructed with null.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsHostsSoftwareDraftsCommitSpecJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or check; a null or malformed string is
-            // accepted here and only shows up later in ToJson, Equals or GetHashCode.
+            // The text is stored as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

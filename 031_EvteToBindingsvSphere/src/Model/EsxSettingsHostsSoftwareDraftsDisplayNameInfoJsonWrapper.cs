@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsHostsSoftwareDraftsDisplayNameInfoJsonWrapper(string jsonString)
         {
-            // The text is kept without parsing; a null value will make GetHashCode throw later.
+            // The text is kept without parsing.
             _jsonString = jsonString;
         }
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString"> Json string </param>
         public EsxSettingsHostsSoftwareDraftsFilterSpecJsonWrapper(string jsonString) : base() {
-            // The text is stored unparsed and unchecked, so a null or malformed string is only
-            // noticed when GetHashCode or a caller touches it.
+            // The text is stored unparsed and unchecked.
             _jsonString = jsonString;
         }
 
@@ -91,8 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Computed hash code </returns>
         public override int GetHashCode() {
-            // A null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

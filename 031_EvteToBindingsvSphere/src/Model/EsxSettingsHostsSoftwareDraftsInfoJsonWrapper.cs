@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString"> Json string </param>
         public EsxSettingsHostsSoftwareDraftsInfoJsonWrapper(string jsonString) : base() {
-            // Stored as given. A null string makes GetHashCode throw, and malformed JSON passes
-            // through unnoticed.
+            // Stored as given. Malformed JSON passes through unnoticed.
             _jsonString = jsonString;
         }
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns> Computed hash code </returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -63,9 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>Hash Code</returns>
     public override int GetHashCode()
     {
-      // A null string passed to the constructor makes this throw, while Equals with a non-null
-      // input still runs.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <returns>Validation Result</returns>
     public override IEnumerable<IValidationResult> Validate()

@@ -63,8 +63,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// <returns>Hash Code</returns>
     public override int GetHashCode()
     {
-      // A null string passed to the constructor makes this throw.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     /// <returns>Validation Result</returns>
     public override IEnumerable<IValidationResult> Validate()

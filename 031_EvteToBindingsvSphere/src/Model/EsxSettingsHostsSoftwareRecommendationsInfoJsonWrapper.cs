@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Constructor for EsxSettingsHostsSoftwareRecommendationsInfoJsonWrapper
     /// </summary>
     public EsxSettingsHostsSoftwareRecommendationsInfoJsonWrapper(string jsonString) {
-      // No null check is made here, so a null string is stored and only fails later in
-      // GetHashCode.
+      // No null check is made here.
       _jsonString = jsonString;
     }
 
@@ -52,8 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <value>This timestamp indicates when VCenter Server checked for software recommendations last time. </value>
     public override DateTime? CheckTime {
       get {
-        // Throws even for read access, so code that treats a missing CheckTime as null still fails
-        // here.
+        // Throws even for read access.
         throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
       }
       set {
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// Constructor for EsxSettingsHostsSoftwareReportsApplyImpactHostImpactJsonWrapper
     /// </summary>
     public EsxSettingsHostsSoftwareReportsApplyImpactHostImpactJsonWrapper(string jsonString) {
-      // No null check is made here, so a null string is stored and only fails later in
-      // GetHashCode.
+      // No null check is made here.
       _jsonString = jsonString;
     }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -168,8 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
         unchecked {
-          // Throws when the wrapper holds a null string.
-          int hashCode = _jsonString.GetHashCode();
+          int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
           return hashCode;
         }
       }

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
         unchecked {
-          // Throws if the string is null.
-          int hashCode = _jsonString.GetHashCode();
+          int hashCode = _jsonString == null ? 0 : _jsonString.GetHashCode();
           return hashCode;
         }
       }

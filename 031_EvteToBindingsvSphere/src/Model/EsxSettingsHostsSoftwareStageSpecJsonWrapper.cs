@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // override object.GetHashCode
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
         // override object.GetHashCode
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text; Equals would instead compare that
-            // null as less than any string.
-            return _jsonString.GetHashCode();
+            // Equals would instead compare that null as less than any string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

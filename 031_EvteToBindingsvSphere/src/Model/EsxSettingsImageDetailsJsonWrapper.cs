@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // override object.GetHashCode
         public override int GetHashCode()
         {
-            // A null wrapped string makes this throw NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// this object.
         /// </summary>
         public EsxSettingsImageInfoJsonWrapper(string jsonString) {
-            // The string is kept as given; no parsing or null check happens here, so a malformed
-            // or null value only surfaces when it is compared or hashed.
+            // The string is kept as given; no parsing or null check happens here.
             _jsonString = jsonString;
         }
 
@@ -77,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Provides hash code of the Json string.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Provides hash code of the Json string.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given; a null string makes GetHashCode throw later.
+        /// The text is stored as given.
         /// </summary>
         public EsxSettingsImpactDetailsJsonWrapper(string jsonString)
         {
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

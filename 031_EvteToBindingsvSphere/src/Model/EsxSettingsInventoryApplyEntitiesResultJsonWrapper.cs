@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing or null checks; a null string breaks GetHashCode.
+        /// Stored without parsing or null checks.
         /// </summary>
         public EsxSettingsInventoryApplyEntitiesResultJsonWrapper(string jsonString)
         {
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

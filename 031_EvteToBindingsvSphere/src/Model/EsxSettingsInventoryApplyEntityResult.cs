@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json format string value of an object.</param>
         public EsxSettingsInventoryApplyEntityResultJsonWrapper(string jsonString)
         {
-            // A null string is accepted here but makes GetHashCode throw later.
+            // A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json format string value of an object.</param>
         public EsxSettingsInventoryApplySpecJsonWrapper(string jsonString)
         {
-            // A null value is stored as is; ToJson then returns null and GetHashCode throws.
+            // A null value is stored as is.
             this._jsonString = jsonString;
         }
 
@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

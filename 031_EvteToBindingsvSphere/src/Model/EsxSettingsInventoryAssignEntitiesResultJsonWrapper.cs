@@ -71,9 +71,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            // Hashes the same string that Equals compares; a null string passed to the constructor
-            // makes this throw.
-            return _jsonString.GetHashCode();
+            // Hashes the same string that Equals compares.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

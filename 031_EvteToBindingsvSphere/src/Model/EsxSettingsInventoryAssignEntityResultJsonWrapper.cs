@@ -56,7 +56,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Must hash the same string Equals compares to keep equal objects in one bucket.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate() {

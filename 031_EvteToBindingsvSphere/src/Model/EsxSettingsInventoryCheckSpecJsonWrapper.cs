@@ -136,9 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the json string</returns>
         public override int GetHashCode()
         {
-            // This depends only on the wrapped string and throws if the constructor was given
-            // null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

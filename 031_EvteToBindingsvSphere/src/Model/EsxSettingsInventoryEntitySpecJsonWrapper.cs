@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">jsonString is the original Json string which gets wrapped</param>
         public EsxSettingsInventoryEntitySpecJsonWrapper(string jsonString)
         {
-            // The string is kept as given; null is accepted here, but GetHashCode will then throw.
+            // The string is kept as given; null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // This hashes the raw text only, without touching the throwing properties.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

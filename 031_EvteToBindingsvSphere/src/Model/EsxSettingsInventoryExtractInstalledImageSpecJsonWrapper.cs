@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() 
         {
             // Hashing keeps case while Equals ignores it, so two equal wrappers can hash
-            // differently. A null string throws here.
-            return  _jsonString.GetHashCode();
+            // differently.
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the raw text alone, so it changes whenever the stored text
             // changes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsInventoryReportsSummaryHostsComplianceResultJsonWrapper(string jsonString)
         {
-            // The text is not parsed or checked here. A null string is stored, and GetHashCode
-            // will then throw NullReferenceException.
+            // The text is not parsed or checked here. A null string is stored.
             _jsonString = jsonString;
         }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Two wrappers that are equal here can therefore hash differently.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public EsxSettingsInventoryReportsSummaryHostsGetParamsJsonWrapper(string jsonString)
         {
-            // Neither null nor malformed text is rejected here. A null string makes GetHashCode
-            // throw.
+            // Neither null nor malformed text is rejected here.
             _jsonString = jsonString;
         }
 
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The underlying object MUST be serialized to the provided json string.
         /// </summary>
         public EsxSettingsInventoryReportsTransitionSummaryClustersClusterSummaryJsonWrapper(string jsonString) {
-            // The string is stored unchecked. A null value makes GetHashCode throw.
+            // The string is stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash comes from the stored text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// The underlying object MUST be serialized to the provided json string.
         /// </summary>
         public EsxSettingsInventoryReportsTransitionSummaryClustersGetParamsJsonWrapper(string jsonString) {
-            // The string is stored unchecked. A null value makes GetHashCode throw.
+            // The string is stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // The hash comes from the stored text alone.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

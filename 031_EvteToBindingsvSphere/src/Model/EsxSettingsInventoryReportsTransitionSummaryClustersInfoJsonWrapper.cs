@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string.</param>
         public EsxSettingsInventoryReportsTransitionSummaryClustersInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check, so malformed or null
-            // JSON is only noticed by whoever later reads ToJson or GetJson.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public EsxSettingsInventoryReportsTransitionSummaryHostsInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no null or format check; a null string makes
-            // GetHashCode throw.
+            // The string is stored as given, with no null or format check.
             _jsonString = jsonString;
         }
 
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer value that serves as a hash code for this object.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public EsxSettingsInventoryScanEntitiesResultJsonWrapper(string jsonString)
         {
-            // No validation or null check is done; a null string later makes GetHashCode throw.
+            // No validation or null check is done.
             _jsonString = jsonString;
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer value that serves as a hash code for this object.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

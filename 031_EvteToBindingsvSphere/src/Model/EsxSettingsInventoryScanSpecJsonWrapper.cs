@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Hash ignores the case folding used by Equals, so equal wrappers may still collide
             // into different buckets.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Based only on the stored text, which is consistent with Equals when the texts match
             // exactly.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

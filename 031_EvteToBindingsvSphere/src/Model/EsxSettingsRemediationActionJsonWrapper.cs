@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public EsxSettingsRemediationActionJsonWrapper(string jsonString)
         {
-            // The string is stored as given. Null is accepted here, but GetHashCode will then
-            // throw.
+            // The string is stored as given. Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -88,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public EsxSettingsRemediationDetailsJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null value makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

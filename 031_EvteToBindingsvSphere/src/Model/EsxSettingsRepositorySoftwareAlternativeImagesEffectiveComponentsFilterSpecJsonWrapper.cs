@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public EsxSettingsRepositorySoftwareAlternativeImagesEffectiveComponentsFilterSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null value makes GetHashCode throw.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash comes from the exact string, with case taken into account.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

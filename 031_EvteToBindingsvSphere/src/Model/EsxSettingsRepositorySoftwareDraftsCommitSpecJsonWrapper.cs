@@ -17,8 +17,7 @@
 		private readonly string _jsonString;  
 		
 		/// <summary>
-		/// The string is kept as given and is not parsed or checked. A null string only fails
-		/// later, in GetHashCode.
+		/// The string is kept as given and is not parsed or checked.
 		/// </summary>
 		public EsxSettingsRepositorySoftwareDraftsCommitSpecJsonWrapper(string jsonString){
 			_jsonString = jsonString;
@@ -91,7 +90,7 @@
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        return this._jsonString.GetHashCode(); 
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
       }
 
       /// <summary>

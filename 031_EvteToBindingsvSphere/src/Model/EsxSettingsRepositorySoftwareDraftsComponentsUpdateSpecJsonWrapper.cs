@@ -17,7 +17,7 @@
 		private readonly string _jsonString;  
 		
 		/// <summary>
-		/// Stored verbatim, with no parsing. A null string makes GetHashCode throw.
+		/// Stored verbatim, with no parsing.
 		/// </summary>
 		public EsxSettingsRepositorySoftwareDraftsComponentsUpdateSpecJsonWrapper(string jsonString){
 			_jsonString = jsonString;
@@ -89,7 +89,7 @@
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-        return this._jsonString.GetHashCode(); 
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); 
       }
 
       /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class EsxSettingsRepositorySoftwareDraftsCreateSpecJsonWrapper : EsxSettingsRepositorySoftwareDraftsCreateSpec, OpenAPITools.Model.IJsonWrapper, System.IEquatable<EsxSettingsRepositorySoftwareDraftsCreateSpec>
     {
         /// <summary>
-        /// Held unchanged and never parsed, so malformed or null JSON is accepted here and only
-        /// surfaces wherever ToJson output is consumed.
+        /// Held unchanged and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -82,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
 
         /// <summary>

@@ -63,10 +63,10 @@ namespace EvteTo.Bindings.vSphere.Model
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>
-    /// A null wrapped string throws NullReferenceException here.
+    /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     
     public override IEnumerable<IValidationResult> Validate() {

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Gets the hash code
     /// </summary>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     
     public override IEnumerable<IValidationResult> Validate() {

@@ -255,9 +255,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored string alone, and the constructor allows null here,
-            // in which case this call throws.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored string alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

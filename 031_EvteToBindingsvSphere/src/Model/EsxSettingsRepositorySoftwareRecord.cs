@@ -469,8 +469,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash is taken from the stored string only, and a null string makes this throw.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the stored string only.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

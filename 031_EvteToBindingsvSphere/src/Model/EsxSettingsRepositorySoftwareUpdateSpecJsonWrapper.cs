@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the hash code of this instance.
         ///</summary>
         public override int GetHashCode() {
-            // A null stored string makes this throw NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -170,8 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the hash code of this instance.
         ///</summary>
         public override int GetHashCode() {
-            // Throws if the text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. A null is accepted here, but GetHashCode then throws
-        /// NullReferenceException.
+        /// The string is stored as given. A null is accepted here.
         /// </summary>
         public EsxSettingsSolutionComplianceJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -345,7 +344,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // Hash of the stored string as it is.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

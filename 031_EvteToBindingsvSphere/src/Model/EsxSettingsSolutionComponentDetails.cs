@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public EsxSettingsSolutionComponentDetailsJsonWrapper(string jsonString) {
-            // Stored without checks. With null, GetHashCode throws NullReferenceException.
+            // Stored without checks.
             _jsonString = jsonString;
         }
 
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // Hash of the stored text as it is.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json String to be wrapped.</param>
         public EsxSettingsSolutionComponentSpecJsonWrapper(string jsonString) {
-            // A null string is stored as is. GetHashCode would then throw, and Equals would
-            // compare null with the other side's JSON.
+            // A null string is stored as is. Equals would compare null with the other
+            // side's JSON.
             this._jsonString = jsonString ; 
         }
 
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

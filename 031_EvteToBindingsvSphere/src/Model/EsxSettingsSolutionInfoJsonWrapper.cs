@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json String to be wrapped.</param>
         public EsxSettingsSolutionInfoJsonWrapper(string jsonString) {
-            // A null string is accepted here, but GetHashCode will then throw.
+            // A null string is accepted here.
             this._jsonString = jsonString ; 
         }
 
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

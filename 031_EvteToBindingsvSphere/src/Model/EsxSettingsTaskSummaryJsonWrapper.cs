@@ -33,8 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json represenation of this deserialized object.</param>
         public EsxSettingsTaskSummaryJsonWrapper(string jsonString)
         {
-            // The string is kept as given and never parsed or checked here, so a null or malformed
-            // value only surfaces when ToJson, Equals or GetHashCode is called.
+            // The string is kept as given and never parsed or checked here.
             this._jsonString = jsonString;
         }
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly String _jsonString;
         /// <summary>
-        /// A null string is accepted here; ToJson then returns null and GetHashCode throws
-        /// NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public CisTaskInfoJsonWrapper(String jsonString) { _jsonString = jsonString; }
         /// <summary>
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override Int32 GetHashCode() { return _jsonString.GetHashCode(); }
+        public override Int32 GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         /// <summary>
         /// Yields no results, so a wrapper always validates as correct.
         /// </summary>

@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override Int32 GetHashCode() { return _jsonString.GetHashCode(); }
+        public override Int32 GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;
         }

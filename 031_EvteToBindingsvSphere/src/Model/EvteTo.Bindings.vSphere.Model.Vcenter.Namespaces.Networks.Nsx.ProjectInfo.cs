@@ -259,8 +259,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
                
-             // Hashes the exact text, with case significant. A null JSON string throws here.
-             return _jsonString.GetHashCode();
+             // Hashes the exact text, with case significant.
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
        }
 
         /// <summary>

@@ -328,9 +328,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Construction does not check for null, so a wrapper built from a null string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // Construction does not check for null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>
@@ -698,9 +697,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Construction does not check for null, so a wrapper built from a null string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // Construction does not check for null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

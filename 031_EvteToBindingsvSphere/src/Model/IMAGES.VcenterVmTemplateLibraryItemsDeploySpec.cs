@@ -344,8 +344,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, without parsing. Invalid JSON or null is only noticed by
-        /// code that later reads it.
+        /// The string is stored as given, without parsing.
         /// </summary>
         public VcenterVmTemplateLibraryItemsDeploySpecJsonWrapper(string jsonString)
         {
@@ -506,8 +505,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -269,8 +269,7 @@ namespace  EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The call throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

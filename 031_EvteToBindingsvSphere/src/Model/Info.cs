@@ -391,8 +391,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>computed hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored text as given, so the stored string must not be null.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text as given.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

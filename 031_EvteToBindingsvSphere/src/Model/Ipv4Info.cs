@@ -226,8 +226,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or null check; GetHashCode later throws on
-        /// a null string.
+        /// The text is stored as given, with no parsing or null check.
         /// </summary>
         public VcenterVchaClusterIpv4InfoJsonWrapper(string jsonString)
         {
@@ -310,7 +309,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept unparsed; a null string makes GetHashCode throw.
+        /// The string is kept unparsed.
         /// </summary>
         public VcenterVchaClusterIpv6InfoJsonWrapper(string jsonString)
         {
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

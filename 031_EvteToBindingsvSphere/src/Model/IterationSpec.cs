@@ -323,8 +323,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>computed hash code.</returns>
         public override int GetHashCode()
         {
-            // Requires a non-null stored string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

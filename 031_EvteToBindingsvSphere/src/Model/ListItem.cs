@@ -305,8 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>computed hash code.</returns>
         public override int GetHashCode()
         {
-            // The stored string must not be null here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The raw text is kept as given; a null string makes GetHashCode throw.
+        /// The raw text is kept as given.
         /// </summary>
         public VcenterVchaClusterModeInfoJsonWrapper(string jsonString)
         {
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

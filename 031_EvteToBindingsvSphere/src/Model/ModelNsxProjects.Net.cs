@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementNetworksNsxProjectsNsxGatewayInfoJsonWrapper(String jsonString)
         {
-            // A null string is accepted here. GetHashCode then throws and ToJson returns null.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -298,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
@@ -524,7 +524,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementNetworksNsxProjectsVpcConnectivityProfileInfoJsonWrapper(String jsonString)
         {
-            // Not validated. A null string breaks GetHashCode later.
+            // Not validated.
             _jsonString = jsonString;
         }
 
@@ -607,7 +607,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

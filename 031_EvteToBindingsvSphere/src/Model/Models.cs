@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hashcode for the model object.</returns>
         public override int GetHashCode() {
             // The hash is computed from the exact wrapped text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hashcode for the model object.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -33,8 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json represenation of this deserialized object.</param>
         public Oauth2ErrorsErrorJsonWrapper(string jsonString)
         {
-            // The string is stored unchecked; a null value makes GetHashCode throw and makes
-            // ToJson return null.
+            // The string is stored unchecked.
             this._jsonString = jsonString;
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

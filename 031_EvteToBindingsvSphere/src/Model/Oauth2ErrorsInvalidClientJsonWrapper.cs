@@ -33,7 +33,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json represenation of this deserialized object.</param>
         public Oauth2ErrorsInvalidClientJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null value makes GetHashCode throw.
+            // The string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

@@ -172,7 +172,7 @@ public class Oauth2TokenInfoJsonWrapper : Oauth2TokenInfo, IJsonWrapper, IEquata
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
         // Hashes the raw text, so the hash depends on exact characters, including case.
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -311,8 +311,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given with no parsing, so malformed or null JSON is noticed only
-        /// when ToJson's result is consumed or GetHashCode runs.
+        /// The string is stored as given with no parsing.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsLastApplyResultApplyResultJsonWrapper(string jsonString)
         {
@@ -397,8 +396,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

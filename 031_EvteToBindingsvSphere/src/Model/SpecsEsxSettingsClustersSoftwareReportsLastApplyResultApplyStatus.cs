@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The JSON is kept verbatim and never parsed; a null string makes GetHashCode throw.
+        /// The JSON is kept verbatim and never parsed.
         /// </summary>
         public EsxSettingsClustersSoftwareReportsLastApplyResultApplyStatusJsonWrapper(string jsonString)
         {
@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,8 +27,8 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         #endregion
         /// <summary>
-        /// The text is stored as given, with no parsing or check. A null string is accepted here
-        /// but makes GetHashCode throw.
+        /// The text is stored as given, with no parsing or check. A null string is accepted
+        /// here.
         /// </summary>
         public CisTaggingTagCreateSpecJsonWrapper(string jsonString)
         {
@@ -107,9 +107,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text alone. This throws when the wrapper was built
-            // with a null string.
-            return _jsonString.GetHashCode();
+            // The hash comes from the wrapped text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {
@@ -303,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {
@@ -487,7 +486,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -4,8 +4,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public class VcenterVchaClusterWitnessCheckSpecJsonWrapper : VcenterVchaClusterWitnessCheckSpec, EvteTo.Binding.OpenApi.Model.IJsonWrapper, System.IEquatable<VcenterVchaClusterWitnessCheckSpec> {
         /// <summary>
-        /// The wrapped text is kept verbatim and is never parsed or checked, so a malformed or null
-        /// string only shows up when the caller sends or compares it.
+        /// The wrapped text is kept verbatim and is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -34,10 +33,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>
-        /// This throws if the wrapper was built with a null string, and equal-but-differently-cased
-        /// strings can hash differently.
+        /// Equal-but-differently-cased strings can hash differently.
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
     }
 }

@@ -209,9 +209,9 @@ namespace EvteTo.Bindings.vSphere.Model {
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>
-        /// The hash covers only the raw string, so a null string throws here.
+        /// The hash covers only the raw string.
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
     }
 }

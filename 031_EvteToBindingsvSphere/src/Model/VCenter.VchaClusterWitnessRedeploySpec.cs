@@ -217,9 +217,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         /// <summary>
         /// Consistent with Equals only for strings that differ in nothing but case when their
-        /// hashes happen to agree; a null wrapped string throws.
+        /// hashes happen to agree.
         /// </summary>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }
     }
 }

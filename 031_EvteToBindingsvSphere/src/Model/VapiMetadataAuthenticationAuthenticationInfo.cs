@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VapiMetadataAuthenticationAuthenticationInfoJsonWrapper(string jsonString)
         {
-            // Stored as given, with no parsing. A null value makes GetHashCode throw.
+            // Stored as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </see></returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

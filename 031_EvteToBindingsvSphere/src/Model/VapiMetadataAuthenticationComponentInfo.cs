@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </see></returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

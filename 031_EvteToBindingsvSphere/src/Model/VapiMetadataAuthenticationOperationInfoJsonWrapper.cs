@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash Code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #endregion GetHashCode

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VapiMetadataCliCommandOutputFieldInfoJsonWrapper(string jsonString)
         {
             // The text is stored as given and is not parsed or checked. A null string is accepted
-            // here but makes GetHashCode throw.
+            // here.
             _jsonString = jsonString;
         }
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VapiMetadataCliCommandOutputInfoJsonWrapper(string jsonString)
         {
-            // The text is stored as given and is not parsed or checked. A null string makes
-            // GetHashCode throw.
+            // The text is stored as given and is not parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString; 
         public VapiMetadataMetamodelConstantValueJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode then throws NullReferenceException.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString; 
         public VapiMetadataMetamodelElementValueJsonWrapper(string jsonString)
         {
-            // A null jsonString is stored as is; GetHashCode then throws.
+            // A null jsonString is stored as is.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

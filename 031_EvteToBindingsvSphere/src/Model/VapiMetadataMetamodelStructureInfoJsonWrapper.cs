@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given. A null here makes GetHashCode throw later, and ToJson
-        /// returns null.
+        /// The string is stored as given.
         /// </summary>
         public VapiMetadataMetamodelStructureInfoJsonWrapper(string jsonString)
         {
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept unchanged and unparsed. A null here leaves GetHashCode throwing.
+        /// The text is kept unchanged and unparsed.
         /// </summary>
         public VapiMetadataMetamodelTypeJsonWrapper(string jsonString)
         {
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -255,8 +255,7 @@ public class VapiMetadataPrivilegeComponentDataJsonWrapper : VapiMetadataPrivile
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        // Throws if the wrapper was built with null text.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

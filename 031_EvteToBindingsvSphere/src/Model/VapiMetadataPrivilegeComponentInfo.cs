@@ -223,7 +223,7 @@ public class VapiMetadataPrivilegeComponentInfoJsonWrapper : VapiMetadataPrivile
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

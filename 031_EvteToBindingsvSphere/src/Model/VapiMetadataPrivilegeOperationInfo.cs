@@ -255,7 +255,7 @@ public class VapiMetadataPrivilegeOperationInfoJsonWrapper : VapiMetadataPrivile
     /// <inheritdoc />
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </param>
         public VapiMetadataPrivilegePackageInfoJsonWrapper(string jsonString)
         {
-            // The string is stored exactly as given, with no parsing or validation. GetHashCode
-            // dereferences it, so it must be non-null for hashing.
+            // The string is stored exactly as given, with no parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Uses the wrapped string's own hash.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #region IValidatableObject

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </param>
         public VapiMetadataPrivilegePrivilegeInfoJsonWrapper(string jsonString)
         {
-            // The text is kept verbatim. A null value breaks GetHashCode.
+            // The text is kept verbatim.
             _jsonString = jsonString;
         }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hash of the wrapped string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #region IValidatableObject

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </param>
         public VapiMetadataPrivilegeServiceInfoJsonWrapper(string jsonString)
         {
-            // The JSON text is stored as given. A null value makes GetHashCode throw.
+            // The JSON text is stored as given.
             _jsonString = jsonString;
         }
 
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hash of the wrapped string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #region IValidatableObject

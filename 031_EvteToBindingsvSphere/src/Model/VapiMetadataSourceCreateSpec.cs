@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VapiMetadataSourceCreateSpecJsonWrapper(string jsonString)
         {
-            // Stored without parsing or checking. A null text makes GetHashCode throw.
+            // Stored without parsing or checking.
             _jsonString = jsonString;
         }
 
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

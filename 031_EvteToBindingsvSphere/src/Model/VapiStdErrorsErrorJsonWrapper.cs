@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is neither parsed nor checked; a null string is accepted here but makes
-        /// GetHashCode throw.
+        /// The text is neither parsed nor checked; a null string is accepted here.
         /// </summary>
         public VapiStdErrorsErrorJsonWrapper( string jsonString) => _jsonString = jsonString;
         public override List<VapiStdLocalizableMessage> Messages { get => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); set => throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway"); }
@@ -73,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Validates the model properties and returns validation failures if any.

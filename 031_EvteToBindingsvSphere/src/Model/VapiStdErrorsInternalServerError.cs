@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VapiStdErrorsInternalServerErrorJsonWrapper(string jsonString)
         {
-            // Stored as given. Null is accepted here, but GetHashCode would then throw.
+            // Stored as given. Null is accepted here.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

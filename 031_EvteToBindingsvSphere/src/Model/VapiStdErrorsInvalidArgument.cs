@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VapiStdErrorsInvalidArgumentJsonWrapper(string jsonString)
         {
-            // Not checked. A null string would make GetHashCode throw.
+            // Not checked.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>An integer hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VapiStdErrorsUnableToAllocateResourceJsonWrapper(string jsonString)
         {
-            // The string is neither parsed nor checked here; a null string makes GetHashCode
-            // throw.
+            // The string is neither parsed nor checked here.
             _jsonString = jsonString;
         }
 
@@ -72,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return System.String.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Yields no results, because no parsed properties exist to check.

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash of instance's raw JSON string.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <returns>Empty validation results.</returns>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The input is not checked for null or for valid JSON. A null string only fails later,
-        /// when GetHashCode runs.
+        /// The input is not checked for null or for valid JSON.
         /// </summary>
         public VcenterAuthorizationPermissionsPrincipalJsonWrapper(string jsonString)
         {
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          private readonly String _jsonString;
     
          /// <summary>
-         /// A null string is accepted here, but GetHashCode will then throw and ToJson returns
-         /// null.
+         /// A null string is accepted here.
          /// </summary>
          public VcenterLcmDeploymentRepositoryInfoJsonWrapper(String jsonString) { _jsonString = jsonString; }
 
@@ -91,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

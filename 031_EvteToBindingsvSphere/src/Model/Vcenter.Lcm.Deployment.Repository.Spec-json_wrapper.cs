@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          private readonly String _jsonString;
     
          /// <summary>
-         /// A null string is accepted here, but GetHashCode will then throw and ToJson returns
-         /// null.
+         /// A null string is accepted here.
          /// </summary>
          public VcenterLcmDeploymentRepositorySpecJsonWrapper(String jsonString) { _jsonString = jsonString; }
 
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
              // Hashes the exact text, so two wrappers equal apart from case may give different
              // hashes.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -305,8 +305,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

@@ -328,9 +328,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes straight from the stored string. A wrapper built with null text
-            // throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes straight from the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

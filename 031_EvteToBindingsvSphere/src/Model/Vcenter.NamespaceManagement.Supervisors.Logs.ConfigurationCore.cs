@@ -294,8 +294,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Taken directly from the stored string. It throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Taken directly from the stored string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

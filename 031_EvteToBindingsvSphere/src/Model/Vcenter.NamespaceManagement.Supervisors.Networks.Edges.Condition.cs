@@ -366,9 +366,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text alone; a wrapper built with a null string throws
-            // here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <inheritdoc/>
         public override IEnumerable<IValidationResult> Validate()

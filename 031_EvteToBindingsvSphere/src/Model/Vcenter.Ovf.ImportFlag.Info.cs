@@ -308,9 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // If the wrapper was built with null text, this call throws
-                // NullReferenceException.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -119,9 +119,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null text; equal-ignoring-case texts can hash
-            // differently.
-            return _jsonString.GetHashCode();
+            // Equal-ignoring-case texts can hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// No checks run on the wrapped text; it is passed on unvalidated.

@@ -426,8 +426,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
     
         /// <summary>
-        /// The string is stored without checks. GetHashCode dereferences it, so it must not be
-        /// null.
+        /// The string is stored without checks. It must not be null.
         /// </summary>
         public VcenterVMCreateSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -580,7 +579,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The hash is taken only from the raw string, so two wrappers with identical text hash
             // alike.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }  
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string.</param>
         public VcenterVchaClusterActiveGetRequestJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no parsing or null check, so a malformed or null
-            // string is only noticed when ToJson, GetJson or GetHashCode is used.
+            // The string is kept as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string.</param>
         public VcenterVchaClusterActiveInfoJsonWrapper(string jsonString)
         {
-            // The text is stored unparsed and unchecked; a null string makes GetHashCode throw
-            // later.
+            // The text is stored unparsed and unchecked.
             _jsonString = jsonString;
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

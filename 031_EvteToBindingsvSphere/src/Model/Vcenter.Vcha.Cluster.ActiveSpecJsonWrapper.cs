@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string.</param>
         public VcenterVchaClusterActiveSpecJsonWrapper(string jsonString)
         {
-            // The text is kept verbatim and never parsed here; a null value surfaces as an
-            // exception in GetHashCode.
+            // The text is kept verbatim and never parsed here.
             _jsonString = jsonString;
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

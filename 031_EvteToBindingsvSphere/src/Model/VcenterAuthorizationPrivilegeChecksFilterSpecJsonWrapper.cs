@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterAuthorizationPrivilegeChecksFilterSpecJsonWrapper(String jsonString)
         {
-            // The string is kept as given, with no parsing or validation, so malformed or null
-            // JSON is only noticed by whoever consumes ToJson.
+            // The string is kept as given, with no parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -195,8 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterAuthorizationPrivilegeChecksIterationSpecJsonWrapper(String jsonString)
         {
-            // Null or malformed text is stored as is and only surfaces when ToJson or GetHashCode
-            // is used.
             _jsonString = jsonString;
         }
 
@@ -179,8 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This throws for null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

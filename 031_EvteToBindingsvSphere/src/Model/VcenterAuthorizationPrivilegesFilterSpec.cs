@@ -271,8 +271,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the ordinal string hash, so it throws when the wrapper holds null.
-            return this._jsonString.GetHashCode();
+            // Uses the ordinal string hash.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -205,7 +205,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     public class VcenterAuthorizationPrivilegesListItemJsonWrapper : VcenterAuthorizationPrivilegesListItem, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesListItem>
     {
         /// <summary>
-        /// Held as given and never parsed; a null string makes GetHashCode throw.
+        /// Held as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -286,7 +286,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -205,7 +205,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     public class VcenterAuthorizationPrivilegesListResultJsonWrapper : VcenterAuthorizationPrivilegesListResult, IJsonWrapper, IEquatable<VcenterAuthorizationPrivilegesListResult>
     {
         /// <summary>
-        /// Raw JSON returned unchanged by ToJson and GetJson; a null string breaks GetHashCode.
+        /// Raw JSON returned unchanged by ToJson and GetJson.
         /// </summary>
         private readonly string _jsonString;
 
@@ -287,7 +287,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

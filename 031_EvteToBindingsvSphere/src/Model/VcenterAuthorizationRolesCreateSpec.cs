@@ -216,7 +216,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     public class VcenterAuthorizationRolesCreateSpecJsonWrapper : VcenterAuthorizationRolesCreateSpec, IJsonWrapper, IEquatable<VcenterAuthorizationRolesCreateSpec>
     {
         /// <summary>
-        /// Kept verbatim and never checked as JSON; a null value makes GetHashCode throw.
+        /// Kept verbatim and never checked as JSON.
         /// </summary>
         private readonly string _jsonString;
 
@@ -305,7 +305,7 @@ JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public VcenterAuthorizationVtContainersMappingsIterationSpecJsonWrapper(string jsonString)
 		{
-			// No check is made here. A null string is accepted, but GetHashCode then throws.
+			// No check is made here. A null string is accepted.
 			_jsonString = jsonString;
 		}
 
@@ -130,8 +130,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash of the raw text. A null string throws here.
-			return _jsonString.GetHashCode();
+			// Hash of the raw text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <inheritdoc/>

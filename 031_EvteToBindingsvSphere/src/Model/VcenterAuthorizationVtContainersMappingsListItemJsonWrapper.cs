@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public VcenterAuthorizationVtContainersMappingsListItemJsonWrapper(string jsonString)
 		{
-			// No null or format check is made. With null, GetHashCode throws.
+			// No null or format check is made.
 			_jsonString = jsonString;
 		}
 
@@ -125,8 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash of the raw text. Throws if the text is null.
-			return _jsonString.GetHashCode();
+			// Hash of the raw text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <inheritdoc/>

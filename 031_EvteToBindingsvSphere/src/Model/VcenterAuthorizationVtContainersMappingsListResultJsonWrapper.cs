@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </summary>
 		public VcenterAuthorizationVtContainersMappingsListResultJsonWrapper(string jsonString)
 		{
-			// The string is not checked. A null string makes GetHashCode throw.
+			// The string is not checked.
 			_jsonString = jsonString;
 		}
 
@@ -127,8 +127,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hash of the raw text. Throws on null text.
-			return _jsonString.GetHashCode();
+			// Hash of the raw text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <inheritdoc/>

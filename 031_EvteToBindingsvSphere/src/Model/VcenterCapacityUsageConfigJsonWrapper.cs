@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json String which this wrapper wraps</param>
         public VcenterCapacityUsageConfigJsonWrapper(String jsonString)
         {
-            // The string is stored as given with no parsing, so malformed or null JSON is only
-            // noticed when a caller uses ToJson, Equals or GetHashCode.
+            // The string is stored as given with no parsing.
             _jsonString = jsonString;
         }
 
@@ -217,7 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

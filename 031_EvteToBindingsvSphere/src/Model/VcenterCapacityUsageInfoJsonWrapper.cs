@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public class VcenterCapacityUsageInfoJsonWrapper : VcenterCapacityUsageInfo, IJsonWrapper, IEquatable<VcenterCapacityUsageInfo> {
         /// <summary>
-        /// Raw payload returned unchanged by ToJson. A null string makes GetHashCode throw.
+        /// Raw payload returned unchanged by ToJson.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance.

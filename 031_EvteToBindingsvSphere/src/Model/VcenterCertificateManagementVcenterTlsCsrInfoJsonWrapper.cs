@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// Gets the hash code </summary>
             /// <return>Hash code</return>
             public override int GetHashCode() {
-                // A null string throws here.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             public override IEnumerable<IValidationResult> Validate() {

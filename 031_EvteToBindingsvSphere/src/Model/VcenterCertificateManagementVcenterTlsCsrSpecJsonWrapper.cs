@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             private readonly string _jsonString;
 
             /// <summary>
-            /// The string is not checked. A null here makes GetHashCode throw and makes ToJson
-            /// return null.
+            /// The string is not checked.
             /// </summary>
             public VcenterCertificateManagementVcenterTlsCsrSpecJsonWrapper(string jsonString) {
                 _jsonString = jsonString;
@@ -186,7 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             /// Gets the hash code </summary>
             /// <return>Hash code</return>
             public override int GetHashCode() {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             /// <summary>

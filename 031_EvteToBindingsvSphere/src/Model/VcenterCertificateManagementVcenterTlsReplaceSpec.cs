@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
 			// The hash comes from the raw string alone, so it depends only on the wrapped text.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
 			// The hash is based only on the wrapped text.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
          #region JsonConstructorAttribute
 
         /// <summary>
-        /// Stored without parsing or validation; null is accepted here and makes GetHashCode throw
-        /// later.
+        /// Stored without parsing or validation.
         /// </summary>
         public VcenterCertificateManagementVcenterTrustedRootChainsSummaryJsonWrapper(string jsonString)
         {
@@ -88,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="jsonString">JSON string that is to be wrapped.</param>
     public VcenterClusterFilterSpecJsonWrapper(string jsonString) {
-      // No check is made here, so a null string is kept as is and later makes GetHashCode throw.
+      // No check is made here.
       this._jsonString = jsonString;
     }
 
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -24,7 +24,6 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="jsonString">JSON string that is to be wrapped.</param>
     public VcenterClusterInfoJsonWrapper(string jsonString) {
-      // A null string is stored without a check and makes GetHashCode throw later.
       this._jsonString = jsonString;
     }
 
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

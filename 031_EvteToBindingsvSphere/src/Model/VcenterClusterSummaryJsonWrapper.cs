@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <param name="jsonString">JSON string that is to be wrapped.</param>
     public VcenterClusterSummaryJsonWrapper(string jsonString) {
-      // A null string is accepted here but makes GetHashCode throw.
+      // A null string is accepted here.
       this._jsonString = jsonString;
     }
 
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

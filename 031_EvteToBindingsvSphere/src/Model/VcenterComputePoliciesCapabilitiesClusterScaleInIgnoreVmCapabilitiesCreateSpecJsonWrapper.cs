@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterComputePoliciesCapabilitiesClusterScaleInIgnoreVmCapabilitiesCreateSpecJsonWrapper(string jsonString)
         {
-            // The string is stored without any check, so null or malformed JSON is accepted here
-            // and only causes trouble when it is later used.
+            // The string is stored without any check.
             _jsonString = jsonString;
         }
 
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterComputePoliciesCapabilitiesDisableDrsVmotionCreateSpecJsonWrapper(string jsonString): base()
         {
             // The base constructor runs first and leaves all model fields unset; null is accepted
-            // here but makes GetHashCode throw.
+            // here.
             _jsonString = jsonString;
         }
 
@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>HashCode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

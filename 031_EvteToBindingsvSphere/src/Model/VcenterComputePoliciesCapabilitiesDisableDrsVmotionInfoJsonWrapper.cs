@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>HashCode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored unchanged and never parsed. A null string is accepted here but
-        /// makes GetHashCode throw.
+        /// The string is stored unchanged and never parsed. A null string is accepted here.
         /// </summary>
         public VcenterComputePoliciesCapabilitiesInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             // Two wrappers whose text differs only by case are equal but can hash
             // differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

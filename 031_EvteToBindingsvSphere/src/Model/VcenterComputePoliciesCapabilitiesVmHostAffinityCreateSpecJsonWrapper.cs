@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
       /// Gets the hash code
       public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
       /// To validate all properties of the instance

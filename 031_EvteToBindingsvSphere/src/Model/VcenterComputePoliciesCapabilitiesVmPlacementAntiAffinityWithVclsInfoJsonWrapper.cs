@@ -84,7 +84,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementAntiAffinityWithVclsIn
         public override int GetHashCode()
         {
             // The hash comes from the stored string alone.
-            return  _jsonString.GetHashCode();
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 #endregion Methods

@@ -91,7 +91,7 @@ public class VcenterComputePoliciesCapabilitiesVmPlacementSpanLimitNumberOfHosts
         public override int GetHashCode()
         {
             // Only the stored string contributes to the hash.
-            return  _jsonString.GetHashCode();
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 #endregion Methods

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, without parsing or checks. A null is accepted here, but
-        /// GetHashCode would then throw.
+        /// The text is stored as given, without parsing or checks. A null is accepted here.
         /// </summary>
         public VcenterComputePoliciesCapabilitiesVmVmAntiAffinityCreateSpecJsonWrapper(string jsonString)
         {
@@ -83,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored as given and never checked; a null here makes GetHashCode throw
-        /// later.
+        /// The text is stored as given and never checked.
         /// </summary>
         public VcenterComputePoliciesInfoJsonWrapper(String jsonString) {
             _jsonString = jsonString;
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>HashCode</returns>
         public override int GetHashCode() {
-            // A null wrapped string throws here, and the hash differs from a typed filter with the
-            // same content.
-            return _jsonString.GetHashCode();
+            // The hash differs from a typed filter with the same content.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

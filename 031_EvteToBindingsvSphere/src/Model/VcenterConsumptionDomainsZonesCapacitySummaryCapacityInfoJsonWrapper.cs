@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterConsumptionDomainsZonesCapacitySummaryCapacityInfoJsonWrapper(string jsonString)
         {
             // The string is kept as given, so ToJson, GetJson and GetHashCode return or use it as
-            // passed; a null string makes GetHashCode throw.
+            // passed.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">instance of json supplied by the user</param>
         public VcenterContentRegistriesHarborStorageInfoJsonWrapper(string jsonString)
         {
-            // No parse or check happens here, so malformed or null text is kept as is and only
-            // shows up when the string is used.
+            // No parse or check happens here.
             _jsonString = jsonString;
         }
         /// <summary> 
@@ -122,8 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for this object</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">instance of json supplied by the user</param>
         public VcenterContentRegistriesHarborSummaryJsonWrapper(string jsonString)
         {
-            // Accepted without validation, so null or malformed text is stored and only surfaces
-            // when it is used.
+            // Accepted without validation.
             _jsonString = jsonString;
         }
         /// <summary> 
@@ -136,8 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for this object</returns>
         public override int GetHashCode()
         {
-            // Throws when the text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

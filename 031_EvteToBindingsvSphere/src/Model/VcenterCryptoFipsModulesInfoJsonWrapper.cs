@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         #region Constructors
         public VcenterCryptoFipsModulesInfoJsonWrapper(string jsonString)
         {
-            // The string is kept as given and never parsed, so malformed or null JSON is only
-            // noticed by whoever reads it later.
+            // The string is kept as given and never parsed.
             this._jsonString = jsonString;
         }
         #endregion
@@ -165,8 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

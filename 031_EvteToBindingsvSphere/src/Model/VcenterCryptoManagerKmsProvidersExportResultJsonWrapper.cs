@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws a NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterCryptoManagerKmsProvidersExportResultJsonWrapper(string jsonString)
         {
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

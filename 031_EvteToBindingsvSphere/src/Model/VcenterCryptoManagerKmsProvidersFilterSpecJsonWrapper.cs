@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null argument is stored as is and makes GetHashCode throw.
+        /// A null argument is stored as is.
         /// </summary>
         public VcenterCryptoManagerKmsProvidersFilterSpecJsonWrapper(string jsonString)
         {
@@ -49,8 +49,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override List<string> Providers
         {
-            // Providers throws for the same reason, because a null list here would otherwise mean
-            // that no filter is applied.
             get
             {
                 throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterCryptoManagerKmsProvidersImportResultJsonWrapper(string jsonString)
         {
-            // The text is stored without any checks. A null value makes GetHashCode throw.
+            // The text is stored without any checks.
             this._jsonString = jsonString;
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

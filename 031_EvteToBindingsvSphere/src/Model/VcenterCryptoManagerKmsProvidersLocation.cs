@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash is taken from the stored text, with case significant. A null string passed
             // to the constructor cannot be hashed.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws a NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterDatacenterCreateSpecJsonWrapper(String jsonString)
         {
@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // use the json string to create the hash code
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

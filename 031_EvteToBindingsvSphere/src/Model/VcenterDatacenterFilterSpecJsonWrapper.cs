@@ -93,12 +93,12 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// A null wrapped string throws here.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
             // use the json string to create the hash code
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// Null is not rejected, but GetHashCode would then throw.
+        /// Null is not rejected.
         /// </summary>
         public VcenterDatacenterInfoJsonWrapper(String jsonString)
         {
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // use the json string to create the hash code
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The raw JSON to wrap.</param>
         public VcenterDatastoreInfoJsonWrapper(string jsonString) : base()
         {
-            // Stored unchanged; a null here makes GetHashCode throw, so callers should pass a
-            // non-null string.
+            // Stored unchanged, so callers should pass a non-null string.
             _jsonString = jsonString;
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash comes from the wrapped text alone, matching the text-based Equals above.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The raw JSON to wrap.</param>
         public VcenterDeploymentCheckInfoJsonWrapper(string jsonString) : base()
         {
-            // Stored unchanged; it must be non-null for GetHashCode to work.
+            // Stored unchanged.
             _jsonString = jsonString;
         }
 
@@ -109,8 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the wrapped text; throws if it was constructed with null.
-            return _jsonString.GetHashCode();
+            // Hashes the wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

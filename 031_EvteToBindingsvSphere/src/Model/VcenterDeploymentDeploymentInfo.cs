@@ -332,8 +332,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing and no null check. A null here makes
-        /// GetHashCode throw later.
+        /// The string is stored as given, with no parsing and no null check.
         /// </summary>
         public VcenterDeploymentDeploymentInfoJsonWrapper(string jsonString)
         {
@@ -427,7 +426,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

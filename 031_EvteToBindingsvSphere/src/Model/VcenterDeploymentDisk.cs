@@ -220,8 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The JSON is stored verbatim and parsed by nothing here. Passing null makes GetHashCode
-        /// throw.
+        /// The JSON is stored verbatim and parsed by nothing here.
         /// </summary>
         public VcenterDeploymentDiskJsonWrapper(string jsonString)
         {
@@ -288,7 +287,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterDeploymentDiskDimensionJsonWrapper(string jsonString)
         {
-            // A null string is stored as-is, and GetHashCode then throws on it.
+            // A null string is stored as-is.
             _jsonString = jsonString;
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Nothing is validated because the text is never parsed.

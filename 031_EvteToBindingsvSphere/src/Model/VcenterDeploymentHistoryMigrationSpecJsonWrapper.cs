@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public VcenterDeploymentHistoryMigrationSpecJsonWrapper(string jsonString)
         {
-            // A null string is stored as-is, and GetHashCode then throws on it.
+            // A null string is stored as-is.
             _jsonString = jsonString;
         }
 
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode()
         {
             // Hashes with case, so equal wrappers can hash differently.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Nothing is validated because the text is never parsed.

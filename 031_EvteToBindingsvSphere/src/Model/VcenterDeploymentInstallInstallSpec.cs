@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode()
         {
             // This hashes the exact text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance.

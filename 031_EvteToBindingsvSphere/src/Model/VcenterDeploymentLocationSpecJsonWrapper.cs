@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given with no parsing or check, so malformed or null JSON is
-        /// only noticed by whoever later reads it back. A null string makes GetHashCode throw.
+        /// The string is stored as given with no parsing or check.
         /// </summary>
         public VcenterDeploymentLocationSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing. A null string later makes GetHashCode throw.
+        /// Stored without parsing.
         /// </summary>
         public VcenterDeploymentMemoryDimensionJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // Hashes the exact text with case kept, so objects that are equal apart from case can
             // hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without checking. A null value makes GetHashCode throw.
+        /// Stored without checking.
         /// </summary>
         public VcenterDeploymentMigrateActiveDirectoryCheckSpecJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // Hashes the exact text with case kept, so objects that are equal apart from case can
             // hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -194,8 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VcenterDeploymentMigrateMigrationAssistantSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given and is not parsed or checked. A null string makes
-            // GetHashCode throw.
+            // The string is stored as given and is not parsed or checked.
             this._jsonString = jsonString;
         }
         public override string SslThumbprint
@@ -271,7 +270,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -69,8 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            // Throws if constructed with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
             /// <summary>

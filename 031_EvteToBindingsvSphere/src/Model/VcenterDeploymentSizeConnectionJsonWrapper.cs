@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterDeploymentSizeConnectionJsonWrapper(string jsonString)
         {
-            // The string is stored as given; a null here makes GetHashCode throw later.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterDeploymentSizeRequirementsInfoJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw later.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // This hash depends on case while Equals does not, so values that are equal apart from
             // case can still hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored as given and never parsed, so malformed or null JSON is accepted here
-        /// and only shows up when it is read or hashed.
+        /// The text is stored as given and never parsed.
         /// </summary>
         public VcenterDeploymentSizeStatusInfoJsonWrapper(string jsonString)
         {
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

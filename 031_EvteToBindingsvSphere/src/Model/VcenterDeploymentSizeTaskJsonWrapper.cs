@@ -228,9 +228,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashing keeps case while Equals ignores it, so equal wrappers can hash differently;
-            // a null text throws here.
-            return _jsonString.GetHashCode();
+            // Hashing keeps case while Equals ignores it, so equal wrappers can hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

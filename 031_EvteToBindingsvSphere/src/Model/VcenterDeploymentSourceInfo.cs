@@ -515,7 +515,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// Hashes the exact stored text.
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -312,9 +312,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes the exact stored text. A null string passed to the constructor would throw
-			// here.
-			return this._jsonString.GetHashCode();
+			// Hashes the exact stored text.
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

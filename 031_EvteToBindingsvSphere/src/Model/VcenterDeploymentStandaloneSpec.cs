@@ -373,9 +373,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored text. A null text throws NullReferenceException at
-            // this point.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         #endregion

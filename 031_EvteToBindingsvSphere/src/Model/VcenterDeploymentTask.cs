@@ -468,8 +468,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
         public VcenterDeploymentTaskJsonWrapper(string jsonString)
         {
-            // The JSON text is kept verbatim. It is not parsed or checked here, so invalid or null
-            // text is only noticed when Equals or GetHashCode use it.
+            // The JSON text is kept verbatim. It is not parsed or checked here.
             _jsonString = jsonString;
         }
     
@@ -797,9 +796,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the exact stored text. A null text makes this call throw
-            // NullReferenceException.
-            return _jsonString.GetHashCode();
+            // This hashes the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         #endregion

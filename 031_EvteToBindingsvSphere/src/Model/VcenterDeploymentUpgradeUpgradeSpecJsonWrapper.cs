@@ -23,8 +23,7 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     /// </summary>
     public VcenterDeploymentUpgradeUpgradeSpecJsonWrapper(string jsonString)
     {
-        // The text is stored as given. It is not parsed or checked, and null is accepted, although
-        // GetHashCode would then throw.
+        // The text is stored as given. It is not parsed or checked.
         _jsonString = jsonString;
     }
 
@@ -233,8 +232,7 @@ public class VcenterDeploymentUpgradeUpgradeSpecJsonWrapper : VcenterDeploymentU
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // It throws when the wrapped text is null.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -22,7 +22,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     /// </summary>
     public VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper(string jsonString)
     {
-        // The text is kept unparsed, and a null value makes GetHashCode throw.
+        // The text is kept unparsed.
         _jsonString = jsonString;
     }
 
@@ -97,7 +97,7 @@ public class VcenterDeploymentUpgradeVcsaEmbeddedSpecJsonWrapper : VcenterDeploy
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

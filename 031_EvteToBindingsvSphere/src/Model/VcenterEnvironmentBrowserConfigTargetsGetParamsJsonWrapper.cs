@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterEnvironmentBrowserConfigTargetsGetParamsJsonWrapper : VcenterEnvironmentBrowserConfigTargetsGetParams, IJsonWrapper, IEquatable<VcenterEnvironmentBrowserConfigTargetsGetParams>
     { 
         /// <summary>
-        /// Holds the caller's JSON text as given; it is never parsed or checked here, so malformed
-        /// or null text is only noticed by whoever reads it later.
+        /// Holds the caller's JSON text as given; it is never parsed or checked here.
         /// </summary>
         private readonly string _jsonString;
 
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json String.</param>
         public VcenterEvcModeFeatureMaskJsonWrapper(string jsonString) : base() {
-            // The text is stored as given; a null string is accepted here but makes GetHashCode
-            // throw later.
+            // The text is stored as given; a null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

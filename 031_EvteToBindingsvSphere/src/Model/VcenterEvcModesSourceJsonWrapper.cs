@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name = "jsonString">Json String.</param>
         public VcenterEvcModesSourceJsonWrapper(string jsonString) {
-            // The text is stored as given, with no parsing or null check; a null string makes
-            // ToJson return null and GetHashCode throw.
+            // The text is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

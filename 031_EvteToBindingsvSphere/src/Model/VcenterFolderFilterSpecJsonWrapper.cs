@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name = "jsonString">Json String.</param>
         public VcenterFolderFilterSpecJsonWrapper(string jsonString) {
-            // Stored as given; the wrapper never parses it, and a null makes GetHashCode throw.
+            // Stored as given; the wrapper never parses it.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

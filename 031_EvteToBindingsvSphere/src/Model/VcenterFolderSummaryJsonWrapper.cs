@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name = "jsonString">Json String.</param>
         public VcenterFolderSummaryJsonWrapper(string jsonString) {
-            // The text is kept unparsed; passing null breaks GetHashCode.
+            // The text is kept unparsed.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {            
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -62,9 +62,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// A null string throws here.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() =>  this._jsonString.GetHashCode();
+        public override int GetHashCode() =>  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 
         /// <summary>
         /// Validate to ensure the input is valid

@@ -57,9 +57,9 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Throws if the string is null.
+        /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() =>  this._jsonString.GetHashCode();
+        public override int GetHashCode() =>  this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 
         /// <summary>
         /// Validate to ensure the input is valid

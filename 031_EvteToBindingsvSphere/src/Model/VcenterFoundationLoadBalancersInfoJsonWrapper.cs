@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// The constructor does not check the text. Null or malformed JSON is accepted here and
-        /// only shows up in the members that use the string.
+        /// The constructor does not check the text.
         /// </summary>
         public VcenterFoundationLoadBalancersInfoJsonWrapper(
             string jsonString) {
@@ -331,7 +330,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The hash comes from the raw string alone, so it depends only on the exact stored
             // text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="jsonString">The Json string</param>
         public VcenterFoundationLoadBalancersNetworkConfigSpecJsonWrapper(string jsonString)
         {
-            // The text is stored as given, with no parsing or null check, so invalid or null JSON
-            // surfaces only when ToJson, Equals or GetHashCode uses it.
+            // The text is stored as given, with no parsing or null check.
             this._jsonString = jsonString;
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

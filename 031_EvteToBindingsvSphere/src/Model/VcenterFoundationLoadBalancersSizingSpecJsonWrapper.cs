@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string representation of target instance</param>
         public VcenterFoundationLoadBalancersSizingSpecJsonWrapper(string jsonString)
         {
-            // The text is kept exactly as given and is never parsed, so invalid or null JSON is
-            // accepted here and only shows up when it is used.
+            // The text is kept exactly as given and is never parsed.
             _jsonString = jsonString;
         }
         #region LocalProperties
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
              // Hashes the wrapped text as it is, with case kept.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

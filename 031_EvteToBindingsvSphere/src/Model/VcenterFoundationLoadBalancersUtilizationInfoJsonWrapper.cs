@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
              // Uses the hash of the raw text with case kept.
-             return _jsonString.GetHashCode();
+             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

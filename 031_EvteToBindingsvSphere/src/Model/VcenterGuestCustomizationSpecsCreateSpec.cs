@@ -309,8 +309,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text, so a null jsonString makes this throw.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

@@ -253,8 +253,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored text. A null jsonString throws here.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

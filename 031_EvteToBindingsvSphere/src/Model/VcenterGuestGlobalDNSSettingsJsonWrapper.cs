@@ -83,11 +83,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Throws when the wrapper was built with a null string.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<IValidationResult> Validate()

@@ -114,11 +114,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Hashes the raw string; throws if it is null.
+        /// Hashes the raw string.
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the raw string alone, with the same inputs as the text
             // comparison in Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// The hash comes from the stored text as is.
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// The wrapper has no typed values to check, so validation always yields nothing.

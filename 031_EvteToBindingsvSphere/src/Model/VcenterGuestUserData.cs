@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// The hash is taken from the raw string.
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Nothing to validate on a wrapped string.

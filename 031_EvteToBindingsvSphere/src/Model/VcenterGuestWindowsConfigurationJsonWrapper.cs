@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public VcenterGuestWindowsConfigurationJsonWrapper(string jsonString)
         { 
-            // The string is kept exactly as given, with no parsing or null check, so a malformed
-            // or null value only surfaces when it is compared, hashed or sent.
+            // The string is kept exactly as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         #region Validation

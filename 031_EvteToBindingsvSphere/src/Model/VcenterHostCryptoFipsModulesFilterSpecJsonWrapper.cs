@@ -106,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <returns>Validation result for VcenterHostCryptoFipsModulesFilterSpecJsonWrapper</returns>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw and Equals will only
-        /// match an input whose ToJson also returns null.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterHostCryptoFipsModulesListItemJsonWrapper(String jsonString)
         {
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -59,7 +59,7 @@ public class VcenterHostHardwareDirectPathDevicesFilterSpecJsonWrapper : Vcenter
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate() {

@@ -109,7 +109,7 @@ public class VcenterHostHardwareDirectPathDevicesInfoJsonWrapper : VcenterHostHa
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate() {

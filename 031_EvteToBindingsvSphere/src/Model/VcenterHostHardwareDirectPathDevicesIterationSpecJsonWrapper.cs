@@ -65,8 +65,7 @@ private readonly string _jsonString;
         }
 
         public override int GetHashCode()  {
-          // Throws if the wrapper was built with a null string, as does the comparison above.
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

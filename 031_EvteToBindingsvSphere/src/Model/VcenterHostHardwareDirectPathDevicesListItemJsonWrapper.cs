@@ -58,8 +58,7 @@ private readonly string _jsonString;
         }
 
         public override int GetHashCode()  {
-          // A null wrapped string makes this throw.
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

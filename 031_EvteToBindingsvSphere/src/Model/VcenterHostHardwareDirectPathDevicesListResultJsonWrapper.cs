@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is stored as is; GetHashCode then throws and Equals compares against null
-        /// text.
+        /// A null string is stored as is.
         /// </summary>
         public VcenterHostHardwareDirectPathDevicesListResultJsonWrapper(string jsonString)
         {
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // The caller is expected to perform the string validation

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is not parsed, so a null string or invalid JSON is accepted here and only shows
-        /// up later, in GetHashCode or at the caller.
+        /// The text is not parsed.
         /// </summary>
         public VcenterHostHardwareDirectPathDevicesVmClassInfoJsonWrapper(string jsonString)
         {
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // The caller is expected to perform the string validation

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterHvcLinksCertificateInfoJsonWrapper(string jsonString)
         {
-            // Stored as given, unparsed. GetHashCode needs it to be non-null.
+            // Stored as given, unparsed.
             _jsonString = jsonString;
         }
 
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

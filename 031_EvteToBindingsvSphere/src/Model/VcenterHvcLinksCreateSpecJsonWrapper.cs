@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
-         { return this._jsonString.GetHashCode(); }
+         { return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); }
         /// <summary>
         /// Yields nothing, so wrapped text is never checked.
         /// </summary>

@@ -220,8 +220,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            // A null jsonString makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// To validate all properties of the instance

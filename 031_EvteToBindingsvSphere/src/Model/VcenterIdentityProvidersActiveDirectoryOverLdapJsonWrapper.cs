@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// A null string is stored as given; Equals then matches only a peer whose ToJson is also
-        /// null, and GetHashCode throws.
+        /// null.
         /// </summary>
         public VcenterIdentityProvidersActiveDirectoryOverLdapJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

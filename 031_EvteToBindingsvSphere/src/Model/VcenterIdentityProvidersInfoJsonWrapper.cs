@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VcenterIdentityProvidersInfoJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will later throw on it.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -313,8 +313,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // It throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

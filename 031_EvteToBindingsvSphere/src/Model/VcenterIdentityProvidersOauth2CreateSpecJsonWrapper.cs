@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterIdentityProvidersOauth2CreateSpecJsonWrapper(string jsonString)
         {
             // The text is stored without parsing or validation, so malformed JSON is only noticed
-            // by whoever later consumes ToJson. A null string is accepted here but makes
-            // GetHashCode throw.
+            // by whoever later consumes ToJson. A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -234,8 +233,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Boolean</returns>
         public bool Equals(VcenterIdentityProvidersOauth2CreateSpec input)
         {
-            // A null argument, or an object that is not a create spec, gives false rather than
-            // throwing.
             if (input == null)
             {
                 return false;
@@ -251,8 +248,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // For example, wrappers of {"a":1} and {"A":1} compare equal but may hash differently.
-            // The call throws when the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Valid Json string</param>
         public VcenterIdentityProvidersOauth2InfoJsonWrapper(string jsonString)
         {
-            // The text is not parsed or checked. A null string is accepted here but makes
-            // GetHashCode throw later.
+            // The text is not parsed or checked. A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -247,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

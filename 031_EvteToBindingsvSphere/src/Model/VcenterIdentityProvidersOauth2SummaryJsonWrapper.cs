@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given; a null here later makes GetHashCode throw.
+        /// The string is kept as given.
         /// </summary>
         public VcenterIdentityProvidersOauth2SummaryJsonWrapper(string jsonString)
         {
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

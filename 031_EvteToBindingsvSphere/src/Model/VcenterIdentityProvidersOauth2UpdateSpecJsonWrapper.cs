@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made; a null string breaks GetHashCode and makes ToJson return null.
+        /// No check is made.
         /// </summary>
         public VcenterIdentityProvidersOauth2UpdateSpecJsonWrapper(string jsonString)
         {
@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json text string</param>
         public VcenterIdentityProvidersOidcCreateSpecJsonWrapper(string jsonString) {
-            // Stored without parsing or a null check. Malformed JSON is not detected here, and a
-            // null string makes GetHashCode throw later.
+            // Stored without parsing or a null check. Malformed JSON is not detected here.
             _jsonString = jsonString;
         }
 
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // Two wrappers that are equal through a case difference can therefore land in
             // different hash buckets.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json text string</param>
         public VcenterIdentityProvidersOidcInfoJsonWrapper(string jsonString) {
-            // No parsing or null check. A null string defers failure to GetHashCode, and invalid
-            // JSON is never reported.
+            // No parsing or null check. Invalid JSON is never reported.
             _jsonString = jsonString;
         }
 
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode will then throw.
+        /// A null jsonString is accepted here.
         /// </summary>
         public VcenterIdentityProvidersOidcSummaryJsonWrapper(string jsonString) : base() {
             /* Specifically not using KSON deserializer because that keeps track of unknown properties. For wrapper,
@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterIdentityProvidersUpdateSpecJsonWrapper : VcenterIdentityProvidersUpdateSpec, IJsonWrapper, IEquatable<VcenterIdentityProvidersUpdateSpec>
     {
         /// <summary>
-        /// Holds the caller's JSON body exactly as given. It is never parsed or checked here, so
-        /// malformed or null input only shows up where the string is later used.
+        /// Holds the caller's JSON body exactly as given. It is never parsed or checked here.
         /// </summary>
         private readonly string _jsonString;
 
@@ -114,8 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // This throws NullReferenceException when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterInventoryDatastoreInfoJsonWrapper : VcenterInventoryDatastoreInfo, IJsonWrapper, IEquatable<VcenterInventoryDatastoreInfo>
     {
         /// <summary>
-        /// Holds the caller's JSON text as given, with no parsing. A null value only fails later,
-        /// in GetHashCode.
+        /// Holds the caller's JSON text as given, with no parsing.
         /// </summary>
         private readonly string _jsonString;
 
@@ -56,8 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // This throws when built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -251,9 +251,9 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Hashes the raw string with case, so two wrappers that Equals treats as equal can still
-        /// hash differently when only case differs. A null string throws here.
+        /// hash differently when only case differs.
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
         {

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing or check. A null string is accepted here,
-        /// but GetHashCode would then throw.
+        /// The string is stored as given, with no parsing or check. A null string is accepted here.
         /// </summary>
         public VcenterLcmDeploymentCommonApplianceDeploymentJsonWrapper(string jsonString)
         {
@@ -199,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hashes the raw string with case.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -90,8 +90,7 @@ public class VcenterLcmDeploymentCommonEsxJsonWrapper : VcenterLcmDeploymentComm
     /// </summary>
     public override int GetHashCode()
     {
-        // A null string throws here.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
       /// <summary>

@@ -99,8 +99,7 @@ public class VcenterLcmDeploymentCommonEsxPlacementConfigJsonWrapper : VcenterLc
     /// </summary>
     public override int GetHashCode()
     {
-        // It throws if the wrapped string is null.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
       /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
 
         /// <summary>
-        /// Raw JSON as given to the constructor; nothing here parses or checks it, and a null value
-        /// makes GetHashCode throw.
+        /// Raw JSON as given to the constructor; nothing here parses or checks it.
         /// </summary>
         private readonly string _jsonString;
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

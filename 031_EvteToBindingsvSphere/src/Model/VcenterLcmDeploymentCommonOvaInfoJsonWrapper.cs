@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
 
         /// <summary>
-        /// Never parsed; a null value makes GetHashCode throw.
+        /// Never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

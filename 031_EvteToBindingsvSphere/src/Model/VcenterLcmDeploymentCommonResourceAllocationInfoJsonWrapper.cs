@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterLcmDeploymentCommonResourceAllocationInfoJsonWrapper(string jsonString)
         {
-            // Stored exactly as given. A null argument makes GetHashCode throw.
+            // Stored exactly as given.
             _jsonString = jsonString;
         }
 
@@ -72,7 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hash of the raw text, so it changes with any whitespace or casing difference.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

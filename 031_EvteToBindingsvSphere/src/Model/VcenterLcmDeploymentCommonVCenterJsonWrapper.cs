@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterLcmDeploymentCommonVCenterJsonWrapper(string jsonString)
         {
-            // Stored as given. A null argument makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hash of the raw text, so it is sensitive to formatting and casing.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         

@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterLcmDeploymentCommonVcPlacementConfigJsonWrapper(string jsonString)
         {
-            // The string is stored as given. A null here makes GetHashCode throw later.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
         /// <summary>
@@ -405,7 +405,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 	    private readonly string _jsonString;
 
 	    /// <summary>
-	    /// The string is kept as given and is never parsed or checked. A null here makes
-	    /// GetHashCode throw later.
+	    /// The string is kept as given and is never parsed or checked.
 	    /// </summary>
 	    public VcenterLcmDeploymentMigrationUpgradeInitSpecJsonWrapper(string jsonString)
 	    {
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash depends only on the stored text and not on any property. Two wrappers built
             // from the same string always hash alike.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -116,7 +116,7 @@ using System = global::System;
         /// </returns>
         public override int GetHashCode() 
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
     #endregion

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Held exactly as given and never parsed, so ToJson, Equals and GetHashCode all work from
-        /// this text alone; the constructor does not check it, and a null value makes GetHashCode
-        /// throw.
+        /// this text alone; the constructor does not check it.
         /// </summary>
         private readonly string _jsonString;
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

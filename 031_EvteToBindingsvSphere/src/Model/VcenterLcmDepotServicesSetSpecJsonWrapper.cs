@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Kept exactly as passed in and used for all JSON output, equality and hashing; the text
-        /// is never parsed or checked, and a null value makes GetHashCode throw.
+        /// is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

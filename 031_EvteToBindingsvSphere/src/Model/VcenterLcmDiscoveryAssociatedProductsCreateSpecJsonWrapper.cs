@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Returned verbatim by ToJson and GetJson and used on its own for Equals and GetHashCode;
-        /// it is not validated, and null makes GetHashCode throw.
+        /// it is not validated.
         /// </summary>
         private readonly string _jsonString;
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

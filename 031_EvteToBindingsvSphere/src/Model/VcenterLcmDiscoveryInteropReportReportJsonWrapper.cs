@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public VcenterLcmDiscoveryInteropReportReportJsonWrapper(string jsonString)
 		{
-			// The text is kept as given and never parsed, so malformed or null JSON is not
-			// detected here.
+			// The text is kept as given and never parsed.
 			_jsonString = jsonString;
 		}
 
@@ -54,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

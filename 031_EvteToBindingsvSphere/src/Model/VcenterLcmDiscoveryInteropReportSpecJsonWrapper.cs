@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// The string is stored unchecked; a null string makes GetHashCode throw.
+		/// The string is stored unchecked.
 		/// </summary>
 		public VcenterLcmDiscoveryInteropReportSpecJsonWrapper(string jsonString) { _jsonString = jsonString; }
 
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

@@ -53,8 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            // Throws NullReferenceException when constructed with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

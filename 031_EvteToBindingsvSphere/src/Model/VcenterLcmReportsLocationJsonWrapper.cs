@@ -54,9 +54,9 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 
 		/// <summary>
-		/// Throws NullReferenceException when the wrapper was built with null text.
+		/// Gets the hash code
 		/// </summary>
-		public override int GetHashCode() => _jsonString.GetHashCode();
+		public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 		public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()
 		{	yield break;
 		}

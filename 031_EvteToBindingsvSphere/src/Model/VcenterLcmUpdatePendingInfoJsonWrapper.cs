@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterLcmUpdatePendingInfoJsonWrapper(string jsonString)
         {
             // The string is stored as given and never parsed or checked. ToJson, GetJson, Equals
-            // and GetHashCode all work from this one value. If it is null, GetHashCode throws
-            // NullReferenceException.
+            // and GetHashCode all work from this one value.
             _jsonString = jsonString;
         }
 
@@ -206,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// @return Hash code
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// @param jsonString Json string associated with the data object.
         public VcenterLcmUpdatePendingListResultJsonWrapper(string jsonString)
         {
-            // The string is stored as given and never parsed or checked. If it is null,
-            // GetHashCode throws NullReferenceException.
+            // The string is stored as given and never parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// @return Hash code
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

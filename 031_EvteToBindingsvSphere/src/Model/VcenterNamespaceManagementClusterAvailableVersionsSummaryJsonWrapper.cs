@@ -95,8 +95,7 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
 
     public VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrapper(string jsonString)
     {
-        // The text is stored as given and never parsed, so malformed or null JSON is only noticed
-        // when something reads it.
+        // The text is stored as given and never parsed.
         _jsonString = jsonString;
     }
         /// <summary>
@@ -144,7 +143,7 @@ public class VcenterNamespaceManagementClusterAvailableVersionsSummaryJsonWrappe
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     #endregion Equals

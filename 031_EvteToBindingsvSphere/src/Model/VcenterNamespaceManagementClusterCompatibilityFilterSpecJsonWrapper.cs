@@ -95,8 +95,8 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Hashes with case intact, unlike Equals, and throws when the stored text is null.
-        return _jsonString.GetHashCode();
+        // Hashes with case intact, unlike Equals.
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     #endregion Equals

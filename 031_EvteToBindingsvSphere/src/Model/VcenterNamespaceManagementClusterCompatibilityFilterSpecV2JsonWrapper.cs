@@ -94,7 +94,7 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecV2JsonWrapp
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     #endregion Equals

@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Requires a non-null string. The hash comes from the text alone, so two wrappers with
-            // the same text hash alike.
-            return _jsonString.GetHashCode();
+            // The hash comes from the text alone, so two wrappers with the same text hash alike.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -125,8 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Requires a non-null string, and the hash depends only on the text.
-            return _jsonString.GetHashCode();
+            // The hash depends only on the text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </example>
         public VcenterNamespaceManagementClusterCompatibilityZoneFilterSpecJsonWrapper(string jsonString)
         {
-            // Stored as given with no parsing or null check; a malformed or null string is only
-            // noticed by whatever later reads ToJson, and a null string makes GetHashCode throw.
+            // Stored as given with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -43,8 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </example>
         public VcenterNamespaceManagementClusterCompatibilityZoneSummaryJsonWrapper(string jsonString)
         {
-            // Kept exactly as given with no parsing or validation; a null string makes GetHashCode
-            // throw later.
+            // Kept exactly as given with no parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

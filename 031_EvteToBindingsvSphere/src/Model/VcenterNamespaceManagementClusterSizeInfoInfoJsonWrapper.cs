@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </example>
         public VcenterNamespaceManagementClusterSizeInfoInfoJsonWrapper(string jsonString)
         {
-            // Stored without parsing; a null here makes GetHashCode throw.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -188,8 +188,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 		
         /// <summary>
-        /// The string is stored as given, with no parsing. A null string makes GetHashCode throw,
-        /// and ToJson then returns null.
+        /// The string is stored as given, with no parsing.
         /// </summary>
         public VcenterNamespaceManagementClustersContentLibrarySpecJsonWrapper(string jsonString)
         {
@@ -243,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 		
         public override IEnumerable<IValidationResult> Validate()

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json (as string) representing the model.</param>
         public VcenterNamespaceManagementClustersEnableSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or check, so malformed or null JSON
-            // is only noticed by whoever later reads ToJson or GetJson.
+            // The string is stored as given, with no parsing or check.
             this._jsonString = jsonString;
         }
         
@@ -528,8 +527,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

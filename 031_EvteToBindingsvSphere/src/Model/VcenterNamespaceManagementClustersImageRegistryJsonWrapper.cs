@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json (as string) representing the model.</param>
         public VcenterNamespaceManagementClustersImageRegistryJsonWrapper(string jsonString)
         {
-            // Stored without parsing; null is accepted here but makes GetHashCode throw.
+            // Stored without parsing; null is accepted here.
             this._jsonString = jsonString;
         }
         
@@ -117,8 +117,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>The hash code.</returns>
         public override int GetHashCode()
         {
-            // Uses the string hash, so it throws when the wrapper was created with null.
-            return this._jsonString.GetHashCode();
+            // Uses the string hash.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// The wrapped JSON is stored exactly as given and never parsed. A null string is accepted
-        /// here, but GetHashCode then throws NullReferenceException.
+        /// here.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -669,7 +669,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementClustersIpv4RangeJsonWrapper :VcenterNamespaceManagementClustersIpv4Range, IJsonWrapper, IEquatable<VcenterNamespaceManagementClustersIpv4Range>
     {
         /// <summary>
-        /// The text is kept exactly as given and is never parsed or checked. A null string makes
-        /// GetHashCode throw.
+        /// The text is kept exactly as given and is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespaceManagementClustersIpv4RangeJsonWrapper(string jsonString)
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public VcenterNamespaceManagementClustersNCPClusterNetworkSetSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing. Malformed JSON is not caught here,
-            // and a null string makes GetHashCode throw.
+            // The string is stored as given, with no parsing. Malformed JSON is not caught here.
             _jsonString = jsonString;
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -26,7 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public VcenterNamespaceManagementClustersNCPClusterNetworkUpdateSpecJsonWrapper(string jsonString)
         {
-            // Stored as given, without parsing. A null string makes GetHashCode throw.
+            // Stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly String _jsonString;
 
         /// <summary>
-        /// A null argument is accepted here, but GetHashCode then throws NullReferenceException and
-        /// the Equals comparison treats null text as smaller than any string.
+        /// A null argument is accepted here.
         /// </summary>
         public VcenterNamespaceManagementClustersSetSpecJsonWrapper(String jsonString)
         {
@@ -455,7 +454,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Always yields no results, because the text is never inspected.

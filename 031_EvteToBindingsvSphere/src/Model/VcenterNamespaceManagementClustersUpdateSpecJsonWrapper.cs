@@ -109,12 +109,11 @@ namespace EvteTo.Bindings.vSphere.Model {
       }
 
       /// <summary>
-      /// The hash comes from the stored text alone. A null jsonString makes this call throw a
-      /// NullReferenceException.
+      /// The hash comes from the stored text alone.
       /// </summary>
       public override int GetHashCode()
       {
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       /// <summary>

@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
       public override int GetHashCode()
       {
-           // Hashing the raw text throws if the wrapper was built with null.
-           return _jsonString.GetHashCode();
+           return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
       public override IEnumerable<IValidationResult> Validate()

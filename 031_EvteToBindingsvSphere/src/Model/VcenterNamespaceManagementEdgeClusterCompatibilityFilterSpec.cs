@@ -206,8 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementEdgeClusterCompatibilityFilterSpecJsonWrapper(string jsonString)
         {
-            // The text is not parsed or checked here, so malformed or null JSON is accepted and
-            // only shows up where _jsonString is used.
+            // The text is not parsed or checked here.
             this._jsonString = jsonString;
         }
 
@@ -286,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         #endregion Equals and GetHashCode

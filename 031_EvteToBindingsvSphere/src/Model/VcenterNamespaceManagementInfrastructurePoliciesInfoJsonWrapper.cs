@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementInfrastructurePoliciesInfoJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesInfo>
     {
         /// <summary>
-        /// Holds the raw JSON exactly as given; no parsing or validation happens, so a null or
-        /// malformed string is accepted here and only surfaces when another method uses it.
+        /// Holds the raw JSON exactly as given; no parsing or validation happens.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespaceManagementInfrastructurePoliciesInfoJsonWrapper(string jsonString)
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

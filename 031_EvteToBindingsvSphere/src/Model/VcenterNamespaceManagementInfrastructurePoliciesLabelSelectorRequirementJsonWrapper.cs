@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirementJsonWrapper : VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement, IJsonWrapper, IEquatable<VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirement>
     {
         /// <summary>
-        /// Holds the JSON text as given, with no parsing. A null string only fails later, in
-        /// GetHashCode.
+        /// Holds the JSON text as given, with no parsing.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespaceManagementInfrastructurePoliciesLabelSelectorRequirementJsonWrapper(string jsonString)
@@ -105,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -65,8 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode() {
-            // Throws if constructed with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() { yield break; }
 	}

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="jsonString">an object as string</param>
         public VcenterNamespaceManagementIpv4CidrJsonWrapper(string jsonString) {
-            // A null jsonString is accepted here, but GetHashCode then throws
-            // NullReferenceException.
+            // A null jsonString is accepted here.
             _jsonString = jsonString;
         }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             // Two wrappers that Equals treats as equal can therefore hash differently in
             // dictionaries.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="jsonString">an object as string</param>
         public VcenterNamespaceManagementLifecycleContentLibrariesContentLibrarySpecJsonWrapper(string jsonString) {
-            // There is no null check. A null string makes GetHashCode throw and makes ToJson
-            // return null.
+            // There is no null check.
             _jsonString = jsonString;
         }
 
@@ -86,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw a
-        /// NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementLifecycleContentLibrariesSetSpecJsonWrapper(string jsonString)
         {
@@ -84,7 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON representation of the value.
         public VcenterNamespaceManagementLoadBalancersAviInfoJsonWrapper(string jsonString): base()
         {
-            // The text is stored as passed, with no check that it is JSON, so a null argument is
-            // kept and only fails later in GetHashCode.
+            // The text is stored as passed, with no check that it is JSON.
             _jsonString = jsonString;
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 

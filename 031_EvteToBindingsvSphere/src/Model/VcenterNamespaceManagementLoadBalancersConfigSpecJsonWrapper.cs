@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON representation of the value.
         public VcenterNamespaceManagementLoadBalancersConfigSpecJsonWrapper(string jsonString): base()
         {
-            // Stored unchecked; a null here makes GetHashCode throw later.
+            // Stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 

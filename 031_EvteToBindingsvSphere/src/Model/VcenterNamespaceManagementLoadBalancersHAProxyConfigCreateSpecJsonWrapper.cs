@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// JSON representation of the value.
         public VcenterNamespaceManagementLoadBalancersHAProxyConfigCreateSpecJsonWrapper(string jsonString): base()
         {
-            // Kept as given, with no parsing; null is accepted and fails later when hashed.
+            // Kept as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Hash code
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 

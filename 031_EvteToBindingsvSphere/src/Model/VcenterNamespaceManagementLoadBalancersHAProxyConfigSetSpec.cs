@@ -260,10 +260,9 @@ namespace EvteTo.Bindings.vSphere.Model
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// This hashes the raw text, so it never touches the throwing properties. A null JSON
-        /// string throws here.
+        /// This hashes the raw text, so it never touches the throwing properties.
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// This yields nothing; the wrapped text is never parsed or checked.
@@ -474,9 +473,9 @@ namespace EvteTo.Bindings.vSphere.Model
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// This hashes the raw text. A null JSON string throws here.
+        /// This hashes the raw text.
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

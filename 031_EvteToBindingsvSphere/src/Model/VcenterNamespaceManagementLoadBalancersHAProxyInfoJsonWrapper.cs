@@ -68,7 +68,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Hash uses the exact stored text, so two wrappers that are Equal only by case can
             // still hash differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

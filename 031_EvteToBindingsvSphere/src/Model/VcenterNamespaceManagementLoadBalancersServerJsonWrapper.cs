@@ -56,8 +56,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hash of the stored text; throws when constructed with null.
-            return _jsonString.GetHashCode();
+            // Hash of the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

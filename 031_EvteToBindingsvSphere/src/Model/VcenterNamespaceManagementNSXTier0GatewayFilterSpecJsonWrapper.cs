@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementNSXTier0GatewayFilterSpecJsonWrapper(string jsonString): base()
         {
-            // Kept as given; a null string makes GetHashCode throw.
+            // Kept as given.
             _jsonString = jsonString;
         }
 
@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

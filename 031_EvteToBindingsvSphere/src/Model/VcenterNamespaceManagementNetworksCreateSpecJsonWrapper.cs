@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
     }
     public override int GetHashCode()
     {
-      // Throws NullReferenceException if constructed with null.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -384,8 +384,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // If _jsonString is null this throws.
-            return _jsonString.GetHashCode(); 
+            return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
         }  
     
         /// <summary>

@@ -271,8 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws when the wrapper holds null.
-            return _jsonString.GetHashCode(); 
+            return _jsonString == null ? 0 : _jsonString.GetHashCode(); 
         }  
     
         /// <summary>

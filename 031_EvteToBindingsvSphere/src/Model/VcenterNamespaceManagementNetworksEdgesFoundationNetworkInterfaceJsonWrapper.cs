@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementNetworksEdgesFoundationNetworkInterfaceJsonWrapper(string jsonString)
         {
-            // The text is stored unchecked; null or malformed JSON is accepted here, and a null
-            // string makes GetHashCode throw.
+            // The text is stored unchecked; null or malformed JSON is accepted here.
             _jsonString = jsonString;
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

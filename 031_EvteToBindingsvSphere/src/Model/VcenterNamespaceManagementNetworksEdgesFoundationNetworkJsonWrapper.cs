@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementNetworksEdgesFoundationNetworkJsonWrapper(string jsonString)
         {
-            // The text is stored unchecked, so null or malformed JSON is accepted here and only
-            // surfaces later, for example as a NullReferenceException in GetHashCode.
+            // The text is stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

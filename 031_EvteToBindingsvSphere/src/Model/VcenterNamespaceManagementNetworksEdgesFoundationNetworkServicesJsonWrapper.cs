@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VcenterNamespaceManagementNetworksEdgesFoundationNetworkServicesJsonWrapper(string jsonString)
         {
-            // The text is stored as given and never parsed, so malformed or null JSON is not
-            // detected here.
+            // The text is stored as given and never parsed.
             _jsonString = jsonString;
         }
 
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing and no null check. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, with no parsing and no null check.
         /// </summary>
         public VcenterNamespaceManagementNetworksEdgesNSXAdvancedLBConfigJsonWrapper(string jsonString)
         {
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept exactly as passed. A null string makes GetHashCode throw.
+        /// The text is kept exactly as passed.
         /// </summary>
         public VcenterNamespaceManagementNetworksEdgesNSXConfigJsonWrapper(string jsonString)
         {
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

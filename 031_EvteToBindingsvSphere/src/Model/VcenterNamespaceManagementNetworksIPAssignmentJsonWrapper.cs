@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws and Equals compares against
-        /// null.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementNetworksIPAssignmentJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public VcenterNamespaceManagementNetworksNsxCidrUsageDetailsJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing or a null check; a null here makes GetHashCode
-            // throw later.
+            // The string is stored without parsing or a null check.
             _jsonString = jsonString;
         }
 
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public VcenterNamespaceManagementNetworksNsxDistributedSwitchesFilterSpecJsonWrapper(string jsonString)
         {
-            // The string is kept as given; a null makes GetHashCode throw.
+            // The string is kept as given.
             _jsonString = jsonString;
         }
 
@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public VcenterNamespaceManagementNetworksNsxEdgesFilterSpecJsonWrapper(string jsonString)
         {
-            // The text is kept as given and never parsed or checked here, so a null or malformed
-            // string surfaces only when ToJson, Equals or GetHashCode use it.
+            // The text is kept as given and never parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

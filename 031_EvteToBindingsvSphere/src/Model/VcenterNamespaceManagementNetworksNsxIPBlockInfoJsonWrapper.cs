@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Set once in the constructor and never changed, so Equals and GetHashCode stay stable for
-        /// the life of the object. A null string makes GetHashCode throw.
+        /// the life of the object.
         /// </summary>
         private readonly string _jsonString;
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The wrapper should only be used for deserialization. So we can directly use the hash code of the
             // Json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         } 
 
         /// <summary>

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The wrapper should only be used for deserialization. So we can directly use the hash code of the
             // Json string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         } 
 
         /// <summary>

@@ -373,8 +373,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>baseline number</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -416,8 +416,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>baseline number</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper was built with null text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -55,8 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         public override int GetHashCode() {
-            // Throws when the wrapped text is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

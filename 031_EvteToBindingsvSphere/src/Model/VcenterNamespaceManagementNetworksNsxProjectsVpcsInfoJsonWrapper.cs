@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored without checks, so a null or malformed value is accepted here. A
-        /// null value later makes GetHashCode throw.
+        /// The string is stored without checks, so a null or malformed value is accepted here.
         /// </summary>
         public VcenterNamespaceManagementNetworksNsxProjectsVpcsInfoJsonWrapper(string jsonString)
         {
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -65,7 +65,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			// Hashes with case while Equals ignores it, so wrappers equal by Equals may hash
 			// differently.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementNetworksServicesJsonWrapper : VcenterNamespaceManagementNetworksServices, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksServices>
     {
         /// <summary>
-        /// Stored exactly as given; a null string makes GetHashCode throw.
+        /// Stored exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

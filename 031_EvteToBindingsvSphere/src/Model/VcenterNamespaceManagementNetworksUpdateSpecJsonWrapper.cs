@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementNetworksUpdateSpecJsonWrapper : VcenterNamespaceManagementNetworksUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementNetworksUpdateSpec>
     {
         /// <summary>
-        /// Stored exactly as given; a null string makes GetHashCode throw.
+        /// Stored exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -285,8 +285,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkCreateSpecJsonW
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
       }
 
@@ -572,8 +571,7 @@ public class VcenterNamespaceManagementNetworksVsphereDVPGNetworkInfoJsonWrapper
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
          unchecked {
-            // Throws NullReferenceException if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
       }
 

@@ -536,7 +536,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // string.GetHashCode is randomized per process on .NET Core, so this value must not be
             // stored or compared across runs.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // As a result, two wrappers can be equal yet have different hash codes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

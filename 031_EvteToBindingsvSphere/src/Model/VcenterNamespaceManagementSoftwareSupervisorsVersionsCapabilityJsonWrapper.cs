@@ -86,9 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a hash that depends on case, unlike Equals. This throws if the wrapped string
-            // is null.
-            return _jsonString.GetHashCode();
+            // Uses a hash that depends on case, unlike Equals.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

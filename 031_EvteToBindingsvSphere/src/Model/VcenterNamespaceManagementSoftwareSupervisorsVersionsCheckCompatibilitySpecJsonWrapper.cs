@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpecJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpec>
     {
         /// <summary>
-        /// Holds the JSON exactly as given; nothing here checks that it parses, and a null string
-        /// makes GetHashCode throw.
+        /// Holds the JSON exactly as given; nothing here checks that it parses.
         /// </summary>
         private readonly String _jsonString;
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsCheckCompatibilitySpecJsonWrapper(String jsonString)
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfo>
     {
         /// <summary>
-        /// Held exactly as given and not parsed; a null string makes GetHashCode throw.
+        /// Held exactly as given and not parsed.
         /// </summary>
         private readonly String _jsonString;
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsCompatibilityInfoJsonWrapper(String jsonString)
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored without parsing, so malformed JSON is not caught here. A null
-        /// string makes GetHashCode throw.
+        /// The string is stored without parsing, so malformed JSON is not caught here.
         /// </summary>
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesIpv4CidrJsonWrapper(string jsonString)
         {
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

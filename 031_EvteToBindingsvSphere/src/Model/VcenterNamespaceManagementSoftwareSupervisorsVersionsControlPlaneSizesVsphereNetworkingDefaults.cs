@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesVsphereNetworkingDefaultsJsonWrapper(string jsonString)
         {
-            // Null is accepted here, but GetHashCode then throws.
+            // Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -250,8 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         override public int GetHashCode()
         {
-            // Throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsInfoJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsInfo>
     {
         /// <summary>
-        /// Held exactly as passed in and never parsed or checked, so malformed or null JSON is only
-        /// noticed where ToJson, Equals or GetHashCode use it.
+        /// Held exactly as passed in and never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -31,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string input</param>
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsInfoJsonWrapper(string jsonString)
         {
-            // A null string is accepted here; GetHashCode then throws, and ToJson returns null.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string input</param>
         public VcenterNamespaceManagementSoftwareSupervisorsVersionsListResultJsonWrapper(string jsonString)
         {
-            // A null value is stored as is, and GetHashCode will throw on it.
+            // A null value is stored as is.
             _jsonString = jsonString;
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

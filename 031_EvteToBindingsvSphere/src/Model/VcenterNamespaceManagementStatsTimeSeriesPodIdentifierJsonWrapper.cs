@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string</param>
         public VcenterNamespaceManagementStatsTimeSeriesPodIdentifierJsonWrapper(string jsonString)
         {
-            // No validation is done, so malformed or null text surfaces only when a caller uses
-            // GetJson or ToJson.
+            // No validation is done.
             _jsonString = jsonString;
         }
 
@@ -108,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string to be wrapped</param>
         public VcenterNamespaceManagementStatsTimeSeriesTimeSeriesJsonWrapper(string jsonString)
         {
-            // No null check is made here; a null string is stored, and GetHashCode will then
-            // throw.
+            // No null check is made here; a null string is stored.
             _jsonString = jsonString;
         }
 
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -15,8 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterNamespaceManagementSupervisorServicesCarvelCreateSpecJsonWrapper :
         VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec , IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesCarvelCreateSpec> {
         /// <summary>
-        /// Held exactly as given; it is never parsed or checked, so malformed or null JSON is only
-        /// noticed where the text is used.
+        /// Held exactly as given; it is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -83,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">The data as a json string.</param>
         public VcenterNamespaceManagementSupervisorServicesCheckResultJsonWrapper(string jsonString) {
-            // Not parsed or checked here; null or malformed text is noticed only when it is
-            // compared or hashed.
+            // Not parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash Code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -62,8 +62,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Throws when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

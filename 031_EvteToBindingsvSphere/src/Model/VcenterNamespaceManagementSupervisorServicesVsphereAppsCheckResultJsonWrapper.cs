@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash is based only on the raw string.
-            return  _jsonString.GetHashCode();            
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();            
         }
 
         /// <summary>

@@ -314,8 +314,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns> 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the stored text is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

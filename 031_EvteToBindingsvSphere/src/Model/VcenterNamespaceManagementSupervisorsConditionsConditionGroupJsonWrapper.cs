@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsConditionsConditionGroupJsonWrapper(string jsonString)
         {
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is stored as given; GetHashCode will then throw, and ToJson will return
-        /// null.
+        /// A null string is stored as given, and ToJson will return null.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsConditionsConditionJsonWrapper(string jsonString)
         {
@@ -195,7 +194,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Returns no results, so a wrapper always passes validation.

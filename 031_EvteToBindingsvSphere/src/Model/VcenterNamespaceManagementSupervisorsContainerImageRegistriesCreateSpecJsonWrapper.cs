@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </remarks>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <remarks>

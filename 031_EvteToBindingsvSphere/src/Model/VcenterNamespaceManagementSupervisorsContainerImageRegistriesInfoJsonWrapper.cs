@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the raw string alone, because reading any typed property would
             // throw.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

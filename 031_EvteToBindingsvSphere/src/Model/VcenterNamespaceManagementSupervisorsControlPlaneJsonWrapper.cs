@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here. ToJson would then return null and GetHashCode would
-        /// throw.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsControlPlaneJsonWrapper(string jsonString)
         {
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -12,8 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfoJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneNetworksSettingsDNSInfo>
     {
         /// <summary>
-        /// Raw JSON text passed straight through ToJson, never parsed. A null here breaks
-        /// GetHashCode.
+        /// Raw JSON text passed straight through ToJson, never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpecJsonWrapper : VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpec>
     {
         /// <summary>
-        /// Held exactly as passed in and never parsed or checked, so a null or malformed string is
-        /// only noticed when it is later used.
+        /// Held exactly as passed in and never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespaceManagementSupervisorsControlPlaneSettingsSizeUpdateSpecJsonWrapper(string jsonString)
@@ -83,8 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -160,8 +160,7 @@ public class VcenterNamespaceManagementSupervisorsControlPlaneStoragePoliciesUpd
     }
 
     public override int GetHashCode() {
-        // A null JSON string makes this throw NullReferenceException.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate() {

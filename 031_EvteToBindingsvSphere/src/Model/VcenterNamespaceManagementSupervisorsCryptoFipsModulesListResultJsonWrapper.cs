@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResultJsonWrapper : VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsCryptoFipsModulesListResult>
     {
         /// <summary>
-        /// Raw JSON text given at construction. It is never parsed or checked, so a malformed or
-        /// null string is kept as is and only fails where it is later used.
+        /// Raw JSON text given at construction. It is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -94,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

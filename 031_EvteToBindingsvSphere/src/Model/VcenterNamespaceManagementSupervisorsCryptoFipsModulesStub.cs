@@ -242,7 +242,7 @@ public class VcenterNamespaceManagementSupervisorsCryptoFipsModulesInfoJsonWrapp
     }
 
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

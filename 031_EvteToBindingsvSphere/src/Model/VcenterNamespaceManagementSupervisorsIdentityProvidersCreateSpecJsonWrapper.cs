@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString = string.Empty;
         public VcenterNamespaceManagementSupervisorsIdentityProvidersCreateSpecJsonWrapper(string jsonString)
         {
-            // A null argument is stored as is. ToJson then returns null, and GetHashCode throws
-            // NullReferenceException.
+            // A null argument is stored as is.
             this._jsonString = jsonString;
         }
         public override string DisplayName
@@ -211,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

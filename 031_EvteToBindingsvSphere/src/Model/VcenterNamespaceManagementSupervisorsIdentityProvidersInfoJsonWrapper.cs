@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString = string.Empty;
         public VcenterNamespaceManagementSupervisorsIdentityProvidersInfoJsonWrapper(string jsonString)
         {
-            // Null is accepted and stored. ToJson then returns null, and GetHashCode throws
-            // NullReferenceException.
+            // Null is accepted and stored.
             this._jsonString = jsonString;
         }
         public override string CertificateAuthorityData
@@ -216,7 +215,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -36,7 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// A wrapper lets a ready-made JSON body be passed wherever the spec type is expected. A
-        /// null string is accepted here but makes GetHashCode throw.
+        /// null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsIdentityProvidersUpdateSpecJsonWrapper(string jsonString)
         {
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => this._jsonString.GetHashCode();
+        public override int GetHashCode() => this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

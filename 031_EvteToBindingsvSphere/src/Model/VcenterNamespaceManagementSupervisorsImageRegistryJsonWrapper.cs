@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterNamespaceManagementSupervisorsImageRegistryJsonWrapper : VcenterNamespaceManagementSupervisorsImageRegistry, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsImageRegistry> {
 
         /// <summary>
-        /// Returned unchanged by ToJson and GetJson. It may be null, in which case GetHashCode
-        /// throws.
+        /// Returned unchanged by ToJson and GetJson.
         /// </summary>
         private readonly string _jsonString;
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The hash counts case while Equals ignores it, so two wrappers can be equal yet hash
             // differently.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterNamespaceManagementSupervisorsImageSourceSpecJsonWrapper : VcenterNamespaceManagementSupervisorsImageSourceSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsImageSourceSpec> {
 
         /// <summary>
-        /// Not validated or parsed. Null is accepted, but GetHashCode then throws.
+        /// Not validated or parsed. Null is accepted.
         /// </summary>
         private readonly string _jsonString;
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // This hash counts case, unlike Equals.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Constructor
         public VcenterNamespaceManagementSupervisorsLogsConfigurationSummaryJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check; a null here makes
-            // GetHashCode throw later.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

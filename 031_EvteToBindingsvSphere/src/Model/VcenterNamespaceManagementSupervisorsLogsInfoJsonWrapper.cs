@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Constructor
         public VcenterNamespaceManagementSupervisorsLogsInfoJsonWrapper(string jsonString)
         {
-            // Kept without parsing or null check; a null string makes GetHashCode throw.
+            // Kept without parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Constructor
         public VcenterNamespaceManagementSupervisorsLogsSetResultJsonWrapper(string jsonString)
         {
-            // Stored as given; null is accepted here but makes GetHashCode throw.
+            // Stored as given; null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -67,9 +67,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The string passed to the constructor must not be null, because this call
-            // dereferences it.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

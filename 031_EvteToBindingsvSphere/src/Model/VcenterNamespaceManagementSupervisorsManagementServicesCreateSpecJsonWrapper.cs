@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The constructor string must not be null, or this call fails.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementSupervisorsManagementServicesFilterSpecJsonWrapper(string jsonString)
         {
-            // A null string is stored as given, so GetHashCode would then throw
-            // NullReferenceException.
+            // A null string is stored as given.
             this._jsonString = jsonString;
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

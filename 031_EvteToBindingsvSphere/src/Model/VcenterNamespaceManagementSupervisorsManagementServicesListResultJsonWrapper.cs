@@ -40,7 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementSupervisorsManagementServicesListResultJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode would then throw.
+            // A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns></returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

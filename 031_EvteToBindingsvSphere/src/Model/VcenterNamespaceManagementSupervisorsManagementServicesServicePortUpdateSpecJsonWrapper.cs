@@ -27,8 +27,7 @@
     /// <param name="jsonString">Json String containg all the required fields for initialization</param>
     public VcenterNamespaceManagementSupervisorsManagementServicesServicePortUpdateSpecJsonWrapper(string jsonString)
     {
-      // The string is stored as passed, with no parsing or null check; a null here makes
-      // GetHashCode throw and ToJson return null.
+      // The string is stored as passed, with no parsing or null check.
       this._jsonString = jsonString;
     }
 
@@ -158,7 +157,7 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       return this._jsonString.GetHashCode();
+       return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -26,7 +26,7 @@
     /// <param name="jsonString">Json String containg all the required fields for initialization</param>
     public VcenterNamespaceManagementSupervisorsManagementServicesSummaryJsonWrapper(string jsonString)
     {
-      // Kept without parsing or null check; a null makes GetHashCode throw.
+      // Kept without parsing or null check.
       this._jsonString = jsonString;
     }
 
@@ -132,7 +132,7 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       return this._jsonString.GetHashCode();
+       return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

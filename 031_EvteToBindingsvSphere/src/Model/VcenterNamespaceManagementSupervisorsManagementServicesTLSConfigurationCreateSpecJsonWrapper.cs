@@ -27,7 +27,7 @@
     /// <param name="jsonString">Json String containg all the required fields for initialization</param>
     public VcenterNamespaceManagementSupervisorsManagementServicesTLSConfigurationCreateSpecJsonWrapper(string jsonString)
     {
-      // Stored unparsed and unchecked; a null string breaks GetHashCode.
+      // Stored unparsed and unchecked.
       this._jsonString = jsonString;
     }
 
@@ -121,7 +121,7 @@
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-       return this._jsonString.GetHashCode();
+       return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check; a null here makes GetHashCode
-        /// throw and ToJson return null.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsManagementServicesUpdateSpecJsonWrapper(string jsonString) : base() {
            _jsonString = jsonString;
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

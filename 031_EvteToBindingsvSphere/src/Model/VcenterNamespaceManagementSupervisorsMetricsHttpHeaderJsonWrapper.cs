@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// The text is stored unchecked; a null makes GetHashCode throw.
+        /// The text is stored unchecked.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsHttpHeaderJsonWrapper(string jsonString) : base() {
            _jsonString = jsonString;
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// Stored without parsing; a null text makes GetHashCode throw.
+        /// Stored without parsing.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointCreateSpecJsonWrapper(string jsonString) : base() {
            _jsonString = jsonString;
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         
         public override int GetHashCode() {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

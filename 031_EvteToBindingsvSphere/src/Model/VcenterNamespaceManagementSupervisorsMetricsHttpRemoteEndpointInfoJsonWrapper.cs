@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored unparsed. A null here makes GetHashCode throw later.
+        /// The string is stored unparsed.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointInfoJsonWrapper(string jsonString)
         {
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is not parsed or checked here. A null value only fails later, in GetHashCode.
+        /// The string is not parsed or checked here.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointSetSpecJsonWrapper(string jsonString)
         {
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

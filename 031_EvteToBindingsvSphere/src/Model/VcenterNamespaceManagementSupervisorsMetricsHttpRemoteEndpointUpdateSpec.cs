@@ -232,7 +232,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     private readonly string _jsonString;
 
     /// <summary>
-    /// The text is not parsed or checked here. A null string makes GetHashCode throw.
+    /// The text is not parsed or checked here.
     /// </summary>
     public VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdateSpecJsonWrapper(string jsonString) {
         _jsonString = jsonString;
@@ -309,7 +309,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsHttpRemoteEndpointUpdat
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

@@ -248,8 +248,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     private readonly string _jsonString;
 
     /// <summary>
-    /// The text is taken as given, with no parsing or validation, and a null value will make
-    /// GetHashCode throw.
+    /// The text is taken as given, with no parsing or validation.
     /// </summary>
     public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSpecJsonWrapper(string jsonString) {
         _jsonString = jsonString;
@@ -333,7 +332,7 @@ public class VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsCreateSp
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
 

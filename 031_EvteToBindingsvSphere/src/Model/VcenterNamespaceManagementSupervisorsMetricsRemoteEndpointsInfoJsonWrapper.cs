@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// This holds the raw JSON exactly as supplied and is not parsed or checked. Null is
-        /// accepted here, but GetHashCode would then throw.
+        /// accepted here.
         /// </summary>
         readonly string _jsonString;
 
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

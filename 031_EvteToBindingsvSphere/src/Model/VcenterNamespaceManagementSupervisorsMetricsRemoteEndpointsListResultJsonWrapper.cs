@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsMetricsRemoteEndpointsListResultJsonWrapper(string jsonString) {
-            // The string is stored unvalidated; a null value would make GetHashCode throw.
+            // The string is stored unvalidated.
             _jsonString = jsonString;
         }
 
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

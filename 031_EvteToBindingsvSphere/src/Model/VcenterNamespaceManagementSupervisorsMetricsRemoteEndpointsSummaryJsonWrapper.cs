@@ -85,11 +85,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// It throws on a null string.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

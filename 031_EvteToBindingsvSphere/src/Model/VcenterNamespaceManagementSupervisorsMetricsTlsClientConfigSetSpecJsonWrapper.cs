@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region public constructors
         /// <summary>
-        /// The text is stored without parsing or checking. A null or malformed string is accepted
-        /// here and only surfaces where the text is later used.
+        /// The text is stored without parsing or checking.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigSetSpecJsonWrapper(string jsonString)
         {
@@ -113,8 +112,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Throws if the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -26,8 +26,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         #region public constructors
         /// <summary>
-        /// Stores the string without parsing. A null or malformed value is only noticed by code
-        /// that later uses it.
+        /// Stores the string without parsing.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpecJsonWrapper(string jsonString)
         {
@@ -112,8 +111,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Throws when the wrapper holds null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or checks. A null string is accepted here,
-        /// but then GetHashCode throws.
+        /// The text is stored as given, with no parsing or checks. A null string is accepted here.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesAviCreateSpecJsonWrapper(string jsonString)
         {
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

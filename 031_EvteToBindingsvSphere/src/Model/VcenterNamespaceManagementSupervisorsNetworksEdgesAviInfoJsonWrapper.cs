@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given. If it is null, ToJson returns null and GetHashCode throws.
+        /// The string is kept as given.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesAviInfoJsonWrapper(string jsonString)
         {
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JsonString</param>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationDeploymentTargetUpdateSpecJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null or malformed string is stored as is and only shows
-            // up when it is sent or hashed.
+            // No check is made here.
             this._jsonString = jsonString;
         }                                
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {    
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

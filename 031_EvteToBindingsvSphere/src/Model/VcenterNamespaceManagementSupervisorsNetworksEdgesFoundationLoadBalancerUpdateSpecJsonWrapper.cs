@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsNetworksEdgesFoundationLoadBalancerUpdateSpecJsonWrapper(string jsonString) {
-            // Stored as given. A null string is accepted here, but GetHashCode will then throw.
+            // Stored as given. A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // Two wrappers with JSON "A" and "a" are equal but can hash differently, so hashed
             // collections may treat them as different keys.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

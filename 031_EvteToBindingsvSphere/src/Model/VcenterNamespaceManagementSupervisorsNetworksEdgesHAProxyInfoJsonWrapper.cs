@@ -10,7 +10,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyInfoJsonWrapper(string jsonString) {
-            // The string is kept as given. A null string makes GetHashCode throw.
+            // The string is kept as given.
             this._jsonString = jsonString;
         }
 
@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate() {

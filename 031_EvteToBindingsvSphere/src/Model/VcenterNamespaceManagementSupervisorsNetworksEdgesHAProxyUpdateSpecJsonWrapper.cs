@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JsonString of VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpec</param>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesHAProxyUpdateSpecJsonWrapper(string jsonString)
         {
-          // A null string is accepted here, but GetHashCode will then throw a
-          // NullReferenceException.
+          // A null string is accepted here.
           _jsonString = jsonString;
         }
         /// <summary>
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped text is never validated; this always yields no results.

@@ -14,7 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSupervisorsNetworksEdgesIPRangeJsonWrapper: VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorsNetworksEdgesIPRange>
     {
         /// <summary>
-        /// Raw JSON held verbatim and never parsed; a null value makes GetHashCode throw.
+        /// Raw JSON held verbatim and never parsed.
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate()
         {

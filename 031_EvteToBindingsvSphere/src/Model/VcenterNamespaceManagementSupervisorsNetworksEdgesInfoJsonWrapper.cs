@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JsonString of VcenterNamespaceManagementSupervisorsNetworksEdgesInfo</param>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesInfoJsonWrapper(string jsonString)
         {
-          // Null is accepted here, but GetHashCode will then throw.
+          // Null is accepted here.
           _jsonString = jsonString;
         }
         /// <summary>
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// The wrapped text is never validated; this always yields no results.

@@ -45,8 +45,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesNSXLoadBalancerUpdateSpecJsonWrapper(string jsonString)
         {
-			// The text is stored as given, with no parsing or check, so a null or malformed string
-			// is only noticed when something uses it.
+			// The text is stored as given, with no parsing or check.
 			_jsonString = jsonString;
         }
 
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -320,8 +320,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespaceManagementSupervisorsNetworksEdgesUpdateSpecJsonWrapper(string jsonString)
         {
-			// No check is made on the text; a null value is kept and only fails later in
-			// GetHashCode.
+			// No check is made on the text.
 			_jsonString = jsonString;
         }
 
@@ -377,7 +376,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() { return _jsonString.GetHashCode(); }
+        public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
 
         /// <summary>
         /// Validates the VcenterNamespaceManagementSupervisorsNetworksIPRangeJsonWrapper.

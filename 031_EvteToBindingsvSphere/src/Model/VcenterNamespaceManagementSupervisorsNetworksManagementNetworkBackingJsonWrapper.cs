@@ -85,7 +85,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Standard GetHashCode method.
             public override int GetHashCode()
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             // This is just implemented as a pass-through. The JsonWrapper is only meant to 

@@ -108,9 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
             // Standard GetHashCode method.
             public override int GetHashCode()
             {
-                // Throws when the wrapper was built with null text; Equals does not throw in that
-                // case.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
             // This is just implemented as a pass-through. The JsonWrapper is only meant to 

@@ -315,8 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override int GetHashCode()
         {
-            // If the wrapper was built with a null string, this throws a NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -183,8 +183,7 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override int GetHashCode()
         {
-            // A null wrapped string makes this call throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -265,8 +265,7 @@ using System.Text;
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, without parsing, so malformed or null JSON is accepted
-        /// here and only shows up when the text is used.
+        /// The string is stored as given, without parsing.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsNetworksWorkloadNetworkJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -398,8 +397,7 @@ using System.Text;
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            // Throws NullReferenceException when the wrapper holds a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -228,7 +228,7 @@ using System.Text;
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -260,9 +260,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// GetHashCode override to get hash code of string
         /// </summary>
         public override int GetHashCode() {
-            // A null jsonString makes this throw, since the constructor accepts it without
-            // checking.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// GetHashCode override to get hash code of string
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

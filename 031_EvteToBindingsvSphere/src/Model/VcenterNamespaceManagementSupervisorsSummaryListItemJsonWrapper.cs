@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
        #region Fields
 
        /// <summary>
-       /// The wrapped text is never parsed or checked, so a malformed or null string is held as
-       /// given and only surfaces where it is used.
+       /// The wrapped text is never parsed or checked.
        /// </summary>
        private readonly string _jsonString;
 
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// <returns>Hash code</returns>
        public override int GetHashCode()
        {
-          return _jsonString.GetHashCode();
+          return _jsonString == null ? 0 : _jsonString.GetHashCode();
        }
 
        /// <summary>

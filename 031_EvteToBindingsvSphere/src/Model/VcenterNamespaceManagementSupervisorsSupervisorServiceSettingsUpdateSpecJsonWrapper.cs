@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         public VcenterNamespaceManagementSupervisorsSupervisorServiceSettingsUpdateSpecJsonWrapper(string jsonString) {
             // The string is stored as given, with no parsing or validation; ToJson, GetJson and
-            // GetHashCode all read it, so a null here makes GetHashCode throw later.
+            // GetHashCode all read it.
             _jsonString = jsonString;
         }
 
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Overriding GetHashCode.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

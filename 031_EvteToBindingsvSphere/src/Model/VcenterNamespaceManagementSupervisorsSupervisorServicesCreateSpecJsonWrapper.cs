@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Constructor.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsSupervisorServicesCreateSpecJsonWrapper(string jsonString) {
-            // The string is kept exactly as given; a null value fails only later, in GetHashCode.
+            // The string is kept exactly as given.
             _jsonString = jsonString;
         }
 
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Overriding GetHashCode.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

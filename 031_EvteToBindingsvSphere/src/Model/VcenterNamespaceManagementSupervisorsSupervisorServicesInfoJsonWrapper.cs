@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, with no parsing or check, so malformed or null JSON is only
-        /// noticed by whoever reads it back.
+        /// The text is stored as given, with no parsing or check.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsSupervisorServicesInfoJsonWrapper(string jsonString) : base()
         {
@@ -151,8 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made; null or malformed text is stored without complaint, and only
-        /// GetHashCode later fails on null.
+        /// No check is made; null or malformed text is stored without complaint.
         /// </summary>
         public VcenterNamespaceManagementSupervisorsSupervisorServicesMessageJsonWrapper(string jsonString) : base()
         {
@@ -91,8 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }

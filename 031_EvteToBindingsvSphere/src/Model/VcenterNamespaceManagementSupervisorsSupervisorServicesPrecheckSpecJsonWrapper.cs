@@ -71,7 +71,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return this._jsonString.GetHashCode();
+      return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

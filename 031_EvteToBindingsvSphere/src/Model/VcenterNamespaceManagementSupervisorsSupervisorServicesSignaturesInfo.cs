@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Value property is not used or set. Only jsonString is meaningful
         public VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesInfoJsonWrapper(string jsonString)
         {
-            // Stored as given, without parsing; a null string makes GetHashCode throw.
+            // Stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -424,7 +424,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

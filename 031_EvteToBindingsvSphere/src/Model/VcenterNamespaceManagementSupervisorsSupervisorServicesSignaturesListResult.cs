@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
         // Value property is not used or set. Only jsonString is meaningful
         public VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesListResultJsonWrapper(string jsonString)
         {
-            // Kept verbatim without parsing; null here breaks GetHashCode.
+            // Kept verbatim without parsing.
             _jsonString = jsonString;
         }
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -293,8 +293,8 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // Ordinal hash of text compared above, so two wrappers equal only by case can hash
-            // differently. Throws when the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            // differently.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

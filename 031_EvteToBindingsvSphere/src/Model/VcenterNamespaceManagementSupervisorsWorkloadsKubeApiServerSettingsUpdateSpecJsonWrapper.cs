@@ -111,9 +111,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Throws when the wrapper was built with null text, and hashes by exact case while
-            // Equals ignores it.
-            return _jsonString.GetHashCode();
+            // Hashes by exact case while Equals ignores it.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -44,8 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesInfoJsonWrapper(
             string jsonString)
         {
-            // The string is kept exactly as given and is never parsed, so a null or malformed JSON
-            // string is accepted here and only shows up later, when it is used.
+            // The string is kept exactly as given and is never parsed.
             _jsonString = jsonString;
         }
 
@@ -126,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 #endregion
 

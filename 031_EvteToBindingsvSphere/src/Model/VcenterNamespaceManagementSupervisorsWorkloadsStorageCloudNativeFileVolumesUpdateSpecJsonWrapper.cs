@@ -44,8 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterNamespaceManagementSupervisorsWorkloadsStorageCloudNativeFileVolumesUpdateSpecJsonWrapper(
             string jsonString)
         {
-            // The string is stored without parsing or validation. A null string makes GetHashCode
-            // throw later.
+            // The string is stored without parsing or validation.
             _jsonString = jsonString;
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 #endregion
 

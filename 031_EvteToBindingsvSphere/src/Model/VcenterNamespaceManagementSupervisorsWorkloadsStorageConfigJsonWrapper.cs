@@ -44,7 +44,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterNamespaceManagementSupervisorsWorkloadsStorageConfigJsonWrapper(
             string jsonString)
         {
-            // The string is stored without parsing. A null string makes GetHashCode throw later.
+            // The string is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null wrapped string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 #endregion
 

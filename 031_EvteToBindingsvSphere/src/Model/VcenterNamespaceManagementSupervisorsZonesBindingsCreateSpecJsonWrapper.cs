@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json String which is wrapped</param>
         public VcenterNamespaceManagementSupervisorsZonesBindingsCreateSpecJsonWrapper(string jsonString)
         {
-            // The string is kept exactly as given, with no parsing or null check, so a malformed
-            // or null string surfaces only when it is read back or compared.
+            // The string is kept exactly as given, with no parsing or null check.
             this._jsonString = jsonString;
         }
 
@@ -87,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashcode of the Current instance</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

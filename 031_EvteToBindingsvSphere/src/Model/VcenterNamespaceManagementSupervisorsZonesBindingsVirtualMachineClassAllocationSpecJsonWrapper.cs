@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassAllocationSpecJsonWrapper(string jsonString) {
-            // The string is stored unparsed and unchecked. A null or malformed value only shows up
-            // later, for example when GetHashCode is called.
+            // The string is stored unparsed and unchecked.
             this._jsonString = jsonString;
         }
 
@@ -105,8 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // A null string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         #endregion
         #region Other

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         public VcenterNamespaceManagementSupervisorsZonesBindingsVirtualMachineClassCapacityInfoJsonWrapper(string jsonString) {
-            // The string is stored as given. Null is accepted but makes GetHashCode throw.
+            // The string is stored as given. Null is accepted.
             this._jsonString = jsonString;
         }
 
@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         #endregion
         #region Other

@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Integer checksum value</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
 

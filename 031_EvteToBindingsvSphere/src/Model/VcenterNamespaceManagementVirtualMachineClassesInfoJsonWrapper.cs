@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is not parsed or checked, so invalid or null JSON is accepted here and only
-        /// shows up when the string is used.
+        /// The text is not parsed or checked.
         /// </summary>
         public VcenterNamespaceManagementVirtualMachineClassesInfoJsonWrapper(string jsonString) {
             // The base constructor still runs, so the inherited extension-data fields exist but
@@ -214,9 +213,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hashcode.</returns>
         override public int GetHashCode()
         {
-            // Hashes the raw text with case taken into account. A null string makes this call
-            // throw.
-            return _jsonString.GetHashCode();
+            // Hashes the raw text with case taken into account.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hashcode.</returns>
         override public int GetHashCode()
         {
-            // A null string makes this call throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -203,8 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
         
         public override int GetHashCode() {
-            // A null JSON string throws here.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         

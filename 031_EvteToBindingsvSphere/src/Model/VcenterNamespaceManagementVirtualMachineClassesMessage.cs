@@ -236,8 +236,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         
         public override int GetHashCode() {
             // Hashes the exact string, so strings that differ only in casing are Equal but can
-            // hash differently. A null JSON string throws here.
-            return this._jsonString.GetHashCode();
+            // hash differently.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         

@@ -32,8 +32,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"> A string containing a valid Json object.</param>
         public VcenterNamespaceManagementVirtualMachineClassesUpdateSpecJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null or malformed string is accepted; a null string
-            // later makes GetHashCode throw, and Equals then compares against null.
+            // No check is made here, so a null or malformed string is accepted, and Equals
+            // then compares against null.
             _jsonString = jsonString;
         }
 
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // For example, wrappers holding {"a":1} and {"A":1} are equal yet may hash
             // differently, so hashed collections can treat them as distinct.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model  {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This throws a NullReferenceException for a null wrapped string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing, so malformed or null JSON is accepted
-        /// here and only shows up later.
+        /// The string is stored as given, with no parsing.
         /// </summary>
         public VcenterNamespaceManagementZonesClusterCompatibilitiesCompatibilityMessageJsonWrapper(string jsonString)
         {
@@ -94,8 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -385,8 +385,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     private readonly string _jsonString;
 
     /// <summary>
-    /// The argument may be any string, including null. A null only causes trouble later, in
-    /// GetHashCode.
+    /// The argument may be any string, including null.
     /// </summary>
     public VcenterNamespacesInstancesCreateSpecJsonWrapper(string jsonString)
     {
@@ -500,8 +499,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     }
 
     public override int GetHashCode() {
-      // Throws when the wrapper was built with null text.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -463,8 +463,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespacesInstancesCreateSpecV2JsonWrapper(string jsonString)
         {
-            // The text is stored exactly as given, without parsing or checking. A null argument is
-            // accepted here and only fails later, when GetHashCode is called.
+            // The text is stored exactly as given, without parsing or checking.
             this._jsonString = jsonString;
         }
             
@@ -766,9 +765,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the wrapped text alone. If the wrapper was built with null, this
-            // call throws NullReferenceException.
-            return this._jsonString.GetHashCode();
+            // The hash comes from the wrapped text alone.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -16,8 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		private readonly string _jsonString;
 
 		/// <summary>
-		/// The text is stored without parsing or checking. A null or malformed string is only
-		/// noticed when a caller uses the result of ToJson or GetJson.
+		/// The text is stored without parsing or checking.
 		/// </summary>
 		public VcenterNamespacesInstancesInfoJsonWrapper(string jsonString)
 		{
@@ -245,9 +244,8 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Hashes the raw text with the default string hash. This throws if the wrapper was
-			// built from a null string.
-			return _jsonString.GetHashCode();
+			// Hashes the raw text with the default string hash.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Held exactly as given and never reparsed, so whitespace and field order survive the
-        /// round trip. A null string is accepted here but makes GetHashCode throw.
+        /// round trip. A null string is accepted here.
         /// </summary>
         private readonly string _jsonString;
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // The hash comes from the stored text, so two wrappers holding identical strings hash
             // alike.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Gets actual wrapped json string

@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Has code based on Json string</returns>
         public override int GetHashCode() {
             // The hash is taken from the stored string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Gets actual wrapped json string

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespacesInstancesSetSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as passed, with no parsing, so malformed or null JSON is not
-            // detected here.
+            // The string is stored as passed, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -127,10 +126,10 @@ namespace EvteTo.Bindings.vSphere.Model
             => input != null && string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// A null string throws here.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
-            => _jsonString.GetHashCode();
+            => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// No checks are run because the typed properties cannot be read.

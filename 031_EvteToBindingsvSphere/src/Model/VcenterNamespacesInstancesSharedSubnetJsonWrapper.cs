@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
-            => _jsonString.GetHashCode();
+            => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         public override IEnumerable<IValidationResult> Validate()
         {

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
-            => _jsonString.GetHashCode();
+            => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// The wrapped text is never checked.

@@ -233,8 +233,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes the stored text exactly as given, so a null jsonString throws here.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text exactly as given.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <inheritdoc/>
-        public override int GetHashCode() { return this._jsonString.GetHashCode(); }
+        public override int GetHashCode() { return this._jsonString == null ? 0 : this._jsonString.GetHashCode(); }
         /// <inheritdoc/>
         public override IEnumerable<IValidationResult> Validate() {
             // Returns no errors without touching properties; the base version is also empty, and

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespacesInstancesUpdateSpecJsonWrapper(string jsonString)
         {
-            // No check is made here, so a null string is stored as is and only fails later when
-            // the hash code is taken.
+            // No check is made here.
             _jsonString = jsonString;
         }
 
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

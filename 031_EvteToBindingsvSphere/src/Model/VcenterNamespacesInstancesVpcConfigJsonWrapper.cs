@@ -74,7 +74,7 @@ public class VcenterNamespacesInstancesVpcConfigJsonWrapper : VcenterNamespacesI
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     public override IEnumerable<IValidationResult> Validate()

@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON String of the given object</param>
         public VcenterNamespacesInstancesVpcNetworkInfoJsonWrapper(string jsonString)
         {
-            // The string is kept exactly as given and is never parsed, so a malformed or null
-            // value is only noticed where ToJson, Equals or GetHashCode use it.
+            // The string is kept exactly as given and is never parsed.
             _jsonString = jsonString;
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

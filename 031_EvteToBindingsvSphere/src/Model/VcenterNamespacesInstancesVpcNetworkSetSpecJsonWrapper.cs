@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON String of the given object</param>
         public VcenterNamespacesInstancesVpcNetworkSetSpecJsonWrapper(string jsonString)
         {
-            // The string is stored without parsing, so a malformed or null value shows up only
-            // when it is used.
+            // The string is stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

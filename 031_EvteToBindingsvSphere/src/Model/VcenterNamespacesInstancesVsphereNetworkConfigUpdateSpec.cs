@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// The hash comes from the raw text, with no case folding applied.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

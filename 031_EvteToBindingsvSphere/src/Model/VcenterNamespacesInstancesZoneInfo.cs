@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		public override int GetHashCode()
 		{
 			// The hash is computed from the raw text, with no case folding applied.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate()

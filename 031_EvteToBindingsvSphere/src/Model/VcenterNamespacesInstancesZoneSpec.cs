@@ -371,7 +371,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the raw text alone. Base fields play no part, since they would
             // throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

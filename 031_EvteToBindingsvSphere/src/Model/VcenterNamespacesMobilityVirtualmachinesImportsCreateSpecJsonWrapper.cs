@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public VcenterNamespacesMobilityVirtualmachinesImportsCreateSpecJsonWrapper(string jsonString)
         {
-            // No null check is made here, so a null string is stored as is and GetHashCode will
-            // later throw on it.
+            // No null check is made here.
             _jsonString = jsonString;
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

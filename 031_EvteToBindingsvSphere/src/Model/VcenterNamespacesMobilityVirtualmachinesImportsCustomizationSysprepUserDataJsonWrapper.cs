@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public VcenterNamespacesMobilityVirtualmachinesImportsCustomizationSysprepUserDataJsonWrapper(string jsonString)
         {
-            // The text is stored without any check, so a null string makes GetHashCode throw.
+            // The text is stored without any check.
             _jsonString = jsonString;
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

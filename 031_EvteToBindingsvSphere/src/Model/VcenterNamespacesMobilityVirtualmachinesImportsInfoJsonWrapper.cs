@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespacesMobilityVirtualmachinesImportsInfoJsonWrapper(string jsonString) : base()
         {
-            // The string is stored as is, with no parsing, so malformed or null JSON is accepted
-            // here and only surfaces when ToJson, Equals or GetHashCode is called.
+            // The string is stored as is, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -111,8 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespacesMobilityVirtualmachinesImportsNetworkCustomizationJsonWrapper(string jsonString) : base()
         {
-            // Stored without parsing; null is accepted here and only fails later in GetHashCode.
+            // Stored without parsing.
             _jsonString = jsonString;
         }
 
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

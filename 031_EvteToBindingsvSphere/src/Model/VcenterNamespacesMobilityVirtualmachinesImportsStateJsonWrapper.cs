@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterNamespacesMobilityVirtualmachinesImportsStateJsonWrapper(string jsonString) : base()
         {
-            // Kept unparsed; a null string is only detected later when GetHashCode dereferences
-            // it.
+            // Kept unparsed.
             _jsonString = jsonString;
         }
 
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

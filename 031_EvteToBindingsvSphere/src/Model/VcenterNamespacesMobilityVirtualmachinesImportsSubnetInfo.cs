@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // The hash comes from the raw text alone, not from any parsed content.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

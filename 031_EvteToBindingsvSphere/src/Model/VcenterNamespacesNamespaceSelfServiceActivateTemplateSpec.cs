@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         public override int GetHashCode() {
             // The hash depends only on the stored string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the raw text exactly as given. ToJson, GetJson, Equals and GetHashCode all rely on
-        /// it, so a null here makes GetHashCode throw.
+        /// it.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespacesNamespaceSelfServiceInfoJsonWrapper(string jsonString)
@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -205,8 +205,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespacesNamespaceSelfServiceSummaryJsonWrapper : VcenterNamespacesNamespaceSelfServiceSummary, IJsonWrapper, IEquatable<VcenterNamespacesNamespaceSelfServiceSummary>
     {
         /// <summary>
-        /// Holds the raw JSON text that ToJson, Equals and GetHashCode return or compare. A null
-        /// here makes GetHashCode throw.
+        /// Holds the raw JSON text that ToJson, Equals and GetHashCode return or compare.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespacesNamespaceSelfServiceSummaryJsonWrapper(string jsonString)
@@ -310,7 +309,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

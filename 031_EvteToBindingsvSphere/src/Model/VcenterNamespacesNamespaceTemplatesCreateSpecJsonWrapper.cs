@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone. Calling this with a null JSON string
-            // throws NullReferenceException.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

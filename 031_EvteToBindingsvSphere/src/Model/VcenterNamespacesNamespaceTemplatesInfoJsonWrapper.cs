@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespacesNamespaceTemplatesInfoJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no parsing or null check; a null here makes
-            // GetHashCode throw later.
+            // The string is kept as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

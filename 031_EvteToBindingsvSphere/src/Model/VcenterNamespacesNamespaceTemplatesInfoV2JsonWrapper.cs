@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespacesNamespaceTemplatesInfoV2JsonWrapper(string jsonString)
         {
-            // The text is stored as given and not parsed or checked; a null string makes
-            // GetHashCode throw.
+            // The text is stored as given and not parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made on the text, so a null or malformed string is stored as is; a null
-        /// string later makes GetHashCode throw.
+        /// No check is made on the text, so a null or malformed string is stored as is.
         /// </summary>
         public VcenterNamespacesNamespaceTemplatesSubjectJsonWrapper(string jsonString)
         {
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

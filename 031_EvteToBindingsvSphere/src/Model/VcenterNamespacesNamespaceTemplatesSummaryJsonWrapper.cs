@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without checks; a null value makes GetHashCode throw later.
+        /// The text is stored without checks.
         /// </summary>
         public VcenterNamespacesNamespaceTemplatesSummaryJsonWrapper(string jsonString)
         {
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

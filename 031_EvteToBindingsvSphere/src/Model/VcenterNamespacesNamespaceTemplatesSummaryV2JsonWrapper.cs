@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing; null is accepted here but makes GetHashCode throw.
+        /// Stored without parsing; null is accepted here.
         /// </summary>
         public VcenterNamespacesNamespaceTemplatesSummaryV2JsonWrapper(string jsonString)
         {
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

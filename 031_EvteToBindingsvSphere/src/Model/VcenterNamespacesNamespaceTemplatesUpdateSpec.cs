@@ -455,7 +455,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Return the hash code of the raw Json for both the instance to behave correctly
             // in collections
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

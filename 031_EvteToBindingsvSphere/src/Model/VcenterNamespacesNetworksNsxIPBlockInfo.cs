@@ -502,7 +502,7 @@ public class VcenterNamespacesNetworksNsxIPBlockInfoJsonWrapper : VcenterNamespa
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

@@ -280,7 +280,7 @@ public class VcenterNamespacesNetworksNsxIPRangeJsonWrapper : VcenterNamespacesN
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        return this._jsonString.GetHashCode();
+        return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
     }
 
     /// <summary>

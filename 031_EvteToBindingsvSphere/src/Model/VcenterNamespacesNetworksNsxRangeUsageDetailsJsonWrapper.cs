@@ -9,8 +9,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper : VcenterNamespacesNetworksNsxRangeUsageDetails, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterNamespacesNetworksNsxRangeUsageDetails>
     {
         /// <summary>
-        /// The JSON text is kept exactly as passed in and is never parsed here, so a malformed or
-        /// null string is only detected where it is consumed.
+        /// The JSON text is kept exactly as passed in and is never parsed here.
         /// </summary>
         private readonly string _jsonString;
         public VcenterNamespacesNetworksNsxRangeUsageDetailsJsonWrapper(string jsonString)
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

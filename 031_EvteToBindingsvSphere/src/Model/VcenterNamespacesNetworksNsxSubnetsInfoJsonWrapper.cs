@@ -80,8 +80,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Hashes the stored text with case intact, so two wrappers that are equal only may
-            // hash differently. A null string passed to the constructor throws here.
-            return _jsonString.GetHashCode();
+            // hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -47,8 +47,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes with case intact. A null string from the constructor throws here.
-            return _jsonString.GetHashCode();
+            // Hashes with case intact.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -76,9 +76,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes with case intact, so wrappers that are equal may still hash differently. A
-            // null string from the constructor throws here.
-            return _jsonString.GetHashCode();
+            // Hashes with case intact, so wrappers that are equal may still hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

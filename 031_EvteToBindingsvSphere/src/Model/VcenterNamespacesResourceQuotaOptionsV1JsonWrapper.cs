@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// Initializes a new instance of the <see cref="VcenterNamespacesResourceQuotaOptionsV1JsonWrapper" /> class.
     /// </summary>
     public VcenterNamespacesResourceQuotaOptionsV1JsonWrapper(string jsonString) : base() {
-        // Not checked for null; a null value later makes GetHashCode throw, and ToJson and GetJson
-        // return null.
+        // Not checked for null, and ToJson and GetJson return null.
         _jsonString = jsonString;
     }
 
@@ -358,7 +357,7 @@ namespace EvteTo.Bindings.vSphere.Model
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     #region Validation 

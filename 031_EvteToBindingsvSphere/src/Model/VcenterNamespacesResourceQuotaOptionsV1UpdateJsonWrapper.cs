@@ -414,8 +414,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the stored string. This throws when the wrapper was built with a null string.
-            return this._jsonString.GetHashCode();
+            // Hashes the stored string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Create new instance in case deserialized JSON string is passed as a parameter.
         /// </summary>
         public VcenterNamespacesUserInstancesFilterSpecJsonWrapper(string jsonString) {
-            // Stored without parsing. A null string is accepted, but GetHashCode then throws.
+            // Stored without parsing. A null string is accepted.
             _jsonString = jsonString;
         }
         
@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Hashes the raw text with case taken into account.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -33,8 +33,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode then throws, and Equals only returns
-        /// true when the other side's ToJson is also null.
+        /// A null jsonString is accepted here, and Equals only returns true when the other side's
+        /// ToJson is also null.
         /// </summary>
         public VcenterNamespacesUserInstancesSummaryJsonWrapper(string jsonString)
         {
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -34,7 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode then throws.
+        /// A null jsonString is accepted here.
         /// </summary>
         public VcenterNetworkFilterSpecJsonWrapper(string jsonString)
         {
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -32,7 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// A null jsonString is accepted here, but GetHashCode then throws.
+        /// A null jsonString is accepted here.
         /// </summary>
         public VcenterNetworkProjectsFilterSpecJsonWrapper(string jsonString)
         {
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -201,7 +201,7 @@ public class VcenterNetworkProjectsInfoJsonWrapper : VcenterNetworkProjectsInfo,
     {
         unchecked // Overflow is fine, just wrap
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     }
 

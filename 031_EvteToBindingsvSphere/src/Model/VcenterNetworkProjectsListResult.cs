@@ -197,7 +197,7 @@ public class VcenterNetworkProjectsListResultJsonWrapper : VcenterNetworkProject
     {
         unchecked // Overflow is fine, just wrap
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     }
 

@@ -224,7 +224,7 @@ public class VcenterNetworkProjectsProjectInfoJsonWrapper : VcenterNetworkProjec
     {
         unchecked // Overflow is fine, just wrap
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     }
 

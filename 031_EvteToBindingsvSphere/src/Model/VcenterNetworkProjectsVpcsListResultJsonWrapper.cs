@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
                 public override int GetHashCode()
                 {
-                        // Throws when the wrapper was built from null text.
-                        return _jsonString.GetHashCode();
+                        return _jsonString == null ? 0 : _jsonString.GetHashCode();
                 }
 
                 public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

@@ -258,8 +258,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <param name="jsonString">Valid Json string.</param>
         public VcenterNetworkSummaryJsonWrapper(string jsonString)
         {
-            // The text is stored as is; it is not parsed or checked here, so malformed JSON or
-            // null is only noticed by whoever later uses it.
+            // The text is stored as is; it is not parsed or checked here.
             _jsonString = jsonString;
         }
 
@@ -380,8 +379,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the stored text itself, so a null string throws here.
-            return _jsonString.GetHashCode();
+            // Hashes the stored text itself.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

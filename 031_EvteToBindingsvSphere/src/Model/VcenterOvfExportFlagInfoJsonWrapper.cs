@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// in the Json string.</param>
         public VcenterOvfExportFlagInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given with no parsing or null check, so a malformed or null
-            // payload only surfaces when it is serialized, compared or hashed.
+            // The string is stored as given with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -120,8 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // A null payload makes this throw.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

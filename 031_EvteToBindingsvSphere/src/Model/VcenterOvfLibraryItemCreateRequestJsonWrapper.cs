@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>        
         public VcenterOvfLibraryItemCreateRequestJsonWrapper(string jsonString) : base()
         {
-            // The string is stored exactly as given, with no parsing or check, so a null or
-            // malformed value is only noticed when a caller reads it back.
+            // The string is stored exactly as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -119,8 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text, which throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

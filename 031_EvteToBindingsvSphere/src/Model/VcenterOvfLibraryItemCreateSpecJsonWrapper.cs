@@ -23,7 +23,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>        
         public VcenterOvfLibraryItemCreateSpecJsonWrapper(string jsonString) : base()
         {
-            // The raw string is kept as is and must be non-null for GetHashCode to work.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterOvfLibraryItemDeployRequestJsonWrapper(string jsonString)
         {
-            // The text is kept verbatim. Null is accepted here, and GetHashCode later throws on
-            // it.
+            // The text is kept verbatim. Null is accepted here.
             _jsonString = jsonString;
         }
         
@@ -109,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // It throws when the text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored exactly as given, with no parsing or checking. Null is accepted here
-        /// but makes GetHashCode throw.
+        /// The text is stored exactly as given, with no parsing or checking. Null is accepted
+        /// here.
         /// </summary>
         public VcenterOvfLibraryItemDeploymentResultJsonWrapper(string jsonString)
         {
@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() 

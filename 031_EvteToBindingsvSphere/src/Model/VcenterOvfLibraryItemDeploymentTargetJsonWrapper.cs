@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept verbatim and never validated. A null value breaks GetHashCode.
+        /// The text is kept verbatim and never validated.
         /// </summary>
         public VcenterOvfLibraryItemDeploymentTargetJsonWrapper(string jsonString)
         {
@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() 

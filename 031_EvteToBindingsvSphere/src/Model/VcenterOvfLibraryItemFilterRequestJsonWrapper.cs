@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept unchanged. A null value will make GetHashCode throw.
+        /// The text is kept unchanged.
         /// </summary>
         public VcenterOvfLibraryItemFilterRequestJsonWrapper(string jsonString)
         {
@@ -51,7 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() 

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterOvfLibraryItemVmConfigSpecJsonWrapper(string jsonString)
         {
-            // The text is kept as given, with no parsing or null check; a null value makes
-            // GetHashCode throw.
+            // The text is kept as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

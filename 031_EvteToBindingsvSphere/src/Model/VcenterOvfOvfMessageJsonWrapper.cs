@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         override public int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         override public IEnumerable<IValidationResult> Validate()

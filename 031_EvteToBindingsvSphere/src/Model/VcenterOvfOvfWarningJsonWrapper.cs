@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json string of the object this wrapper represents</param>
         public VcenterOvfOvfWarningJsonWrapper(string jsonString) {
-            // Null is accepted here; ToJson and GetJson then return null and GetHashCode throws.
+            // Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

@@ -24,7 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">Json string of the object this wrapper represents</param>
         public VcenterOvfParseIssueJsonWrapper(string jsonString) {
-            // No null check; a null string makes GetHashCode throw.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         /// <summary>

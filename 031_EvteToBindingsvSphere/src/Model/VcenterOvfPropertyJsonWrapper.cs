@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Create an instance of VcenterOvfPropertyJsonWrapper..
         /// </summary>
         public VcenterOvfPropertyJsonWrapper(string jsonString) {
-            // The text is stored as given with no parsing, so malformed or null JSON is only
-            // discovered by whoever consumes it.
+            // The text is stored as given with no parsing.
             _jsonString = jsonString;
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -288,9 +288,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash is taken from the raw text, case included, and it throws when the wrapper
-            // was built with null.
-            return _jsonString.GetHashCode();
+            // The hash is taken from the raw text, case included.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

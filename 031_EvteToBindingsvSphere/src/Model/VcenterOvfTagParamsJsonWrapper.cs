@@ -13,8 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
 
         /// <summary>
-        /// Stored as given and never parsed, so malformed or null JSON is only noticed by whoever
-        /// reads ToJson.
+        /// Stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -102,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

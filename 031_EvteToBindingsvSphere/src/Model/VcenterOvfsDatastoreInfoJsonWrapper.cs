@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterOvfsDatastoreInfoJsonWrapper(string jsonString)
         {
-            // The string is kept exactly as given, with no parsing or check, so a null or
-            // malformed value only surfaces when it is used.
+            // The string is kept exactly as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -85,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterOvfsDeploySpecJsonWrapper : VcenterOvfsDeploySpec, OpenApiModel.IJsonWrapper, IEquatable<VcenterOvfsDeploySpec>
     {
         /// <summary>
-        /// Holds the JSON text exactly as given; it is never parsed, so malformed or null input is
-        /// accepted here and only surfaces when the string is sent or compared.
+        /// Holds the JSON text exactly as given; it is never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -370,8 +369,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -328,8 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Hashing the raw string means a wrapper created with null throws here.
-      return _jsonString.GetHashCode();
+      return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 
     /// <summary>

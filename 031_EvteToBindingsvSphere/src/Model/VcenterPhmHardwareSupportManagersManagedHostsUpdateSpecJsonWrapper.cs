@@ -55,8 +55,8 @@ namespace EvteTo.Bindings.vSphere.Model
         
         public override int GetHashCode()
             {
-            // The hash comes from the exact wrapped text, so a null string throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes from the exact wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
 
         /// <summary>

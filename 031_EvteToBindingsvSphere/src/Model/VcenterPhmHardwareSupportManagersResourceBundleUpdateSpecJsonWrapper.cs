@@ -48,7 +48,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        override public int GetHashCode() => _jsonString.GetHashCode();
+        override public int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         override public IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() {
             yield break;

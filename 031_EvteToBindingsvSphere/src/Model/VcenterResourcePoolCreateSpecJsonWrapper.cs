@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterResourcePoolCreateSpecJsonWrapper : VcenterResourcePoolCreateSpec, IJsonWrapper, IEquatable<VcenterResourcePoolCreateSpec>
     {
         /// <summary>
-        /// Held exactly as given; nothing here parses or checks it, so a null or malformed string
-        /// is only noticed when it is sent or compared.
+        /// Held exactly as given; nothing here parses or checks it.
         /// </summary>
         private readonly string _jsonString;
     
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

@@ -38,8 +38,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The Json string of the VcenterResourcePoolResourceAllocationInfo object.</param>
         public VcenterResourcePoolResourceAllocationInfoJsonWrapper(string jsonString)
         {
-            // No validation is done here, so malformed or null text is accepted and only shows up
-            // when the text is used.
+            // No validation is done here.
             _jsonString = jsonString;
         }
 
@@ -115,8 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapped text is null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

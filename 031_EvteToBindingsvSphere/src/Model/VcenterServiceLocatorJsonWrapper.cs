@@ -75,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// Nothing is checked, so required members missing from the wrapped text go unreported.

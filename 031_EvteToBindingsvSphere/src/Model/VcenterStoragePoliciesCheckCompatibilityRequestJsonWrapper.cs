@@ -17,8 +17,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given and never parsed or checked here; a null string is accepted
-        /// but makes GetHashCode throw later.
+        /// The text is stored as given and never parsed or checked here; a null string is
+        /// accepted.
         /// </summary>
         public VcenterStoragePoliciesCheckCompatibilityRequestJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

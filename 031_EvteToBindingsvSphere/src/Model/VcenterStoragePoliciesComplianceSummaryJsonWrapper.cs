@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <exception cref="System.TypeInitializationException"/>
         /// <exception cref="System.MethodAccessException"/>
         /// <exception cref="System.MemberAccessException"/>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// This function is added for backward compatibility. It is recommended to use JSON wrapper objects.

@@ -281,9 +281,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the stored string itself. A null string passed to the constructor makes this
-            // method throw.
-            return _jsonString.GetHashCode();
+            // Hashes the stored string itself.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,9 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterSystemConfigPscRegistrationInfoJsonWrapper(string jsonString)
         {
-            // The text is stored exactly as given, with no parsing or check, so a null or
-            // malformed string is only noticed later, for example when GetHashCode is called on a
-            // null string.
+            // The text is stored exactly as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -96,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Integer representing the hash code for this object</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if the wrapper was built with a null string.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -86,8 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Integer representing the hash code for this object</returns>
 		public override int GetHashCode()
 		{
-			// Throws NullReferenceException if the wrapper holds a null string.
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
         /// <summary>

@@ -179,11 +179,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// This throws when the stored string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         // Note: This class is instantiated only at server side for serialization purpose.

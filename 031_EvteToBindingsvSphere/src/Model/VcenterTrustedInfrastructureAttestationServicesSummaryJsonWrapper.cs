@@ -73,8 +73,8 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            // Hashes the raw string. A null string throws here.
-            return _jsonString.GetHashCode();
+            // Hashes the raw string.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

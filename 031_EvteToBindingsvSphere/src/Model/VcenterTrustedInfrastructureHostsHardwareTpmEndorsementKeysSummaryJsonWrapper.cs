@@ -26,7 +26,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysSummaryJsonWrapper(string jsonString)
         {
             // The string is stored without parsing or a null check, so malformed JSON is accepted
-            // here. A null string only fails later, when GetHashCode runs.
+            // here.
             this._jsonString = jsonString;
         }
 
@@ -97,7 +97,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

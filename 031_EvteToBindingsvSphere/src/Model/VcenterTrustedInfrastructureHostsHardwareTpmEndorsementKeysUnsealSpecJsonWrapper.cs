@@ -25,8 +25,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysUnsealSpecJsonWrapper(string jsonString)
         {
-            // The text is stored without parsing or a null check. A null string first causes a
-            // failure in GetHashCode.
+            // The text is stored without parsing or a null check.
             this._jsonString = jsonString;
         }
 
@@ -113,7 +112,7 @@ namespace  EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// The string is stored as given with no parsing, so malformed JSON or null is only noticed
-        /// by whatever later consumes it.
+        /// The string is stored as given with no parsing.
         /// </summary>
         public VcenterTrustedInfrastructureKmsServicesCreateSpecJsonWrapper(string jsonString)
         {
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// Stored without parsing; a null or malformed string is only noticed by later consumers.
+        /// Stored without parsing.
         /// </summary>
         public VcenterTrustedInfrastructureKmsServicesFilterSpecJsonWrapper(string jsonString)
         {
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,8 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         
         /// <summary>
-        /// Stored as given without parsing; a null or malformed string surfaces only when it is
-        /// used.
+        /// Stored as given without parsing.
         /// </summary>
         public VcenterTrustedInfrastructureKmsServicesInfoJsonWrapper(string jsonString)
         {
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -75,10 +75,10 @@ namespace EvteTo.Bindings.vSphere.Model {
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
-        /// Throws NullReferenceException if the wrapper was built with null text.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Yields no results, because nothing typed is held to check.

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpecJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesCreateSpec> {
 
         /// <summary>
-        /// Held exactly as given and never parsed here, so a null or malformed string is only
-        /// noticed by whoever reads ToJson.
+        /// Held exactly as given and never parsed here.
         /// </summary>
         private readonly string _jsonString;
 
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // This throws when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfoJsonWrapper : VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo, IJsonWrapper, IEquatable<VcenterTrustedInfrastructureTrustAuthorityClustersAttestationTpm2CaCertificatesInfo> {
 
         /// <summary>
-        /// Held verbatim and never parsed, so a bad or null string only fails where it is used.
+        /// Held verbatim and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // This throws when the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

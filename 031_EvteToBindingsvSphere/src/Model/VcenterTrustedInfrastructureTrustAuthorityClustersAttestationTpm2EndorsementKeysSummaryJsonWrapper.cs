@@ -94,9 +94,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two wrappers equal by Equals can therefore hash differently. A null wrapped string
-            // throws here.
-            return _jsonString.GetHashCode();
+            // Two wrappers equal by Equals can therefore hash differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

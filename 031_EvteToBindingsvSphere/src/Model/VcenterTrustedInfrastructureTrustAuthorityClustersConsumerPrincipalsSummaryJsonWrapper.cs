@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text. A wrapper built with a null string throws
-            // NullReferenceException here.
-            return this._jsonString.GetHashCode();
+            // Hashes the raw text.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -36,8 +36,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfo</param>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateCsrInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing, so malformed or null text is only
-            // noticed when another member uses it.
+            // The string is stored as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -103,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

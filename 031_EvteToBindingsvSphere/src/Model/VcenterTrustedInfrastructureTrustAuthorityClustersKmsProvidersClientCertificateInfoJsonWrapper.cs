@@ -34,8 +34,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfo</param>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersClientCertificateInfoJsonWrapper(string jsonString)
         {
-            // The text is kept as given, with no parsing. A null value only fails later, when
-            // GetHashCode is called.
+            // The text is kept as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

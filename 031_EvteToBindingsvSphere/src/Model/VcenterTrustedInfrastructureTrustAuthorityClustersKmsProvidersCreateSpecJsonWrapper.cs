@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCreateSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, without parsing. A null value makes GetHashCode
-            // throw.
+            // The string is stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// No check is made on the argument, so a null string is accepted here and only fails
-        /// later, for example in GetHashCode.
+        /// No check is made on the argument.
         /// </summary>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersCurrentPeerCertificatesSummaryJsonWrapper(string jsonString)
         {
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

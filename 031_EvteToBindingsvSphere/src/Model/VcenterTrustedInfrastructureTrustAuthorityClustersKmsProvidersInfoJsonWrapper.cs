@@ -95,11 +95,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Throws if the wrapped string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored without validation; malformed or null JSON is only noticed by
-        /// whoever consumes it.
+        /// The string is stored without validation.
         /// </summary>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKeyServerCreateSpecJsonWrapper(string jsonString)
         {
@@ -128,11 +127,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         
         /// <summary>
-        /// Throws when the wrapped string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes from the stored text alone, because the field properties cannot be
             // read.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

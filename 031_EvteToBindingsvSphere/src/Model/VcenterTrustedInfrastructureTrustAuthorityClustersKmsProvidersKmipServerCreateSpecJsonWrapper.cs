@@ -30,8 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string to wrap.</param>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerCreateSpecJsonWrapper(string jsonString)
             {
-            // The string is stored as given, with no parsing or null check. A null value makes
-            // GetHashCode throw later.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
                
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string to wrap.</param>
         public VcenterTrustedInfrastructureTrustAuthorityClustersKmsProvidersKmipServerInfoJsonWrapper(string jsonString)
             {
-            // The text is not validated or null-checked. Null breaks GetHashCode and makes Equals
-            // false against anything whose ToJson is not null.
+            // The text is not validated or null-checked.
             _jsonString = jsonString;
         }
                
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -271,8 +271,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfo Json</param>
         public VcenterTrustedInfrastructureTrustAuthorityHostsAttestationInfoJsonWrapper(string jsonString)
         {
-            // Null or malformed text is stored without complaint. A null value only fails in
-            // GetHashCode.
+            // Null or malformed text is stored without complaint.
             _jsonString = jsonString;
         }
 
@@ -379,8 +378,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // It throws on a null _jsonString.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

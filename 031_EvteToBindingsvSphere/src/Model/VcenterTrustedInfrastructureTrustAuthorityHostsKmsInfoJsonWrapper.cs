@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <param name="jsonString">JSON token read from the response body</param>
 		public VcenterTrustedInfrastructureTrustAuthorityHostsKmsInfoJsonWrapper(string jsonString) : base()
 		{
-			// The string is kept as given, without parsing, so invalid or null JSON is only
-			// noticed by whoever reads it later.
+			// The string is kept as given, without parsing.
 			_jsonString = jsonString;
 		}
 
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		} 
 		/// <summary>
 		/// Dummy implementation, just returns empty - JsonWrapper should not validate any string.

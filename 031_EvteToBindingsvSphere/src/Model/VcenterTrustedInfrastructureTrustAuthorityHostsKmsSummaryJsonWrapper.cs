@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <param name="jsonString">JSON token read from the response body</param>
 		public VcenterTrustedInfrastructureTrustAuthorityHostsKmsSummaryJsonWrapper(string jsonString) : base()
 		{
-			// Stored without parsing; a null here makes GetHashCode throw later.
+			// Stored without parsing.
 			_jsonString = jsonString;
 		}
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		} 
 		/// <summary>
 		/// Dummy implementation, just returns empty - JsonWrapper should not validate any string.

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Raw json string to be wrapped</param>
         public VcenterTrustedInfrastructureTrustedClustersAttestationServicesAppliedConfigSummaryJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode later throws on it.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return  _jsonString.GetHashCode();
+            return  _jsonString == null ? 0 : _jsonString.GetHashCode();
          }
 
         /// <summary>

@@ -24,8 +24,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <param name="jsonString">The json string that needs to be wrapped.</param>
 		public VcenterTrustedInfrastructureTrustedClustersAttestationServicesFilterSpecJsonWrapper(string jsonString) {
-			// The string is stored as given, with no parsing, so malformed or null JSON is only
-			// noticed by whatever consumes ToJson later.
+			// The string is stored as given, with no parsing.
 			_jsonString = jsonString;
 		}
 
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// </summary>
 		/// <returns>int</returns>
 		public override int GetHashCode() {
-			return this._jsonString.GetHashCode();
+			return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 		}
 
 		/// <summary>

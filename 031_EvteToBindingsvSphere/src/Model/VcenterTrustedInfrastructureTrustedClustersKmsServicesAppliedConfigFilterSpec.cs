@@ -239,8 +239,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <exclude/>
         public override int GetHashCode() {
             unchecked {
-                // A null jsonString throws here.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterTrustedInfrastructureTrustedClustersKmsServicesFilterSpecJsonWrapper(
             string jsonString)
         {
-            // The string is stored exactly as given, with no parsing, so malformed or null JSON is
-            // only noticed by whoever reads it later.
+            // The string is stored exactly as given, with no parsing.
             _jsonString = jsonString;
         }
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterTrustedInfrastructureTrustedClustersKmsServicesInfoJsonWrapper(
             string jsonString)
         {
-            // This is not parsed or checked, so a null string makes GetHashCode throw.
+            // This is not parsed or checked.
             _jsonString = jsonString;
         }
 
@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString makes GetHashCode throw.
+        /// The JSON string is stored as given.
         /// </summary>
         public VcenterTrustedInfrastructureHostsHardwareTpmPcrBankJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

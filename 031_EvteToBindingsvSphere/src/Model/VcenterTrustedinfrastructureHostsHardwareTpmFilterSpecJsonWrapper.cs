@@ -77,8 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
     
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when constructed with null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()

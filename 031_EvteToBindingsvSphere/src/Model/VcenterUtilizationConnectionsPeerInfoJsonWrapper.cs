@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterUtilizationConnectionsPeerInfoJsonWrapper : VcenterUtilizationConnectionsPeerInfo, IJsonWrapper, IEquatable<VcenterUtilizationConnectionsPeerInfo>
     {
         /// <summary>
-        /// Kept exactly as given; it is never parsed or checked, so malformed or null text is only
-        /// noticed by whoever consumes the JSON.
+        /// Kept exactly as given; it is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -84,8 +83,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

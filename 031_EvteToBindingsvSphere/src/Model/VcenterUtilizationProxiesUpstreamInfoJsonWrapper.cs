@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterUtilizationProxiesUpstreamInfoJsonWrapper(string jsonString) 
         {
-            // The text is stored as given, without parsing; null is accepted here but makes
-            // GetHashCode throw.
+            // The text is stored as given, without parsing; null is accepted here.
             _jsonString = jsonString;
         }
          
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public VcenterVMClonePlacementSpecJsonWrapper(string jsonString) 
         {
             // The text is kept as given without being parsed, so malformed JSON is not detected
-            // here; a null value makes GetHashCode throw.
+            // here.
             _jsonString = jsonString;
         }
         
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             // String hashing in .NET Core is randomized per process, so this value must not be
             // persisted or shared across processes.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.vSphere.Model
             unchecked // Overflow is fine, just wrap.
             {   
                 // Uses only the stored text, so wrappers holding identical text hash the same.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
         

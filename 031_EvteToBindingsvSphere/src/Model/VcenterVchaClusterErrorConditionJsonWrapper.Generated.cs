@@ -61,8 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The json string that needs to be wrapped to be used by using operation method so as to be able to call a the API via the API client.</param>
         public VcenterVchaClusterErrorConditionJsonWrapper(string jsonString)
         {
-            // A null string is stored as given; GetHashCode would then throw, and ToJson would
-            // return null.
+            // A null string is stored as given, and ToJson would return null.
             _jsonString = jsonString;
         }
 
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

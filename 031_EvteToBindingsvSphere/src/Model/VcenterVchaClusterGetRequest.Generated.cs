@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The json string that needs to be wrapped to be used by using operation method so as to be able to call a the API via the API client.</param>
         public VcenterVchaClusterGetRequestJsonWrapper(string jsonString)
         {
-            // Stores the text unchecked; a null string makes GetHashCode throw.
+            // Stores the text unchecked.
             _jsonString = jsonString;
         }
 
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

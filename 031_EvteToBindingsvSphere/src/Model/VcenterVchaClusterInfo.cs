@@ -611,8 +611,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // This hashes the stored text. It throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            // This hashes the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <inheritdoc />

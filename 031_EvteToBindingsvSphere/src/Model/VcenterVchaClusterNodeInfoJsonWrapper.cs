@@ -25,7 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json String</param>
         public VcenterVchaClusterNodeInfoJsonWrapper(string jsonString)
         {
-            // A null string is accepted here, but GetHashCode will then throw.
+            // A null string is accepted here.
             _jsonString = jsonString;
         }
 
@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Constructor that takes json string as input param
         /// </summary>
         public VcenterVchaClusterNodeVmInfoJsonWrapper(string jsonString) {
-	    	// Stored as given, with no parsing; a null here makes GetHashCode throw.
+	    	// Stored as given, with no parsing.
 	    	_jsonString = jsonString;
     	}
 	    
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
         /// <summary>

@@ -15,7 +15,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Constructor that takes json string as input param
         /// </summary>
         public VcenterVchaClusterPassiveCheckResultJsonWrapper(string jsonString) {
-	    	// Stored as given, with no parsing; a null here makes GetHashCode throw.
+	    	// Stored as given, with no parsing.
 	    	_jsonString = jsonString;
     	}
 	    
@@ -82,7 +82,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       /// </summary>
       /// <returns>Hash code</returns>
       public override int GetHashCode() {
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 
         /// <summary>

@@ -84,7 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Boolean</returns>
         public bool Equals(VcenterVchaClusterPassiveSpec input)
         {
-            // A null argument, or a failed cast from Equals(object), yields false.
             if (input == null)
                 return false;
 
@@ -97,7 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code of the Json string</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// dummy validator. Not used

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// The string is kept exactly as given and is not parsed, so malformed JSON is not rejected
-        /// here. A null string is accepted, but GetHashCode will then throw.
+        /// here. A null string is accepted.
         /// </summary>
         public VcenterVchaClusterWitnessSpecJsonWrapper(string jsonString)
         {
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

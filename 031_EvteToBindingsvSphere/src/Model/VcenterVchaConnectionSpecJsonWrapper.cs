@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given and is not parsed. A null string makes GetHashCode throw.
+        /// The string is kept as given and is not parsed.
         /// </summary>
         public VcenterVchaConnectionSpecJsonWrapper(string jsonString)
         {
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

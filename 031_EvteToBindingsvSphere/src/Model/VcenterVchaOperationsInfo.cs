@@ -251,8 +251,8 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash keeps case while Equals ignores it, so objects that are equal may hash
-            // differently. A null text throws here.
-            return _jsonString.GetHashCode();
+            // differently.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

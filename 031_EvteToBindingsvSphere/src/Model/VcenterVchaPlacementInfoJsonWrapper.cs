@@ -27,8 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Json string of VcenterVchaPlacementInfo</param>
         public VcenterVchaPlacementInfoJsonWrapper(string jsonString)
         {
-            // The text is stored without being parsed or checked. Null is accepted here, but
-            // GetHashCode then throws.
+            // The text is stored without being parsed or checked. Null is accepted here.
             _jsonString = jsonString;
         }
 
@@ -335,9 +334,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from the raw text alone. If the wrapper was built with null, this
-            // throws NullReferenceException.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

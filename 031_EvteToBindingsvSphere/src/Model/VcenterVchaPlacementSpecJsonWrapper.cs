@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVchaPlacementSpecJsonWrapper : VcenterVchaPlacementSpec, IJsonWrapper, IEquatable<VcenterVchaPlacementSpec>
     {
         /// <summary>
-        /// The text is stored as given and never parsed, so invalid or null JSON is only noticed by
-        /// whoever consumes ToJson.
+        /// The text is stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         /// <summary>
         /// Nothing is checked, so the wrapped text always passes validation.
         /// </summary>

@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmComputePoliciesInfoJsonWrapper : VcenterVmComputePoliciesInfo, IJsonWrapper, IEquatable<VcenterVmComputePoliciesInfo>
     {
         /// <summary>
-        /// The text is stored as given and never parsed, so invalid or null JSON surfaces only
-        /// where ToJson is consumed.
+        /// The text is stored as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -62,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>
         /// Gets the hash code
         /// </summary>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
         public override IEnumerable<IValidationResult> Validate()
         {
             yield break;

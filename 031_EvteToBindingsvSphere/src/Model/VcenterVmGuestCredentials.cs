@@ -308,9 +308,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes the exact stored text. This throws if the wrapper was built with a null
-            // string.
-            return _jsonString.GetHashCode();
+            // Hashes the exact stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -154,8 +154,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes only from the wrapped text, so a null string throws here.
-            return _jsonString.GetHashCode();
+            // The hash comes only from the wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Stored without parsing, so invalid or null text is accepted here and only surfaces when
-        /// it is later used.
+        /// Stored without parsing.
         /// </summary>
         public VcenterVmGuestCustomizationInfoJsonWrapper(string jsonString)
         {
@@ -153,8 +152,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses only the wrapped text. A null string throws here.
-            return _jsonString.GetHashCode();
+            // Uses only the wrapped text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
              unchecked // Overflow is fine
              {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
              }
         }
 

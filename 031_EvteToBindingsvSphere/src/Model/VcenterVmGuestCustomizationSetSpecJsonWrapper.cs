@@ -77,9 +77,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
       public override int GetHashCode()
       {
-         // A null JSON string throws here, while Equals passes null to String.Compare without
-         // error.
-         return this._jsonString.GetHashCode();
+         // Equals passes null to String.Compare without error.
+         return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
       }
 
       /// <summary>

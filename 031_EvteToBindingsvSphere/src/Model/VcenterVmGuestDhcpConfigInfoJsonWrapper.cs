@@ -70,8 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
       public override int GetHashCode()
       {
-         // Throws when the wrapped string is null.
-         return this._jsonString.GetHashCode();
+         return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
       }
 
       public override IEnumerable<IValidationResult> Validate()

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestDnsConfigInfoJsonWrapper : VcenterVmGuestDnsConfigInfo, IJsonWrapper, System.IEquatable<VcenterVmGuestDnsConfigInfo>
     {
         /// <summary>
-        /// Never parsed or checked; a null or malformed string is kept as is and only fails where
-        /// it is used.
+        /// Never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -97,8 +96,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Throws if the wrapped string is null.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -22,7 +22,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the caller's JSON exactly as given; the constructor stores it without parsing or
-        /// checking it, so a null or malformed string is only noticed when something uses it.
+        /// checking it.
         /// </summary>
         readonly string _jsonString;
 
@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with a null string.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

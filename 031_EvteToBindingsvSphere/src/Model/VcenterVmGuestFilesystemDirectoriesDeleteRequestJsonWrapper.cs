@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestFilesystemDirectoriesDeleteRequestJsonWrapper : VcenterVmGuestFilesystemDirectoriesDeleteRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemDirectoriesDeleteRequest>
     {
         /// <summary>
-        /// Stores the raw JSON text unparsed and unchecked; a null string fails only when it is
-        /// hashed.
+        /// Stores the raw JSON text unparsed and unchecked.
         /// </summary>
         readonly string _jsonString;
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Returns the hash code for this instance's JSON string.
         override public int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// Does not perform any validation.

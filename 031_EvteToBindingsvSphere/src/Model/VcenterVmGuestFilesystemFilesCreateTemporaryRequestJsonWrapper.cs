@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestFilesystemFilesCreateTemporaryRequestJsonWrapper : VcenterVmGuestFilesystemFilesCreateTemporaryRequest, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesCreateTemporaryRequest>
     {
         /// <summary>
-        /// Holds the raw JSON exactly as given; it is never parsed or checked, so null or malformed
-        /// text is kept as is and only surfaces when a caller reads it.
+        /// Holds the raw JSON exactly as given; it is never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

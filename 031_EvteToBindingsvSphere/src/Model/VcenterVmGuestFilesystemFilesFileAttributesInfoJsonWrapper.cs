@@ -14,8 +14,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestFilesystemFilesFileAttributesInfoJsonWrapper : VcenterVmGuestFilesystemFilesFileAttributesInfo, IJsonWrapper, IEquatable<VcenterVmGuestFilesystemFilesFileAttributesInfo>
     {
         /// <summary>
-        /// Holds the raw JSON unparsed; null or malformed text is kept and only surfaces when it is
-        /// read or hashed.
+        /// Holds the raw JSON unparsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		#pragma warning disable 1591
 		public VcenterVmGuestFilesystemFilesGetRequestJsonWrapper(string jsonString)
 		{
-			// No check is made here, so a null string is kept as is and GetHashCode will then
-			// throw.
+			// No check is made here.
 			_jsonString = jsonString;
 		}
 		#pragma warning restore 1591
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

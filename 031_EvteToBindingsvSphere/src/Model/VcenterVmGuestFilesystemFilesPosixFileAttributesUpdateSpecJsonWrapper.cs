@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null jsonString is accepted, but GetHashCode then throws and Equals compares against
-        /// null, so callers should pass real text.
+        /// A null jsonString is accepted, so callers should pass real text.
         /// </summary>
         public VcenterVmGuestFilesystemFilesPosixFileAttributesUpdateSpecJsonWrapper(string jsonString)
         {
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

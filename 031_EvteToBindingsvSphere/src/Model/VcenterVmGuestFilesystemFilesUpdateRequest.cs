@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored without any parsing. A null value makes GetHashCode throw.
+        /// The text is stored without any parsing.
         /// </summary>
         public VcenterVmGuestFilesystemFilesUpdateRequestJsonWrapper(string jsonString)
         {
@@ -345,7 +345,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given with no parsing, so malformed or null JSON is only noticed
-        /// by whatever later consumes ToJson. A null string makes GetHashCode throw.
+        /// The string is stored as given with no parsing.
         /// </summary>
         public VcenterVmGuestFilesystemTransfersCreateRequestJsonWrapper(string jsonString)
         {
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            return (_jsonString).GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

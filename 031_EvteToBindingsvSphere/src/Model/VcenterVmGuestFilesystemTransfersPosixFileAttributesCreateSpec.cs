@@ -208,8 +208,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <param name="jsonString">Json String</param>
         public VcenterVmGuestFilesystemTransfersPosixFileAttributesCreateSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given and never parsed here. Null is accepted, but
-            // GetHashCode then throws.
+            // The string is stored as given and never parsed here. Null is accepted.
             this._jsonString = jsonString;
         }
 
@@ -304,7 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

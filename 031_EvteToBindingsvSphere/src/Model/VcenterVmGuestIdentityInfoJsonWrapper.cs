@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given, with no parsing or null check. A null string makes
-        /// GetHashCode throw.
+        /// The string is stored as given, with no parsing or null check.
         /// </summary>
         public VcenterVmGuestIdentityInfoJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// Storing a null string makes GetHashCode throw later on.
+        /// The JSON string is stored as given.
         /// </summary>
         public VcenterVmGuestLocalFilesystemInfoJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

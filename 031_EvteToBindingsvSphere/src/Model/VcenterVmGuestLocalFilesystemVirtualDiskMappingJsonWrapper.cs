@@ -19,7 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is not parsed or checked for null. A null string makes GetHashCode throw.
+        /// The string is not parsed or checked for null.
         /// </summary>
         public VcenterVmGuestLocalFilesystemVirtualDiskMappingJsonWrapper(string jsonString) => _jsonString = jsonString;
 
@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// Gets the hash code
         /// </summary>
         /// <returns>Hash code</returns>
-        public override int GetHashCode() => _jsonString.GetHashCode();
+        public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 
         /// <summary>
         /// To validate all properties of the instance

@@ -86,8 +86,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash of the stored text. Throws when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            // Hash of the stored text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -109,8 +109,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Depends on a non-null string, and throws otherwise.
-            return _jsonString.GetHashCode();
+            // Throws otherwise.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -18,8 +18,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper : VcenterVmGuestNetworkingInterfacesIpAddressInfo, IJsonWrapper, IEquatable<VcenterVmGuestNetworkingInterfacesIpAddressInfo>
     {
         /// <summary>
-        /// Holds the raw JSON text as given; no parsing or checking is done, so malformed or null
-        /// text is only noticed by whoever consumes it.
+        /// Holds the raw JSON text as given; no parsing or checking is done.
         /// </summary>
         private readonly string _jsonString;
         public VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper(string jsonString)
@@ -76,7 +75,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validates an instance of VcenterVmGuestNetworkingInterfacesIpAddressInfoJsonWrapper

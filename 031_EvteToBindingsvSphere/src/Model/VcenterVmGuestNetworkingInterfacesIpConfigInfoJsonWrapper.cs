@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper(string jsonString)
         {
-            // Stores the text as is; null is accepted here but makes GetHashCode throw later.
+            // Stores the text as is; null is accepted here.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -61,7 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validates an instance of VcenterVmGuestNetworkingInterfacesIpConfigInfoJsonWrapper

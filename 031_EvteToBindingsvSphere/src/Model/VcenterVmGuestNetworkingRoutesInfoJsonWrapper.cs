@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
         public VcenterVmGuestNetworkingRoutesInfoJsonWrapper(string jsonString)
         {
-            // Keeps the JSON text exactly as received; a null value is stored and makes
-            // GetHashCode throw.
+            // Keeps the JSON text exactly as received.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -74,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// Validates an instance of VcenterVmGuestNetworkingRoutesInfoJsonWrapper

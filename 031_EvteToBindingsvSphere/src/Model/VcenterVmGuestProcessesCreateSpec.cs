@@ -219,8 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             unchecked
             {
-                // Throws NullReferenceException when the wrapper was built with null.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         {
             unchecked
             {
-                // Fails with NullReferenceException if the wrapped text is null.
-                return _jsonString.GetHashCode();
+                return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }
 

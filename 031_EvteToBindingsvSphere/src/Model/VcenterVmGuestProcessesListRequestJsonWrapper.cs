@@ -12,8 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmGuestProcessesListRequestJsonWrapper : VcenterVmGuestProcessesListRequest, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<VcenterVmGuestProcessesListRequest>
     {
         /// <summary>
-        /// Stored unchanged and not parsed, so malformed or null text is only noticed by whoever
-        /// consumes it.
+        /// Stored unchanged and not parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

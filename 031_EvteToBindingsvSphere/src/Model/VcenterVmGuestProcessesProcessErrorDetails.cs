@@ -191,8 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         public VcenterVmGuestProcessesProcessErrorDetailsJsonWrapper(string jsonString) {
-            // A null string is accepted here. GetHashCode will then throw, and ToJson returns
-            // null.
+            // A null string is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -238,7 +237,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
 

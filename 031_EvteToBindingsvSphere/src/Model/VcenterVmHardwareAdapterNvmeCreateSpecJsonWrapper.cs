@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterVmHardwareAdapterNvmeCreateSpecJsonWrapper(string jsonString)
         {
-            // Stored as given with no parsing or check, so a null or malformed string shows up
-            // only when it is later compared, hashed or sent.
+            // Stored as given with no parsing or check.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterVmHardwareAdapterNvmeInfoJsonWrapper(string jsonString)
         {
-            // No parsing or null check happens here; a null string shows up later, for example as
-            // an exception from GetHashCode.
+            // No parsing or null check happens here.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

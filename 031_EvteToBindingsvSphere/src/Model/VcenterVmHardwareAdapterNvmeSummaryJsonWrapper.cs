@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterVmHardwareAdapterNvmeSummaryJsonWrapper(string jsonString)
         {
-            // Stored without validation; a null string only fails later, for example in
-            // GetHashCode.
+            // Stored without validation.
             this._jsonString = jsonString;
         }
         /// <summary>
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

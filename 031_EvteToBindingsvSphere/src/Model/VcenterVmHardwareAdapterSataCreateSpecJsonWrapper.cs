@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterVmHardwareAdapterSataCreateSpecJsonWrapper: VcenterVmHardwareAdapterSataCreateSpec, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterSataCreateSpec> {
         private readonly string _jsonString;
         /// <summary>
-        /// The text is stored as given, without parsing or checking. Null is accepted here but
-        /// makes GetHashCode throw.
+        /// The text is stored as given, without parsing or checking. Null is accepted here.
         /// </summary>
         public VcenterVmHardwareAdapterSataCreateSpecJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

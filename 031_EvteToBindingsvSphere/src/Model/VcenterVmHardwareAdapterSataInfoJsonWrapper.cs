@@ -17,7 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public class VcenterVmHardwareAdapterSataInfoJsonWrapper: VcenterVmHardwareAdapterSataInfo, IJsonWrapper, IEquatable<VcenterVmHardwareAdapterSataInfo> {
         private readonly string _jsonString;
         /// <summary>
-        /// Stores the text unparsed. A null string makes GetHashCode throw.
+        /// Stores the text unparsed.
         /// </summary>
         public VcenterVmHardwareAdapterSataInfoJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterVmHardwareAdapterSataSummaryJsonWrapper(string jsonString)
         {
-            // The string is stored without a null check, so a null here surfaces later as an
-            // exception in GetHashCode.
+            // The string is stored without a null check.
             _jsonString = jsonString;
         }
 
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hashcode.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -17,8 +17,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given; null is not rejected here, but GetHashCode throws if it is
-        /// null.
+        /// The string is kept as given; null is not rejected here.
         /// </summary>
         public VcenterVmHardwareBootCreateSpecJsonWrapper(string jsonString)
         {
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
 

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is kept as given and is neither parsed nor checked. With null, GetHashCode
-        /// throws.
+        /// The text is kept as given and is neither parsed nor checked.
         /// </summary>
         public VcenterVmHardwareBootDeviceSetRequestJsonWrapper( string jsonString)
         {
@@ -71,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
        /// <summary>To validate all properties of the instance</summary>

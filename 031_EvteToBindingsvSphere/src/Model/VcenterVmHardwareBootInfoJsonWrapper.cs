@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given, without parsing. Its validity is never checked, and null
-        /// makes GetHashCode throw.
+        /// The text is stored as given, without parsing. Its validity is never checked.
         /// </summary>
         public VcenterVmHardwareBootInfoJsonWrapper( string jsonString)
         {
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
        /// <summary>To validate all properties of the instance</summary>

@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is not parsed here; a null string makes GetHashCode throw.
+        /// The text is not parsed here.
         /// </summary>
         public VcenterVmHardwareCdromInfoJsonWrapper(string jsonString)
         {
@@ -369,8 +369,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws NullReferenceException when the wrapper was built with null.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -80,11 +80,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws NullReferenceException when the wrapper was built with a null string.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

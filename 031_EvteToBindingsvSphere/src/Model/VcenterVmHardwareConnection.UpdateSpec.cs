@@ -293,9 +293,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text only. A null string given to the constructor makes
-            // this call throw.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text only.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -67,11 +67,11 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Throws when the wrapped string is null.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override System.Collections.Generic.IEnumerable<IValidationResult> Validate()
         {

@@ -360,9 +360,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash comes from the raw text. A null string given to the constructor makes this
-            // call throw.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// No check is made on the argument, so a null string is stored as given and GetHashCode
-        /// will then throw.
+        /// No check is made on the argument.
         /// </summary>
         public VcenterVmHardwareCpuUpdateSpecJsonWrapper(String jsonString) {
             this._jsonString = jsonString;
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly String _jsonString;
 
         /// <summary>
-        /// No check is made on the argument, so a null string is stored and GetHashCode will then
-        /// throw.
+        /// No check is made on the argument.
         /// </summary>
         public VcenterVmHardwareDiskBackingSpecJsonWrapper(String jsonString) {
             this._jsonString = jsonString;
@@ -80,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate() {

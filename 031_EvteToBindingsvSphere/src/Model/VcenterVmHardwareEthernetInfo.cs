@@ -373,8 +373,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="jsonString">Json string to be wrapped</param>
         public VcenterVmHardwareEthernetInfoJsonWrapper(string jsonString) {
-            // No null check is made. A null string makes GetHashCode throw and makes ToJson return
-            // null.
+            // No null check is made.
             this._jsonString = jsonString;
         }
 
@@ -595,7 +594,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode() {
             // The hash is taken from the raw text alone and ignores the base class's members,
             // which all throw on this type.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

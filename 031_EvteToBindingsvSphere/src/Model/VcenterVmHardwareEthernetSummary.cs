@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <param name="jsonString">Json string to be wrapped</param>
         public VcenterVmHardwareEthernetSummaryJsonWrapper(string jsonString) {
-            // A null argument is accepted here but makes GetHashCode throw later.
+            // A null argument is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             // Based only on the raw string, since the typed member throws on this type.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

@@ -219,8 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterVmHardwareFloppyBackingSpecJsonWrapper(string jsonString)
         {
-            // The string is stored as given, with no parsing or null check. A null string makes
-            // GetHashCode throw.
+            // The string is stored as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -299,7 +298,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is stored as given and never parsed or checked here, so malformed or null
-        /// JSON is only noticed by whoever consumes it later.
+        /// The string is stored as given and never parsed or checked here.
         /// </summary>
         public VcenterVmHardwareFloppyInfoJsonWrapper(string jsonString) {
             _jsonString = jsonString;
@@ -151,8 +150,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="None">None</param>
         public override Int32 GetHashCode() {
-            // A null wrapped string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="None">None</param>
         public override Int32 GetHashCode() {
-            // A null wrapped string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// VcenterVmHardwareIdeAddressInfoJsonWrapper
         /// </summary>
         public VcenterVmHardwareIdeAddressInfoJsonWrapper(string jsonString) {
-            // The string is kept exactly as given; no parsing or null check happens here, so a
-            // null string only fails later in GetHashCode.
+            // The string is kept exactly as given; no parsing or null check happens here.
             _jsonString = jsonString;
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// VcenterVmHardwareIdeAddressSpecJsonWrapper
         /// </summary>
         public VcenterVmHardwareIdeAddressSpecJsonWrapper(string jsonString) {
-            // The string is stored as given; a null string only fails later in GetHashCode.
+            // The string is stored as given.
             _jsonString = jsonString;
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

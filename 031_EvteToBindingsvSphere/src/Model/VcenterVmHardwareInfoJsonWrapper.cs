@@ -23,7 +23,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// VcenterVmHardwareInfoJsonWrapper
         /// </summary>
         public VcenterVmHardwareInfoJsonWrapper(string jsonString) {
-            // The text is stored unchanged; a null string fails later in GetHashCode.
+            // The text is stored unchanged.
             _jsonString = jsonString;
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code.</returns>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

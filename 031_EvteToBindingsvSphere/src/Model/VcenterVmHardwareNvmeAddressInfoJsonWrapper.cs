@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON string. A NULL value is set to 'null'.</param>
         public VcenterVmHardwareNvmeAddressInfoJsonWrapper(string jsonString)
         {
-            // The text is stored unchecked; a null here makes GetHashCode throw, and Equals
-            // compares against null.
+            // The text is stored unchecked, and Equals compares against null.
             _jsonString = jsonString;
         }
 
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,7 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">JSON string. A NULL value is set to 'null'.</param>
         public VcenterVmHardwareParallelBackingInfoJsonWrapper(string jsonString)
         {
-            // The text is stored unchecked; a null here makes GetHashCode throw.
+            // The text is stored unchecked.
             _jsonString = jsonString;
         }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

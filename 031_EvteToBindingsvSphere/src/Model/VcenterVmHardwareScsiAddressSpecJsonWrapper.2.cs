@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         private readonly string _jsonString;
         /// <summary>
-        /// A null string is accepted here, but GetHashCode then throws a NullReferenceException,
-        /// and ToJson returns null.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterVmHardwareScsiAddressSpecJsonWrapper(string jsonString)
         {
@@ -93,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for the instance.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         
         }
         #endregion

@@ -43,8 +43,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw, and ToJson and GetJson
-        /// will return null.
+        /// A null string is accepted here, and ToJson and GetJson will return null.
         /// </summary>
         public VcenterVmHardwareSerialBackingSpecJsonWrapper(string jsonString)
         {
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -39,7 +39,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The text is stored as given. A null value only surfaces later, in GetHashCode.
+        /// The text is stored as given.
         /// </summary>
         public VcenterVmHardwareSerialInfoJsonWrapper(string jsonString)
         {
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"> Json representation of object. </param>
         public VcenterVmHardwareUpdateSpecJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no parsing or null check, so malformed or null
-            // JSON is only noticed by whoever later reads ToJson or GetJson.
+            // The string is kept as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"> Json representation of object. </param>
         public VcenterVmHardwareUpgradeRequestJsonWrapper(string jsonString)
         {
-            // The JSON text is kept verbatim and never parsed; null is accepted here and only
-            // fails when hashed.
+            // The JSON text is kept verbatim and never parsed.
             _jsonString = jsonString;
         }
 
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

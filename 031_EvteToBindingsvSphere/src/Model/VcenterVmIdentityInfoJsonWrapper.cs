@@ -28,8 +28,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"> Json representation of object. </param>
         public VcenterVmIdentityInfoJsonWrapper(string jsonString)
         {
-            // Stores the JSON text without parsing or checking it; a null string fails later in
-            // GetHashCode.
+            // Stores the JSON text without parsing or checking it.
             _jsonString = jsonString;
         }
 
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>hashCode of the wrapped Json</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

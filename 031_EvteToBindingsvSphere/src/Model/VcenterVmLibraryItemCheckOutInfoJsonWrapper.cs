@@ -98,9 +98,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null JSON string passed to the constructor makes this call throw a
-            // NullReferenceException.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
           
         /// <summary>

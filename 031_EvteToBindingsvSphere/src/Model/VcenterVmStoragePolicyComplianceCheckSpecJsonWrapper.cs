@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override  int GetHashCode()
         {
             // A null string passes the constructor, and then this line throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

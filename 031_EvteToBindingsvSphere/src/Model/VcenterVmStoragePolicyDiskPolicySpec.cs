@@ -189,8 +189,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterVmStoragePolicyDiskPolicySpecJsonWrapper(string jsonString)
         {
-            // The string is kept as given, with no parsing or null check. A null here makes
-            // GetHashCode throw.
+            // The string is kept as given, with no parsing or null check.
             _jsonString = jsonString;
         }
 
@@ -241,7 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // Consistent with Equals only for strings that match exactly.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         override public IEnumerable<IValidationResult> Validate()

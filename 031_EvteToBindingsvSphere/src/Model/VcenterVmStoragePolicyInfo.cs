@@ -231,9 +231,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Throws if the wrapper was built with null. Strings that are equal apart from case
-            // may produce different hashes.
-            return _jsonString.GetHashCode();
+            // Strings that are equal apart from case may produce different hashes.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         override public IEnumerable<IValidationResult> Validate()

@@ -51,8 +51,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
 
         /// <summary>
-        /// The raw text is kept exactly as given and is never parsed, so malformed or null JSON is
-        /// only noticed by whoever consumes it.
+        /// The raw text is kept exactly as given and is never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

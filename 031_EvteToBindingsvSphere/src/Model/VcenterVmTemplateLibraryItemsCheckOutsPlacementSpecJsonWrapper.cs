@@ -60,7 +60,7 @@ namespace EvteTo.Bindings.vSphere.Model
             
 
         /// <summary>
-        /// Held unchanged from construction; a null here makes GetHashCode throw.
+        /// Held unchanged from construction.
         /// </summary>
         private readonly string _jsonString;
 
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

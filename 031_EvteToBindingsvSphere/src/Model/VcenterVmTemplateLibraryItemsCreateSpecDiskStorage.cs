@@ -247,8 +247,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The constructor accepts null, and a null string throws here.
-            return _jsonString.GetHashCode();
+            // The constructor accepts null.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         
         public override IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate()

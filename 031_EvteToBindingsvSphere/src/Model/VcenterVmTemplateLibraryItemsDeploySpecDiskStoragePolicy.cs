@@ -214,8 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">json string to be wrapped</param>
         public VcenterVmTemplateLibraryItemsDeploySpecDiskStoragePolicyJsonWrapper(string jsonString) {
-            // The string is kept as given, with no parsing; a null or malformed string is only
-            // noticed when something reads it.
+            // The string is kept as given, with no parsing.
             this._jsonString = jsonString;
         }
 
@@ -259,8 +258,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          }
 
         public override int GetHashCode() {
-            // A null wrapped string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -212,8 +212,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <param name="jsonString">json string to be wrapped</param>
         public VcenterVmTemplateLibraryItemsDeploySpecVmHomeStorageJsonWrapper(string jsonString) {
-            // The string is stored unparsed; null or malformed text surfaces only when it is read
-            // or hashed.
+            // The string is stored unparsed.
             this._jsonString = jsonString;
         }
 
@@ -257,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model {
          }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

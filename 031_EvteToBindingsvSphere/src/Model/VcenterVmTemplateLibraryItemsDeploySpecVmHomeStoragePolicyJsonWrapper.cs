@@ -25,8 +25,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicyJsonWrapper(string jsonString) : base()
         {
-            // The string is kept as given, with no parsing or check, so null or malformed text is
-            // stored and only fails later.
+            // The string is kept as given, with no parsing or check.
             _jsonString = jsonString;
         }
 
@@ -104,8 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A null string throws here.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -29,8 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Data as Json formatted string, which will be used to wrap as model object</param>
         public VcenterVmTemplateLibraryItemsDiskUpdateSpecJsonWrapper(string jsonString)
         {
-            // A null string is stored as is; GetHashCode would then throw, and ToJson returns
-            // null.
+            // A null string is stored as is.
             this._jsonString = jsonString;
         }
     
@@ -98,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
         /// <summary>

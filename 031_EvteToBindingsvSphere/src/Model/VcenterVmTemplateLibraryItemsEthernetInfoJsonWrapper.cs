@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">Data as Json formatted string, which will be used to wrap as model object</param>
         public VcenterVmTemplateLibraryItemsEthernetInfoJsonWrapper(string jsonString)
         {
-            // Nothing is checked here; a null string will make GetHashCode throw.
+            // Nothing is checked here.
             this._jsonString = jsonString;
         }
     
@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but then ToJson returns null and GetHashCode throws a
-        /// NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public VcenterVmTemplateLibraryItemsInfoJsonWrapper(string jsonString)
         {
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

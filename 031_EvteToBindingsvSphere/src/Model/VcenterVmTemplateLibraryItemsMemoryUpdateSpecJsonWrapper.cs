@@ -20,7 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterVmTemplateLibraryItemsMemoryUpdateSpecJsonWrapper(string jsonString)
         {
-            // A null here is stored without complaint, but GetHashCode will later throw.
+            // A null here is stored without complaint.
             _jsonString = jsonString;
         }
 
@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // Uses string.GetHashCode, which in .NET Core is randomized per process, so this value
             // must not be persisted.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

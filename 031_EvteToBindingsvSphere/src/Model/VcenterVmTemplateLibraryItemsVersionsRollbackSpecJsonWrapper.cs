@@ -13,7 +13,7 @@ namespace EvteTo.Bindings.vSphere.Model
     {
         /// <summary>
         /// Holds the raw JSON text exactly as given, and every member that outputs or compares this
-        /// wrapper goes through this one value. A null value here makes GetHashCode throw.
+        /// wrapper goes through this one value.
         /// </summary>
         private readonly string _jsonString;
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

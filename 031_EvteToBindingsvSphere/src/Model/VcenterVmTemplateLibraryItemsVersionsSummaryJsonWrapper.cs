@@ -12,7 +12,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterVmTemplateLibraryItemsVersionsSummaryJsonWrapper : VcenterVmTemplateLibraryItemsVersionsSummary, IJsonWrapper, IEquatable<VcenterVmTemplateLibraryItemsVersionsSummary>
     {
         /// <summary>
-        /// Holds the raw JSON text exactly as given. A null value makes GetHashCode throw.
+        /// Holds the raw JSON text exactly as given.
         /// </summary>
         private readonly string _jsonString;
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>int</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

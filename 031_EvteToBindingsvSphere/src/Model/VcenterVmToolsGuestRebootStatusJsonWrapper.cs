@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">jsonString</param>
         public VcenterVmToolsGuestRebootStatusJsonWrapper(string jsonString)
         {
-            // A null string is stored as is, and GetHashCode then throws NullReferenceException.
+            // A null string is stored as is.
             this._jsonString = jsonString;
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash depends only on the wrapped text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

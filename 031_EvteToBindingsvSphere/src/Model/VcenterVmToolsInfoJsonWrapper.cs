@@ -27,7 +27,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">jsonString</param>
         public VcenterVmToolsInfoJsonWrapper(string jsonString)
         {
-            // Null is accepted here, and GetHashCode then throws NullReferenceException.
+            // Null is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -61,7 +61,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// TOOLS_NOT_AVAILABLE_DUE_TO_ERROR.</value>
         public override object Error
         {
-            // Throws even though the type could hold null.
             get { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
             set { throw new NotSupportedException("This object is only used to wrap Json string. Non of the properties are used in anyway");}
         }
@@ -251,7 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public override int GetHashCode()
         {
             // The hash depends only on the wrapped text.
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterVmToolsInstallerInfoJsonWrapper(string jsonString)
         {
-            // The string is stored as given with no parsing, so malformed or null JSON is only
-            // noticed where it is later used.
+            // The string is stored as given with no parsing.
             _jsonString = jsonString;
         }
 
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
         /// <summary>

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                return this._jsonString.GetHashCode();
+                return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
         }
         /// <summary>

@@ -214,8 +214,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         
         public override int GetHashCode()
         {
-            // Throws NullReferenceException if the wrapper was built with null text.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
 
         public VstatsAcqSpecsUpdateSpecJsonWrapper(string jsonString) {
-            // The string is stored without a null check; a null makes GetHashCode throw a
-            // NullReferenceException.
+            // The string is stored without a null check.
             _jsonString = jsonString;
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -30,7 +30,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
 
         public VstatsCidMidJsonWrapper(string jsonString) {
-            // No null check; a null string makes GetHashCode throw later.
+            // No null check.
             _jsonString = jsonString;
         }
 
@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

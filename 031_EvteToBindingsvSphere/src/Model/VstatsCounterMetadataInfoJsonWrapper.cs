@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.vSphere.Model
          /// <returns>Hash code</returns>
          public override int GetHashCode()
          {
-            // The hash comes only from the wrapped string. It throws if the wrapper was built with
-            // null.
-            return this._jsonString.GetHashCode();
+            // The hash comes only from the wrapped string.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
          }
 
          /// <summary>

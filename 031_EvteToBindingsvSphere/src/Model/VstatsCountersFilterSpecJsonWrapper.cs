@@ -20,8 +20,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// A null string is accepted here, but GetHashCode will then throw a
-        /// NullReferenceException.
+        /// A null string is accepted here.
         /// </summary>
         public VstatsCountersFilterSpecJsonWrapper(string jsonString)
             : base()
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         #endregion
 

@@ -31,8 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </param>
         public VstatsResourceAddressSchemasInfoJsonWrapper(string jsonString)
         {
-			// The string is stored as given; null is not rejected here, so GetHashCode would then
-			// throw.
+			// The string is stored as given; null is not rejected here.
 			_jsonString = jsonString;
         }
 
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// </param>
         public VstatsResourceAddressesFilterSpecJsonWrapper(string jsonString)
         {
-			// Kept exactly as passed; a null string makes GetHashCode throw.
+			// Kept exactly as passed.
 			_jsonString = jsonString;
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

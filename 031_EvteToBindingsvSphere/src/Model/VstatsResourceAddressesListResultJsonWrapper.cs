@@ -19,8 +19,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString">The JSON string for the object.</param>
         public VstatsResourceAddressesListResultJsonWrapper(string jsonString)
         {
-            // Stores the text with no parsing; a null string is accepted here and surfaces later
-            // in GetHashCode.
+            // Stores the text with no parsing.
             _jsonString = jsonString;
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

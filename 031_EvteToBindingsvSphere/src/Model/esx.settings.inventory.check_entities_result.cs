@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.vSphere.Model
         private readonly string _jsonString;
 
         /// <summary>
-        /// The string is kept as given; null is not rejected here but makes GetHashCode throw.
+        /// The string is kept as given; null is not rejected here.
         /// </summary>
         public EsxSettingsInventoryCheckEntitiesResultJsonWrapper(string jsonString) : base() => _jsonString = jsonString;
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <returns>Validation Results</returns>

@@ -310,7 +310,7 @@ public class EsxSettingsDepotsOfflineCreateSpecJsonWrapper : EsxSettingsDepotsOf
     /// <returns>Hash code</returns>
 	public override int GetHashCode() {
 		// Hashes the stored string exactly as given, so the result depends on the exact text.
-		return this._jsonString.GetHashCode();
+		return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 	}
 
 	/// <summary>

@@ -188,7 +188,7 @@ public class EsxSettingsDepotsOfflineDeleteResultJsonWrapper : EsxSettingsDepots
     /// </summary>
     /// <returns>Hash code</returns>
 	public override int GetHashCode() {
-		return this._jsonString.GetHashCode();
+		return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
 	}
 
 	/// <summary>

@@ -286,9 +286,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Throws when the wrapped string is null, and hashes with case while Equals ignores
-            // it, so equal wrappers may differ in hash.
-            return this._jsonString.GetHashCode();
+            // Hashes with case while Equals ignores it, so equal wrappers may differ in hash.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

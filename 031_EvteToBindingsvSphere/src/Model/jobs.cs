@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash comes only from the wrapped text, so the overridden properties, which
             // throw, are never touched.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 
@@ -401,7 +401,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash uses the raw text alone, because reading any property on this wrapper
             // throws.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 
@@ -698,7 +698,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             // The hash is built from the wrapped string and never from the properties, which throw
             // on access.
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// 

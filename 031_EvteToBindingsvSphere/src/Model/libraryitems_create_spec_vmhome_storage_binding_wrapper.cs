@@ -32,8 +32,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </param>
        public VcenterVmTemplateLibraryItemsCreateSpecVmHomeStorageJsonWrapper(string jsonString)
        {
-           // No null check here, so a null string is stored as is; GetHashCode would then throw
-           // and ToJson would return null.
+           // No null check here, so a null string is stored as is.
            _jsonString = jsonString;
        }
     
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

@@ -31,7 +31,7 @@ namespace EvteTo.Bindings.vSphere.Model
        /// </param>
        public VcenterVmTemplateLibraryItemsCreateSpecVmHomeStoragePolicyJsonWrapper(string jsonString)
        {
-           // Stored without a check; a null value breaks GetHashCode later.
+           // Stored without a check.
            _jsonString = jsonString;
        }
     
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
     
         /// <summary>

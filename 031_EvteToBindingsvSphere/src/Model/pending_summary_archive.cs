@@ -122,9 +122,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone, so the constructor argument must not be
-            // null or this throws.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()
@@ -360,9 +359,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone, so the constructor argument must not be
-            // null or this throws.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()
@@ -553,9 +551,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // The hash comes from the stored text alone, so the constructor argument must not be
-            // null or this throws.
-            return _jsonString.GetHashCode();
+            // The hash comes from the stored text alone.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         public override IEnumerable<IValidationResult> Validate()

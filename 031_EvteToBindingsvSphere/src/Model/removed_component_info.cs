@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public class EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfo> {
         /// <summary>
-        /// The JSON text is kept as given and never parsed; a null string makes GetHashCode throw.
+        /// The JSON text is kept as given and never parsed.
         /// </summary>
         public EsxSettingsDepotContentAddOnsVersionsRemovedComponentInfoJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

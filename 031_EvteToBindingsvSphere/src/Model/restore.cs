@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <param name="jsonString"></param>
         public ApplianceRecoveryRestoreLocalizableMessageJsonWrapper(string jsonString)
         {
-            // Stored as given; a null string makes GetHashCode throw.
+            // Stored as given.
             _jsonString = jsonString;
         }
 
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code for the current instance.</returns>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

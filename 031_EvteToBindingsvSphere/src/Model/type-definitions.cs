@@ -179,9 +179,8 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            // The hash comes from the raw text as given to the constructor; a null string makes
-            // this throw.
-            return _jsonString.GetHashCode();
+            // The hash comes from the raw text as given to the constructor.
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>
@@ -354,7 +353,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -116,10 +116,10 @@ namespace EvteTo.Bindings.vSphere.Model {
                 ;
         }
         /// <summary>
-        /// Hashes the raw string, so a null string passed to the constructor throws here.
+        /// Hashes the raw string.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// Always yields nothing, because the wrapped text is never inspected.
@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 ;
         }
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;
@@ -519,7 +519,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 ;
         }
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         public override IEnumerable<IValidationResult> Validate() {
             yield break;

@@ -110,9 +110,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-			// Hashes the exact stored text, so a null string given to the constructor makes this
-			// throw.
-			return _jsonString.GetHashCode();
+			// Hashes the exact stored text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate() {
@@ -358,9 +357,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-			// Hashes the exact stored text, so a null string given to the constructor makes this
-			// throw.
-			return _jsonString.GetHashCode();
+			// Hashes the exact stored text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		public override IEnumerable<IValidationResult> Validate() {
@@ -571,9 +569,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-			// Hashes the exact stored text, so a null string given to the constructor makes this
-			// throw.
-			return _jsonString.GetHashCode();
+			// Hashes the exact stored text.
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

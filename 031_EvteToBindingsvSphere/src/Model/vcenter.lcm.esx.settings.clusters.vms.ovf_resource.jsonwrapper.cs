@@ -13,8 +13,7 @@ public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVm
     private readonly string _jsonString;
 
     /// <summary>
-    /// The string is stored as given and is not parsed here, so malformed or null JSON is only
-    /// detected later, by whatever consumes it.
+    /// The string is stored as given and is not parsed here.
     /// </summary>
     public EsxSettingsClustersVmsOvfResourceJsonWrapper(string jsonString) {
         _jsonString = jsonString;
@@ -113,8 +112,7 @@ public class EsxSettingsClustersVmsOvfResourceJsonWrapper: EsxSettingsClustersVm
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-        // A null string throws here.
-        return _jsonString.GetHashCode();
+        return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
     
     /// <summary>

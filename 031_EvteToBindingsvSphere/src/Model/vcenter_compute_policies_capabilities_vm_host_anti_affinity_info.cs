@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// This hash comes from the raw text alone, unlike the field-based hash in the base class.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

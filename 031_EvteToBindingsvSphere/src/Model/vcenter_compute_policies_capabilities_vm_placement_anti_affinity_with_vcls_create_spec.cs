@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// The hash depends only on the wrapped text and requires it to be non-null.
         /// </summary>
         public override int GetHashCode() {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

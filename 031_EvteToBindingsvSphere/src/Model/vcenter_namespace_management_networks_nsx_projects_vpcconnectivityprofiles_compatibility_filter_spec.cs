@@ -190,8 +190,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterNamespaceManagementNetworksNsxProjectsVpcconnectivityprofilesCompatibilityFilterSpecJsonWrapper(System.String jsonString)
         {
-            // The string is stored as given, without parsing, so malformed or null JSON is only
-            // noticed where it is later used.
+            // The string is stored as given, without parsing.
             _jsonString = jsonString;
         }
 
@@ -252,7 +251,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>
         /// To validate all properties of the instance

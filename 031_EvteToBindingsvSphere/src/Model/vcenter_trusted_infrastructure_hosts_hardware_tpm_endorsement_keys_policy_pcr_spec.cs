@@ -240,8 +240,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public VcenterTrustedInfrastructureHostsHardwareTpmEndorsementKeysPolicyPcrSpecJsonWrapper(string jsonString)
         {
-            // Null or malformed text is accepted here. A null string makes GetHashCode throw
-            // later.
+            // Null or malformed text is accepted here.
             this._jsonString = jsonString;
         }
 
@@ -322,7 +321,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

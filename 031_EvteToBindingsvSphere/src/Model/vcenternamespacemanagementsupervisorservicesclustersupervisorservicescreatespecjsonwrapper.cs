@@ -11,8 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpecJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpec> {
 		private readonly string _jsonString;
 		/// <summary>
-		/// The text is stored as given, without parsing or validation; a null string later makes
-		/// GetHashCode throw.
+		/// The text is stored as given, without parsing or validation.
 		/// </summary>
 		public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesCreateSpecJsonWrapper(string jsonString) {
 			this._jsonString = jsonString;
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// Returns hash code of the current instance.
 		/// </summary>
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

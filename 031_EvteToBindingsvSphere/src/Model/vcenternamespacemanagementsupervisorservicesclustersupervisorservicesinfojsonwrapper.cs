@@ -11,7 +11,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 	public class VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfoJsonWrapper : VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo, IJsonWrapper, IEquatable<VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfo> {
 		private readonly string _jsonString;
 		/// <summary>
-		/// Stored unparsed; a null string is accepted here but makes GetHashCode throw.
+		/// Stored unparsed; a null string is accepted here.
 		/// </summary>
 		public VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesInfoJsonWrapper(string jsonString) {
 			this._jsonString = jsonString;
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 		/// Returns hash code of the current instance.
 		/// </summary>
 		public override int GetHashCode() {
-			return _jsonString.GetHashCode();
+			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 
 		/// <summary>

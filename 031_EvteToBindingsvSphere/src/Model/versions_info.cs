@@ -299,8 +299,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     /// </summary>
     public class EsxSettingsDepotContentAddOnsVersionsInfoJsonWrapper : EsxSettingsDepotContentAddOnsVersionsInfo, IJsonWrapper, System.IEquatable<EsxSettingsDepotContentAddOnsVersionsInfo> {
         /// <summary>
-        /// The string is stored as given, without parsing; null is not rejected here, though
-        /// GetHashCode later needs it to be non-null.
+        /// The string is stored as given, without parsing.
         /// </summary>
         public EsxSettingsDepotContentAddOnsVersionsInfoJsonWrapper(string jsonString) {
             this._jsonString = jsonString;
@@ -456,7 +455,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            return this._jsonString.GetHashCode();
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 
         /// <summary>

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaultsJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesNsxVpcDefaults>
     {
         /// <summary>
-        /// Kept exactly as given and never parsed or checked; a null here makes GetHashCode throw.
+        /// Kept exactly as given and never parsed or checked.
         /// </summary>
         private readonly string _jsonString;
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

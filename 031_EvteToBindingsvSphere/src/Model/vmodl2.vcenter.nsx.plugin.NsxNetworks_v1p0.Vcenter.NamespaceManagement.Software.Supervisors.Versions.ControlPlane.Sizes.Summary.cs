@@ -303,8 +303,7 @@ namespace EvteTo.Bindings.vSphere.Model
     public class VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummaryJsonWrapper : VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary, IJsonWrapper, IEquatable<VcenterNamespaceManagementSoftwareSupervisorsVersionsControlPlaneSizesSummary>
     {
         /// <summary>
-        /// Kept exactly as given and never parsed; a null here makes GetHashCode throw and makes
-        /// ToJson return null.
+        /// Kept exactly as given and never parsed.
         /// </summary>
         private readonly string _jsonString;
 
@@ -403,7 +402,7 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            return _jsonString.GetHashCode();
+            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 
         /// <summary>

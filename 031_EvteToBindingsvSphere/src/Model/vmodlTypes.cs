@@ -270,9 +270,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Calculated hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes the raw text only, without touching the throwing properties. A null
-            // wrapped string makes this throw NullReferenceException.
-            return this._jsonString.GetHashCode();
+            // This hashes the raw text only, without touching the throwing properties.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>
@@ -564,8 +563,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Calculated hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes only the raw text, and a null wrapped string makes this throw.
-            return this._jsonString.GetHashCode();
+            // This hashes only the raw text.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>
@@ -881,8 +880,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Calculated hash code</returns>
         public override int GetHashCode()
         {
-            // This hashes only the raw text, and a null wrapped string makes this throw.
-            return this._jsonString.GetHashCode();
+            // This hashes only the raw text.
+            return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         
         /// <summary>
