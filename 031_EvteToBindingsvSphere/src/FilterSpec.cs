@@ -268,18 +268,18 @@ namespace EvteTo.Bindings.vSphere
                     int hashCode = 41;
                     if (this.Version != null)
                     {
-                        // List.GetHashCode is per-reference, so two lists that Equals treats as
-                        // equal by sequence usually give different hashes. Putting these objects
-                        // in a hash set or dictionary key will not find value-equal copies.
-                        hashCode = hashCode * 59 + this.Version.GetHashCode();
+                        foreach (var item in this.Version)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.DisplayName != null)
                     {
-                        hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
+                        foreach (var item in this.DisplayName)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Health != null)
                     {
-                        hashCode = hashCode * 59 + this.Health.GetHashCode();
+                        foreach (var item in this.Health)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.AdditionalProperties != null)
                     {

@@ -299,10 +299,8 @@ namespace EvteTo.Bindings.vSphere
                     }
                     if (this.Details != null)
                     {
-                        // This hash is per-reference while Equals compares Details by content.
-                        // Value-equal instances with separate lists therefore rarely hash alike,
-                        // which breaks lookup in hash-based collections.
-                        hashCode = hashCode * 59 + this.Details.GetHashCode();
+                        foreach (var item in this.Details)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Health != null)
                     {
