@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.vSphere
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
             }
 
@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.vSphere
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }
