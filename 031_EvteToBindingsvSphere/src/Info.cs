@@ -483,7 +483,6 @@ namespace EvteTo.Bindings.vSphere
             /// </return>
             public override int GetHashCode()
             {
-                // Wrappers that are equal can land in different hash buckets.
                 return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
             }
 

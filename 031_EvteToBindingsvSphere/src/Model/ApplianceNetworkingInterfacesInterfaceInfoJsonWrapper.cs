@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text against the other side's JSON while, so differences
+            // Compares the raw text against the other side's JSON, so differences
             // in whitespace or property order make two equal records unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

@@ -168,8 +168,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Two wrappers around "{\"A\":1}" and "{\"a\":1}" are equal but can hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -7,7 +7,7 @@ namespace EvteTo.Bindings.vSphere.Model
 {
     /// <summary>
     /// Wraps a backup result that exists only as raw JSON text. ToJson returns that text, equality
-    /// compares it ignoring case, and Status and Messages throw when accessed.
+    /// compares it ordinally, and Status and Messages throw when accessed.
     /// </summary>
     public class ApplianceRecoveryBackupReturnResultJsonWrapper : ApplianceRecoveryBackupReturnResult, EvteTo.Binding.OpenApi.Model.IJsonWrapper, IEquatable<ApplianceRecoveryBackupReturnResult>
     {
@@ -112,7 +112,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Objects that are equal can therefore land in different hash buckets.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ApplianceRecoveryBackupSystemNameArchiveSummary input)
         {
             if (input == null) return false;
-            // Compares the two JSON texts, so "A" and "a" in a value count as equal. Text that
-            // differs only in whitespace or key order still counts as different.
+            // Text that differs only in whitespace or key order still counts as different.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

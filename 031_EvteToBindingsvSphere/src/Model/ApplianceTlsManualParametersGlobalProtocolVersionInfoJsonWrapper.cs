@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The input's JSON is compared with the wrapped text, so a typed instance equals
-            // a wrapper only if its indented serialization matches letter for letter apart
-            // from case.
+            // a wrapper only if its indented serialization matches letter for letter.
             return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // The input's JSON is compared with the wrapped text, so a typed spec equals a
-            // wrapper only if its indented serialization matches letter for letter apart from
-            // case.
+            // wrapper only if its indented serialization matches letter for letter.
             return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 

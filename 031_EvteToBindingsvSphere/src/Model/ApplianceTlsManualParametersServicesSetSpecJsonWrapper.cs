@@ -61,8 +61,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Equality compares the raw text ordinal-ignoring-case against the other side's
-            // ToJson. Whitespace, key order or indentation differences make two equivalent
+            // Whitespace, key order or indentation differences make two equivalent
             // documents unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -78,8 +78,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A typed instance matches only if its indented serialization is this exact text
-            // apart from case.
+            // A typed instance matches only if its indented serialization is this exact
+            // text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -126,7 +126,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Objects that are equal may land in different hash buckets.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

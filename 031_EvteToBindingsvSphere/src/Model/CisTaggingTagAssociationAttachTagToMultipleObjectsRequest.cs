@@ -266,7 +266,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // So "A" and "a" compare equal but may hash differently.
          return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 

@@ -292,7 +292,6 @@ namespace EvteTo.Bindings.vSphere.Model
       /// <returns>Hash code</returns>
       public override int GetHashCode()
       {
-         // So two objects that compare equal may hash differently.
          return _jsonString == null ? 0 : _jsonString.GetHashCode();
       }
 

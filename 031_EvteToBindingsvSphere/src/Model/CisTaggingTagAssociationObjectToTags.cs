@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Against a plain instance, this means matching its indented serialization text
-            // exactly, apart from case. Against another wrapper, it compares the two raw strings.
+            // exactly. Against another wrapper, it compares the two raw strings.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0 ? true : false;
         }
 

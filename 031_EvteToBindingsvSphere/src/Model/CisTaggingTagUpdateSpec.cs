@@ -316,8 +316,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash takes case into account while Equals does not, so equal instances may hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

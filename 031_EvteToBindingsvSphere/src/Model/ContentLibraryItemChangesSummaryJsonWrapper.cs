@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(ContentLibraryItemChangesSummary input) {
             if (input == null)
                 return false;
-            // Compares the stored text with the other object's ToJson, ordinally and. A plain
+            // Compares the stored text with the other object's ToJson, ordinally. A plain
             // base instance produces indented JSON, so whitespace and member order must also
             // match.
             return 0 == string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal);

@@ -69,7 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // For example, "{\"a\":1}" and "{ \"a\": 1 }" differ.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

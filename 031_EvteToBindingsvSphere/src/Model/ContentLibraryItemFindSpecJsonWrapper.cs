@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // When the other side is a plain find spec, its ToJson output must match this text
-            // character for character apart from case, including whitespace.
+            // character for character, including whitespace.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

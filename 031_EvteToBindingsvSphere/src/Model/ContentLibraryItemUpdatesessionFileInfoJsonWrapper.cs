@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A typed model's indented output equals this only when the text matches character
-            // for character, apart from case.
+            // for character.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -272,7 +272,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, although Equals ignores it.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

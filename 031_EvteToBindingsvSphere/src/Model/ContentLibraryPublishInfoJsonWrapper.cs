@@ -161,7 +161,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // So "A" and "a" compare equal but can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Two wrappers that are equal here can therefore have different hash codes, which
-            // matters when they are used as dictionary keys.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

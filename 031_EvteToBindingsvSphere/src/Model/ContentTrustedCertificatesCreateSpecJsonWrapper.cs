@@ -82,7 +82,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equal wrappers may therefore hash differently.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -87,8 +87,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares the wrapped text with the other instance's ToJson output, so the two are
-            // equal only if their JSON matches character for character apart from case; any
-            // difference in whitespace or key order makes them unequal.
+            // equal only if their JSON matches character for character; any difference in
+            // whitespace or key order makes them unequal.
             return string.Compare(this._jsonString, input.ToJson(),
                 StringComparison.Ordinal) == 0;
         }

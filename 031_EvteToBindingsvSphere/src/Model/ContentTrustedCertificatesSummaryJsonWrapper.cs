@@ -100,9 +100,9 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Equal when the other instance's ToJson text matches this text apart from case; a
-            // plain summary is serialized indented, so it matches only if the wrapped text uses
-            // that exact layout.
+            // Equal when the other instance's ToJson text matches this text; a plain summary is
+            // serialized indented, so it matches only if the wrapped text uses that exact
+            // layout.
             return string.Compare(this._jsonString, input.ToJson(),
                 StringComparison.Ordinal) == 0;
         }

@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers equal only up to case can hash differently, which matters for
-            // dictionary and set keys.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

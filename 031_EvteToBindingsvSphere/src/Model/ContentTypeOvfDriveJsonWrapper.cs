@@ -123,7 +123,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Objects equal only up to case may produce different hashes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text ordinally while, so differences in whitespace, key order or
+            // Compares text ordinally, so differences in whitespace, key order or
             // indentation make two equal policies unequal. When input is a plain model, its ToJson
             // produces indented serializer output.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

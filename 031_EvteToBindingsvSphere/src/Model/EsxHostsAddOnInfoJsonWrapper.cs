@@ -174,7 +174,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Text that Equals accepts can still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

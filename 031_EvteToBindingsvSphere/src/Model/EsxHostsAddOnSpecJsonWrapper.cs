@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case-variant texts that compare equal may still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -182,8 +182,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the text, so "a" and "A" inside values count as equal, while any
-            // difference in whitespace or key order makes two specs unequal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>

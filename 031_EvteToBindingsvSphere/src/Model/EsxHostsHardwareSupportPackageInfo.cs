@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares the stored text with the other object's JSON. A typed instance matches
-            // only if its indented serialization reproduces this text exactly, apart from case.
+            // only if its indented serialization reproduces this text exactly.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

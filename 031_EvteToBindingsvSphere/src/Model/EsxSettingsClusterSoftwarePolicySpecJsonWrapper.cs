@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A plain spec is compared through its indented ToJson output. Only whitespace and
-            // layout identical to that output match, with case ignored.
+            // layout identical to that output match.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

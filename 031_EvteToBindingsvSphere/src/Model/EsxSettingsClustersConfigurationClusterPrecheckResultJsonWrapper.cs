@@ -230,7 +230,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // The hash code depends on case while Equals does not.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -85,7 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // This uses a hash that is sensitive to case, unlike Equals.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -85,7 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash depends on case, but equality does not.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

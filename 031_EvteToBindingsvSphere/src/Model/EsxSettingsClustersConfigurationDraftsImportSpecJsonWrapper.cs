@@ -59,8 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // For a plain ImportSpec, ToJson produces indented output, so a compact raw string
-            // will not match it even when the content is the same. Case is ignored here but not in
-            // GetHashCode.
+            // will not match it even when the content is the same.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -81,7 +81,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Case affects this hash but not Equals, so equal wrappers can hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code of the EsxSettingsClustersConfigurationDraftsValidationErrorsJsonWrapper as string</returns>
         public override int GetHashCode()
         {
-            // Two wrappers that Equals accepts can therefore hash differently, which matters
-            // for dictionary and set keys.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

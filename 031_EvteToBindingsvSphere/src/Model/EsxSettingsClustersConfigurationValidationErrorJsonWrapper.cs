@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <inheritdoc />
         public override int GetHashCode()
         {
-            // Hashing keeps case but Equals ignores it, so values that compare equal can still
-            // hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

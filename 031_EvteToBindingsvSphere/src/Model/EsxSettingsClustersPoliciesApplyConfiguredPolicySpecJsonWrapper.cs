@@ -185,8 +185,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // For example, {"a":1} and { "a": 1 } are unequal, while {"A":1} and {"a":1} are
-            // equal. A null stored string equals only another null ToJson result.
+            // A null stored string equals only another null ToJson result.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // The hash keeps case although Equals ignores it, so equal wrappers can hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Equality compares text, so equivalent JSON with different whitespace or property
             // order is unequal. When a plain instance is compared with a wrapper, that instance's
-            // indented serialization must match the wrapped text exactly, apart from case.
+            // indented serialization must match the wrapped text exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -108,7 +108,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Wrappers around "A" and "a" are equal but can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

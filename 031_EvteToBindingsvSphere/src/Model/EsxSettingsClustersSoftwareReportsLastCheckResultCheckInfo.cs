@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the stored text with the other object's ToJson ordinally and.
+            // Compares the stored text with the other object's ToJson ordinally.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the text ordinally and. Differences in whitespace or member order make
+            // Compares the text ordinally. Differences in whitespace or member order make
             // two issues unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

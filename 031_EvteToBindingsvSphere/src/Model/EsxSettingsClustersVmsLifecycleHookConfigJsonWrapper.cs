@@ -78,8 +78,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares the raw text with the other object's JSON, so a typed instance equals a
-            // wrapper only if its indented serialization matches character for character apart
-            // from case.
+            // wrapper only if its indented serialization matches character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

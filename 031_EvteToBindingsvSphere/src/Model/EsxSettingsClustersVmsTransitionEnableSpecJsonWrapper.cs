@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Ordinal match on the full text; a parsed spec matches only if its indented ToJson
-            // output equals this text apart from case.
+            // output equals this text.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares this raw text with the other side's ToJson output, ordinally and.
+            // Compares this raw text with the other side's ToJson output, ordinally.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

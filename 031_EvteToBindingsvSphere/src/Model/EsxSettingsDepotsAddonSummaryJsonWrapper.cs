@@ -114,8 +114,8 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the exact text, which can differ between strings that Equals accepts as equal
-            // apart from case.
+            // Hashes the exact text, which can differ between strings that Equals accepts as
+            // equal.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

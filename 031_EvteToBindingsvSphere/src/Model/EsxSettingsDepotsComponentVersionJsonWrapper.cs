@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // Ordinal match against the other object's JSON text; a typed instance matches
-            // only if its indented output is identical apart from case.
+            // only if its indented output is identical.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -56,7 +56,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            // The hash depends on case, unlike Equals.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

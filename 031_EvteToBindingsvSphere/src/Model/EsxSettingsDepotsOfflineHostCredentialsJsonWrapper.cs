@@ -178,9 +178,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Hashes the raw text with the default string hash, which differs from the
-            // member-based hash of the base type, so a wrapper and an equal-looking model object
-            // may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

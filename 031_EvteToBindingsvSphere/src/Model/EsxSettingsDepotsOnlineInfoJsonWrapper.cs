@@ -95,7 +95,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares the text with the other side's ToJson; against a parsed OnlineInfo this
-            // matches only when its indented serialization equals this text apart from case.
+            // matches only when its indented serialization equals this text.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -66,7 +66,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Matches a parsed PrecheckResult only when its indented serialization equals this
-            // text apart from case.
+            // text.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) return false;
             // It is made against input.ToJson(), so a plain component summary matches only when
-            // its serialized form equals this text character for character, apart from case.
+            // its serialized form equals this text character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

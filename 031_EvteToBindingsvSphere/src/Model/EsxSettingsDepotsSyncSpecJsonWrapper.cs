@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Compares against the other side's ToJson text, so a typed instance equals this
             // wrapper only when its serialized form matches the stored string character for
-            // character apart from case.
+            // character.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

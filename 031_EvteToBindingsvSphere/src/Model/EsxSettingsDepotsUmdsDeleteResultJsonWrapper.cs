@@ -66,8 +66,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored string to the other side's serialized form with case ignored;
-            // whitespace and member order still have to match exactly.
+            // Compares the stored string to the other side's serialized form; whitespace and
+            // member order still have to match exactly.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

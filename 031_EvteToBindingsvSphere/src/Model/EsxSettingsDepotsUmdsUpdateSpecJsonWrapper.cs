@@ -102,7 +102,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // For example, "{\"A\":1}" and "{\"a\":1}" compare equal yet may hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -72,8 +72,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
 
             // Compares the wrapped text with the other object's ToJson output. Two wrappers
-            // match only if their texts match character for character apart from case, including
-            // whitespace.
+            // match only if their texts match character for character, including whitespace.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

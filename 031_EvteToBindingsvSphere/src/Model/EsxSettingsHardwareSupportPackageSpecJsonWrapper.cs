@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(EsxSettingsHardwareSupportPackageSpec input)
         {
             if (input == null) return false;
-            // Compares raw text while, so both a differing key order and differing whitespace
+            // Compares raw text, so both a differing key order and differing whitespace
             // count as not equal. A typed argument is first serialized with indentation, so it
             // seldom matches compact wrapped text.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

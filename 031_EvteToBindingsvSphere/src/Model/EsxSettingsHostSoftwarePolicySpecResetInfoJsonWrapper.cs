@@ -64,7 +64,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Equality compares JSON text ordinal and, so a model whose serializer output
+            // Equality compares JSON text ordinal, so a model whose serializer output
             // differs only in whitespace or indentation counts as unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // A plain instance is serialized indented, so it matches only when the text is
-            // identical apart from case; the same data with different spacing compares unequal.
+            // identical; the same data with different spacing compares unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -305,8 +305,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Hashes with case while Equals ignores it, so equal wrappers can hash
-                // differently.
                 return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }

@@ -100,7 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Whitespace and key order still matter, so "{\"a\":1}" and "{ \"a\": 1 }" differ.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

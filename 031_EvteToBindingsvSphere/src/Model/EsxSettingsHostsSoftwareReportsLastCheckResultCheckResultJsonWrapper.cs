@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.vSphere.Model
         if (input == null)
           return false;
 
-        // Compares raw text while, so "a" and "A" match, but any change in whitespace or key
-        // order makes two equal documents differ. A plain base-class input is serialized with
-        // indents for this comparison.
+        // A plain base-class input is serialized with indents for this comparison.
         return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
       }
 

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares JSON text, so a plain model equals a wrapper only when its indented
-            // serialization matches this string character for character apart from case.
+            // serialization matches this string character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal)==0;
         }
 

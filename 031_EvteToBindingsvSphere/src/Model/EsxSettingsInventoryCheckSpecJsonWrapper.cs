@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // The comparison is against the other object's ToJson, so a plain model is compared by
-            // its indented serialization and a wrapper by its raw text. Case is ignored, so "A"
-            // and "a" anywhere in the JSON count as equal.
+            // its indented serialization and a wrapper by its raw text.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

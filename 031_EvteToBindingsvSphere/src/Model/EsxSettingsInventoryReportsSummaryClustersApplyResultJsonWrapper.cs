@@ -86,8 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashing keeps case while Equals ignores it, so two equal wrappers can hash
-            // differently.
             return  _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

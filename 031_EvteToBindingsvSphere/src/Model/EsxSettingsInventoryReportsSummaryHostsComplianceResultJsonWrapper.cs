@@ -119,7 +119,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Two wrappers that are equal here can therefore hash differently.
                 return _jsonString == null ? 0 : _jsonString.GetHashCode();
             }
         }

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compared against the other object's ToJson text while, so a typed instance
+            // Compared against the other object's ToJson text, so a typed instance
             // serialized with different formatting or key order is not equal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

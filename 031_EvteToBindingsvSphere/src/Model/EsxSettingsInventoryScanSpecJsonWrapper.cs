@@ -49,8 +49,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hash ignores the case folding used by Equals, so equal wrappers may still collide
-            // into different buckets.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

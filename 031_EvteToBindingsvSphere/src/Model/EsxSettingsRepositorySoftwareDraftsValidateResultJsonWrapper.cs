@@ -58,8 +58,8 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as EsxSettingsRepositorySoftwareDraftsValidateResult);
     }
     public bool Equals(EsxSettingsRepositorySoftwareDraftsValidateResult input) {
-      // Compares JSON text ordinal and, so payloads differing only in the case of letters count
-      // as equal, while the same data with other whitespace or key order does not.
+      // Compares JSON text ordinal, so the same data with other whitespace or key order does
+      // not count as equal.
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
     /// <summary>

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
       return this.Equals(input as EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec);
     }
     public bool Equals(EsxSettingsRepositorySoftwareEffectiveComponentsFilterSpec input) {
-      // Text comparison, ordinal and, against the other side's ToJson. Differences in
+      // Text comparison, ordinal, against the other side's ToJson. Differences in
       // whitespace, indentation or key order make filters with the same meaning unequal.
       return (input == null) ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }

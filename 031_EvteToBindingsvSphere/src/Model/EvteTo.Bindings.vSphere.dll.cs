@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two specs count as equal when their JSON text matches ordinal and. The other side is
+            // Two specs count as equal when their JSON text matches ordinal. The other side is
             // read through ToJson, so a plain spec is first serialized with indented formatting
             // and must match this wrapped text character for character, whitespace included.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
@@ -685,7 +685,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Two schedules count as equal when their JSON text matches ordinal and. The other
+            // Two schedules count as equal when their JSON text matches ordinal. The other
             // side is read through ToJson, so a plain schedule is first serialized with indented
             // formatting and must match the wrapped text exactly, whitespace included.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -262,8 +262,8 @@ namespace  EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // The texts are compared as whole strings with case ignored. A typed input is
-            // serialized as indented JSON first, so it matches only text formatted the same way.
+            // The texts are compared as whole strings. A typed input is serialized as indented
+            // JSON first, so it matches only text formatted the same way.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -160,7 +160,7 @@ public class Oauth2TokenResultJsonWrapper : Oauth2TokenResult, IJsonWrapper, IEq
             return false;
         }
 
-        // Compares the raw text with the other object's ToJson, ordinally and. Against a typed
+        // Compares the raw text with the other object's ToJson, ordinally. Against a typed
         // instance, this means comparing with its indented serialization, so any difference in
         // whitespace or property order makes them unequal.
         return (String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);

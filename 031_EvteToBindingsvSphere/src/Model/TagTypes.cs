@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Two objects are equal when their JSON text matches. The other side is turned into
             // text with its own ToJson, so a typed spec equals this wrapper only if its indented
-            // serialization matches the wrapped text exactly apart from case.
+            // serialization matches the wrapped text exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()

@@ -216,8 +216,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 #pragma warning restore SA1119 // Statement should not use unnecessary parenthesis
         }
         /// <summary>
-        /// Consistent with Equals only for strings that differ in nothing but case when their
-        /// hashes happen to agree.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() { return _jsonString == null ? 0 : _jsonString.GetHashCode(); }
         public override System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> Validate() { yield break; }

@@ -69,13 +69,13 @@ namespace EvteTo.Bindings.vSphere.Model
             return _jsonString;
         }
 
-        /// <returns>true, if inputs' raw JSON strings are same (case-insensitive).</returns>
+        /// <returns>true, if inputs' raw JSON strings are same.</returns>
         public override bool Equals(object input)
         {
             return this.Equals(input as VapiMetadataCliCommandIdentity);
         }
 
-        /// <returns>true, if inputs' raw JSON strings are same (case-insensitive).</returns>
+        /// <returns>true, if inputs' raw JSON strings are same.</returns>
         public bool Equals(VapiMetadataCliCommandIdentity input)
         {
             if (input == null)

@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-             // Hashes the exact text, so two wrappers equal apart from case may give different
-             // hashes.
              return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares this raw text with the other object's ToJson, ordinal and. Against a plain
+            // Compares this raw text with the other object's ToJson, ordinal. Against a plain
             // instance, the other side is its indented serialization, so the same data with
             // different whitespace or property order is unequal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -55,8 +55,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares this text with the other object's ToJson, so a wrapper equals a plain
-            // filter spec only if that spec serializes to the same characters apart from case;
-            // whitespace and key order count.
+            // filter spec only if that spec serializes to the same characters; whitespace and
+            // key order count.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()

@@ -113,13 +113,12 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Matches a plain summary only when that summary's indented JSON equals this text
-            // apart from case; whitespace or key order differences make them unequal.
+            // Matches a plain summary only when that summary's indented JSON equals this
+            // text; whitespace or key order differences make them unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         public override int GetHashCode()
         {
-            // Equal-ignoring-case texts can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>

@@ -184,8 +184,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares the text against the other side's ToJson, so a wrapper and a typed
-            // instance are equal only when their serialized strings match apart from case;
-            // whitespace or key order differences make them unequal.
+            // instance are equal only when their serialized strings match; whitespace or
+            // key order differences make them unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // The strings are compared ordinally, against the other side's ToJson. Against a
             // typed spec this means the wrapped text must match its indented serialization
-            // exactly apart from case.
+            // exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

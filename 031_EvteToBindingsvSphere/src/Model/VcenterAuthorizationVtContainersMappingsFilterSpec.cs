@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the stored JSON text with input.ToJson(), ordinally and. Spacing and
+            // Compares the stored JSON text with input.ToJson(), ordinally. Spacing and
             // item order in the text count.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

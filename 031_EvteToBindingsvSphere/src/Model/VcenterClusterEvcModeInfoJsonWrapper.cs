@@ -68,8 +68,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case is ignored, but whitespace and key order count, so an indented serialization of
-            // the same data can differ from the wrapped text.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -67,8 +67,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case is ignored, but whitespace and key order count, so the same data serialized
-            // another way can differ from the wrapped text.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

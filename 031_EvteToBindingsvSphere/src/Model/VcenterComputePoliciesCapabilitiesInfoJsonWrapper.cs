@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         public override int GetHashCode() {
-            // Two wrappers whose text differs only by case are equal but can hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Compares the wrapped text with the other object's JSON ordinally and, so a typed
+            // Compares the wrapped text with the other object's JSON ordinally, so a typed
             // result only matches if its indented serialization has the same text.
             return string.Compare(_jsonString, input.ToJson(),
                 System.StringComparison.Ordinal) == 0;

@@ -40,8 +40,7 @@ namespace EvteTo.Bindings.vSphere.Model {
       if (input == null) {
         return false;
       }
-      // A typed token matches only when its indented serialization equals this text apart from
-      // case.
+      // A typed token matches only when its indented serialization equals this text.
       return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 

@@ -84,7 +84,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>JSON string</returns>
         public virtual string ToJson()
         {
-            // Indented output, which the wrapper classes compare against case-insensitively.
+            // Indented output, which the wrapper classes compare against.
             return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
         }
 

@@ -97,7 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case, so equal wrappers can hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
         /// <summary>

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
 
             // Equality is textual: the stored string is compared with the other side's ToJson,
-            // ordinally and. Against a plain instance, this matches only if the text is exactly
+            // ordinally. Against a plain instance, this matches only if the text is exactly
             // the indented form that JsonConvert would produce. Differences in spacing or property
             // order make the two unequal.
             return

@@ -265,9 +265,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Comparison is by text only, ordinal and, against input.ToJson(). A plain instance
+            // Comparison is by text only, ordinal, against input.ToJson(). A plain instance
             // matches only when its indented serialization equals the stored string character for
-            // character, apart from case.
+            // character.
             return
                 string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -76,8 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // A plain instance matches only if its indented serialization is identical apart
-            // from case.
+            // A plain instance matches only if its indented serialization is identical.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>
@@ -85,8 +84,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact text with case kept, so objects that are equal apart from case can
-            // hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>

@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hashes the exact text with case kept, so objects that are equal apart from case can
-            // hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
         /// <summary>

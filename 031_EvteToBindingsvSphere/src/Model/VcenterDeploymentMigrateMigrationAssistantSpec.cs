@@ -259,8 +259,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares the raw JSON text with the other object's ToJson. Against a plain spec, the
-            // indented output must match character for character apart from case. Because of that,
-            // the same content in different whitespace or key order is not equal.
+            // indented output must match character for character. Because of that, the same
+            // content in different whitespace or key order is not equal.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

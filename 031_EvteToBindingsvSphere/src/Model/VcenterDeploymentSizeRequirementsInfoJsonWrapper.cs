@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This hash depends on case while Equals does not, so values that are equal apart from
-            // case can still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -228,7 +228,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashing keeps case while Equals ignores it, so equal wrappers can hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -52,7 +52,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Case is ignored but whitespace and key order are not.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -101,8 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             // Compares raw JSON text, against whatever the other object serializes to, so a plain
-            // mask equals this wrapper only if its formatted JSON matches character for character
-            // apart from case.
+            // mask equals this wrapper only if its formatted JSON matches character for
+            // character.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // Two wrappers match when their raw strings match, apart from case.
+            // Two wrappers match when their raw strings match.
             return string.Compare(this._jsonString, input.ToJson(),
                 StringComparison.Ordinal) == 0;
         }

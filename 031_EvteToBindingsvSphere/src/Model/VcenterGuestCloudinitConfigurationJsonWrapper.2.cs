@@ -81,7 +81,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other object's JSON, ordinal and. For a plain
+            // Compares the stored text with the other object's JSON, ordinal. For a plain
             // model that JSON is its indented serialization, so the whitespace and property
             // order must match as well.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.vSphere.Model
 		}
 	
 		/// <summary>
-		/// Compares the stored text with the argument's ToJson output, ordinally and. A plain
+		/// Compares the stored text with the argument's ToJson output, ordinally. A plain
 		/// filter matches only if its indented serialization has the same layout.
 		/// </summary>
 		public bool Equals(VcenterHostCryptoFipsModulesFilterSpec input)

@@ -59,7 +59,7 @@ private readonly string _jsonString;
                 return false;
             }
 
-            // Compares raw text ordinal and, so the same content with different whitespace or
+            // Compares raw text ordinal, so the same content with different whitespace or
             // key order counts as unequal.
             return string.Compare(_jsonString, input.ToJson(),System.StringComparison.Ordinal) == 0;
         }

@@ -120,8 +120,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text, so differences only in the case of values such as VmClass or DppId
-            // are ignored, unlike the base Equals, which respects case.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares this text with the other side's ToJson, ordinally and. Against a plain
+            // Compares this text with the other side's ToJson, ordinally. Against a plain
             // model, that side produces indented serialization, so any difference in whitespace
             // makes the two unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

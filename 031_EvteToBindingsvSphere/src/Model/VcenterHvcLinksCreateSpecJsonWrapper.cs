@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksCreateSpec); }
 
         /// <summary>
-        /// Compares the stored text with the other side's ToJson output, ordinally and. A plain
+        /// Compares the stored text with the other side's ToJson output, ordinally. A plain
         /// spec renders as indented JSON, so it matches only text laid out the same way.
         /// {"port":"443"} and {"PORT":"443"} count as equal. A null input returns false.
         /// </summary>

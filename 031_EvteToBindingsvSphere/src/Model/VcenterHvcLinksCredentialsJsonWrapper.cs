@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksCredentials); }
 
         /// <summary>
-        /// Equal when the other side's ToJson text matches the stored text, ordinally and. A typed
+        /// Equal when the other side's ToJson text matches the stored text, ordinally. A typed
         /// instance renders indented, so layout and key order must line up too. A null input is
         /// never equal.
         /// </summary>

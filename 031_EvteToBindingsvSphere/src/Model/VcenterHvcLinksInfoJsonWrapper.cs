@@ -35,7 +35,7 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcLinksInfo); }
 
         /// <summary>
-        /// Matches on the other side's ToJson text, ordinally and. Key order and spacing in the
+        /// Matches on the other side's ToJson text, ordinally. Key order and spacing in the
         /// stored text must therefore equal the indented serialization of a plain model.
         /// </summary>
         public bool Equals(VcenterHvcLinksInfo input)

@@ -29,7 +29,7 @@ namespace EvteTo.Bindings.vSphere.Model
         { return this.Equals(input as VcenterHvcManagementAdministratorsRemoveRequest); }
 
         /// <summary>
-        /// Equal when the other side's ToJson text matches the stored text, ordinally and. A plain
+        /// Equal when the other side's ToJson text matches the stored text, ordinally. A plain
         /// request serializes indented. A null input returns false.
         /// </summary>
         public bool Equals(VcenterHvcManagementAdministratorsRemoveRequest input)

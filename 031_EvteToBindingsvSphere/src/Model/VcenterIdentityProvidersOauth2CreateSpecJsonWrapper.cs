@@ -247,7 +247,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // For example, wrappers of {"a":1} and {"A":1} compare equal but may hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two wrappers that are equal through a case difference can therefore land in
-            // different hash buckets.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -250,8 +250,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterIsoImageMountRequest input) => input != null && string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
 
         /// <summary>
-        /// Hashes the raw string with case, so two wrappers that Equals treats as equal can still
-        /// hash differently when only case differs.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode() => _jsonString == null ? 0 : _jsonString.GetHashCode();
 

@@ -55,7 +55,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Ordinal comparison. Against a plain model, the text must match indented
-            // serializer output exactly, apart from casing.
+            // serializer output exactly.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

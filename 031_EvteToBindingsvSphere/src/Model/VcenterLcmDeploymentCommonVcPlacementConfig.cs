@@ -399,7 +399,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // A plain instance matches only if its indented serialization agrees with this text
-            // character for character, apart from case.
+            // character for character.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -58,8 +58,7 @@ public class VcenterLcmDeploymentMigrationUpgradeCancellationPolicyJsonWrapper :
         {
             return false;
         }
-        // Compares the texts, so it also ignores casing inside values. Whitespace still counts,
-        // so equal content with other formatting is not equal.
+        // Whitespace still counts, so equal content with other formatting is not equal.
         return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }
 

@@ -95,7 +95,6 @@ public class VcenterNamespaceManagementClusterCompatibilityFilterSpecJsonWrapper
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Hashes with case intact, unlike Equals.
         return _jsonString == null ? 0 : _jsonString.GetHashCode();
     }
 

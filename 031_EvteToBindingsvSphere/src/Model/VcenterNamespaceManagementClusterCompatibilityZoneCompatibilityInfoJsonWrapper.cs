@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares with the other side's ToJson, ordinal and. A typed instance yields
+            // Compares with the other side's ToJson, ordinal. A typed instance yields
             // indented text, so it equals only a string with the same layout and order.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }

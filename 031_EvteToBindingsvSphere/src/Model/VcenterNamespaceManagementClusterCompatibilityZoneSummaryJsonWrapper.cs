@@ -142,8 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares text while, so when a plain summary is passed in, its indented ToJson
-            // output must match this text exactly, apart from case, to be equal.
+            // Compares text, so when a plain summary is passed in, its indented ToJson
+            // output must match this text exactly, to be equal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -664,8 +664,7 @@ namespace EvteTo.Bindings.vSphere.Model
         }
 
         /// <summary>
-        /// Two wrappers that compare equal can therefore have different hash codes, which matters
-        /// for dictionary and set keys.
+        /// Gets the hash code
         /// </summary>
         public override int GetHashCode()
         {

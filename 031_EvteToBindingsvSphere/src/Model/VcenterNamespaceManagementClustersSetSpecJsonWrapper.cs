@@ -446,8 +446,8 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Compares the stored text with the other side's ToJson. If the other side is a plain
-        /// typed spec, its serialized output must match this text character for character apart
-        /// from case. Differences in formatting or key order make the two unequal.
+        /// typed spec, its serialized output must match this text character for character.
+        /// Differences in formatting or key order make the two unequal.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementClustersSetSpec input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Compares text with the other side's ToJson. A typed stats object is equal only if its
-        /// indented serialization matches this text apart from case.
+        /// indented serialization matches this text.
         /// </summary>
         public bool Equals(VcenterNamespaceManagementClustersStats input) => input == null ? false : String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 

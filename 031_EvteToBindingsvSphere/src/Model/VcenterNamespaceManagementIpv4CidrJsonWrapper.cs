@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two wrappers that Equals treats as equal can therefore hash differently in
-            // dictionaries.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -66,8 +66,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hash uses the exact stored text, so two wrappers that are Equal only by case can
-            // still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             {
                 return false;
             }
-            // This compares raw text, ordinal and. Formatting differences count, and a plain model
+            // This compares raw text, ordinal. Formatting differences count, and a plain model
             // is compared through its indented ToJson.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -158,8 +158,6 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             var instB = input.ToJson();
-            // Case is ignored but whitespace and key order are not, so a compact wrapped string
-            // never matches the indented output of a plain summary.
             var result = string.Compare(_jsonString, instB, StringComparison.Ordinal) == 0;
             return result;
         }

@@ -57,14 +57,10 @@ namespace EvteTo.Bindings.vSphere.Model
 		{
 			if (input == null)
 			return false;
-			// Raw text comparison: whitespace or key order changes make equal JSON unequal; only
-			// case is ignored.
 			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 		public override int GetHashCode()
 		{
-			// Hashes with case while Equals ignores it, so wrappers equal by Equals may hash
-			// differently.
 			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 

@@ -219,12 +219,11 @@ namespace EvteTo.Bindings.vSphere.Model {
             }
             // Equality here is a ordinal comparison of the stored text with the other object's
             // ToJson. Against a normal instance this matches only if the wrapped string is
-            // identical to the indented Newtonsoft output, apart from case.
+            // identical to the indented Newtonsoft output.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode() {
-            // As a result, two wrappers can be equal yet have different hash codes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

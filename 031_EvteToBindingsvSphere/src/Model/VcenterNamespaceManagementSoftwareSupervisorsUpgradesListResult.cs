@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
             // The other side is converted with its own ToJson, so a normal instance matches only
-            // if the text is byte-for-byte the same apart from case.
+            // if the text is byte-for-byte the same.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -86,7 +86,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses a hash that depends on case, unlike Equals.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

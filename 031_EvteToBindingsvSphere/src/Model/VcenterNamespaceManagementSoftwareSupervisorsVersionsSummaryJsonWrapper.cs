@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Case is ignored in the comparison, so a wrapper holding {"version":"A"} equals one
-            // holding {"VERSION":"a"}.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares this wrapper's raw text against the other object's JSON. For a plain base
             // instance that is its indented serialization, so the formatting must match for
-            // equality. Case is ignored in values too, not only in keys.
+            // equality.
             return (String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }
 

@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         public bool Equals(VcenterNamespaceManagementSupervisorServicesClusterSupervisorServicesSetSpec input) {
             if (input == null) return false;
             // Compares text against the other object's ToJson. A plain spec's indented
-            // serialization must match character for character, apart from case.
+            // serialization must match character for character.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

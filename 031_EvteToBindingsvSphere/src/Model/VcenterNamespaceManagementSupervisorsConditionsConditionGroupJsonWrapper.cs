@@ -124,8 +124,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares text with case ignored, so semantically equal JSON with different spacing
-            // or member order is unequal.
+            // Compares text, so semantically equal JSON with different spacing or member order
+            // is unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

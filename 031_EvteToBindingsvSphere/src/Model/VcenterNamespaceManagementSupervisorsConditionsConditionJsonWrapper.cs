@@ -173,9 +173,9 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text with case ignored, so whitespace or member order differences make
-            // two equal objects unequal. If input is a plain instance, its indented output must
-            // match character for character.
+            // Compares raw text, so whitespace or member order differences make two equal objects
+            // unequal. If input is a plain instance, its indented output must match character for
+            // character.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

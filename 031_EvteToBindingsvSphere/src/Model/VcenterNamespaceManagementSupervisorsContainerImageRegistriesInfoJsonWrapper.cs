@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // This compares the wrapped text with the other side's ToJson output ordinally. For a
             // typed Info instance that output is its serialized JSON, so equality holds only when
-            // the text matches it character for character, apart from case, including whitespace
-            // and member order.
+            // the text matches it character for character, including whitespace and member order.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the raw text with the other object's ToJson output, ordinal and. A plain
+            // Compares the raw text with the other object's ToJson output, ordinal. A plain
             // instance yields indented Newtonsoft.Json text, so it matches only if this text has
             // the same layout. Whitespace or property order differences make the two unequal.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

@@ -75,9 +75,8 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Equality here means the JSON text matches when case is ignored, not that the data
-            // matches. The same values written with different whitespace or key order compare
-            // unequal.
+            // Equality here means the JSON text matches, not that the data matches. The same
+            // values written with different whitespace or key order compare unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         /// <summary>

@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash counts case while Equals ignores it, so two wrappers can be equal yet hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

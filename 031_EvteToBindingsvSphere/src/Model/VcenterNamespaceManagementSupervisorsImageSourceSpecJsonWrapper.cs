@@ -104,7 +104,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hash counts case, unlike Equals.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

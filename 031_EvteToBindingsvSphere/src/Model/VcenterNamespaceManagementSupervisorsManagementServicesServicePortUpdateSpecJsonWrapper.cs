@@ -147,8 +147,8 @@
       }
 
       // Compares the text against the other side's ToJson with ordinal matching, so a typed
-      // instance equals a wrapper only if its indented serialization matches the text apart from
-      // case; "{\"port\":1}" and "{ \"port\": 1 }" differ.
+      // instance equals a wrapper only if its indented serialization matches the text;
+      // "{\"port\":1}" and "{ \"port\": 1 }" differ.
       return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
     }
 

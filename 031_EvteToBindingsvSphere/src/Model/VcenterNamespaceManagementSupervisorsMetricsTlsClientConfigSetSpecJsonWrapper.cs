@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
             // Equality compares JSON text, not values. The other side's ToJson output is compared
-            // ordinally and.
+            // ordinally.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 

@@ -99,9 +99,9 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterNamespaceManagementSupervisorsMetricsTlsClientConfigUpdateSpec input)
         {
             if (input == null) { return false; }
-            // Compares this text with the other side's ToJson output, ordinally and. Whitespace,
+            // Compares this text with the other side's ToJson output, ordinally. Whitespace,
             // key order and indentation all matter. A typed spec compares equal only if its
-            // indented serialization matches this string apart from case.
+            // indented serialization matches this string.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 

@@ -101,8 +101,8 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null) { return false; }
             // Compares strings, not values. The other spec's ToJson output must match this text
-            // ordinally apart from case. Differences in formatting, key order or whitespace make
-            // two equivalent payloads unequal.
+            // ordinally. Differences in formatting, key order or whitespace make two equivalent
+            // payloads unequal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == (0);
         }
 

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// Compares the stored text with the other object's ToJson, ordinal and. Any whitespace or
+        /// Compares the stored text with the other object's ToJson, ordinal. Any whitespace or
         /// field-order difference makes them unequal.
         /// </summary>
         public Boolean Equals(VcenterNamespaceManagementSupervisorsNetworksEdgesFilterSpec input) {

@@ -244,7 +244,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-           // Two wrappers equal by Equals can therefore hash differently.
            return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

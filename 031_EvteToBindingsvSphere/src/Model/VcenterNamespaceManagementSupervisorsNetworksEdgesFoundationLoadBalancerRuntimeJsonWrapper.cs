@@ -53,7 +53,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares against the other object's JSON ordinal and. A typed runtime serializes
+            // Compares against the other object's JSON ordinal. A typed runtime serializes
             // indented, so it matches only if this text has exactly the same layout.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

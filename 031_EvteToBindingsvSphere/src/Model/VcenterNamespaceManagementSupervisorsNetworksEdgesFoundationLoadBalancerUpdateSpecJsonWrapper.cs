@@ -91,8 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two wrappers with JSON "A" and "a" are equal but can hash differently, so hashed
-            // collections may treat them as different keys.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

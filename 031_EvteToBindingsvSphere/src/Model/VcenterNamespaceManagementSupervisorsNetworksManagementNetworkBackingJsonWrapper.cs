@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 {
                     return false;
                 }
-                // Compared as raw text, ordinal and, so equal content with different spacing or
+                // Compared as raw text, ordinal, so equal content with different spacing or
                 // key order is unequal.
                 return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
             }

@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.vSphere.Model
              return false;
           }
           // Comparing against a typed result calls its ToJson, so equality depends on that
-          // indented output matching this text exactly apart from case.
+          // indented output matching this text exactly.
           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
        }
 

@@ -97,8 +97,8 @@ namespace EvteTo.Bindings.vSphere.Model
           {
              return false;
           }
-          // Compared with case ignored, against the other object's ToJson; a typed message
-          // produces indented text, so it only matches text in that exact layout.
+          // Compared against the other object's ToJson; a typed message produces indented
+          // text, so it only matches text in that exact layout.
           return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
        }
 

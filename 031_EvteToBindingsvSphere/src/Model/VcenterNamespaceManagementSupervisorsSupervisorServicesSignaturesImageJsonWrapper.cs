@@ -77,7 +77,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Compares the stored text with the other image's ToJson; against a typed image this
-        /// means matching its indented Newtonsoft output character for character apart from case.
+        /// means matching its indented Newtonsoft output character for character.
         /// </summary>
         public new Boolean Equals(VcenterNamespaceManagementSupervisorsSupervisorServicesSignaturesImage input)
         {

@@ -292,8 +292,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         public override int GetHashCode() {
-            // Ordinal hash of text compared above, so two wrappers equal only by case can hash
-            // differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Text is compared while, so JSON that means the same thing but is laid out
+            // Text is compared, so JSON that means the same thing but is laid out
             // differently still counts as unequal.
             return
                 string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

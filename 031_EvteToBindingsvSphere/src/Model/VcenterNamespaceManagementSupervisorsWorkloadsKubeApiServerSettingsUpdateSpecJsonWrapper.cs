@@ -111,7 +111,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Hashes by exact case while Equals ignores it.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

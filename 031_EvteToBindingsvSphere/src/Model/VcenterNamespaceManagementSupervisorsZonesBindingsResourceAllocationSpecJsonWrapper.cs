@@ -70,8 +70,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Equality is plain text comparison of the stored string with input.ToJson(). When
-            // input is a typed spec, its indented serializer output must match the text exactly
-            // apart from case.
+            // input is a typed spec, its indented serializer output must match the text
+            // exactly.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

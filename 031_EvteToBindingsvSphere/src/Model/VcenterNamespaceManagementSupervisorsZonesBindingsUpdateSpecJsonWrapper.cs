@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against the other object's ToJson output. A typed instance matches only
-            // if its indented serialization is textually identical apart from case.
+            // if its indented serialization is textually identical.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Equality depends on the other object's ToJson. For a typed instance that is the
-            // indented Newtonsoft output, so only identically formatted text matches, with case
-            // ignored.
+            // indented Newtonsoft output, so only identically formatted text matches.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -87,8 +87,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // Compares against the other object's ToJson output, so an ordinary spec is equal only
-            // if its indented serialization matches this text character for character apart from
-            // case.
+            // if its indented serialization matches this text character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Text is compared ordinally and, so formatting or key order differences make two
+            // Text is compared ordinally, so formatting or key order differences make two
             // payloads unequal.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

@@ -229,14 +229,12 @@ namespace EvteTo.Bindings.vSphere.Model {
         public new bool Equals(VcenterNamespaceManagementVirtualMachineClassesMessage input) {
             if (input == null)
                 return false;
-            // Text comparison, ordinal and. The other side's ToJson is indented, so two messages
+            // Text comparison, ordinal. The other side's ToJson is indented, so two messages
             // with equal values can still compare unequal when the layouts differ.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
         
         public override int GetHashCode() {
-            // Hashes the exact string, so strings that differ only in casing are Equal but can
-            // hash differently.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

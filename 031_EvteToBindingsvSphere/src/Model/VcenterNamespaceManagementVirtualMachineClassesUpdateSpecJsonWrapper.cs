@@ -292,8 +292,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // For example, wrappers holding {"a":1} and {"A":1} are equal yet may hash
-            // differently, so hashed collections can treat them as distinct.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

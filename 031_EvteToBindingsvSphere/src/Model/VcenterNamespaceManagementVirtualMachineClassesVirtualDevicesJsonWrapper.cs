@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Against a plain VirtualDevices, its indented serialization must match the
-            // wrapped text exactly apart from case.
+            // wrapped text exactly.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

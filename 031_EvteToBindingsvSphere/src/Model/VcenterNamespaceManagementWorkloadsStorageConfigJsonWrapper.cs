@@ -85,7 +85,6 @@ namespace EvteTo.Bindings.vSphere.Model  {
             if (input == null) {
                 return false;
             }
-            // As a result, "{\"a\":1}" and "{ \"a\": 1 }" are not equal.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -91,7 +91,6 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Case is ignored, but whitespace and member order still count toward equality.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.vSphere.Model
 			if (input == null)
 				return false;
 
-			// Compares whole JSON texts, ordinal and. Two objects with the same data but different
+			// Compares whole JSON texts, ordinal. Two objects with the same data but different
 			// whitespace or property order compare unequal.
 			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 

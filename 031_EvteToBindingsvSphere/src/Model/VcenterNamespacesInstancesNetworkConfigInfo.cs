@@ -305,8 +305,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             // A null argument is never equal.
             if (input == null)
                 return false;
-            // Case is ignored in the text comparison, but whitespace and key order must match
-            // exactly.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
         /// <summary>

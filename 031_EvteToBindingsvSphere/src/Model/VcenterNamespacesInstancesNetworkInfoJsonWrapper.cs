@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Compares this text with the other side's ToJson output. For a plain model instance
             // that output is indented JSON, so a match also depends on whitespace and member
-            // order. Case is ignored in values as well as names.
+            // order.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -263,8 +263,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Equality compares raw text. The other side's ToJson is used, so a plain principal
-            // matches only if its indented serialization has identical text, apart from case. A
-            // null wrapped string equals only an input whose ToJson also returns null.
+            // matches only if its indented serialization has identical text. A null wrapped
+            // string equals only an input whose ToJson also returns null.
             return string.Compare(_jsonString, input.ToJson(),
                                StringComparison.Ordinal) == 0;
         }

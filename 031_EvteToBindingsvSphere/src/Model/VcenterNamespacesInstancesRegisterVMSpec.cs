@@ -230,8 +230,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // A plain spec matches only when its indented output equals the stored string, apart
-            // from case.
+            // A plain spec matches only when its indented output equals the stored string.
             return string.Compare(_jsonString, input.ToJson(),
                                StringComparison.Ordinal) == 0;
         }

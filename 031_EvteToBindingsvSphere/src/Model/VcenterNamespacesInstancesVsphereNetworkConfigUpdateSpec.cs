@@ -273,7 +273,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public override int GetHashCode()
 		{
-			// The hash comes from the raw text, with no case folding applied.
 			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 

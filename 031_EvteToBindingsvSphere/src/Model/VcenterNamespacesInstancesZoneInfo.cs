@@ -288,7 +288,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
 		public override int GetHashCode()
 		{
-			// The hash is computed from the raw text, with no case folding applied.
 			return _jsonString == null ? 0 : _jsonString.GetHashCode();
 		}
 

@@ -361,7 +361,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // The stored text is compared with the other object's ToJson, ordinally and. Against
+            // The stored text is compared with the other object's ToJson, ordinally. Against
             // a plain model, that is its indented serialization, so whitespace and key order
             // must match for the two to be equal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // Nullable string and object fields use a reference check first and then Equals. Spec
             // and Error therefore fall back to their own Equals, which for a Spec wrapper means
-            // the case-insensitive text comparison.
+            // the text comparison.
             return
                  (
                     this.Parent == input.Parent ||

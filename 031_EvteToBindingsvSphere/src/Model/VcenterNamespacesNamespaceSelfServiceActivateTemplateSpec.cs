@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
             // This compares the stored text with input.ToJson(). Two wrappers match when their
             // payload strings match. A plain instance matches only if its indented serialization
-            // equals the stored text character for character apart from case.
+            // equals the stored text character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -142,8 +142,8 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false; 
             }
             // Compares the stored text with the other object's ToJson. A typed instance matches
-            // only if its indented Newtonsoft output equals this text character for character,
-            // apart from case. Whitespace and field order count.
+            // only if its indented Newtonsoft output equals this text character for character.
+            // Whitespace and field order count.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

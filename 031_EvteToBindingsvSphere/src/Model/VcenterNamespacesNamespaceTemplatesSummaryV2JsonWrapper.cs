@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case is ignored in an ordinal match against the other side's ToJson; formatting or
-            // key order differences still make the result unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -72,15 +72,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other side's JSON, ordinal and. A plain model
+            // Compares the stored text with the other side's JSON, ordinal. A plain model
             // serializes indented, so it matches only text laid out the same way.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes the stored text with case intact, so two wrappers that are equal only may
-            // hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -69,14 +69,13 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the stored text with the other object's JSON, ordinal and. A plain model's
+            // Compares the stored text with the other object's JSON, ordinal. A plain model's
             // output is indented, so it matches only text with the same layout.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // Hashes with case intact, so wrappers that are equal may still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -357,7 +357,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
             // For a base instance that is indented serialization, so it matches only when the
-            // texts agree character for character apart from case.
+            // texts agree character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

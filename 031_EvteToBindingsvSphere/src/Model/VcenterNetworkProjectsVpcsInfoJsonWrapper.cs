@@ -59,7 +59,7 @@ namespace EvteTo.Bindings.vSphere.Model {
     public bool Equals(VcenterNetworkProjectsVpcsInfo input) {
       if (input == null)
         return false;
-      // Text comparison, ordinal and. Whitespace and key order must match exactly, so compact text
+      // Text comparison, ordinal. Whitespace and key order must match exactly, so compact text
       // does not equal the indented output of a typed instance with the same data.
       return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
     }

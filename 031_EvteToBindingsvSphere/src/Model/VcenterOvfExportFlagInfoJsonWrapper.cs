@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Comparison is against the other object's ToJson text, so a typed instance equals a
-            // wrapper only when its indented serialization matches character for character apart
-            // from case.
+            // wrapper only when its indented serialization matches character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -125,9 +125,8 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side is compared through its ToJson text with case ignored, so a typed
-            // VcenterOvfExtraConfig matches only if its indented output equals this text apart
-            // from case.
+            // The other side is compared through its ToJson text, so a typed
+            // VcenterOvfExtraConfig matches only if its indented output equals this text.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

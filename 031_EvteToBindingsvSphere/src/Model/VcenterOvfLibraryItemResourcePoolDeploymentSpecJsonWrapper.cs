@@ -219,8 +219,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text with case ignored: {"name":"a"} and {"NAME":"A"} are equal, but
-            // the same content with other spacing or key order is not.
+            // Compares raw text: the same content with other spacing or key order is not equal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

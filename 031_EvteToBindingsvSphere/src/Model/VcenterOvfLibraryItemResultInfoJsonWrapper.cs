@@ -100,8 +100,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares raw text with case ignored: content with the same values but different
-            // spacing or key order compares unequal.
+            // Compares raw text: content with the same values but different spacing or key
+            // order compares unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Compares the stored text with the other side's ToJson, ordinally and. Whitespace,
+            // Compares the stored text with the other side's ToJson, ordinally. Whitespace,
             // field order and indentation all affect the result.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }

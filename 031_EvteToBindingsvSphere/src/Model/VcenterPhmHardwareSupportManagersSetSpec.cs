@@ -262,7 +262,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Compares the raw text with the other object's ToJson output, ordinally and. A typed
+            // Compares the raw text with the other object's ToJson output, ordinally. A typed
             // model matches only if the text equals its indented serialization, including
             // whitespace.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

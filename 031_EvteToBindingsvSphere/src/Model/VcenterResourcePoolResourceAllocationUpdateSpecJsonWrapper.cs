@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             // Compares raw text against the other side's ToJson output, so a wrapper and a typed
             // spec are equal only if the typed spec's indented serialization matches the text
-            // exactly apart from case; whitespace or field order differences make them unequal.
+            // exactly; whitespace or field order differences make them unequal.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -278,9 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case is ignored in both keys and values, but whitespace differences still make the
-            // two unequal. Against a plain spec, this compares with that spec's indented
-            // serialization.
+            // Against a plain spec, this compares with that spec's indented serialization.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -69,8 +69,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // Case is ignored but layout is not, so differently formatted but equivalent JSON
-            // compares unequal.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

@@ -100,7 +100,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Two wrappers that are equal can therefore have different hash codes.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

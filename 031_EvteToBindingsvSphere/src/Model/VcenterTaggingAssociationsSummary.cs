@@ -302,7 +302,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares raw text with the other side's JSON, ordinal and. A plain instance
+            // Compares raw text with the other side's JSON, ordinal. A plain instance
             // produces indented output, so it matches only when the wrapped text has identical
             // layout.
             return (string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0);

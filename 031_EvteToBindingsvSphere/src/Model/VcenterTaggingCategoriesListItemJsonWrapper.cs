@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.vSphere.Model
 			{
 				return false;
 			}
-			// Compares text ordinal-ignoring-case, so a difference in whitespace or property order
-			// makes the objects unequal even when the JSON means the same thing.
 			return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
 		}
 

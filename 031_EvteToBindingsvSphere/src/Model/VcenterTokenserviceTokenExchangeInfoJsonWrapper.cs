@@ -136,7 +136,6 @@ namespace EvteTo.Bindings.vSphere.Model
 
         public override int GetHashCode()
         {
-            // Two values that Equals accepts can still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Compares against the other object's ToJson output, so a plain model matches only if
-            // its indented serialization has the same characters apart from case.
+            // its indented serialization has the same characters.
             return String.Compare(this._jsonString, input.ToJson(),
                                   StringComparison.Ordinal) == 0;
         }

@@ -151,8 +151,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Matches another Info only if its indented serialization equals this text when case
-            // is ignored.
+            // Matches another Info only if its indented serialization equals this text.
             return String.Compare(this._jsonString, input.ToJson(),
                                   StringComparison.Ordinal) == 0;
         }

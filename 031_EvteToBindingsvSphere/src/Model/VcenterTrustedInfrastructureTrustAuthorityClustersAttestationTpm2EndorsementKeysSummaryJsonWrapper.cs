@@ -94,7 +94,6 @@ namespace EvteTo.Bindings.vSphere.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Two wrappers equal by Equals can therefore hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

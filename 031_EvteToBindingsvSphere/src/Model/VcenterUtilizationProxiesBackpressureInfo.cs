@@ -286,7 +286,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // This compares the raw text ordinal-ignoring-case against the other side's ToJson.
             // For a plain model, that is the indented serialization, so whitespace and member
             // order must match exactly for the result to be true.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;

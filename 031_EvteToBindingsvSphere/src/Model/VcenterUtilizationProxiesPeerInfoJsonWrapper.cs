@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.vSphere.Model
         {
             if (input == null)
                 return false;
-            // Compares the text while, so JSON that differs only in whitespace or key order
+            // Compares the text, so JSON that differs only in whitespace or key order
             // counts as unequal. A plain instance serializes indented, so it equals a wrapper
             // only when the stored text has that same layout.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

@@ -69,8 +69,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Compares the wrapped text with the other side's JSON, so a plain spec matches only
-        /// when its indented serialization equals this text character for character apart from
-        /// case.
+        /// when its indented serialization equals this text character for character.
         /// </summary>
         public bool Equals(VcenterVMInstantClonePlacementSpec input) {
             if (input == null) {

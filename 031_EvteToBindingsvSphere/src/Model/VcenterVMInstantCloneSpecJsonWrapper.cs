@@ -126,8 +126,8 @@ namespace EvteTo.Bindings.vSphere.Model {
                 return false;
             }
 
-            // Matches a plain spec only when its indented serialization equals this text apart
-            // from case, so the same content in compact form does not match.
+            // Matches a plain spec only when its indented serialization equals this text, so
+            // the same content in compact form does not match.
             return string.Compare(_jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 

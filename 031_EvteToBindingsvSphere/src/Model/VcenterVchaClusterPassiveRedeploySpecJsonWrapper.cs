@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.vSphere.Model {
 
         /// <summary>
         /// Returns true if VcenterVchaClusterPassiveRedeploySpec instances are equal.
-        /// Internaly it's a simple string comparaison of the Json string representations ignoring case.
+        /// Internaly it's a simple string comparaison of the Json string representations.
         /// </summary>
         /// <param name="input">Other object to compare </param>
         /// <returns>Boolean</returns>
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
 
-            // Compares this text with whatever input.ToJson returns, ordinally and. A plain spec
+            // Compares this text with whatever input.ToJson returns, ordinally. A plain spec
             // gives its indented serialization here, so a compact wrapped string of the same
             // content does not match it.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;

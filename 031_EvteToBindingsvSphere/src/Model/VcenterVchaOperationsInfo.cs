@@ -244,14 +244,12 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Compares the text, with the other side's ToJson. A plain object matches only
-            // if its indented output is character-identical apart from case.
+            // if its indented output is character-identical.
             return string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 
         public override int GetHashCode()
         {
-            // The hash keeps case while Equals ignores it, so objects that are equal may hash
-            // differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

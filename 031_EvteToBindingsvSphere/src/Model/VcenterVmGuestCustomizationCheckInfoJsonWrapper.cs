@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Compares the wrapped text with the other object's ToJson output. For a plain base
             // instance that output is indented serialization, so the wrapped text must match that
-            // layout character for character, apart from case.
+            // layout character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

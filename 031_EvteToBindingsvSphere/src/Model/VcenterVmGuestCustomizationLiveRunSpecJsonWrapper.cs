@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // A plain base object is turned into its indented JSON before comparing, so layout and
-            // key order must match. Case is ignored everywhere in the text, values included.
+            // key order must match.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
             // Compares text, against the other object's ToJson, so a typed spec is equal only if
-            // its indented serialization matches character for character apart from case.
+            // its indented serialization matches character for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

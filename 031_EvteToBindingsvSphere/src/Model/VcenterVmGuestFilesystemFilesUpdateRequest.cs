@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
         /// <summary>
         /// Returns true if VcenterVmGuestFilesystemFilesUpdateRequest instances are equal
-        /// For Json model, we will just compare string return from ToJson() using StringComparison.OrdinalIgnoreCase
+        /// For Json model, we will just compare string return from ToJson() using StringComparison.Ordinal
         /// </summary>
         /// <param name="input">Instance of VcenterVmGuestFilesystemFilesUpdateRequest to be compared</param>
         /// <returns>Boolean</returns>

@@ -76,7 +76,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Comparison is by exact text with case ignored.
+            // Comparison is by exact text.
             return String.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

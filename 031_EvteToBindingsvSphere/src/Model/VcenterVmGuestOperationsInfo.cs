@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.vSphere.Model
             }
             // Comparison is against the other side's ToJson, so a plain instance equals a
             // wrapper only when its indented serialization matches the wrapped text character
-            // for character apart from case.
+            // for character.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

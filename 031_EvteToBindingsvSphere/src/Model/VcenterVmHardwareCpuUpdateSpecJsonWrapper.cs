@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null) {
                 return false;
             }
-            // Compares text ordinally, so "A" and "a" in values count as equal and whitespace or
-            // key order differences do not.
             return String.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.vSphere.Model
             if (input == null)
                 return false;
 
-            // Compares the raw text while, so JSON that has the same meaning but differs in
+            // Compares the raw text, so JSON that has the same meaning but differs in
             // spacing or member order is not equal.
             return (string.Compare(this._jsonString, input.ToJson(), StringComparison.Ordinal) == 0);
         }

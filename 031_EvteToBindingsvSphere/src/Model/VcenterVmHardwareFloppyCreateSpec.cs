@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
 
             // Typed instances match only if their indented serialization matches this string
-            // exactly, apart from case.
+            // exactly.
             return String.Compare(
                 _jsonString, 
                 input.ToJson(), 

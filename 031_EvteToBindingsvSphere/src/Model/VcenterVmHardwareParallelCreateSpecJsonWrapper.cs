@@ -76,7 +76,6 @@ namespace EvteTo.Bindings.vSphere.Model
         }
         public override int GetHashCode()
         {
-            // Two wrappers that Equals treats as equal can therefore still hash differently.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -50,7 +50,7 @@ namespace EvteTo.Bindings.vSphere.Model {
         }
 
         /// <summary>
-        /// This compares the wrapped text with the other object's ToJson, ordinal and, so
+        /// This compares the wrapped text with the other object's ToJson, ordinal, so
         /// formatting or key order differences make payloads unequal.
         /// </summary>
         public bool Equals(VcenterVmHardwareParallelSummary input) {

@@ -231,7 +231,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Strings that are equal apart from case may produce different hashes.
             return _jsonString == null ? 0 : _jsonString.GetHashCode();
         }
 

@@ -89,8 +89,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmTemplateLibraryItemsDeploySpecVmHomeStoragePolicy input)
         {
             // Equality compares JSON text, not values, so whitespace, key order or indentation
-            // differences make equal data unequal. Case is ignored, so "ABC" and "abc" values
-            // match.
+            // differences make equal data unequal.
             if (input == null)
                 return false;
             // Compare the Json representations as there are lot of optional properties

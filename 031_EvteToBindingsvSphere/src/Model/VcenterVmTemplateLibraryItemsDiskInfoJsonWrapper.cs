@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.vSphere.Model
         public bool Equals(VcenterVmTemplateLibraryItemsDiskInfo input)
         {
             // Compares text against the other side's ToJson, which for a plain model is indented
-            // output, so compact wrapped JSON with the same data does not match. Case is ignored.
+            // output, so compact wrapped JSON with the same data does not match.
             if (input == null)
                 return false;
             // Compare the Json representations as there are lot of optional properties

@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.vSphere.Model
             {
                 return false;
             }
-            // The other side's ToJson is indented serialization unless it is also a wrapper, so
-            // only matching layout compares equal; case is ignored.
             return string.Compare(_jsonString, input.ToJson(), StringComparison.Ordinal) == 0;
         }
 

@@ -286,7 +286,6 @@ namespace EvteTo.Bindings.vSphere.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes with case while Equals ignores it, so equal wrappers may differ in hash.
             return this._jsonString == null ? 0 : this._jsonString.GetHashCode();
         }
 

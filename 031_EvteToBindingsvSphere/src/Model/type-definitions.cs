@@ -172,9 +172,9 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             var otherJsonString = input.ToJson();
-            // Two specs count as equal when their JSON text matches ordinally with case ignored,
-            // so the other side's ToJson result decides; a wrapper compared with a plain spec
-            // compares against that spec's indented serialization.
+            // Two specs count as equal when their JSON text matches ordinally, so the other
+            // side's ToJson result decides; a wrapper compared with a plain spec compares
+            // against that spec's indented serialization.
             return string.Compare(_jsonString, otherJsonString, StringComparison.Ordinal) == 0;
         }
 
@@ -346,9 +346,8 @@ namespace EvteTo.Bindings.vSphere.Model {
             if (input == null)
                 return false;
             var otherJsonString = input.ToJson();
-            // Two requests count as equal when their JSON text matches ordinally with case
-            // ignored; the other side's ToJson output is used, so whitespace and property order
-            // must match too.
+            // Two requests count as equal when their JSON text matches ordinally; the other
+            // side's ToJson output is used, so whitespace and property order must match too.
             return string.Compare(_jsonString, otherJsonString, StringComparison.Ordinal) == 0;
         }
 

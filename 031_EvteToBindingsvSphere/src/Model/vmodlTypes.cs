@@ -259,8 +259,7 @@ namespace EvteTo.Bindings.vSphere.Model
 
             // This compares against the other side's ToJson. Against a plain model, that means its
             // indented serialisation, so it matches only when the wrapped text has exactly that
-            // layout. Against another wrapper, its raw text is used. Case is ignored, ordinally,
-            // across the whole string, values included.
+            // layout. Against another wrapper, its raw text is used.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
@@ -552,8 +551,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case is ignored across the whole text, and a plain model is compared through its
-            // indented serialisation.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
@@ -869,8 +866,6 @@ namespace EvteTo.Bindings.vSphere.Model
                 return false;
             }
 
-            // Case is ignored across the whole text, and a plain model is compared through its
-            // indented serialisation.
             return string.Compare(this._jsonString, input.ToJson(), System.StringComparison.Ordinal) == 0;
         }
 
