@@ -139,9 +139,8 @@ EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.PrefixLength.GetHashCode();
                 if (this.IpAddresses != null) {
-                    // List.GetHashCode is by reference, so two objects with equal lists usually
-                    // hash differently even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -574,9 +574,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.SubjectAltNames != null)
                 {
-                    // This uses the list's own GetHashCode, which is based on the instance, not on
-                    // its contents.
-                    hashCode = (hashCode * 59) + this.SubjectAltNames.GetHashCode();
+                    foreach (var item in this.SubjectAltNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.StateName != null)
                 {

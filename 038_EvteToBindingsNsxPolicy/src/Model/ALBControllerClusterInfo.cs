@@ -326,9 +326,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Nodes != null)
                 {
-                    // This uses the list's own GetHashCode, which depends on the list instance and
-                    // not on its items.
-                    hashCode = (hashCode * 59) + this.Nodes.GetHashCode();
+                    foreach (var item in this.Nodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ClusteringId != null)
                 {

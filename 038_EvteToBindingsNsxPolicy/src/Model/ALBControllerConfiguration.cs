@@ -388,12 +388,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.OwnedBy.GetHashCode();
                 if (this.InfraAdminPassword != null)
                     hashCode = (hashCode * 59) + this.InfraAdminPassword.GetHashCode();
-                // List hashes are by reference while Equals compares contents. Two equal objects
-                // that hold separate lists will usually hash differently.
                 if (this.DnsServers != null)
-                    hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // ExpandoObject also hashes by reference.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -132,14 +132,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list contributes its reference hash, not its contents. Two equal lists that are
-            // separate instances usually hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
 
                 if (this.FormFactors != null)
-                    hashCode = (hashCode * 59) + this.FormFactors.GetHashCode();
+                    foreach (var item in this.FormFactors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -182,10 +182,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
-                // List<T> hashes by reference, so two lists that Equals treats as equal give
-                // different hashes. This makes the hash inconsistent with equality.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -204,7 +204,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.CaCerts != null)
-                    hashCode = hashCode * 59 + this.CaCerts.GetHashCode();
+                    foreach (var item in this.CaCerts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.AdditionalProperties != null)

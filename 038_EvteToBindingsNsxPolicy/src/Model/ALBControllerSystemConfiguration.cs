@@ -239,9 +239,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // NtpServers.GetHashCode(), wrapped on overflow. Null fields are skipped.
                 int hashCode = 41;
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BackupServerConfig != null)
                     hashCode = hashCode * 59 + this.BackupServerConfig.GetHashCode();
                 if (this.ClusteringId != null)

@@ -266,9 +266,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.Alg.GetHashCode();
             if (this.SourcePorts != null)
-                hashCode = (hashCode * 59) + this.SourcePorts.GetHashCode();
+                foreach (var item in this.SourcePorts)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.DestinationPorts != null)
-                hashCode = (hashCode * 59) + this.DestinationPorts.GetHashCode();
+                foreach (var item in this.DestinationPorts)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

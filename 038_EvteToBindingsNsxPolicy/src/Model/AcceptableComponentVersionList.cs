@@ -139,9 +139,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.Results != null)
             {
-                    // Hashes the List by reference while Equals compares contents, so equal
-                    // instances with different list objects hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -131,11 +131,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int result = base.GetHashCode();
-            // The list's own GetHashCode is reference based, so two results that Equals calls
-            // equal can still hash differently.
             if (this.Results != null)
             {
-                result = (result * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    result = (result * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

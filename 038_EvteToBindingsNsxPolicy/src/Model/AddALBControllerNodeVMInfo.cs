@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int result = 41;
             if (this.DeploymentRequests != null)
             {
-                // Reference-based hash of the list, so lists with equal items and the same order
-                // can still hash differently.
-                result = (result * 59) + this.DeploymentRequests.GetHashCode();
+                foreach (var item in this.DeploymentRequests)
+                    result = (result * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -874,7 +874,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // changes the result, so a reordered list gives different hashes for the same
                 // data.
                 if (this.LicenseEditionType != null)
-                    hashCode = hashCode * 59 + this.LicenseEditionType.GetHashCode();
+                    foreach (var item in this.LicenseEditionType)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // String hashes in .NET Core are randomized per process. The resulting code must
                 // not be stored or compared across runs.
                 if (this.IntelligenceDeployed != null)
@@ -925,10 +926,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.MaxSocketCountPerHost.GetHashCode();
                 if (this.NumberOfNsgroups != null)
                     hashCode = hashCode * 59 + this.NumberOfNsgroups.GetHashCode();
-                // List<string> does not override GetHashCode, so this term depends on the list
-                // instance, not on its contents.
                 if (this.LicenseKey != null)
-                    hashCode = hashCode * 59 + this.LicenseKey.GetHashCode();
+                    foreach (var item in this.LicenseKey)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MpsNumberOfGatewayIdsRulesWithCustomMpsProfiles != null)
                     hashCode = hashCode * 59 + this.MpsNumberOfGatewayIdsRulesWithCustomMpsProfiles.GetHashCode();
                 if (this.NumberOfFirewallRules != null)

@@ -154,9 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (Resources != null)
                 {
-                    // List<T> uses reference hashing, so instances that are equal by SequenceEqual
-                    // can still hash differently.
-                    hashCode = (hashCode * 59) + Resources.GetHashCode();
+                    foreach (var item in Resources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

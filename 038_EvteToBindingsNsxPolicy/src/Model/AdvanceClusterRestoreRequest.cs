@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 var hashCode = 41;
                 if (Data != null)
                 {
-                    // Reference hash of the list, so two requests with equal contents but
-                    // different list objects usually hash differently.
-                    hashCode = (hashCode * 59) + Data.GetHashCode();
+                    foreach (var item in Data)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

@@ -516,16 +516,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         if (this.StatusDescription != null)
                 hashCode = hashCode * 59 + this.StatusDescription.GetHashCode();
                         hashCode = hashCode * 59 + this.Status.GetHashCode();
-                        // The list hash is the reference hash, while Equals compares contents. Two
-                        // equal instances holding different list objects can give different hash
-                        // codes, so these objects do not behave reliably as dictionary keys.
                         if (this.HealthMetrics != null)
-                hashCode = hashCode * 59 + this.HealthMetrics.GetHashCode();
+                foreach (var item in this.HealthMetrics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.ResourceUsage != null)
                 hashCode = hashCode * 59 + this.ResourceUsage.GetHashCode();
                         hashCode = hashCode * 59 + this.Name.GetHashCode();
                         if (this.Components != null)
-                hashCode = hashCode * 59 + this.Components.GetHashCode();
+                foreach (var item in this.Components)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                                         return hashCode;

@@ -347,9 +347,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + DownCount.GetHashCode();
                 // Null lists are skipped entirely, not mixed in as zero.
                 if (SmartnicAgents != null)
-                    hashCode = (hashCode * 59) + SmartnicAgents.GetHashCode();
+                    foreach (var item in SmartnicAgents)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Agents != null)
-                    hashCode = (hashCode * 59) + Agents.GetHashCode();
+                    foreach (var item in Agents)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + UpCount.GetHashCode();
                 hashCode = (hashCode * 59) + DegradedCount.GetHashCode();
                 if (AdditionalProperties != null)

@@ -168,15 +168,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Multiply-and-add over 41 and 59. Null members are skipped rather than mixed in as
-            // zero. The list and ExpandoObject add reference-based hash codes, so equal lists
-            // built separately usually hash differently.
+            // zero.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.StatisticsPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatisticsPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

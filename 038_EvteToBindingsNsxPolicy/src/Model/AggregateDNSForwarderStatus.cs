@@ -161,15 +161,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Combines with seeds 41 and 59 and skips nulls. The list and expando contribute
-            // identity-based hash codes.
+            // Combines with seeds 41 and 59 and skips nulls.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.StatusPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.StatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatusPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

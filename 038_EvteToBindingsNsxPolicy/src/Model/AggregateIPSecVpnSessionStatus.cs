@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // running value by 59 first.
             if (this.Results != null)
             {
-                // List<T>.GetHashCode is based on the reference, so lists that are equal by
-                // SequenceEqual can still hash differently.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

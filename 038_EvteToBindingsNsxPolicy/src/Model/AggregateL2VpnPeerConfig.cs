@@ -165,9 +165,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.L2vpnPeerConfigPerEnforcementPoint != null)
             {
-                // List<T>.GetHashCode is based on the reference, so lists that are equal by
-                // SequenceEqual can still hash differently.
-                hashCode = (hashCode * 59) + this.L2vpnPeerConfigPerEnforcementPoint.GetHashCode();
+                foreach (var item in this.L2vpnPeerConfigPerEnforcementPoint)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.L2vpnPath != null)
             {

@@ -111,15 +111,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The hash mixes in the list's own reference hash, not its elements. Two objects that
-            // are equal by SequenceEqual can still get different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 // A null list or null extra properties leaves the hash unchanged at that step.
                 // With both null, the result is just the base hash.
                 int hashCode = base.GetHashCode();
                 if (this.L2vpnSessionRemoteMacs != null)
-                    hashCode = hashCode * 59 + this.L2vpnSessionRemoteMacs.GetHashCode();
+                    foreach (var item in this.L2vpnSessionRemoteMacs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -147,13 +147,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The list and AdditionalProperties contribute reference hash codes, not content
-                // hashes. For example, a null path and null list leave the seed 41 unchanged.
+                // For example, a null path and null list leave the seed 41 unchanged.
                 int hashCode = 41;
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.L3vpnStatisticsPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.L3vpnStatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.L3vpnStatisticsPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

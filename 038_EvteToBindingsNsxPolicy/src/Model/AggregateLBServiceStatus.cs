@@ -80,9 +80,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // This uses the list's reference hash, so it can differ for two lists with the
-                // same items even though Equals treats them as equal.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

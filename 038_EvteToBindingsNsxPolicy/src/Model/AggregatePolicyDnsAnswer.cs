@@ -194,7 +194,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntentPath != null)
                     hashCode = hashCode * 59 + this.IntentPath.GetHashCode();
                 if (this.DnsAnswerPerEnforcementPoint != null)
-                    hashCode = hashCode * 59 + this.DnsAnswerPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.DnsAnswerPerEnforcementPoint)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -265,17 +265,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // List hashes are reference-based, so two instances that Equals treats as
-                    // equal can give different hash codes.
                     if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.Apis != null)
-                    hashCode = hashCode * 59 + this.Apis.GetHashCode();
+                    foreach (var item in this.Apis)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.FeatureName != null)
                     hashCode = hashCode * 59 + this.FeatureName.GetHashCode();
                     hashCode = hashCode * 59 + this.State.GetHashCode();
                     if (this.EnumValues != null)
-                    hashCode = hashCode * 59 + this.EnumValues.GetHashCode();
+                    foreach (var item in this.EnumValues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -238,7 +238,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ControllerId != null)
                     hashCode = (hashCode * 59) + this.ControllerId.GetHashCode();
                 if (this.PortalCaCerts != null)
-                    hashCode = (hashCode * 59) + this.PortalCaCerts.GetHashCode();
+                    foreach (var item in this.PortalCaCerts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -582,10 +582,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // For example, a base hash of 1 combined with a field hash of 2 gives 1 * 59 + 2 =
                 // 61.
                 int hashCode = base.GetHashCode();
-                // List hashes come from List<T>.GetHashCode, which is reference-based, not
-                // element-based.
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultGatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultGatewayAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable enum with no value yields a hash of 0, so this line needs no null
                 // guard.
                 hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();
@@ -598,9 +597,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.VcId != null)
@@ -610,7 +611,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.ManagementPortSubnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

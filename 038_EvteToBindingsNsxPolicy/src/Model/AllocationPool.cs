@@ -170,10 +170,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // with both counts null and no sub-pools or extras: 41*59 = 2419, then 2419*59 =
                 // 142721.
                 hashCode = hashCode * 59 + this.ActiveServiceCount.GetHashCode();
-                // The list contributes its reference hash, not its contents. Two pools with equal
-                // sub-pool sequences can therefore hash differently.
                 if (this.SubPools != null)
-                    hashCode = hashCode * 59 + this.SubPools.GetHashCode();
+                    foreach (var item in this.SubPools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.StandbyServiceCount.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.Conditions != null)
-                    hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null Status hashes as 0 through Nullable, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
 

@@ -194,14 +194,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
                 // The hash starts from seed 41 with multiplier 59, and overflow wraps silently. A
-                // null nullable hashes to 0. The Conditions term uses the list reference, not its
-                // contents.
+                // null nullable hashes to 0.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ConnectedAgentNum.GetHashCode();
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.Conditions != null)
                 {
-                    hashCode = (hashCode * 59) + this.Conditions.GetHashCode();
+                    foreach (var item in this.Conditions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(AntreaHeartbeatConfigListResult input) {
             if (input == null)
                 return false;
-            // Lists are compared element by element with SequenceEqual, but GetHashCode uses the
-            // list's reference hash, so two equal instances can hash differently.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -123,7 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

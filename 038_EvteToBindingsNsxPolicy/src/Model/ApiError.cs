@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // same * 59 step.
                 int hashCode = base.GetHashCode();
                 if (this.RelatedErrors != null)
-                    hashCode = hashCode * 59 + this.RelatedErrors.GetHashCode();
+                    foreach (var item in this.RelatedErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

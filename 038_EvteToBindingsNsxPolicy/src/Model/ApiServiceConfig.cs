@@ -508,12 +508,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.GlobalApiConcurrencyLimit.GetHashCode();
                 hashCode = (hashCode * 59) + this.SessionTimeout.GetHashCode();
                 if (this.LockoutImmuneAddresses != null)
-                    hashCode = (hashCode * 59) + this.LockoutImmuneAddresses.GetHashCode();
+                    foreach (var item in this.LockoutImmuneAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.BasicAuthenticationEnabled.GetHashCode();
                 if (this.CipherSuites != null)
-                    hashCode = (hashCode * 59) + this.CipherSuites.GetHashCode();
+                    foreach (var item in this.CipherSuites)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtocolVersions != null)
-                    hashCode = (hashCode * 59) + this.ProtocolVersions.GetHashCode();
+                    foreach (var item in this.ProtocolVersions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.ConnectionTimeout.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

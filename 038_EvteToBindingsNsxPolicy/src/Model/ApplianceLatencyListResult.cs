@@ -189,10 +189,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
-                // Uses the list's reference hash, not its contents, so two lists that
-                // SequenceEqual treats as equal usually give different hash codes.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -375,16 +375,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
-                // List hash is by reference, which disagrees with the content-based SequenceEqual
-                // in Equals.
                 if (this.TopProcessByMemList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByMemList.GetHashCode();
+                    foreach (var item in this.TopProcessByMemList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.TopProcessByCpuCount.GetHashCode();
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.TopProcessByCpuList != null)
-                    hashCode = hashCode * 59 + this.TopProcessByCpuList.GetHashCode();
+                    foreach (var item in this.TopProcessByCpuList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.TopProcessByMemCount.GetHashCode();
                 if (this.AdditionalProperties != null)

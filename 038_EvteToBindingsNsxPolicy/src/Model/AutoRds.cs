@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (this.L3AutoRd != null)
 				hashCode = hashCode * 59 + this.L3AutoRd.GetHashCode();
 			if (this.L2AutoRds != null)
-				hashCode = hashCode * 59 + this.L2AutoRds.GetHashCode();
+				foreach (var item in this.L2AutoRds)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 			{
 				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();	

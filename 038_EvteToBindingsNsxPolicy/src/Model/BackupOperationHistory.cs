@@ -249,12 +249,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // contributes 0.
                 int hashCode = 41;
                 if (this.ClusterBackupStatuses != null)
-                    hashCode = (hashCode * 59) + this.ClusterBackupStatuses.GetHashCode();
+                    foreach (var item in this.ClusterBackupStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.OverallBackupStatus.GetHashCode();
                 if (this.NodeBackupStatuses != null)
-                    hashCode = (hashCode * 59) + this.NodeBackupStatuses.GetHashCode();
+                    foreach (var item in this.NodeBackupStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.InventoryBackupStatuses != null)
-                    hashCode = (hashCode * 59) + this.InventoryBackupStatuses.GetHashCode();
+                    foreach (var item in this.InventoryBackupStatuses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

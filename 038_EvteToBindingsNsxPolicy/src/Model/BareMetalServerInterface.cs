@@ -373,7 +373,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.IpAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SourceId != null)
                 {

@@ -168,7 +168,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // with only a tag list of hash h, the result is 41*59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.BmsInterfaceExternalId != null)
                     hashCode = hashCode * 59 + this.BmsInterfaceExternalId.GetHashCode();
                 if (this.AdditionalProperties != null)

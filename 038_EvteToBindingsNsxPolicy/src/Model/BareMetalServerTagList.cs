@@ -171,9 +171,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Tags != null)
                 {
-                    // The list hash is taken from the reference, so two equal tag lists held in
-                    // separate instances give different hashes.
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -206,12 +206,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // The hash is built by multiplying by 59 and adding each part, wrapping on
-                // overflow. The list and the ExpandoObject contribute reference hashes, not hashes
-                // of their contents.
+                // overflow.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.TargetIps != null)
-                    hashCode = (hashCode * 59) + this.TargetIps.GetHashCode();
+                    foreach (var item in this.TargetIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

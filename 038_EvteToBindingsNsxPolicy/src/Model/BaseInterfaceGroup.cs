@@ -135,10 +135,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The Members list contributes its reference hash, so equal contents in different
-                // lists give different hashes.
                 if (this.Members != null)
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

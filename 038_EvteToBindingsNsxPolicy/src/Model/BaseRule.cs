@@ -612,36 +612,39 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // List fields add their own GetHashCode, which Equals does not match: two rules
-                // with equal list contents in separate list instances compare equal by
-                // SequenceEqual yet may hash differently.
                 if (this.DestinationGroups != null)
-                    hashCode = hashCode * 59 + this.DestinationGroups.GetHashCode();
+                    foreach (var item in this.DestinationGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Notes != null)
                     hashCode = hashCode * 59 + this.Notes.GetHashCode();
                 // Nullable value types are hashed without a null check because a null Nullable<T>
                 // returns 0 from GetHashCode rather than throwing.
                 hashCode = hashCode * 59 + this.Direction.GetHashCode();
                 if (this.Services != null)
-                    hashCode = hashCode * 59 + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceEntries != null)
-                    hashCode = hashCode * 59 + this.ServiceEntries.GetHashCode();
+                    foreach (var item in this.ServiceEntries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.DestinationsExcluded.GetHashCode();
                 hashCode = hashCode * 59 + this.RuleId.GetHashCode();
                 if (this.Tag != null)
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();
                 if (this.Profiles != null)
-                    hashCode = hashCode * 59 + this.Profiles.GetHashCode();
+                    foreach (var item in this.Profiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.SourcesExcluded.GetHashCode();
                 hashCode = hashCode * 59 + this.Logged.GetHashCode();
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 hashCode = hashCode * 59 + this.IpProtocol.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = hashCode * 59 + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Disabled.GetHashCode();
                 hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 if (this.SourceGroups != null)
-                    hashCode = hashCode * 59 + this.SourceGroups.GetHashCode();
+                    foreach (var item in this.SourceGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // AdditionalProperties is built lazily from the extension data on first read, so
                 // calling GetHashCode can create and cache that ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)

@@ -237,7 +237,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Subnets != null)
             {
-                hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                foreach (var item in this.Subnets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -210,7 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.Requests != null)
             {
-                hashCode = (hashCode * 59) + this.Requests.GetHashCode();
+                foreach (var item in this.Requests)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             // No null check is needed here because a null bool? hashes to 0.

@@ -690,14 +690,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.EnableBfd.GetHashCode();
                 // Lists contribute their own GetHashCode rather than a hash of their items.
                 if (this.SourceAddresses != null)
-                     hashCode = hashCode * 59 + this.SourceAddresses.GetHashCode();
+                     foreach (var item in this.SourceAddresses)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteAsNum != null)
                      hashCode = hashCode * 59 + this.RemoteAsNum.GetHashCode();
                 if (this.BfdConfig != null)
                      hashCode = hashCode * 59 + this.BfdConfig.GetHashCode();
                 hashCode = hashCode * 59 + this.RemoteAs.GetHashCode();
                 if (this.AddressFamilies != null)
-                     hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();
+                     foreach (var item in this.AddressFamilies)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FilterInIpprefixlistId != null)
                      hashCode = hashCode * 59 + this.FilterInIpprefixlistId.GetHashCode();
                 if (this.Password != null)

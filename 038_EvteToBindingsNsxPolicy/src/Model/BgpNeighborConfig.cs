@@ -658,28 +658,29 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists are hashed by reference through List.GetHashCode, not by content, so two
-            // instances that Equals treats as equal through SequenceEqual can still hash
-            // differently.
             int hashCode = base.GetHashCode();
                 if (this.NeighborLocalAsConfig != null)
                     hashCode = hashCode * 59 + this.NeighborLocalAsConfig.GetHashCode();
                 if (this.SourceAddresses != null)
-                    hashCode = hashCode * 59 + this.SourceAddresses.GetHashCode();
+                    foreach (var item in this.SourceAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteAsNum != null)
                     hashCode = hashCode * 59 + this.RemoteAsNum.GetHashCode();
                     // Nullable value fields are hashed without a null check because
                     // Nullable<T>.GetHashCode returns 0 when there is no value.
                     hashCode = hashCode * 59 + this.HoldDownTime.GetHashCode();
                 if (this.RouteFiltering != null)
-                    hashCode = hashCode * 59 + this.RouteFiltering.GetHashCode();
+                    foreach (var item in this.RouteFiltering)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Password != null)
                     hashCode = hashCode * 59 + this.Password.GetHashCode();
                 if (this.OutRouteFilters != null)
-                    hashCode = hashCode * 59 + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.MaximumHopLimit.GetHashCode();
                 if (this.InRouteFilters != null)
-                    hashCode = hashCode * 59 + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.GracefulRestartMode.GetHashCode();
                 if (this.NeighborAddress != null)
                     hashCode = hashCode * 59 + this.NeighborAddress.GetHashCode();

@@ -175,10 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.NeighborAddress.GetHashCode();
                 }
                 if (this.PerTransportNodeRoutes != null) {
-                    // List.GetHashCode is the reference hash, so two lists that are equal by
-                    // SequenceEqual usually hash differently. Equal instances with non-null lists
-                    // therefore need not share a hash code.
-                    hashCode = (hashCode * 59) + this.PerTransportNodeRoutes.GetHashCode();
+                    foreach (var item in this.PerTransportNodeRoutes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

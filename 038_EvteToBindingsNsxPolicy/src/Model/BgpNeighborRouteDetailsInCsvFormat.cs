@@ -113,11 +113,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // The hash seeds from the base hash, not from 41. The list adds its reference
-                // hash.
+                // The hash seeds from the base hash, not from 41.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null) {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

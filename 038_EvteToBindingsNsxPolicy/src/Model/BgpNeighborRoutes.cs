@@ -167,9 +167,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var hashCode = 41;
             if (this.EdgeNodeRoutes != null)
             {
-                // List hash is by reference while Equals compares contents, so equal objects with
-                // separate lists can hash differently.
-                hashCode = (hashCode * 59) + this.EdgeNodeRoutes.GetHashCode();
+                foreach (var item in this.EdgeNodeRoutes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.NeighborPath != null)

@@ -145,9 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.Results != null)
                 {
-                    // Uses the list reference hash, which differs between lists with the same
-                    // contents.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -302,19 +302,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 // Seed 41 and multiplier 59 combine each field in a fixed order; overflow wraps
-                // silently inside unchecked. Lists add their reference hash, so equal lists with
-                // different instances usually hash differently.
+                // silently inside unchecked.
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 hashCode = (hashCode * 59) + this.MaximumRoutes.GetHashCode();
                 if (this.InRouteFilters != null)
                 {
-                    hashCode = (hashCode * 59) + this.InRouteFilters.GetHashCode();
+                    foreach (var item in this.InRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.AddressFamily.GetHashCode();
                 if (this.OutRouteFilters != null)
                 {
-                    hashCode = (hashCode * 59) + this.OutRouteFilters.GetHashCode();
+                    foreach (var item in this.OutRouteFilters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

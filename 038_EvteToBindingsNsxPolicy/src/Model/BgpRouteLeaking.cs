@@ -226,16 +226,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked
             {
-                // Seed 41, multiplier 59, wrapping on overflow. Lists contribute reference hashes,
-                // so instances equal by Equals may hash differently.
+                // Seed 41, multiplier 59, wrapping on overflow.
                 int hashCode = 41;
                 if (this.OutFilter != null)
                 {
-                    hashCode = (hashCode * 59) + this.OutFilter.GetHashCode();
+                    foreach (var item in this.OutFilter)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.InFilter != null)
                 {
-                    hashCode = (hashCode * 59) + this.InFilter.GetHashCode();
+                    foreach (var item in this.InFilter)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.AddressFamily.GetHashCode();
                 if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -419,7 +419,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + MultipathRelax.GetHashCode();
                     if (RouteAggregations != null)
                     {
-                    hashCode = (hashCode * 59) + RouteAggregations.GetHashCode();
+                    foreach (var item in RouteAggregations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = (hashCode * 59) + Enabled.GetHashCode();
                     hashCode = (hashCode * 59) + EbgpAdminDistance.GetHashCode();

@@ -217,10 +217,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BridgeProfilePath.GetHashCode();
                 if (this.VlanTransportZonePath != null)
                     hashCode = hashCode * 59 + this.VlanTransportZonePath.GetHashCode();
-                // The list reference's hash is used here, not its elements, so two equal sequences
-                // in different lists may hash differently.
                 if (this.VlanIds != null)
-                    hashCode = hashCode * 59 + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

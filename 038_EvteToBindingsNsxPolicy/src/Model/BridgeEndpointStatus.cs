@@ -169,9 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.ActiveNodes != null)
             {
-                // Reference hash of the list, so equal lists held in different instances can give
-                // different hashes.
-                hashCode = (hashCode * 59) + this.ActiveNodes.GetHashCode();
+                foreach (var item in this.ActiveNodes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

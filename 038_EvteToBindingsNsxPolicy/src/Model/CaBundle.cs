@@ -184,17 +184,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <inheritdoc/>
         public override int GetHashCode()
         {
-            // List fields hash by reference while Equals compares their contents, so equal bundles
-            // with distinct list instances can hash differently.
             int hashCode = base.GetHashCode();
                 if (this.Certificates != null)
-                    hashCode = hashCode * 59 + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PemEncoded != null)
                     hashCode = hashCode * 59 + this.PemEncoded.GetHashCode();
                 // No null check is needed because a null long? yields a hash of 0.
                 hashCode = hashCode * 59 + this.EarliestNotAfter.GetHashCode();
                 if (this.NotAfterList != null)
-                    hashCode = hashCode * 59 + this.NotAfterList.GetHashCode();
+                    foreach (var item in this.NotAfterList)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

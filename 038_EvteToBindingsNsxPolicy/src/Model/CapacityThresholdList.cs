@@ -145,10 +145,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.CapacityThresholds != null)
             {
-                // This hashes the list reference, not its contents, so lists that Equals treats as
-                // equal can give different hash codes. Overflow follows the project's checked
-                // setting because there is no unchecked block here.
-                hashCode = (hashCode * 59) + this.CapacityThresholds.GetHashCode();
+                // Overflow follows the project's checked setting because there is no unchecked
+                // block here.
+                foreach (var item in this.CapacityThresholds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -201,16 +201,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The list and ExpandoObject hashes are reference-based, so instances that are equal
-            // by content can still hash differently.
             int hashCode = base.GetHashCode();
 
             if (this.CapacityUsage != null)
-                hashCode = hashCode * 59 + this.CapacityUsage.GetHashCode();
+                foreach (var item in this.CapacityUsage)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.MetaInfo != null)
                 hashCode = hashCode * 59 + this.MetaInfo.GetHashCode();
             if (this.UnreportedUsageTypes != null)
-                hashCode = hashCode * 59 + this.UnreportedUsageTypes.GetHashCode();
+                foreach (var item in this.UnreportedUsageTypes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             }

@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // The enum is always hashed, even when unset, because a value type is never null.
             hashCode = hashCode * 59 + this.HaMode.GetHashCode();
             if (this.EdgeClusterPaths != null)
-                hashCode = hashCode * 59 + this.EdgeClusterPaths.GetHashCode();
+                foreach (var item in this.EdgeClusterPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             }

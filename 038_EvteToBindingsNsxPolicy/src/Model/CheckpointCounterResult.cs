@@ -97,13 +97,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List hashes are reference based, so objects that are equal under SequenceEqual
-                // can still hash differently.
                 if (this.NonEnsCheckpointsResult != null) {
-                    hashCode = hashCode * 59 + this.NonEnsCheckpointsResult.GetHashCode();
+                    foreach (var item in this.NonEnsCheckpointsResult)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EnsCheckpointsResult != null) {
-                    hashCode = hashCode * 59 + this.EnsCheckpointsResult.GetHashCode();
+                    foreach (var item in this.EnsCheckpointsResult)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

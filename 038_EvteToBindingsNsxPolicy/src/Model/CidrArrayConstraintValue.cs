@@ -151,7 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // the same.
             if (this.Values != null)
             {
-                hashCode = (hashCode * 59) + this.Values.GetHashCode();
+                foreach (var item in this.Values)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

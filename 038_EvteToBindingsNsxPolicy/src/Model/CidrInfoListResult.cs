@@ -197,7 +197,8 @@ public class CidrInfoListResult : ListResult, IExtensionData, IEquatable<CidrInf
 
             if (this.Results != null)
             {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.Cursor != null)

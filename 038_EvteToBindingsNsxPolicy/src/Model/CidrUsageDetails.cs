@@ -379,7 +379,8 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
 
             if (this.UsedIpRanges != null)
             {
-                hashCode = hashCode * 59 + this.UsedIpRanges.GetHashCode();
+                foreach (var item in this.UsedIpRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.UsedIpsCount != null)
@@ -394,12 +395,14 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
 
             if (this.AvailableIpRanges != null)
             {
-                hashCode = hashCode * 59 + this.AvailableIpRanges.GetHashCode();
+                foreach (var item in this.AvailableIpRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.OverallUsedIpRanges != null)
             {
-                hashCode = hashCode * 59 + this.OverallUsedIpRanges.GetHashCode();
+                foreach (var item in this.OverallUsedIpRanges)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.AdditionalProperties != null)

@@ -236,7 +236,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (NodeId != null)
                     hashCode = hashCode * 59 + this.NodeId.GetHashCode();
                 if (RestoreType != null)
-                    hashCode = hashCode * 59 + this.RestoreType.GetHashCode();
+                    foreach (var item in this.RestoreType)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (AdditionalProperties != null)

@@ -125,13 +125,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list's own hash is used here, which is per instance, so two results that are
-            // equal by content can still hash differently.
             int hashCode = base.GetHashCode();
                 // Null members are skipped, so an instance with null Results hashes the same as
                 // one that has never had Results set.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
                 if (this.Results != null) {
-                    // List<T> does not override GetHashCode, so this hash depends on list
-                    // identity, not contents, unlike the element-wise Equals.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

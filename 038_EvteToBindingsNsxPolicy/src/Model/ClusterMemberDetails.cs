@@ -227,7 +227,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ClusterId.GetHashCode();
             }
             if (this.Namespaces != null) {
-                hashCode = hashCode * 59 + this.Namespaces.GetHashCode();
+                foreach (var item in this.Namespaces)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ClusterName != null) {
                 hashCode = hashCode * 59 + this.ClusterName.GetHashCode();

@@ -284,9 +284,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Roles != null)
                 {
-                    // List hash is reference-based, so two requests that are equal by
-                    // SequenceEqual can produce different hash codes.
-                    hashCode = (hashCode * 59) + Roles.GetHashCode();
+                    foreach (var item in Roles)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 if (VmId != null)
                 {

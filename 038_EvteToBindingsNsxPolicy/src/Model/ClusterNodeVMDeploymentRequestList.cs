@@ -109,9 +109,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (Results != null)
                 {
-                    // Reference-based list hash, which can differ between lists that compare
-                    // equal.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

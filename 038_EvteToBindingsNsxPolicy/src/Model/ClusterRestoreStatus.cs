@@ -381,10 +381,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-                // Hashes the list reference, while Equals compares contents; two equal objects
-                // holding different list instances will usually hash differently.
                 if (this.Instructions != null)
-                    hashCode = hashCode * 59 + this.Instructions.GetHashCode();
+                    foreach (var item in this.Instructions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Status != null)
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                 // Nullable longs hash to 0 when null, so they need no guard.
@@ -392,13 +391,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AllowedActions != null)
-                    hashCode = hashCode * 59 + this.AllowedActions.GetHashCode();
+                    foreach (var item in this.AllowedActions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.RestoreEndTime.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalSteps.GetHashCode();
                 if (this.NotAllowedActions != null)
-                    hashCode = hashCode * 59 + this.NotAllowedActions.GetHashCode();
+                    foreach (var item in this.NotAllowedActions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Step != null)
                     hashCode = hashCode * 59 + this.Step.GetHashCode();
                 hashCode = hashCode * 59 + this.RestoreStartTime.GetHashCode();

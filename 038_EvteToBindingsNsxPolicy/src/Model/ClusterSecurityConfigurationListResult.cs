@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Combined with a factor of 59, and may wrap on overflow under unchecked. The list adds
-        /// its own hash code, not one built from its elements.
+        /// Combined with a factor of 59, and may wrap on overflow under unchecked.
         /// </summary>
         public override int GetHashCode()
         {
@@ -120,7 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -313,13 +313,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     if (this.Truststore != null)
      hashCode = hashCode * 59 + this.Truststore.GetHashCode();
     if (this.IngressEndpoint != null)
-     hashCode = hashCode * 59 + this.IngressEndpoint.GetHashCode();
+     foreach (var item in this.IngressEndpoint)
+      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
     if (this.KafkaEndpoint != null)
-     hashCode = hashCode * 59 + this.KafkaEndpoint.GetHashCode();
+     foreach (var item in this.KafkaEndpoint)
+      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
     if (this.KafkaCertificate != null)
      hashCode = hashCode * 59 + this.KafkaCertificate.GetHashCode();
     if (this.PrivateIpRange != null)
-     hashCode = hashCode * 59 + this.PrivateIpRange.GetHashCode();
+     foreach (var item in this.PrivateIpRange)
+      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
     if (this.IngressCertificate != null)
      hashCode = hashCode * 59 + this.IngressCertificate.GetHashCode();
     if (this.SiteId != null)

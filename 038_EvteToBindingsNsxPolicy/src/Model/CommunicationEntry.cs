@@ -641,11 +641,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // order of the steps below changes the result.
                     if (this.Scope != null)
                     {
-                        hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                        foreach (var item in this.Scope)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.SourceGroups != null)
                     {
-                        hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                        foreach (var item in this.SourceGroups)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Notes != null)
                     {
@@ -653,7 +655,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.DestinationGroups != null)
                     {
-                        hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                        foreach (var item in this.DestinationGroups)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Tag != null)
                     {
@@ -663,7 +666,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                     if (this.Services != null)
                     {
-                        hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                        foreach (var item in this.Services)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     
                     hashCode = (hashCode * 59) + this.Logged.GetHashCode();

@@ -157,16 +157,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <summary>Gets the hash code</summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Each present field folds in as hash * 59 + field hash. The list and expando
-            // contribute reference-based hashes, so equal content in different list instances can
-            // give different codes.
+            // Each present field folds in as hash * 59 + field hash.
             int hashCode = base.GetHashCode();
             if (this.Category != null) {
                 hashCode = (hashCode * 59) + this.Category.GetHashCode();
             }
             hashCode = (hashCode * 59) + this.Precedence.GetHashCode();
             if (this.CommunicationEntries != null) {
-                hashCode = (hashCode * 59) + this.CommunicationEntries.GetHashCode();
+                foreach (var item in this.CommunicationEntries)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -150,10 +150,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash is mixed in first, and each part adds only when it is non-null, so
                 // a null list and a missing one give the same hash.
                 int hashCode = base.GetHashCode();
-                // This hashes the list instance and not its items, so two lists with equal items
-                // in order will still usually hash differently.
                 if (this.Communities != null)
-                    hashCode = hashCode * 59 + this.Communities.GetHashCode();
+                    foreach (var item in this.Communities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

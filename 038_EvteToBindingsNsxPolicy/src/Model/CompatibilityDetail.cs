@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.StatusMessage.GetHashCode();
 
                 if (this.Attributes != null)
-                    hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 // A null StatusCode hashes to 0 without throwing, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.StatusCode.GetHashCode();

@@ -148,10 +148,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // This uses the list's reference hash, not its contents, so equal lists from
-                // different instances usually hash differently.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -135,15 +135,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // The hash of each list is taken by reference and not by content. Two lists that
-            // Equals treats as equal can therefore produce different hash codes.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.UpstreamStatistics != null)
-                    hashCode = (hashCode * 59) + this.UpstreamStatistics.GetHashCode();
+                    foreach (var item in this.UpstreamStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -295,10 +295,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // running hash as it is.
                     if (this.ValueConstraint != null)
                         hashCode = (hashCode * 59) + this.ValueConstraint.GetHashCode();
-                    // A List uses reference hashing, so two lists holding the same items hash
-                    // differently even though Equals compares them by content.
                     if (this.RhsValue != null)
-                        hashCode = (hashCode * 59) + this.RhsValue.GetHashCode();
+                        foreach (var item in this.RhsValue)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.RhsValueWithType != null)
                         hashCode = (hashCode * 59) + this.RhsValueWithType.GetHashCode();
                     // The enum is always mixed in, so an operator that was never set still adds

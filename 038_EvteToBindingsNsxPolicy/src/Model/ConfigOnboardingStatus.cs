@@ -298,9 +298,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SiteId != null)
                     hashCode = (hashCode * 59) + this.SiteId.GetHashCode();
                 if (this.UnsupportedFeatures != null)
-                    hashCode = (hashCode * 59) + this.UnsupportedFeatures.GetHashCode();
+                    foreach (var item in this.UnsupportedFeatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SupportedFeatures != null)
-                    hashCode = (hashCode * 59) + this.SupportedFeatures.GetHashCode();
+                    foreach (var item in this.SupportedFeatures)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null Status contributes 0 through Nullable.GetHashCode, so no null check is
                 // needed.
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();

@@ -253,10 +253,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.SiteBackupReference.GetHashCode();
                 if (this.RevertProgress != null)
                     hashCode = (hashCode * 59) + this.RevertProgress.GetHashCode();
-                // This uses the list's own hash, not one built from its elements, so lists with
-                // equal contents need not hash alike.
                 if (this.ErrorMessages != null)
-                    hashCode = (hashCode * 59) + this.ErrorMessages.GetHashCode();
+                    foreach (var item in this.ErrorMessages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ImportProgress != null)
                     hashCode = (hashCode * 59) + this.ImportProgress.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -866,7 +866,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Members that are reference types and null are skipped entirely rather than
                 // adding a fixed value, so a null member leaves the running hash unchanged.
                 if (this.Details != null) {
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.FailureMessage != null) {
                     hashCode = (hashCode * 59) + this.FailureMessage.GetHashCode();

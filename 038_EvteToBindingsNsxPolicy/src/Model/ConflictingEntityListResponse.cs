@@ -211,14 +211,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                     if (this.Example != null)
                     hashCode = (hashCode * 59) + Example.GetHashCode();
-                    // Lists contribute their reference hash, not their content. Equal instances
-                    // holding different list objects can therefore hash differently.
                     if (this.FeatureCompabilityData != null)
-                    hashCode = (hashCode * 59) + FeatureCompabilityData.GetHashCode();
+                    foreach (var item in FeatureCompabilityData)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.FeatureDescendants != null)
-                    hashCode = (hashCode * 59) + FeatureDescendants.GetHashCode();
+                    foreach (var item in FeatureDescendants)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.InfraDescendants != null)
-                    hashCode = (hashCode * 59) + InfraDescendants.GetHashCode();
+                    foreach (var item in InfraDescendants)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     if (this.FeatureSummary != null)
                     hashCode = (hashCode * 59) + FeatureSummary.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -181,9 +181,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				if (this.ConnectedToVpc != null)
 				hashCode = hashCode * 59 + this.ConnectedToVpc.GetHashCode();
 				if (this.ConnectivityPolicyPaths != null)
-				hashCode = hashCode * 59 + this.ConnectivityPolicyPaths.GetHashCode();
+				foreach (var item in this.ConnectivityPolicyPaths)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.VpcPaths != null)
-				hashCode = hashCode * 59 + this.VpcPaths.GetHashCode();
+				foreach (var item in this.VpcPaths)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.DisconnectedFromVpc != null)
 				hashCode = hashCode * 59 + this.DisconnectedFromVpc.GetHashCode();
 				// The hash of the ExpandoObject is by reference as well, matching the reference

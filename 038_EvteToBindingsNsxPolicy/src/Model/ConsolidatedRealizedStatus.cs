@@ -388,7 +388,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A Nullable<long> without a value hashes to 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.PublishTime.GetHashCode();
                 if (this.ConsolidatedStatusPerEnforcementPoint != null)
-                    hashCode = (hashCode * 59) + this.ConsolidatedStatusPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.ConsolidatedStatusPerEnforcementPoint)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.IntentVersion != null)
                     hashCode = (hashCode * 59) + this.IntentVersion.GetHashCode();

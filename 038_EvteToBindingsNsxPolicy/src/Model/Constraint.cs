@@ -270,7 +270,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Target != null)
                 hashCode = hashCode * 59 + this.Target.GetHashCode();
             if (this.ConstraintExpressions != null)
-                hashCode = hashCode * 59 + this.ConstraintExpressions.GetHashCode();
+                foreach (var item in this.ConstraintExpressions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Message != null)
                 hashCode = hashCode * 59 + this.Message.GetHashCode();
             if (this.ConstraintExpression != null)
@@ -278,7 +279,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Hashed even when null; an unset nullable gives a hash of 0.
             hashCode = hashCode * 59 + this.TargetOwnerType.GetHashCode();
             if (this.Targets != null)
-                hashCode = hashCode * 59 + this.Targets.GetHashCode();
+                foreach (var item in this.Targets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -120,10 +120,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // List hashing is by reference, so two lists holding the same elements usually give
-            // different hashes even though Equals treats them as equal.
             if (Results != null)
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -277,14 +277,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.Header != null)
                     hashCode = hashCode * 59 + this.Header.GetHashCode();
-                // List and ExpandoObject hashes come from their references, so equal contents in
-                // different lists hash differently.
                 if (this.Widgets != null)
-                    hashCode = hashCode * 59 + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Layout != null)
                     hashCode = hashCode * 59 + this.Layout.GetHashCode();
                 if (this.Labels != null)
-                    hashCode = hashCode * 59 + this.Labels.GetHashCode();
+                    foreach (var item in this.Labels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

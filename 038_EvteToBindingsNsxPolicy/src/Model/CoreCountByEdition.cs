@@ -225,9 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.FeaturesInUse != null)
                 {
-                    // List hashing is by reference, so two lists that compare equal through
-                    // SequenceEqual can give different hash codes.
-                    hashCode = (hashCode * 59) + this.FeaturesInUse.GetHashCode();
+                    foreach (var item in this.FeaturesInUse)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

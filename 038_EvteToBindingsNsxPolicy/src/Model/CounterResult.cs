@@ -185,15 +185,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List and ExpandoObject hash by reference, so equal contents in different list
-                // instances can give different hash codes.
                 if (this.BackwardResults != null)
                 {
-                    hashCode = (hashCode * 59) + this.BackwardResults.GetHashCode();
+                    foreach (var item in this.BackwardResults)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ForwardResults != null)
                 {
-                    hashCode = (hashCode * 59) + this.ForwardResults.GetHashCode();
+                    foreach (var item in this.ForwardResults)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

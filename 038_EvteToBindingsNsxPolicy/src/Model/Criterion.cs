@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int result = 41;
 
             if (this.Evaluations != null)
-              result = result * 59 + this.Evaluations.GetHashCode();
+              foreach (var item in this.Evaluations)
+                result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 result = result * 59 + this.AdditionalProperties.GetHashCode();
             return result;

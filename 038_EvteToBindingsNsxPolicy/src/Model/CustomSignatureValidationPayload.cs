@@ -197,17 +197,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.RevertOverriddenSignatures != null)
                 {
-                    // List hash codes are reference based, so equal contents in different list
-                    // instances usually give different hashes.
-                    hashCode = hashCode * 59 + this.RevertOverriddenSignatures.GetHashCode();
+                    foreach (var item in this.RevertOverriddenSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ModifiedSignatures != null)
                 {
-                    hashCode = hashCode * 59 + this.ModifiedSignatures.GetHashCode();
+                    foreach (var item in this.ModifiedSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DeletedSignatures != null)
                 {
-                    hashCode = hashCode * 59 + this.DeletedSignatures.GetHashCode();
+                    foreach (var item in this.DeletedSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

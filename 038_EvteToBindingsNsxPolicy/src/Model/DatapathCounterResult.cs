@@ -153,10 +153,8 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ModuleCounters != null)
                 {
-                    // Uses the list's reference hash, not its contents, and the ExpandoObject
-                    // below likewise. Two results that Equals accepts through SequenceEqual can
-                    // therefore hash differently.
-                    hashCode = hashCode * 59 + this.ModuleCounters.GetHashCode();
+                    foreach (var item in this.ModuleCounters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ModuleName != null)
                 {

@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Direction adds 0, since a null nullable hashes to zero.
                 hashCode = hashCode * 59 + this.Direction.GetHashCode();
                 if (this.TransportNodeDatapathStats != null)
-                    hashCode = hashCode * 59 + this.TransportNodeDatapathStats.GetHashCode();
+                    foreach (var item in this.TransportNodeDatapathStats)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -180,10 +180,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked 
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, so Datasource values equal by content may hash
-                // differently.
                 if (this.Urls != null)
-                    hashCode = hashCode * 59 + this.Urls.GetHashCode();
+                    foreach (var item in this.Urls)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.KeystoreInfo != null)
                     hashCode = hashCode * 59 + this.KeystoreInfo.GetHashCode();
                 if (this.DisplayName != null)

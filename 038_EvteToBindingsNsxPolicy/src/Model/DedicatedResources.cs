@@ -92,10 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 // Pick an arbitrary non-zero value as the initial hash value.
                 int hashCode = 41;
-                // Hashes the list instance, not its items, so two lists with equal content can
-                // give different hash codes.
                 if (this.Tier0s != null) {
-                    hashCode = hashCode * 59 + this.Tier0s.GetHashCode();
+                    foreach (var item in this.Tier0s)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

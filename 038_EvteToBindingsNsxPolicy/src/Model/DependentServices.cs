@@ -94,9 +94,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Pick an arbitrary non-zero value as the initial hash value.
                 int hashCode = 41;
                 if (this._DependentServices != null) {
-                    // Based on the list reference, so equal objects holding separate lists may
-                    // hash differently.
-                    hashCode = hashCode * 59 + this._DependentServices.GetHashCode();
+                    foreach (var item in this._DependentServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

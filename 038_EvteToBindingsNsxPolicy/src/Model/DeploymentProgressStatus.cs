@@ -359,7 +359,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProgressMessage != null)
                     hashCode = hashCode * 59 + this.ProgressMessage.GetHashCode();
                 if (this.ErrorMessage != null)
-                    hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
+                    foreach (var item in this.ErrorMessage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null long? hashes to 0, so a missing Percentage and Percentage = 0 feed the
                 // same value into the hash.
                 hashCode = hashCode * 59 + this.Percentage.GetHashCode();

@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The fixed seed 41 makes an object with every field null hash to 41.
                 int hashCode = 41;
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.AdditionalProperties != null)

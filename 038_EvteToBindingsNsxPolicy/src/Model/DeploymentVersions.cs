@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // With both fields null, the hash is 41.
                 int hashCode = 41;
                 if (this.Versions != null)
-                    hashCode = hashCode * 59 + this.Versions.GetHashCode();
+                    foreach (var item in this.Versions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -153,9 +153,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // This uses the list's reference hash, so two lists with equal contents usually
-                // give different hash codes.
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -208,11 +208,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // A null long? hashes to zero here, so unlike other fields it is not skipped.
                 result = result * 59 + this.Timestamp.GetHashCode();
                 if (this.Ipv6Leases != null)
-                    result = result * 59 + this.Ipv6Leases.GetHashCode();
+                    foreach (var item in this.Ipv6Leases)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DhcpServerId != null)
                     result = result * 59 + this.DhcpServerId.GetHashCode();
                 if (this.Leases != null)
-                    result = result * 59 + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases)
+                        result = result * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     result = result * 59 + this.AdditionalProperties.GetHashCode();
                 return result;

@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.ServerAddresses != null)
-                    hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 41. Each non-null part then adds hash * 59 + part, wrapping on overflow.
                 int hashCode = 41;
                 if (this.ReservedIpRanges != null)
-                    hashCode = hashCode * 59 + this.ReservedIpRanges.GetHashCode();
+                    foreach (var item in this.ReservedIpRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Options != null)
                     hashCode = hashCode * 59 + this.Options.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -285,13 +285,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.ServerAddresses != null)
             {
-                // List hash codes come from the reference, not the contents, so two lists with
-                // equal contents usually hash differently even though Equals treats them as equal.
-                hashCode = hashCode * 59 + this.ServerAddresses.GetHashCode();
+                foreach (var item in this.ServerAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PreferredEdgePaths != null)
             {
-                hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                foreach (var item in this.PreferredEdgePaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ServerAddress != null)
             {

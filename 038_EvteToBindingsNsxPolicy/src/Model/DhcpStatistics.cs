@@ -514,10 +514,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
    
                 hash = hash * 59 + this.Timestamp.GetHashCode();
    
-                // This uses the list's reference hash, not a hash of its contents. Lists that are
-                // SequenceEqual but distinct instances can therefore hash differently.
                 if (this.IpPoolStats != null)
-                    hash = hash * 59 + this.IpPoolStats.GetHashCode();
+                    foreach (var item in this.IpPoolStats)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
    
                 hash = hash * 59 + this.Errors.GetHashCode();
    

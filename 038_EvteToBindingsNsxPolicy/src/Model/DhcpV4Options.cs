@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Others != null)
-                    hashCode = hashCode * 59 + this.Others.GetHashCode();
+                    foreach (var item in this.Others)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Option121 != null)
                     hashCode = hashCode * 59 + this.Option121.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -402,7 +402,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IaType.GetHashCode();
             if (this.IpAddresses != null)
             {
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
                 hashCode = (hashCode * 59) + this.Iaid.GetHashCode();
             if (this.LeaseTime != null)

@@ -333,21 +333,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + 
                         this.PreferredTime.GetHashCode()
                     ;
-                // A list adds its reference hash, not a hash of its items, so two lists with equal
-                // items usually give different codes even though Equals treats them as equal.
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MacAddress != null)
                     hashCode = hashCode * 59 + this.MacAddress.GetHashCode();
                 if (this.SntpServers != null)
-                    hashCode = hashCode * 59 + this.SntpServers.GetHashCode();
+                    foreach (var item in this.SntpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + 
                         this.LeaseTime.GetHashCode()
                     ;
                 if (this.DnsNameservers != null)
-                    hashCode = hashCode * 59 + this.DnsNameservers.GetHashCode();
+                    foreach (var item in this.DnsNameservers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here can build and cache the expando as a side
                 // effect.
                 if (this.AdditionalProperties != null)

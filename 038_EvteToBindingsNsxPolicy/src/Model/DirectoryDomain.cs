@@ -262,9 +262,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 // This uses the list's own GetHashCode, not a hash of its elements.
                 if (this.LdapServers != null)
-                hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+                foreach (var item in this.LdapServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EventLogServers != null)
-                hashCode = hashCode * 59 + this.EventLogServers.GetHashCode();
+                foreach (var item in this.EventLogServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             public override int GetHashCode()
             {
                 int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is per instance and does not look at the elements. Two lists
-                // with equal contents normally hash differently.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -178,10 +178,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hash = hash * 59 + this.Name.GetHashCode();
                 if (this.DistinguishedName != null)
                     hash = hash * 59 + this.DistinguishedName.GetHashCode();
-                // List uses reference hashing, so two units that Equals accepts through equal
-                // child sequences can still hash differently.
                 if (this.Children != null)
-                    hash = hash * 59 + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

@@ -303,11 +303,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.Scope != null)
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // This step always mixes in, even when LastSyncTime is null, because a null
                 // nullable long hashes to 0.
                 hashCode = (hashCode * 59) + this.LastSyncTime.GetHashCode();

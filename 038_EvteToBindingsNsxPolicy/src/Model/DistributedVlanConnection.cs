@@ -317,9 +317,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (AssociatedIpBlockPaths != null)
                 {
-                    // List hashes are reference-based, so objects that are equal by sequence
-                    // comparison can still hash differently.
-                    hashCode = (hashCode * 59) + AssociatedIpBlockPaths.GetHashCode();
+                    foreach (var item in AssociatedIpBlockPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // A null nullable enum hashes to 0 rather than throwing, so this one needs no null
@@ -333,7 +332,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (GatewayAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + GatewayAddresses.GetHashCode();
+                    foreach (var item in GatewayAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (VlanId != null)

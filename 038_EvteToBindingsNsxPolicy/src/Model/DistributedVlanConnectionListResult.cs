@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (Results != null)
                 {
-                    // The list hash is reference-based, so two results that are equal by sequence
-                    // comparison usually hash differently.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

@@ -277,10 +277,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DirectPath.GetHashCode();
                     hashCode = hashCode * 59 + this.L3Vni.GetHashCode();
                     hashCode = hashCode * 59 + this.ConnectivityType.GetHashCode();
-                // List hash is based on reference rather than content, so lists that SequenceEqual
-                // accepts can still hash differently.
                 if (this.RouteTargets != null)
-                    hashCode = hashCode * 59 + this.RouteTargets.GetHashCode();
+                    foreach (var item in this.RouteTargets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -150,7 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // is intended.
                 int hashCode = 41;
                 if (this.DnsServerIps != null)
-                    hashCode = hashCode * 59 + this.DnsServerIps.GetHashCode();
+                    foreach (var item in this.DnsServerIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -113,10 +113,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               // Overflow is fine, just wrap
               unchecked {
                 int hashCode = 41;
-                // The list hashes by reference, so two instances equal by SequenceEqual over
-                // separate lists usually hash differently.
                 if (this.StatisticsPerEnforcementPoint != null)
-                    hashCode = (hashCode * 59) + this.StatisticsPerEnforcementPoint.GetHashCode();
+                    foreach (var item in this.StatisticsPerEnforcementPoint)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

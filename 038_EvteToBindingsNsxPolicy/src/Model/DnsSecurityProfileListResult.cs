@@ -141,9 +141,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // List.GetHashCode is per instance, so equal lists with different instances give
-                // different hashes; the seed 59 mixes each field into the running value.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                // the seed 59 mixes each field into the running value.
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -329,7 +329,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Count != null)
                     hashCode = hashCode * 59 + this.Count.GetHashCode();
                 if (this.Sections != null)
-                    hashCode = hashCode * 59 + this.Sections.GetHashCode();
+                    foreach (var item in this.Sections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // No null check is needed here: a null bool? hashes to 0. Unset and explicit
                     // null therefore hash alike.
                     hashCode = hashCode * 59 + this.DisplayCount.GetHashCode();

@@ -258,7 +258,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				{
 				int hashCode = 41;
 					if (this.Parts != null)
-					hashCode = hashCode * 59 + this.Parts.GetHashCode();
+					foreach (var item in this.Parts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					
 					hashCode = hashCode * 59 + this.Template.GetHashCode();
 					if (this.RowListField != null)

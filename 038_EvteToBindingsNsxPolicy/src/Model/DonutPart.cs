@@ -441,11 +441,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DrilldownId != null)
                     hashCode = hashCode * 59 + this.DrilldownId.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.RenderConfiguration != null)
-                    hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Label != null)
                     hashCode = hashCode * 59 + this.Label.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -258,7 +258,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable long gives 0 for no value, so no null check is needed here.
                 hashCode = hashCode * 59 + this.CpuCores.GetHashCode();
                 if (this.LoadAverage != null)
-                    hashCode = hashCode * 59 + this.LoadAverage.GetHashCode();
+                    foreach (var item in this.LoadAverage)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.MemCache.GetHashCode();
                 hashCode = hashCode * 59 + this.MemUsed.GetHashCode();
                 hashCode = hashCode * 59 + this.MemTotal.GetHashCode();

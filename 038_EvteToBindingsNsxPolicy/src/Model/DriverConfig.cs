@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // way Equals checks them.
                 int hashCode = base.GetHashCode();
                 if (this.DriverInfo != null)
-                    hashCode = hashCode * 59 + this.DriverInfo.GetHashCode();
+                    foreach (var item in this.DriverInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

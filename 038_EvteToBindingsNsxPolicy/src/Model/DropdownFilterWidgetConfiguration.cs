@@ -240,10 +240,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // The list hash is its reference, not its contents, so lists that are equal under
-                // SequenceEqual but are different objects usually hash differently.
                 if (this.StaticFilters != null)
-                    hashCode = hashCode * 59 + this.StaticFilters.GetHashCode();
+                    foreach (var item in this.StaticFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PlaceholderMsg != null)
                     hashCode = hashCode * 59 + this.PlaceholderMsg.GetHashCode();
                 if (this.DefaultValue != null)

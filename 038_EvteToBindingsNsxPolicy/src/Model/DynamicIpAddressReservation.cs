@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Ips != null)
                 {
-                    // Uses the list's reference hash, so equal lists with distinct instances
-                    // usually hash differently.
-                    hashCode = (hashCode * 59) + Ips.GetHashCode();
+                    foreach (var item in Ips)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

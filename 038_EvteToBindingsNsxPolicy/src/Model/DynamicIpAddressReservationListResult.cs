@@ -114,9 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (Results != null)
                 {
-                    // Reference hash of the list, so two equal pages with separate lists usually
-                    // hash differently.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -122,7 +122,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // folds in as hash * 59 + part hash, e.g. 41 * 59 = 2419 plus the list's hash.
             int hashCode = 41;
             if (this.SecurityStrategies != null)
-                hashCode = (hashCode * 59) + this.SecurityStrategies.GetHashCode();
+                foreach (var item in this.SecurityStrategies)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

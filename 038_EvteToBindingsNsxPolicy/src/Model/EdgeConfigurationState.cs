@@ -113,7 +113,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			{
                 int hashCode = base.GetHashCode();
                 if (this.PendingChangeList != null)
-                    hashCode = (hashCode * 59) + this.PendingChangeList.GetHashCode();
+                    foreach (var item in this.PendingChangeList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -223,14 +223,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list and the extension data by reference, matching neither the
-            // element-wise list comparison nor anything structural. Nullable Vlan and Label hash
-            // to 0 when empty, so they need no null check.
+            // Nullable Vlan and Label hash to 0 when empty, so they need no null check.
             int hashCode = 41;
             if (this.Mac != null)
                 hashCode = hashCode * 59 + this.Mac.GetHashCode();
             if (this.RealizedIps != null)
-                hashCode = hashCode * 59 + this.RealizedIps.GetHashCode();
+                foreach (var item in this.RealizedIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Vlan.GetHashCode();
             if (this.DeviceName != null)
                 hashCode = hashCode * 59 + this.DeviceName.GetHashCode();

@@ -243,7 +243,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Mac != null)
                     hashCode = hashCode * 59 + this.Mac.GetHashCode();
                 if (this.RealizedIps != null)
-                    hashCode = hashCode * 59 + this.RealizedIps.GetHashCode();
+                    foreach (var item in this.RealizedIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DeviceName != null)
                     hashCode = hashCode * 59 + this.DeviceName.GetHashCode();
                 if (this.DatapathNetworkId != null)

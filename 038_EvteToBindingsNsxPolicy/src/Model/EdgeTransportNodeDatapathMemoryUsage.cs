@@ -217,13 +217,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // around instead of throwing on overflow.
                 int hashCode = 41;
                 if (this.DatapathMemPoolsUsage != null)
-                    hashCode = hashCode * 59 + this.DatapathMemPoolsUsage.GetHashCode();
+                    foreach (var item in this.DatapathMemPoolsUsage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable<decimal>.GetHashCode returns 0 for null, so these lines need no
                     // null guard.
                     hashCode = hashCode * 59 + this.HighestDatapathMemPoolUsage.GetHashCode();
                     hashCode = hashCode * 59 + this.DatapathHeapUsage.GetHashCode();
                 if (this.HighestDatapathMemPoolUsageNames != null)
-                    hashCode = hashCode * 59 + this.HighestDatapathMemPoolUsageNames.GetHashCode();
+                    foreach (var item in this.HighestDatapathMemPoolUsageNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

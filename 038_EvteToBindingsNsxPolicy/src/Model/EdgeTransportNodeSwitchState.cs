@@ -181,17 +181,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // This combines the fields with the usual seed 41 and multiplier 59; unchecked int
-            // arithmetic wraps on overflow. List.GetHashCode is by reference, so instances that
-            // are SequenceEqual can still hash differently.
+            // arithmetic wraps on overflow.
             int hashCode = 41;
 
             if (this.RemoteTunnelEndpoints != null)
             {
-                hashCode = hashCode * 59 + this.RemoteTunnelEndpoints.GetHashCode();
+                foreach (var item in this.RemoteTunnelEndpoints)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.TunnelEndpoints != null)
             {
-                hashCode = hashCode * 59 + this.TunnelEndpoints.GetHashCode();
+                foreach (var item in this.TunnelEndpoints)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SwitchName != null)
             {

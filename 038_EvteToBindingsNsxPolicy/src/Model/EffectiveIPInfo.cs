@@ -180,9 +180,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.EffectiveIps != null)
             {
-                // The list hash is reference-based, so equal instances with distinct list objects
-                // can hash differently.
-                hashCode = hashCode * 59 + this.EffectiveIps.GetHashCode();
+                foreach (var item in this.EffectiveIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SiteId != null)
             {

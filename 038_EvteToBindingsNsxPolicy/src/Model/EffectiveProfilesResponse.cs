@@ -142,8 +142,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.ProfilesList != null)
             {
-                // This hash is by list reference, not by contents.
-                hashCode = hashCode * 59 + this.ProfilesList.GetHashCode();
+                foreach (var item in this.ProfilesList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -193,7 +193,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.EndpointRules != null)
             {
-                hashCode = (hashCode * 59) + this.EndpointRules.GetHashCode();
+                foreach (var item in this.EndpointRules)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A null SequenceNumber contributes 0 rather than being skipped.
             hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();

@@ -126,9 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                // List hash codes are reference based, so two lists with equal contents usually
-                // hash differently even though Equals treats them as equal.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

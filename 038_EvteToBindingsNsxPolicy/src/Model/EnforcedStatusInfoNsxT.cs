@@ -131,10 +131,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List<T> does not override GetHashCode, so this term depends on the list
-                // instance, not its contents.
                 if (this.EnforcedStatusPerScope != null)
-                    hashCode = hashCode * 59 + this.EnforcedStatusPerScope.GetHashCode();
+                    foreach (var item in this.EnforcedStatusPerScope)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EnforcedStatus != null)
                     hashCode = hashCode * 59 + this.EnforcedStatus.GetHashCode();
                 if (AdditionalProperties != null)

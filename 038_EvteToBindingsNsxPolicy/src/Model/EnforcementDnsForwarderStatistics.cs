@@ -203,10 +203,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 if (ResourceType != null)
                     hashCode = hashCode * 59 + ResourceType.GetHashCode();
-                    // List.GetHashCode is reference based, so equal lists held in different
-                    // instances usually give different hashes.
                     if (ConditionalForwarderStatistics != null)
-                    hashCode = hashCode * 59 + ConditionalForwarderStatistics.GetHashCode();
+                    foreach (var item in ConditionalForwarderStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // There is no null check here because a null long? hashes to 0.
                     hashCode = hashCode * 59 + QueriesAnsweredLocally.GetHashCode();
                 if (EnforcementPointPath != null)

@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (Errors != null)
                 {
-                    // List<T>.GetHashCode is a reference hash. Lists that are equal by
-                    // SequenceEqual can therefore hash differently.
-                    hashCode = hashCode * 59 + Errors.GetHashCode();
+                    foreach (var item in Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

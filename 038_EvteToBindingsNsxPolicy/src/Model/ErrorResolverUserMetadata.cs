@@ -121,7 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.UserInputList != null)
-                    hashCode = (hashCode * 59) + this.UserInputList.GetHashCode();
+                    foreach (var item in this.UserInputList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

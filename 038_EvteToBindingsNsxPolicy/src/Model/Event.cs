@@ -170,7 +170,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Source != null)
                     hashCode = (hashCode * 59) + this.Source.GetHashCode();
                 if (this.Criteria != null)
-                    hashCode = (hashCode * 59) + this.Criteria.GetHashCode();
+                    foreach (var item in this.Criteria)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -168,10 +168,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 if(VniPoolPath != null)
                     hashCode = hashCode * 59 + VniPoolPath.GetHashCode();
-                // Hashes the List reference, not its items, so two configurations that are equal
-                // by SequenceEqual can still hash differently.
                 if(Mappings != null)
-                    hashCode = hashCode * 59 + Mappings.GetHashCode();
+                    foreach (var item in Mappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if(TransportZonePath != null)
                     hashCode = hashCode * 59 + TransportZonePath.GetHashCode();
 

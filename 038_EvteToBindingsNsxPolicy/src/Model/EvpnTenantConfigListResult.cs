@@ -127,10 +127,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // mixed in with a multiplier of 59.
             unchecked {// Overflow is fine
                 int hashCode = base.GetHashCode();
-                // Uses the List reference hash, so equal content in different list instances
-                // usually hashes differently.
                 if(Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if(AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -177,12 +177,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // This hashes the list reference, not its elements, so two lists that Equals treats as
-            // equal can give different hash codes. Starting from the base hash, for example 7 with
-            // Mtu 1500 gives 7*59 + 1500.GetHashCode() = 1913 before the other fields.
+            // Starting from the base hash, for example 7 with Mtu 1500 gives 7*59 +
+            // 1500.GetHashCode() = 1913 before the other fields.
             int hashCode = base.GetHashCode();
                 if (LocalAddresses != null) {
-                    hashCode = hashCode * 59 + LocalAddresses.GetHashCode();
+                    foreach (var item in LocalAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + Mtu.GetHashCode();
                 if (EdgePath != null) {

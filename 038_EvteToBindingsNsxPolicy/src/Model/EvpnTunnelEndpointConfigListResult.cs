@@ -125,9 +125,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
                 if (Results != null) {
-                    // This hashes the list reference, so two lists with equal contents usually
-                    // hash differently even though Equals says they match.
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

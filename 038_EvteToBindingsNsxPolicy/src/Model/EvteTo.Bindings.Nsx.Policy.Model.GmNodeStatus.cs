@@ -289,16 +289,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashcode for key: Errors
                 if (this.Errors != null)
                 {
-                    // This uses the list's reference hash, not its contents. Two instances that
-                    // are equal under SequenceEqual can still hash differently.
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Hashcode for key: Status
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 // Hashcode for key: Warnings
                 if (this.Warnings != null)
                 {
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Hashcode for key: StartTime
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();

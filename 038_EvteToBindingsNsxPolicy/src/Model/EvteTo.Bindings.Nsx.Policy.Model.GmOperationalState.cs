@@ -374,21 +374,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashcode for key: Errors
                 if (this.Errors != null)
                 {
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Hashcode for key: ConsolidatedProgress
                 hashCode = hashCode * 59 + this.ConsolidatedProgress.GetHashCode();
                 // Hashcode for key: NodeStatuses
                 if (this.NodeStatuses != null)
                 {
-                    // The list reference hash is used, so equal lists held in different instances
-                    // usually give different hash codes.
-                    hashCode = hashCode * 59 + this.NodeStatuses.GetHashCode();
+                    foreach (var item in this.NodeStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Hashcode for key: Warnings
                 if (this.Warnings != null)
                 {
-                    hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+                    foreach (var item in this.Warnings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // Hashcode for key: StartTime
                 hashCode = hashCode * 59 + this.StartTime.GetHashCode();

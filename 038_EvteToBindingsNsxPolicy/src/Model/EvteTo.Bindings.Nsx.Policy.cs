@@ -672,10 +672,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
-                // The list adds its own GetHashCode, not one built from its elements. Two equal
-                // lists in separate instances can therefore give different hashes.
                 if (this.SelectedOrgUnits != null)
-                    hashCode = (hashCode * 59) + this.SelectedOrgUnits.GetHashCode();
+                    foreach (var item in this.SelectedOrgUnits)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             }

@@ -549,18 +549,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ManagedByServer != null)
                     hashCode = hashCode * 59 + this.ManagedByServer.GetHashCode();
-                // List hash codes come from object identity while Equals compares content, so
-                // equal nodes with distinct list instances can hash differently.
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Dpu != null)
-                    hashCode = hashCode * 59 + this.Dpu.GetHashCode();
+                    foreach (var item in this.Dpu)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WindowsInstallLocation != null)
                     hashCode = hashCode * 59 + this.WindowsInstallLocation.GetHashCode();
                 if (this.OsVersion != null)
                     hashCode = hashCode * 59 + this.OsVersion.GetHashCode();
                 if (this.DiscoveredIpAddresses != null)
-                    hashCode = hashCode * 59 + this.DiscoveredIpAddresses.GetHashCode();
+                    foreach (var item in this.DiscoveredIpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DiscoveredNodeId != null)
                     hashCode = hashCode * 59 + this.DiscoveredNodeId.GetHashCode();
                 if (this.ComputeCollectionId != null)

@@ -180,9 +180,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // A null nullable enum hashes to 0.
                 hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.Details != null) {
-                    // List.GetHashCode is reference-based, so two instances that are equal through
-                    // SequenceEqual on Details can hash differently.
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Feature != null) {
                     hashCode = (hashCode * 59) + this.Feature.GetHashCode();

@@ -114,10 +114,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked
             {
                 int hashCode = 41;
-                // The list's own hash is reference based, so equal instances holding different
-                // list objects can hash differently.
                 if (this.FeaturePermissions != null)
-                    hashCode =  hashCode * 59 + this.FeaturePermissions.GetHashCode();
+                    foreach (var item in this.FeaturePermissions)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -114,11 +114,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked
             {
-                // Seeds the hash with the base hash so paging fields are included; the list hash
-                // is reference based.
+                // Seeds the hash with the base hash so paging fields are included.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode =  hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

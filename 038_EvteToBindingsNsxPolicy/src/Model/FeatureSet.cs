@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // 41*59+0 = 2419.
                 hashCode =  hashCode * 59 + this.RequireAllPermissions.GetHashCode();
                 if (this.FeatureList != null)
-                    hashCode =  hashCode * 59 + this.FeatureList.GetHashCode();
+                    foreach (var item in this.FeatureList)
+                        hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -274,9 +274,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + ComponentType.GetHashCode();
             }
             if (CurrentVersionNodeSummary != null) {
-            // Uses the list's reference hash, not its contents, so equal lists in two instances
-            // can still hash differently.
-            hashCode = (hashCode * 59) + CurrentVersionNodeSummary.GetHashCode();
+            foreach (var item in CurrentVersionNodeSummary)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + Status.GetHashCode();
             if (Details != null) {

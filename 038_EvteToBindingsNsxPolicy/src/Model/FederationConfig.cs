@@ -120,8 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
             if (SiteConfig != null) {
-            // Uses the list's reference hash, not its contents.
-            hashCode = (hashCode * 59) + SiteConfig.GetHashCode();
+            foreach (var item in SiteConfig)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

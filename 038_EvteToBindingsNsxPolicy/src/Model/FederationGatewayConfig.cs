@@ -190,7 +190,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if(SiteAllocationIndices != null)
             {
                 // Uses the list object's own hash rather than hashing its elements.
-                hashCode = (hashCode * 59) + SiteAllocationIndices.GetHashCode();
+                foreach (var item in SiteAllocationIndices)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // InterSiteTransitVlanId (int?)
             hashCode = (hashCode * 59) + InterSiteTransitVlanId.GetHashCode();

@@ -203,9 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + TotalCount.GetHashCode();
                 if (this.InvalidConfigSummary != null)
                 {
-                    // Uses the list's reference hash, not its contents, so two equal instances
-                    // with different list objects can still hash differently.
-                    hashCode = (hashCode * 59) + this.InvalidConfigSummary.GetHashCode();
+                    foreach (var item in this.InvalidConfigSummary)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Feature != null)
                 {

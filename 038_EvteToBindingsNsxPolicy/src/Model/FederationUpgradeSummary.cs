@@ -432,7 +432,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.SiteType.GetHashCode();
                 // Uses the list object's own GetHashCode, not a hash built from its elements.
                 if (this.ComponentStatus != null)
-                    hashCode = hashCode * 59 + this.ComponentStatus.GetHashCode();
+                    foreach (var item in this.ComponentStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SiteIp != null)
                     hashCode = hashCode * 59 + this.SiteIp.GetHashCode();
                 if (this.Name != null)

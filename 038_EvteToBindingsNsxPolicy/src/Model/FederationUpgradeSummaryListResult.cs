@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // List<T>.GetHashCode is reference-based, so equal lists from different instances
-                // usually give different hashes; 59 is the mixing multiplier used for each field.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // 59 is the mixing multiplier used for each field.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -216,9 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // not a defined member.
                 hashCode = (hashCode * 59) + this.Operator.GetHashCode();
             if (this.Checks != null) {
-                // Reference-based list hash, so equal Checks lists in different instances usually
-                // hash differently.
-                hashCode = (hashCode * 59) + this.Checks.GetHashCode();
+                foreach (var item in this.Checks)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -271,9 +271,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.QueueInfos != null)
                 {
-                    // Uses the list's reference hash, not its contents, so two instances that
-                    // Equals accepts can still produce different hash codes.
-                    hashCode = (hashCode * 59) + this.QueueInfos.GetHashCode();
+                    foreach (var item in this.QueueInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.CrossSiteFlowInfo != null)
                 {

@@ -158,9 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Actions != null)
                 {
-                    // Hashes the list reference, not its elements, so equal footers holding
-                    // different list objects may hash differently.
-                    hashCode = (hashCode * 59) + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -175,7 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (NodeResources != null)
                     hashCode = hashCode * 59 + NodeResources.GetHashCode();
                 if (SupportedFeatures != null)
-                    hashCode = hashCode * 59 + SupportedFeatures.GetHashCode();
+                    foreach (var item in SupportedFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -879,13 +879,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           hashCode = hashCode * 59 + this.DataStreamingFromSourceEndTime.GetHashCode();
           hashCode = hashCode * 59 + this.ReasonCode.GetHashCode();
           hashCode = hashCode * 59 + this.StartTime.GetHashCode();
-          // The list contributes its reference hash, not a hash of its elements.
           if (this.Errors != null)
-              hashCode = hashCode * 59 + this.Errors.GetHashCode();
+              foreach (var item in this.Errors)
+                  hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.FullSyncId != null)
               hashCode = hashCode * 59 + this.FullSyncId.GetHashCode();
           if (this.Warnings != null)
-              hashCode = hashCode * 59 + this.Warnings.GetHashCode();
+              foreach (var item in this.Warnings)
+                  hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           hashCode = hashCode * 59 + this.ReceiverTimeToApplyInMillis.GetHashCode();
           hashCode = hashCode * 59 + this.EndTime.GetHashCode();
           hashCode = hashCode * 59 + this.ReceiverEndTime.GetHashCode();

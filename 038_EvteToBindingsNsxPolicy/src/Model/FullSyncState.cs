@@ -248,7 +248,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               int hashCode = base.GetHashCode();
                   hashCode = (hashCode * 59) + this.LastUpateTime.GetHashCode();
                   if (Errors != null)
-                  hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                  foreach (var item in this.Errors)
+                      hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                   hashCode = (hashCode * 59) + this.LastCompletedStage.GetHashCode();
                   hashCode = (hashCode * 59) + this.LastUpdateTime.GetHashCode();
                   hashCode = (hashCode * 59) + this.StartTime.GetHashCode();

@@ -198,11 +198,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                     if (this.RemoteMacsPerSite != null)
                     {
-                        hashCode = hashCode * 59 + this.RemoteMacsPerSite.GetHashCode();
+                        foreach (var item in this.RemoteMacsPerSite)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.InterSiteForwarderStatus != null)
                     {
-                        hashCode = hashCode * 59 + this.InterSiteForwarderStatus.GetHashCode();
+                        foreach (var item in this.InterSiteForwarderStatus)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.GatewayPath != null)
                     {

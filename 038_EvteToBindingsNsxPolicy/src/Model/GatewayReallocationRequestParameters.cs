@@ -212,7 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.PreferredEdgePaths != null)
-                    hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                    foreach (var item in this.PreferredEdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null int? hashes to 0, so this field needs no null guard, unlike the
                 // reference-typed fields.
                 hashCode = hashCode * 59 + this.NumberOfEdgeNodes.GetHashCode();

@@ -97,7 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode(); 
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null timestamp hashes to zero, so it still contributes to the hash.
             hashCode = hashCode * 59 + LastUpdateTimestamp.GetHashCode();
             if (AdditionalProperties != null)

@@ -103,7 +103,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // overflow wrap; a null field is skipped rather than hashed as zero.
             int hashCode = 41;
             if (ToPrimarySiteConfig != null)
-                hashCode = hashCode * 59 + ToPrimarySiteConfig.GetHashCode(); 
+                foreach (var item in ToPrimarySiteConfig)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (FromSitePath != null)
                 hashCode = hashCode * 59 + FromSitePath.GetHashCode(); 
             if (AdditionalProperties != null)

@@ -203,9 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (Values != null)
                 {
-                    // Hashes the list reference, not its contents, so two instances that are equal
-                    // by SequenceEqual can get different hash codes.
-                    hashCode = hashCode * 59 + Values.GetHashCode();
+                    foreach (var item in Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
         		
                 if (AdditionalProperties != null)

@@ -154,9 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.RealizationEntities != null)
                 {
-                    // List hash is by reference, so equal lists with different instances usually
-                    // give different hashes.
-                    hashCode = (hashCode * 59) + this.RealizationEntities.GetHashCode();
+                    foreach (var item in this.RealizationEntities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -230,9 +230,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.IntentPaths != null)
                 {
-                    // List hashes are by reference, so lists equal in content usually hash
-                    // differently.
-                    hashCode = (hashCode * 59) + this.IntentPaths.GetHashCode();
+                    foreach (var item in this.IntentPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EntityType != null)
                 {
@@ -244,7 +243,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.ExtendedAttributes != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExtendedAttributes.GetHashCode();
+                    foreach (var item in this.ExtendedAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EnforcementPointPath != null)
                 {

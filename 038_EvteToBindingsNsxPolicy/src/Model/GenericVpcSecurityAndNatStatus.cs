@@ -149,10 +149,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // The list's reference hash is used, so content-equal lists may give different
-                // hash codes.
                 if (this.RealizationEntities != null)
-                    hashCode = hashCode * 59 + this.RealizationEntities.GetHashCode();
+                    foreach (var item in this.RealizationEntities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Rules != null)
                     hashCode = hashCode * 59 + this.Rules.GetHashCode();
                 if (this.AdditionalProperties != null)

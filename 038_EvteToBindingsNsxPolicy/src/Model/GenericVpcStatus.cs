@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (RealizationEntities != null)
             {
-                // The list's own hash is reference based, so this hash differs between lists with
-                // equal contents, while Equals treats them as equal.
-                hashCode = hashCode * 59 + RealizationEntities.GetHashCode();
+                foreach (var item in RealizationEntities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (AdditionalProperties != null)

@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
 
-            // This hashes the list reference, not its contents. Two lists that are equal under
-            // SequenceEqual can still produce different hash codes.
             if (this.GeoIpBlockedEvents != null)
-                    hashCode = hashCode * 59 + this.GeoIpBlockedEvents.GetHashCode();
+                    foreach (var item in this.GeoIpBlockedEvents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
             hashCode = hashCode * 59 + this.SortAscending.GetHashCode();
                 if (this.Cursor != null)

@@ -242,8 +242,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Exclude.GetHashCode();
             }
             if (this.MemberGroupPaths != null) {
-                // A List gets its hash code from its reference, not from its contents.
-                hashCode = (hashCode * 59) + this.MemberGroupPaths.GetHashCode();
+                foreach (var item in this.MemberGroupPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.CountryCode != null) {
                 hashCode = (hashCode * 59) + this.CountryCode.GetHashCode();

@@ -826,7 +826,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.SiteInfos != null)
                 {
-                    hashCode = (hashCode * 59) + this.SiteInfos.GetHashCode();
+                    foreach (var item in this.SiteInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // For a nullable value type, GetHashCode on a null value returns 0, so no null
                 // check is needed here. Reference-type members are guarded with if, and a null
@@ -848,7 +849,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IsInherited.GetHashCode();
                 if (this.TgwTransitSubnetBlocks != null)
                 {
-                    hashCode = (hashCode * 59) + this.TgwTransitSubnetBlocks.GetHashCode();
+                    foreach (var item in this.TgwTransitSubnetBlocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.UplinkMtuThreshold.GetHashCode();
                 if (this.Fips != null)
@@ -863,7 +865,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.GlobalReplicationModeEnabled.GetHashCode();
                 if (this.OperationCollectors != null)
                 {
-                    hashCode = (hashCode * 59) + this.OperationCollectors.GetHashCode();
+                    foreach (var item in this.OperationCollectors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VdrMac != null)
                 {

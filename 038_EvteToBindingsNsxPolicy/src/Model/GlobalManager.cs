@@ -344,7 +344,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // and MaximumRtt.
                 hashCode = hashCode * 59 + this.FailIfRttExceeded.GetHashCode();
                 if (this.ConnectionInfo != null)
-                    hashCode = hashCode * 59 + this.ConnectionInfo.GetHashCode();
+                    foreach (var item in this.ConnectionInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.SiteId != null)
                     hashCode = hashCode * 59 + this.SiteId.GetHashCode();

@@ -538,9 +538,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // contribution give the same hash.
                 if (this.GraphsColors != null)
                 {
-                    // List hash codes are reference based, so two instances that Equals finds
-                    // equal through SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + this.GraphsColors.GetHashCode();
+                    foreach (var item in this.GraphsColors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.XValueType.GetHashCode();
                 if (this.Navigation != null)
@@ -553,11 +552,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Graphs != null)
                 {
-                    hashCode = (hashCode * 59) + this.Graphs.GetHashCode();
+                    foreach (var item in this.Graphs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.LineChartPlotConfigs != null)
                 {
-                    hashCode = (hashCode * 59) + this.LineChartPlotConfigs.GetHashCode();
+                    foreach (var item in this.LineChartPlotConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

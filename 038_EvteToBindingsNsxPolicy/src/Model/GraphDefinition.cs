@@ -240,7 +240,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RenderConfiguration != null)
                 {
                     // This uses the list's own hash, not a hash built from its elements.
-                    hashCode = (hashCode * 59) + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Id != null)
                 {

@@ -114,10 +114,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.EndpointStatusPerEdgeNode != null)
             {
-                // The list's own hash is reference based, so equal-content lists usually hash
-                // differently; with a base hash h and one non-null field f the result is h * 59 +
-                // f, overflowing silently in unchecked arithmetic.
-                hashCode = hashCode * 59 + this.EndpointStatusPerEdgeNode.GetHashCode();
+                // with a base hash h and one non-null field f the result is h * 59 + f,
+                // overflowing silently in unchecked arithmetic.
+                foreach (var item in this.EndpointStatusPerEdgeNode)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Destination != null)
             {

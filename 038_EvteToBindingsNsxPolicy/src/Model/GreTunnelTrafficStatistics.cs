@@ -112,9 +112,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.PerEdgeNodeStatistics != null)
             {
-                // List hash is reference based, so equal lists in different instances give
-                // different hashes; each step multiplies by 59 and adds, wrapping on overflow.
-                hashCode = hashCode * 59 + this.PerEdgeNodeStatistics.GetHashCode();
+                // each step multiplies by 59 and adds, wrapping on overflow.
+                foreach (var item in this.PerEdgeNodeStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Destination != null)
             {

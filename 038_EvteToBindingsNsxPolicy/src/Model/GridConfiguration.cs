@@ -192,13 +192,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list hashes are reference-based, so this hash disagrees with the element-wise
-            // Equals. Equal instances holding distinct but equal lists can hash differently.
             int hashCode = base.GetHashCode();
                 if (this.RowListFields != null)
-                    hashCode = hashCode * 59 + this.RowListFields.GetHashCode();
+                    foreach (var item in this.RowListFields)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Columns != null)
-                    hashCode = hashCode * 59 + this.Columns.GetHashCode();
+                    foreach (var item in this.Columns)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // This line has no null check. int? hashes null as zero, so an unset PageSize
                     // still mixes a value into the hash.
                     hashCode = hashCode * 59 + this.PageSize.GetHashCode();

@@ -293,15 +293,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // There is no null check here. A nullable hashes null as zero, so State and
                     // Reference always contribute to the hash.
                     hashCode = hashCode * 59 + this.State.GetHashCode();
-                // List hashes are reference-based and do not follow the element-wise Equals, so
-                // equal instances may hash differently.
                 if (this.ExtendedExpression != null)
-                    hashCode = hashCode * 59 + this.ExtendedExpression.GetHashCode();
+                    foreach (var item in this.ExtendedExpression)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.GroupType != null)
-                    hashCode = hashCode * 59 + this.GroupType.GetHashCode();
+                    foreach (var item in this.GroupType)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.Reference.GetHashCode();
                 if (this.Expression != null)
-                    hashCode = hashCode * 59 + this.Expression.GetHashCode();
+                    foreach (var item in this.Expression)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Members != null)
             {
                 // This hash depends on the list instance, not its ids.
-                hashCode = hashCode * 59 + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.AdditionalProperties != null)

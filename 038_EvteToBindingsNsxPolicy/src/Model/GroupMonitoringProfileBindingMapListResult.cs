@@ -144,9 +144,8 @@ using System.Dynamic;
         int hashCode = base.GetHashCode();
         if (this.Results != null)
             {
-                // List hashing uses reference identity, so two lists that are equal under Equals
-                // can still hash differently.
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
         if (this.AdditionalProperties != null)
             {

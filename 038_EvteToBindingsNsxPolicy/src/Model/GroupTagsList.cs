@@ -126,12 +126,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts at 41 with multiplier 59. Results contributes its List reference
-            // hash, not a hash of its elements, so equal lists with different instances usually
-            // hash differently.
+            // The hash starts at 41 with multiplier 59.
             int hashCode = 41;
                         if (this.Results != null)
-                        hashCode = hashCode * 59 + this.Results.GetHashCode();
+                        foreach (var item in this.Results)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

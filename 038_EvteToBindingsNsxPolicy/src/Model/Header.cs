@@ -241,15 +241,15 @@ public bool ShouldSerializeSubHeaders() {
         // A nullable with no value hashes to 0, so no null check is needed for this field.
         hashCode = (hashCode * 59) + this.ContentAlignment.GetHashCode();
         if (this.SubHeaderWidgets != null) {
-          // List hashing uses the reference, so two lists that are equal under SequenceEqual
-          // usually give different codes.
-          hashCode = (hashCode * 59) + this.SubHeaderWidgets.GetHashCode();
+          foreach (var item in this.SubHeaderWidgets)
+              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.Condition != null) {
           hashCode = (hashCode * 59) + this.Condition.GetHashCode();
         }
         if (this.SubHeaders != null) {
-          hashCode = (hashCode * 59) + this.SubHeaders.GetHashCode();
+          foreach (var item in this.SubHeaders)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -247,10 +247,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                     hashCode = (hashCode * 59) + this.VlanMtuStatus.GetHashCode();
-                // List hashes come from List<T>.GetHashCode, which is per instance, not per
-                // content.
                 if (this.ResultsPerUplink != null)
-                    hashCode = (hashCode * 59) + this.ResultsPerUplink.GetHashCode();
+                    foreach (var item in this.ResultsPerUplink)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchName != null)
                     hashCode = (hashCode * 59) + this.HostSwitchName.GetHashCode();
                     // A null UpdatedTime hashes as 0, so no null check is needed here.

@@ -258,17 +258,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.VlanAndMtuAllowed != null)
-                    hashCode = (hashCode * 59) + this.VlanAndMtuAllowed.GetHashCode();
-                // List hashes are per reference, so lists with equal content generally hash
-                // differently.
+                    foreach (var item in this.VlanAndMtuAllowed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VlanAllowed != null)
-                    hashCode = (hashCode * 59) + this.VlanAllowed.GetHashCode();
+                    foreach (var item in this.VlanAllowed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MtuAllowed != null)
-                    hashCode = (hashCode * 59) + this.MtuAllowed.GetHashCode();
+                    foreach (var item in this.MtuAllowed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.MtuDisallowed != null)
-                    hashCode = (hashCode * 59) + this.MtuDisallowed.GetHashCode();
+                    foreach (var item in this.MtuDisallowed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VlanDisallowed != null)
-                    hashCode = (hashCode * 59) + this.VlanDisallowed.GetHashCode();
+                    foreach (var item in this.VlanDisallowed)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.UplinkName != null)
                     hashCode = (hashCode * 59) + this.UplinkName.GetHashCode();
                     // AdditionalProperties is built on first access here, which caches the

@@ -153,7 +153,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // VlanRanges
                 if (this.VlanRanges != null)
-                    hashCode = hashCode * 59 + this.VlanRanges.GetHashCode();
+                    foreach (var item in this.VlanRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // AdditionalProperties
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

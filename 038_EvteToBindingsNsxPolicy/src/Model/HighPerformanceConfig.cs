@@ -141,12 +141,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
         public override int GetHashCode() {
             int hashCode = 41;
-            // The list hashes are reference-based. Two lists with equal contents usually give
-            // different hash codes even though Equals calls them equal.
             if (this.Version != null)
-                hashCode = hashCode * 59 + this.Version.GetHashCode();
+                foreach (var item in this.Version)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.HighPerformanceConfigParams != null)
-                hashCode = hashCode * 59 + this.HighPerformanceConfigParams.GetHashCode();
+                foreach (var item in this.HighPerformanceConfigParams)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.HighPerformanceConfigType.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

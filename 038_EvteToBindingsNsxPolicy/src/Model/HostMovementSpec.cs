@@ -206,10 +206,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Destination.GetHashCode();
                 if (this.Source != null)
                     hashCode = hashCode * 59 + this.Source.GetHashCode();
-                // List hash is by reference, so two instances that are equal through SequenceEqual
-                // can still hash differently.
                 if (this.DiscoveredNodeIds != null)
-                    hashCode = hashCode * 59 + this.DiscoveredNodeIds.GetHashCode();
+                    foreach (var item in this.DiscoveredNodeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

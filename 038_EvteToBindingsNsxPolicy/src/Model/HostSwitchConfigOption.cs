@@ -253,11 +253,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (HostSwitchId != null)
 					hashCode = hashCode * 59 + HostSwitchId.GetHashCode();
 				if (Uplinks != null)
-					hashCode = hashCode * 59 + Uplinks.GetHashCode();
+					foreach (var item in Uplinks)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.IpAssignmentSpec != null)
 					hashCode = hashCode * 59 + this.IpAssignmentSpec.GetHashCode();
 				if (HostSwitchProfileIds != null)
-					hashCode = hashCode * 59 + HostSwitchProfileIds.GetHashCode();
+					foreach (var item in HostSwitchProfileIds)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (AdditionalProperties != null)
 					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -335,9 +335,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Null reference members are skipped rather than hashed.
                 if (this.TransportZoneIds != null)
-                    hashCode = hashCode * 59 + this.TransportZoneIds.GetHashCode();
+                    foreach (var item in this.TransportZoneIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NsxConfiguredUplinks != null)
-                    hashCode = hashCode * 59 + this.NsxConfiguredUplinks.GetHashCode();
+                    foreach (var item in this.NsxConfiguredUplinks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                     // Nullable members are always mixed in, since a null Nullable gives a hash
@@ -345,7 +347,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.HostSwitchType.GetHashCode();
                     hashCode = hashCode * 59 + this.Vtepless.GetHashCode();
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchName != null)
                     hashCode = hashCode * 59 + this.HostSwitchName.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -342,18 +342,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     int hashCode = base.GetHashCode();
                     if (this.TransportNodeProfileId != null)
                         hashCode = hashCode * 59 + this.TransportNodeProfileId.GetHashCode();
-                    // List hashes come from the list references, not their contents, so lists that
-                    // compare equal by sequence can still hash differently.
                     if (this.NetworkSpanPaths != null)
-                        hashCode = hashCode * 59 + this.NetworkSpanPaths.GetHashCode();
+                        foreach (var item in this.NetworkSpanPaths)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null bool? hashes to 0, so no null check is needed here.
                     hashCode = hashCode * 59 + this.HasNvds.GetHashCode();
                     if (this.SubClusterConfig != null)
-                        hashCode = hashCode * 59 + this.SubClusterConfig.GetHashCode();
+                        foreach (var item in this.SubClusterConfig)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.ComputeCollectionId != null)
                         hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                     if (this.MigrationToLag != null)
-                        hashCode = hashCode * 59 + this.MigrationToLag.GetHashCode();
+                        foreach (var item in this.MigrationToLag)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.EnableNsxOnDvpg.GetHashCode();
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -107,10 +107,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 unchecked // Overflow is fine 
                 {
                     int hashCode = base.GetHashCode();
-                    // Hashes the list reference, so lists with equal contents can still hash
-                    // differently.
                     if (this.Results != null)
-                        hashCode = hashCode * 59 + this.Results.GetHashCode();
+                        foreach (var item in this.Results)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                     return hashCode;

@@ -144,13 +144,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash so that Expression fields also contribute. List and
-            // extension data use reference hashes, which can differ even between instances that
-            // Equals treats as equal.
+            // Starts from the base hash so that Expression fields also contribute.
             int hashCode = base.GetHashCode();
             if (this.IpAddresses != null)
             {
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
             if (this.IpAddresses != null)
-                hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -150,9 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.IpAddresses != null)
             {
-                // List and ExpandoObject keep the default reference hash. Two instances that
-                // Equals treats as equal can therefore produce different hash codes.
-                hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                foreach (var item in this.IpAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

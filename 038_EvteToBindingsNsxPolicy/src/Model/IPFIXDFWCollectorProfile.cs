@@ -124,9 +124,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.IpfixDfwCollectors != null)
             {
-                // Hashes the list reference, not its items, so equal profiles holding different
-                // list instances usually hash differently.
-                hashCode = (hashCode * 59) + this.IpfixDfwCollectors.GetHashCode();
+                foreach (var item in this.IpfixDfwCollectors)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -125,7 +125,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hash = base.GetHashCode();
                 if (this.Results != null)
-                    hash = hash * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (IpfixL2Collectors != null) {
-                    // This uses the list's reference hash, not its contents, so objects that
-                    // Equals calls equal can hash differently.
-                    hashCode = hashCode * 59 + IpfixL2Collectors.GetHashCode();
+                    foreach (var item in IpfixL2Collectors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null){
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

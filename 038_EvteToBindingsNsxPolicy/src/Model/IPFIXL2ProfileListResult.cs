@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 // A null list adds nothing, so the hash is then the base hash alone.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -133,7 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ExclusionList != null)
                 {
                     // This uses the list object's own hash, not a hash of its elements.
-                    hashCode = hashCode * 59 + this.ExclusionList.GetHashCode();
+                    foreach (var item in this.ExclusionList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

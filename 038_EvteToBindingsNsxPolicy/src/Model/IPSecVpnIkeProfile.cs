@@ -215,13 +215,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Nullable returns 0.
             int hashCode = base.GetHashCode();
                 if (this.EncryptionAlgorithms != null)
-                    hashCode = hashCode * 59 + this.EncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.EncryptionAlgorithms)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                     hashCode = hashCode * 59 + this.SaLifeTime.GetHashCode();
                     hashCode = hashCode * 59 + this.IkeVersion.GetHashCode();
                 if (this.DhGroups != null)
-                    hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                    foreach (var item in this.DhGroups)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.DigestAlgorithms != null)
-                    hashCode = hashCode * 59 + this.DigestAlgorithms.GetHashCode();
+                    foreach (var item in this.DigestAlgorithms)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -274,8 +274,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash so inherited fields take part, keeping equal objects
-                // on equal hashes as long as the base does the same.
                 int hashCode = base.GetHashCode();
                 if (this.LocalAddress != null)
                     hashCode = hashCode * 59 + this.LocalAddress.GetHashCode();
@@ -283,13 +281,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     hashCode = hashCode * 59 + this.Scope.GetHashCode();
                 if (this.CertificatePath != null)
                     hashCode = hashCode * 59 + this.CertificatePath.GetHashCode();
-                // List<string>.GetHashCode is per-instance, so two lists equal by SequenceEqual
-                // usually hash differently; the value changes if the list is swapped for another
-                // instance.
                 if (this.TrustCrlPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCrlPaths.GetHashCode();
+                    foreach (var item in this.TrustCrlPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrustCaPaths != null)
-                    hashCode = hashCode * 59 + this.TrustCaPaths.GetHashCode();
+                    foreach (var item in this.TrustCaPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LocalId != null)
                     hashCode = hashCode * 59 + this.LocalId.GetHashCode();
 

@@ -286,12 +286,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashing a null nullable gives 0, so these fields need no null check.
                 hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
-                // List hashes are reference-based, so equal rules with separate list instances can
-                // hash differently.
                 if (this.Destinations != null)
-                    hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Sources != null)
-                    hashCode = hashCode * 59 + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 hashCode = hashCode * 59 + this.Logged.GetHashCode();
                 if (this.AdditionalProperties != null)

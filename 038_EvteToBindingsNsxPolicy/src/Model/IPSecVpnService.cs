@@ -255,7 +255,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null collection adds no term at all; it is not folded in as zero.
                 if (BypassRules != null)
                 {
-                    hashCode = hashCode * 59 + BypassRules.GetHashCode();
+                    foreach (var item in BypassRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -564,7 +564,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TunnelProfilePath != null)
                     hashCode = hashCode * 59 + this.TunnelProfilePath.GetHashCode();
                 if (this.SiteOverrides != null)
-                    hashCode = hashCode * 59 + this.SiteOverrides.GetHashCode();
+                    foreach (var item in this.SiteOverrides)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DpdProfilePath != null)
                     hashCode = hashCode * 59 + this.DpdProfilePath.GetHashCode();
                     // This and the other unguarded lines below use value types or nullables, and a

@@ -259,10 +259,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null long? hashes to 0, so it needs no null check, unlike the reference members
             // below.
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-                // PolicyStatistics adds the hash of the list object, so lists that SequenceEqual
-                // finds equal can give different hashes.
                 if (this.PolicyStatistics != null)
-                    hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
+                    foreach (var item in this.PolicyStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IkeStatus != null)
                     hashCode = hashCode * 59 + this.IkeStatus.GetHashCode();
                 if (this.IkeTrafficStatistics != null)

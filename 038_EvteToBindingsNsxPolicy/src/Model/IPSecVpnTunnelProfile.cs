@@ -494,15 +494,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.SaLifeTime.GetHashCode();
                 if (this.DhGroups != null)
-                    hashCode = (hashCode * 59) + this.DhGroups.GetHashCode();
+                    foreach (var item in this.DhGroups)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.DigestAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.DigestAlgorithms.GetHashCode();
+                    foreach (var item in this.DigestAlgorithms)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnablePerfectForwardSecrecy.GetHashCode();
                 if (this.EncryptionAlgorithms != null)
-                    hashCode = (hashCode * 59) + this.EncryptionAlgorithms.GetHashCode();
+                    foreach (var item in this.EncryptionAlgorithms)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 hashCode = (hashCode * 59) + this.DfPolicy.GetHashCode();
                 if (this.ExtendedAttributes != null)
-                    hashCode = (hashCode * 59) + this.ExtendedAttributes.GetHashCode();
+                    foreach (var item in this.ExtendedAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + PrefixLength.GetHashCode();
                 if (IpAddresses != null)
-                    hashCode = hashCode * 59 + IpAddresses.GetHashCode();
+                    foreach (var item in IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

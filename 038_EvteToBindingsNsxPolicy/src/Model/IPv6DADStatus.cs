@@ -205,10 +205,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Order matters: each present field shifts the sum by 59. With only Status set to null: 41
         // * 59 + 0 = 2419.
         int hashCode = 41;
-        // Uses the list reference hash, so lists equal by SequenceEqual can still hash
-        // differently.
         if (this.TransportNode != null)
-          hashCode = hashCode * 59 + this.TransportNode.GetHashCode();
+          foreach (var item in this.TransportNode)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         {
           // A null nullable enum hashes to 0, so no null check is needed here.
           hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -380,10 +380,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Color.GetHashCode();
                     hashCode = (hashCode * 59) + this.SizeUnit.GetHashCode();
                     hashCode = (hashCode * 59) + this.Size.GetHashCode();
-                // This uses the List reference hash, so two lists that are equal by SequenceEqual
-                // in Equals can give different hash codes.
                 if (this.Tooltip != null)
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

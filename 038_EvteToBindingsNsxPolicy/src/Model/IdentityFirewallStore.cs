@@ -238,9 +238,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // ResourceType is always mixed in, as a value-type enum never null.
                 hashCode = hashCode * 59 + ResourceType.GetHashCode();
             if (LdapServers != null)
-                hashCode = hashCode * 59 + LdapServers.GetHashCode();
+                foreach (var item in LdapServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (EventLogServers != null)
-                hashCode = hashCode * 59 + EventLogServers.GetHashCode();
+                foreach (var item in EventLogServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -145,11 +145,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 
-                // List<T> has a reference-based hash, so two lists that are equal under
-                // SequenceEqual still hash differently, which breaks the Equals and GetHashCode
-                // contract for lookups.
                 if (Results != null)
-                        hashCode = hashCode * 59 + Results.GetHashCode();
+                        foreach (var item in Results)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (AdditionalProperties != null)
                         hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 

@@ -154,9 +154,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = 41;
-                // Uses the list's own GetHashCode, not the contents of the list.
                 if (this.IdentityFirewallStores != null)
-                    hashCode = hashCode * 59 + this.IdentityFirewallStores.GetHashCode();
+                    foreach (var item in this.IdentityFirewallStores)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

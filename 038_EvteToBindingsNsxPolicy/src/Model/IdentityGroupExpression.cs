@@ -104,7 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             {
                 if (this.IdentityGroups != null)
-                    hashCode = hashCode * 59 + this.IdentityGroups.GetHashCode();
+                    foreach (var item in this.IdentityGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

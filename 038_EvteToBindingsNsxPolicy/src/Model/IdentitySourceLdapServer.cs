@@ -297,11 +297,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Uses the list's reference hash, while Equals compares the elements. Two equal
-                // objects with separate but identical lists can therefore produce different
-                // hashes.
                 if (this.Certificates != null)
-                    hashCode = (hashCode * 59) + this.Certificates.GetHashCode();
+                    foreach (var item in this.Certificates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A nullable bool with no value hashes to 0, so a null Enabled still shifts the
                 // running hash.
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();

@@ -217,8 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash starts at 41 and folds each field in with a multiplier of 59; unchecked
-            // overflow simply wraps. Errors and AdditionalProperties hash by reference, so equal
-            // lists can still give different hash codes.
+            // overflow simply wraps.
             int hashCode = 41;
 
             if (this.Url != null)
@@ -226,7 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null nullable enum hashes to 0, so no null check is needed here.
             hashCode = (hashCode * 59) + this.Result.GetHashCode();
             if (this.Errors != null)
-                    hashCode = (hashCode * 59) + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -133,9 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Starts from the base hash rather than 41, so the base fields are included.
             int hashCode = base.GetHashCode();
 
-            // Hashes the list reference, not its items.
             if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

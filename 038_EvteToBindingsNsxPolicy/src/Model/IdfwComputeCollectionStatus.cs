@@ -156,10 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked {
                 int hashCode = 41;
-                // The list's hash comes from List.GetHashCode, which is reference based, so
-                // instances that are equal by SequenceEqual can still hash differently.
                 if (this.ComputeCollectionStatus != null)
-                    hashCode = hashCode * 59 + this.ComputeCollectionStatus.GetHashCode();
+                    foreach (var item in this.ComputeCollectionStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComputeCollectionId != null)
                     hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                 if (this.AdditionalProperties != null)

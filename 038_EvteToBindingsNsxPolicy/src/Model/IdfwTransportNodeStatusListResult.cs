@@ -126,9 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (this.Results != null) {
-                    // List<T> hashes by reference, so equal lists in different instances usually
-                    // give different hash codes even though Equals reports them equal.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

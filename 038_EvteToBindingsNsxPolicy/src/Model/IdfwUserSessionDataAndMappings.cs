@@ -212,11 +212,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // in, so with all members null the result stays 41.
                 int hashCode = 41;
                 if (this.ActiveUserSessions != null)
-                    hashCode = hashCode * 59 + this.ActiveUserSessions.GetHashCode();
+                    foreach (var item in this.ActiveUserSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ArchivedUserSessions != null)
-                    hashCode = hashCode * 59 + this.ArchivedUserSessions.GetHashCode();
+                    foreach (var item in this.ArchivedUserSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DirGroupToUserSessionDataMappings != null)
-                    hashCode = hashCode * 59 + this.DirGroupToUserSessionDataMappings.GetHashCode();
+                    foreach (var item in this.DirGroupToUserSessionDataMappings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

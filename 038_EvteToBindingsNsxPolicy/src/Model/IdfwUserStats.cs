@@ -200,11 +200,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // overflow.
                 int hashCode = 41;
                 if (this.ArchivedSessions != null)
-                    hashCode = hashCode * 59 + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UserId != null)
                     hashCode = hashCode * 59 + this.UserId.GetHashCode();
                 if (this.ActiveSessions != null)
-                    hashCode = hashCode * 59 + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VmId != null)
                     hashCode = hashCode * 59 + this.VmId.GetHashCode();
                 if (this.VmStatus != null)
-                    hashCode = hashCode * 59 + this.VmStatus.GetHashCode();
+                    foreach (var item in this.VmStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -271,13 +271,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.UserSessions != null)
                 {
-                    // List hashes are reference based, so instances that Equals treats as equal
-                    // can hash differently.
-                    hashCode = (hashCode * 59) + this.UserSessions.GetHashCode();
+                    foreach (var item in this.UserSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.VmIpAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.VmIpAddresses.GetHashCode();
+                    foreach (var item in this.VmIpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.LastLoginUserSession != null)
                 {

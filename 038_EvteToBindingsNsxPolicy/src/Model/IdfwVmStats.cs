@@ -232,11 +232,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.ArchivedSessions != null)
                 {
-                    hashCode = (hashCode * 59) + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ActiveSessions != null)
                 {
-                    hashCode = (hashCode * 59) + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Hashes the list reference, not its items, so equal lists with different
-                // instances usually hash differently.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
 

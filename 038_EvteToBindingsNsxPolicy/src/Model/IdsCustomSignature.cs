@@ -244,11 +244,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ValidationStatus.GetHashCode();
                 // A null reference field is skipped entirely rather than counted as zero.
                 if (this.ValidationErrors != null)
-                    hashCode = (hashCode * 59) + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OriginalSignatureId != null)
                     hashCode = (hashCode * 59) + this.OriginalSignatureId.GetHashCode();
                 if (this.ValidationNotes != null)
-                    hashCode = (hashCode * 59) + this.ValidationNotes.GetHashCode();
+                    foreach (var item in this.ValidationNotes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.OriginalSignature != null)
                     hashCode = (hashCode * 59) + this.OriginalSignature.GetHashCode();
                 if (this.ValidationMessage != null)

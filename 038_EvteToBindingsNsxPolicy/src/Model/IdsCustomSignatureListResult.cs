@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 // The list is hashed by its own GetHashCode, not by its items.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A PublishTime with no value contributes zero, so no null check is needed.
                 hashCode = (hashCode * 59) + this.PublishTime.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -215,11 +215,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (ExistingSignatures != null)
-                    hashCode = hashCode * 59 + ExistingSignatures.GetHashCode();
+                    foreach (var item in ExistingSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (NewlyAddedSignatures != null)
-                    hashCode = hashCode * 59 + NewlyAddedSignatures.GetHashCode();
+                    foreach (var item in NewlyAddedSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DeletedSignatures != null)
-                    hashCode = hashCode * 59 + DeletedSignatures.GetHashCode();
+                    foreach (var item in DeletedSignatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

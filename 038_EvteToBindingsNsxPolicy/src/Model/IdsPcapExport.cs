@@ -203,9 +203,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.SignatureIds != null)
-                hashCode = hashCode * 59 + this.SignatureIds.GetHashCode();
+                foreach (var item in this.SignatureIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.PcapIds != null)
-                hashCode = hashCode * 59 + this.PcapIds.GetHashCode();
+                foreach (var item in this.PcapIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -300,9 +300,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.FileName != null)
                 hashCode = hashCode * 59 + this.FileName.GetHashCode();
             if (this.PcapIds != null)
-                hashCode = hashCode * 59 + this.PcapIds.GetHashCode();
+                foreach (var item in this.PcapIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SignatureIds != null)
-                hashCode = hashCode * 59 + this.SignatureIds.GetHashCode();
+                foreach (var item in this.SignatureIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Not guarded by a null check, because a nullable with no value gives 0 as its hash
             // code.
             hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -399,19 +399,24 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // default. With base 1 and one list hashing to 3, the result is 1*59+3 = 62.
             int hashCode = base.GetHashCode();
             if (this.Severities != null)
-                hashCode = hashCode * 59 + this.Severities.GetHashCode();
+                foreach (var item in this.Severities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.OverriddenSignatures != null)
-                hashCode = hashCode * 59 + this.OverriddenSignatures.GetHashCode();
+                foreach (var item in this.OverriddenSignatures)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Criteria != null)
-                hashCode = hashCode * 59 + this.Criteria.GetHashCode();
+                foreach (var item in this.Criteria)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // No null check is needed: a null bool? hashes to 0.
             hashCode = hashCode * 59 + this.IncludeSystemSignatures.GetHashCode();
             if (this.ProfileSeverity != null)
-                hashCode = hashCode * 59 + this.ProfileSeverity.GetHashCode();
+                foreach (var item in this.ProfileSeverity)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.PcapConfig != null)
                 hashCode = hashCode * 59 + this.PcapConfig.GetHashCode();
             if (this.IncludedSignatures != null)
-                hashCode = hashCode * 59 + this.IncludedSignatures.GetHashCode();
+                foreach (var item in this.IncludedSignatures)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.IncludeCustomSignatures.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so ResourceType and base extension data contribute.
                 int hashCode = base.GetHashCode();
                 if (this.FilterValue != null)
-                    hashCode = (hashCode * 59) + this.FilterValue.GetHashCode();
+                    foreach (var item in this.FilterValue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.FilterName.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -165,7 +165,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + Severity.GetHashCode();
 
             if (IgnoreSignatures != null)
-                hashCode = hashCode * 59 + IgnoreSignatures.GetHashCode();
+                foreach (var item in IgnoreSignatures)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -184,7 +184,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
 
             if (this.Signatures != null)
-                hashCode = (hashCode * 59) + this.Signatures.GetHashCode();
+                foreach (var item in this.Signatures)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ProfilePath != null)
                 hashCode = (hashCode * 59) + this.ProfilePath.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -177,7 +177,8 @@ bool _extensionDataSet;
             // 0. Arithmetic wraps on overflow unless checked arithmetic is enabled.
             int hashCode = base.GetHashCode();
                 if (this.Signatures != null)
-                    hashCode = hashCode * 59 + this.Signatures.GetHashCode();
+                    foreach (var item in this.Signatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if (this.VersionName != null)
                     hashCode = hashCode * 59 + this.VersionName.GetHashCode();

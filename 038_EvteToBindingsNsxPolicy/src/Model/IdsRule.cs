@@ -258,7 +258,8 @@ bool _extensionDataSet;
                 // no null check, unlike the list field.
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.IdsProfiles != null)
-                    hashCode = hashCode * 59 + this.IdsProfiles.GetHashCode();
+                    foreach (var item in this.IdsProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.Oversubscription.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -142,11 +142,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			int hashCode = base.GetHashCode();
 			unchecked // Overflow is fine, just wrap
 			{
-				// The list adds its reference hash, not a hash of its elements, so two lists equal
-				// under Equals can still hash differently.
 				if (Results != null)
 				{
-					hashCode = (hashCode * 59) + Results.GetHashCode();
+					foreach (var item in Results)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				}
 				if (AdditionalProperties != null)
 				{

@@ -105,7 +105,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (Results != null) {
                     // Uses the list's own hash code, which depends on the list instance rather
                     // than its items.
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -1340,9 +1340,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // default, so overflow wraps instead of throwing. For example, a start of 1 followed
             // by a field hash of 2 gives 1 * 59 + 2 = 61.
             int hashCode = base.GetHashCode();
-                // Null reference fields are skipped entirely rather than contributing 0. Two
-                // instances that differ only in which fields are null can therefore still share a
-                // hash.
+                // Null reference fields are skipped entirely rather than contributing 0.
                 if (this.Cvssv3 != null)
                     hashCode = hashCode * 59 + this.Cvssv3.GetHashCode();
 
@@ -1356,13 +1354,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Direction.GetHashCode();
 
                 if (this.Categories != null)
-                    hashCode = hashCode * 59 + this.Categories.GetHashCode();
+                    foreach (var item in this.Categories)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.Confidence != null)
                     hashCode = hashCode * 59 + this.Confidence.GetHashCode();
 
                 if (this.Tag != null)
-                    hashCode = hashCode * 59 + this.Tag.GetHashCode();
+                    foreach (var item in this.Tag)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Severity != null)
                     hashCode = hashCode * 59 + this.Severity.GetHashCode();
@@ -1389,13 +1389,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SignatureSeverity.GetHashCode();
 
                 if (this.Urls != null)
-                    hashCode = hashCode * 59 + this.Urls.GetHashCode();
+                    foreach (var item in this.Urls)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Protocol != null)
                     hashCode = hashCode * 59 + this.Protocol.GetHashCode();
 
                 if (this.Type != null)
-                    hashCode = hashCode * 59 + this.Type.GetHashCode();
+                    foreach (var item in this.Type)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AttackTarget != null)
                     hashCode = hashCode * 59 + this.AttackTarget.GetHashCode();
@@ -1407,10 +1409,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
 
                 if (this.Policy != null)
-                    hashCode = hashCode * 59 + this.Policy.GetHashCode();
+                    foreach (var item in this.Policy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.Cves != null)
-                    hashCode = hashCode * 59 + this.Cves.GetHashCode();
+                    foreach (var item in this.Cves)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.PerformanceImpact != null)
                     hashCode = hashCode * 59 + this.PerformanceImpact.GetHashCode();
@@ -1418,7 +1422,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Enable is a nullable bool; null contributes 0, in the same way as Cvss.
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 if (this.AffectedProducts != null)
-                    hashCode = hashCode * 59 + this.AffectedProducts.GetHashCode();
+                    foreach (var item in this.AffectedProducts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.RiskScore != null)
                     hashCode = hashCode * 59 + this.RiskScore.GetHashCode();
@@ -1433,7 +1438,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Action.GetHashCode();
 
                 if (this.MitreAttack != null)
-                    hashCode = hashCode * 59 + this.MitreAttack.GetHashCode();
+                    foreach (var item in this.MitreAttack)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.CvssScore != null)
                     hashCode = hashCode * 59 + this.CvssScore.GetHashCode();

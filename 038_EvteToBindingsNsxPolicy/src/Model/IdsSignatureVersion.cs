@@ -358,7 +358,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // The list adds its own GetHashCode, not a combination of its items.
                 if (this.Sites != null)
-                    hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                    foreach (var item in this.Sites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ChangeLog != null)
                     hashCode = hashCode * 59 + this.ChangeLog.GetHashCode();
                     hashCode = hashCode * 59 + this.AutoUpdate.GetHashCode();

@@ -288,7 +288,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (CustomSignatureVersionPaths != null)
                 {
-                    hashCode = (hashCode * 59) + CustomSignatureVersionPaths.GetHashCode();
+                    foreach (var item in CustomSignatureVersionPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

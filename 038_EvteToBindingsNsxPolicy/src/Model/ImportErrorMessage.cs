@@ -163,11 +163,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list contributes its reference hash rather than its contents, so two messages
-            // that are equal by content can still get different hash codes.
             int hashCode = 41;
             if (this.Errors != null)
-                hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.NetworkPolicyId != null)
                 hashCode = hashCode * 59 + this.NetworkPolicyId.GetHashCode();
             if (this.AdditionalProperties != null)

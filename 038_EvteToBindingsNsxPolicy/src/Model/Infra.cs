@@ -101,7 +101,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			var hashCode = base.GetHashCode();
 			// A null list adds nothing to the hash, so null and absent hash the same.
 			if (this.Domains != null)
-				hashCode = hashCode * 59 + this.Domains.GetHashCode();
+				foreach (var item in this.Domains)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

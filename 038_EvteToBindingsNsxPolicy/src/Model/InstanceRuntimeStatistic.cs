@@ -189,10 +189,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's hash is taken by reference, so lists that SequenceEqual finds equal
-                // can still hash differently.
                 if (this.InterfaceStatistics != null)
-                    hashCode = hashCode * 59 + this.InterfaceStatistics.GetHashCode();
+                    foreach (var item in this.InterfaceStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null bool? hashes as 0, so null and false give the same value here.
                 hashCode = hashCode * 59 + this.PrimaryRuntimeStats.GetHashCode();
                 if (this.RuntimeId != null)

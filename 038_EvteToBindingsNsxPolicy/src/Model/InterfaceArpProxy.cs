@@ -140,11 +140,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the ListResult hash. The list adds its reference hash, not a hash of
-                // its elements, so lists that Equals treats as equal may hash differently.
+                // Starts from the ListResult hash.
                 int hashCode = base.GetHashCode();
                 if (this.ArpProxyEntries != null)
-                    hashCode = hashCode * 59 + this.ArpProxyEntries.GetHashCode();
+                    foreach (var item in this.ArpProxyEntries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterfacePath != null)
                     hashCode = hashCode * 59 + this.InterfacePath.GetHashCode();
                 if (this.AdditionalProperties != null)

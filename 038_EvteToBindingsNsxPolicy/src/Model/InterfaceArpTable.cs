@@ -266,7 +266,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.InterfacePath != null)
                     hashCode = (hashCode * 59) + this.InterfacePath.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
                 if (this.EdgePath != null)

@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.InterfacePath != null)
                     hashCode = hashCode * 59 + this.InterfacePath.GetHashCode();
-                // This hashes the list reference, not its contents, so instances that are equal by
-                // SequenceEqual can still produce different hash codes.
                 if (this.DadStatuses != null)
-                    hashCode = hashCode * 59 + this.DadStatuses.GetHashCode();
+                    foreach (var item in this.DadStatuses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -216,7 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.EdgePaths != null)
-                    hashCode = hashCode * 59 + this.EdgePaths.GetHashCode();
+                    foreach (var item in this.EdgePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // This is not null-guarded because GetHashCode on a null Nullable returns 0.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.IpAddress != null)

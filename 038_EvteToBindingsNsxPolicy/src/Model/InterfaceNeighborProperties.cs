@@ -178,7 +178,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Ifindex needs no null check, since GetHashCode on an empty long? returns 0.
                     hashCode = hashCode * 59 + this.Ifindex.GetHashCode();
                 if (this.Neighbors != null)
-                    hashCode = hashCode * 59 + this.Neighbors.GetHashCode();
+                    foreach (var item in this.Neighbors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -175,7 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null list or null extension data is skipped, not hashed as 0. Both are checked
                 // here so GetHashCode never throws on a null field.
                 if (this.IpAddresses != null)
-                    hash = hash * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

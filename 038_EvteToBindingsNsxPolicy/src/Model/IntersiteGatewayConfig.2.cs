@@ -227,10 +227,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LastAdminActiveEpoch.GetHashCode();
             if (this.IntersiteTransitSubnet != null)
                 hashCode = hashCode * 59 + this.IntersiteTransitSubnet.GetHashCode();
-            // List.GetHashCode is by reference, so two lists equal by SequenceEqual can hash
-            // differently; equal instances may not share a hash code.
             if (this.FallbackSites != null)
-                hashCode = hashCode * 59 + this.FallbackSites.GetHashCode();
+                foreach (var item in this.FallbackSites)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             return hashCode;
         }
 

@@ -229,7 +229,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntersiteTransitSubnet != null)
                     hash = hash * 59 + this.IntersiteTransitSubnet.GetHashCode();
                 if (this.FallbackSites != null)
-                    hash = hash * 59 + this.FallbackSites.GetHashCode();
+                    foreach (var item in this.FallbackSites)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null reference fields are skipped instead of contributing a value.
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();

@@ -160,7 +160,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Category != null)
                     hashCode = hashCode * 59 + this.Category.GetHashCode();
                 if (this.ResourceSummaryDetails != null)
-                    hashCode = hashCode * 59 + this.ResourceSummaryDetails.GetHashCode();
+                    foreach (var item in this.ResourceSummaryDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Needs no null guard, because a null long? hashes to zero.
                 hashCode = hashCode * 59 + this.ResourceCount.GetHashCode();
                 if (this.AdditionalProperties != null)

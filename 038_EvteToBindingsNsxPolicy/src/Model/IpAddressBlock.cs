@@ -597,9 +597,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and AdditionalProperties contribute their reference hash, not a content hash,
-            // so two objects that Equals reports equal through SequenceEqual can still hash
-            // differently; avoid using these as dictionary keys when lists are set.
             int hashCode = base.GetHashCode();
                 // Nullable value types hash to 0 when empty, so no null check is needed for them,
                 // unlike the reference-typed members below.
@@ -607,7 +604,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + SyncRealization.GetHashCode();
                 if (ExcludedIps != null)
                 {
-                    hashCode = (hashCode * 59) + ExcludedIps.GetHashCode();
+                    foreach (var item in ExcludedIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Cidr != null)
                 {
@@ -623,12 +621,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Cidrs != null)
                 {
-                    hashCode = (hashCode * 59) + Cidrs.GetHashCode();
+                    foreach (var item in Cidrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     hashCode = (hashCode * 59) + IpAddressType.GetHashCode();
                 if (Ranges != null)
                 {
-                    hashCode = (hashCode * 59) + Ranges.GetHashCode();
+                    foreach (var item in Ranges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (TotalSize != null)
                 {

@@ -269,10 +269,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = 41;
                 
-                // The list's hash is its reference hash, so two value-equal instances with
-                // different list objects usually hash differently.
                 if (this.AllocationStates != null)
-                    hashCode = hashCode * 59 + this.AllocationStates.GetHashCode();
+                    foreach (var item in this.AllocationStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.IpBlockPath != null)
                     hashCode = hashCode * 59 + this.IpBlockPath.GetHashCode();
 

@@ -204,10 +204,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Cidr.GetHashCode();
                 if (this.AllocationPath != null)
                     hashCode = hashCode * 59 + this.AllocationPath.GetHashCode();
-                // Uses the list's reference hash, which breaks the rule that equal objects give
-                // equal hashes when the list contents match but the lists are different objects.
                 if (this.UsedBy != null)
-                    hashCode = hashCode * 59 + this.UsedBy.GetHashCode();
+                    foreach (var item in this.UsedBy)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Consumer != null)
                     hashCode = hashCode * 59 + this.Consumer.GetHashCode();
                 if (AdditionalProperties != null)

@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
             if (this.Results != null)
             {
-                // List of T does not override GetHashCode, so this is a reference hash: two lists
-                // that Equals treats as equal will usually hash differently.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
                 
             if (this.AdditionalProperties != null)

@@ -102,9 +102,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 int hashCode = 41;
                 if (this.Projects != null)
                 {
-                    // This uses the list's reference hash, so equal instances with distinct list
-                    // objects can hash differently.
-                    hashCode = (hashCode * 59) + this.Projects.GetHashCode();
+                    foreach (var item in this.Projects)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -431,13 +431,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 }
                 if (this.UsedIpRanges != null)
                 {
-                    // Lists add their reference hash, so equal instances holding distinct lists
-                    // can hash differently.
-                    hashCode = (hashCode * 59) + this.UsedIpRanges.GetHashCode();
+                    foreach (var item in this.UsedIpRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.CidrUsage != null)
                 {
-                    hashCode = (hashCode * 59) + this.CidrUsage.GetHashCode();
+                    foreach (var item in this.CidrUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.IntentPath != null)
                 {
@@ -457,11 +457,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 }
                 if (this.AvailableIpRanges != null)
                 {
-                    hashCode = (hashCode * 59) + this.AvailableIpRanges.GetHashCode();
+                    foreach (var item in this.AvailableIpRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RangeUsage != null)
                 {
-                    hashCode = (hashCode * 59) + this.RangeUsage.GetHashCode();
+                    foreach (var item in this.RangeUsage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.AddressType.GetHashCode();
                 if (this.OverallIpsCount != null)

@@ -125,7 +125,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 var hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

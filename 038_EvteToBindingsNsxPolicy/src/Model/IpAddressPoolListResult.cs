@@ -114,11 +114,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
          unchecked // Overflow is fine, just wrap
          {
-            // Results adds its list reference hash, not its items, so equal lists in distinct
-            // instances can hash differently.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-               hashCode = (hashCode * 59) + this.Results.GetHashCode();
+               foreach (var item in this.Results)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -248,12 +248,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                hashCode = (hashCode * 59) + this.DnsSuffix.GetHashCode();
             if (this.Cidr != null)
                hashCode = (hashCode * 59) + this.Cidr.GetHashCode();
-            // List hashes are reference hashes, so equal content in separate lists can give a
-            // different hash.
             if (this.DnsNameservers != null)
-               hashCode = (hashCode * 59) + this.DnsNameservers.GetHashCode();
+               foreach (var item in this.DnsNameservers)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AllocationRanges != null)
-               hashCode = (hashCode * 59) + this.AllocationRanges.GetHashCode();
+               foreach (var item in this.AllocationRanges)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -296,12 +296,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
       // Each field is folded in with a factor of 59, for example h, then h*59 + a, then (h*59 +
-      // a)*59 + b. The arithmetic wraps on overflow without raising an error. The list contributes
-      // its reference hash rather than the hash of its contents.
+      // a)*59 + b. The arithmetic wraps on overflow without raising an error.
       int hashCode = base.GetHashCode();
         hashCode = (hashCode * 59) + this.IpBlockAddressType.GetHashCode();
         if (this.IpBlockPaths != null) {
-          hashCode = (hashCode * 59) + this.IpBlockPaths.GetHashCode();
+          foreach (var item in this.IpBlockPaths)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         // A null SingleIpCidrs hashes to zero through Nullable, so no null check is needed here,
         // unlike for the reference-typed fields.

@@ -306,7 +306,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null nullable value gives a hash of 0 rather than throwing, so the enum and
                 // int fields need no null check.
                 hashCode = (hashCode * 59) + this.IpBlockAddressType.GetHashCode();if (this.IpBlockPaths != null)
-                    hashCode = (hashCode * 59) + this.IpBlockPaths.GetHashCode();
+                    foreach (var item in this.IpBlockPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.IpBlockVisibility.GetHashCode();
                 // Overflow in these multiplications does not throw unless the project enables
                 // checked arithmetic; the value simply wraps.
@@ -314,7 +315,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.OtherCidrs != null)
                     hashCode = (hashCode * 59) + this.OtherCidrs.GetHashCode();
                 if (this.Usage != null)
-                    hashCode = (hashCode * 59) + this.Usage.GetHashCode();
+                    foreach (var item in this.Usage)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

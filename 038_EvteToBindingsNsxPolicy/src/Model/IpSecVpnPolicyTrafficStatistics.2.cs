@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.RulePath.GetHashCode();
                 if (this.TunnelInterfacePath != null)
                     hashCode = hashCode * 59 + this.TunnelInterfacePath.GetHashCode();
-                // The list's own hash is reference-based, so two lists that are equal by
-                // SequenceEqual can still give different hash codes.
                 if (this.TunnelStatistics != null)
-                    hashCode = hashCode * 59 + this.TunnelStatistics.GetHashCode();
+                    foreach (var item in this.TunnelStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AggregateTrafficCounters != null)
                     hashCode = hashCode * 59 + this.AggregateTrafficCounters.GetHashCode();
                 if (this.AdditionalProperties != null)

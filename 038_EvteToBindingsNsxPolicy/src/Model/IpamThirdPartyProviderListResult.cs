@@ -150,8 +150,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public override int GetHashCode() {
       int hashCode = base.GetHashCode();
       if (this.Results != null) {
-        // List.GetHashCode is the list's reference hash, not a hash of its elements.
-        hashCode = hashCode * 59 + this.Results.GetHashCode();
+        foreach (var item in this.Results)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       if (this.AdditionalProperties != null) {
         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -149,12 +149,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // List hash codes are reference based, so two objects that Equals reports as equal can
-            // still hash differently.
             if (this.NetworkViews != null)
-                hashCode = (hashCode * 59) + this.NetworkViews.GetHashCode();
+                foreach (var item in this.NetworkViews)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.DnsViews != null)
-                hashCode = (hashCode * 59) + this.DnsViews.GetHashCode();
+                foreach (var item in this.DnsViews)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -368,7 +368,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DnsConfig != null)
                     hashCode = (hashCode * 59) + this.DnsConfig.GetHashCode();
                 if (this.NdraAdvertisedRoute != null)
-                    hashCode = (hashCode * 59) + this.NdraAdvertisedRoute.GetHashCode();
+                    foreach (var item in this.NdraAdvertisedRoute)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.SerialNumbers != null)
-                    hashCode = (hashCode * 59) + this.SerialNumbers.GetHashCode();
+                    foreach (var item in this.SerialNumbers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Issuer != null)
                     hashCode = (hashCode * 59) + this.Issuer.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -164,10 +164,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Starts from the inherited hash so the list paging fields also contribute to the
             // hash.
             int hashCode = base.GetHashCode();
-            // List<T>.GetHashCode is reference based, so equal lists with different instances hash
-            // differently even though Equals compares them element by element.
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

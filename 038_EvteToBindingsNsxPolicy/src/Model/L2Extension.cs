@@ -275,10 +275,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.L2vpnPath != null)
                 hashCode = (hashCode * 59) + this.L2vpnPath.GetHashCode();
-            // List hashing is by reference, so two instances with equal path lists and different
-            // list objects usually hash differently.
             if (this.L2vpnPaths != null)
-                hashCode = (hashCode * 59) + this.L2vpnPaths.GetHashCode();
+                foreach (var item in this.L2vpnPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // No null check needed: GetHashCode on an empty int? returns 0.
             hashCode = (hashCode * 59) + this.TunnelId.GetHashCode();
             if (this.LocalEgress != null)

@@ -245,20 +245,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // List.GetHashCode is a reference hash. Two lists with equal contents, which
-                // Equals treats as equal, generally hash differently, so these objects are
-                // unreliable as dictionary or set keys.
                 if (this.RemoteActiveIps != null)
-                    hashCode = hashCode * 59 + this.RemoteActiveIps.GetHashCode();
+                    foreach (var item in this.RemoteActiveIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A Nullable hash is 0 when the value is absent, so this field needs no null
                 // check.
                 hashCode = hashCode * 59 + this.RtepGroupId.GetHashCode();
                 if (this.RemoteStandbyIps != null)
-                    hashCode = hashCode * 59 + this.RemoteStandbyIps.GetHashCode();
+                    foreach (var item in this.RemoteStandbyIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteSite != null)
                     hashCode = hashCode * 59 + this.RemoteSite.GetHashCode();
                 if (this.RemoteMacAddresses != null)
-                    hashCode = hashCode * 59 + this.RemoteMacAddresses.GetHashCode();
+                    foreach (var item in this.RemoteMacAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -193,7 +193,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 if (this.EncapIpPool != null)
-                    hashCode = hashCode * 59 + this.EncapIpPool.GetHashCode();
+                    foreach (var item in this.EncapIpPool)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Mode and EnableHub are nullable, and a null value hashes to 0, so no null check
                 // is needed.
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();

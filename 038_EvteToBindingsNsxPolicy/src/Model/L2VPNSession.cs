@@ -245,7 +245,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (TransportTunnels != null)
             {
-                hashCode = hashCode * 59 + TransportTunnels.GetHashCode();
+                foreach (var item in TransportTunnels)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (TunnelEncapsulation != null)

@@ -217,7 +217,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (TransportTunnels != null)
                 {
                     // Uses the list object's own GetHashCode, not a hash over its elements.
-                    hashCode = hashCode * 59 + TransportTunnels.GetHashCode();
+                    foreach (var item in TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (DisplayName != null)

@@ -106,7 +106,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (this.PeerCodes != null)
-                hashCode = hashCode * 59 + this.PeerCodes.GetHashCode();
+                foreach (var item in this.PeerCodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

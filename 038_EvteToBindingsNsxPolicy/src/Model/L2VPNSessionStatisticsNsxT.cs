@@ -176,11 +176,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.TrafficStatisticsPerSegment != null)
-                    hashCode = hashCode * 59 + this.TrafficStatisticsPerSegment.GetHashCode();
+                    foreach (var item in this.TrafficStatisticsPerSegment)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.TapTrafficCounters != null)
-                    hashCode = hashCode * 59 + this.TapTrafficCounters.GetHashCode();
+                    foreach (var item in this.TapTrafficCounters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

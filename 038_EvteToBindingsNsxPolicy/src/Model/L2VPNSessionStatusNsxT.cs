@@ -179,10 +179,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-                // List hashes by reference, while Equals compares elements. Two instances can be
-                // equal yet hash differently.
                 if (this.TransportTunnels != null)
-                    hashCode = hashCode * 59 + this.TransportTunnels.GetHashCode();
+                    foreach (var item in this.TransportTunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable<T>.GetHashCode returns 0 when there is no value, so this line runs
                     // without a null guard.
                     hashCode = hashCode * 59 + this.RuntimeStatus.GetHashCode();

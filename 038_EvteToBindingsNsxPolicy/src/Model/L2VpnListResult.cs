@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Results adds nothing to the hash, so the inherited hash passes through
             // unchanged.
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
             {

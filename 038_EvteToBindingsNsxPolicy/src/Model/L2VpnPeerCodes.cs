@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             // A null list adds nothing, leaving the inherited hash unchanged.
             if (PeerCodes != null)
-                hashCode = hashCode * 59 + PeerCodes.GetHashCode();
+                foreach (var item in PeerCodes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
             {

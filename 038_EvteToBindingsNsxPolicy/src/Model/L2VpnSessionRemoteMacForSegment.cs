@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SegmentPath != null)
                     hashCode = (hashCode * 59) + this.SegmentPath.GetHashCode();
                 if (this.RemoteMacAddresses != null)
-                    hashCode = (hashCode * 59) + this.RemoteMacAddresses.GetHashCode();
+                    foreach (var item in this.RemoteMacAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -156,12 +156,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // List hash codes are reference based here, so equal lists with different
-                // instances can hash differently.
                 if (this.TapTrafficCounters != null)
-                    hashCode = hashCode * 59 + this.TapTrafficCounters.GetHashCode();
+                    foreach (var item in this.TapTrafficCounters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TrafficStatisticsPerSegment != null)
-                    hashCode = hashCode * 59 + this.TrafficStatisticsPerSegment.GetHashCode();
+                    foreach (var item in this.TrafficStatisticsPerSegment)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

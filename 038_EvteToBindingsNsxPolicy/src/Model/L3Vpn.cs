@@ -581,19 +581,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Null reference fields are skipped entirely, while null nullable values below add 0.
             // Both leave the running total only scaled or unchanged.
             if (this.Passphrases != null) {
-                hashCode = hashCode * 59 + this.Passphrases.GetHashCode();
+                foreach (var item in this.Passphrases)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.TunnelEncryptionAlgorithms != null) {
-                hashCode = hashCode * 59 + this.TunnelEncryptionAlgorithms.GetHashCode();
+                foreach (var item in this.TunnelEncryptionAlgorithms)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             // A Nullable with no value returns 0 from GetHashCode, so an unset IkeVersion only
             // multiplies the total by 59.
             hashCode = hashCode * 59 + this.IkeVersion.GetHashCode();
             if (this.IkeEncryptionAlgorithms != null) {
-                hashCode = hashCode * 59 + this.IkeEncryptionAlgorithms.GetHashCode();
+                foreach (var item in this.IkeEncryptionAlgorithms)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             if (this.IkeDigestAlgorithms != null) {
-                hashCode = hashCode * 59 + this.IkeDigestAlgorithms.GetHashCode();
+                foreach (var item in this.IkeDigestAlgorithms)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             if (this.RemotePrivateAddress != null) {
                 hashCode = hashCode * 59 + this.RemotePrivateAddress.GetHashCode();
@@ -606,14 +610,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.RemotePublicAddress.GetHashCode();
             }
             if (this.TunnelDigestAlgorithms != null) {
-                hashCode = hashCode * 59 + this.TunnelDigestAlgorithms.GetHashCode();
+                foreach (var item in this.TunnelDigestAlgorithms)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             hashCode = hashCode * 59 + this.Enabled.GetHashCode();
             if (this.L3vpnSession != null) {
                 hashCode = hashCode * 59 + this.L3vpnSession.GetHashCode();
             }
             if (this.DhGroups != null) {
-                hashCode = hashCode * 59 + this.DhGroups.GetHashCode();
+                foreach (var item in this.DhGroups)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             }
             // Reading AdditionalProperties here can trigger the one-time conversion and caching of
             // the extension data.

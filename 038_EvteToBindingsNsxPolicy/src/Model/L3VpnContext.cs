@@ -300,9 +300,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Label != null)
                     hashCode = (hashCode * 59) + this.Label.GetHashCode();
                 if (this.AvailableLocalAddresses != null)
-                    hashCode = (hashCode * 59) + this.AvailableLocalAddresses.GetHashCode();
+                    foreach (var item in this.AvailableLocalAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.BypassRules != null)
-                    hashCode = (hashCode * 59) + this.BypassRules.GetHashCode();
+                    foreach (var item in this.BypassRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -239,9 +239,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 0.
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
             if (Sources != null)
-                hashCode = (hashCode * 59) + Sources.GetHashCode();
+                foreach (var item in Sources)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (Destinations != null)
-                hashCode = (hashCode * 59) + Destinations.GetHashCode();
+                foreach (var item in Destinations)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null SequenceNumber hashes to 0, the same way a null Action does.
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             if (AdditionalProperties != null)

@@ -242,12 +242,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // count.
                 int hashCode = base.GetHashCode();
                 if (SourcePorts != null)
-                    hashCode = hashCode * 59 + this.SourcePorts.GetHashCode();
+                    foreach (var item in this.SourcePorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // The protocol always takes part, whatever the null state of the lists around
                     // it.
                     hashCode = hashCode * 59 + this.L4Protocol.GetHashCode();
                 if (DestinationPorts != null)
-                    hashCode = hashCode * 59 + this.DestinationPorts.GetHashCode();
+                    foreach (var item in this.DestinationPorts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -298,7 +298,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // are folded in.
             int hashCode = base.GetHashCode();
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.SequenceNumber.GetHashCode();
                     hashCode = hashCode * 59 + this.Disabled.GetHashCode();
                     hashCode = hashCode * 59 + this.Logged.GetHashCode();

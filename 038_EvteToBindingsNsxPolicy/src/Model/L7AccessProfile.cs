@@ -240,7 +240,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null list adds nothing to the hash, whereas a null EntryCount or
                 // DefaultActionLogged hashes as 0 through Nullable<T>.
                 if (this.L7AccessEntries != null)
-                    hashCode = hashCode * 59 + this.L7AccessEntries.GetHashCode();
+                    foreach (var item in this.L7AccessEntries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.EntryCount.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultActionLogged.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultAction.GetHashCode();

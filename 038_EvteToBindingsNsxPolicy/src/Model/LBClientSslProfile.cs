@@ -329,10 +329,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.SessionCacheEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.PreferServerCiphers.GetHashCode();
                 if (this.Ciphers != null)
-                    hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+                    foreach (var item in this.Ciphers)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.CipherGroupLabel.GetHashCode();
                 if (this.Protocols != null)
-                    hashCode = hashCode * 59 + this.Protocols.GetHashCode();
+                    foreach (var item in this.Protocols)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.IsFips.GetHashCode();
                 hashCode = hashCode * 59 + this.IsSecure.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -335,18 +335,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ClientAuthCaPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.ClientAuthCaPaths.GetHashCode();
+                    foreach (var item in this.ClientAuthCaPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ClientAuthCrlPaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.ClientAuthCrlPaths.GetHashCode();
+                    foreach (var item in this.ClientAuthCrlPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A nullable with no value hashes to 0, so no null guard is needed here, unlike
                 // the reference-typed fields.
                 hashCode = (hashCode * 59) + this.CertificateChainDepth.GetHashCode();
                 if (this.SniCertificatePaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.SniCertificatePaths.GetHashCode();
+                    foreach (var item in this.SniCertificatePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Same nullable rule as the depth: an unset ClientAuth contributes 0 rather than
                 // being skipped.

@@ -733,10 +733,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.UsedSslCipher.GetHashCode();
                 if (this.ClientSupportedSslCiphers != null) {
-                    // This is the list's reference hash, not one built from its items, so two
-                    // lists that SequenceEqual treats as equal usually hash differently and equal
-                    // objects can end up with different codes.
-                    hashCode = (hashCode * 59) + this.ClientSupportedSslCiphers.GetHashCode();
+                    foreach (var item in this.ClientSupportedSslCiphers)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 }
                 hashCode = (hashCode * 59) + this.UsedProtocol.GetHashCode();
                 if (this.ClientCertificateSubjectDn != null) {

@@ -114,7 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.NodeCapacityStatus != null)
-                    hashCode = hashCode * 59 + this.NodeCapacityStatus.GetHashCode();
+                    foreach (var item in this.NodeCapacityStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -273,12 +273,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.CurrentLoadBalancerCredits.GetHashCode();
                 hashCode = (hashCode * 59) + this.Severity.GetHashCode();
                 hashCode = (hashCode * 59) + this.PoolMemberCapacity.GetHashCode();
-                // List.GetHashCode is reference-based, while Equals compares contents. Equal
-                // objects with distinct list instances can therefore hash differently.
                 if (this.NodeUsages != null)
-                    hashCode = (hashCode * 59) + this.NodeUsages.GetHashCode();
+                    foreach (var item in this.NodeUsages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.NodeCounts != null)
-                    hashCode = (hashCode * 59) + this.NodeCounts.GetHashCode();
+                    foreach (var item in this.NodeCounts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.LoadBalancerCreditCapacity.GetHashCode();
                 hashCode = (hashCode * 59) + this.CurrentPoolMemberCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.UsagePercentage.GetHashCode();

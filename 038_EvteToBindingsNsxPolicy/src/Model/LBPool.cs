@@ -462,13 +462,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MemberGroup != null)
                     hashCode = (hashCode * 59) + this.MemberGroup.GetHashCode();
                     hashCode = (hashCode * 59) + this.MinActiveMembers.GetHashCode();
-                // List.GetHashCode is by reference, while Equals compares contents. Two lists with
-                // equal contents can therefore produce different hashes.
                 if (this.Members != null)
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.TcpMultiplexingEnabled.GetHashCode();
                 if (this.ActiveMonitorPaths != null)
-                    hashCode = (hashCode * 59) + this.ActiveMonitorPaths.GetHashCode();
+                    foreach (var item in this.ActiveMonitorPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PassiveMonitorPath != null)
                     hashCode = (hashCode * 59) + this.PassiveMonitorPath.GetHashCode();
                 if (this.SnatTranslation != null)

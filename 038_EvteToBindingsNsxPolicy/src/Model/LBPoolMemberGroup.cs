@@ -298,7 +298,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // wraps instead of throwing.
             int hashCode = 41;
             if (this.CustomizedMembers != null)
-                hashCode = hashCode * 59 + this.CustomizedMembers.GetHashCode();
+                foreach (var item in this.CustomizedMembers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Nullable<T>.GetHashCode returns 0 when there is no value, so the nullable fields
             // need no null guard.
             hashCode = hashCode * 59 + this.Port.GetHashCode();

@@ -195,9 +195,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Members != null)
             {
-               // Uses the List's own hash, which is per instance, while Equals compares the
-               // contents.
-               hashCode = (hashCode * 59) + this.Members.GetHashCode();
+               foreach (var item in this.Members)
+                   hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Statistics != null)
             {

@@ -203,7 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PoolPath != null)
                     hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -312,12 +312,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // reference fields.
                     hashCode = hashCode * 59 + this.MatchStrategy.GetHashCode();
                     if (this.Actions != null)
-                    hashCode = hashCode * 59 + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                     hashCode = hashCode * 59 + this.Phase.GetHashCode();
                     if (this.MatchConditions != null)
-                    hashCode = hashCode * 59 + this.MatchConditions.GetHashCode();
+                    foreach (var item in this.MatchConditions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -303,9 +303,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (SslProfilePath != null)
                     hashCode = (hashCode * 59) + SslProfilePath.GetHashCode();
                 if (ServerAuthCaPaths != null)
-                    hashCode = (hashCode * 59) + ServerAuthCaPaths.GetHashCode();
+                    foreach (var item in ServerAuthCaPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (ServerAuthCrlPaths != null)
-                    hashCode = (hashCode * 59) + ServerAuthCrlPaths.GetHashCode();
+                    foreach (var item in ServerAuthCrlPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (ClientCertificatePath != null)
                     hashCode = (hashCode * 59) + ClientCertificatePath.GetHashCode();
                 hashCode = (hashCode * 59) + CertificateChainDepth.GetHashCode();

@@ -118,11 +118,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash so ListResult fields take part; Results hashes by list
-                // reference, not content.
+                // Starts from the base hash so ListResult fields take part.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

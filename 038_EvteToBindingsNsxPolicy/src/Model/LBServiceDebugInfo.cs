@@ -272,28 +272,32 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists hash by reference, not by content. Two instances that Equals treats as equal
-            // through SequenceEqual can therefore get different hash codes, and hash lookups keyed
-            // on them can miss.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.ServerSslProfiles != null)
-                    hashCode = (hashCode * 59) + this.ServerSslProfiles.GetHashCode();
+                    foreach (var item in this.ServerSslProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Service != null)
                     hashCode = (hashCode * 59) + this.Service.GetHashCode();
                 if (this.VirtualServers != null)
-                    hashCode = (hashCode * 59) + this.VirtualServers.GetHashCode();
+                    foreach (var item in this.VirtualServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ApplicationProfiles != null)
-                    hashCode = (hashCode * 59) + this.ApplicationProfiles.GetHashCode();
+                    foreach (var item in this.ApplicationProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Pools != null)
-                    hashCode = (hashCode * 59) + this.Pools.GetHashCode();
+                    foreach (var item in this.Pools)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Monitors != null)
-                    hashCode = (hashCode * 59) + this.Monitors.GetHashCode();
+                    foreach (var item in this.Monitors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ClientSslProfiles != null)
-                    hashCode = (hashCode * 59) + this.ClientSslProfiles.GetHashCode();
+                    foreach (var item in this.ClientSslProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PersistenceProfiles != null)
-                    hashCode = (hashCode * 59) + this.PersistenceProfiles.GetHashCode();
+                    foreach (var item in this.PersistenceProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

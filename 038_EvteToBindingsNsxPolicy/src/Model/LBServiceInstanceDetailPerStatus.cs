@@ -253,9 +253,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.InstanceDetails != null)
                 {
-                    // Uses the list's reference hash, whereas Equals compares contents, so equal
-                    // objects holding separate but equal lists usually hash differently.
-                    hashCode = (hashCode * 59) + this.InstanceDetails.GetHashCode();
+                    foreach (var item in this.InstanceDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 // A null Nullable hashes to 0 without throwing, so Status and InstanceNumber need

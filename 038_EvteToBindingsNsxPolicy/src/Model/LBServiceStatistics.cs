@@ -254,13 +254,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // fields are skipped rather than mixed in.
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
-                // This is the List's reference hash, not a hash of its contents. Lists with equal
-                // contents therefore usually hash differently, even though Equals treats them as
-                // equal.
                 if (this.Pools != null)
-                    hashCode = (hashCode * 59) + this.Pools.GetHashCode();
+                    foreach (var item in this.Pools)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VirtualServers != null)
-                    hashCode = (hashCode * 59) + this.VirtualServers.GetHashCode();
+                    foreach (var item in this.VirtualServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServicePath != null)
                     hashCode = (hashCode * 59) + this.ServicePath.GetHashCode();
                 if (this.Statistics != null)

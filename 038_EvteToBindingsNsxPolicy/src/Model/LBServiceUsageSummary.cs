@@ -497,7 +497,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null list is skipped rather than hashed, so a null list and an absent list
                     // produce the same contribution here.
                     if (this.ServiceCounts != null)
-                    hashCode = (hashCode * 59) + this.ServiceCounts.GetHashCode();
+                    foreach (var item in this.ServiceCounts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.PoolUsagePercentage.GetHashCode();
                     hashCode = (hashCode * 59) + this.CurrentPoolCount.GetHashCode();
                     hashCode = (hashCode * 59) + this.CurrentPoolMemberCount.GetHashCode();
@@ -506,7 +507,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PoolMemberUsagePercentage.GetHashCode();
                     hashCode = (hashCode * 59) + this.VirtualServerSeverity.GetHashCode();
                     if (this.ServiceUsages != null)
-                    hashCode = (hashCode * 59) + this.ServiceUsages.GetHashCode();
+                    foreach (var item in this.ServiceUsages)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.PoolSeverity.GetHashCode();
                 // AdditionalProperties builds the expando on first read, so calling GetHashCode
                 // can cause that conversion to happen.

@@ -136,11 +136,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // Uses the list's reference hash, not its contents, so two equal pools with
-                // separate lists usually hash differently.
                 if (this.IpAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

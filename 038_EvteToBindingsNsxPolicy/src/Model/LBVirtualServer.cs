@@ -605,7 +605,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.LogSignificantEventOnly.GetHashCode();
 
 				if (this.DefaultPoolMemberPorts != null)
-					hashCode = hashCode * 59 + this.DefaultPoolMemberPorts.GetHashCode();
+					foreach (var item in this.DefaultPoolMemberPorts)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				hashCode = hashCode * 59 + this.AccessLogEnabled.GetHashCode();
 
@@ -621,7 +622,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = hashCode * 59 + this.ApplicationProfilePath.GetHashCode();
 
 				if (this.Ports != null)
-					hashCode = hashCode * 59 + this.Ports.GetHashCode();
+					foreach (var item in this.Ports)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (this.PoolPath != null)
 					hashCode = hashCode * 59 + this.PoolPath.GetHashCode();
@@ -640,7 +642,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.MaxConcurrentConnections.GetHashCode();
 
 				if (this.Rules != null)
-					hashCode = hashCode * 59 + this.Rules.GetHashCode();
+					foreach (var item in this.Rules)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (this.LbServicePath != null)
 					hashCode = hashCode * 59 + this.LbServicePath.GetHashCode();

@@ -281,9 +281,9 @@ public class Label : IExtensionData, IEquatable<Label>, IValidatableObject
                 if (Text != null)
                     hashCode = hashCode * 59 + Text.GetHashCode();
 
-                // Icons is hashed by list reference, while Equals compares lists item by item.
                 if (Icons != null)
-                    hashCode = hashCode * 59 + Icons.GetHashCode();
+                    foreach (var item in Icons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (Condition != null)
                     hashCode = hashCode * 59 + Condition.GetHashCode();

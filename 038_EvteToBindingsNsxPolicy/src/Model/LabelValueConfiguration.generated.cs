@@ -246,7 +246,8 @@ public class LabelValueConfiguration : WidgetConfiguration, IExtensionData, IEqu
                     hashCode = hashCode * 59 + Layout.GetHashCode();
 
                 if (Properties != null)
-                    hashCode = hashCode * 59 + Properties.GetHashCode();
+                    foreach (var item in Properties)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                     // A null SubType contributes 0, since a nullable enum hashes to 0 when it has
                     // no value.

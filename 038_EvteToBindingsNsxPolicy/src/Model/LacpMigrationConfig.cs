@@ -207,14 +207,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 
              if (DvsMoId != null)
               hashCode = hashCode * 59 + DvsMoId.GetHashCode();
-             // List hash is reference based, so two instances that are equal by sequence may still
-             // hash differently.
              if (Pnics != null)
-              hashCode = hashCode * 59 + Pnics.GetHashCode();
+              foreach (var item in Pnics)
+               hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
              if (FallbackPnic != null)
               hashCode = hashCode * 59 + FallbackPnic.GetHashCode();
              if (MgmtDvportgroups != null)
-              hashCode = hashCode * 59 + MgmtDvportgroups.GetHashCode();
+              foreach (var item in MgmtDvportgroups)
+               hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
              if (AdditionalProperties != null)
               hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

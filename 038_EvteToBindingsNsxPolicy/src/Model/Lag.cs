@@ -294,9 +294,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.TimeoutType.GetHashCode();
                  if (Name != null)
                   hashCode = hashCode * 59 + Name.GetHashCode();
-                 // List hash is reference based, so sequence-equal instances may hash differently.
                  if (Uplinks != null)
-                  hashCode = hashCode * 59 + Uplinks.GetHashCode();
+                  foreach (var item in Uplinks)
+                   hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.LoadBalanceAlgorithm.GetHashCode();
                  if (AdditionalProperties != null)

@@ -610,15 +610,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // example, a base of 1 and a session-cache hash of 1 give 1 * 59 + 1 = 60.
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.SessionCacheEnabled.GetHashCode();
-            // List hash codes are reference-based, so equal-content lists in two instances usually
-            // hash differently even when Equals returns true.
             if (this.Ciphers != null)
-                hashCode = (hashCode * 59) + this.Ciphers.GetHashCode();
+                foreach (var item in this.Ciphers)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             // A null nullable enum hashes to 0, so unset fields still change the result through
             // the multiply.
             hashCode = (hashCode * 59) + this.CipherGroupLabel.GetHashCode();
             if (this.Protocols != null)
-                hashCode = (hashCode * 59) + this.Protocols.GetHashCode();
+                foreach (var item in this.Protocols)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             hashCode = (hashCode * 59) + this.IsFips.GetHashCode();
             hashCode = (hashCode * 59) + this.IsSecure.GetHashCode();
             if (this.AdditionalProperties != null)

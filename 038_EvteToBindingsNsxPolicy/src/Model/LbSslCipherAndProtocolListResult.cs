@@ -156,13 +156,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// The lists add their reference hash, not one built from their contents, so two
-			// instances that compare equal can still hash differently.
 			int hashCode = base.GetHashCode();
 				if (this.Ciphers != null)
-					hashCode = hashCode * 59 + this.Ciphers.GetHashCode();
+					foreach (var item in this.Ciphers)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.Protocols != null)
-					hashCode = hashCode * 59 + this.Protocols.GetHashCode();
+					foreach (var item in this.Protocols)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

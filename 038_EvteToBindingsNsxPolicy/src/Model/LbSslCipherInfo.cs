@@ -286,10 +286,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
 			hashCode = hashCode * 59 + this.Cipher.GetHashCode();
 			hashCode = hashCode * 59 + this.IsSecure.GetHashCode();
-				// The labels list adds its reference hash, so equal label sequences held in
-				// different list objects change the hash.
 				if (this.CipherGroupLabels != null)
-					hashCode = hashCode * 59 + this.CipherGroupLabels.GetHashCode();
+					foreach (var item in this.CipherGroupLabels)
+						hashCode = hashCode * 59 + item.GetHashCode();
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

@@ -160,9 +160,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			int hashCode = 41;
 			hashCode = hashCode * 59 + this.Protocol.GetHashCode();
-				// Adds the list's reference hash, not a hash of its contents.
 				if (this.SupportedCiphers != null)
-					hashCode = hashCode * 59 + this.SupportedCiphers.GetHashCode();
+					foreach (var item in this.SupportedCiphers)
+						hashCode = hashCode * 59 + item.GetHashCode();
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

@@ -324,13 +324,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // value contributes the hash of 0.
                 hashCode = hashCode * 59 + ResourceType.GetHashCode();
                 if (AlternativeDomainNames != null)
-                    hashCode = hashCode * 59 + AlternativeDomainNames.GetHashCode();
+                    foreach (var item in AlternativeDomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DomainName != null)
                     hashCode = hashCode * 59 + DomainName.GetHashCode();
                 if (BaseDn != null)
                     hashCode = hashCode * 59 + BaseDn.GetHashCode();
                 if (LdapServers != null)
-                    hashCode = hashCode * 59 + LdapServers.GetHashCode();
+                    foreach (var item in LdapServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -156,14 +156,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // This mixes in the base hash and uses List.GetHashCode, which is reference-based, so
-            // equal instances whose lists are different objects can hash differently.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
                 // There is no unchecked block here, so in a checked build context this
                 // multiplication could throw on overflow.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

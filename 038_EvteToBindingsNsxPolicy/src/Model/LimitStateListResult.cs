@@ -139,12 +139,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts from the base hash and adds the list's reference-based hash, so it
-            // does not follow the item-wise Equals.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

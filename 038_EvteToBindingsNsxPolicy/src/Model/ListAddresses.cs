@@ -155,7 +155,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Leases != null)
-                    hashCode = hashCode * 59 + this.Leases.GetHashCode();
+                    foreach (var item in this.Leases)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.Ports != null)
-                    hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -260,13 +260,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The seed is 41 and the multiplier is 59. List members add their List reference
-                // hash, not a hash of their contents.
+                // The seed is 41 and the multiplier is 59.
                 int hashCode = 41;
                 if (this.DatapathStatsResults != null)
-                    hashCode = hashCode * 59 + this.DatapathStatsResults.GetHashCode();
+                    foreach (var item in this.DatapathStatsResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PktcapResults != null)
-                    hashCode = hashCode * 59 + this.PktcapResults.GetHashCode();
+                    foreach (var item in this.PktcapResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.CounterResults != null)
                     hashCode = hashCode * 59 + this.CounterResults.GetHashCode();
                 // Id contributes to the hash whenever it is not null, in line with its part in
@@ -274,7 +275,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Id != null)
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.TraceResults != null)
-                    hashCode = hashCode * 59 + this.TraceResults.GetHashCode();
+                    foreach (var item in this.TraceResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

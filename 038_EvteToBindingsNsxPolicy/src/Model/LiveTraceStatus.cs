@@ -530,7 +530,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Filter != null)
                 hashCode = (hashCode * 59) + this.Filter.GetHashCode();
             if (this.FilterInvalidInfo != null)
-                hashCode = (hashCode * 59) + this.FilterInvalidInfo.GetHashCode();
+                foreach (var item in this.FilterInvalidInfo)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.Actions != null)
                 hashCode = (hashCode * 59) + this.Actions.GetHashCode();
             hashCode = (hashCode * 59) + this.Timeout.GetHashCode();

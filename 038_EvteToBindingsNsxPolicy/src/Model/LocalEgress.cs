@@ -147,13 +147,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
 			{
-				// OptimizedIps.GetHashCode is the list's reference hash, not a hash of its
-				// contents. Two instances that Equals calls equal, because their lists hold the
-				// same items, can therefore get different hashes.
 				int hashCode = 41;
 				// Hash code generation for the OptimizedIps
 				if (OptimizedIps != null)
-					hashCode = hashCode * 59 + OptimizedIps.GetHashCode();
+					foreach (var item in OptimizedIps)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Hash code generation for the AdditionalProperties
                 if(AdditionalProperties != null)
 				   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -188,15 +188,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
 			{
-				// The hash of PrefixListPaths comes from the list's identity, not its contents.
-				// Entries that Equals treats as equal can still hash differently.
 				int hashCode = 41;
 				// Hash code generation for the NexthopAddress
 				if (NexthopAddress != null)
 					hashCode = hashCode * 59 + NexthopAddress.GetHashCode();
 				// Hash code generation for the PrefixListPaths
 				if (PrefixListPaths != null)
-					hashCode = hashCode * 59 + PrefixListPaths.GetHashCode();
+					foreach (var item in PrefixListPaths)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Hash code generation for the AdditionalProperties
                 if(AdditionalProperties != null)
 				   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -461,14 +461,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.HaVipConfigs != null)
             {
-                // List hashes come from List<T>.GetHashCode, which depends on the list instance,
-                // not its contents, so lists that compare equal in Equals can still hash
-                // differently.
-                hashCode = (hashCode * 59) + this.HaVipConfigs.GetHashCode();
+                foreach (var item in this.HaVipConfigs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.PreferredEdgePaths != null)
             {
-                hashCode = (hashCode * 59) + this.PreferredEdgePaths.GetHashCode();
+                foreach (var item in this.PreferredEdgePaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.RouteRedistributionConfig != null)
             {
@@ -476,7 +475,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.RouteRedistributionTypes != null)
             {
-                hashCode = (hashCode * 59) + this.RouteRedistributionTypes.GetHashCode();
+                foreach (var item in this.RouteRedistributionTypes)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             if (this.EdgeClusterPath != null)
             {

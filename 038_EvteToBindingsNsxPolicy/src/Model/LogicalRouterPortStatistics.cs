@@ -142,11 +142,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         override public int GetHashCode()
         {
-            // Seed 41 with multiplier 59, skipping null members. The list and the expando
-            // contribute reference-based hashes.
+            // Seed 41 with multiplier 59, skipping null members.
             int hashCode = 41;
             if (this.PerNodeStatistics != null)
-                hashCode = hashCode * 59 + this.PerNodeStatistics.GetHashCode();
+                foreach (var item in this.PerNodeStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.LogicalRouterPortId != null)
                 hashCode = hashCode * 59 + this.LogicalRouterPortId.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = (hashCode * 59) + this.LogicalRouterId.GetHashCode();
       }
       if (this.PerNodeStatus != null) {
-        hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+        foreach (var item in this.PerNodeStatus)
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this.AdditionalProperties != null) {
         hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

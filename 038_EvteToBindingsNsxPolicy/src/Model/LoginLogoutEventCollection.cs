@@ -125,11 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
 
-                // List<T> does not override GetHashCode, so this is the list's identity hash. Two
-                // value-equal collections holding different list objects will usually hash
-                // differently.
                 if (this.LoginLogoutEvents != null)
-                    hashCode = hashCode * 59 + this.LoginLogoutEvents.GetHashCode();
+                    foreach (var item in this.LoginLogoutEvents)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 // Reading AdditionalProperties here creates and caches the ExpandoObject, so the
                 // first call to GetHashCode allocates.

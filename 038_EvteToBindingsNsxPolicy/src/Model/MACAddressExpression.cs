@@ -150,11 +150,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the Expression hash; the list is hashed by reference, so equal objects
-            // can hash differently.
+            // Starts from the Expression hash.
             int hashCode = base.GetHashCode();
             if (this.MacAddresses != null)
-                hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                foreach (var item in this.MacAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -146,10 +146,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // With no base class the hash starts from 41; the list adds its reference hash.
+            // With no base class the hash starts from 41.
             int hashCode = 41;
             if (this.MacAddresses != null)
-                hashCode = (hashCode * 59) + this.MacAddresses.GetHashCode();
+                foreach (var item in this.MacAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -181,11 +181,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results and AdditionalProperties add their reference hashes, not their contents, so
-            // two equal objects with separate but matching lists can hash differently.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // A null LastUpdateTimestamp hashes to 0, so it needs no null check.
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -471,7 +471,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 // Tags contributes the list's own hash, not a hash of its elements.
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                 {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();

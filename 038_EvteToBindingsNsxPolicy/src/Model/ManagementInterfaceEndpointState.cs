@@ -143,7 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (this.RealizedIps != null)
                 {
-                    hashCode = (hashCode * 59) + this.RealizedIps.GetHashCode();
+                    foreach (var item in this.RealizedIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -400,11 +400,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       public override int GetHashCode()
       {
       int hashCode = base.GetHashCode();
-            // List hashes are reference based while Equals compares contents, so two equal
-            // instances holding different list objects can hash differently. Arithmetic is
-            // unchecked and wraps on overflow.
+            // Arithmetic is unchecked and wraps on overflow.
             if (this.PreferredEdgePaths != null)
-                hashCode = hashCode * 59 + this.PreferredEdgePaths.GetHashCode();
+                foreach (var item in this.PreferredEdgePaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed here because a nullable struct returns 0 for its hash
                 // when it has no value.
                 hashCode = hashCode * 59 + this.EnableStandbyRelocation.GetHashCode();
@@ -413,9 +412,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ServerAddress != null)
                     hashCode = hashCode * 59 + this.ServerAddress.GetHashCode();
                 if (this.CryptoProtocols != null)
-                    hashCode = hashCode * 59 + this.CryptoProtocols.GetHashCode();
+                    foreach (var item in this.CryptoProtocols)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.ServerCertificates != null)
-                    hashCode = hashCode * 59 + this.ServerCertificates.GetHashCode();
+                    foreach (var item in this.ServerCertificates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgeClusterPath != null)
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
 

@@ -194,11 +194,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 unchecked {
                     int hashCode = base.GetHashCode();
-                    // A null Results adds nothing to the hash, and the list's own reference hash
-                    // is used, so lists that are equal element by element can hash differently.
                     if (this.Results != null)
                     {
-                        hashCode = hashCode * 59 + this.Results.GetHashCode();
+                        foreach (var item in this.Results)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = hashCode * 59 + this.OverallStatus.GetHashCode();
                     if (this.AdditionalProperties != null)

@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.MemberType != null)
                     hashCode = hashCode * 59 + this.MemberType.GetHashCode();
                 if (this.Tags != null)
-                    hashCode = hashCode * 59 + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;
@@ -402,7 +403,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // 5.GetHashCode() = 2419 + 5 = 2424.
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -213,7 +213,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Added without a null check because a null long? hashes to 0.
                 hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
                 if (this.Params != null)
-                hashCode = hashCode * 59 + this.Params.GetHashCode();
+                foreach (var item in this.Params)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

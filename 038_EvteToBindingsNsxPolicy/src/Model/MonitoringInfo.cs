@@ -167,9 +167,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
                 if (this.Errors != null)
-                hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                foreach (var item in this.Errors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FlowInfo != null)
-                    hashCode = hashCode * 59 + this.FlowInfo.GetHashCode();
+                    foreach (var item in this.FlowInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

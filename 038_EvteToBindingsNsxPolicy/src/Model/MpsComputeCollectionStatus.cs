@@ -271,9 +271,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // hashes to zero.
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.ComputeCollectionDeploymentIssues != null)
-                    hashCode = hashCode * 59 + this.ComputeCollectionDeploymentIssues.GetHashCode();
+                    foreach (var item in this.ComputeCollectionDeploymentIssues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeStatusList != null)
-                    hashCode = hashCode * 59 + this.TransportNodeStatusList.GetHashCode();
+                    foreach (var item in this.TransportNodeStatusList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComputeCollectionId != null)
                     hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                     hashCode = hashCode * 59 + this.ComputeCollectionDeploymentStatus.GetHashCode();

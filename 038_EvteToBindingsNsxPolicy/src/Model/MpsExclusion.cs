@@ -285,7 +285,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.ExclusionType.GetHashCode();
 				hashCode = hashCode * 59 + this.OsType.GetHashCode();
 				if (this.Exclusions != null)
-					hashCode = hashCode * 59 + this.Exclusions.GetHashCode();
+					foreach (var item in this.Exclusions)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 				return hashCode;

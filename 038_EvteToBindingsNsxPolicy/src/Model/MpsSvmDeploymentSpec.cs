@@ -259,7 +259,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // 416. Integer overflow wraps silently in unchecked context.
             int hashCode = base.GetHashCode();
             if (this.SubClusterSvmPropertyList != null)
-                hashCode = hashCode * 59 + this.SubClusterSvmPropertyList.GetHashCode();
+                foreach (var item in this.SubClusterSvmPropertyList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ClusterSvmProperty != null)
                 hashCode = hashCode * 59 + this.ClusterSvmProperty.GetHashCode();
             if (this.OvfSpecName != null)

@@ -244,23 +244,25 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Each non-null field folds in as hash * 59 + fieldHash, starting from 41. For
                 // example, with only SubClusterId set to a string hashing to 7, the result is 41 *
-                // 59 + 7 = 2426. Lists and the ExpandoObject add their reference hash, not a hash
-                // of their contents.
+                // 59 + 7 = 2426.
                 int hashCode = 41;
                 if (this.SubClusterId != null)
                     hashCode = hashCode * 59 + this.SubClusterId.GetHashCode();
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 if (this.TnDeploymentIssues != null)
-                    hashCode = hashCode * 59 + this.TnDeploymentIssues.GetHashCode();
+                    foreach (var item in this.TnDeploymentIssues)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TnComponentHealthStatusList != null)
-                    hashCode = hashCode * 59 + this.TnComponentHealthStatusList.GetHashCode();
+                    foreach (var item in this.TnComponentHealthStatusList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // TnDeploymentStatus is always mixed in without a null check, because a null
                 // Nullable hashes to 0. So an unset status still changes the hash, for example 41
                 // * 59 + 0 = 2419 when every field before it is null.
                 hashCode = hashCode * 59 + this.TnDeploymentStatus.GetHashCode();
                 if (this.TnConfigurationIssue != null)
-                    hashCode = hashCode * 59 + this.TnConfigurationIssue.GetHashCode();
+                    foreach (var item in this.TnConfigurationIssue)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

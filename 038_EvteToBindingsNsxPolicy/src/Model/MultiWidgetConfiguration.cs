@@ -131,13 +131,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         /// <summary>
-        /// Starts from the base hash and mixes in each non-null field with a factor of 59. Widgets
-        /// adds its list-reference hash.
+        /// Starts from the base hash and mixes in each non-null field with a factor of 59.
         /// </summary>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (Widgets != null) {
-                hashCode = (hashCode * 59) + Widgets.GetHashCode();
+                foreach (var item in Widgets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (Navigation != null) {

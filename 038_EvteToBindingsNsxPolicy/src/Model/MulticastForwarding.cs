@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Each non-null field folds in as hash * 59 + fieldHash, starting from 41. For
                 // example, with only Source set to a string hashing to 3, the result is 41 * 59 +
-                // 3 = 2422. The list and the ExpandoObject contribute reference hashes.
+                // 3 = 2422.
                 int hashCode = 41;
                 if (this.MulticastGroup != null)
                     hashCode = hashCode * 59 + this.MulticastGroup.GetHashCode();
@@ -225,7 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IncomingInterface != null)
                     hashCode = hashCode * 59 + this.IncomingInterface.GetHashCode();
                 if (this.OutgoingInterfaces != null)
-                    hashCode = hashCode * 59 + this.OutgoingInterfaces.GetHashCode();
+                    foreach (var item in this.OutgoingInterfaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

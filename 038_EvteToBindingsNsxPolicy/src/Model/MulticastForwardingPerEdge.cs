@@ -180,9 +180,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                // Hashes the list object itself, not its elements.
                 if (this.McastForwarding != null)
-                    hashCode = hashCode * 59 + this.McastForwarding.GetHashCode();
+                    foreach (var item in this.McastForwarding)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -143,10 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.McastRoutes != null)
             {
-                // Uses the list's reference hash, so two equal lists with different instances
-                // usually hash differently, which breaks the usual link between Equals and
-                // GetHashCode.
-                hashCode = (hashCode * 59) + this.McastRoutes.GetHashCode();
+                foreach (var item in this.McastRoutes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.EdgePath != null)
             {

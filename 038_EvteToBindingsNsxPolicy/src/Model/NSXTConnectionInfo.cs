@@ -233,8 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             
             // Each field is folded in as hash * 59 + field hash; for example, a base of 1 and a
-            // Password hash of 2 give 61. Lists add their reference hash, not a hash of their
-            // contents.
+            // Password hash of 2 give 61.
             int hashCode = base.GetHashCode();
             // A null field is skipped rather than hashed as zero, so it leaves the running value
             // unchanged.
@@ -248,10 +247,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + Username.GetHashCode();
 
             if (TransportZoneIds != null)
-                hashCode = hashCode * 59 + TransportZoneIds.GetHashCode();
+                foreach (var item in TransportZoneIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (EdgeClusterIds != null)
-                hashCode = hashCode * 59 + EdgeClusterIds.GetHashCode();
+                foreach (var item in EdgeClusterIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -164,7 +164,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // Suitable nullity checks
                 if (this.Pods != null)
-                    hashCode = hashCode * 59 + this.Pods.GetHashCode();
+                    foreach (var item in this.Pods)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.Id != null)

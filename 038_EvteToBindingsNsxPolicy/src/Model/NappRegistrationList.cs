@@ -126,10 +126,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = 41; 
-                // The list hash is its reference hash, so two lists with equal items usually hash
-                // differently even though Equals calls them equal.
                 if (this.NappRegistrationResults != null)
-                    hashCode = hashCode * 59 + this.NappRegistrationResults.GetHashCode();
+                    foreach (var item in this.NappRegistrationResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

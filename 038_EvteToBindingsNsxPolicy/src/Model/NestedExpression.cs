@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked { // Overflow is fine, just wrap
                 int hashCode = base.GetHashCode();
                 if (this.Expressions != null)
-                    hashCode = hashCode * 59 + this.Expressions.GetHashCode();
+                    foreach (var item in this.Expressions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 

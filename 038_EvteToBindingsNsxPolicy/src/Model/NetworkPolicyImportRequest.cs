@@ -212,9 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.SequenceNumberUpper.GetHashCode();
             if (this.NetworkPolicyIds != null)
             {
-                // Uses the list's reference hash while Equals compares contents. Two equal
-                // requests holding distinct lists usually hash differently.
-                hashCode = (hashCode * 59) + this.NetworkPolicyIds.GetHashCode();
+                foreach (var item in this.NetworkPolicyIds)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

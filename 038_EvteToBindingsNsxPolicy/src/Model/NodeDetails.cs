@@ -486,7 +486,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.CpuSocket.GetHashCode();
                 hashCode = (hashCode * 59) + this.NodeType.GetHashCode();
                 if (this.FeaturesEnabled != null)
-                    hashCode = (hashCode * 59) + this.FeaturesEnabled.GetHashCode();
+                    foreach (var item in this.FeaturesEnabled)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                 if (this.RawCores != null)
                     hashCode = (hashCode * 59) + this.RawCores.GetHashCode();
                 if (this.ProductFamily != null)

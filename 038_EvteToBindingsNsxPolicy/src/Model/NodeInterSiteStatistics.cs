@@ -194,7 +194,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TransportNodeId != null)
                     hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
                 if (this.StatsPerSite != null)
-                    hashCode = (hashCode * 59) + this.StatsPerSite.GetHashCode();
+                    foreach (var item in this.StatsPerSite)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

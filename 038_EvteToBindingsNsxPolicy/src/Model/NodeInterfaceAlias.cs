@@ -287,8 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Uses a 41 seed with a 59 multiplier. A null field is skipped, except IpConfiguration,
-        /// whose null gives 0. The Ip6Address list and AdditionalProperties add reference-based
-        /// hashes, so this hash does not follow the content-based Equals for those two.
+        /// whose null gives 0.
         /// </summary>
         public override int GetHashCode()
         {
@@ -306,7 +305,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.Ip6Address != null)
             {
-                hashCode = hashCode * 59 + this.Ip6Address.GetHashCode();
+                foreach (var item in this.Ip6Address)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.IpAddress != null)

@@ -1012,13 +1012,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.InterfaceId != null)
                     hashCode = (hashCode * 59) + this.InterfaceId.GetHashCode();
-                // List<T>.GetHashCode is identity-based, so two lists with equal aliases that
-                // Equals treats as equal usually give different hash codes here; avoid using this
-                // type as a dictionary or set key when aliases are present.
                 if (this.InterfaceAlias != null)
-                    hashCode = (hashCode * 59) + this.InterfaceAlias.GetHashCode();
-                // Same as the alias list: the ExpandoObject hash is per instance, which matches
-                // the reference comparison used for it in Equals.
+                    foreach (var item in this.InterfaceAlias)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.Results != null)
             {
-                // Multiplying by 59 before adding each member's hash mixes the members in order;
-                // the list's own hash is reference based, not content based.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // Multiplying by 59 before adding each member's hash mixes the members in order.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

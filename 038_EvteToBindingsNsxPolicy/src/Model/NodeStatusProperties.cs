@@ -522,8 +522,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // The result depends on base state as well as on every field below. Changing a field
-            // after the object goes into a hash set or dictionary loses track of it.
+            // The result depends on base state as well as on every field below.
             int hashCode = base.GetHashCode();
             // Each step is hash = hash * 59 + fieldHash, which may wrap past int range. For
             // example, with a running hash of 1 and a field hash of 2, the step gives 61.
@@ -534,11 +533,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.DpdkCpuCores.GetHashCode();
                 
                 hashCode = hashCode * 59 + this.Source.GetHashCode();
-                // Reference-type fields are skipped when null. Lists hash by reference through
-                // List<T>.GetHashCode, so two lists with equal content usually give different
-                // codes.
+                // Reference-type fields are skipped when null.
                 if (this.LoadAverage != null) {
-                    hashCode = hashCode * 59 + this.LoadAverage.GetHashCode();
+                    foreach (var item in this.LoadAverage)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 
                 hashCode = hashCode * 59 + this.MemCache.GetHashCode();
@@ -552,7 +550,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Hostname.GetHashCode();
                 }
                 if (this.Dpus != null) {
-                    hashCode = hashCode * 59 + this.Dpus.GetHashCode();
+                    foreach (var item in this.Dpus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 
                 hashCode = hashCode * 59 + this.MemUsed.GetHashCode();
@@ -566,7 +565,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.CpuUsage.GetHashCode();
                 }
                 if (this.FileSystems != null) {
-                    hashCode = hashCode * 59 + this.FileSystems.GetHashCode();
+                    foreach (var item in this.FileSystems)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 
                 hashCode = hashCode * 59 + this.SwapTotal.GetHashCode();
@@ -582,7 +582,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 
                 hashCode = hashCode * 59 + this.Uptime.GetHashCode();
                 if (this.DfwHeapMemoryUsage != null) {
-                    hashCode = hashCode * 59 + this.DfwHeapMemoryUsage.GetHashCode();
+                    foreach (var item in this.DfwHeapMemoryUsage)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // The cached expando hashes by reference, which matches how Equals compares it.
                 if (AdditionalProperties != null) {

@@ -619,7 +619,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 } 
                                                                                                                                     if (this.TransportNodeStatus != null)
                 {
-                    hashCode = (hashCode * 59) + this.TransportNodeStatus.GetHashCode();
+                    foreach (var item in this.TransportNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 } 
                                                                                 if (this.AdditionalProperties != null)
                 {

@@ -165,14 +165,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Permissions add the list's reference hash, not its contents, so two instances that
-            // Equals calls equal can hash differently. Such objects are unreliable as dictionary
-            // keys.
             int hashCode = 41;
             if (this.Role != null)
                 hashCode = hashCode * 59 + this.Role.GetHashCode();
             if (this.Permissions != null)
-                hashCode = hashCode * 59 + this.Permissions.GetHashCode();
+                foreach (var item in this.Permissions)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -271,15 +271,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ConfiguredCacheSize.GetHashCode();
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
                 hashCode = hashCode * 59 + this.QueriesAnsweredLocally.GetHashCode();
-                // Null lists and objects are skipped rather than hashed; list hashes come from the
-                // List instance, not its contents.
+                // Null lists and objects are skipped rather than hashed.
                 if (this.ConditionalForwarderStatistics != null)
-                    hashCode = hashCode * 59 + this.ConditionalForwarderStatistics.GetHashCode();
+                    foreach (var item in this.ConditionalForwarderStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.QueriesForwarded.GetHashCode();
                 hashCode = hashCode * 59 + this.CachedEntries.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalQueries.GetHashCode();
                 if (this.UsedCacheStatistics != null)
-                    hashCode = hashCode * 59 + this.UsedCacheStatistics.GetHashCode();
+                    foreach (var item in this.UsedCacheStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DefaultForwarderStatistics != null)
                     hashCode = hashCode * 59 + this.DefaultForwarderStatistics.GetHashCode();
                 if (this.AdditionalProperties != null)

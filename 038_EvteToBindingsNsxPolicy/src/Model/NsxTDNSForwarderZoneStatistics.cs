@@ -163,12 +163,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // UpstreamStatistics (List<NsxTUpstreamServerStatistics>) readonly property
                 if (this.UpstreamStatistics != null)
-                    hashCode = hashCode * 59 + this.UpstreamStatistics.GetHashCode();
+                    foreach (var item in this.UpstreamStatistics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // DomainNames (List<string>) readonly property
                 if (this.DomainNames != null)
-                    hashCode = hashCode * 59 + this.DomainNames.GetHashCode();
-                // Lists and extension data are hashed by reference, so objects that Equals treats
-                // as equal by content can still produce different hashes.
+                    foreach (var item in this.DomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -258,9 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             
-            // Fields are combined as hash * 59 + field hash, with null fields skipped; the lists
-            // add their reference hash, so equal instances with different list objects can hash
-            // differently.
+            // Fields are combined as hash * 59 + field hash, with null fields skipped.
             int hashCode = base.GetHashCode();
             if (DnsServer != null)
                 hashCode = hashCode * 59 + DnsServer.GetHashCode();
@@ -269,16 +267,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + EdgeNodeId.GetHashCode();
 
             if (NonAuthoritativeAnswers != null)
-                hashCode = hashCode * 59 + NonAuthoritativeAnswers.GetHashCode();
+                foreach (var item in NonAuthoritativeAnswers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (Answers != null)
-                hashCode = hashCode * 59 + Answers.GetHashCode();
+                foreach (var item in Answers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (RawAnswer != null)
                 hashCode = hashCode * 59 + RawAnswer.GetHashCode();
 
             if (AuthoritativeAnswers != null)
-                hashCode = hashCode * 59 + AuthoritativeAnswers.GetHashCode();
+                foreach (var item in AuthoritativeAnswers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -224,8 +224,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and AdditionalProperties hash by reference, so instances equal by content can
-            // still get different hash codes.
             int hashCode = base.GetHashCode();
             unchecked
             {
@@ -233,7 +231,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // Multiply-and-add by 59 in unchecked context; overflow wraps silently rather
                     // than throwing.
-                    hashCode = hashCode * 59 + this.Parameters.GetHashCode();
+                    foreach (var item in this.Parameters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Version != null)
                 {
@@ -245,7 +244,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.SupportedNodeTypes != null)
                 {
-                    hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 }
                 if (this.AdditionalProperties != null)
                 {
@@ -521,13 +521,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.AppliedToNodes != null)
                 {
-                    hashCode = hashCode * 59 + this.AppliedToNodes.GetHashCode();
+                    foreach (var item in this.AppliedToNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     // No null guard is needed: a null bool? hashes to 0 and is still folded in.
                     hashCode = hashCode * 59 + this.AppliedToAllAppliances.GetHashCode();
                 if (this.AppliedToGroupPaths != null)
                 {
-                    hashCode = hashCode * 59 + this.AppliedToGroupPaths.GetHashCode();
+                    foreach (var item in this.AppliedToGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

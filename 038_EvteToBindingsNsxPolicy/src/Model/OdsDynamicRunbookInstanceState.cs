@@ -209,9 +209,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.InstallState != null)
                 {
-                    // This uses the list's reference hash, not its contents, so lists with equal
-                    // contents give different hashes and the value does not match Equals.
-                    hashCode = (hashCode * 59) + this.InstallState.GetHashCode();
+                    foreach (var item in this.InstallState)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A nullable with no value hashes as 0, so the enum is always mixed in, even when
                 // it is unset.

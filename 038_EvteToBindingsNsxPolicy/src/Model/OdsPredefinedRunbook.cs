@@ -291,11 +291,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // The hash is seeded from the base hash instead of a constant. The lists add their
-                // reference hash, so two runbooks with equal list contents can hash differently.
+                // The hash is seeded from the base hash instead of a constant.
                 int hashCode = base.GetHashCode();
                 if (this.Parameters != null)
-                    hashCode = hashCode * 59 + this.Parameters.GetHashCode();
+                    foreach (var item in this.Parameters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 // Deprecated is mixed in unguarded, because a null bool? hashes to 0.
@@ -303,7 +303,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.DefaultConfig != null)
                     hashCode = hashCode * 59 + this.DefaultConfig.GetHashCode();
                 if (this.SupportedNodeTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                     if (this.Members != null)
                     {
-                        // List<string>.GetHashCode is by reference, so two lists that
-                        // SequenceEqual treats as equal usually hash differently.
-                        hashCode = hashCode * 59 + this.Members.GetHashCode();
+                        foreach (var item in this.Members)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.AdditionalProperties != null)
                     {

@@ -143,13 +143,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list and the ExpandoObject hash by reference, so two instances that Equals calls
-            // equal can still give different hash codes here.
             int hashCode = 41;
             if (this.Summary != null)
                 hashCode = hashCode * 59 + this.Summary.GetHashCode();
             if (this.ParameterInfo != null)
-                hashCode = hashCode * 59 + this.ParameterInfo.GetHashCode();
+                foreach (var item in this.ParameterInfo)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

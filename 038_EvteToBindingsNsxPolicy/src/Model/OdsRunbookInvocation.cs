@@ -274,7 +274,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // so the multiplier is still applied.
             hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
             if (this.Arguments != null)
-                hashCode = hashCode * 59 + this.Arguments.GetHashCode();
+                foreach (var item in this.Arguments)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.RunbookPath != null)
                 hashCode = hashCode * 59 + this.RunbookPath.GetHashCode();
             if (this.AdditionalProperties != null)

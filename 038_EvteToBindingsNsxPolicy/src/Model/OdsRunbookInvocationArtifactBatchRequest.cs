@@ -155,11 +155,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-                // The list contributes by reference hash, so two instances that are equal by
-                // content can hash differently.
                 int hashCode = base.GetHashCode();
                 if (this.InvocationPaths != null)
-                    hashCode = hashCode * 59 + this.InvocationPaths.GetHashCode();
+                    foreach (var item in this.InvocationPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null IsTransient contributes zero to the hash.
                     hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
                 if (this.AdditionalProperties != null)

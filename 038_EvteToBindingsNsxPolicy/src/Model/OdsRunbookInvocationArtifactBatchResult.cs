@@ -211,11 +211,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-                // Null Status or IsTransient adds zero; the invocation list adds its reference
-                // hash, which does not follow the content comparison in Equals.
+                // Null Status or IsTransient adds zero.
                 int hashCode = base.GetHashCode();
                 if (this.InvocationPaths != null)
-                    hashCode = hashCode * 59 + this.InvocationPaths.GetHashCode();
+                    foreach (var item in this.InvocationPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SuccessfulInvocations != null)
                     hashCode = hashCode * 59 + this.SuccessfulInvocations.GetHashCode();
                     hashCode = hashCode * 59 + this.Status.GetHashCode();

@@ -397,7 +397,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.InvocationId != null)
                     hashCode = (hashCode * 59) + this.InvocationId.GetHashCode();
                 if (this.StepDetails != null)
-                    hashCode = (hashCode * 59) + this.StepDetails.GetHashCode();
+                    foreach (var item in this.StepDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.RecommendationCode.GetHashCode();
                 if (this.RecommendationMessage != null)
                     hashCode = (hashCode * 59) + this.RecommendationMessage.GetHashCode();

@@ -192,10 +192,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                             hashCode = (hashCode * 59) + this.StepId.GetHashCode();
                 if (this.ActionResult != null)
                     hashCode = (hashCode * 59) + this.ActionResult.GetHashCode();
-                // Artifacts is hashed by list reference while Equals compares contents, so equal
-                // objects can hash differently.
                 if (this.Artifacts != null)
-                    hashCode = (hashCode * 59) + this.Artifacts.GetHashCode();
+                    foreach (var item in this.Artifacts)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ActionSummary != null)
                     hashCode = (hashCode * 59) + this.ActionSummary.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -149,10 +149,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // The hash is seeded from the base class rather than a constant.
                 int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is reference-based, so two lists with equal items that
-                // SequenceEqual accepts can still yield different hashes.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -372,13 +372,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.OperationCollectors != null)
                 {
-                    // Lists hash by reference while Equals compares their contents. Two equal
-                    // objects holding separate but identical lists can therefore hash differently.
-                    hashCode = (hashCode * 59) + this.OperationCollectors.GetHashCode();
+                    foreach (var item in this.OperationCollectors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SiteInfos != null)
                 {
-                    hashCode = (hashCode * 59) + this.SiteInfos.GetHashCode();
+                    foreach (var item in this.SiteInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.OperationFeatureDisabled != null)
                 {

@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Results != null
             if (this.Results != null)
             {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // AdditionalProperties != null
             if (this.AdditionalProperties != null)

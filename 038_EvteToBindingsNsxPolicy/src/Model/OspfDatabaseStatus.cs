@@ -304,25 +304,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.RouterLinkStates != null)
                 {
-                    // List hash codes are reference-based, so two equal lists with different
-                    // instances usually hash differently.
-                    hashCode = (hashCode * 59) + this.RouterLinkStates.GetHashCode();
+                    foreach (var item in this.RouterLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NssaExternalLinkStates != null)
                 {
-                    hashCode = (hashCode * 59) + this.NssaExternalLinkStates.GetHashCode();
+                    foreach (var item in this.NssaExternalLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SummaryLinkStates != null)
                 {
-                    hashCode = (hashCode * 59) + this.SummaryLinkStates.GetHashCode();
+                    foreach (var item in this.SummaryLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AsbrSummaryLinkStates != null)
                 {
-                    hashCode = (hashCode * 59) + this.AsbrSummaryLinkStates.GetHashCode();
+                    foreach (var item in this.AsbrSummaryLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NetLinkStates != null)
                 {
-                    hashCode = (hashCode * 59) + this.NetLinkStates.GetHashCode();
+                    foreach (var item in this.NetLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EdgePath != null)
                 {
@@ -334,7 +337,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.ExternalLinkStates != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExternalLinkStates.GetHashCode();
+                    foreach (var item in this.ExternalLinkStates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -190,9 +190,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Neighbors != null)
                 {
-                    // The list's hash is reference-based, so instances that Equals calls equal can
-                    // still hash differently.
-                    hashCode = (hashCode * 59) + this.Neighbors.GetHashCode();
+                    foreach (var item in this.Neighbors)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EdgeDisplayName != null)
                 {

@@ -164,7 +164,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NeighborAddress != null)
                     hashCode = (hashCode * 59) + this.NeighborAddress.GetHashCode();
                 if (this.NeighborStatusInfo != null)
-                    hashCode = (hashCode * 59) + this.NeighborStatusInfo.GetHashCode();
+                    foreach (var item in this.NeighborStatusInfo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -210,7 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // it.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.GatewayPath != null)
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 if (this.AdditionalProperties != null)

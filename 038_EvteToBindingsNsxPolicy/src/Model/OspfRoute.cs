@@ -207,10 +207,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.RoutePrefix.GetHashCode();
                 if (this.RouteType != null)
                     hashCode = hashCode * 59 + this.RouteType.GetHashCode();
-                // Uses the list's reference hash, not its contents, so two equal routes with
-                // separate lists can hash differently.
                 if (this.NextHops != null)
-                    hashCode = hashCode * 59 + this.NextHops.GetHashCode();
+                    foreach (var item in this.NextHops)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RouterType != null)
                     hashCode = hashCode * 59 + this.RouterType.GetHashCode();
                     // Not guarded by a null check. A null long? hashes to 0, so a missing cost

@@ -208,9 +208,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					}
 					if (this.RouteDetails != null)
 					{
-						// Uses the list's reference hash, so equal lists in separate instances
-						// give different hash codes.
-						hashCode = (hashCode * 59) + this.RouteDetails.GetHashCode();
+						foreach (var item in this.RouteDetails)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					if (this.EdgePath != null)
 					{

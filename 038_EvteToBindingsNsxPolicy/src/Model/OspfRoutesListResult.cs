@@ -188,9 +188,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
 					if (this.Results != null)
 					{
-						// Reference hash of the list, so equal contents in different lists give
-						// different codes.
-						hashCode = (hashCode * 59) + this.Results.GetHashCode();
+						foreach (var item in this.Results)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					}
 					if (this.GatewayPath != null)
 					{

@@ -133,10 +133,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked 
             {
                 int hash = base.GetHashCode();
-                // List<T>.GetHashCode is the reference hash, so two lists with equal elements
-                // usually hash differently. A null list adds nothing to the hash.
+                // A null list adds nothing to the hash.
                 if (this.Results != null)
-                    hash = hash * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
                 return hash;

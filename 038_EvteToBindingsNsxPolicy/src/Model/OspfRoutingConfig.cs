@@ -303,10 +303,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // check.
                 hash = hash * 59 + this.Ecmp.GetHashCode();
                 hash = hash * 59 + this.DefaultOriginate.GetHashCode();
-                // A list hashes by reference, so equal contents in different lists usually give
-                // different hashes. A null list adds nothing.
+                // A null list adds nothing.
                 if (this.SummaryAddresses != null)
-                    hash = hash * 59 + this.SummaryAddresses.GetHashCode();
+                    foreach (var item in this.SummaryAddresses)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 hash = hash * 59 + this.GracefulRestartMode.GetHashCode();
                 hash = hash * 59 + this.Enabled.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -251,9 +251,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DhcpClientDroppedIpv6.GetHashCode();
                 if (this.SpoofGuardDropped != null)
                 {
-                    // This uses the list's reference hash, so two equal instances with different
-                    // list objects usually hash differently.
-                    hashCode = (hashCode * 59) + this.SpoofGuardDropped.GetHashCode();
+                    foreach (var item in this.SpoofGuardDropped)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv4.GetHashCode();
                 hashCode = (hashCode * 59) + this.BpduFilterDropped.GetHashCode();

@@ -167,7 +167,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			int hashCode = base.GetHashCode();
 
 			if (this.Injections != null)
-				hashCode = hashCode * 59 + this.Injections.GetHashCode();
+				foreach (var item in this.Injections)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.Body != null)
 				hashCode = hashCode * 59 + this.Body.GetHashCode();
 			if (this.AdditionalProperties != null)

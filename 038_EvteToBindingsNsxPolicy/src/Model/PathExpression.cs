@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Paths != null)
             {
-                // Uses the list's reference hash, not its contents, so two equal objects with
-                // distinct lists usually hash differently.
-                hashCode = hashCode * 59 + Paths.GetHashCode();
+                foreach (var item in Paths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

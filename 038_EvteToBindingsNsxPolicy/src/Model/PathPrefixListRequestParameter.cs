@@ -92,12 +92,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // Starts at 41 because there is no base hash; the list contributes its reference hash,
-            // not its contents.
+            // Starts at 41 because there is no base hash.
             int hashCode = 41;
             if (PathPrefixes != null)
             {
-                hashCode = hashCode * 59 + PathPrefixes.GetHashCode();
+                foreach (var item in PathPrefixes)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -107,9 +107,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (Details != null)
             {
-                // Reference hash of the list, so equal contents in separate lists usually hash
-                // differently.
-                hashCode = hashCode * 59 + Details.GetHashCode();
+                foreach (var item in Details)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (PemEncoded != null)
             {

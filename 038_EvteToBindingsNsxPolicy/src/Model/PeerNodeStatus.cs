@@ -293,9 +293,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (ManagementIps != null)
             {
-                // This hashes the list reference, not its contents, so equal lists held in
-                // different instances usually give different hashes.
-                hashCode = (hashCode * 59) + ManagementIps.GetHashCode();
+                foreach (var item in ManagementIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + Status.GetHashCode();
             if (EdgeTransportNodePath != null)

@@ -256,12 +256,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code.</returns>
         public override int GetHashCode()
         {
-            // Seed 41 and multiplier 59 in field order, skipping nulls. The list and ExpandoObject
-            // add their reference hashes, not their contents.
+            // Seed 41 and multiplier 59 in field order, skipping nulls.
             int hashCode = 41;
             if (ManagementIps != null)
             {
-                hashCode = (hashCode * 59) + ManagementIps.GetHashCode();
+                foreach (var item in ManagementIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AppliancePath != null)
             {

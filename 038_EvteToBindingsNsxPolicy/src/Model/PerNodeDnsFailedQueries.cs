@@ -166,9 +166,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Results != null)
                 {
-                    // List<T>.GetHashCode is reference-based, so two instances that Equals treats
-                    // as equal through SequenceEqual can hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

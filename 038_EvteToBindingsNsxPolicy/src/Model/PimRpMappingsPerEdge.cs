@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine
             {
                 var ret = 41;
-                // Uses the list's reference hash, so lists with equal contents can hash
-                // differently even when Equals holds.
                 if (PimRpMappings != null)
-                    ret = ret * 59 + PimRpMappings.GetHashCode();
+                    foreach (var item in PimRpMappings)
+                        ret = ret * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (EdgePath != null)
                     ret = ret * 59 + EdgePath.GetHashCode();

@@ -301,7 +301,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the TransportNodeType step runs in that case, and it adds 0.
                 int hashCode = 41;
                 if (this.PktcapResourceList != null)
-                    hashCode = hashCode * 59 + this.PktcapResourceList.GetHashCode();
+                    foreach (var item in this.PktcapResourceList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 // No null check is needed here, because Nullable<T>.GetHashCode returns 0 when

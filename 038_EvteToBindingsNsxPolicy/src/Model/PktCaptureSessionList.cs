@@ -165,10 +165,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
-            // List<T>.GetHashCode is based on the reference, not the contents. Two lists that are
-            // equal under SequenceEqual can therefore give different hashes.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -356,7 +356,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.XValue != null)
                     hashCode = hashCode * 59 + this.XValue.GetHashCode();
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -134,7 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // only Rules set to a list hashing to 7, the result is 41 * 59 + 7 = 2426.
         int hashCode = 41;
         if (this.Rules != null)
-          hashCode = hashCode * 59 + this.Rules.GetHashCode();
+          foreach (var item in this.Rules)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;
@@ -445,7 +446,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // hashing to 2 and Ports to 3, the result is (41 * 59 + 2) * 59 + 3 = 142846.
         int hashCode = 41;
         if (this.RealizationEntities != null)
-          hashCode = hashCode * 59 + this.RealizationEntities.GetHashCode();
+          foreach (var item in this.RealizationEntities)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.Ports != null)
           hashCode = hashCode * 59 + this.Ports.GetHashCode();
         if (this.AdditionalProperties != null)
@@ -718,7 +720,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // With only Ports set to a list hashing to 5, the result is 41 * 59 + 5 = 2424.
         int hashCode = 41;
         if (this.Ports != null)
-          hashCode = hashCode * 59 + this.Ports.GetHashCode();
+          foreach (var item in this.Ports)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -343,7 +343,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.IntentPaths != null)
-                    hashCode = hashCode * 59 + this.IntentPaths.GetHashCode();
+                    foreach (var item in this.IntentPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ErrorDetails != null)
                     hashCode = hashCode * 59 + this.ErrorDetails.GetHashCode();
                 if (this.SourceSiteId != null)

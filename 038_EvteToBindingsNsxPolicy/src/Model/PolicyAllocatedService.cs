@@ -416,7 +416,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + HighAvailabilityStatus.GetHashCode();
                 if (this.AllocationDetails != null)
-                    hashCode = (hashCode * 59) + this.AllocationDetails.GetHashCode();
+                    foreach (var item in this.AllocationDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ServiceReference != null)
                     hashCode = (hashCode * 59) + this.ServiceReference.GetHashCode();
                 if (AdditionalProperties != null)

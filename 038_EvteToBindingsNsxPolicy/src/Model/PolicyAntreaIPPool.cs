@@ -149,9 +149,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.IpRanges != null)
                 {
-                    // List hash is by reference, so pools that are equal by SequenceEqual can
-                    // still hash differently when their lists are distinct instances.
-                    hashCode = (hashCode * 59) + this.IpRanges.GetHashCode();
+                    foreach (var item in this.IpRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -159,7 +159,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // in as hash * 59 + member hash, and unchecked int arithmetic lets it wrap.
             int hashCode = base.GetHashCode();
             if (RelatedErrors != null)
-                hashCode = hashCode * 59 + RelatedErrors.GetHashCode();
+                foreach (var item in RelatedErrors)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // only ServiceId set the result is 41 * 59 + ServiceId hash = 2419 + ServiceId hash.
             int hashCode = 41;
             if (ArpProxyIp != null)
-                hashCode = hashCode * 59 + ArpProxyIp.GetHashCode();
+                foreach (var item in ArpProxyIp)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (ServiceId != null)
                 hashCode = hashCode * 59 + ServiceId.GetHashCode();
             if (AdditionalProperties != null)

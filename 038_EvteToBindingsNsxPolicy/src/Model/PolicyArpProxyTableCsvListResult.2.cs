@@ -137,9 +137,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (this.Results != null)
                 {
-                    // List and ExpandoObject hashes are reference based, so objects that Equals
-                    // calls equal can still hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

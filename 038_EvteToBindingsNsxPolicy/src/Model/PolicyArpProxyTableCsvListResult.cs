@@ -152,11 +152,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>The hash code representation of the object</returns>
         public override int GetHashCode()
         {
-            // Seeded from the base hash; List hash is per instance, so equal contents may still
-            // hash differently.
+            // Seeded from the base hash.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

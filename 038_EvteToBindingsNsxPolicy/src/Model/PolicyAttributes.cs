@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Nullable members and enums are always mixed in, since a null Nullable hashes to
-                // 0. Lists are mixed in only when non-null, and their hash is by reference.
+                // 0.
                 int hashCode = 41;
                 
                 if (this.Description != null)
@@ -407,12 +407,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.SubAttributes != null)
                 {
-                    hashCode = (hashCode * 59) + this.SubAttributes.GetHashCode();
+                    foreach (var item in this.SubAttributes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     hashCode = (hashCode * 59) + this.CustomUrlPartialMatch.GetHashCode();
                 if (this.Metadata != null)
                 {
-                    hashCode = (hashCode * 59) + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     hashCode = (hashCode * 59) + this.Datatype.GetHashCode();
                     hashCode = (hashCode * 59) + this.AttributeSource.GetHashCode();
@@ -420,7 +422,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Value != null)
                 {
-                    hashCode = (hashCode * 59) + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

@@ -102,11 +102,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-                                // The list hash is the reference hash of the List, not of its
-                                // contents, so equal lists from different instances can hash
-                                // differently.
                                 if (this.Results != null)
-                                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                                    foreach (var item in this.Results)
+                                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                                 if (this.AdditionalProperties != null)
                                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -238,10 +238,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two equal lists held
-                // in different instances usually hash differently.
                 if (this.RequiredCapabilities != null)
-                    hashCode = hashCode * 59 + this.RequiredCapabilities.GetHashCode();
+                    foreach (var item in this.RequiredCapabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

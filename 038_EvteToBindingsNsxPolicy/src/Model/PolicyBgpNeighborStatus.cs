@@ -598,7 +598,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null reference fields are skipped rather than mixed in as 0. Because of this, an
                 // object's hash depends on which fields are present as well as on their values.
                 if (this.NegotiatedCapability != null)
-                    hashCode = hashCode * 59 + this.NegotiatedCapability.GetHashCode();
+                    foreach (var item in this.NegotiatedCapability)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteSite != null)
                     hashCode = hashCode * 59 + this.RemoteSite.GetHashCode();
                 // Nullable<long>.GetHashCode returns 0 when the value is absent, so no null check
@@ -611,7 +612,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NeighborAddress != null)
                     hashCode = hashCode * 59 + this.NeighborAddress.GetHashCode();
                 if (this.AnnouncedCapabilities != null)
-                    hashCode = hashCode * 59 + this.AnnouncedCapabilities.GetHashCode();
+                    foreach (var item in this.AnnouncedCapabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NeighborEdgeNode != null)
                     hashCode = hashCode * 59 + this.NeighborEdgeNode.GetHashCode();
                 if (this.GracefulRestartMode != null)
@@ -634,7 +636,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SourceAddress != null)
                     hashCode = hashCode * 59 + this.SourceAddress.GetHashCode();
                 if (this.AddressFamilies != null)
-                    hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();
+                    foreach (var item in this.AddressFamilies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IsDynamic.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalOutPrefixCount.GetHashCode();

@@ -152,12 +152,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Uses the list reference, not its elements, so two equal lists with different
-            // identities usually hash differently. Arithmetic here follows the project's default
-            // overflow checking because there is no unchecked block.
+            // Arithmetic here follows the project's default overflow checking because there is
+            // no unchecked block.
             int hashCode = base.GetHashCode();
             if (CapacityUsage != null)
-                hashCode = hashCode * 59 + CapacityUsage.GetHashCode();
+                foreach (var item in CapacityUsage)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

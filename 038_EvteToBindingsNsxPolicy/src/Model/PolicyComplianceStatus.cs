@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the list.
                 hashCode = hashCode * 59 + LastUpdatedTime.GetHashCode();
                 if (NonCompliantConfigs != null)
-                    hashCode = hashCode * 59 + NonCompliantConfigs.GetHashCode();
+                    foreach (var item in NonCompliantConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

@@ -216,9 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + Overridden.GetHashCode();
                 if (this.Children != null)
                 {
-                    // This uses the list's reference hash, not a hash of its elements, so two
-                    // equal lists with different instances can give different hash codes.
-                    hashCode = (hashCode * 59) + this.Children.GetHashCode();
+                    foreach (var item in this.Children)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -165,9 +165,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.Cluster != null)
                 {
-                    // The list's own GetHashCode is reference-based, so equal lists may not hash
-                    // alike.
-                    hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
+                    foreach (var item in this.Cluster)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

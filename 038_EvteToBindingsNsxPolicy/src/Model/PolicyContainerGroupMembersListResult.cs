@@ -168,9 +168,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.Results != null)
                 {
-                    // This is a reference-based list hash, so it can differ for instances that
-                    // compare equal.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

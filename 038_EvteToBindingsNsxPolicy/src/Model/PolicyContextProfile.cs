@@ -133,10 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 
-                // Hashes the list by reference, so instances that Equals treats as equal can still
-                // hash differently.
                 if (this.Attributes != null)
-                    hashCode = hashCode * 59 + this.Attributes.GetHashCode();
+                    foreach (var item in this.Attributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -405,24 +405,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Enum fields are always folded in. Lists are hashed by reference, so lists that
-                // compare equal in Equals can still give different hashes.
+                // Enum fields are always folded in.
                 int hashCode = base.GetHashCode();
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 if (this.SubAttributes != null)
-                    hashCode = hashCode * 59 + this.SubAttributes.GetHashCode();
+                    foreach (var item in this.SubAttributes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                 if (this.Metadata != null)
-                    hashCode = hashCode * 59 + this.Metadata.GetHashCode();
+                    foreach (var item in this.Metadata)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                     hashCode = hashCode * 59 + this.Datatype.GetHashCode();
                 
                     // A null AttributeSource hashes to 0, so it still folds in as hash*59.
                     hashCode = hashCode * 59 + this.AttributeSource.GetHashCode();
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

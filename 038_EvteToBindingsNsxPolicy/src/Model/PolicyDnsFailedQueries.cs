@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
             if (this.PerNodeFailedQueries != null)
-                hashCode = hashCode * 59 + this.PerNodeFailedQueries.GetHashCode();
+                foreach (var item in this.PerNodeFailedQueries)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Timestamp != null)
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             if (AdditionalProperties != null)

@@ -313,7 +313,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ListenerIp.GetHashCode();
                 hashCode = hashCode * 59 + this.LogLevel.GetHashCode();
                 if (this.ConditionalForwarderZonePaths != null)
-                    hashCode = hashCode * 59 + this.ConditionalForwarderZonePaths.GetHashCode();
+                    foreach (var item in this.ConditionalForwarderZonePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -190,9 +190,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SourceIp != null)
                     hashCode = hashCode * 59 + this.SourceIp.GetHashCode();
                 if (this.DnsDomainNames != null)
-                    hashCode = hashCode * 59 + this.DnsDomainNames.GetHashCode();
+                    foreach (var item in this.DnsDomainNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.UpstreamServers != null)
-                    hashCode = hashCode * 59 + this.UpstreamServers.GetHashCode();
+                    foreach (var item in this.UpstreamServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

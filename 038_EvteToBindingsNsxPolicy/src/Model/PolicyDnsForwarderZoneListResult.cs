@@ -105,7 +105,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // 1 and a part hash of 2 give 61; the sum may overflow and wrap around.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-            hashCode = (hashCode * 59) + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
             hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

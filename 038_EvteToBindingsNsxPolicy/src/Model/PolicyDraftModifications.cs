@@ -184,10 +184,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // 8,420,039, since a null long? hashes to 0.
             int hashCode = 41;
             hashCode = hashCode * 59 + this.Modified.GetHashCode();
-            // The list adds its reference hash, not a hash of its contents, so equal id lists held
-            // in different List instances make the hashes differ.
             if (this.ModifiedSecurityPolicies != null)
-                hashCode = hashCode * 59 + this.ModifiedSecurityPolicies.GetHashCode();
+                foreach (var item in this.ModifiedSecurityPolicies)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Deleted.GetHashCode();
             hashCode = hashCode * 59 + this.Created.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -537,10 +537,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.PolicyEdgeNodes != null)
                 {
-                    // A List hashes by reference, so two lists with equal contents usually give
-                    // different hashes even though Equals treats them as equal through
-                    // SequenceEqual.
-                    hashCode = (hashCode * 59) + this.PolicyEdgeNodes.GetHashCode();
+                    foreach (var item in this.PolicyEdgeNodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.EdgeClusterProfile != null)
                 {
@@ -548,12 +546,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AllocationRules != null)
                 {
-                    hashCode = (hashCode * 59) + this.AllocationRules.GetHashCode();
+                    foreach (var item in this.AllocationRules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.CoreAllocationProfile.GetHashCode();
                 if (this.RtepIps != null)
                 {
-                    hashCode = (hashCode * 59) + this.RtepIps.GetHashCode();
+                    foreach (var item in this.RtepIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.MemberNodeType.GetHashCode();
                 hashCode = (hashCode * 59) + this.PasswordManagedByVcf.GetHashCode();

@@ -171,9 +171,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.MemberCount.GetHashCode();
             if (this.Members != null)
             {
-                // List hash codes are reference-based, so equal-content lists usually hash
-                // differently, unlike the SequenceEqual check in Equals.
-                hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -147,9 +147,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.EdgeNodes != null)
                     {
-                        // The list hash is by reference, so it does not track the element-wise
-                        // comparison in Equals.
-                        hashCode = (hashCode * 59) + this.EdgeNodes.GetHashCode();
+                        foreach (var item in this.EdgeNodes)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
             if (this.AdditionalProperties != null)
             {

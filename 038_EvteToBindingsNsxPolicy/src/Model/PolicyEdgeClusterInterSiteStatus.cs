@@ -243,10 +243,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // timestamp or the status.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
 
-                // The list hash is by reference, so instances that are equal by SequenceEqual may
-                // still get different hash codes.
                 if (this.MemberStatus != null)
-                    hashCode = hashCode * 59 + this.MemberStatus.GetHashCode();
+                    foreach (var item in this.MemberStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.EdgeClusterName != null)
                     hashCode = hashCode * 59 + this.EdgeClusterName.GetHashCode();

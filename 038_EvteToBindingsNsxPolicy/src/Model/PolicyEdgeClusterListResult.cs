@@ -141,10 +141,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash, so the ListResult fields also feed the result.
                 var hashCode = base.GetHashCode();
 
-                // The list reference is hashed, not its items, so lists with equal contents can
-                // give different hashes.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

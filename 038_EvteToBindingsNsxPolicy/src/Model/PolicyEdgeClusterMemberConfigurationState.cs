@@ -226,7 +226,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // The status is always folded in. A null nullable enum hashes to 0.
                     hashCode = hashCode * 59 + this.ConsolidatedStatus.GetHashCode();
                 if (this.FailureDetails != null)
-                    hashCode = hashCode * 59 + this.FailureDetails.GetHashCode();
+                    foreach (var item in this.FailureDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProgressState != null)
                     hashCode = hashCode * 59 + this.ProgressState.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -288,10 +288,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           // fields.
           hashCode = hashCode * 59 + this.TotalBgpSessions.GetHashCode();
           hashCode = hashCode * 59 + this.Status.GetHashCode();
-          // List<T> hashes by reference, so equal lists with distinct instances give different
-          // hash codes.
           if (this.NeighborStatus != null)
-          hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+          foreach (var item in this.NeighborStatus)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
           hashCode = hashCode * 59 + this.EstablishedBgpSessions.GetHashCode();
           if (this.AdditionalProperties != null)

@@ -210,7 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.PolicyEdgeNodePath != null)
                     hashCode = hashCode * 59 + this.PolicyEdgeNodePath.GetHashCode();
                 if (this.NeighborStatus != null)
-                    hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+                    foreach (var item in this.NeighborStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.EstablishedBgpSessions.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

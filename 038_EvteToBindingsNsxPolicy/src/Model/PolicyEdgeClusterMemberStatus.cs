@@ -489,17 +489,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 // A nullable enum's hash is 0 when null, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.VtepState.GetHashCode();
-                // List hashes are by reference, so lists that Equals treats as equal can still
-                // hash differently.
                 if (this.ManagementIps != null)
-                    hashCode = (hashCode * 59) + this.ManagementIps.GetHashCode();
+                    foreach (var item in this.ManagementIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ReadLatency != null)
                     hashCode = (hashCode * 59) + this.ReadLatency.GetHashCode();
                 if (this.EdgeTransportNodePath != null)
                     hashCode = (hashCode * 59) + this.EdgeTransportNodePath.GetHashCode();
                 hashCode = (hashCode * 59) + this.StorageState.GetHashCode();
                 if (this.PeerNodeStatus != null)
-                    hashCode = (hashCode * 59) + this.PeerNodeStatus.GetHashCode();
+                    foreach (var item in this.PeerNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.WriteLatency != null)
                     hashCode = (hashCode * 59) + this.WriteLatency.GetHashCode();
                 if (this.DisplayName != null)

@@ -148,9 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
             
             if (EdgeNodes != null) {
-                // The list reference hash is used, not a hash of its elements, so lists that are
-                // equal by SequenceEqual can still give different hash codes.
-                hashCode = (hashCode * 59) + EdgeNodes.GetHashCode();
+                foreach (var item in EdgeNodes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             
             if (EdgeClusterName != null) {

@@ -215,9 +215,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // reference-type members below do need one.
                 hashCode = (hashCode * 59) + LastUpdateTimestamp.GetHashCode();
                 if (MemberStatus != null) {
-                    // The list reference hash is used, not a hash of its elements, so lists equal
-                    // by SequenceEqual can still give different hash codes.
-                    hashCode = (hashCode * 59) + MemberStatus.GetHashCode();
+                    foreach (var item in MemberStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (EdgeClusterName != null) {
                     hashCode = (hashCode * 59) + EdgeClusterName.GetHashCode();

@@ -387,12 +387,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.EdgeClusterName != null)
                     hashCode = (hashCode * 59) + this.EdgeClusterName.GetHashCode();
-                // The list's own hash is reference-based, so equal lists in separate instances can
-                // give different hash codes even though Equals compares their elements.
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PendingChangeList != null)
-                    hashCode = (hashCode * 59) + this.PendingChangeList.GetHashCode();
+                    foreach (var item in this.PendingChangeList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.FailureCode.GetHashCode();
                     hashCode = (hashCode * 59) + this.ConsolidatedStatus.GetHashCode();
                 if (this.FailureMessage != null)

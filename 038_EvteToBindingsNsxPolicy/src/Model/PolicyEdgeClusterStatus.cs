@@ -277,7 +277,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null timestamp hashes to zero, so this line needs no null check.
                     hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.MemberStatus != null)
-                    hashCode = (hashCode * 59) + this.MemberStatus.GetHashCode();
+                    foreach (var item in this.MemberStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EdgeClusterName != null)
                     hashCode = (hashCode * 59) + this.EdgeClusterName.GetHashCode();
                 if (this.ErrorDetails != null)

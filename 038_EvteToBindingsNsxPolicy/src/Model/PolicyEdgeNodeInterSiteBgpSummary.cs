@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgeNodePath != null)
                     hashCode = hashCode * 59 + this.EdgeNodePath.GetHashCode();
                 if (this.NeighborStatus != null)
-                    hashCode = hashCode * 59 + this.NeighborStatus.GetHashCode();
+                    foreach (var item in this.NeighborStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -173,7 +173,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NetworkId != null)
                     hashCode = hashCode * 59 + this.NetworkId.GetHashCode();
                 if (this.IpAssignmentSpecs != null)
-                    hashCode = hashCode * 59 + this.IpAssignmentSpecs.GetHashCode();
+                    foreach (var item in this.IpAssignmentSpecs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

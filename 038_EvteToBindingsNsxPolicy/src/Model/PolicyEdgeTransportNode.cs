@@ -455,10 +455,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Credentials.GetHashCode();
                 if (this.VmDeploymentConfig != null)
                     hashCode = hashCode * 59 + this.VmDeploymentConfig.GetHashCode();
-                // This is the list's reference hash, while Equals compares the contents. Two equal
-                // lists held in separate instances can therefore give different hash codes.
                 if (this.AdvancedConfiguration != null)
-                    hashCode = hashCode * 59 + this.AdvancedConfiguration.GetHashCode();
+                    foreach (var item in this.AdvancedConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

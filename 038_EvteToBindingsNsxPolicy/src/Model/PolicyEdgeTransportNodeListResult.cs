@@ -160,10 +160,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             // Seeds from the base hash so ListResult fields also feed the hash.
             int hashCode = base.GetHashCode();
-            // List.GetHashCode is reference based, so two lists with equal contents give different
-            // hashes even though Equals treats them as equal.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if(this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -223,10 +223,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.NamedTeamingPolicy != null)
                 hashCode = hashCode * 59 + this.NamedTeamingPolicy.GetHashCode();
-            // The list hash is per instance, so equal lists held in different List objects change
-            // the hash.
             if (this.IpAssignmentSpecs != null)
-                hashCode = hashCode * 59 + this.IpAssignmentSpecs.GetHashCode();
+                foreach (var item in this.IpAssignmentSpecs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Vlan.GetHashCode();
             if(this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -341,10 +341,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (ManagementInterfaceState != null)
                     hashCode = hashCode * 59 + ManagementInterfaceState.GetHashCode();
 
-                // Hashes the list reference instead of its items, so lists that are equal item by
-                // item can hash differently.
                 if (SwitchStates != null)
-                    hashCode = hashCode * 59 + SwitchStates.GetHashCode();
+                    foreach (var item in SwitchStates)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (ApplianceState != null)
                     hashCode = hashCode * 59 + ApplianceState.GetHashCode();

@@ -136,10 +136,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash and folds in the rest with multiplier 59: with base b
                 // and list hash r, the result is b*59+r, wrapped.
                 int hashCode = base.GetHashCode();
-                // Uses the list reference hash, not the item hashes, which does not match the
-                // item-by-item Equals.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

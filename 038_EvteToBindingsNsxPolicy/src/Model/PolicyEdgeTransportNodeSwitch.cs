@@ -277,27 +277,31 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-        // Adding a list's reference hash means two instances that Equals accepts through
-        // SequenceEqual can still hash differently.
         unchecked // Overflow is fine, just wrap
         {
           // Each non-null member folds in as hash = hash * 59 + memberHash, starting from 41; for
           // example one member hashing to 1 gives 41 * 59 + 1 = 2420.
           int hashCode = 41;
           if (this.Pnics != null)
-            hashCode = hashCode * 59 + this.Pnics.GetHashCode();
+            foreach (var item in this.Pnics)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.RemoteTunnelEndpoint != null)
-            hashCode = hashCode * 59 + this.RemoteTunnelEndpoint.GetHashCode();
+            foreach (var item in this.RemoteTunnelEndpoint)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.ProfilePaths != null)
-            hashCode = hashCode * 59 + this.ProfilePaths.GetHashCode();
+            foreach (var item in this.ProfilePaths)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.TunnelEndpoints != null)
-            hashCode = hashCode * 59 + this.TunnelEndpoints.GetHashCode();
+            foreach (var item in this.TunnelEndpoints)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.OverlayTransportZonePaths != null)
-            hashCode = hashCode * 59 + this.OverlayTransportZonePaths.GetHashCode();
+            foreach (var item in this.OverlayTransportZonePaths)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.SwitchName != null)
             hashCode = hashCode * 59 + this.SwitchName.GetHashCode();
           if (this.VlanTransportZonePaths != null)
-            hashCode = hashCode * 59 + this.VlanTransportZonePaths.GetHashCode();
+            foreach (var item in this.VlanTransportZonePaths)
+              hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
           return hashCode;

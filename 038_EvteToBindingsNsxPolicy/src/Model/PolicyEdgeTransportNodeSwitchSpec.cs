@@ -118,9 +118,8 @@ public class PolicyEdgeTransportNodeSwitchSpec : IExtensionData, IEquatable<Poli
         int hashCode = 41;
                 
                 if (this.Switches != null) {
-                    // Uses the list's reference hash, not its contents, so equal instances with
-                    // different list objects hash differently.
-                    hashCode = (hashCode * 59) + this.Switches.GetHashCode();
+                    foreach (var item in this.Switches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -146,8 +146,8 @@ public class PolicyEdgeTransportNodeSwitchTunnelEndPoint : IExtensionData, IEqua
                 // A null VLAN hashes to 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.Vlan.GetHashCode();
                 if (this.IpAssignmentSpecs != null) {
-                    // Reference hash of the list, not its elements.
-                    hashCode = (hashCode * 59) + this.IpAssignmentSpecs.GetHashCode();
+                    foreach (var item in this.IpAssignmentSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

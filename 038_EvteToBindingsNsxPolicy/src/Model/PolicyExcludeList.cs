@@ -141,12 +141,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked
             {
-                // Members adds only its reference hash, so two equal lists with different
-                // instances usually hash differently, and equal objects may not share a hash code.
                 int hashCode = base.GetHashCode();
                 
                 if (this.Members != null)
-                    hashCode = hashCode * 59 + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -143,10 +143,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Chains from the base hash, so every base field also affects this result.
                 int hashCode = base.GetHashCode();
                 
-                // Uses the list reference hash, so equal lists held in different instances usually
-                // hash differently.
                 if (this.ExtraConfigs != null)
-                    hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

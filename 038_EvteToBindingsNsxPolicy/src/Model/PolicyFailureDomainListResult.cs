@@ -83,9 +83,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		public override int GetHashCode() {
 			int hashCode = base.GetHashCode();
 			if (Results != null) {
-				// Uses the list's reference hash while Equals compares items, so equal lists held
-				// in different instances hash differently.
-				hashCode = (hashCode * 59) + Results.GetHashCode();
+				foreach (var item in Results)
+					hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 			}
 
 			if (AdditionalProperties != null) {

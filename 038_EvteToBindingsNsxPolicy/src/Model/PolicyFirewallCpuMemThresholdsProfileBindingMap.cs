@@ -199,12 +199,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
-            // List hashes come from List<T>.GetHashCode, which uses the reference, so two
-            // instances that Equals treats as equal can still hash differently.
             if (this.TransportNodes != null)
-                hashCode = (hashCode * 59) + this.TransportNodes.GetHashCode();
+                foreach (var item in this.TransportNodes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AppliedTo != null)
-                hashCode = (hashCode * 59) + this.AppliedTo.GetHashCode();
+                foreach (var item in this.AppliedTo)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

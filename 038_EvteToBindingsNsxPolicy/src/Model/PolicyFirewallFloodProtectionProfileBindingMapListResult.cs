@@ -159,9 +159,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.Results != null)
             {
-                // The hash uses the list reference, not its items, and a null list adds nothing to
-                // it.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -483,13 +483,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.EndDate != null)
                     hashCode = hashCode * 59 + this.EndDate.GetHashCode();
-                // The list is hashed by reference, not by contents, so two lists that
-                // SequenceEqual treats as equal usually hash differently, which breaks the hash
-                // contract for dictionary keys.
                 if (this.TimeInterval != null)
-                    hashCode = hashCode * 59 + this.TimeInterval.GetHashCode();
+                    foreach (var item in this.TimeInterval)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Days != null)
-                    hashCode = hashCode * 59 + this.Days.GetHashCode();
+                    foreach (var item in this.Days)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.EndTime != null)
                     hashCode = hashCode * 59 + this.EndTime.GetHashCode();
                     // Value-type fields are always mixed into the hash, and an unassigned Timezone

@@ -158,9 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             var hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // List<T> keeps the default reference hash, so two lists with equal contents give
-                // different hashes although Equals reports them equal.
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

@@ -153,14 +153,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
 
-            // The list and ExpandoObject hashes are reference-based, so objects that Equals treats
-            // as equal by content can still hash differently.
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
                     // Without an unchecked block this arithmetic wraps silently only under the
                     // default compiler setting; checked builds would throw on overflow.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -189,9 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                     if (this.AntreaEgresses != null)
                     {
-                        // The list hash is per reference, so two lists with equal content usually
-                        // give different hashes even though Equals treats them as equal.
-                        hashCode = hashCode * 59 + this.AntreaEgresses.GetHashCode();
+                        foreach (var item in this.AntreaEgresses)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                 if (this.ExternalId != null)
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();

@@ -151,9 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Clusters != null)
                 {
-                    // Uses the list's reference hash, not its contents, so equal lists of equal
-                    // items may hash differently.
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -141,12 +141,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeded with the base hash so the base members take part; Results adds its list
-                // reference hash, not its contents.
+                // Seeded with the base hash so the base members take part.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -182,7 +182,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.AntreaIpPools != null)
                 {
-                    hashCode = hashCode * 59 + this.AntreaIpPools.GetHashCode();
+                    foreach (var item in this.AntreaIpPools)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DisplayName != null)
                 {

@@ -153,10 +153,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             var hashCode = 41;
-            // Uses the list's own GetHashCode, which for List is reference-based. Instances that
-            // are Equal by element sequence can hash differently.
             if (this.Clusters != null)
-                hashCode = (hashCode * 59) + this.Clusters.GetHashCode();
+                foreach (var item in this.Clusters)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -151,11 +151,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeds from the base hash so the ListResult fields contribute. The Results list hash
-            // is reference-based, so value-equal instances may hash differently.
+            // Seeds from the base hash so the ListResult fields contribute.
             var hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

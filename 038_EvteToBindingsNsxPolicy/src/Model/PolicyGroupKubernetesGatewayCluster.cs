@@ -198,10 +198,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ExternalId.GetHashCode();
             if (this.DisplayName != null)
                 hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
-            // The reference hash of the list is used, so equal but separate lists rarely share a
-            // hash code.
             if (this.Namespaces != null)
-                hashCode = (hashCode * 59) + this.Namespaces.GetHashCode();
+                foreach (var item in this.Namespaces)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -146,7 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				int hash = 41;
 
 				if (Clusters != null)
-					hash = hash * 59 + Clusters.GetHashCode();
+					foreach (var item in Clusters)
+						hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (AdditionalProperties != null)
 				{

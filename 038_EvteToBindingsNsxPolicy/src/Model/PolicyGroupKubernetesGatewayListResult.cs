@@ -141,7 +141,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				int hash = base.GetHashCode();
 
 				if (Results != null)
-					hash = hash * 59 + Results.GetHashCode();
+					foreach (var item in Results)
+						hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (AdditionalProperties != null)
 				{

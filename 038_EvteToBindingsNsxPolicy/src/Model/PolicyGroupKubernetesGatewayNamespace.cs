@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				int hash = 41;
 
 				if (KubernetesGateways != null)
-					hash = hash * 59 + KubernetesGateways.GetHashCode();
+					foreach (var item in KubernetesGateways)
+						hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
 
 				if (ExternalId != null)
 					hash = hash * 59 + ExternalId.GetHashCode();

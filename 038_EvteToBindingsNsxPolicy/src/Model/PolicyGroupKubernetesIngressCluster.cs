@@ -204,10 +204,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ExternalId.GetHashCode();
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
-                // This uses the list's reference hash, not its contents, so lists that are equal
-                // by SequenceEqual can hash differently.
                 if (this.Namespaces != null)
-                    hashCode = hashCode * 59 + this.Namespaces.GetHashCode();
+                    foreach (var item in this.Namespaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -146,13 +146,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Wrapping arithmetic. For example, with only Clusters set the hash is 41 * 59 + the
-            // list's reference hash.
+            // Wrapping arithmetic.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if(this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -144,9 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // The list adds its reference hash, not a hash of its items, so lists that
-                    // SequenceEqual treats as equal can still give different hash codes.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

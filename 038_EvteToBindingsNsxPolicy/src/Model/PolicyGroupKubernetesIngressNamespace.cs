@@ -174,9 +174,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
                 if (this.KubernetesIngresses != null)
                 {
-                    // Uses the list reference's hash, so equal-content lists from different
-                    // instances usually hash differently.
-                    hashCode = hashCode * 59 + this.KubernetesIngresses.GetHashCode();
+                    foreach (var item in this.KubernetesIngresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ExternalId != null)
                 {

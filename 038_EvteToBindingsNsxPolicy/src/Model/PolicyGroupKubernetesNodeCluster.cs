@@ -181,9 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (this.KubernetesNodes != null)
                 {
-                    // Reference hash of the list, which does not match the SequenceEqual used in
-                    // Equals.
-                    hashCode = hashCode * 59 + this.KubernetesNodes.GetHashCode();
+                    foreach (var item in this.KubernetesNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -182,9 +182,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Namespaces != null)
                 {
-                    // List.GetHashCode is reference based, so two equal instances with separate
-                    // but equal lists usually hash differently.
-                    hashCode = (hashCode * 59) + Namespaces.GetHashCode();
+                    foreach (var item in Namespaces)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

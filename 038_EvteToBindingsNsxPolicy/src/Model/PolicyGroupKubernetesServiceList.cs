@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (Clusters != null)
                 {
-                    // Reference-based list hash, so this does not agree with the element-wise
-                    // Equals for separate but equal lists.
-                    hashCode = (hashCode * 59) + Clusters.GetHashCode();
+                    foreach (var item in Clusters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -183,7 +183,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (DisplayName != null)
                 hashCode = (hashCode * 59) + DisplayName.GetHashCode();
             if (KubernetesServices != null)
-                hashCode = (hashCode * 59) + KubernetesServices.GetHashCode();
+                foreach (var item in KubernetesServices)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -122,13 +122,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code for instance.</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash so the inherited list fields take part. Lists add their
-            // reference hash, so two equal instances with distinct list objects can hash
-            // differently.
+            // Starts from the base hash so the inherited list fields take part.
             int hashCode = base.GetHashCode();
 
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

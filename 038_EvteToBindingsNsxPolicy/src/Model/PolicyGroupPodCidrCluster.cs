@@ -173,10 +173,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
 
-                // Uses the list's reference hash, so equal instances holding distinct but equal
-                // lists can hash differently.
                 if (this.KubernetesNodes != null)
-                    hashCode = hashCode * 59 + this.KubernetesNodes.GetHashCode();
+                    foreach (var item in this.KubernetesNodes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

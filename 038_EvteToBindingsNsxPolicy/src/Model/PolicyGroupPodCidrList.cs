@@ -125,9 +125,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts at 41 and folds each non-null field as hash * 59 + fieldHash inside
                 // unchecked, so overflow wraps instead of throwing.
                 int hashCode = 41;
-                // Uses the list's reference hash, not its contents.
                 if (this.Clusters != null)
-                    hashCode = hashCode * 59 + this.Clusters.GetHashCode();
+                    foreach (var item in this.Clusters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

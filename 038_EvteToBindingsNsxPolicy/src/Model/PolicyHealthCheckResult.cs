@@ -192,10 +192,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // for the list.
                 hashCode = hashCode * 59 + this.VlanMtuStatus.GetHashCode();
                 hashCode = hashCode * 59 + this.UpdatedTime.GetHashCode();
-                // List and expando contribute reference hashes, so equal contents may hash
-                // differently.
                 if (this.TransportNodeResults != null)
-                    hashCode = hashCode * 59 + this.TransportNodeResults.GetHashCode();
+                    foreach (var item in this.TransportNodeResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

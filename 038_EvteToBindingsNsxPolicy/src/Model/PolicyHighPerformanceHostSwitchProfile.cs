@@ -197,7 +197,8 @@ using System.Diagnostics.CodeAnalysis;
             // A null AutoConfig hashes to 0, so null and the absent case share a hash.
             hashCode = (hashCode * 59) + this.AutoConfig.GetHashCode();
             if (this.HighPerformanceConfigs != null)
-                hashCode = (hashCode * 59) + this.HighPerformanceConfigs.GetHashCode();
+                foreach (var item in this.HighPerformanceConfigs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

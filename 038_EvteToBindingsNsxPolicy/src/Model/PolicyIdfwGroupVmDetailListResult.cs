@@ -173,13 +173,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The hash starts from the ListResult hash and folds each non-null part with factor
-            // 59. For example, a base of 7 becomes 7*59 + h(GroupPath). Results adds its reference
-            // hash, not a content hash.
+            // 59. For example, a base of 7 becomes 7*59 + h(GroupPath).
             int hashCode = base.GetHashCode();
                 if (this.GroupPath != null)
                     hashCode = hashCode * 59 + this.GroupPath.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

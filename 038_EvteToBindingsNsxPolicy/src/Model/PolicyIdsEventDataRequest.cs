@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // and no extras, it stays 41.
             int hashCode = 41;
                 if (this.Filters != null)
-                    hashCode = hashCode * 59 + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -716,7 +716,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
           if (this.GatewayTags != null)
           {
             // The list's own hash is used here, not a hash of its elements.
-            hashCode = (hashCode * 59) + this.GatewayTags.GetHashCode();
+            foreach (var item in this.GatewayTags)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
           }
           
           if (this.Protocol != null)

@@ -378,10 +378,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list contributes its reference hash, not its contents, so two instances that
-                // Equals treats as equal can still hash differently.
                 if (this.SitesOccurred != null)
-                    hashCode = hashCode * 59 + this.SitesOccurred.GetHashCode();
+                    foreach (var item in this.SitesOccurred)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null Nullable<T> hashes to 0, so no null check is needed for the value-type
                 // fields.
                 hashCode = hashCode * 59 + this.SignatureId.GetHashCode();

@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // no extras, the result is 41*59 + Count.GetHashCode(). Arithmetic wraps on overflow
             // unless a checked context is used.
             int hashCode = 41;
-            // Uses the list's reference hash, not its contents. Lists that are equal by
-            // SequenceEqual can give different hashes.
             if (UserList != null)
-                hashCode = hashCode * 59 + UserList.GetHashCode();
+                foreach (var item in UserList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null Count is included as well and hashes to 0.
             hashCode = hashCode * 59 + Count.GetHashCode();
             if (AdditionalProperties != null)

@@ -120,11 +120,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Seeded from the ListResult hash so that paging fields contribute. The list adds its
-            // reference hash, not its contents.
+            // Seeded from the ListResult hash so that paging fields contribute.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -138,11 +138,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Starts at 41 and multiplies by 59 for each field. For example, with a null list and
-            // no extras, the result is 41*59 + Count.GetHashCode(). The list adds its reference
-            // hash, so equal lists may hash differently.
+            // no extras, the result is 41*59 + Count.GetHashCode().
             int hashCode = 41;
             if (VmList != null)
-                hashCode = hashCode * 59 + VmList.GetHashCode();
+                foreach (var item in VmList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null Count is included as well and hashes to 0.
             hashCode = hashCode * 59 + Count.GetHashCode();
             if (AdditionalProperties != null)

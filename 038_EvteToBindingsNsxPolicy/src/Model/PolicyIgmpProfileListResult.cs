@@ -133,7 +133,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Each present field folds in as hash * 59 + fieldHash. For example, base 41 and
                 // field 7 give 41 * 59 + 7 = 2426. Arithmetic wraps on overflow in the default
                 // unchecked context.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

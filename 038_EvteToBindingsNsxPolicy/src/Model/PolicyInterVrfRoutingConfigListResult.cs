@@ -104,9 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // Uses the list's own hash rather than its items, so equal instances with distinct
-                // lists can hash differently.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if(AdditionalProperties != null)
             {

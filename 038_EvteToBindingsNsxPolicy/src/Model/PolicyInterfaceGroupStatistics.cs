@@ -144,7 +144,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Summary.GetHashCode();
             }
             if (this.Members != null) {
-                hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

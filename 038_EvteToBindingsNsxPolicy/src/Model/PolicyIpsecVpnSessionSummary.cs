@@ -211,7 +211,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.AggregateTrafficCounters.GetHashCode();
                 // This hashes the list instance rather than its items.
                 if (this.TrafficSummaryPerSession != null)
-                    hashCode = (hashCode * 59) + this.TrafficSummaryPerSession.GetHashCode();
+                    foreach (var item in this.TrafficSummaryPerSession)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 

@@ -123,11 +123,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
             unchecked {
-                // Starts from the base hash so inherited fields contribute; only the list
-                // instance, not its items, is added.
+                // Starts from the base hash so inherited fields contribute.
                 int hashCode = base.GetHashCode();
                 if (this.GatewayIpAddresses != null)
-                    hashCode = (hashCode * 59) + this.GatewayIpAddresses.GetHashCode();
+                    foreach (var item in this.GatewayIpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

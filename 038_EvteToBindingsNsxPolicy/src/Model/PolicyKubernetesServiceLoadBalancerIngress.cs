@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Ports != null)
                 {
-                    hashCode = (hashCode * 59) + this.Ports.GetHashCode();
+                    foreach (var item in this.Ports)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Hostname != null)
                 {

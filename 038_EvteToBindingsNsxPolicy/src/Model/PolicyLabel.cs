@@ -121,7 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (Refs != null)
-                hashCode = hashCode * 59 + this.Refs.GetHashCode();
+                foreach (var item in this.Refs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (Type != null)
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
             if (AdditionalProperties != null) {

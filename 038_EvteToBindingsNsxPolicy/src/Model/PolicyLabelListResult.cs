@@ -156,7 +156,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // example, a base of 1 and a list hash of 5 give 1 * 59 + 5 = 64.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.MetadataProxyPath != null)
                 hashCode = hashCode * 59 + this.MetadataProxyPath.GetHashCode();
             if (this.Statistics != null)
-                hashCode = hashCode * 59 + this.Statistics.GetHashCode();
+                foreach (var item in this.Statistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -234,7 +234,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
                 hashCode = (hashCode * 59) + this.ProxyStatus.GetHashCode();
                 if (this.TransportNodes != null)
-                    hashCode = (hashCode * 59) + this.TransportNodes.GetHashCode();
+                    foreach (var item in this.TransportNodes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -176,7 +176,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
                 if (this.McastForwardingPerEdge != null)
-                    hashCode = (hashCode * 59) + this.McastForwardingPerEdge.GetHashCode();
+                    foreach (var item in this.McastForwardingPerEdge)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.GatewayPath != null)
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -159,7 +159,8 @@ public class PolicyNatListResult : ListResult, IExtensionData, IEquatable<Policy
             {
                 // This hashes the list object itself, not its entries. Multiplying by 59 makes the
                 // result depend on the order of the fields.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -142,9 +142,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (Results != null)
                 {
-                    // List<T> hashes by reference, so lists that Equals treats as equal, having
-                    // the same elements, usually get different hash codes.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -140,7 +140,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // hash. For example, a base hash of 1 and a Results hash of 2 give 61.
             int hashCode = base.GetHashCode();
             if (Results != null)
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -190,7 +190,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Uses the list's own GetHashCode, which is based on the list instance rather than its
             // elements.
             if (RuleStatistics != null)
-                hashCode = hashCode * 59 + RuleStatistics.GetHashCode();
+                foreach (var item in RuleStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (EnforcementPointPath != null)
                 hashCode = hashCode * 59 + EnforcementPointPath.GetHashCode();
             if (AdditionalProperties != null)

@@ -222,10 +222,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.RouterPath.GetHashCode();
                 if (this.Statistics != null)
                     hashCode = (hashCode * 59) + this.Statistics.GetHashCode();
-                // List.GetHashCode is per-reference, so two lists with equal contents, which
-                // Equals treats as equal, can still hash differently.
                 if (this.PerNodeStatistics != null)
-                    hashCode = (hashCode * 59) + this.PerNodeStatistics.GetHashCode();
+                    foreach (var item in this.PerNodeStatistics)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
                 // ExpandoObject hashes by reference, the same identity rule Equals applies to

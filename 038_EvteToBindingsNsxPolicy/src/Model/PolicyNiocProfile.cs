@@ -174,9 +174,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.HostInfraTrafficRes != null)
                 {
-                    // The list is hashed by reference, so equal but distinct lists usually give
-                    // different hashes, even though Equals treats them as equal.
-                    hashCode = (hashCode * 59) + this.HostInfraTrafficRes.GetHashCode();
+                    foreach (var item in this.HostInfraTrafficRes)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

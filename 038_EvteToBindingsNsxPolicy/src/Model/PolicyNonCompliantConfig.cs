@@ -197,16 +197,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 );
         }
 
-        /// <summary>
-        /// Lists and AdditionalProperties hash by reference here, while Equals compares list
-        /// contents. Two equal instances with separate but equal lists can therefore get different
-        /// hash codes, so these objects are not dependable keys in a hash-based collection.
-        /// </summary>
         public override int GetHashCode() {
             unchecked {
                 int hashCode = 41;
                 if (this.AffectedResources != null) {
-                    hashCode = hashCode * 59 + this.AffectedResources.GetHashCode();
+                    foreach (var item in this.AffectedResources)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ReportedBy != null) {
                     hashCode = hashCode * 59 + this.ReportedBy.GetHashCode();
@@ -214,7 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // A null long? hashes to 0, so no null check is needed on this line.
                 hashCode = hashCode * 59 + this.NonComplianceCode.GetHashCode();
                 if (this.ComplianceNames != null) {
-                    hashCode = hashCode * 59 + this.ComplianceNames.GetHashCode();
+                    foreach (var item in this.ComplianceNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Description != null) {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();

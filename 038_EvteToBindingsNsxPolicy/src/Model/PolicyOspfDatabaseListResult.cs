@@ -140,9 +140,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null) {
                     // Results and AdditionalProperties hash by reference, while Equals compares
-                    // the contents of Results. Two equal instances can therefore get different
-                    // hash codes.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    // the contents of Results.
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Tier0Path != null) {
                     hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();

@@ -167,7 +167,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
                 if (this.RpAddressMulticastRanges != null)
-                    hashCode = hashCode * 59 + this.RpAddressMulticastRanges.GetHashCode();
+                    foreach (var item in this.RpAddressMulticastRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RpAddress != null)
                     hashCode = hashCode * 59 + this.RpAddress.GetHashCode();
                     // No null check is needed: a null bool? hashes to 0, so a null flag and a

@@ -617,10 +617,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Values must stay in step with Equals. IntentReference, Alarms and
-            // PublishStatusErrorDetails are hashed by list identity, while Equals compares them
-            // element by element. Two equal objects holding separate but equal lists can therefore
-            // get different hash codes.
+            // Values must stay in step with Equals.
             int hashCode = base.GetHashCode();
                 if (this.RuntimeError != null)
                     hashCode = hashCode * 59 + this.RuntimeError.GetHashCode();
@@ -629,7 +626,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.OperationalStatusError != null)
                     hashCode = hashCode * 59 + this.OperationalStatusError.GetHashCode();
                 if (this.IntentReference != null)
-                    hashCode = hashCode * 59 + this.IntentReference.GetHashCode();
+                    foreach (var item in this.IntentReference)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RuntimeStatus != null)
                     hashCode = hashCode * 59 + this.RuntimeStatus.GetHashCode();
                 if (this.RealizationSpecificIdentifier != null)
@@ -643,9 +641,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PublishStatusError != null)
                     hashCode = hashCode * 59 + this.PublishStatusError.GetHashCode();
                 if (this.Alarms != null)
-                    hashCode = hashCode * 59 + this.Alarms.GetHashCode();
+                    foreach (var item in this.Alarms)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PublishStatusErrorDetails != null)
-                    hashCode = hashCode * 59 + this.PublishStatusErrorDetails.GetHashCode();
+                    foreach (var item in this.PublishStatusErrorDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.State.GetHashCode();
                     hashCode = hashCode * 59 + this.TimeTakenForRealization.GetHashCode();
                 if (this.PublishStatus != null)

@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.OwnerId.GetHashCode();
             }
             if (this.ProjectScope != null) {
-                hashCode = (hashCode * 59) + this.ProjectScope.GetHashCode();
+                foreach (var item in this.ProjectScope)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -393,12 +393,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = hashCode * 59 + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // A null PrefixOperator hashes to 0 and is mixed in anyway, unlike the null checks
                 // on the other fields.
                 hashCode = hashCode * 59 + this.PrefixOperator.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

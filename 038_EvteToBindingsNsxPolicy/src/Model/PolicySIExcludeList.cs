@@ -120,7 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (this.Members != null)
-                hashCode = hashCode * 59 + this.Members.GetHashCode();
+                foreach (var item in this.Members)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

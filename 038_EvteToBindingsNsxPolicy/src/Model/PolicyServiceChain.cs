@@ -325,17 +325,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-			// Lists add their reference hash, not their contents, so two instances equal by Equals
-			// can hash differently.
 			int hashCode = base.GetHashCode();
 				if (this.ReversePathServiceProfiles != null)
-					hashCode = hashCode * 59 + this.ReversePathServiceProfiles.GetHashCode();
+					foreach (var item in this.ReversePathServiceProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ForwardPathServiceProfiles != null)
-					hashCode = hashCode * 59 + this.ForwardPathServiceProfiles.GetHashCode();
+					foreach (var item in this.ForwardPathServiceProfiles)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					// A null nullable enum hashes to 0, so it is folded in without a null check.
 					hashCode = hashCode * 59 + this.PathSelectionPolicy.GetHashCode();
 				if (this.ServiceSegmentPath != null)
-					hashCode = hashCode * 59 + this.ServiceSegmentPath.GetHashCode();
+					foreach (var item in this.ServiceSegmentPath)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 					hashCode = hashCode * 59 + this.FailurePolicy.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

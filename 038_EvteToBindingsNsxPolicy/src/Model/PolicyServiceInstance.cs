@@ -708,7 +708,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.SecondarySubnetMask.GetHashCode(); 
             // This uses the list object's own hash code, not a hash of its items.
             if (this.Attributes != null)
-                hashCode = (hashCode * 59) + this.Attributes.GetHashCode(); 
+                foreach (var item in this.Attributes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.DeploymentTemplateName != null)
                 hashCode = (hashCode * 59) + this.DeploymentTemplateName.GetHashCode(); 
             if (this.AdditionalProperties != null)

@@ -92,11 +92,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-            // Uses the list's own hash, which is reference based, so lists equal by SequenceEqual
-            // usually hash differently. Multiplying by 59 may overflow, which wraps silently in
-            // the default unchecked context.
+            // Multiplying by 59 may overflow, which wraps silently in the default unchecked
+            // context.
             if (Results != null) {
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

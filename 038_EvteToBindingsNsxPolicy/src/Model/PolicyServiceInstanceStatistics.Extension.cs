@@ -101,7 +101,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + ServiceInstanceId.GetHashCode();
             }
             if (InstanceRuntimeStatistics != null) {
-                hashCode = hashCode * 59 + InstanceRuntimeStatistics.GetHashCode();
+                foreach (var item in InstanceRuntimeStatistics)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (EnforcementPointPath != null) {
                 hashCode = hashCode * 59 + EnforcementPointPath.GetHashCode();

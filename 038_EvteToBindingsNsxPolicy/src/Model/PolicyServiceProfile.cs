@@ -229,7 +229,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.VendorTemplateKey != null)
                 hashCode = (hashCode * 59) + this.VendorTemplateKey.GetHashCode();
             if (this.Attributes != null)
-                hashCode = (hashCode * 59) + this.Attributes.GetHashCode();
+                foreach (var item in this.Attributes)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -146,9 +146,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             {
                 int hashCode = 41;
                 if (this.InFilterPrefixList != null)
-                    hashCode = hashCode * 59 + this.InFilterPrefixList.GetHashCode();
+                    foreach (var item in this.InFilterPrefixList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdvertisementRules != null)
-                    hashCode = hashCode * 59 + this.AdvertisementRules.GetHashCode();
+                    foreach (var item in this.AdvertisementRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

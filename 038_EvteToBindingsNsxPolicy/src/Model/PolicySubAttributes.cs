@@ -216,7 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.Value != null)
-                    hashCode = hashCode * 59 + this.Value.GetHashCode();
+                    foreach (var item in this.Value)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Datatype.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -101,9 +101,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public override int GetHashCode() {
             int hashCode = 41;
             if (this.Attachments != null) {
-                // Uses the list's own hash, which is reference based, so equal lists with
-                // different instances usually hash differently.
-                hashCode = (hashCode * 59) + this.Attachments.GetHashCode();
+                foreach (var item in this.Attachments)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
 
             if (this.AdditionalProperties != null) {

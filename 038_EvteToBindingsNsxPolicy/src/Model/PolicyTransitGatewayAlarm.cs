@@ -169,9 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.RealizationEntities != null)
                 {
-                    // List and ExpandoObject hash by reference, so instances that Equals treats as
-                    // equal can hash differently; avoid using these objects as dictionary keys.
-                    hashCode = (hashCode * 59) + this.RealizationEntities.GetHashCode();
+                    foreach (var item in this.RealizationEntities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Attachments != null)
                 {

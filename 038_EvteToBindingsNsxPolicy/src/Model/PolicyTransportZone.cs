@@ -431,7 +431,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null lists are skipped rather than hashed, so null and unset give the same hash.
                 if (this.TransportZoneProfilePaths != null)
                 {
-                    hashCode = (hashCode * 59) + this.TransportZoneProfilePaths.GetHashCode();
+                    foreach (var item in this.TransportZoneProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.NsxId != null)
                 {
@@ -439,7 +440,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AuthorizedVlans != null)
                 {
-                    hashCode = (hashCode * 59) + this.AuthorizedVlans.GetHashCode();
+                    foreach (var item in this.AuthorizedVlans)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.OriginId != null)
                 {
@@ -448,7 +450,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.TransportZoneType.GetHashCode();
                 if (this.UplinkTeamingPolicyNames != null)
                 {
-                    hashCode = (hashCode * 59) + this.UplinkTeamingPolicyNames.GetHashCode();
+                    foreach (var item in this.UplinkTeamingPolicyNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.AdditionalProperties != null)

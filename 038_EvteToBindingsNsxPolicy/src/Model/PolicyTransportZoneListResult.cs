@@ -140,11 +140,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Each present part folds in as hash*59+part. For example, a base hash of 7 and a
-            // Results hash of 3 give 7*59+3 = 416. List.GetHashCode is reference based, so equal
-            // contents in different lists usually hash differently.
+            // Results hash of 3 give 7*59+3 = 416.
             int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -130,7 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // example, with both members null the result is 41.
             int hashCode = 41;
             if (TepMembers != null)
-                hashCode = hashCode * 59 + TepMembers.GetHashCode();
+                foreach (var item in TepMembers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

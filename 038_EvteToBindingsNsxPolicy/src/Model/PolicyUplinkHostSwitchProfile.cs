@@ -341,9 +341,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Teaming != null)
                 hashCode = (hashCode * 59) + this.Teaming.GetHashCode();
             if (this.Lags != null)
-                hashCode = (hashCode * 59) + this.Lags.GetHashCode();
+                foreach (var item in this.Lags)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.NamedTeamings != null)
-                hashCode = (hashCode * 59) + this.NamedTeamings.GetHashCode();
+                foreach (var item in this.NamedTeamings)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // The nullable value members are always mixed in; the hash of a null Nullable is
                 // 0.
                 hashCode = (hashCode * 59) + this.Mtu.GetHashCode();

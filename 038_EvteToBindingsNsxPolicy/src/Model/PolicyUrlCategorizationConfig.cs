@@ -229,7 +229,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                 if (this.ContextProfiles != null)
                 {
-                    hashCode = (hashCode * 59) + this.ContextProfiles.GetHashCode();
+                    foreach (var item in this.ContextProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     hashCode = (hashCode * 59) + this.UpdateFrequency.GetHashCode();
                 if (this.AdditionalProperties != null)

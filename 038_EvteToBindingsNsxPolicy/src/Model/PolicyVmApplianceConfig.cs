@@ -379,24 +379,26 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (this.SearchDomains != null)
             {
-                // The list hash depends on the instance, not its contents, so two lists with equal
-                // items usually hash differently.
-                hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                foreach (var item in this.SearchDomains)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.EnableSsh.GetHashCode();
             hashCode = hashCode * 59 + this.AllowSshRootLogin.GetHashCode();
             if (this.DnsServers != null)
             {
-                hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                foreach (var item in this.DnsServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.SyslogServers != null)
             {
-                hashCode = hashCode * 59 + this.SyslogServers.GetHashCode();
+                foreach (var item in this.SyslogServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = hashCode * 59 + this.EnableUptMode.GetHashCode();
             if (this.NtpServers != null)
             {
-                hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                foreach (var item in this.NtpServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // Hashes the enum's underlying value, 1 or 2, or 0 when null.
             hashCode = hashCode * 59 + this.CoreAllocationProfile.GetHashCode();

@@ -117,11 +117,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // Starts from 41 and multiplies by 59 for each non-null member. The lists contribute
-            // their reference hash, not their content.
+            // Starts from 41 and multiplies by 59 for each non-null member.
             int hashCode = 41;
             if (this.RealizationEntities != null)
-                hashCode = hashCode * 59 + this.RealizationEntities.GetHashCode();
+                foreach (var item in this.RealizationEntities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Rules != null)
                 hashCode = hashCode * 59 + this.Rules.GetHashCode();
             if (this.AdditionalProperties != null)

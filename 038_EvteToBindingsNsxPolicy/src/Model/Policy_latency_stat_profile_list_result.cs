@@ -118,10 +118,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hash = base.GetHashCode();
-            // The list's own hash is reference based, while Equals compares elements in order, so
-            // equal instances holding different list objects can hash differently.
             if (this.Results != null)
-                hash = hash * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hash = hash * 59 + this.AdditionalProperties.GetHashCode();
 

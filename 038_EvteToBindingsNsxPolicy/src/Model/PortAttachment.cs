@@ -485,11 +485,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Id.GetHashCode();
                 if (this.AppId != null)
                     hashCode = hashCode * 59 + this.AppId.GetHashCode();
-                // List<string>.GetHashCode is reference-based. Lists that SequenceEqual treats as
-                // equal can therefore give different hashes, so these objects hash inconsistently
-                // as dictionary keys when EvpnVlans is set.
                 if (this.EvpnVlans != null)
-                    hashCode = hashCode * 59 + this.EvpnVlans.GetHashCode();
+                    foreach (var item in this.EvpnVlans)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.HyperbusMode.GetHashCode();
                     hashCode = hashCode * 59 + this.AllocateAddresses.GetHashCode();
                 if (this.ContextId != null)

@@ -671,15 +671,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DestinationGroup.GetHashCode();
                 hashCode = hashCode * 59 + this.SnapLength.GetHashCode();
                 if (DestinationPnics != null)
-                    hashCode = hashCode * 59 + this.DestinationPnics.GetHashCode();
+                    foreach (var item in this.DestinationPnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.EncapsulationVlanId.GetHashCode();
                 hashCode = hashCode * 59 + this.Direction.GetHashCode();
                 hashCode = hashCode * 59 + this.GreKey.GetHashCode();
                 hashCode = hashCode * 59 + this.ProfileType.GetHashCode();
                 if (PortMirroringFilters != null)
-                    hashCode = hashCode * 59 + this.PortMirroringFilters.GetHashCode();
+                    foreach (var item in this.PortMirroringFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (SourceVlanIds != null)
-                    hashCode = hashCode * 59 + this.SourceVlanIds.GetHashCode();
+                    foreach (var item in this.SourceVlanIds)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.ErspanId.GetHashCode();
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

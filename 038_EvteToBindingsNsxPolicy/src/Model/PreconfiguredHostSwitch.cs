@@ -159,18 +159,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties));
         }
         
-        /// <summary>
-        /// Lists are hashed by instance, not by contents. Two objects that Equals treats as equal
-        /// can return different hash codes.
-        /// </summary>
         public override int GetHashCode() {
             int hashCode = 41;
                 if (this.TransportZoneEndpoints != null)
-                    hashCode = hashCode * 59 + this.TransportZoneEndpoints.GetHashCode();
+                    foreach (var item in this.TransportZoneEndpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.HostSwitchId != null)
                     hashCode = hashCode * 59 + this.HostSwitchId.GetHashCode();
                 if (this.Endpoints != null)
-                    hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+                    foreach (var item in this.Endpoints)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -111,7 +111,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // contents.
             int hashCode = base.GetHashCode();
                 if (this.HostSwitches != null)
-                    hashCode = hashCode * 59 + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

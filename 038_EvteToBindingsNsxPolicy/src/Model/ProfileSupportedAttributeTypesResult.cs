@@ -129,7 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.AttributeTypes != null)
-                    hashCode = hashCode * 59 + this.AttributeTypes.GetHashCode();
+                    foreach (var item in this.AttributeTypes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -210,10 +210,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
                     // A null Nullable<bool> hashes to 0, so no null check is needed here.
                     hashCode = (hashCode * 59) + this.VlanStripKeepsPriority.GetHashCode();
-                // Hashed per list reference, so two lists that Equals treats as equal usually hash
-                // differently.
                 if (this.DcpMulticastAddress != null)
-                    hashCode = hashCode * 59 + this.DcpMulticastAddress.GetHashCode();
+                    foreach (var item in this.DcpMulticastAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -461,25 +461,28 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // 1*59+2 = 61. Overflow wraps, since the code is unchecked by default.
             int hashCode = base.GetHashCode();
             if (TgwExternalConnections != null) {
-                // List hashes come from reference identity, so equal lists in different instances
-                // can give different hash codes.
-                hashCode = (hashCode * 59) + TgwExternalConnections.GetHashCode();
+                foreach (var item in TgwExternalConnections)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }if (SiteInfos != null) {
-                hashCode = (hashCode * 59) + SiteInfos.GetHashCode();
+                foreach (var item in SiteInfos)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             // A nullable with no value hashes to 0, so null and false give the same contribution
             // here.
             hashCode = (hashCode * 59) + ActivateDefaultDfwRules.GetHashCode();
             if (Tier0s != null) {
-                hashCode = (hashCode * 59) + Tier0s.GetHashCode();
+                foreach (var item in Tier0s)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }if (ShortId != null) {
                 hashCode = (hashCode * 59) + ShortId.GetHashCode();
             }
             hashCode = (hashCode * 59) + Default.GetHashCode();
             if (Limits != null) {
-                hashCode = (hashCode * 59) + Limits.GetHashCode();
+                foreach (var item in Limits)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }if (ExternalIpv4Blocks != null) {
-                hashCode = (hashCode * 59) + ExternalIpv4Blocks.GetHashCode();
+                foreach (var item in ExternalIpv4Blocks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             hashCode = (hashCode * 59) + VcFolder.GetHashCode();
             if (DedicatedResources != null) {

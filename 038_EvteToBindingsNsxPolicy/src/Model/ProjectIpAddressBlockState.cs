@@ -172,8 +172,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (VpcSubnets != null)
                 {
-                    // List hash codes come from the list instances, not their contents.
-                    hashCode = (hashCode * 59) + VpcSubnets.GetHashCode();
+                    foreach (var item in VpcSubnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Path != null)
                 {
@@ -181,7 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Allocations != null)
                 {
-                    hashCode = (hashCode * 59) + Allocations.GetHashCode();
+                    foreach (var item in Allocations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

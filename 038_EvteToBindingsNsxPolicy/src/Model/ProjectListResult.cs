@@ -112,7 +112,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Results != null)
                 {
                     // Hash of the list instance, not of the projects in it.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -179,15 +179,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash uses the list references, not their contents, so two lists Equals treats as
-            // equal can still hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
                 if (this.ProjectsList != null)
-                    hashCode = hashCode * 59 + this.ProjectsList.GetHashCode();
+                    foreach (var item in this.ProjectsList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.MatchPrefixList != null)
-                    hashCode = hashCode * 59 + this.MatchPrefixList.GetHashCode();
+                    foreach (var item in this.MatchPrefixList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -477,7 +477,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 hashCode = hashCode * 59 + this.Span.GetHashCode();
                 if (this.RenderConfiguration != null)
-                    hashCode = hashCode * 59 + this.RenderConfiguration.GetHashCode();
+                    foreach (var item in this.RenderConfiguration)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Field != null)
                     hashCode = hashCode * 59 + this.Field.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();

@@ -161,7 +161,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.AllowPrivate.GetHashCode();
             // A null list adds no term.
             if (AllowExternalBlocks != null)
-                hashCode = (hashCode * 59) + this.AllowExternalBlocks.GetHashCode();
+                foreach (var item in this.AllowExternalBlocks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

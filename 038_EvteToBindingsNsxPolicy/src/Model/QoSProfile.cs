@@ -160,7 +160,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Dscp != null)
                     hashCode = hashCode * 59 + this.Dscp.GetHashCode();
                 if (this.ShaperConfigurations != null)
-                    hashCode = hashCode * 59 + this.ShaperConfigurations.GetHashCode();
+                    foreach (var item in this.ShaperConfigurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // This works without a null check because a null uint? hashes to 0.
                 hashCode = hashCode * 59 + this.ClassOfService.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -183,7 +183,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
 
                 if (this.QuotaDetails != null)
-                    hashCode = (hashCode * 59) + this.QuotaDetails.GetHashCode();
+                    foreach (var item in this.QuotaDetails)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.PathPrefix != null)
                     hashCode = (hashCode * 59) + this.PathPrefix.GetHashCode();
                 if (this.AdditionalProperties != null)

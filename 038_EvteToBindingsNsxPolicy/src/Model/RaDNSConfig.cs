@@ -197,13 +197,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + DnsServerLifetime.GetHashCode();
                 if (DnsServer != null)
                 {
-                    // Uses the list's reference hash, so lists that Equals treats as equal by
-                    // content can still hash differently.
-                    hashCode = hashCode * 59 + DnsServer.GetHashCode();
+                    foreach (var item in DnsServer)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (DomainName != null)
                 {
-                    hashCode = hashCode * 59 + DomainName.GetHashCode();
+                    foreach (var item in DomainName)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + DomainNameLifetime.GetHashCode();
                 if (AdditionalProperties != null)

@@ -297,11 +297,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     hashCode = hashCode * 59 + OverallUsedIpsCount.GetHashCode();
                 }
-                // Uses the list's reference hash, so lists equal by content can hash differently;
                 // a null field is skipped rather than mixed in.
                 if (UsedIpRanges != null)
                 {
-                    hashCode = hashCode * 59 + UsedIpRanges.GetHashCode();
+                    foreach (var item in UsedIpRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (UsedIpsCount != null)
                 {
@@ -309,11 +309,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AvailableIpRanges != null)
                 {
-                    hashCode = hashCode * 59 + AvailableIpRanges.GetHashCode();
+                    foreach (var item in AvailableIpRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (OverallUsedIpRanges != null)
                 {
-                    hashCode = hashCode * 59 + OverallUsedIpRanges.GetHashCode();
+                    foreach (var item in OverallUsedIpRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

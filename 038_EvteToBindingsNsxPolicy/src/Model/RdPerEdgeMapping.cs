@@ -133,13 +133,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hashes the list and expando by reference while Equals compares the list by content,
-            // so two equal instances can hash differently.
             unchecked // Overflow is fine, just wrap
             {
                 int hash_code = 41;
                 if (this._RdPerEdgeMapping != null)
-                    hash_code = hash_code * 59 + this._RdPerEdgeMapping.GetHashCode();
+                    foreach (var item in this._RdPerEdgeMapping)
+                        hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if( this.AdditionalProperties != null)
                     hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();

@@ -172,12 +172,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so inherited fields count, then folds in each non-null
                 // member multiplied by 59.
                 int hash_code = base.GetHashCode();
-                // List hashes are by reference while Equals compares contents, so equal reactions
-                // may hash differently.
                 if (this.Events != null)
-                    hash_code = hash_code * 59 + this.Events.GetHashCode();
+                    foreach (var item in this.Events)
+                        hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Actions != null)
-                    hash_code = hash_code * 59 + this.Actions.GetHashCode();
+                    foreach (var item in this.Actions)
+                        hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 if( this.AdditionalProperties != null)
                     hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();
                 return hash_code;

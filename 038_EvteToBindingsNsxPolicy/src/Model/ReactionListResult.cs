@@ -133,9 +133,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hash_code = base.GetHashCode();
-                // Hashes the list reference, not its contents, unlike Equals.
                 if (this.Results != null)
-                    hash_code = hash_code * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 if( this.AdditionalProperties != null)
                     hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();
                 return hash_code;

@@ -118,7 +118,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (this.Results != null) {
         // Each present field folds in with a multiplier of 59; a null field leaves the running
         // hash unchanged.
-        hashCode = (hashCode * 59) + this.Results.GetHashCode();
+        foreach (var item in this.Results)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this.AdditionalProperties != null) {
         hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -317,19 +317,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Lists and the expando object add their reference hash, not a hash of their contents,
-            // so two instances that Equals calls equal can still hash differently.
             int hashCode = base.GetHashCode();
                 // A null Disabled hashes to 0 through Nullable, so no null check is needed here,
                 // unlike the reference-type members below.
                 hashCode = (hashCode * 59) + this.Disabled.GetHashCode();
                 if (this.Destinations != null)
-                    hashCode = (hashCode * 59) + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Services != null)
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Direction.GetHashCode();
                 if (this.Sources != null)
-                    hashCode = (hashCode * 59) + this.Sources.GetHashCode();
+                    foreach (var item in this.Sources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -210,9 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                  if (this.Rules != null)
                  {
-                     // Hashes the list reference, not its contents, so instances that Equals
-                     // treats as equal through SequenceEqual can still hash differently.
-                     hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                     foreach (var item in this.Rules)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                  }
                 
                 // A null nullable hashes to 0, so no null check is needed here, unlike for the

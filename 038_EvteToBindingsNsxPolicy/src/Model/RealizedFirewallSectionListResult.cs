@@ -138,9 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                  if (this.Results != null)
                  {
-                     // Hashes the list reference, not its items, so this can disagree with the
-                     // sequence-based Equals.
-                     hashCode = hashCode * 59 + this.Results.GetHashCode();
+                     foreach (var item in this.Results)
+                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                  }
                 if (this.AdditionalProperties != null)
                 {

@@ -137,11 +137,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list and the expando object add their reference hash, so instances that are
-            // equal by content may hash differently.
             int hashCode = base.GetHashCode();
                 if (this._RealizedFirewalls != null)
-                    hashCode = (hashCode * 59) + this._RealizedFirewalls.GetHashCode();
+                    foreach (var item in this._RealizedFirewalls)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

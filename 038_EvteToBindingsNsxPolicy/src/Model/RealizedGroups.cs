@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this._RealizedGroups != null)
                 {
-                    // List.GetHashCode is reference based, so instances equal by SequenceEqual can
-                    // hash differently.
-                    hashCode = (hashCode * 59) + this._RealizedGroups.GetHashCode();
+                    foreach (var item in this._RealizedGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

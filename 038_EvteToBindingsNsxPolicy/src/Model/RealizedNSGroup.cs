@@ -145,9 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Evaluations != null)
             {
-                // This uses the list reference hash, not its contents, so objects that Equals
-                // finds equal can still hash differently.
-                hashCode = hashCode * 59 + this.Evaluations.GetHashCode();
+                foreach (var item in this.Evaluations)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }            
             if (this.AdditionalProperties != null)
             {

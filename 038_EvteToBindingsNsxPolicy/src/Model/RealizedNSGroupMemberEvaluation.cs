@@ -203,20 +203,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.LogicalSwitches != null)
             {
-                // List reference hashes are used, so equal contents in separate lists usually give
-                // different hashes and this does not agree with Equals.
-                hashCode = hashCode * 59 + this.LogicalSwitches.GetHashCode();
+                foreach (var item in this.LogicalSwitches)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }            
             // No null check is needed, because a null long? hashes to 0. For example, a running
             // hash of 1 with MemberCount 7 gives 1*59+7 = 66.
             hashCode = hashCode * 59 + this.MemberCount.GetHashCode();
             if (this.VirtualMachines != null)
             {
-                hashCode = hashCode * 59 + this.VirtualMachines.GetHashCode();
+                foreach (var item in this.VirtualMachines)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }            
             if (this.LogicalPorts != null)
             {
-                hashCode = hashCode * 59 + this.LogicalPorts.GetHashCode();
+                foreach (var item in this.LogicalPorts)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }            
             // The multiply and add can overflow. This is harmless only in the default unchecked
             // context, where the value wraps around.

@@ -112,9 +112,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.Evaluations != null)
                 {
-                    // Hashes the list reference while Equals compares the items, so two equal
-                    // objects with separate lists can get different hash codes.
-                    hashCode = (hashCode * 59) + this.Evaluations.GetHashCode();
+                    foreach (var item in this.Evaluations)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

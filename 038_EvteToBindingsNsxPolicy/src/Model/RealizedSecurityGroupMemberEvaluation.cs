@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = base.GetHashCode();
                 if (VirtualMachines != null) {
-                    // Uses the list's reference hash, not its contents, so lists that are equal by
-                    // SequenceEqual can hash differently.
-                    hashCode = hashCode * 59 + VirtualMachines.GetHashCode();
+                    foreach (var item in VirtualMachines)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null MemberCount hashes to 0 rather than throwing.
                 hashCode = hashCode * 59 + MemberCount.GetHashCode();

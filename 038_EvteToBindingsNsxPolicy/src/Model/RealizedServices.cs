@@ -145,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // rather than mixed in.
                 int hashCode = base.GetHashCode();
                 if (this._RealizedServices != null)
-                    hashCode = hashCode * 59 + this._RealizedServices.GetHashCode();
+                    foreach (var item in this._RealizedServices)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -307,7 +307,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null list is skipped. Otherwise the list object's own GetHashCode is mixed in,
                 // not a hash of its items.
                 if (this.ComputeIds != null)
-                    hashCode = hashCode * 59 + this.ComputeIds.GetHashCode();
+                    foreach (var item in this.ComputeIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // No null check is needed. A nullable enum with no value hashes to 0, and a set
                 // value hashes by its number, 1 to 4.
                 hashCode = hashCode * 59 + this.PowerState.GetHashCode();

@@ -178,17 +178,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// </summary>
         public override int GetHashCode()
         {
-            // Starts at 41 and multiplies by 59 per non-null field; the lists hash by reference,
-            // so instances that are equal by content can still hash differently.
+            // Starts at 41 and multiplies by 59 per non-null field.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                 if (this.TargetFeature != null)
                     hashCode = hashCode * 59 + this.TargetFeature.GetHashCode();
                 if (this.RecommendedPermissions != null)
-                    hashCode = hashCode * 59 + this.RecommendedPermissions.GetHashCode();
+                    foreach (var item in this.RecommendedPermissions)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SrcFeatures != null)
-                    hashCode = hashCode * 59 + this.SrcFeatures.GetHashCode();
+                    foreach (var item in this.SrcFeatures)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

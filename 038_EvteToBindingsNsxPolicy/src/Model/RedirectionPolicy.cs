@@ -207,16 +207,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Each non-null member folds in as hash * 59 + member hash. For example, a base
-                // hash of 1 and a RedirectTo hash of 2 give 61. List hashes are reference-based,
-                // so two equal instances with distinct lists usually hash differently.
+                // hash of 1 and a RedirectTo hash of 2 give 61.
                 int hashCode = base.GetHashCode();
                 if (this.RedirectTo != null)
                 {
-                    hashCode = (hashCode * 59) + this.RedirectTo.GetHashCode();
+                    foreach (var item in this.RedirectTo)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Rules != null)
                 {
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // A null NorthSouth hashes as 0 here, so it still advances the running hash.
                 hashCode = (hashCode * 59) + this.NorthSouth.GetHashCode();

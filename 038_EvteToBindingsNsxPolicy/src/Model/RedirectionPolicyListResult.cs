@@ -149,12 +149,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Results folds in by reference hash, so equal pages with distinct list instances
-                // usually hash differently.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

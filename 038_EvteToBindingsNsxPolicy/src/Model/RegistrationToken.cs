@@ -192,7 +192,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (this.Roles != null)
                 {
-                    hashCode = (hashCode * 59) + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -136,10 +136,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Suitable nullity checks etc, of course :)
         if (this.HostSwitchName != null)
           hashCode = hashCode * 59 + this.HostSwitchName.GetHashCode();
-        // Uses the list's reference hash, while Equals compares the items, so two equal states
-        // holding separate lists usually hash differently.
         if (this.Endpoints != null)
-          hashCode = hashCode * 59 + this.Endpoints.GetHashCode();
+          foreach (var item in this.Endpoints)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

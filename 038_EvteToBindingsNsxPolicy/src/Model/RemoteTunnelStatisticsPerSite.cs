@@ -205,10 +205,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // Hashes the list by reference, while Equals compares its elements, so two equal
-                // instances with separate lists can hash differently.
                 if (this.StatsPerTunnel != null)
-                    hashCode = hashCode * 59 + this.StatsPerTunnel.GetHashCode();
+                    foreach (var item in this.StatsPerTunnel)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.RemoteSite != null)
                     hashCode = hashCode * 59 + this.RemoteSite.GetHashCode();
                 if (this.Rx != null)

@@ -291,7 +291,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // plus that hash.
                 int hashCode = 41;
                 if (this.Tooltip != null)
-                    hashCode = hashCode * 59 + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Color != null)
                     hashCode = hashCode * 59 + this.Color.GetHashCode();
                 if (this.DisplayValue != null)
@@ -299,7 +300,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 if (this.Icons != null)
-                    hashCode = hashCode * 59 + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Schema != null)
                     hashCode = hashCode * 59 + this.Schema.GetHashCode();
                 if (this.Links != null)
-                    hashCode = hashCode * 59 + this.Links.GetHashCode();
+                    foreach (var item in this.Links)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Self != null)
                     hashCode = hashCode * 59 + this.Self.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -178,14 +178,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash, so the base fields are included. The list adds its
-            // reference hash, not its contents, so equal lists with different instances usually
-            // hash differently.
+            // Starts from the base hash, so the base fields are included.
             int hashCode = base.GetHashCode();
             if (ResourcePointer != null)
                 hashCode = hashCode * 59 + ResourcePointer.GetHashCode();
             if (OperationTypes != null)
-                hashCode = hashCode * 59 + OperationTypes.GetHashCode();
+                foreach (var item in OperationTypes)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

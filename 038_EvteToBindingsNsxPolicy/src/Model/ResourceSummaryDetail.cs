@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (ResourceList != null)
-                    hashCode = (hashCode * 59) + ResourceList.GetHashCode();
+                    foreach (var item in ResourceList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // ResourceCount (long?) 
                 hashCode = (hashCode * 59) + ResourceCount.GetHashCode();
                 if (ResourceType != null)

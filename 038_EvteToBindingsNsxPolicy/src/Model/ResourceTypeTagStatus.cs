@@ -134,11 +134,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// </summary>
 		/// <returns>Hash code</returns>
 		public override int GetHashCode() {
-			// The list adds its own reference hash, not one built from its items.
 			unchecked {
 				int hashCode = 41;
 				if (this.ResourceTagStatus != null)
-					hashCode = hashCode * 59 + this.ResourceTagStatus.GetHashCode();
+					foreach (var item in this.ResourceTagStatus)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.ResourceType != null)
 					hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
 				if (this.AdditionalProperties != null)

@@ -121,11 +121,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeded from the base hash so inherited fields count. The list hash is by
-                // reference, so lists equal by SequenceEqual can hash differently.
+                // Seeded from the base hash so inherited fields count.
                 int hashCode = base.GetHashCode();
                 if (this.Projects != null)
-                    hashCode = (hashCode * 59) + this.Projects.GetHashCode();
+                    foreach (var item in this.Projects)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -291,13 +291,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       hashCode = hashCode * 59 + Type.GetHashCode();
       hashCode = hashCode * 59 + ReadRolesForPaths.GetHashCode();
       if (RolesForPaths != null) {
-        // List hashes depend on the list instance and not its contents, so lists that Equals
-        // treats as equal usually hash differently.
-        hashCode = hashCode * 59 + RolesForPaths.GetHashCode();
+        foreach (var item in RolesForPaths)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       hashCode = hashCode * 59 + IdentitySourceType.GetHashCode();
       if (Roles != null) {
-        hashCode = hashCode * 59 + Roles.GetHashCode();
+        foreach (var item in Roles)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       }
       if (Name != null) {
         hashCode = hashCode * 59 + Name.GetHashCode();

@@ -97,7 +97,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if(Role != null)
                 hashCode = hashCode * 59 + this.Role.GetHashCode();
             if(Features != null)
-                hashCode = hashCode * 59 + this.Features.GetHashCode();
+                foreach (var item in this.Features)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

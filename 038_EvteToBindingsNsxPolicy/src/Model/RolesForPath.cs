@@ -225,7 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // on overflow.
                 int hashCode = 41;
                 if (this.Roles != null)
-                    hashCode = hashCode * 59 + this.Roles.GetHashCode();
+                    foreach (var item in this.Roles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 // A null Nullable<bool> hashes to 0, so no null check is needed here.

@@ -328,19 +328,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Lists add their reference hash rather than a content hash, so two rules with equal
-            // list contents but separate list instances usually hash differently even when Equals
-            // returns true.
             int hashCode = 41;
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = hashCode * 59 + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // A null Nullable hashes to 0 and is still folded in; for example, hashCode 41
                 // becomes 41*59+0 = 2419.
                 hashCode = hashCode * 59 + this.PrefixOperator.GetHashCode();
                 if (this.Subnets != null)
-                    hashCode = hashCode * 59 + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.Action.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -165,14 +165,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Starts from the base hash, then folds in the members declared here. The list
-                // contributes its reference hash, while Equals compares its contents.
+                // Starts from the base hash, then folds in the members declared here.
                 int hashCode = base.GetHashCode();
                     // ForceWhitelisting (bool?)
                    hashCode = (hashCode * 59) + ForceWhitelisting.GetHashCode();
                     // TunnelInterfaces (List<IPSecVpnTunnelInterface>)
                     if (TunnelInterfaces != null)
-                        hashCode = (hashCode * 59) + TunnelInterfaces.GetHashCode();
+                        foreach (var item in TunnelInterfaces)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // AdditionalProperties (System.Dynamic.ExpandoObject)
                     if (AdditionalProperties != null)
                         hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -254,7 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             if (TunnelSubnets != null) {
                 // Uses the list's own hash, not a hash of its items.
-                hashCode = (hashCode * 59) + TunnelSubnets.GetHashCode();
+                foreach (var item in TunnelSubnets)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();

@@ -387,7 +387,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.SourceAddresses != null)
             {
-                hashCode = hashCode * 59 + this.SourceAddresses.GetHashCode();
+                foreach (var item in this.SourceAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.RemoteAsNum != null)
             {
@@ -398,11 +399,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.HoldDownTime.GetHashCode();
             if (this.RouteFiltering != null)
             {
-                hashCode = hashCode * 59 + this.RouteFiltering.GetHashCode();
+                foreach (var item in this.RouteFiltering)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.GatewayIps != null)
             {
-                hashCode = hashCode * 59 + this.GatewayIps.GetHashCode();
+                foreach (var item in this.GatewayIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Password != null)
             {

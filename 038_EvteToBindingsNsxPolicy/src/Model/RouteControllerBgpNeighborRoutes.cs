@@ -169,7 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // only NeighborPath set, the result is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.VirtualNetworkApplianceRoutes != null)
-                    hashCode = hashCode * 59 + this.VirtualNetworkApplianceRoutes.GetHashCode();
+                    foreach (var item in this.VirtualNetworkApplianceRoutes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.NeighborPath != null)
                     hashCode = hashCode * 59 + this.NeighborPath.GetHashCode();
                 if (this.EnforcementPointPath != null)

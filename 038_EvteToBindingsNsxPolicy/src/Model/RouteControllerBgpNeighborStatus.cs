@@ -893,9 +893,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reference members are skipped when null. This means a null member and a member
                 // whose hash is 0 give the same result.
                 if (this.NegotiatedCapability != null)
-                    hashCode = hashCode * 59 + this.NegotiatedCapability.GetHashCode();
+                    foreach (var item in this.NegotiatedCapability)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AnnouncedCapabilities != null)
-                    hashCode = hashCode * 59 + this.AnnouncedCapabilities.GetHashCode();
+                    foreach (var item in this.AnnouncedCapabilities)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable value type with no value hashes to 0, so these members need no null
                 // check.
                 hashCode = hashCode * 59 + this.HoldTime.GetHashCode();
@@ -929,7 +931,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SourceAddress != null)
                     hashCode = hashCode * 59 + this.SourceAddress.GetHashCode();
                 if (this.AddressFamilies != null)
-                    hashCode = hashCode * 59 + this.AddressFamilies.GetHashCode();
+                    foreach (var item in this.AddressFamilies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IsDynamic.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalOutPrefixCount.GetHashCode();

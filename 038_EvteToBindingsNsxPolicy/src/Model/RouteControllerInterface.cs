@@ -250,9 +250,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.UrpfMode.GetHashCode();
                 if (this.FloatingIpSubnets != null)
-                    hashCode = hashCode * 59 + this.FloatingIpSubnets.GetHashCode();
+                    foreach (var item in this.FloatingIpSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InterfaceAddress != null)
-                    hashCode = hashCode * 59 + this.InterfaceAddress.GetHashCode();
+                    foreach (var item in this.InterfaceAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

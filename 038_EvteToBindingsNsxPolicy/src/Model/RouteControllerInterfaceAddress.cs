@@ -196,7 +196,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.InterfaceSubnet != null)
-                    hashCode = hashCode * 59 + this.InterfaceSubnet.GetHashCode();
+                    foreach (var item in this.InterfaceSubnet)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PortgroupId != null)
                     hashCode = hashCode * 59 + this.PortgroupId.GetHashCode();
                 if (this.VirtualNetworkAppliancePath != null)

@@ -196,9 +196,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (Results != null)
             {
-                // List.GetHashCode is reference-based, so two instances with equal lists can still
-                // hash differently even though Equals reports them equal.
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

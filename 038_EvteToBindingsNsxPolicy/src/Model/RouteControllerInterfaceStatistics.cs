@@ -240,8 +240,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             if (PerNodeStatistics != null)
             {
-                // The list hash depends on the reference, not on its contents.
-                hashCode = (hashCode * 59) + PerNodeStatistics.GetHashCode();
+                foreach (var item in PerNodeStatistics)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (InterfacePath != null)
             {

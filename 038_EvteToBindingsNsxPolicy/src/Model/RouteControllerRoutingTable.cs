@@ -323,7 +323,8 @@ NOTFOUND = 3
             hashCode = hashCode * 59 + this.Status.GetHashCode();
             hashCode = hashCode * 59 + this.Count.GetHashCode();
             if (this.RouteEntries != null)
-                hashCode = hashCode * 59 + this.RouteEntries.GetHashCode();
+                foreach (var item in this.RouteEntries)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ErrorMessage != null)
                 hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
             if (this.VirtualNetworkAppliancePath != null)

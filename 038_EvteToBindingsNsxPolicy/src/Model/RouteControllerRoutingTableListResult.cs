@@ -122,9 +122,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = 41;
 
-            // The list hash is reference-based, so value-equal results may hash differently.
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 

@@ -202,10 +202,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.LogicalGatewayId != null)
                     hashCode = (hashCode * 59) + this.LogicalGatewayId.GetHashCode();
-                // The list hash is taken by reference, while Equals compares the items, so two
-                // equal instances with separate lists can hash differently.
                 if (this.PerNodeStatus != null)
-                    hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+                    foreach (var item in this.PerNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VirtualNetworkApplianceClusterPath != null)
                     hashCode = (hashCode * 59) + this.VirtualNetworkApplianceClusterPath.GetHashCode();
                 if (this.AdditionalProperties != null)

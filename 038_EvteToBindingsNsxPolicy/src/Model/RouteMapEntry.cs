@@ -256,11 +256,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // skipped. Action adds its underlying value, so PERMIT adds 1 and DENY adds 2.
             int hashCode = 41;
                 if (this.CommunityListMatches != null)
-                    hashCode = (hashCode * 59) + this.CommunityListMatches.GetHashCode();
+                    foreach (var item in this.CommunityListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Set != null)
                     hashCode = (hashCode * 59) + this.Set.GetHashCode();
                 if (this.PrefixListMatches != null)
-                    hashCode = (hashCode * 59) + this.PrefixListMatches.GetHashCode();
+                    foreach (var item in this.PrefixListMatches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -179,7 +179,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 
                 if (this.Routes != null)
-                    hashCode = hashCode * 59 + this.Routes.GetHashCode();
+                    foreach (var item in this.Routes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                     hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 if (this.SourceAddress != null)

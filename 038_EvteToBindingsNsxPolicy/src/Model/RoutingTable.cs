@@ -276,7 +276,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgeNode != null)
                     hashCode = hashCode * 59 + this.EdgeNode.GetHashCode();
                 if (this.RouteEntries != null)
-                    hashCode = hashCode * 59 + this.RouteEntries.GetHashCode();
+                    foreach (var item in this.RouteEntries)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ErrorMessage != null)
                     hashCode = hashCode * 59 + this.ErrorMessage.GetHashCode();
                 hashCode = hashCode * 59 + this.Count.GetHashCode();

@@ -152,9 +152,8 @@ public override int GetHashCode()
     int hashCode = 41;
                 if (this.MulticastRanges != null)
                 {
-                    // List<string> hashes by reference, so two instances that are equal by
-                    // SequenceEqual usually get different hash codes.
-                    hashCode = hashCode * 59 + this.MulticastRanges.GetHashCode();
+                    foreach (var item in this.MulticastRanges)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.RpAddress != null)
                 {

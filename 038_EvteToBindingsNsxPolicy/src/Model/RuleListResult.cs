@@ -125,13 +125,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Adds the list reference's hash, not the elements', so lists equal by
-                // SequenceEqual can give different hash codes.
                 int hashCode = base.GetHashCode();;
                 if (this.Results != null){
                     // With factor 59, a base hash of 1 and a list hash of 2 give 61; larger values
                     // wrap around instead of throwing.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null){
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -390,22 +390,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Scope != null)
                 {
-                    // This uses the list's reference hash while Equals compares its contents, so
-                    // two equal objects holding separate lists with the same items can still get
-                    // different hash codes.
-                    hashCode = (hashCode * 59) + this.Scope.GetHashCode();
+                    foreach (var item in this.Scope)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SourceGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.SourceGroups.GetHashCode();
+                    foreach (var item in this.SourceGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Services != null)
                 {
-                    hashCode = (hashCode * 59) + this.Services.GetHashCode();
+                    foreach (var item in this.Services)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DestinationGroups != null)
                 {
-                    hashCode = (hashCode * 59) + this.DestinationGroups.GetHashCode();
+                    foreach (var item in this.DestinationGroups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DisplayName != null)
                 {

@@ -282,9 +282,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         int hashCode = 41;
         // A null Nullable<long> hashes to 0, so no null check is needed for the counters.
         hashCode = hashCode * 59 + this.DhcpClientDroppedIpv6.GetHashCode();
-        // The list reference's own hash is used, not the hash of its contents.
         if (this.SpoofGuardDropped != null)
-          hashCode = hashCode * 59 + this.SpoofGuardDropped.GetHashCode();
+          foreach (var item in this.SpoofGuardDropped)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         hashCode = hashCode * 59 + this.DhcpServerDroppedIpv4.GetHashCode();
         hashCode = hashCode * 59 + this.BpduFilterDropped.GetHashCode();
         hashCode = hashCode * 59 + this.DhcpClientDroppedIpv4.GetHashCode();

@@ -132,10 +132,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = base.GetHashCode();
-                // This hashes the list reference, not its contents, so two lists that
-                // SequenceEqual treats as equal can still hash differently.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -153,7 +153,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Results != null)
             {
                 // The list contributes its own hash code, not one derived from its elements.
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null)
             {

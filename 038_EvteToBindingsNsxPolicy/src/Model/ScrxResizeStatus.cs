@@ -197,7 +197,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClusterId != null)
                     hashCode = (hashCode * 59) + this.ClusterId.GetHashCode();
                 if (this.HostStatus != null)
-                    hashCode = (hashCode * 59) + this.HostStatus.GetHashCode();
+                    foreach (var item in this.HostStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // A null nullable enum hashes to 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.OverallStatus.GetHashCode();
                 if (this.AdditionalProperties != null)

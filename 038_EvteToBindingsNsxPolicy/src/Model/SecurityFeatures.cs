@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Starts from the base hash so that inherited fields contribute.
                 int hashCode = base.GetHashCode();
                     if (this.Features != null) {
-                   // Uses the List reference hash, so equal lists with different instances usually
-                   // hash differently even though Equals treats them as equal.
-                   hashCode = hashCode * 59 + this.Features.GetHashCode();
+                   foreach (var item in this.Features)
+                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

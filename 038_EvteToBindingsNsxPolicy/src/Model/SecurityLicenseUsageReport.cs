@@ -273,14 +273,14 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             int hashCode = 41;
             hashCode = (hashCode * 59) + this.Source.GetHashCode();
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
-            // List hashes are reference-based, so reports that compare equal through SequenceEqual
-            // can still get different hash codes.
             if (this.NodeDetails != null)
-                hashCode = (hashCode * 59) + this.NodeDetails.GetHashCode();
+                foreach (var item in this.NodeDetails)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.CoreCountByFeature != null)
                 hashCode = (hashCode * 59) + this.CoreCountByFeature.GetHashCode();
             if (this.CoreCountByEdition != null)
-                hashCode = (hashCode * 59) + this.CoreCountByEdition.GetHashCode();
+                foreach (var item in this.CoreCountByEdition)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalMetadata != null)
                 hashCode = (hashCode * 59) + this.AdditionalMetadata.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -123,11 +123,11 @@ using EvteTo.Bindings.Nsx.Policy.Model;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash. The Results list adds a reference-based hash, so lists
-            // equal by content can still hash differently.
+            // Starts from the base hash.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

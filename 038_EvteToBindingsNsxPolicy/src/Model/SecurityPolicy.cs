@@ -358,14 +358,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // null check here.
                 hashCode = (hashCode * 59) + this.ConnectivityStrategy.GetHashCode();
                 if (this.ApplicationConnectivityStrategy != null)
-                    hashCode = (hashCode * 59) + this.ApplicationConnectivityStrategy.GetHashCode();
+                    foreach (var item in this.ApplicationConnectivityStrategy)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.DefaultRuleId.GetHashCode();
                 if (this.Rules != null)
-                    hashCode = (hashCode * 59) + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.ConnectivityPreference.GetHashCode();
                 hashCode = (hashCode * 59) + this.LoggingEnabled.GetHashCode();
-                // Lists and the expando hash by reference, so two objects that Equals treats as
-                // equal can still give different hash codes.
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

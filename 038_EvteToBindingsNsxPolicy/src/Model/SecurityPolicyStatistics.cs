@@ -223,10 +223,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + LrPath.GetHashCode();
                 if (SegmentPath != null)
                     hashCode = hashCode * 59 + SegmentPath.GetHashCode();
-                // The list hash is by reference, so equal lists held in different instances
-                // usually hash differently, even though Equals compares their items.
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

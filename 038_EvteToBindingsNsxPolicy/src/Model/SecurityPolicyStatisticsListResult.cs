@@ -151,9 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (Results != null)
                 {
-                    // The list's own hash is reference based, so two lists that are equal by
-                    // SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

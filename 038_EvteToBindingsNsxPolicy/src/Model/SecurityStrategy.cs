@@ -120,7 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked 
             {
                 if (this.RuleTemplates != null)
-                    hashCode = (hashCode * 59) + this.RuleTemplates.GetHashCode();
+                    foreach (var item in this.RuleTemplates)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             }

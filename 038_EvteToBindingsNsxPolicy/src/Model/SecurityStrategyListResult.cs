@@ -116,10 +116,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             unchecked {
-                // This hashes the list reference, not its items, so two lists that are equal by
-                // SequenceEqual can still give different hash codes.
                 if (Results != null)
-                    hashCode = (hashCode * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -653,15 +653,18 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.TransportZonePath.GetHashCode();
                 hashCode = (hashCode * 59) + this.ReplicationMode.GetHashCode();
                 if (this.MetadataProxyPaths != null)
-                    hashCode = (hashCode * 59) + this.MetadataProxyPaths.GetHashCode();
+                    foreach (var item in this.MetadataProxyPaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LsId != null)
                     hashCode = (hashCode * 59) + this.LsId.GetHashCode();
                 if (this.BridgeProfiles != null)
-                    hashCode = (hashCode * 59) + this.BridgeProfiles.GetHashCode();
+                    foreach (var item in this.BridgeProfiles)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.EvpnTenantConfigPath != null)
                     hashCode = (hashCode * 59) + this.EvpnTenantConfigPath.GetHashCode();
                 if (this.ExtraConfigs != null)
-                    hashCode = (hashCode * 59) + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdvancedConfig != null)
                     hashCode = (hashCode * 59) + this.AdvancedConfig.GetHashCode();
                 hashCode = (hashCode * 59) + this.EvpnSegment.GetHashCode();
@@ -670,13 +673,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DomainName != null)
                     hashCode = (hashCode * 59) + this.DomainName.GetHashCode();
                 if (this.AddressBindings != null)
-                    hashCode = (hashCode * 59) + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ConnectivityPath != null)
                     hashCode = (hashCode * 59) + this.ConnectivityPath.GetHashCode();
                 if (this.VlanIds != null)
-                    hashCode = (hashCode * 59) + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Subnets != null)
-                    hashCode = (hashCode * 59) + this.Subnets.GetHashCode();
+                    foreach (var item in this.Subnets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DhcpConfigPath != null)
                     hashCode = (hashCode * 59) + this.DhcpConfigPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.AdminState.GetHashCode();

@@ -607,7 +607,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + NdraProfilePath.GetHashCode();
                 hashCode = hashCode * 59 + NodeLocalSwitch.GetHashCode();
                 if (AddressPoolPaths != null)
-                    hashCode = hashCode * 59 + AddressPoolPaths.GetHashCode();
+                    foreach (var item in AddressPoolPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + UrpfMode.GetHashCode();
                 if (OriginId != null)
                     hashCode = hashCode * 59 + OriginId.GetHashCode();
@@ -617,7 +618,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.LocalEgress.GetHashCode();
                     hashCode = hashCode * 59 + Hybrid.GetHashCode();
                 if (LocalEgressRoutingPolicies != null)
-                    hashCode = hashCode * 59 + LocalEgressRoutingPolicies.GetHashCode();
+                    foreach (var item in LocalEgressRoutingPolicies)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + InterRouter.GetHashCode();
                     hashCode = hashCode * 59 + OriginType.GetHashCode();
                 if (UplinkTeamingPolicyName != null)

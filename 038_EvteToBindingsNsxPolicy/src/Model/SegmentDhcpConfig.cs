@@ -254,7 +254,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // LeaseTime = 60 and ResourceType = 1 set: (41*59 + h(60))*59 + h(1).
             int hashCode = 41;
             if (this.DnsServers != null)
-                hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                foreach (var item in this.DnsServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ServerAddress != null)
                 hashCode = hashCode * 59 + this.ServerAddress.GetHashCode();
             // A nullable long with no value hashes to 0, so no null check is needed here.

@@ -216,11 +216,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // needed here.
                 hashCode = (hashCode * 59) + this.PreferredTime.GetHashCode();
                 if (this.ExcludedRanges != null)
-                    hashCode = (hashCode * 59) + this.ExcludedRanges.GetHashCode();
+                    foreach (var item in this.ExcludedRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DomainNames != null)
-                    hashCode = (hashCode * 59) + this.DomainNames.GetHashCode();
+                    foreach (var item in this.DomainNames)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.SntpServers != null)
-                    hashCode = (hashCode * 59) + this.SntpServers.GetHashCode();
+                    foreach (var item in this.SntpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

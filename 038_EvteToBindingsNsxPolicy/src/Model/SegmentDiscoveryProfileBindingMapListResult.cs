@@ -115,12 +115,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash starts from the base hash. It then adds the list's reference hash, not
-                // a hash of its items, so two lists with the same items in the same order can
-                // still hash differently.
+                // The hash starts from the base hash.
                 int hashCode = base.GetHashCode();
                 if (Results != null)
-                    hashCode = hashCode * 59 + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -167,16 +167,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A nullable long with no value hashes to 0, so the timestamp is folded in without
                 // a null check.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-                // The lists add their reference hashes, so equal objects holding different list
-                // instances can still hash differently.
                 if (RemoteMacsPerSite != null)
-                    hashCode = hashCode * 59 + RemoteMacsPerSite.GetHashCode();
+                    foreach (var item in RemoteMacsPerSite)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (SegmentPath != null)
                     hashCode = hashCode * 59 + SegmentPath.GetHashCode();
 
                 if (InterSiteForwarderStatus != null)
-                    hashCode = hashCode * 59 + InterSiteForwarderStatus.GetHashCode();
+                    foreach (var item in InterSiteForwarderStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

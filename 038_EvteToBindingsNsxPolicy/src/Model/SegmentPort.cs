@@ -417,15 +417,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Hash values mix in the list instances themselves, while Equals compares list
-            // contents, so equal objects can hash differently.
             int hashCode = base.GetHashCode();
                 // GetHashCode on a null nullable returns 0, so no null guard is needed for
                 // value-type properties.
                 hashCode = hashCode * 59 + this.AdminState.GetHashCode();
                 if (this.AddressBindings != null)
                 {
-                    hashCode = (hashCode * 59) + this.AddressBindings.GetHashCode();
+                    foreach (var item in this.AddressBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.OriginId != null)
@@ -437,7 +436,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.InitState.GetHashCode();
                 if (this.ExtraConfigs != null)
                 {
-                    hashCode = (hashCode * 59) + this.ExtraConfigs.GetHashCode();
+                    foreach (var item in this.ExtraConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (this.SourceSiteId != null)
@@ -452,7 +452,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.IgnoredAddressBindings != null)
                 {
-                    hashCode = (hashCode * 59) + this.IgnoredAddressBindings.GetHashCode();
+                    foreach (var item in this.IgnoredAddressBindings)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
             // Reading AdditionalProperties here can build and cache the ExpandoObject as a side

@@ -217,9 +217,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.Attachers != null)
                 {
-                    // The list instance hash is used, not its contents, so this hash is
-                    // inconsistent with the content comparison done in Equals.
-                    hashCode = (hashCode * 59) + this.Attachers.GetHashCode();
+                    foreach (var item in this.Attachers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
             if (this.AdditionalProperties != null)

@@ -164,7 +164,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.Results != null)
             {
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             // Unlike the other parts, this is always mixed in, because a null long? gives a hash
             // of 0, so a missing timestamp still advances the hash by one step of 59.

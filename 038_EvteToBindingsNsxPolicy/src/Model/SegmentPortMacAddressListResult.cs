@@ -182,7 +182,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null timestamp hashes to 0 through Nullable, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null)
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                 hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
                 if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

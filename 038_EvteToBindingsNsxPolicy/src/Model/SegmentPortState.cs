@@ -330,13 +330,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.RealTimeEthConfigState.GetHashCode();
         // Lists contribute their own GetHashCode here, not a combined hash of their elements.
         if (this.DiscoveredBindings != null)
-          hashCode = hashCode * 59 + this.DiscoveredBindings.GetHashCode();
+          foreach (var item in this.DiscoveredBindings)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.RealizedBindings != null)
-          hashCode = hashCode * 59 + this.RealizedBindings.GetHashCode();
+          foreach (var item in this.RealizedBindings)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.TransportNodeIds != null)
-          hashCode = hashCode * 59 + this.TransportNodeIds.GetHashCode();
+          foreach (var item in this.TransportNodeIds)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.DuplicateBindings != null)
-          hashCode = hashCode * 59 + this.DuplicateBindings.GetHashCode();
+          foreach (var item in this.DuplicateBindings)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -130,9 +130,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       public override int GetHashCode() {
           int hashCode = base.GetHashCode();
           if (this.Results != null) {
-            // Uses the list's reference hash, not its contents, so equal lists held in different
-            // instances give different hash codes.
-            hashCode = hashCode * 59 + this.Results.GetHashCode();
+            foreach (var item in this.Results)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           }
           if (this.AdditionalProperties != null) {
             hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

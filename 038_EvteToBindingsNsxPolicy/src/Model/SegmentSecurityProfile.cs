@@ -432,7 +432,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (this.BpduFilterAllow != null)
-                hashCode = hashCode * 59 + this.BpduFilterAllow.GetHashCode();
+                foreach (var item in this.BpduFilterAllow)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null nullable hashes to 0, so null and false give the same contribution; the hash
             // still agrees with Equals.
             hashCode = hashCode * 59 + this.DhcpServerBlockV6Enabled.GetHashCode();

@@ -242,9 +242,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.Network.GetHashCode();
                 }
             if (this.DhcpRanges != null) {
-                    // This is a reference hash of the list, so it can differ for lists that Equals
-                    // finds equal.
-                    hashCode = (hashCode * 59) + this.DhcpRanges.GetHashCode();
+                    foreach (var item in this.DhcpRanges)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (this.GatewayAddress != null) {
                     hashCode = (hashCode * 59) + this.GatewayAddress.GetHashCode();

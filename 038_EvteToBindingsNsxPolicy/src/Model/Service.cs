@@ -176,7 +176,8 @@ public class Service :  EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource ,E
         // The nullable hash applies even when the value is null, where it gives 0.
         hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
       if (this.ServiceEntries != null)
-        hashCode = (hashCode * 59) + this.ServiceEntries.GetHashCode();
+        foreach (var item in this.ServiceEntries)
+          hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
         hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
       return hashCode;

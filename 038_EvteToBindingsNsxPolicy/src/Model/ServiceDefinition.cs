@@ -558,17 +558,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.OnFailurePolicy.GetHashCode();
             
             if (this.Implementations != null)
-                hashCode = hashCode * 59 + this.Implementations.GetHashCode();
+                foreach (var item in this.Implementations)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             
             if (this.Transports != null)
-                hashCode = hashCode * 59 + this.Transports.GetHashCode();
+                foreach (var item in this.Transports)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.ServiceDeploymentSpec != null)
                 hashCode = hashCode * 59 + this.ServiceDeploymentSpec.GetHashCode();
             if (this.AttachmentPoint != null)
-                hashCode = hashCode * 59 + this.AttachmentPoint.GetHashCode();
+                foreach (var item in this.AttachmentPoint)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             
             if (this.Functionalities != null)
-                hashCode = hashCode * 59 + this.Functionalities.GetHashCode();
+                foreach (var item in this.Functionalities)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.ServiceManagerId != null)
                 hashCode = hashCode * 59 + this.ServiceManagerId.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -219,15 +219,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
 
                 if (NicMetadataList != null) {
-                    // List hash codes are reference based, so lists that are equal by
-                    // SequenceEqual can still hash differently.
-                    hashCode = (hashCode * 59) + NicMetadataList.GetHashCode();
+                    foreach (var item in NicMetadataList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DeploymentTemplate != null) {
-                    hashCode = (hashCode * 59) + this.DeploymentTemplate.GetHashCode();
+                    foreach (var item in this.DeploymentTemplate)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (DeploymentSpecs != null) {
-                    hashCode = (hashCode * 59) + DeploymentSpecs.GetHashCode();
+                    foreach (var item in DeploymentSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (SvmVersion != null) {
                     hashCode = (hashCode * 59) + SvmVersion.GetHashCode();

@@ -131,9 +131,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Seeded from the ListResult hash so that the base fields take part.
                 int hashCode = base.GetHashCode();
                 
-                    // List<T> hashes by reference, not by its items.
                     if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 
                     if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

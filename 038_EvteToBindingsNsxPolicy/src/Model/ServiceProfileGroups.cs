@@ -132,9 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (this.Groups != null) {
-                    // List.GetHashCode is the reference hash, so lists with equal contents in
-                    // different instances give different hash codes.
-                    hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -114,7 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // hash the same way.
             int hashCode = base.GetHashCode();
             if (this.LrPaths != null)
-                hashCode = (hashCode * 59) + this.LrPaths.GetHashCode();
+                foreach (var item in this.LrPaths)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.TransportZonePath != null)
                 hashCode = (hashCode * 59) + this.TransportZonePath.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -158,7 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int result = base.GetHashCode();
                 if (Results != null)
                 {
-                    result = (result * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        result = (result * 59) + (item == null ? 0 : item.GetHashCode());
                 }
 
                 if (AdditionalProperties != null)

@@ -175,7 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 int hashCode = base.GetHashCode();
                 if (this.FieldSettings != null)
-                    hashCode = hashCode * 59 + this.FieldSettings.GetHashCode();
+                    foreach (var item in this.FieldSettings)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 // Multiplying by 59 in unchecked context lets the hash wrap on overflow instead of

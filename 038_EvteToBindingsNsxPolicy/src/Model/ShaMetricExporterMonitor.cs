@@ -138,7 +138,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Get hash code for the base class.
                 int hashCode = base.GetHashCode();
                 if (this.SubMonitors != null)
-                    hashCode = hashCode * 59 + this.SubMonitors.GetHashCode();
+                    foreach (var item in this.SubMonitors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ExportedMetricSpec != null)
                     hashCode = hashCode * 59 + this.ExportedMetricSpec.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -279,12 +279,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Get hash code for the base class.
                 int hashCode = base.GetHashCode();
                 if (this.PreReqConditions != null)
-                    hashCode = hashCode * 59 + this.PreReqConditions.GetHashCode();
+                    foreach (var item in this.PreReqConditions)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 // ResourceType and Type always enter the hash. A null Type contributes 0, while a
                 // null list or string is skipped.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.SupportedNodeTypes != null)
-                    hashCode = hashCode * 59 + this.SupportedNodeTypes.GetHashCode();
+                    foreach (var item in this.SupportedNodeTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.MonitorId != null)
                     hashCode = hashCode * 59 + this.MonitorId.GetHashCode();

@@ -139,12 +139,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Only the list reference is hashed, not its items; two lists that Equals treats as
-            // equal can therefore give different hash codes.
             int hashCode = 41;
             
             if (this.ConfigDetails != null)
-                hashCode = (hashCode * 59) + this.ConfigDetails.GetHashCode();
+                foreach (var item in this.ConfigDetails)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.MonitorType != null)
                 hashCode = (hashCode * 59) + this.MonitorType.GetHashCode();
             

@@ -227,7 +227,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null nullable int hashes to 0, so no null check is needed here.
                 hashCode = hashCode * 59 + this.EffectiveProfileRevision.GetHashCode();
                 if (this.EffectiveSubMonitorConfigs != null)
-                    hashCode = hashCode * 59 + this.EffectiveSubMonitorConfigs.GetHashCode();
+                    foreach (var item in this.EffectiveSubMonitorConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EffectiveProfilePath != null)
                     hashCode = hashCode * 59 + this.EffectiveProfilePath.GetHashCode();
                 if (this.AdditionalProperties != null)

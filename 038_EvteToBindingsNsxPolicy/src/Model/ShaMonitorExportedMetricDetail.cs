@@ -343,16 +343,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
 
 
-                // List hash codes are per instance, so two equal objects holding different list
-                // instances can give different hashes.
                 if (this.CollectedFrom != null)
-                    hashCode = hashCode * 59 + this.CollectedFrom.GetHashCode();
+                    foreach (var item in this.CollectedFrom)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.Destinations != null)
-                    hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
 
                 if (this.MetricKeyPerDestination != null)
-                    hashCode = hashCode * 59 + this.MetricKeyPerDestination.GetHashCode();
+                    foreach (var item in this.MetricKeyPerDestination)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.MetricKey != null)
                     hashCode = hashCode * 59 + this.MetricKey.GetHashCode();

@@ -164,10 +164,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Summary != null)
                     hashCode = hashCode * 59 + this.Summary.GetHashCode();
 
-                // The list hash is per instance, so this hash can differ for objects that Equals
-                // finds equal.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -301,17 +301,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.ImpactMonitors != null)
-                    hashCode = hashCode * 59 + this.ImpactMonitors.GetHashCode();
+                    foreach (var item in this.ImpactMonitors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.AppliedToUa.GetHashCode();
                 if (this.DependOnMonitorConfigs != null)
-                    hashCode = hashCode * 59 + this.DependOnMonitorConfigs.GetHashCode();
+                    foreach (var item in this.DependOnMonitorConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 if (this.AppliedToGroupPaths != null)
-                    hashCode = hashCode * 59 + this.AppliedToGroupPaths.GetHashCode();
+                    foreach (var item in this.AppliedToGroupPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Configs != null)
                     hashCode = hashCode * 59 + this.Configs.GetHashCode();
                 if (this.SubMonitorConfigs != null)
-                    hashCode = hashCode * 59 + this.SubMonitorConfigs.GetHashCode();
+                    foreach (var item in this.SubMonitorConfigs)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();                
                 return hashCode;

@@ -254,10 +254,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.OverallStatus.GetHashCode();
                 if (this.StatusDescription != null)
                     hashCode = (hashCode * 59) + this.StatusDescription.GetHashCode();
-                // This takes the list's reference hash and not its contents, so two lists with
-                // equal contents usually hash differently even though Equals accepts them.
                 if (this.StatusDetailPerSubMonitor != null)
-                    hashCode = (hashCode * 59) + this.StatusDetailPerSubMonitor.GetHashCode();
+                    foreach (var item in this.StatusDetailPerSubMonitor)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -126,12 +126,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             // Each non-null part folds in as hash * 59 + part, with the usual unchecked int
             // wraparound. Example: base 7 and Results hash 3 give 7 * 59 + 3 = 416.
-            // List<T>.GetHashCode is per instance, so two lists with equal contents add different
-            // values.
             int hash = base.GetHashCode();
             if (this.Results != null)
             {
-                hash = hash * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null)
             {

@@ -229,13 +229,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             if (this.SupportedNodeTypes != null)
             {
-                // List hash codes are per instance, so equal contents in separate lists add
-                // different values.
-                hash = hash * 59 + this.SupportedNodeTypes.GetHashCode();
+                foreach (var item in this.SupportedNodeTypes)
+                    hash = hash * 59 + item.GetHashCode();
             }
             if (this.PreReqConditions != null)
             {
-                hash = hash * 59 + this.PreReqConditions.GetHashCode();
+                foreach (var item in this.PreReqConditions)
+                    hash = hash * 59 + item.GetHashCode();
             }
             hash = hash * 59 + this.DelayOnReboot.GetHashCode();
             if (this.AdditionalProperties != null)

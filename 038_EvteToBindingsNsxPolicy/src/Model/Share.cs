@@ -198,9 +198,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
 
                 if (SharedWith != null) {
-                    // List hashing is by reference, so two lists with the same paths give
-                    // different hash codes although Equals treats them as equal.
-                    hashCode = (hashCode * 59) + SharedWith.GetHashCode();
+                    foreach (var item in SharedWith)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // An unset strategy contributes 0 here.
                 hashCode = (hashCode * 59) + SharingStrategy.GetHashCode();

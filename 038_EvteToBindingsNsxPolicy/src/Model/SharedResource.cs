@@ -225,19 +225,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked
             {
-                // The lists and the ExpandoObject add their reference hash, not a hash of their
-                // contents. Instances equal by SequenceEqual can therefore still hash differently.
                 int hashCode = base.GetHashCode();
                 // A null WithPermission hashes to 0 here, so a missing value still shifts the
                 // running total by one multiply step.
                 hashCode = (hashCode * 59) + this.WithPermission.GetHashCode();
                 if (this.ShareSharedWith != null)
                 {
-                    hashCode = (hashCode * 59) + this.ShareSharedWith.GetHashCode();
+                    foreach (var item in this.ShareSharedWith)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ResourceObjects != null)
                 {
-                    hashCode = (hashCode * 59) + this.ResourceObjects.GetHashCode();
+                    foreach (var item in this.ResourceObjects)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ShareSharingStrategy != null)
                 {

@@ -183,7 +183,8 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             // silently in the default unchecked context.
             int hashCode = 41;
             if (this.PendingSites != null)
-                hashCode = hashCode * 59 + this.PendingSites.GetHashCode();
+                foreach (var item in this.PendingSites)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // A null bool? yields zero from GetHashCode, so this field needs no null guard.
             hashCode = hashCode * 59 + this.MarkedForDelete.GetHashCode();
             if (this.ResourcePath != null)

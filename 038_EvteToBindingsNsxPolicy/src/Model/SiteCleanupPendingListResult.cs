@@ -134,11 +134,11 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts from the base hash, not from 41, so paging fields feed into it. The
-            // list term uses List<T>'s reference hash.
+            // The hash starts from the base hash, not from 41, so paging fields feed into it.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
-                hashCode = hashCode * 59 + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -190,7 +190,8 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             // A null SiteIndex contributes a hash of zero, so no null guard is needed.
             hashCode = hashCode * 59 + this.SiteIndex.GetHashCode();
             if (this.RtepIps != null)
-                hashCode = hashCode * 59 + this.RtepIps.GetHashCode();
+                foreach (var item in this.RtepIps)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.SitePath != null)
                 hashCode = hashCode * 59 + this.SitePath.GetHashCode();
             if (this.SiteId != null)

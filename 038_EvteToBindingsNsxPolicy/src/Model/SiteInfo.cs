@@ -190,9 +190,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the result is 41*59 + SitePath hash = 2419 + that hash.
                 int hashCode = 41;
                 if (this.EdgeClusterPaths != null)
-                    hashCode = hashCode * 59 + this.EdgeClusterPaths.GetHashCode();
+                    foreach (var item in this.EdgeClusterPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportZonePaths != null)
-                    hashCode = hashCode * 59 + this.TransportZonePaths.GetHashCode();
+                    foreach (var item in this.TransportZonePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SitePath != null)
                     hashCode = hashCode * 59 + this.SitePath.GetHashCode();
                 if (this.AdditionalProperties != null)

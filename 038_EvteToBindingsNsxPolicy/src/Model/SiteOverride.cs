@@ -231,7 +231,8 @@ public bool ShouldSerializePeerId() {
 				if (this.PeerAddress != null)
 					hashCode = (hashCode * 59) + this.PeerAddress.GetHashCode();
 				if (this.TunnelInterfaces != null)
-					hashCode = (hashCode * 59) + this.TunnelInterfaces.GetHashCode();
+					foreach (var item in this.TunnelInterfaces)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.PeerId != null)
 					hashCode = (hashCode * 59) + this.PeerId.GetHashCode();
 				if (this.AdditionalProperties != null)

@@ -163,7 +163,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SitePath != null)
                     hashCode = (hashCode * 59) + this.SitePath.GetHashCode();
                 if (this.ElsServers != null)
-                    hashCode = (hashCode * 59) + this.ElsServers.GetHashCode();
+                    foreach (var item in this.ElsServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

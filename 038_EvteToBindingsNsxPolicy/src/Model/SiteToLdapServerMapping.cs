@@ -177,7 +177,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SitePath != null)
                 hashCode = hashCode * 59 + this.SitePath.GetHashCode();
             if (this.LdapServers != null)
-                hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+                foreach (var item in this.LdapServers)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

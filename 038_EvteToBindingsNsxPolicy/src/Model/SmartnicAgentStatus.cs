@@ -194,10 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Uses the list reference's hash, not its contents. Two instances that Equals treats
-            // as equal can therefore produce different hash codes.
             if (Statuses != null)
-                hashCode = hashCode * 59 + Statuses.GetHashCode();
+                foreach (var item in Statuses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (NodeId != null)
                 hashCode = hashCode * 59 + NodeId.GetHashCode();
             if (AdditionalProperties != null)

@@ -142,10 +142,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // Hashes the list reference, so instances with equal contents usually hash
-            // differently.
             if (SoftwareModules != null)
-                hashCode = hashCode * 59 + SoftwareModules.GetHashCode();
+                foreach (var item in SoftwareModules)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

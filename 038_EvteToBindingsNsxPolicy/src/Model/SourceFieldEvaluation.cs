@@ -226,9 +226,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.Operator.GetHashCode();
 				if (this.Expected != null)
 				{
-					// List hashing is by reference, so lists that are SequenceEqual can still hash
-					// differently.
-					hashCode = hashCode * 59 + this.Expected.GetHashCode();
+					foreach (var item in this.Expected)
+						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				}
 				if (this.FieldPointer != null)
 				{

@@ -175,7 +175,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             {
                 int hashCode = base.GetHashCode();
                 if (this.Sites != null)
-                    hashCode = hashCode * 59 + this.Sites.GetHashCode();
+                    foreach (var item in this.Sites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SpanResourceType != null)
                     hashCode = hashCode * 59 + this.SpanResourceType.GetHashCode();
                 if (this.SpanLeader != null)

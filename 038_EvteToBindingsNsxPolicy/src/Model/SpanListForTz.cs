@@ -129,7 +129,8 @@ using EvteTo.Binding.OpenApi.Model.Validation;
             {
                 int hashCode = base.GetHashCode();
                 if (this.ClusterBasedSpans != null)
-                    hashCode = hashCode * 59 + this.ClusterBasedSpans.GetHashCode();
+                    foreach (var item in this.ClusterBasedSpans)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

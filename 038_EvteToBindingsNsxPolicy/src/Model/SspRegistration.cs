@@ -235,7 +235,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (IngressHostname != null)
                 hashCode = hashCode * 59 + this.IngressHostname.GetHashCode();
             if (PrincipalIdentities != null)
-                hashCode = hashCode * 59 + this.PrincipalIdentities.GetHashCode();
+                foreach (var item in this.PrincipalIdentities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

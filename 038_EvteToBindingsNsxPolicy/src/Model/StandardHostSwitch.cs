@@ -911,7 +911,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                     if (this.PnicsUninstallMigration != null)
                     {
-                        hashCode = hashCode * 59 + this.PnicsUninstallMigration.GetHashCode();
+                        foreach (var item in this.PnicsUninstallMigration)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     // A nullable with no value hashes to 0, so unset value-type members still take
                     // part in the hash and need no null check.
@@ -919,25 +920,30 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IsMigratePnics.GetHashCode();
                     if (this.VmkUninstallMigration != null)
                     {
-                        hashCode = hashCode * 59 + this.VmkUninstallMigration.GetHashCode();
+                        foreach (var item in this.VmkUninstallMigration)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Pnics != null)
                     {
-                        hashCode = hashCode * 59 + this.Pnics.GetHashCode();
+                        foreach (var item in this.Pnics)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Uplinks != null)
                     {
-                        hashCode = hashCode * 59 + this.Uplinks.GetHashCode();
+                        foreach (var item in this.Uplinks)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = hashCode * 59 + this.PerfNicOffload.GetHashCode();
                     if (this.CpuConfig != null)
                     {
-                        hashCode = hashCode * 59 + this.CpuConfig.GetHashCode();
+                        foreach (var item in this.CpuConfig)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = hashCode * 59 + this.HostSwitchType.GetHashCode();
                     if (this.TransportNodeProfileSubConfigs != null)
                     {
-                        hashCode = hashCode * 59 + this.TransportNodeProfileSubConfigs.GetHashCode();
+                        foreach (var item in this.TransportNodeProfileSubConfigs)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.Ipv6AssignmentSpec != null)
                     {
@@ -945,7 +951,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.HostSwitchProfileIds != null)
                     {
-                        hashCode = hashCode * 59 + this.HostSwitchProfileIds.GetHashCode();
+                        foreach (var item in this.HostSwitchProfileIds)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = hashCode * 59 + this.HostSwitchMode.GetHashCode();
                     if (this.IpAssignmentSpec != null)
@@ -962,12 +969,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.VmkInstallMigration != null)
                     {
-                        hashCode = hashCode * 59 + this.VmkInstallMigration.GetHashCode();
+                        foreach (var item in this.VmkInstallMigration)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     hashCode = hashCode * 59 + this.Vlan.GetHashCode();
                     if (this.TransportZoneEndpoints != null)
                     {
-                        hashCode = hashCode * 59 + this.TransportZoneEndpoints.GetHashCode();
+                        foreach (var item in this.TransportZoneEndpoints)
+                            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     }
                     if (this.HostSwitchName != null)
                     {

@@ -160,9 +160,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked {
                 if (this.HostSwitches != null)
                 {
-                    // List<T>.GetHashCode is identity-based, so equal lists with different
-                    // instances hash differently.
-                    hashCode = (hashCode * 59) + this.HostSwitches.GetHashCode();
+                    foreach (var item in this.HostSwitches)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -292,7 +292,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Tooltip != null)
                 {
-                    hashCode = (hashCode * 59) + this.Tooltip.GetHashCode();
+                    foreach (var item in this.Tooltip)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

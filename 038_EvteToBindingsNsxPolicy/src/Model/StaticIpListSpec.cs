@@ -201,7 +201,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SubnetMask != null)
                     hashCode = (hashCode * 59) + this.SubnetMask.GetHashCode();
                 if (this.IpList != null)
-                    hashCode = (hashCode * 59) + this.IpList.GetHashCode();
+                    foreach (var item in this.IpList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if(this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 

@@ -223,11 +223,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
-                // This uses the list's reference hash, not its contents. Two instances that Equals
-                // treats as equal can therefore produce different hash codes when they hold
-                // distinct but matching lists.
                 if (this.IpMacList != null)
-                    hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                    foreach (var item in this.IpMacList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -123,16 +123,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             );
         }
 
-        /// <summary>
-        /// Hashes the list references rather than their contents, so two equal instances with
-        /// distinct list objects may hash differently; do not rely on this as a dictionary key.
-        /// </summary>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.DefaultGateway != null)
-                hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
+                foreach (var item in this.DefaultGateway)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ManagementPortSubnets != null)
-                hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                foreach (var item in this.ManagementPortSubnets)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

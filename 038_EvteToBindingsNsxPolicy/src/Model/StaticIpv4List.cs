@@ -138,10 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             );
         }
 
-        /// <summary>
-        /// Strings hash by content but the list hashes by reference, so equal instances can
-        /// disagree on hash code.
-        /// </summary>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
             if (this.DefaultGateway != null)
@@ -149,7 +145,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (this.SubnetMask != null)
                 hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
             if (this.IpList != null)
-                hashCode = hashCode * 59 + this.IpList.GetHashCode();
+                foreach (var item in this.IpList)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

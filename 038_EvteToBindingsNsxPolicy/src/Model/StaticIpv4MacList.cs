@@ -194,11 +194,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
                 if (this.SubnetMask != null)
                     hashCode = hashCode * 59 + this.SubnetMask.GetHashCode();
-                // List<T> does not override GetHashCode, so this hashes the list instance rather
-                // than its contents. Lists that are equal by sequence can still give different
-                // hashes.
                 if (this.IpMacList != null)
-                    hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                    foreach (var item in this.IpMacList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -184,12 +184,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // The arithmetic runs unchecked by default, so hash * 59 wraps on overflow instead of
-            // throwing. The hash uses each list's own GetHashCode rather than its contents.
+            // throwing.
             int hash = base.GetHashCode();
                 if (this.DefaultGateway != null)
-                    hash = hash * 59 + this.DefaultGateway.GetHashCode();
+                    foreach (var item in this.DefaultGateway)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementPortSubnets != null)
-                    hash = hash * 59 + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
             return hash;

@@ -224,7 +224,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DefaultGateway != null)
                     hash = hash * 59 + this.DefaultGateway.GetHashCode();
                 if (this.IpList != null)
-                    hash = hash * 59 + this.IpList.GetHashCode();
+                    foreach (var item in this.IpList)
+                        hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hash = hash * 59 + this.AdditionalProperties.GetHashCode();
             return hash;

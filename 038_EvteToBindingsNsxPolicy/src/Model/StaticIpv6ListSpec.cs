@@ -171,10 +171,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // Uses the list's reference hash rather than its contents, so equal lists with
-                // different instances can hash differently.
                 if (this.Ipv6List != null)
-                    hashCode = hashCode * 59 + this.Ipv6List.GetHashCode();
+                    foreach (var item in this.Ipv6List)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

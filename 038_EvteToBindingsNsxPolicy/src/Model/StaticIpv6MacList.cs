@@ -166,10 +166,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 if (this.DefaultGateway != null)
                     hashCode = hashCode * 59 + this.DefaultGateway.GetHashCode();
-                // The list's reference hash is used, so equal objects can hash differently when
-                // their lists are separate instances.
                 if (this.IpMacList != null)
-                    hashCode = hashCode * 59 + this.IpMacList.GetHashCode();
+                    foreach (var item in this.IpMacList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

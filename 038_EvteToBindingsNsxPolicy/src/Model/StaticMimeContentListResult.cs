@@ -136,9 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hash = base.GetHashCode();
                 if (Results != null)
                 {
-                    // List<T>.GetHashCode is reference based, so equal lists from different
-                    // instances usually give different hashes.
-                    hash = (hash * 59) + Results.GetHashCode();
+                    foreach (var item in Results)
+                        hash = (hash * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

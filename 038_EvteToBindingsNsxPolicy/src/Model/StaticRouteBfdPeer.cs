@@ -218,9 +218,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (PeerAddress != null)
                 hashCode = (hashCode * 59) + PeerAddress.GetHashCode();
             if (Scope != null)
-                hashCode = (hashCode * 59) + Scope.GetHashCode();
+                foreach (var item in Scope)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (SourceAddresses != null)
-                hashCode = (hashCode * 59) + SourceAddresses.GetHashCode();
+                foreach (var item in SourceAddresses)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                 hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -203,9 +203,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Network.GetHashCode();
             }
             if (this.NextHops != null) {
-                // The list's reference hash is used, so two instances equal through SequenceEqual
-                // can still hash differently.
-                hashCode = (hashCode * 59) + this.NextHops.GetHashCode();
+                foreach (var item in this.NextHops)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
                        hashCode = (hashCode * 59) + this.EnabledOnSecondary.GetHashCode();
                 if (this.AdditionalProperties != null) {

@@ -282,7 +282,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // needs no null check here.
                     hashCode = hashCode * 59 + SubType.GetHashCode();
                 if (Sections != null)
-                    hashCode = hashCode * 59 + Sections.GetHashCode();
+                    foreach (var item in Sections)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Label != null)
                     hashCode = hashCode * 59 + Label.GetHashCode();
                 if (AdditionalProperties != null)

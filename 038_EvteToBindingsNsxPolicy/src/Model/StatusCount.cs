@@ -363,9 +363,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + Status.GetHashCode();
                     hashCode = hashCode * 59 + DownCount.GetHashCode();
                     hashCode = hashCode * 59 + UpCount.GetHashCode();
-                // DownPnics adds the hash of the list reference, not of its contents.
                 if (DownPnics != null)
-                    hashCode = hashCode * 59 + DownPnics.GetHashCode();
+                    foreach (var item in DownPnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + DegradedCount.GetHashCode();
                 // AdditionalProperties is built from the extension data on first access. Hashing
                 // can therefore create and cache that object.

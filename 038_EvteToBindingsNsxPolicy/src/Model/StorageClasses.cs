@@ -120,9 +120,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               int hashCode = base.GetHashCode();
               if (this.Name != null)
               {
-                 // The list's own hash is reference-based, so objects that are equal by sequence
-                 // can hash differently.
-                 hashCode = hashCode * 59 + this.Name.GetHashCode();
+                 foreach (var item in this.Name)
+                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
               }
               if (this.AdditionalProperties != null)
               {

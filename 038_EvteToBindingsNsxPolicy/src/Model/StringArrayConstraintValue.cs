@@ -123,7 +123,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode() {
             var hashCode = base.GetHashCode();
             if (Values != null) {
-                hashCode = hashCode * 59 + Values.GetHashCode();
+                foreach (var item in Values)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

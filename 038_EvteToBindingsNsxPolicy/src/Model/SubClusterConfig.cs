@@ -152,7 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + SubClusterId.GetHashCode();
             }
             if (HostSwitchConfigSources != null) {
-                hashCode = hashCode * 59 + HostSwitchConfigSources.GetHashCode();
+                foreach (var item in HostSwitchConfigSources)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
                 hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -155,15 +155,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked
             {
-                // The hash uses the references of the lists, so two instances that compare equal
-                // by content can still hash differently.
                 int hashCode = 41;
                 if (Emails != null)
-                    hashCode = hashCode * 59 + Emails.GetHashCode();
+                    foreach (var item in Emails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (IpAddresses != null)
-                    hashCode = hashCode * 59 + IpAddresses.GetHashCode();
+                    foreach (var item in IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (DnsNames != null)
-                    hashCode = hashCode * 59 + DnsNames.GetHashCode();
+                    foreach (var item in DnsNames)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
 

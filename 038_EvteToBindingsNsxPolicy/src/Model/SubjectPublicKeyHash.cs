@@ -162,11 +162,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             unchecked
             {
-                // The list adds its reference hash rather than a hash of its content, so equal
-                // instances may hash differently.
                 int hashCode = 41;
                 if (PublicKeySha256Hashes != null)
-                    hashCode = hashCode * 59 + PublicKeySha256Hashes.GetHashCode();
+                    foreach (var item in PublicKeySha256Hashes)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (Subject != null)
                     hashCode = hashCode * 59 + Subject.GetHashCode();
                 if (AdditionalProperties != null)

@@ -248,18 +248,20 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             // Hash codes are combined as h = h * 59 + field, starting from 41, with unchecked
             // overflow wrapping around. A null field is skipped, except ConnectivityState, whose
-            // null nullable hashes to 0. The lists contribute their reference hash rather than a
-            // hash of their contents.
+            // null nullable hashes to 0.
             int hashCode = 41;
             hashCode = hashCode * 59 + this.ConnectivityState.GetHashCode();
             if (this.StaticIpAllocation != null)
                 hashCode = hashCode * 59 + this.StaticIpAllocation.GetHashCode();
             if (this.GatewayAddresses != null)
-                hashCode = hashCode * 59 + this.GatewayAddresses.GetHashCode();
+                foreach (var item in this.GatewayAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.DhcpServerAddresses != null)
-                hashCode = hashCode * 59 + this.DhcpServerAddresses.GetHashCode();
+                foreach (var item in this.DhcpServerAddresses)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ExtraConfigs != null)
-                hashCode = hashCode * 59 + this.ExtraConfigs.GetHashCode();
+                foreach (var item in this.ExtraConfigs)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

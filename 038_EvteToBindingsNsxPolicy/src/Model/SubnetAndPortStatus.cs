@@ -137,13 +137,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             
             // The hash starts from the base hash and folds in the fields as h * 59 + value,
-            // wrapping on overflow. Lists contribute their reference hashes, so lists with equal
-            // contents can hash differently.
+            // wrapping on overflow.
             int hashCode = base.GetHashCode();
             if (this.RealizationEntities != null)
-                hashCode = hashCode * 59 + this.RealizationEntities.GetHashCode();
+                foreach (var item in this.RealizationEntities)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.Ports != null)
-                hashCode = hashCode * 59 + this.Ports.GetHashCode();
+                foreach (var item in this.Ports)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

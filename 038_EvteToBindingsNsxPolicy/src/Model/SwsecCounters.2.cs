@@ -999,16 +999,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // reference-typed properties below.
                     hashCode = (hashCode * 59) + Protocol.GetHashCode();
                 if (StructuredData != null)
-                    hashCode = (hashCode * 59) + StructuredData.GetHashCode();
+                    foreach (var item in StructuredData)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Facility != null)
-                    hashCode = (hashCode * 59) + Facility.GetHashCode();
+                    foreach (var item in Facility)
+                        hashCode = (hashCode * 59) + item.GetHashCode();
                     hashCode = (hashCode * 59) + LogLevel.GetHashCode();
                 if (Server != null)
                     hashCode = (hashCode * 59) + Server.GetHashCode();
                 if (Name != null)
                     hashCode = (hashCode * 59) + Name.GetHashCode();
                 if (MessageId != null)
-                    hashCode = (hashCode * 59) + MessageId.GetHashCode();
+                    foreach (var item in MessageId)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (Port != null)
                     hashCode = (hashCode * 59) + Port.GetHashCode();
                 if (AdditionalProperties != null)

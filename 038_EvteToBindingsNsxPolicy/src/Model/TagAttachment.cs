@@ -161,13 +161,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // List hashes are reference based, so equal TagAttachments holding different list
-            // instances can hash differently.
             int hashCode = base.GetHashCode();
             if (this.RemoveFrom != null)
-                hashCode = hashCode * 59 + this.RemoveFrom.GetHashCode();
+                foreach (var item in this.RemoveFrom)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.ApplyTo != null)
-                hashCode = hashCode * 59 + this.ApplyTo.GetHashCode();
+                foreach (var item in this.ApplyTo)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -161,9 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Hashes the lists and AdditionalProperties by reference while Equals compares list
-        /// contents, so equal instances can hash differently. A field that is null contributes
-        /// nothing to the hash.
+        /// A field that is null contributes nothing to the hash.
         /// </summary>
         public override int GetHashCode()
         {
@@ -171,11 +169,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.FailedToAttach != null)
-                    hashCode = hashCode * 59 + this.FailedToAttach.GetHashCode();
+                    foreach (var item in this.FailedToAttach)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TagPath != null)
                     hashCode = hashCode * 59 + this.TagPath.GetHashCode();
                 if (this.AttachedTo != null)
-                    hashCode = hashCode * 59 + this.AttachedTo.GetHashCode();
+                    foreach (var item in this.AttachedTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

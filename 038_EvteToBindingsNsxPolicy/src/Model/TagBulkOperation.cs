@@ -154,21 +154,19 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         }
 
-        /// <summary>
-        /// Hashes the lists and AdditionalProperties by reference while Equals compares list
-        /// contents, so equal instances can hash differently.
-        /// </summary>
         public override int GetHashCode()
         {
             unchecked // Overflow is fine
             {
                 int hashCode = base.GetHashCode();
                 if (this.RemoveFrom != null)
-                    hashCode = hashCode * 59 + this.RemoveFrom.GetHashCode();
+                    foreach (var item in this.RemoveFrom)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Tag != null)
                     hashCode = hashCode * 59 + this.Tag.GetHashCode();
                 if (this.ApplyTo != null)
-                    hashCode = hashCode * 59 + this.ApplyTo.GetHashCode();
+                    foreach (var item in this.ApplyTo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -224,13 +224,13 @@ public override int GetHashCode() {
     unchecked {
         int hashCode = 41;
         hashCode = hashCode * 59 + this.RollingOrder.GetHashCode();
-        // Lists are hashed by reference, unlike Equals, which compares items; two equal instances
-        // with separate lists can get different hash codes.
         if (this.ActiveList != null)
-        hashCode = hashCode * 59 + this.ActiveList.GetHashCode();
+        foreach (var item in this.ActiveList)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         hashCode = hashCode * 59 + this.Policy.GetHashCode();
         if (this.StandbyList != null)
-        hashCode = hashCode * 59 + this.StandbyList.GetHashCode();
+        foreach (var item in this.StandbyList)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

@@ -118,10 +118,9 @@ public bool Equals(TestIdentityFirewallStoreLdapServerConnectivityRequest input)
 public override int GetHashCode() {
     unchecked {
         int hashCode = 41;
-        // The list is hashed by reference while Equals compares items, so equal instances may hash
-        // differently.
         if (this.LdapServers != null)
-        hashCode = hashCode * 59 + this.LdapServers.GetHashCode();
+        foreach (var item in this.LdapServers)
+            hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
         return hashCode;

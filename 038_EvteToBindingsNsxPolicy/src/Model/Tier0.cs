@@ -826,11 +826,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IntersiteConfig != null)
                     hashCode = hashCode * 59 + this.IntersiteConfig.GetHashCode();
                 if (this.DhcpConfigPaths != null)
-                    hashCode = hashCode * 59 + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.InternalTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.InternalTransitSubnets.GetHashCode();
+                    foreach (var item in this.InternalTransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.MultiVrfInterSrRouting.GetHashCode();
                 hashCode = hashCode * 59 + this.ArpLimit.GetHashCode();
                 hashCode = hashCode * 59 + this.ForceWhitelisting.GetHashCode();
@@ -840,14 +843,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.HaMode.GetHashCode();
                 hashCode = hashCode * 59 + this.FailoverMode.GetHashCode();
                 if (this.VrfTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.VrfTransitSubnets.GetHashCode();
+                    foreach (var item in this.VrfTransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TgwTransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TgwTransitSubnets.GetHashCode();
+                    foreach (var item in this.TgwTransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.EnableRdPerEdge.GetHashCode();
                 if (this.FederationConfig != null)
                     hashCode = hashCode * 59 + this.FederationConfig.GetHashCode();
                 if (this.TransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TransitSubnets.GetHashCode();
+                    foreach (var item in this.TransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StatefulServices != null)
                     hashCode = hashCode * 59 + this.StatefulServices.GetHashCode();
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a

@@ -392,7 +392,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EvpnRdPerEdgeMappings != null)
                     hashCode = hashCode * 59 + this.EvpnRdPerEdgeMappings.GetHashCode();
                 if (this.TgwAttachedInterfaces != null)
-                    hashCode = hashCode * 59 + this.TgwAttachedInterfaces.GetHashCode();
+                    foreach (var item in this.TgwAttachedInterfaces)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AutoRds != null)
                     hashCode = hashCode * 59 + this.AutoRds.GetHashCode();
                 if (this.EnforcementPointPath != null)
@@ -404,7 +405,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tier0Status != null)
                     hashCode = hashCode * 59 + this.Tier0Status.GetHashCode();
                 if (this.Ipv6Status != null)
-                    hashCode = hashCode * 59 + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Reference-based hash of the cached object, so value-equal instances with unknown
                 // fields will usually hash differently.
                 if (this.AdditionalProperties != null)

@@ -249,16 +249,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		/// <returns>Hash code</returns>
 		public override int GetHashCode()
 		{
-			// Unlike Equals, the list hashes here are reference-based, so equal instances holding
-			// different list objects usually hash differently.
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
 				hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
 				if (this.VipSubnets != null)
-					hashCode = (hashCode * 59) + this.VipSubnets.GetHashCode();
+					foreach (var item in this.VipSubnets)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.ExternalInterfacePaths != null)
-					hashCode = (hashCode * 59) + this.ExternalInterfacePaths.GetHashCode();
+					foreach (var item in this.ExternalInterfacePaths)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -603,13 +603,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.UrpfMode.GetHashCode();
                 hashCode = hashCode * 59 + this.EdgeClusterMemberIndex.GetHashCode();
                 if (this.ProxyArpFilters != null)
-                    hashCode = hashCode * 59 + this.ProxyArpFilters.GetHashCode();
+                    foreach (var item in this.ProxyArpFilters)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.Multicast != null)
                     hashCode = hashCode * 59 + this.Multicast.GetHashCode();
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.IgmpLocalJoinGroups != null)
-                    hashCode = hashCode * 59 + this.IgmpLocalJoinGroups.GetHashCode();
+                    foreach (var item in this.IgmpLocalJoinGroups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Ospf != null)
                     hashCode = hashCode * 59 + this.Ospf.GetHashCode();
                 if (this.EdgePath != null)
@@ -621,7 +623,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

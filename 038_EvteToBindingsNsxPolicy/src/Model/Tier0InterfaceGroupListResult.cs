@@ -115,9 +115,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             var hashCode = base.GetHashCode();
 
             if (Results != null) {
-                // This uses the list's own hash, which is identity-based. Two lists that
-                // SequenceEqual treats as equal can still produce different hash codes.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             
             if (AdditionalProperties != null) {

@@ -114,9 +114,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             var hashCode = base.GetHashCode();
 
             if (Results != null) {
-                // The list's hash is identity-based, so two lists with equal contents can hash
-                // differently.
-                hashCode = hashCode * 59 + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             
             if (AdditionalProperties != null) {

@@ -104,9 +104,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Entries (List<RouteMapEntry>)
                 if (this.Entries != null)
                 {
-                    // The hash uses the list's reference hash, not its contents. Two equal maps
-                    // with separate but identical lists may therefore hash differently.
-                    hashCode = (hashCode * 59) + this.Entries.GetHashCode();
+                    foreach (var item in this.Entries)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Results (List<Tier0RouteMap>)
                 if (this.Results != null)
                 {
-                    // The list contributes its reference hash, so equal results held in different
-                    // list instances can hash differently.
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

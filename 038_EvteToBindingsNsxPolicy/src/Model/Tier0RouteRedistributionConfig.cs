@@ -224,7 +224,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.OspfEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.BgpEnabled.GetHashCode();
                 if (this.RedistributionRules != null)
-                    hashCode = hashCode * 59 + this.RedistributionRules.GetHashCode();
+                    foreach (var item in this.RedistributionRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

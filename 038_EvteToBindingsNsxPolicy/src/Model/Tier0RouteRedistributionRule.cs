@@ -247,9 +247,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Name != null)
                     hashCode = hashCode * 59 + this.Name.GetHashCode();
                 if (this.Destinations != null)
-                    hashCode = hashCode * 59 + this.Destinations.GetHashCode();
+                    foreach (var item in this.Destinations)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.RouteRedistributionTypes != null)
-                    hashCode = hashCode * 59 + this.RouteRedistributionTypes.GetHashCode();
+                    foreach (var item in this.RouteRedistributionTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.RouteMapPath != null)
                     hashCode = hashCode * 59 + this.RouteMapPath.GetHashCode();
                 if (this.AdditionalProperties != null)

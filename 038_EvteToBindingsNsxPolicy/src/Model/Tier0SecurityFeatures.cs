@@ -120,10 +120,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // Hashes the List reference, not its contents. Objects with equal but separate
-                // lists can hash differently, so hashed collections may miss matches.
                 if (this.Features != null)
-                    hashCode = hashCode * 59 + this.Features.GetHashCode();
+                    foreach (var item in this.Features)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -432,7 +432,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // unchecked by default.
             int hashCode = 41;
             if (this.HaVipIpAddress != null)
-                hashCode = hashCode * 59 + this.HaVipIpAddress.GetHashCode();
+                foreach (var item in this.HaVipIpAddress)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.MacAddress != null)
                 hashCode = hashCode * 59 + this.MacAddress.GetHashCode();
             if (this.EdgePath != null)
@@ -442,7 +443,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // No null check is needed here because GetHashCode on an empty nullable returns 0.
             hashCode = hashCode * 59 + this.UrpfMode.GetHashCode();
             if (this.IpAddress != null)
-                hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
+                foreach (var item in this.IpAddress)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.DisplayName != null)
                 hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
             if (this.TgwTier0TransitSwitchId != null)

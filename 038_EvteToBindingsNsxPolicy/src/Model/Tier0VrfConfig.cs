@@ -223,14 +223,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Tier0Path != null)
                     hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();
                 hashCode = hashCode * 59 + this.EvpnTransitVni.GetHashCode();
-                // List.GetHashCode is reference based, so Equals instances with distinct but equal
-                // lists can hash differently.
                 if (this.RdPerEdgePool != null)
-                    hashCode = hashCode * 59 + this.RdPerEdgePool.GetHashCode();
+                    foreach (var item in this.RdPerEdgePool)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.EvpnL2VniConfig != null)
                     hashCode = hashCode * 59 + this.EvpnL2VniConfig.GetHashCode();
                 if (this.RouteTargets != null)
-                    hashCode = hashCode * 59 + this.RouteTargets.GetHashCode();
+                    foreach (var item in this.RouteTargets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -689,11 +689,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // no value returns 0 from GetHashCode.
             hashCode = hashCode * 59 + this.DisableFirewall.GetHashCode();
                 if (this.RouteAdvertisementTypes != null)
-                    hashCode = hashCode * 59 + this.RouteAdvertisementTypes.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementTypes)
+                        hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.IntersiteConfig != null)
                     hashCode = hashCode * 59 + this.IntersiteConfig.GetHashCode();
                 if (this.DhcpConfigPaths != null)
-                    hashCode = hashCode * 59 + this.DhcpConfigPaths.GetHashCode();
+                    foreach (var item in this.DhcpConfigPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FederationConfig != null)
                     hashCode = hashCode * 59 + this.FederationConfig.GetHashCode();
                 
@@ -703,7 +705,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 hashCode = hashCode * 59 + this.ForceWhitelisting.GetHashCode();
                 if (this.RouteAdvertisementRules != null)
-                    hashCode = hashCode * 59 + this.RouteAdvertisementRules.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 hashCode = hashCode * 59 + this.EnableStandbyRelocation.GetHashCode();
                 
@@ -715,7 +718,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 hashCode = hashCode * 59 + this.PoolAllocation.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = hashCode * 59 + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 // The field order must stay stable, because reordering the steps changes every

@@ -285,9 +285,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.Ipv6Status != null)
             {
-                    // This uses the list's reference hash rather than its contents, so lists that
-                    // Equals treats as equal can still give different hash codes.
-                    hashCode = (hashCode * 59) + this.Ipv6Status.GetHashCode();
+                    foreach (var item in this.Ipv6Status)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Tier1State != null)
             {

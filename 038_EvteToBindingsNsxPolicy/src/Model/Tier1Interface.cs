@@ -346,7 +346,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable GetHashCode returns 0 for no value, so a null enum needs no check.
                 hashCode = (hashCode * 59) + this.UrpfMode.GetHashCode();
                 if (this.Ipv6ProfilePaths != null)
-                    hashCode = (hashCode * 59) + this.Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in this.Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     hashCode = (hashCode * 59) + this.Mtu.GetHashCode();
                 if (this.SegmentPath != null)
                     hashCode = (hashCode * 59) + this.SegmentPath.GetHashCode();

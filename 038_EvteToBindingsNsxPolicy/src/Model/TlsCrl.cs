@@ -295,12 +295,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-            // Lists hash by reference, so equal lists usually give different hashes.
             if (this.DetailsRevokedByIssuerAndSerialNumber != null)
-                hashCode = hashCode * 59 + this.DetailsRevokedByIssuerAndSerialNumber.GetHashCode();
+                foreach (var item in this.DetailsRevokedByIssuerAndSerialNumber)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
  
             if (this.DetailsRevokedBySubjectAndPublicKeyHash != null)
-                hashCode = hashCode * 59 + this.DetailsRevokedBySubjectAndPublicKeyHash.GetHashCode();
+                foreach (var item in this.DetailsRevokedBySubjectAndPublicKeyHash)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
  
                 // Added without a null check; a null CrlType hashes to 0.
                 hashCode = hashCode * 59 + this.CrlType.GetHashCode();

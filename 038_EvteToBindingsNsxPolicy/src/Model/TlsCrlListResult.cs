@@ -156,10 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Starts from the base hash, so base state feeds into the result. Null members are
                 // skipped rather than mixed in as zero.
                 int hashCode = base.GetHashCode();
-                // List.GetHashCode is per reference, so two lists with equal contents usually hash
-                // differently even though Equals treats them as equal.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -871,7 +871,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // A null list contributes nothing, rather than a fixed value, so the multiply step is
             // skipped for it.
             if (this.ServerCipherSuite != null)
-                hashCode = (hashCode * 59) + this.ServerCipherSuite.GetHashCode();
+                foreach (var item in this.ServerCipherSuite)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             hashCode = (hashCode * 59) + this.InvalidCertAction.GetHashCode();
             hashCode = (hashCode * 59) + this.ServerMinTlsVersion.GetHashCode();
             hashCode = (hashCode * 59) + this.ClientMinTlsVersion.GetHashCode();
@@ -883,7 +884,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             hashCode = (hashCode * 59) + this.OcspMustStaple.GetHashCode();
             hashCode = (hashCode * 59) + this.ServerMaxTlsVersion.GetHashCode();
             if (this.ClientCipherSuite != null)
-                hashCode = (hashCode * 59) + this.ClientCipherSuite.GetHashCode();
+                foreach (var item in this.ClientCipherSuite)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             hashCode = (hashCode * 59) + this.TlsConfigSetting.GetHashCode();
             hashCode = (hashCode * 59) + this.CryptoEnforcement.GetHashCode();
             // Reading AdditionalProperties here can trigger the lazy ExpandoObject conversion as a

@@ -748,19 +748,22 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DefaultCertKey != null)
                     _hashCode = (_hashCode * 59) + this.DefaultCertKey.GetHashCode();
                 if (this.ServerCipherSuite != null)
-                    _hashCode = (_hashCode * 59) + this.ServerCipherSuite.GetHashCode();
+                    foreach (var item in this.ServerCipherSuite)
+                        _hashCode = (_hashCode * 59) + item.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.ServerMinTlsVersion.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.ClientMinTlsVersion.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.OcspMustStaple.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.ClientMaxTlsVersion.GetHashCode();
                 if (this.ClientCipherSuite != null)
-                    _hashCode = (_hashCode * 59) + this.ClientCipherSuite.GetHashCode();
+                    foreach (var item in this.ClientCipherSuite)
+                        _hashCode = (_hashCode * 59) + item.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.ServerMaxTlsVersion.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.CryptoEnforcement.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.TlsConfigSetting.GetHashCode();
                 _hashCode = (_hashCode * 59) + this.CertificateValidation.GetHashCode();
                 if (this.ServerCertsKey != null)
-                    _hashCode = (_hashCode * 59) + this.ServerCertsKey.GetHashCode();
+                    foreach (var item in this.ServerCertsKey)
+                        _hashCode = (_hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // AdditionalProperties builds the cached view as a side effect, so hashing can
                 // populate it.
                 if (this.AdditionalProperties != null)

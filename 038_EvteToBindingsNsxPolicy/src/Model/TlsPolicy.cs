@@ -132,10 +132,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 // The hash starts from the base hash so that Policy fields take part.
                 int hashCode = base.GetHashCode();
-                // List<T>.GetHashCode is reference based, so two equal rule lists with different
-                // instances give different hashes even though Equals treats them as equal.
                 if (this.Rules != null)
-                    hashCode = hashCode * 59 + this.Rules.GetHashCode();
+                    foreach (var item in this.Rules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
                     {
                         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -252,16 +252,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (this.TrustedCaBundles != null) {
-                    hashCode = hashCode * 59 + this.TrustedCaBundles.GetHashCode();
+                    foreach (var item in this.TrustedCaBundles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                     // The value types are always mixed into the hash; a null IdleConnectionTimeout
                     // hashes as 0.
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                     hashCode = hashCode * 59 + this.IdleConnectionTimeout.GetHashCode();
                 if (this.Crls != null) {
-                    // This uses the list's reference hash while Equals compares contents, so equal
-                    // profiles may still hash differently.
-                    hashCode = hashCode * 59 + this.Crls.GetHashCode();
+                    foreach (var item in this.Crls)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.Attention != null) {
                     hashCode = hashCode * 59 + this.Attention.GetHashCode();

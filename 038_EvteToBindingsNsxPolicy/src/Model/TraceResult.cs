@@ -303,7 +303,8 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.ResultOverflowed.GetHashCode();
                 if (this.Analysis != null)
-                    hashCode = hashCode * 59 + this.Analysis.GetHashCode();
+                    foreach (var item in this.Analysis)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.LogicalCounters != null)
                     hashCode = hashCode * 59 + this.LogicalCounters.GetHashCode();
                 if (this.Counters != null)
@@ -312,7 +313,8 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                 if (this.PacketId != null)
                     hashCode = hashCode * 59 + this.PacketId.GetHashCode();
                 if (this.Observations != null)
-                    hashCode = hashCode * 59 + this.Observations.GetHashCode();
+                    foreach (var item in this.Observations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

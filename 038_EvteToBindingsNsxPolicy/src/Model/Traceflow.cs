@@ -438,7 +438,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // List<string> does not override GetHashCode, so this step adds the list
                 // instance's hash, not a hash of its contents.
                 if (this.Analysis != null)
-                    hashCode = (hashCode * 59) + this.Analysis.GetHashCode();
+                    foreach (var item in this.Analysis)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.LogicalCounters != null)
                     hashCode = (hashCode * 59) + this.LogicalCounters.GetHashCode();
                 if (this.Counters != null)

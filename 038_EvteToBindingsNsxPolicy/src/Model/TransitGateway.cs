@@ -148,7 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
                 if (this.TransitSubnets != null)
-                    hashCode = hashCode * 59 + this.TransitSubnets.GetHashCode();
+                    foreach (var item in this.TransitSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A nullable with no value hashes to 0, so no null check is needed.
                 hashCode = hashCode * 59 + this.IsDefault.GetHashCode();
                 hashCode = hashCode * 59 + this.ExternalIpSignalingMode.GetHashCode();

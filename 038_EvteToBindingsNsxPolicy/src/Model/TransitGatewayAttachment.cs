@@ -116,10 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.AdditionalProperties == input.AdditionalProperties;
         }
 
-        /// <summary>
-        /// The list and AdditionalProperties hash by reference, while Equals compares list
-        /// contents.
-        /// </summary>
         public override int GetHashCode()
         {
             unchecked // Overflow is fine, just wrap
@@ -128,7 +124,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null UrpfMode hashes to 0.
                 hashCode = hashCode * 59 + this.UrpfMode.GetHashCode();
                 if (this.RouteAdvertisementRules != null)
-                    hashCode = hashCode * 59 + this.RouteAdvertisementRules.GetHashCode();
+                    foreach (var item in this.RouteAdvertisementRules)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ConnectionPath != null)
                     hashCode = hashCode * 59 + this.ConnectionPath.GetHashCode();
                 if (this.AdditionalProperties != null)

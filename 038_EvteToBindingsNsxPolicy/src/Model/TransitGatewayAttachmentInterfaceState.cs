@@ -452,10 +452,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Each step is hash * 59 + field hash. For example, starting from 41 with one
                 // field hash of 7 gives 41 * 59 + 7 = 2426.
                 int hashCode = 41;
-                // The lists contribute their reference hash, so two lists with equal content
-                // usually give different hashes, unlike SequenceEqual in Equals.
                 if (this.HaVipIpAddress != null)
-                    hashCode = hashCode * 59 + this.HaVipIpAddress.GetHashCode();
+                    foreach (var item in this.HaVipIpAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TgwTier0TransitSwitchId != null)
                     hashCode = hashCode * 59 + this.TgwTier0TransitSwitchId.GetHashCode();
                 if (this.VlanId != null)
@@ -470,7 +469,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // 0.
                 hashCode = hashCode * 59 + this.UrpfMode.GetHashCode();
                 if (this.IpAddress != null)
-                    hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
+                    foreach (var item in this.IpAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.InterfacePath != null)

@@ -141,12 +141,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The list and ExpandoObject hash by reference, so two instances that are equal under
-            // Equals can still give different hash codes.
             int hashCode = base.GetHashCode();
                 if (this.Results != null) 
                 {
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -212,10 +212,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (LogicalGatewayId != null)
                     hashCode = (hashCode * 59) + LogicalGatewayId.GetHashCode();
                     hashCode = (hashCode * 59) + NetworkStack.GetHashCode();
-                    // This is the list's reference hash, not one built from its contents. Lists
-                    // with equal contents still give different hashes.
                     if (PerNodeStatus != null)
-                    hashCode = (hashCode * 59) + PerNodeStatus.GetHashCode();
+                    foreach (var item in PerNodeStatus)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

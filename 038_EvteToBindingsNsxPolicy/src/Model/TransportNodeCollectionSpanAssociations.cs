@@ -178,13 +178,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash uses each list's reference hash while Equals compares contents, so
-                // equal instances with distinct list objects can hash differently.
                 int hashCode = 41;
                 if (this.NetworkSpanPaths != null)
-                    hashCode = hashCode * 59 + this.NetworkSpanPaths.GetHashCode();
+                    foreach (var item in this.NetworkSpanPaths)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Zones != null)
-                    hashCode = hashCode * 59 + this.Zones.GetHashCode();
+                    foreach (var item in this.Zones)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

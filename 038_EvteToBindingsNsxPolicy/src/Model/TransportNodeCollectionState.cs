@@ -372,7 +372,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (this.ValidationErrors != null)
-                    hashCode = hashCode * 59 + this.ValidationErrors.GetHashCode();
+                    foreach (var item in this.ValidationErrors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SpanAssociations != null)
                     hashCode = hashCode * 59 + this.SpanAssociations.GetHashCode();
                 if (this.StateDetail != null)
@@ -384,7 +385,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.State.GetHashCode();
                 hashCode = hashCode * 59 + this.AggregateProgressPercentage.GetHashCode();
                 if (this.VcpProcessedHosts != null)
-                    hashCode = hashCode * 59 + this.VcpProcessedHosts.GetHashCode();
+                    foreach (var item in this.VcpProcessedHosts)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ClusterLevelError != null)
                     hashCode = hashCode * 59 + this.ClusterLevelError.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -206,10 +206,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The list's hash is a reference hash, unlike Equals, which compares elements. Two
-                // equal instances with different list objects can therefore hash differently.
                 if (this.DatapathCounterResults != null)
-                    hashCode = hashCode * 59 + this.DatapathCounterResults.GetHashCode();
+                    foreach (var item in this.DatapathCounterResults)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeName != null)
                     hashCode = hashCode * 59 + this.TransportNodeName.GetHashCode();
                 if (this.TransportNodeId != null)

@@ -187,7 +187,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Seeding from the base hash chains the parent fields into this one.
                 int hashCode = base.GetHashCode();
                 if (this.SourcePnics != null)
-                    hashCode = hashCode * 59 + this.SourcePnics.GetHashCode();
+                    foreach (var item in this.SourcePnics)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.PortMirroringProfilePath != null)
                     hashCode = hashCode * 59 + this.PortMirroringProfilePath.GetHashCode();
                 hashCode = hashCode * 59 + this.FilterEncapsulatedPackets.GetHashCode();

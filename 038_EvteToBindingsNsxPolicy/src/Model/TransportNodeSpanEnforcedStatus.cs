@@ -127,7 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (this.EnforcedStatusPerTransportNode != null)
-                hashCode = hashCode * 59 + this.EnforcedStatusPerTransportNode.GetHashCode();
+                foreach (var item in this.EnforcedStatusPerTransportNode)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

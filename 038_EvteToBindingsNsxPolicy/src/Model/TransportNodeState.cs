@@ -460,11 +460,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             // Combined as hash*59 + member hash. For example, a base of 1 with one member hash of
-            // 2 gives 61, and the arithmetic may overflow and wrap in unchecked context. Lists
-            // hash by reference, so lists with equal contents usually produce different hashes.
+            // 2 gives 61, and the arithmetic may overflow and wrap in unchecked context.
             int hashCode = base.GetHashCode();
             if (this.HostSwitchStates != null)
-                hashCode = hashCode * 59 + this.HostSwitchStates.GetHashCode();
+                foreach (var item in this.HostSwitchStates)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.TransportNodeId != null)
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             if (this.NodeDeploymentState != null)
@@ -474,7 +474,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.RemoteTunnelEndpointState != null)
                 hashCode = hashCode * 59 + this.RemoteTunnelEndpointState.GetHashCode();
             if (this.PendingUserActions != null)
-                hashCode = hashCode * 59 + this.PendingUserActions.GetHashCode();
+                foreach (var item in this.PendingUserActions)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.DeploymentProgressState != null)
                 hashCode = hashCode * 59 + this.DeploymentProgressState.GetHashCode();
             // A null enum value hashes to 0, so no null check is needed here, unlike the reference

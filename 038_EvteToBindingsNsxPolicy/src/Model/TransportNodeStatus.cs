@@ -945,7 +945,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                                 if (Tier0s != null)
                     {
                         // This uses List's own GetHashCode, not a hash built from the elements.
-                        hashCode = (hashCode * 59) + Tier0s.GetHashCode();
+                        foreach (var item in Tier0s)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
 
                                                 if (NodeDisplayName != null)

@@ -134,10 +134,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.Results != null)
                 {
-                    // This hashes the list reference, not its items, so two lists that are equal
-                    // by SequenceEqual usually hash differently and Equals and GetHashCode can
-                    // disagree.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -167,7 +167,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.TransportZoneId.GetHashCode();
                 // The hash is taken from the list object itself and not from its entries.
                 if (this.TransportZoneProfileIds != null)
-                    hashCode = hashCode * 59 + this.TransportZoneProfileIds.GetHashCode();
+                    foreach (var item in this.TransportZoneProfileIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -231,7 +231,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.TunnelAddress != null)
-                    hashCode = hashCode * 59 + this.TunnelAddress.GetHashCode();
+                    foreach (var item in this.TunnelAddress)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -116,11 +116,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // The hash is built on the base hash. The list adds its reference hash, so two
-                // lists with equal contents can still hash differently.
+                // The hash is built on the base hash.
                 int hashCode = base.GetHashCode();
                 if (this.Tunnels != null)
-                    hashCode = hashCode * 59 + this.Tunnels.GetHashCode();
+                    foreach (var item in this.Tunnels)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

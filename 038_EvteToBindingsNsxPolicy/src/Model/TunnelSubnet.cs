@@ -146,15 +146,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // 41 and 59 are mixing constants; the list adds its reference hash, so equal lists
-            // with different instances usually hash differently.
+            // 41 and 59 are mixing constants.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
                     hashCode = (hashCode * 59) + this.PrefixLength.GetHashCode();
                 if (this.IpAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -231,7 +231,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null Hops or null AdditionalProperties are skipped entirely rather than mixed in
                 // as 0.
                 if (this.Hops != null)
-                                        hashCode = (hashCode * 59) + this.Hops.GetHashCode();
+                                        foreach (var item in this.Hops)
+                                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                             if (this.AdditionalProperties != null)
                                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -219,7 +219,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // without throwing.
         hashCode = (hashCode * 59) + OverallStatus.GetHashCode();
         if (VdsFoldersState != null)
-        hashCode = (hashCode * 59) + VdsFoldersState.GetHashCode();
+        foreach (var item in VdsFoldersState)
+            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         if (VdsFolderDisplayName != null)
         hashCode = (hashCode * 59) + VdsFolderDisplayName.GetHashCode();
         if (AdditionalProperties != null)

@@ -422,17 +422,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
-                // Lists hash by reference while Equals compares their contents, so equal instances
-                // can still produce different hash codes.
                 if (this.Groups != null)
-                    hashCode = hashCode * 59 + this.Groups.GetHashCode();
+                    foreach (var item in this.Groups)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // Nullable value types need no null check because GetHashCode on an empty
                     // nullable returns 0.
                     hashCode = hashCode * 59 + this.ReplicationType.GetHashCode();
                     hashCode = hashCode * 59 + this.VmMatchCriteria.GetHashCode();
                     hashCode = hashCode * 59 + this.TagDelayDeleteTime.GetHashCode();
                 if (this.RecoverySites != null)
-                    hashCode = hashCode * 59 + this.RecoverySites.GetHashCode();
+                    foreach (var item in this.RecoverySites)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ProtectedSite != null)
                     hashCode = hashCode * 59 + this.ProtectedSite.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -163,10 +163,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // ResultCount is nullable, so no null check is needed; an empty value hashes
                     // to 0.
                     hashCode = hashCode * 59 + this.ResultCount.GetHashCode();
-                // Results hashes by list reference while Equals compares elements, so equal
-                // instances may hash differently.
                 if (this.Results != null)
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -234,7 +234,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the result.
                 int hashCode = base.GetHashCode();
                 if (this.Values != null)
-                    hashCode = hashCode * 59 + this.Values.GetHashCode();
+                    foreach (var item in this.Values)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ValuesWithType != null)
                     hashCode = hashCode * 59 + this.ValuesWithType.GetHashCode();
                 // Operator is always mixed in, even when it was never assigned and still holds 0.

@@ -154,10 +154,8 @@ public class VersionList : ManagedResource, EvteTo.Binding.OpenApi.Model.IExtens
         int hashCode = base.GetHashCode();
         if (this.AcceptableVersions != null)
         {
-            // List<string> does not override GetHashCode, so this is the list's reference hash.
-            // Two lists with the same contents, which Equals treats as equal, can still hash
-            // differently.
-            hashCode = (hashCode * 59) + this.AcceptableVersions.GetHashCode();
+            foreach (var item in this.AcceptableVersions)
+                hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null)
         {

@@ -295,7 +295,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IncludeRoles != null)
                     hashCode = (hashCode * 59) + this.IncludeRoles.GetHashCode();
                 if (this.Widgets != null)
-                    hashCode = (hashCode * 59) + this.Widgets.GetHashCode();
+                    foreach (var item in this.Widgets)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 

@@ -110,7 +110,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // null part leaves the value unchanged.
                 var vi = 41;
                 if (this.Views != null)
-                    vi = vi * 59 + this.Views.GetHashCode();
+                    foreach (var item in this.Views)
+                        vi = vi * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     vi = vi * 59 + this.AdditionalProperties.GetHashCode();
                 return vi;

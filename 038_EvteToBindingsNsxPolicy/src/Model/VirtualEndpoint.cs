@@ -119,7 +119,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The base hash is the seed, so base fields take part in the result.
                 var vi = base.GetHashCode();
                 if (this.ServiceNames != null)
-                    vi = vi * 59 + this.ServiceNames.GetHashCode();
+                    foreach (var item in this.ServiceNames)
+                        vi = vi * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     vi = vi * 59 + this.AdditionalProperties.GetHashCode();
                 return vi;

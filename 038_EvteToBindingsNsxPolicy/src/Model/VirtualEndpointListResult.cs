@@ -116,7 +116,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 59, wrapping on overflow.
                 var vi = base.GetHashCode();
                 if (this.Results != null)
-                    vi = vi * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        vi = vi * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     vi = vi * 59 + this.AdditionalProperties.GetHashCode();
                 return vi;

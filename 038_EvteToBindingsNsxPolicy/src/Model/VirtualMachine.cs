@@ -513,7 +513,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RuntimeInfo != null)
                     hashCode = (hashCode * 59) + this.RuntimeInfo.GetHashCode();
                 if (this.ComputeIds != null)
-                    hashCode = (hashCode * 59) + this.ComputeIds.GetHashCode();
+                    foreach (var item in this.ComputeIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Source != null)
                     hashCode = (hashCode * 59) + this.Source.GetHashCode();
                 if (this.GuestInfo != null)

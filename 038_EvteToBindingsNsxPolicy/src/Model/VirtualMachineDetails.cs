@@ -165,12 +165,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = base.GetHashCode();
-                // Lists contribute their reference hash, so instances that Equals treats as
-                // matching can still hash differently.
                 if (this.ActiveSessions != null)
-                    hashCode = (hashCode * 59) + this.ActiveSessions.GetHashCode();
+                    foreach (var item in this.ActiveSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.ArchivedSessions != null)
-                    hashCode = (hashCode * 59) + this.ArchivedSessions.GetHashCode();
+                    foreach (var item in this.ArchivedSessions)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 

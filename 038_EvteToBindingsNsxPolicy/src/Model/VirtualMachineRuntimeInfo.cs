@@ -142,11 +142,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // A seed of 41 with a multiplier of 59 folds in each present field. The list adds its
-            // reference-based hash, so equal separate lists give different codes.
+            // A seed of 41 with a multiplier of 59 folds in each present field.
             int hashCode = 41;
                 if (this.VifRuntimeInfo != null)
-                hashCode = hashCode * 59 + this.VifRuntimeInfo.GetHashCode();
+                foreach (var item in this.VifRuntimeInfo)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
             return hashCode;

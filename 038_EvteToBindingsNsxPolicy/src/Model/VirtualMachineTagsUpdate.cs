@@ -147,7 +147,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
 
                 if (this.Tags != null)
-                    hashCode = (hashCode * 59) + this.Tags.GetHashCode();
+                    foreach (var item in this.Tags)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.VirtualMachineId != null)
                     hashCode = (hashCode * 59) + this.VirtualMachineId.GetHashCode();
                 if (this.AdditionalProperties != null)

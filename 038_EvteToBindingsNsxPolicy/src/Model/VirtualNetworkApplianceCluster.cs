@@ -381,7 +381,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reference-type fields are skipped when null, so a null field leaves the running
                 // hash unchanged instead of multiplying it by 59.
                 if (this.Members != null)
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 hashCode = (hashCode * 59) + this.ApplianceType.GetHashCode();
                 hashCode = (hashCode * 59) + this.PasswordManagedByVcf.GetHashCode();
                 if (this.AdvancedConfiguration != null)

@@ -175,9 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.Members != null)
                 {
-                    // Uses the list's reference hash, not its contents, so lists that are equal by
-                    // SequenceEqual can still give different hashes.
-                    hashCode = (hashCode * 59) + this.Members.GetHashCode();
+                    foreach (var item in this.Members)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -225,13 +225,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // for each value. With only MemberIndex = 3 set, the result is 41 * 59 + 3 = 2422.
             int hashCode = 41;
             if (this.AllocationPools != null)
-            hashCode = hashCode * 59 + this.AllocationPools.GetHashCode();
+            foreach (var item in this.AllocationPools)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AppliancePath != null)
             hashCode = hashCode * 59 + this.AppliancePath.GetHashCode();
             if (this.DisplayName != null)
             hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
             if (this.AllocatedServices != null)
-            hashCode = hashCode * 59 + this.AllocatedServices.GetHashCode();
+            foreach (var item in this.AllocatedServices)
+                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // No null check is needed here, because a null int? gives a hash code of 0 instead of
             // throwing. It still multiplies the running value by 59.
             hashCode = hashCode * 59 + this.MemberIndex.GetHashCode();

@@ -431,14 +431,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.VtepState.GetHashCode();
                 // Null reference members are skipped rather than folded as 0.
                 if (this.ManagementIps != null)
-                    hashCode = hashCode * 59 + this.ManagementIps.GetHashCode();
+                    foreach (var item in this.ManagementIps)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ReadLatency != null)
                     hashCode = hashCode * 59 + this.ReadLatency.GetHashCode();
                 if (this.AppliancePath != null)
                     hashCode = hashCode * 59 + this.AppliancePath.GetHashCode();
                 hashCode = hashCode * 59 + this.StorageState.GetHashCode();
                 if (this.PeerNodeStatus != null)
-                    hashCode = hashCode * 59 + this.PeerNodeStatus.GetHashCode();
+                    foreach (var item in this.PeerNodeStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.WriteLatency != null)
                     hashCode = hashCode * 59 + this.WriteLatency.GetHashCode();
                 if (this.DisplayName != null)

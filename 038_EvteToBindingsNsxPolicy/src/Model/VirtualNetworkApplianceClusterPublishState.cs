@@ -243,11 +243,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 142721.
                 int hashCode = 41;
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FailureMessage != null)
                     hashCode = hashCode * 59 + this.FailureMessage.GetHashCode();
                 if (this.PendingChangeList != null)
-                    hashCode = hashCode * 59 + this.PendingChangeList.GetHashCode();
+                    foreach (var item in this.PendingChangeList)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // A null State or FailureCode hashes as 0 and is still folded in.
                 hashCode = hashCode * 59 + this.State.GetHashCode();
                 hashCode = hashCode * 59 + this.FailureCode.GetHashCode();

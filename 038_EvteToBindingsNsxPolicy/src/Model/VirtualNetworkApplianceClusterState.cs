@@ -258,8 +258,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.MembersState != null)
                 {
-                    // A List's hash is its reference hash, not a hash of its elements.
-                    hashCode = hashCode * 59 + this.MembersState.GetHashCode();
+                    foreach (var item in this.MembersState)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

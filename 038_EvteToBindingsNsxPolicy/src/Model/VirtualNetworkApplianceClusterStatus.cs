@@ -273,7 +273,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.MemberStatus != null)
                 {
-                    hashCode = hashCode * 59 + this.MemberStatus.GetHashCode();
+                    foreach (var item in this.MemberStatus)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.DisplayName != null)
                 {

@@ -264,9 +264,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.Details != null)
                 {
-                    // This hashes the list reference while Equals compares list items, so equal
-                    // objects with separate lists give different hashes.
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    foreach (var item in this.Details)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Nullable.GetHashCode returns 0 for null, so no null check is needed here, unlike
                 // for the reference-type fields.

@@ -143,9 +143,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NetworkId != null)
                     hashCode = (hashCode * 59) + this.NetworkId.GetHashCode();
                 if (this.IpAssignmentSpecs != null) {
-                    // Uses the list's reference hash, so lists that are equal by sequence can hash
-                    // differently, and equal objects may not share a hash.
-                    hashCode = (hashCode * 59) + this.IpAssignmentSpecs.GetHashCode();
+                    foreach (var item in this.IpAssignmentSpecs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -406,10 +406,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // is needed here or for OwnerVmType.
                     hashCode = hashCode * 59 + this.Uptv2Enabled.GetHashCode();
 
-                // The list's hash is by reference, while Equals compares contents. Equal lists
-                // held in different instances can hash differently.
                 if (this.IpAddressInfo != null)
-                    hashCode = hashCode * 59 + this.IpAddressInfo.GetHashCode();
+                    foreach (var item in this.IpAddressInfo)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                     hashCode = hashCode * 59 + this.OwnerVmType.GetHashCode();
 

@@ -189,7 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // everything unset the result is 41.
                 int hashCode = 41;
                     if (this.ZoneExternalIds != null) {
-                        hashCode = (hashCode * 59) + this.ZoneExternalIds.GetHashCode();
+                        foreach (var item in this.ZoneExternalIds)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     }
                     // A null SpanPath is skipped instead of being hashed, so it leaves the running
                     // value unchanged.

@@ -368,19 +368,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			unchecked // Overflow is fine, just wrap
 			{
 				int hashCode = 41;
-					// List hashes use the list reference, so two lists with equal contents usually
-					// hash differently even though Equals treats them as equal.
 					if (this.SearchDomains != null)
-						hashCode = (hashCode * 59) + this.SearchDomains.GetHashCode();
+						foreach (var item in this.SearchDomains)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					hashCode = (hashCode * 59) + this.EnableSsh.GetHashCode();
 					hashCode = (hashCode * 59) + this.AllowSshRootLogin.GetHashCode();
 					if (this.DnsServers != null)
-						hashCode = (hashCode * 59) + this.DnsServers.GetHashCode();
+						foreach (var item in this.DnsServers)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					if (this.SyslogServers != null)
-						hashCode = (hashCode * 59) + this.SyslogServers.GetHashCode();
+						foreach (var item in this.SyslogServers)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					hashCode = (hashCode * 59) + this.EnableUptMode.GetHashCode();
 					if (this.NtpServers != null)
-						hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+						foreach (var item in this.NtpServers)
+							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					hashCode = (hashCode * 59) + this.CoreAllocationProfile.GetHashCode();
 				if (this.AdditionalProperties != null)
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -129,9 +129,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 if (this.Results != null)
                 {
-                    // Uses the list's reference hash, so equal lists from different instances
-                    // usually hash differently.
-                    hashCode = hashCode * 59 + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
             }
             if (this.AdditionalProperties != null)

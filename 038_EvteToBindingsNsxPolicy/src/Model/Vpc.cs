@@ -590,7 +590,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (SiteInfos != null)
                 {
-                    hashCode = (hashCode * 59) + SiteInfos.GetHashCode();
+                    foreach (var item in SiteInfos)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // IpAddressType is mixed in unconditionally, even when never assigned, where it
                 // contributes the hash of 0.
@@ -610,19 +611,23 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (PrivateIps != null)
                 {
-                    hashCode = (hashCode * 59) + PrivateIps.GetHashCode();
+                    foreach (var item in PrivateIps)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (Limits != null)
                 {
-                    hashCode = (hashCode * 59) + Limits.GetHashCode();
+                    foreach (var item in Limits)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (ExternalIpv4Blocks != null)
                 {
-                    hashCode = (hashCode * 59) + ExternalIpv4Blocks.GetHashCode();
+                    foreach (var item in ExternalIpv4Blocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (PrivateIpv4Blocks != null)
                 {
-                    hashCode = (hashCode * 59) + PrivateIpv4Blocks.GetHashCode();
+                    foreach (var item in PrivateIpv4Blocks)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.SubnetProfiles != null)
                 {
@@ -646,7 +651,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Ipv6ProfilePaths != null)
                 {
-                    hashCode = (hashCode * 59) + Ipv6ProfilePaths.GetHashCode();
+                    foreach (var item in Ipv6ProfilePaths)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // Reading AdditionalProperties here triggers the lazy ExpandoObject build as a
                 // side effect of hashing.

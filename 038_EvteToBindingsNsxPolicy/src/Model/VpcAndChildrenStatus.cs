@@ -310,9 +310,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = (hashCode * 59) + this.StaticRoutes.GetHashCode();
 				if (this.Nat != null)
 					hashCode = (hashCode * 59) + this.Nat.GetHashCode();
-				// The list contributes its reference hash, not a hash of its items.
 				if (this.RealizationEntities != null)
-					hashCode = (hashCode * 59) + this.RealizationEntities.GetHashCode();
+					foreach (var item in this.RealizationEntities)
+						hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 				if (this.AdditionalProperties != null)
 					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
 				return hashCode;

@@ -171,10 +171,9 @@ public class VpcAttachmentListResult : ListResult, IExtensionData , IEquatable<V
 		int hashCode = base.GetHashCode();
 
 		if (this.Results != null) {
-			// The list's own hash is used, which is by reference, so equal lists with different
-			// instances can hash differently. Multiplying by 59 before adding mixes each field
-			// into the running value.
-			hashCode = (hashCode * 59) + this.Results.GetHashCode();
+			// Multiplying by 59 before adding mixes each field into the running value.
+			foreach (var item in this.Results)
+				hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		}
 		if (this.AdditionalProperties != null)
 		{

@@ -312,12 +312,12 @@ public class VpcConnectivityProfile : PolicyConfigResource, IExtensionData , IEq
 		// Nullable<bool>.GetHashCode returns 0 for null, so no null check is needed here.
 		hashCode = (hashCode * 59) + this.IsDefault.GetHashCode(); 
 		if (this.ExternalIpBlocks != null) {
-			// Lists hash by reference, so equal contents in different list instances can give
-			// different hashes.
-			hashCode = (hashCode * 59) + this.ExternalIpBlocks.GetHashCode();
+			foreach (var item in this.ExternalIpBlocks)
+				hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		}
 		if (this.PrivateTgwIpBlocks != null) {
-			hashCode = (hashCode * 59) + this.PrivateTgwIpBlocks.GetHashCode();
+			foreach (var item in this.PrivateTgwIpBlocks)
+				hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 		}
 		if (this.ServiceGateway != null) {
 			hashCode = (hashCode * 59) + this.ServiceGateway.GetHashCode();

@@ -176,16 +176,17 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seed 41, multiplier 59. Null members are skipped rather than mixed in. Because
-                // list hashes are reference-based, equal instances can hash differently.
+                // Seed 41, multiplier 59. Null members are skipped rather than mixed in.
                 int hashCode = 41;
                 if (this.SpanReferences != null)
                 {
-                    hashCode = (hashCode * 59) + this.SpanReferences.GetHashCode();
+                    foreach (var item in this.SpanReferences)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.ZoneExternalIds != null)
                 {
-                    hashCode = (hashCode * 59) + this.ZoneExternalIds.GetHashCode();
+                    foreach (var item in this.ZoneExternalIds)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

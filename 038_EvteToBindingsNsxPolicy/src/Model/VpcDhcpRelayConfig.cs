@@ -109,10 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             );
         }
 
-        /// <summary>
-        /// The list's own hash is reference based, so two equal lists with different instances give
-        /// different hashes.
-        /// </summary>
         public override int GetHashCode()
         {
             unchecked // Overflow is fine, just wrap
@@ -120,7 +116,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.ServerAddresses != null)
                 {
-                    hashCode = (hashCode * 59) + this.ServerAddresses.GetHashCode();
+                    foreach (var item in this.ServerAddresses)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -167,7 +167,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 if (this.NtpServers != null)
                 {
-                    hashCode = (hashCode * 59) + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 // No null check is needed, because a null long? hashes to 0.
                 hashCode = (hashCode * 59) + this.LeaseTime.GetHashCode();

@@ -110,10 +110,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>hash code</returns>
         public override int GetHashCode() {
             int hashCode = base.GetHashCode();
-            // List<T> hashes by reference, so two equal lists with different instances usually
-            // hash differently.
             if (Results != null)
-                hashCode = (hashCode * 59) + Results.GetHashCode();
+                foreach (var item in Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
             return hashCode;

@@ -410,14 +410,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A nullable long with no value hashes to 0, so no null check is needed here.
                     hashCode = (hashCode * 59) + this.Available.GetHashCode();
 
-                    // List hashes are reference based. Two lists that are equal under
-                    // SequenceEqual can still give different codes, so equal objects do not always
-                    // share a hash code.
                     if (this.ExcludedIps != null)
-                hashCode = (hashCode * 59) + this.ExcludedIps.GetHashCode();
+                foreach (var item in this.ExcludedIps)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     if (this.Ranges != null)
-                hashCode = (hashCode * 59) + this.Ranges.GetHashCode();
+                foreach (var item in this.Ranges)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     hashCode = (hashCode * 59) + this.Total.GetHashCode();
 
@@ -425,7 +424,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Cidr.GetHashCode();
 
                     if (this.Cidrs != null)
-                hashCode = (hashCode * 59) + this.Cidrs.GetHashCode();
+                foreach (var item in this.Cidrs)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     if (this.AllocatedByVpc != null)
                 hashCode = (hashCode * 59) + this.AllocatedByVpc.GetHashCode();

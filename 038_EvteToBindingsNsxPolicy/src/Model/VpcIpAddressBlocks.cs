@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             var hashCode = 41;
 
-                    // The list hash is reference based, so lists with equal items can still hash
-                    // differently.
                     if (this.IpBlocks != null)
-                hashCode = (hashCode * 59) + this.IpBlocks.GetHashCode();
+                foreach (var item in this.IpBlocks)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -251,7 +251,8 @@ bool Equals(VpcServiceGatewayConfig input)
             if (this.EdgeClusterPaths !=
 
  null)
-                hashCode = hashCode * 59 + this.EdgeClusterPaths.GetHashCode();
+                foreach (var item in this.EdgeClusterPaths)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.QosConfig !=
 
  null)

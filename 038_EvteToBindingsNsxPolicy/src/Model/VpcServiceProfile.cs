@@ -290,7 +290,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.ServiceSubnetCidrs != null)
                 {
-                    hashCode = (hashCode * 59) + this.ServiceSubnetCidrs.GetHashCode();
+                    foreach (var item in this.ServiceSubnetCidrs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.IsDefault.GetHashCode();
                 if (this.QosProfile != null)

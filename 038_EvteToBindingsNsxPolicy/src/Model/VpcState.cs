@@ -247,9 +247,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.PerNodeStatus != null)
 
                     {
-                        // This hash is the list's reference hash while Equals compares the list
-                        // contents, so equal states with separate lists can hash differently.
-                        hashCode = (hashCode * 59) + this.PerNodeStatus.GetHashCode();
+                        foreach (var item in this.PerNodeStatus)
+                            hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                     }
                     if (this.AdditionalProperties != null)

@@ -207,7 +207,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashed even when null: a null Nullable gives 0, so the step always runs.
                 hashCode = hashCode * 59 + this.Code.GetHashCode();
                 if (this.Message != null)
-                    hashCode = hashCode * 59 + this.Message.GetHashCode();
+                    foreach (var item in this.Message)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Description != null)
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 // ExpandoObject hashes by reference, like the comparison in Equals.

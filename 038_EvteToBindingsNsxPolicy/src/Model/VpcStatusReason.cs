@@ -264,13 +264,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (Message != null)
                 {
-                    // List hashes are by reference, so lists that Equals treats as equal usually
-                    // hash differently.
-                    hashCode = hashCode * 59 + Message.GetHashCode();
+                    foreach (var item in Message)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalDetails != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalDetails.GetHashCode();
+                    foreach (var item in AdditionalDetails)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = hashCode * 59 + Code.GetHashCode();
                 if (AdditionalProperties != null)

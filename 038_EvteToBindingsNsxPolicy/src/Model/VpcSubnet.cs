@@ -454,10 +454,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.AdvancedConfig.GetHashCode();
                 if (this.VlanConnection != null)
                     hashCode = hashCode * 59 + this.VlanConnection.GetHashCode();
-                // List GetHashCode is per instance, so two lists with equal contents usually hash
-                // differently even though Equals treats them as equal.
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // AccessMode is nullable and hashes to 0 when unset, so this line runs no
                     // matter what the null check above it decides.
                     hashCode = (hashCode * 59) + AccessMode.GetHashCode();
@@ -466,7 +465,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SubnetDhcpConfig != null)
                     hashCode = hashCode * 59 + this.SubnetDhcpConfig.GetHashCode();
                 if (this.IpBlocks != null)
-                    hashCode = hashCode * 59 + this.IpBlocks.GetHashCode();
+                    foreach (var item in this.IpBlocks)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                  
 

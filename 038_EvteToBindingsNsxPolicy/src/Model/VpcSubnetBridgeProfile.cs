@@ -140,10 +140,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = base.GetHashCode();
 
-                // List GetHashCode is per instance, so lists with equal contents usually produce
-                // different hashes even when Equals returns true.
                 if (this.BridgeProfiles != null)
-                    hashCode = hashCode * 59 + this.BridgeProfiles.GetHashCode();
+                    foreach (var item in this.BridgeProfiles)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();

@@ -145,10 +145,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // This uses the list's reference hash, not its contents, so two lists that compare
-                // equal can still hash differently. The multiply-add may overflow, which wraps
-                // silently in an unchecked context.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // The multiply-add may overflow, which wraps silently in an unchecked context.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

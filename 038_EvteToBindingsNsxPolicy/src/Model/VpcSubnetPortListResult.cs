@@ -137,9 +137,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                // The list's reference hash is used, so lists that are equal item by item can hash
-                // differently. The multiply-add may wrap on overflow.
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                // The multiply-add may wrap on overflow.
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -307,11 +307,10 @@ public class VpcSubnetStatusListResult : ListResult, IExtensionData, System.IEqu
     /// <returns>Hash code</returns>
     public override int GetHashCode()
     {
-      // Lists are hashed by reference while Equals compares their contents, so two equal instances
-      // with distinct list objects can hash differently.
       int hashCode = base.GetHashCode();
       if (this.Results != null)
-        hashCode = hashCode * 59 + this.Results.GetHashCode();
+        foreach (var item in this.Results)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.RealizationSpecificIdentifier != null)
         hashCode = hashCode * 59 + this.RealizationSpecificIdentifier.GetHashCode();
       if (this.Path != null)
@@ -319,12 +318,14 @@ public class VpcSubnetStatusListResult : ListResult, IExtensionData, System.IEqu
       // The multiplier 59 mixes each member in turn; int overflow wraps silently since the code is
       // unchecked by default.
       if (this.Ports != null)
-        hashCode = hashCode * 59 + this.Ports.GetHashCode();
+        foreach (var item in this.Ports)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         // Status is hashed without a null check because a nullable enum's hash of null is zero,
         // which cannot throw.
         hashCode = hashCode * 59 + this.Status.GetHashCode();
       if (this.RealizationEntities != null)
-        hashCode = hashCode * 59 + this.RealizationEntities.GetHashCode();
+        foreach (var item in this.RealizationEntities)
+          hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
       if (this.Span != null)
         hashCode = hashCode * 59 + this.Span.GetHashCode();
       if (this.AdditionalProperties != null)

@@ -312,14 +312,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.RealizationId.GetHashCode();
                 if (this.Path != null)
                     hashCode = (hashCode * 59) + this.Path.GetHashCode();
-                // List.GetHashCode is based on the instance. Two lists with equal items give
-                // different hashes even though Equals compares them by sequence.
                 if (this.Attachments != null)
-                    hashCode = (hashCode * 59) + this.Attachments.GetHashCode();
+                    foreach (var item in this.Attachments)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                     // Status is a value type, so it is always mixed in with no null check.
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.RealizationEntities != null)
-                    hashCode = (hashCode * 59) + this.RealizationEntities.GetHashCode();
+                    foreach (var item in this.RealizationEntities)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Span != null)
                     hashCode = (hashCode * 59) + this.Span.GetHashCode();
                 if (this.AdditionalProperties != null)

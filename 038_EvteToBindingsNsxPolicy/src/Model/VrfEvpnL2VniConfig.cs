@@ -157,10 +157,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // There is no null guard here because GetHashCode on a null Nullable<bool>
                     // returns 0 and does not throw.
                     hashCode = (hashCode * 59) + this.EnableVtepGroups.GetHashCode();
-                // The list adds a hash based on its instance. Equal sequences in different lists
-                // give different hashes.
                 if (this.L2VniConfigs != null)
-                    hashCode = (hashCode * 59) + this.L2VniConfigs.GetHashCode();
+                    foreach (var item in this.L2VniConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
                 return hashCode;

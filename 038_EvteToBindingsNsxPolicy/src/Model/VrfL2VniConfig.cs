@@ -219,10 +219,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (RouteDistinguisher != null)
                     hashCode = hashCode * 59 + RouteDistinguisher.GetHashCode();
                     hashCode = hashCode * 59 + L2Vni.GetHashCode();
-                // The list's hash is by reference while Equals compares elements, so equal
-                // instances can still hash differently.
                 if (RouteTargets != null)
-                    hashCode = hashCode * 59 + RouteTargets.GetHashCode();
+                    foreach (var item in RouteTargets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

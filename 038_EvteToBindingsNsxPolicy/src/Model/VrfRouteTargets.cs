@@ -230,12 +230,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 int hashCode = 41;
                 if (ExportRouteTargets != null)
-                    hashCode = hashCode * 59 + ExportRouteTargets.GetHashCode();
+                    foreach (var item in ExportRouteTargets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     // A null AddressFamily hashes to 0 rather than throwing, so no null check is
                     // needed here.
                     hashCode = hashCode * 59 + AddressFamily.GetHashCode();
                 if (ImportRouteTargets != null)
-                    hashCode = hashCode * 59 + ImportRouteTargets.GetHashCode();
+                    foreach (var item in ImportRouteTargets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -729,35 +729,42 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Hostname != null)
                     hashCode = hashCode * 59 + this.Hostname.GetHashCode();
                 if (this.DefaultIpv6GatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultIpv6GatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultIpv6GatewayAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ComputeId != null)
                     hashCode = hashCode * 59 + this.ComputeId.GetHashCode();
                 if (this.NtpServers != null)
-                    hashCode = hashCode * 59 + this.NtpServers.GetHashCode();
+                    foreach (var item in this.NtpServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementNetworkId != null)
                     hashCode = hashCode * 59 + this.ManagementNetworkId.GetHashCode();
                 if (this.DefaultGatewayAddresses != null)
-                    hashCode = hashCode * 59 + this.DefaultGatewayAddresses.GetHashCode();
+                    foreach (var item in this.DefaultGatewayAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 // Nullable values are hashed without a null check because a null Nullable<T>
                 // returns 0 from GetHashCode.
                 hashCode = hashCode * 59 + this.EnableSsh.GetHashCode();
                 hashCode = hashCode * 59 + this.AllowSshRootLogin.GetHashCode();
                 if (this.DnsServers != null)
-                    hashCode = hashCode * 59 + this.DnsServers.GetHashCode();
+                    foreach (var item in this.DnsServers)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.FolderId != null)
                     hashCode = hashCode * 59 + this.FolderId.GetHashCode();
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
                 if (this.ManagementPortIpv6Subnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortIpv6Subnets.GetHashCode();
+                    foreach (var item in this.ManagementPortIpv6Subnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.VcId != null)
                     hashCode = hashCode * 59 + this.VcId.GetHashCode();
                 // As with the SSH flags, an unset DiskProvisioning contributes 0 here.
                 hashCode = hashCode * 59 + this.DiskProvisioning.GetHashCode();
                 if (this.SearchDomains != null)
-                    hashCode = hashCode * 59 + this.SearchDomains.GetHashCode();
+                    foreach (var item in this.SearchDomains)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.ManagementPortSubnets != null)
-                    hashCode = hashCode * 59 + this.ManagementPortSubnets.GetHashCode();
+                    foreach (var item in this.ManagementPortSubnets)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.StorageId != null)
                     hashCode = hashCode * 59 + this.StorageId.GetHashCode();
                 // Reading AdditionalProperties here may build and cache the expando object as a

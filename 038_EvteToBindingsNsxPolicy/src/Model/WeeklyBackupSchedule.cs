@@ -208,9 +208,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.MinuteOfDay.GetHashCode();
             if (this.DaysOfWeek != null)
             {
-                // The list's own GetHashCode is reference-based, not content-based, so equal lists
-                // in different instances usually give different hash codes.
-                hashCode = (hashCode * 59) + this.DaysOfWeek.GetHashCode();
+                foreach (var item in this.DaysOfWeek)
+                    hashCode = (hashCode * 59) + item.GetHashCode();
             }
             hashCode = (hashCode * 59) + this.HourOfDay.GetHashCode();
             if (this.AdditionalProperties != null)

@@ -745,13 +745,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Shared.GetHashCode();
                 hashCode = (hashCode * 59) + this.Weight.GetHashCode();
                 if (this.Datasources != null)
-                    hashCode = (hashCode * 59) + this.Datasources.GetHashCode();
+                    foreach (var item in this.Datasources)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Filters != null)
-                    hashCode = (hashCode * 59) + this.Filters.GetHashCode();
+                    foreach (var item in this.Filters)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.Legend != null)
                     hashCode = (hashCode * 59) + this.Legend.GetHashCode();
                 if (this.Icons != null)
-                    hashCode = (hashCode * 59) + this.Icons.GetHashCode();
+                    foreach (var item in this.Icons)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DrilldownId != null)
                     hashCode = (hashCode * 59) + this.DrilldownId.GetHashCode();
                 if (this.FeatureSet != null)
@@ -759,12 +762,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Rowspan.GetHashCode();
                 hashCode = (hashCode * 59) + this.IsDrilldown.GetHashCode();
                 if (this.PlotConfigs != null)
-                    hashCode = (hashCode * 59) + this.PlotConfigs.GetHashCode();
+                    foreach (var item in this.PlotConfigs)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                     hashCode = (hashCode * 59) + this.DisplayName.GetHashCode();
                 hashCode = (hashCode * 59) + this.FilterValueRequired.GetHashCode();
                 if (this.DefaultFilterValue != null)
-                    hashCode = (hashCode * 59) + this.DefaultFilterValue.GetHashCode();
+                    foreach (var item in this.DefaultFilterValue)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)

@@ -103,9 +103,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // the multiplier.
                 if (Widgetconfigurations != null)
                 {
-                    // Uses the list's reference hash, not its contents, so equal lists held in
-                    // different instances usually hash differently.
-                    hashCode = hashCode * 59 + Widgetconfigurations.GetHashCode();
+                    foreach (var item in Widgetconfigurations)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null)
                 {

@@ -939,7 +939,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EcdsaPublicKeyB != null)
                 hashCode = hashCode * 59 + this.EcdsaPublicKeyB.GetHashCode();
             if (this.EcdsaEcFieldF2mks != null)
-                hashCode = hashCode * 59 + this.EcdsaEcFieldF2mks.GetHashCode();
+                foreach (var item in this.EcdsaEcFieldF2mks)
+                    hashCode = hashCode * 59 + item.GetHashCode();
             if (this.EcdsaPub != null)
                 hashCode = hashCode * 59 + this.EcdsaPub.GetHashCode();
             if (this.EcdsaEcFieldF2mrp != null)
@@ -978,7 +979,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EcdsaPublicKeyA != null)
                 hashCode = hashCode * 59 + this.EcdsaPublicKeyA.GetHashCode();
             if (this.EcdsaPublicKeySeed != null)
-                hashCode = hashCode * 59 + this.EcdsaPublicKeySeed.GetHashCode();
+                foreach (var item in this.EcdsaPublicKeySeed)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             // Same as above: an empty IsCa or NotBefore contributes 0 but still multiplies the
             // running value by 59.
             hashCode = hashCode * 59 + this.IsCa.GetHashCode();

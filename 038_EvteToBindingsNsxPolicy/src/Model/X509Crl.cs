@@ -224,7 +224,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.CrlEntries != null)
                 {
-                   hashCode = (hashCode * 59) + this.CrlEntries.GetHashCode();
+                   foreach (var item in this.CrlEntries)
+                      hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null)
                 {

@@ -175,7 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             int hashCode = base.GetHashCode();
             if (this.ZoneExternalIds != null)
-                hashCode = hashCode * 59 + this.ZoneExternalIds.GetHashCode();
+                foreach (var item in this.ZoneExternalIds)
+                    hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.UseDefaultZones.GetHashCode();
             if (this.AdditionalProperties != null)
                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

@@ -245,10 +245,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.BridgeProfilePath.GetHashCode();
                 if (this.VlanTransportZonePath != null)
                     hashCode = hashCode * 59 + this.VlanTransportZonePath.GetHashCode();
-                // List<string>.GetHashCode is reference-based, so this term depends on the list
-                // instance, not its contents.
                 if (this.VlanIds != null)
-                    hashCode = hashCode * 59 + this.VlanIds.GetHashCode();
+                    foreach (var item in this.VlanIds)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

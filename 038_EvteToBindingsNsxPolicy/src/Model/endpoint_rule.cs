@@ -214,14 +214,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
           int hashCode = base.GetHashCode();
-            // A null SequenceNumber hashes as 0, so it still mixes into the result. The lists are
-            // hashed by reference, not by their contents.
+            // A null SequenceNumber hashes as 0, so it still mixes into the result.
             hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             if (this.Groups != null) {
-                hashCode = (hashCode * 59) + this.Groups.GetHashCode();
+                foreach (var item in this.Groups)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.ServiceProfiles != null) {
-                hashCode = (hashCode * 59) + this.ServiceProfiles.GetHashCode();
+                foreach (var item in this.ServiceProfiles)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -126,9 +126,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
             }
             if (this.InstanceDetailPerStatus != null) {
-                // List.GetHashCode is reference based, so objects that Equals treats as equal can
-                // still hash differently.
-                hashCode = (hashCode * 59) + this.InstanceDetailPerStatus.GetHashCode();
+                foreach (var item in this.InstanceDetailPerStatus)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

@@ -88,11 +88,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
 
         public override int GetHashCode() {
-            // Starting from the base hash folds in ListResult's state; List.GetHashCode is
-            // reference based, so equal lists may hash apart.
+            // Starting from the base hash folds in ListResult's state.
             int hashCode = base.GetHashCode();
             if (this.Results != null) {
-                hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                foreach (var item in this.Results)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
                 hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();

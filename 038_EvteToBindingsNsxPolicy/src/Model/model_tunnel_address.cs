@@ -154,7 +154,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
                 if (this.TunnelInterfaceSubnet != null)
-                    hashCode = hashCode * 59 + this.TunnelInterfaceSubnet.GetHashCode();
+                    foreach (var item in this.TunnelInterfaceSubnet)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.SourceAddress != null)
                     hashCode = hashCode * 59 + this.SourceAddress.GetHashCode();
                 if (this.AdditionalProperties != null)

@@ -131,7 +131,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The value type is always hashed, so 0 counts even when it was never assigned.
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 if (this.IpAddresses != null)
-                    hashCode = hashCode * 59 + this.IpAddresses.GetHashCode();
+                    foreach (var item in this.IpAddresses)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -228,9 +228,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Null lists are skipped rather than contributing 0. Each list adds its own
                 // GetHashCode, not a hash of its elements.
                 if (this.ErrorsGeneral != null)
-                    hashCode = hashCode * 59 + this.ErrorsGeneral.GetHashCode();
+                    foreach (var item in this.ErrorsGeneral)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.Errors != null)
-                    hashCode = hashCode * 59 + this.Errors.GetHashCode();
+                    foreach (var item in this.Errors)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.RequestCount.GetHashCode();
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();

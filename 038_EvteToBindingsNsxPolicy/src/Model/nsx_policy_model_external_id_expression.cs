@@ -130,10 +130,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 			int hashCode = base.GetHashCode();
 			// Suitable nullity checks etc, of course :)
     	hashCode = hashCode * 59 + this.MemberType.GetHashCode();
-			// List hashing is by reference, so two lists that are equal by SequenceEqual usually
-			// produce different hashes.
 			if (this.ExternalIds != null)
-				hashCode = hashCode * 59 + this.ExternalIds.GetHashCode();
+				foreach (var item in this.ExternalIds)
+					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
 			return hashCode;

@@ -174,7 +174,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 if (this.PimRpMappingsPerEdge != null)
-                    hashCode = hashCode * 59 + this.PimRpMappingsPerEdge.GetHashCode();
+                    foreach (var item in this.PimRpMappingsPerEdge)
+                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

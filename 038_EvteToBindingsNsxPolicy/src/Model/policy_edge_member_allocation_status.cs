@@ -278,16 +278,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                    hashCode = hashCode * 59 + this.EdgeTransportNodePath.GetHashCode();
                     // A nullable with no value hashes to 0, so this line needs no null check.
                     hashCode = hashCode * 59 + this.MemberIndex.GetHashCode();
-                // List hash codes are reference-based, so two lists with equal items usually give
-                // different hashes.
                 if (this.AllocationPools != null)
-                   hashCode = hashCode * 59 + this.AllocationPools.GetHashCode();
+                   foreach (var item in this.AllocationPools)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.DisplayName != null)
                    hashCode = hashCode * 59 + this.DisplayName.GetHashCode();
                 if (this.PolicyEdgeNodePath != null)
                    hashCode = hashCode * 59 + this.PolicyEdgeNodePath.GetHashCode();
                 if (this.AllocatedServices != null)
-                   hashCode = hashCode * 59 + this.AllocatedServices.GetHashCode();
+                   foreach (var item in this.AllocatedServices)
+                      hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
                 return hashCode;

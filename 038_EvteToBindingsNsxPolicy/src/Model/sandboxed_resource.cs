@@ -236,13 +236,16 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // overflow.
             int hashCode = base.GetHashCode();
             if (this.Alarms != null)
-               hashCode = (hashCode * 59) + this.Alarms.GetHashCode();
+               foreach (var item in this.Alarms)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.IntentPath != null)
                hashCode = (hashCode * 59) + this.IntentPath.GetHashCode();
             if (this.LocalEntityPaths != null)
-               hashCode = (hashCode * 59) + this.LocalEntityPaths.GetHashCode();
+               foreach (var item in this.LocalEntityPaths)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.ReferencedPaths != null)
-               hashCode = (hashCode * 59) + this.ReferencedPaths.GetHashCode();
+               foreach (var item in this.ReferencedPaths)
+                  hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             // A null nullable long hashes to 0. It is folded in without a null check, so a null
             // value still shifts the result by one multiplication.
             hashCode = (hashCode * 59) + this.NumberOfReferencePath.GetHashCode();

@@ -210,10 +210,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + PrefixLength.GetHashCode();
                 if (DefaultGateway != null)
                     hashCode = (hashCode * 59) + DefaultGateway.GetHashCode();
-                // This uses the list's reference hash, not its contents, so two lists that
-                // SequenceEqual treats as equal can still give different hash codes.
                 if (Ipv6MacList != null)
-                    hashCode = (hashCode * 59) + Ipv6MacList.GetHashCode();
+                    foreach (var item in Ipv6MacList)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
                     hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
                 return hashCode;

@@ -142,7 +142,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Each non-null member folds in as hash * 59 + memberHash; a null member leaves
                 // the running value unchanged.
                 if (this.Results != null)
-                    hashCode = (hashCode * 59) + this.Results.GetHashCode();
+                    foreach (var item in this.Results)
+                        hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
                     hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
             return hashCode;

@@ -239,9 +239,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // GetHashCode.
             hashCode = (hashCode * 59) + this.InspectionAction.GetHashCode();
             if (this.FailureReasons != null) {
-                // Uses the list reference's hash, not its contents, so two objects that are equal
-                // by SequenceEqual can produce different hash codes.
-                hashCode = (hashCode * 59) + this.FailureReasons.GetHashCode();
+                foreach (var item in this.FailureReasons)
+                    hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.Scope != null) {
                 hashCode = (hashCode * 59) + this.Scope.GetHashCode();
