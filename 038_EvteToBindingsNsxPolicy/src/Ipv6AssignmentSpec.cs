@@ -148,12 +148,10 @@ EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Only ResourceType and the reference to the additional properties are compared, so
-            // two instances match only when they share the same cached object or both have none.
             return (
                 this.ResourceType == input.ResourceType || this.ResourceType.Equals(input.ResourceType)
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -161,11 +159,9 @@ EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // The enum hash depends only on its underlying value, so objects that differ only
-                // by extra fields fall into the same bucket.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ExpiresAt.Equals(input.ExpiresAt))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ExpiresAt != null)
                 hashCode = hashCode * 59 + this.ExpiresAt.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

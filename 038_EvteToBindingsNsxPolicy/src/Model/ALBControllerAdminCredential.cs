@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Password.Equals(input.Password))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Password != null)
                 hashCode = hashCode * 59 + this.Password.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

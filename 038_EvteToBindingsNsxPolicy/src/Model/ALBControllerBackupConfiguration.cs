@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BackupPassphrase.Equals(input.BackupPassphrase))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BackupPassphrase != null)
                     hashCode = hashCode * 59 + this.BackupPassphrase.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ClusteringId.Equals(input.ClusteringId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -404,7 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ClusteringId.Equals(input.ClusteringId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

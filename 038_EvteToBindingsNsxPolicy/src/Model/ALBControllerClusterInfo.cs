@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Reason != null && this.Reason.Equals(input.Reason))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

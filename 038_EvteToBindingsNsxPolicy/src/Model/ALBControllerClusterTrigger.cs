@@ -89,8 +89,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is an ExpandoObject, which compares by reference. Two objects
-            // that each carry extra JSON keys are therefore never equal unless both have none.
             return 
                 (
                     this.Status == input.Status ||
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Status != null)
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 
 

@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -394,9 +394,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NtpServers != null)
                     foreach (var item in this.NtpServers)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
-                // ExpandoObject also hashes by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 
 

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Disk.Equals(input.Disk)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -245,10 +245,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Vcpu.GetHashCode();
                 hashCode = (hashCode * 59) + this.Disk.GetHashCode();
 
-                // This uses the ExpandoObject's reference hash, which agrees with the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

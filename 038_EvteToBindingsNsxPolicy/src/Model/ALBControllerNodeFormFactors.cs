@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FormFactors.SequenceEqual(input.FormFactors)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

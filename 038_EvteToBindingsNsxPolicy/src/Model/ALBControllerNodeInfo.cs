@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.NodeStartTime.Equals(input.NodeStartTime))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -262,10 +262,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.NodeState != null)
           hashCode = hashCode * 59 + this.NodeState.GetHashCode();
         hashCode = hashCode * 59 + this.NodeStartTime.GetHashCode();
-        // The ExpandoObject contributes its reference hash, consistent with the reference
-        // comparison in Equals.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

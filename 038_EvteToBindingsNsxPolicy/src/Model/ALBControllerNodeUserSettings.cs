@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.AdminPassword.Equals(input.AdminPassword))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.AdminPassword != null)
           hashCode = hashCode * 59 + this.AdminPassword.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                   (this.ClusteringId != null &&
                   this.ClusteringId.Equals(input.ClusteringId))
                  ) &&
-                 (this.AdditionalProperties == input.AdditionalProperties);
+                 (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -204,9 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                // ExpandoObject does not override GetHashCode, so objects carrying extra members
-                // give hashes that differ per instance.
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ( this.PlacementType == input.PlacementType ||
                   (this.PlacementType.Equals(input.PlacementType))
                  ) &&
-                 (this.AdditionalProperties == input.AdditionalProperties);
+                 (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // The enum always contributes to the hash, even while unset at 0.
             hashCode = hashCode * 59 + this.PlacementType.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

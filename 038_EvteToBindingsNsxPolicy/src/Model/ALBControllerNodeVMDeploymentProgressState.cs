@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                  (this.Progress != null &&
                  this.Progress.Equals(input.Progress))
                  ) &&
-                 (this.AdditionalProperties == input.AdditionalProperties);
+                 (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // A null Nullable<long> hashes to 0, so there is no need for a null check here.
             hashCode = hashCode * 59 + this.Progress.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeploymentConfig.Equals(input.DeploymentConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -359,10 +359,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.DeploymentConfig != null)
                     hashCode = hashCode * 59 + this.DeploymentConfig.GetHashCode();
-                // The ExpandoObject hash is reference-based, so it matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     FailureCode.Equals(input.FailureCode))
                 )
                 &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Certificate text is compared with ordinal, case-sensitive matching.
-            // AdditionalProperties is compared by reference, so separately parsed objects with
-            // extra members are never equal.
             return
                 (
                     Certificate == input.Certificate ||
@@ -112,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Certificate.Equals(input.Certificate))
                 )
                 &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

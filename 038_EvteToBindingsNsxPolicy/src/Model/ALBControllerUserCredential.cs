@@ -248,9 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Strings are compared ordinally and a null equals only null. AdditionalProperties is
-            // compared by reference, so two instances that each hold extension data are unequal
-            // even with identical content.
+            // Strings are compared ordinally and a null equals only null.
             return 
                 (
                     this.Name == input.Name ||
@@ -277,7 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ClusteringId.Equals(input.ClusteringId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -303,7 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClusteringId != null)
                     hashCode = hashCode * 59 + this.ClusteringId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

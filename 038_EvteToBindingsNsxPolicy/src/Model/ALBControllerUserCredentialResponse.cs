@@ -192,8 +192,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // extension data compare unequal.
             return 
                 (
                     this.Name == input.Name ||
@@ -210,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UserCredentialType.Equals(input.UserCredentialType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -230,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 hashCode = hashCode * 59 + this.UserCredentialType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

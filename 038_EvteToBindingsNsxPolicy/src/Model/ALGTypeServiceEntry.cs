@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DestinationPorts.SequenceEqual(input.DestinationPorts)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.DestinationPorts)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

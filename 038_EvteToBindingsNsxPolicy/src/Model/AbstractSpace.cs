@@ -148,16 +148,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same unknown fields compare unequal unless both have none (both
-            // null).
             return base.Equals(input) && 
                 (
                     this.ConnectivityStrategy == input.ConnectivityStrategy ||
                     this.ConnectivityStrategy.Equals(input.ConnectivityStrategy)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,9 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ConnectivityStrategy.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // Hashes the ExpandoObject by reference, matching the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -140,15 +140,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties equality is by reference, so only instances with no unknown
-            // fields, or the very same object, can pass.
             return base.Equals(input) && 
                 (
                     this.ComponentType == input.ComponentType ||
                     this.ComponentType.Equals(input.ComponentType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ComponentType.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -114,11 +114,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // ExpandoObject does not override Equals, so the extra-property check only passes when
-            // both are null or the same instance.
             if (
                 (                    ResourceType == input.ResourceType ||                     ResourceType.Equals(input.ResourceType)                 ) &&
-                (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))                 )            ) {
+                (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))                 )            ) {
                 return
                     true;
             }
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Seed 41 and multiplier 59 combine fields; overflow wraps because of unchecked.
                 hashCode = (hashCode * 59) + ResourceType.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

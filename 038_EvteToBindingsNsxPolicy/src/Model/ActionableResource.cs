@@ -112,10 +112,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // base.Equals runs twice with the same argument; result unchanged. The extra-property
-            // check passes only when both are null or the same instance.
+            // base.Equals runs twice with the same argument; result unchanged.
             if (
-                base.Equals(input as ManagedResource) &&                 (                    Ipv6Address == input.Ipv6Address ||                     (Ipv6Address != null && Ipv6Address.Equals(input.Ipv6Address))                 ) &&                 base.Equals(input as ManagedResource) &&                 (                    IpAddress == input.IpAddress ||                     (IpAddress != null && IpAddress.Equals(input.IpAddress))                 ) &&                 (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))                 )            ) {
+                base.Equals(input as ManagedResource) &&                 (                    Ipv6Address == input.Ipv6Address ||                     (Ipv6Address != null && Ipv6Address.Equals(input.Ipv6Address))                 ) &&                 base.Equals(input as ManagedResource) &&                 (                    IpAddress == input.IpAddress ||                     (IpAddress != null && IpAddress.Equals(input.IpAddress))                 ) &&                 (                    AdditionalProperties == input.AdditionalProperties ||                     (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))                 )            ) {
                 return
                     true;
             }
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + IpAddress.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                result = (result * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return result;
         }

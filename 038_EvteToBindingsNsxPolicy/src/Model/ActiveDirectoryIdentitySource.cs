@@ -131,9 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // For nullable fields, both null is equal and one null is unequal. Extension objects
-            // are compared by reference, so separately deserialized copies with the same extra
-            // members are unequal.
+            // For nullable fields, both null is equal and one null is unequal.
             return base.Equals(input) && 
                 (
                     this.GroupCacheTtl == input.GroupCacheTtl ||
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 result = (result * 59) + this.ResolveNestedGroups.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                result = (result * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return result;
         }

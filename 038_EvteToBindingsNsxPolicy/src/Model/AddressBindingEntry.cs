@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Binding.Equals(input.Binding))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Binding != null)
                     hashCode = (hashCode * 59) + this.Binding.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -143,9 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Strings compare by value, but AdditionalProperties compares by reference, so two
-            // instances that each hold extra JSON properties are unequal unless they share the
-            // same ExpandoObject.
             return
                 (Mac == input.Mac ||
                     (Mac != null && Mac.Equals(input.Mac))
@@ -153,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (Ip == input.Ip ||
                     (Ip != null && Ip.Equals(input.Ip))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -179,9 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject has no value-based hash, so this mixes in the reference
-                    // identity, in line with Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

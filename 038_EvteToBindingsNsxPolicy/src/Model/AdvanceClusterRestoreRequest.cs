@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Data != null &&
                     Data.SequenceEqual(input.Data)
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -136,9 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    // A non-null ExpandoObject adds a reference hash, matching the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

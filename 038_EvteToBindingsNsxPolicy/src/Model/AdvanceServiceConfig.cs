@@ -146,9 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Strings compare ordinally and case-sensitively; extra fields compare by reference,
-            // so two objects each holding unknown fields are never equal unless they share the
-            // same expando.
+            // Strings compare ordinally and case-sensitively.
             return 
                 (
                     this.KubectlTool == input.KubectlTool ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -192,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.MessagingServiceName != null)
                 hashCode = hashCode * 59 + this.MessagingServiceName.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -81,15 +81,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Base fields must match first; AdditionalProperties is then compared by reference
-            // through ExpandoObject.Equals, so two separately deserialized objects with the same
-            // extra fields are not equal unless both have none.
+            // Base fields must match first.
             return 
                  base.Equals(input) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -100,11 +98,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash so subclass and base fields both contribute; the
-            // extra-field hash uses reference identity, matching Equals.
+            // Starts from the base hash so subclass and base fields both contribute.
             int hashCode = base.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

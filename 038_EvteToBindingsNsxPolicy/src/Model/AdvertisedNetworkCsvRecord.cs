@@ -83,11 +83,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Always 41 when no unknown fields were read; otherwise it mixes in the expando's
-            // reference hash.
+            // Always 41 when no unknown fields were read.
             int hashCode = 41;
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

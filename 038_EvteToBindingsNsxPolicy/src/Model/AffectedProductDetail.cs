@@ -153,9 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (other == null)
         return false;
 
-      // A null field equals only a null field. AdditionalProperties is compared with
-      // ExpandoObject.Equals, which is reference equality, so two objects that both carry unknown
-      // fields are equal only if they share one expando instance.
+      // A null field equals only a null field.
       return
         (
           this.Vendor == null ? (other.Vendor == null) : this.Vendor.Equals(other.Vendor)
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         )
         && 
         (
-          this.AdditionalProperties == null ? (other.AdditionalProperties == null) : this.AdditionalProperties.Equals(other.AdditionalProperties)
+          this.AdditionalProperties == null ? (other.AdditionalProperties == null) : JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
           );
     }
 
@@ -187,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hash = hash * 59 + this.Product.GetHashCode();
         // Reading AdditionalProperties here can build and cache the expando as a side effect.
         if (AdditionalProperties != null)
-          hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+          hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hash;
       }
     }

@@ -174,8 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         return false;
 
       // Nullable values compare by value, with null equal only to null, so decimal 1.0 equals
-      // 1.00. AdditionalProperties uses ExpandoObject reference equality, so separately
-      // deserialized instances that both have unknown fields are never equal.
+      // 1.00.
       return
         (
           this.CpuUsage == null ? (other.CpuUsage == null) : this.CpuUsage.Equals(other.CpuUsage)
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         )
         && 
         (
-          this.AdditionalProperties == null ? (other.AdditionalProperties == null) : this.AdditionalProperties.Equals(other.AdditionalProperties)
+          this.AdditionalProperties == null ? (other.AdditionalProperties == null) : JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
           );
     }
 
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hash = hash * 59 + this.MemoryUsed.GetHashCode();
         // Reading AdditionalProperties can build and cache the expando as a side effect.
         if (AdditionalProperties != null)
-          hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+          hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hash;
       }
     }

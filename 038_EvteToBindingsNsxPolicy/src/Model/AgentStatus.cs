@@ -497,7 +497,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Components.SequenceEqual(input.Components)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -526,7 +526,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Components)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                                         return hashCode;
         }
         

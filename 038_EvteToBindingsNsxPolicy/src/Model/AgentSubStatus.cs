@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     StatusDescription.Equals(input.StatusDescription))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (StatusDescription != null)
                     hashCode = (hashCode * 59) + StatusDescription.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

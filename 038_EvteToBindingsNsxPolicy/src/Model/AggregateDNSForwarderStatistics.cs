@@ -142,8 +142,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The lists are compared element by element through each element's Equals.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with the same extra fields are not equal.
             return 
                 (
                     this.IntentPath == input.IntentPath ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StatisticsPerEnforcementPoint.SequenceEqual(input.StatisticsPerEnforcementPoint)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.StatisticsPerEnforcementPoint)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

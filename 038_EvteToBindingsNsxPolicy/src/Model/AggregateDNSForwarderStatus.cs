@@ -135,9 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // StatusPerEnforcementPoint is compared by sequence. AdditionalProperties uses
-            // reference equality, so equality generally holds only when both sides have no extra
-            // members.
+            // StatusPerEnforcementPoint is compared by sequence.
             return 
                 (
                     this.IntentPath == input.IntentPath ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StatusPerEnforcementPoint.SequenceEqual(input.StatusPerEnforcementPoint)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.StatusPerEnforcementPoint)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

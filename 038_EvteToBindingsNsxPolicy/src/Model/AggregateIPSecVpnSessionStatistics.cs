@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base members must match first. Results is then compared per element, and
-            // AdditionalProperties by reference.
+            // Base members must match first.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,14 +125,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Seeded from the base hash so the base-class members contribute. Results and the
-                // expando add reference-based hash codes.
+                // Seeded from the base hash so the base-class members contribute.
                 int hashCode = base.GetHashCode();
                 if (this.Results != null)
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Base fields are compared first. Lists count as equal when both are null or the same
-            // instance, or when their elements match in order. Extension data uses
-            // ExpandoObject.Equals, so two separately built expandos do not match.
+            // instance, or when their elements match in order.
             return
                 base.Equals((AggregatePolicyRuntimeInfo)input) &&  
                 (
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results != null &&
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
-                ) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                ) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ));
         }
 
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Lists count as equal when both are null or the same instance, or when their elements
-            // match in order. The path uses an ordinal string compare, and the extension data uses
-            // reference equality on the expando.
+            // match in order.
             return 
                 (
                     this.L2vpnPeerConfigPerEnforcementPoint == input.L2vpnPeerConfigPerEnforcementPoint ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.L2vpnPath == input.L2vpnPath ||
                     (this.L2vpnPath != null &&
                     this.L2vpnPath.Equals(input.L2vpnPath))
-                ) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                ) && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ));
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

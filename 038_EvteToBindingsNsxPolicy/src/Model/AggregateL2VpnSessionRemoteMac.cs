@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.L2vpnSessionRemoteMacs.SequenceEqual(input.L2vpnSessionRemoteMacs)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.L2vpnSessionRemoteMacs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

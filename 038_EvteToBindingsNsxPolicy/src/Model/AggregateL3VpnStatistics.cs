@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.L3vpnStatisticsPerEnforcementPoint.SequenceEqual(input.L3vpnStatisticsPerEnforcementPoint)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.L3vpnStatisticsPerEnforcementPoint)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -68,16 +68,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two objects that were read
-            // separately from identical JSON with extra members are not equal. Results is compared
-            // item by item, and both sides null counts as a match.
+            // Results is compared item by item, and both sides null counts as a match.
             return base.Equals((AggregatePolicyRuntimeInfo)input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -91,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

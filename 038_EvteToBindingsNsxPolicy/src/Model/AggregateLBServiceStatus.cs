@@ -63,15 +63,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so objects read separately are
-            // unequal whenever either one has extra members.
             return base.Equals((AggregatePolicyRuntimeInfo)input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -85,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // State always takes part, so an unassigned state still changes the hash.
                 hashCode = hashCode * 59 + this.State.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

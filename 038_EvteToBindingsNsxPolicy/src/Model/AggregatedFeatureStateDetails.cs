@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnumValues.SequenceEqual(input.EnumValues)
                 ) && 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.EnumValues)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tx.Equals(input.Tx))
                 ) && 
                 (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Reading AdditionalProperties here can create the cached ExpandoObject as a
                     // side effect.
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

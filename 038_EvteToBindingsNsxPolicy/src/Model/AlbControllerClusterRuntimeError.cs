@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // ErrorCode is an int?. It matches when both are null or when both hold the same
-            // number. AdditionalProperties is compared by reference.
+            // number.
             return (
                 this.ErrorMessage == input.ErrorMessage ||
                     (this.ErrorMessage != null && this.ErrorMessage.Equals(input.ErrorMessage))
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ErrorCode != null && this.ErrorCode.Equals(input.ErrorCode))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ErrorCode.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

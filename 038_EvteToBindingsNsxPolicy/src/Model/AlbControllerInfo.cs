@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.PortalCaCerts.SequenceEqual(input.PortalCaCerts)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.PortalCaCerts)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -563,7 +563,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.ManagementPortSubnets.SequenceEqual(input.ManagementPortSubnets)
                  ) && 
                  (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -614,7 +614,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ManagementPortSubnets)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

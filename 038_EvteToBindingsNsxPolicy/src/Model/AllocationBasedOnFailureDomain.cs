@@ -81,8 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(AllocationBasedOnFailureDomain input) {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances that each parsed
-            // their own extra members are unequal even if those members match.
             return base.Equals(input) && 
                 (
                     this.Enabled == input.Enabled ||
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // needed here.
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StandbyServiceCount.Equals(input.StandbyServiceCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.StandbyServiceCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -428,7 +428,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Action.Equals(input.Action))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Action != null)
                     hashCode = hashCode * 59 + this.Action.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -678,7 +678,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ActionType.Equals(input.ActionType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -695,7 +695,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // differently.
                     hashCode = hashCode * 59 + this.ActionType.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

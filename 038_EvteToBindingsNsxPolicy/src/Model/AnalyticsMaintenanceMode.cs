@@ -148,8 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances with separately read
-            // but identical extra fields are not equal unless both have none.
             return
                 (
                     this.Enable == input.Enable ||
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AgentErrorMessage.Equals(input.AgentErrorMessage))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,10 +180,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AgentErrorMessage != null)
                     hashCode = (hashCode * 59) + this.AgentErrorMessage.GetHashCode();
 
-                // ExpandoObject hashes by reference, consistent with the reference comparison in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

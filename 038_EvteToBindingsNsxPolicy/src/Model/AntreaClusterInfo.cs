@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here can trigger the lazy conversion of the
                 // captured extension data.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,9 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two nulls count as equal. Conditions are compared element by element and in order,
-            // so a null list and an empty list are unequal. ExpandoObject does not override
-            // Equals, so AdditionalProperties match only when they are the same instance or both
-            // null.
+            // so a null list and an empty list are unequal.
             return 
                 (this.ConnectedAgentNum == input.ConnectedAgentNum ||
                     (this.ConnectedAgentNum != null &&
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SrcIp != null)
                     hashCode = hashCode * 59 + this.SrcIp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

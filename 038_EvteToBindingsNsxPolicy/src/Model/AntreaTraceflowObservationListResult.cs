@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results match when both are null, are the same list, or hold equal items in the same
-            // order. AdditionalProperties are compared by reference, so two separately
-            // deserialized objects with the same unknown members are not equal.
+            // order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,14 +135,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Results and AdditionalProperties give reference-based hash codes, so instances equal
-            // by content can still hash differently.
             int hashCode = base.GetHashCode();
             if (this.Results != null)
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -315,7 +315,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Each field is equal when both are null or the values are equal. The checks run in a
             // different order from the declarations, which does not change the result.
-            // AdditionalProperties are compared by reference only.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -353,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpHeader.Equals(input.IpHeader))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -380,7 +379,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpHeader != null)
                     hashCode = hashCode * 59 + this.IpHeader.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (
                         this.AdditionalProperties == input.AdditionalProperties ||
                         this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Reason != null)
                         hashCode = hashCode * 59 + this.Reason.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Unchecked arithmetic lets the multiplications wrap around instead of throwing.
                 return hashCode;
             }

@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (
                         this.AdditionalProperties == input.AdditionalProperties ||
                         this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties)
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SrcPort.GetHashCode();
                     hashCode = hashCode * 59 + this.DstPort.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Unchecked arithmetic lets the result wrap around on overflow instead of
                 // throwing.
                 return hashCode;

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -214,10 +214,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IcmpEchoRequestHeader != null)
                     hashCode = hashCode * 59 + this.IcmpEchoRequestHeader.GetHashCode();
 
-                // ExpandoObject uses reference hashing, so this term differs between instances
-                // that carry the same unknown fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Additional properties compare by reference, so two separately deserialized bodies
-            // with identical extra members are not equal.
             return base.Equals(input) && 
                 (
                     ResourcePointer == input.ResourcePointer ||
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Reading AdditionalProperties here creates and caches the ExpandoObject as a side
             // effect.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -520,7 +520,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -560,7 +560,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // When there is no extension data, AdditionalProperties is null and adds
                     // nothing to the hash.
                     if (AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

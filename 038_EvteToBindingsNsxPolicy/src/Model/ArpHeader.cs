@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OpCode.Equals(input.OpCode)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // OpCode is a non-nullable enum, so it always contributes to the hash.
                     hashCode = hashCode * 59 + this.OpCode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

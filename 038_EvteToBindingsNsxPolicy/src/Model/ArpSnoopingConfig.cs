@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ArpSnoopingEnabled.Equals(input.ArpSnoopingEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ArpBindingLimit.GetHashCode();
                     hashCode = hashCode * 59 + this.ArpSnoopingEnabled.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

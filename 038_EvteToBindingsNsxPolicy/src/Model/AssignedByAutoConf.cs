@@ -73,7 +73,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base members must match as well. Unmapped fields are compared by reference only.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so the base members contribute, matching Equals.
                 int hashCode = base.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

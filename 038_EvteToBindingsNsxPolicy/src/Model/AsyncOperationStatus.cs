@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Every member pair must match, and two null values count as equal. Unknown properties
-            // are compared by ExpandoObject reference, so two separately deserialized instances
-            // with extra fields are unequal even when the fields match.
+            // Every member pair must match, and two null values count as equal.
             return 
                 (
                     this.OperationStartTime == input.OperationStartTime ||
@@ -279,7 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -305,7 +303,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Status.GetHashCode();
                     hashCode = hashCode * 59 + this.OperationEndTime.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -199,8 +199,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The base part must match first. It is evaluated twice, but the result is unchanged.
-            // The enum members are never null, so plain equality is enough, and unknown properties
-            // compare by ExpandoObject reference.
             return base.Equals(input) && 
                 (
                     this.Feature == input.Feature ||
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -233,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Feature.GetHashCode();
                         hashCode = hashCode * 59 + this.PollingInterval.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra fields still compare unequal unless both have none.
             return 
                 base.Equals(input) && 
                 (
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Features.SequenceEqual(input.Features)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -319,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AttributeType.Equals(input.AttributeType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -349,7 +349,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.AttributeType.GetHashCode();
             
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Values.SequenceEqual(input.Values)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Values)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AutoEnableFirewallOnNewGateway.Equals(input.AutoEnableFirewallOnNewGateway)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.AutoEnableFirewallOnNewGateway.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

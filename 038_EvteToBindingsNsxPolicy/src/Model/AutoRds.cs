@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				return false;
 
 			// Lists count as equal when both are the same reference or hold equal items in the
-			// same order; one null and one empty list compare unequal.
+			// same order.
 			return 
 				(
 				this.L3AutoRd == input.L3AutoRd ||
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				this.L2AutoRds != null &&
 				input.L2AutoRds != null &&
 				System.Linq.Enumerable.SequenceEqual(this.L2AutoRds, input.L2AutoRds)
-				) && (this.AdditionalProperties == input.AdditionalProperties);
+				) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 				}
 
 		/// <summary>
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
 			{
-				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();	
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);	
 			}
 
 			return hashCode;

@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 SitePath.Equals(input.SitePath))
             ) &&
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -122,14 +122,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// AdditionalProperties is compared by reference, so two instances read from the same
-			// JSON still compare unequal when either has extra fields.
 			return base.Equals(input) && 
 				(
 				this.Enabled == input.Enabled ||
 				(this.Enabled != null &&
 				this.Enabled.Equals(input.Enabled))
-				) && (this.AdditionalProperties == input.AdditionalProperties);
+				) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 				}
 
 		/// <summary>
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
 			if (this.AdditionalProperties != null)
 			{
-				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();	
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);	
 			}
 
 			return hashCode;

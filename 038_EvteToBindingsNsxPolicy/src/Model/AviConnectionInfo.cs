@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.Thumbprint != null && this.Thumbprint.Equals(input.Thumbprint))
                     ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -530,9 +530,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // effect.
             if (this.AdditionalProperties != null)
             {
-                // Hashing the expando object uses its identity, which matches the reference
-                // comparison in Equals.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -260,9 +260,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Reference equality on AdditionalProperties: two instances that both carry extra JSON
-            // members compare unequal unless they share the same cached object, while two without
-            // extras (both null) compare equal.
             return 
                 (
                     this.YLabel == input.YLabel ||
@@ -299,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.XLabel.Equals(input.XLabel))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -333,7 +330,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.XLabel != null)
                     hashCode = hashCode * 59 + this.XLabel.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Condition.Equals(input.Condition))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -344,9 +344,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null)
               return false;
 
-          // AdditionalProperties is compared by reference, so two instances holding the same
-          // unknown fields are equal only when both hold none (both null), or when they are the
-          // same instance.
           return 
               (
                   this.NeighborSignaledSessionDownCount == input.NeighborSignaledSessionDownCount ||
@@ -394,7 +391,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   this.NoDiagnosticCount.Equals(input.NoDiagnosticCount))
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -422,7 +419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when there are no unknown fields, which keeps the hash equal to one
                 // built from the typed fields alone.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

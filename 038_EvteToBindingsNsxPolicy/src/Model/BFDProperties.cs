@@ -392,7 +392,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RemoteState.Equals(input.RemoteState))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -422,7 +422,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The same null guard as Equals. Two instances with no extension data both skip
                 // this term.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

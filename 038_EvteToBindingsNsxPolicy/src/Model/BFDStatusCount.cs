@@ -196,8 +196,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Null-safe comparison of each count, followed by a reference comparison of
-            // AdditionalProperties.
             return 
                 (
                     this.BfdDownCount == input.BfdDownCount ||
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BfdInitCount.Equals(input.BfdInitCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -241,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.BfdUpCount.GetHashCode();
                 hashCode = hashCode * 59 + this.BfdInitCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Detail.Equals(input.Detail))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -236,10 +236,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.Status.GetHashCode();
                     if (this.Detail != null)
                     hashCode = (hashCode * 59) + this.Detail.GetHashCode();
-                    // Hashes the ExpandoObject by reference, consistent with the reference
-                    // comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.RemoteFileServer != null && this.RemoteFileServer.Equals(input.RemoteFileServer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RemoteFileServer != null)
                     hashCode = (hashCode * 59) + this.RemoteFileServer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         (this.StartTime != null && this.StartTime.Equals(input.StartTime))
       ) && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -345,10 +345,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         hashCode = (hashCode * 59) + this.BackupId.GetHashCode(); 
       }
       hashCode = (hashCode * 59) + this.StartTime.GetHashCode();
-      // Hashes the ExpandoObject by reference, consistent with the reference comparison in Equals.
       if (this.AdditionalProperties != null)
       {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
       }
       return hashCode;
     }

@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             
-            // Every property must match and AdditionalProperties is compared by reference, so two
-            // instances that each carry extension data are unequal unless they share the same
-            // ExpandoObject. Both null counts as equal.
+            // Both null counts as equal.
             return 
                 base.Equals(input) &&
                 (this.BackupConfig == input.BackupConfig ||
@@ -186,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (this.RestoreStatus == input.RestoreStatus ||
                 (this.RestoreStatus != null &&
                 this.RestoreStatus.Equals(input.RestoreStatus)))
-                    && (this.AdditionalProperties == input.AdditionalProperties
+                    && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
 

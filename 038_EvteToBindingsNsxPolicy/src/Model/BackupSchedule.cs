@@ -119,13 +119,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             
             // ResourceType is a value type, so the second test repeats the first.
-            // AdditionalProperties is compared by reference, as in the other models.
             return 
                 (
                 this.ResourceType == input.ResourceType ||
                 (this.ResourceType.Equals(input.ResourceType))
                    )  
- && (this.AdditionalProperties == input.AdditionalProperties
+ && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hash = 41;
                 hash = hash * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
 

@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Both the order and the count of Tags must match; a null list and an empty list are
-            // not equal.
+            // Both the order and the count of Tags must match.
             return 
                 (
                     this.Tags == input.Tags ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.BmsInterfaceExternalId != null &&
                     this.BmsInterfaceExternalId.Equals(input.BmsInterfaceExternalId))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BmsInterfaceExternalId != null)
                     hashCode = hashCode * 59 + this.BmsInterfaceExternalId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

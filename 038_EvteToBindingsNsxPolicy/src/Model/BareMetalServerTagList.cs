@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 #pragma warning disable CA2248 // Consider providing protected 'ToString' implementation
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
-                    this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 #pragma warning restore CA2248 // Consider providing protected 'ToString' implementation
         }
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

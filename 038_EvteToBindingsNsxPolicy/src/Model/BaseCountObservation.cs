@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PortId.Equals(input.PortId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,10 +183,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             if (this.PortId != null)
                 hashCode = hashCode * 59 + this.PortId.GetHashCode();
-            // The ExpandoObject hash is per instance, so objects with the same extra fields
-            // usually hash differently.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -152,14 +152,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // There is no base class to consult here. ResourceType is compared by value.
-            // AdditionalProperties is compared with ==, which for ExpandoObject is a reference
-            // comparison, so it matches only when both are null or both are the same instance.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here may create the cached ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (DeploymentMode.HasValue && DeploymentMode.Equals(input.DeploymentMode))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -258,10 +258,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (PartnerServiceName != null)
                     hashCode = (hashCode * 59) + PartnerServiceName.GetHashCode();
                 hashCode = (hashCode * 59) + DeploymentMode.GetHashCode();
-                // This uses the reference hash of the expando object, in line with the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -597,7 +597,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SourceGroups.SequenceEqual(input.SourceGroups)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -648,7 +648,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties is built lazily from the extension data on first read, so
                 // calling GetHashCode can create and cache that ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Gets the hash code
@@ -202,8 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // A null bool? gives hash 0, so null and false hash the same here; that only
-                // affects collisions, not equality.
+                // A null bool? gives hash 0, so null and false hash the same here.
                 hashCode = (hashCode * 59) + HasErrors.GetHashCode();
                 hashCode = (hashCode * 59) + RolledBack.GetHashCode();
 
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.Code == input.Code ||
                     (this.Code.Equals(input.Code))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Gets the hash code
@@ -210,10 +210,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 hashCode = (hashCode * 59) + this.Code.GetHashCode();
 
-                // Hashes the cached Expando reference, which matches the reference comparison used
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

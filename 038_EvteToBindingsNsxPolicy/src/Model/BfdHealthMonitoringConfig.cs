@@ -177,9 +177,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null)
               return false;
 
-          // AdditionalProperties is compared by reference, so two instances holding the same
-          // unknown fields are equal only when both hold none (both null), or when they are the
-          // same instance.
           return 
               (
                   this.LatencyEnabled == input.LatencyEnabled ||
@@ -196,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   (this.Enabled.Equals(input.Enabled))
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -216,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ProbeInterval.GetHashCode();
                 hashCode = hashCode * 59 + this.Enabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

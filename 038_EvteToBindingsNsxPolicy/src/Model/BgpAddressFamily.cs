@@ -181,8 +181,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each nullable field matches when both are null or both hold equal values.
-            // AdditionalProperties is compared with ExpandoObject.Equals, which is reference
-            // equality, so two instances built from the same JSON with extra keys compare unequal.
             return
                 (
                     Type == input.Type ||
@@ -198,7 +196,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                    (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -222,7 +220,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties can be null when the JSON had no unknown keys, so it alone
                 // needs a guard.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

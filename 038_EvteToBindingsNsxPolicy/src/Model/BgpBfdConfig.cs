@@ -182,8 +182,6 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so instances carrying extra keys are
-            // equal only when they share the same ExpandoObject, or when both have none.
             return
                 (
                     Enabled == input.Enabled ||
@@ -199,7 +197,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                    (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -219,7 +217,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + Multiple.GetHashCode();
                 // AdditionalProperties is null when the JSON had no unknown keys.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Timer.Equals(input.Timer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -214,10 +214,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.Timer != null)
                     hashCode = hashCode * 59 + this.Timer.GetHashCode();
-                // This uses the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

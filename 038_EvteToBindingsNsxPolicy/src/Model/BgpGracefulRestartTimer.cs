@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.RestartTimer.Equals(input.RestartTimer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // RestartTimer (long) hash
                 hashCode = hashCode * 59 + this.RestartTimer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -668,7 +668,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.AllowAsIn != null && this.AllowAsIn.Equals(input.AllowAsIn))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -723,7 +723,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here may create and cache the expando view as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                     hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -251,9 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null) {
 				return false;
 			}
-			// Each field matches when both are null or both hold equal values. The extra fields
-			// are compared by reference, so two instances that each carry extra fields are unequal
-			// even when those fields hold the same content.
+			// Each field matches when both are null or both hold equal values.
 			return 
 				(
 					this.Type == input.Type ||
@@ -297,7 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				)
 				&&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -322,7 +320,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (this.InFilterIpprefixlistId != null)
 				hashCode = hashCode * 59 + this.InFilterIpprefixlistId.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 		

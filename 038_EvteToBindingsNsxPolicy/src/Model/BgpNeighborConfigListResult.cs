@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The lists are compared element by element with SequenceEqual, so order matters.
-            // AdditionalProperties is compared by reference, so two objects that each carry extra
-            // properties never compare equal.
             return  base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -185,8 +185,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // extra properties are never equal.
             return 
                 (
                     this.LocalAsNum == input.LocalAsNum ||
@@ -198,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.AsPathModifierType != null &&
                     this.AsPathModifierType.Equals(input.AsPathModifierType))
                 ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -216,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // unset modifier still multiplies the running hash by 59.
                 hashCode = hashCode * 59 + this.AsPathModifierType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

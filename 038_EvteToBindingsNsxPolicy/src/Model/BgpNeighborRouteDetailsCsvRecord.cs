@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = 41;
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OutRouteFilters.SequenceEqual(input.OutRouteFilters))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -317,7 +317,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.OutRouteFilters)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
-                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AddressFamily.Equals(input.AddressFamily))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 hashCode = (hashCode * 59) + this.AddressFamily.GetHashCode();
-                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

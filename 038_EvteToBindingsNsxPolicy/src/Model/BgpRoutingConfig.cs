@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             )
              && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
         }
 
@@ -437,7 +437,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (AdditionalProperties != null)
                     {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 
                 return hashCode;

@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BgpSessionDiagnostics.Equals(input.BgpSessionDiagnostics))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties is built lazily from the extension data and stays null when
                 // no unknown keys were read, so it is skipped then.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Payload is compared by ordinal string equality. AdditionalProperties is compared by
-            // reference, so two instances that each parsed their own unknown keys differ even when
-            // the keys match.
+            // Payload is compared by ordinal string equality.
             return 
                 base.Equals(input) && 
                 (
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Payload.Equals(input.Payload))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Payload != null)
                     hashCode = hashCode * 59 + this.Payload.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Unknown fields are included only when AdditionalProperties builds a non-null
                 // object.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

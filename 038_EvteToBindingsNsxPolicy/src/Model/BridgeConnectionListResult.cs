@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON are equal only when both have no unknown fields.
             return 
                 base.Equals(input) &&
                 (
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ActiveNodes.SequenceEqual(input.ActiveNodes)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

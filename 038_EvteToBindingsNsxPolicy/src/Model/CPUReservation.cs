@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         ReservationInShares.Equals(input.ReservationInShares))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,10 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + ReservationInMhz.GetHashCode();
                 hashCode = hashCode * 59 + ReservationInShares.GetHashCode();
-                // Hashes the reference of the extra-key object, in line with the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -148,9 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // List fields compare element by element, but AdditionalProperties compares by
-            // reference, so two separately deserialized bundles carrying extra properties are
-            // unequal.
             return
                 base.Equals(input) &&
                 (
@@ -177,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NotAfterList.SequenceEqual(input.NotAfterList)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.NotAfterList)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Results compare element by element using CaBundle.Equals; AdditionalProperties
-            // compare by reference only.
+            // Results compare element by element using CaBundle.Equals.
             return
                 base.Equals(input) &&
                 (
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

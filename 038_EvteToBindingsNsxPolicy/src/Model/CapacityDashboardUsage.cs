@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Severity.Equals(input.Severity)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // The unknown-field bag is mixed in only when present. An absent bag and an
                     // empty bag therefore hash differently.
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ThresholdType.Equals(input.ThresholdType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.ThresholdType != null)
                         hashCode = hashCode * 59 + this.ThresholdType.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The list comparison is order-sensitive and uses each element's Equals.
-            // AdditionalProperties is compared by reference, so two instances each holding their
-            // own unknown fields never compare equal.
             return base.Equals(input) &&
                 (
                     this.CapacityThresholds == input.CapacityThresholds ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CapacityThresholds.SequenceEqual(input.CapacityThresholds)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

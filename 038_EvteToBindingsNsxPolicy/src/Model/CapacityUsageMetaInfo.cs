@@ -181,8 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The == and Equals halves give the same result for decimal and long. Decimal equality
-            // ignores scale, so 80.0 equals 80. AdditionalProperties is compared by reference, so
-            // instances carrying unknown fields are only equal to themselves.
+            // ignores scale, so 80.0 equals 80.
             return
                 (
                     this.MaxGlobalThresholdPercentage == input.MaxGlobalThresholdPercentage ||
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MinGlobalThresholdPercentage.Equals(input.MinGlobalThresholdPercentage)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MinGlobalThresholdPercentage.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.UnreportedUsageTypes.SequenceEqual(input.UnreportedUsageTypes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in this.UnreportedUsageTypes)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // The first clause already covers the enum, so the Equals fallback adds nothing. Paths
-            // compare by order. AdditionalProperties compares by reference, as in the other model.
+            // compare by order.
             return base.Equals(input) && 
                 (
                     this.HaMode == input.HaMode ||
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.EdgeClusterPaths.SequenceEqual(input.EdgeClusterPaths))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in this.EdgeClusterPaths)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                         if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

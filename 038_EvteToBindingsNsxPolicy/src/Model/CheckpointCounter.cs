@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.CheckpointType != null &&
                     this.CheckpointType.Equals(input.CheckpointType))
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.Count.GetHashCode();
                 hashCode = hashCode * 59 + this.CheckpointType.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -91,13 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra-fields check compares ExpandoObject references, so it is true only when
-            // both are null or the same instance.
             return base.Equals(input) && ( 
                 this.BridgeConnection == input.BridgeConnection ||
                 (this.BridgeConnection != null &&
                 this.BridgeConnection.Equals(input.BridgeConnection))
-            )  && (AdditionalProperties == input.AdditionalProperties);
+            )  && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BridgeConnection != null)
                     hashCode = hashCode * 59 + this.BridgeConnection.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

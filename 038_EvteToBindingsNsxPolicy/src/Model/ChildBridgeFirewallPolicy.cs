@@ -91,13 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra-fields check compares ExpandoObject references, not contents, so
-            // separately read objects with the same extra fields differ.
             return base.Equals(input) && ( 
                 this.BridgeFirewallPolicy == input.BridgeFirewallPolicy ||
                 (this.BridgeFirewallPolicy != null &&
                 this.BridgeFirewallPolicy.Equals(input.BridgeFirewallPolicy))
-            )  && (AdditionalProperties == input.AdditionalProperties);
+            )  && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BridgeFirewallPolicy != null)
                     hashCode = hashCode * 59 + this.BridgeFirewallPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

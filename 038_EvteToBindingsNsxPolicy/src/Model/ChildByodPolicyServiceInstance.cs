@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Both null counts as equal for each part; AdditionalProperties is an ExpandoObject,
-            // which compares by reference, so two instances that each carry extension data are
-            // equal only if they share the same object.
+            // Both null counts as equal for each part.
             return base.Equals(input) && 
                 (
                     this.ByodPolicyServiceInstance == input.ByodPolicyServiceInstance ||
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ByodPolicyServiceInstance != null)
                     hashCode = hashCode * 59 + this.ByodPolicyServiceInstance.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

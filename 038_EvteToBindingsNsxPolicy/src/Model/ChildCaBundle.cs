@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Null on both sides matches; the ExpandoObject part is compared by reference, so
-            // separate instances with extension data are never equal.
+            // Null on both sides matches.
             return base.Equals(input) && 
                 (
                     this.CaBundle == input.CaBundle ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CaBundle != null)
                     hashCode = hashCode * 59 + this.CaBundle.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

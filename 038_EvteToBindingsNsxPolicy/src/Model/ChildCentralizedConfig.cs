@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Each part matches when both are null; AdditionalProperties uses ExpandoObject's
-            // reference equality, so distinct instances carrying extension data compare unequal.
+            // Each part matches when both are null.
             return base.Equals(input) && 
                 (
                     this.CentralizedConfig == input.CentralizedConfig ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CentralizedConfig != null)
                     hashCode = hashCode * 59 + this.CentralizedConfig.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -85,8 +85,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Additional properties are compared by reference, so two separately deserialized
-            // instances with the same extra properties are not equal unless both have none.
             return base.Equals(input) &&
                 (
                     this.ClusterSecurityConfiguration == input.ClusterSecurityConfiguration ||
@@ -95,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ClusterSecurityConfiguration != null)
                 hashCode = hashCode * 59 + this.ClusterSecurityConfiguration.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

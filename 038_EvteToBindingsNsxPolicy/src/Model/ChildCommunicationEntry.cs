@@ -84,8 +84,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Additional properties are compared by reference, so equal extra content in two
-            // instances still makes them unequal unless both are null.
             return base.Equals(input) &&
                 (
                     this.CommunicationEntry == input.CommunicationEntry ||
@@ -94,7 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.CommunicationEntry != null)
                 hashCode = hashCode * 59 + this.CommunicationEntry.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Two CommunicationMap values match when both are null, when they are the same
-            // instance, or when the left one's Equals accepts the right. AdditionalProperties
-            // match only when both are null or they are the same object.
+            // instance, or when the left one's Equals accepts the right.
             return base.Equals(input) && 
                 (
                     this.CommunicationMap == input.CommunicationMap ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.CommunicationMap.Equals(input.CommunicationMap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.CommunicationMap != null)
                     hashCode = hashCode * 59 + this.CommunicationMap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }       
         /// <summary>

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // CommunityList matches when both are null, when they are the same instance, or when
-            // the left one's Equals accepts the right. AdditionalProperties must be the same
-            // object or both null.
+            // the left one's Equals accepts the right.
             return base.Equals(input) && 
                 (
                     this.CommunityList == input.CommunityList ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.CommunityList.Equals(input.CommunityList))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.CommunityList != null)
                     hashCode = hashCode * 59 + this.CommunityList.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }       
         /// <summary>

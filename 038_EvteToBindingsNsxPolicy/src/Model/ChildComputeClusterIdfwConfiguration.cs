@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // The configuration matches when both are null, when they are the same instance, or
-            // when Equals accepts it. AdditionalProperties must be the same object or both null.
+            // when Equals accepts it.
             return base.Equals(input) && 
                 (
                     this.ComputeClusterIdfwConfiguration == input.ComputeClusterIdfwConfiguration ||
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ComputeClusterIdfwConfiguration.Equals(input.ComputeClusterIdfwConfiguration))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ComputeClusterIdfwConfiguration != null)
                     hashCode = hashCode * 59 + this.ComputeClusterIdfwConfiguration.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }       
         /// <summary>

@@ -123,9 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances whose extra properties
-            // hold the same values but come from separate deserializations compare unequal. Two
-            // instances with no extra properties compare equal, because both values are null.
+            // Two instances with no extra properties compare equal, because both values are null.
             return 
                 base.Equals(input) &&  
                 (
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ConnectivityPolicy.Equals(input.ConnectivityPolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -154,10 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ConnectivityPolicy.GetHashCode();
                 }
 
-                // Extra properties add their reference-based hash, so the hash changes across
-                // instances even when the contents are the same.
                 if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Both the GlobalConfig and AdditionalProperties checks accept two nulls as equal;
-            // ExpandoObject.Equals is reference equality, so two separately built property bags
-            // compare unequal.
+            // Both the GlobalConfig and AdditionalProperties checks accept two nulls as equal.
             return 
                 base.Equals(input as ChildPolicyConfigResource) && 
                 (
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GlobalConfig != null)
                     hashCode = hashCode * 59 + this.GlobalConfig.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Both member checks accept two nulls as equal; ExpandoObject.Equals is reference
-            // equality, so separately built bags are unequal.
+            // Both member checks accept two nulls as equal.
             return 
                 base.Equals(input as ChildPolicyConfigResource) && 
                 (
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DeploymentZone != null)
                     hashCode = hashCode * 59 + this.DeploymentZone.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   this.DnsSecurityProfileBindingMap.Equals(input.DnsSecurityProfileBindingMap))
               ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             
         }
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DnsSecurityProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.DnsSecurityProfileBindingMap.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

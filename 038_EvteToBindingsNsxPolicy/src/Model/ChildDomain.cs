@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with the same extra JSON fields are not equal unless both have none.
             return base.Equals(input) && 
                 (
                     this.Domain == input.Domain ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Domain.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

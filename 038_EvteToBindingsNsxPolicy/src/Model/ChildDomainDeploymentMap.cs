@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra properties take part by reference only, so equality across separately
-            // deserialized instances holds only when both have no unknown fields.
             return base.Equals(input) && 
                 (
                     this.DomainDeploymentMap == input.DomainDeploymentMap ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DomainDeploymentMap.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

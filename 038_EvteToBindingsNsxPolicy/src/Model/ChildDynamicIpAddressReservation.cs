@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Reference comparison of AdditionalProperties means extra JSON fields must be absent
-            // on both sides, or be the same object, for instances to be equal.
             return base.Equals(input) && 
                 (
                     this.DynamicIpAddressReservation == input.DynamicIpAddressReservation ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DynamicIpAddressReservation.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately read instances with
-            // the same extra members are unequal unless both have none.
             return 
                 base.Equals(input) && 
                 (
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EndpointPolicy.Equals(input.EndpointPolicy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EndpointPolicy != null)
                 hashCode = hashCode * 59 + this.EndpointPolicy.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

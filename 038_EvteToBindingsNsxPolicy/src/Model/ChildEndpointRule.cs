@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so equal extra members in two
-            // separately read instances still make them unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EndpointRule.Equals(input.EndpointRule))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EndpointRule != null)
                 hashCode = hashCode * 59 + this.EndpointRule.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -119,9 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (!base.Equals(input))
                 return false;
             
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own converted extension data compare unequal even with identical content; only both
-            // null matches.
             return 
             (
                 this.FqdnAnalysisConfig == input.FqdnAnalysisConfig ||
@@ -129,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                this.FqdnAnalysisConfig.Equals(input.FqdnAnalysisConfig))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -145,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.FqdnAnalysisConfig != null)
                 hashCode = hashCode * 59 + this.FqdnAnalysisConfig.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -119,9 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (!base.Equals(input))
                 return false;
             
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own converted extension data compare unequal even with identical content; only both
-            // null matches.
             return 
             (
                 this.GatewayPolicy == input.GatewayPolicy ||
@@ -129,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                this.GatewayPolicy.Equals(input.GatewayPolicy))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -145,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.GatewayPolicy != null)
                 hashCode = hashCode * 59 + this.GatewayPolicy.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -114,14 +114,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Extra fields are compared by reference, so two separately read objects with extra
-            // fields are not equal here unless both have none.
             return base.Equals(input) && (
                     this.GeneralSecurityProfile == input.GeneralSecurityProfile ||
                     (this.GeneralSecurityProfile != null &&
                     this.GeneralSecurityProfile.Equals(input.GeneralSecurityProfile))
                 ) 
-                && this.AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         
         public override int GetHashCode()
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.GeneralSecurityProfile != null)
                 hashCode =hashCode * 59 + this.GeneralSecurityProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

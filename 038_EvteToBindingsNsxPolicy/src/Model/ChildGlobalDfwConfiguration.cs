@@ -109,12 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each hold extra
-            // properties are equal only when both are null.
             return base.Equals(input) &&
                  (this.GlobalDfwConfiguration == input.GlobalDfwConfiguration ||
                   (this.GlobalDfwConfiguration != null &&
-                    this.GlobalDfwConfiguration.Equals(input.GlobalDfwConfiguration))) && (this.AdditionalProperties == input.AdditionalProperties);
+                    this.GlobalDfwConfiguration.Equals(input.GlobalDfwConfiguration))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GlobalDfwConfiguration != null)
                     hash = hash * 59 + this.GlobalDfwConfiguration.GetHashCode();
             if (AdditionalProperties != null)
-                hash = hash * 59 + AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

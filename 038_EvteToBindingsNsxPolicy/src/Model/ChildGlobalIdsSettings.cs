@@ -109,12 +109,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each hold extra
-            // properties are equal only when both are null.
             return base.Equals(input) &&
                  (this.GlobalIdsSettings == input.GlobalIdsSettings ||
                   (this.GlobalIdsSettings != null &&
-                    this.GlobalIdsSettings.Equals(input.GlobalIdsSettings))) && (this.AdditionalProperties == input.AdditionalProperties);
+                    this.GlobalIdsSettings.Equals(input.GlobalIdsSettings))) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GlobalIdsSettings != null)
                     hash = hash * 59 + this.GlobalIdsSettings.GetHashCode();
             if (AdditionalProperties != null)
-                hash = hash * 59 + AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same unknown properties are unequal unless both have none.
             return base.Equals(input) && 
                 (
                     this.GlobalIdsSignature == input.GlobalIdsSignature ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GlobalIdsSignature.Equals(input.GlobalIdsSignature))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.GlobalIdsSignature != null)
                 hashCode = hashCode * 59 + this.GlobalIdsSignature.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The unknown-property comparison is by reference, so it holds only when both sides
-            // are null or share the same object.
             return base.Equals(input) && 
                 (
                     this.GlobalManager == input.GlobalManager ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GlobalManager.Equals(input.GlobalManager))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.GlobalManager != null)
                 hashCode = hashCode * 59 + this.GlobalManager.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties uses reference equality, so matching unknown properties on two
-            // separate instances still make them unequal.
             return base.Equals(input) && 
                 (
                     this.Group == input.Group ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Group.Equals(input.Group))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Group != null)
                 hashCode = hashCode * 59 + this.Group.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties are compared by reference, so two separately deserialised
-            // objects with identical extra fields still differ unless both have none.
             return 
                 base.Equals(input) && 
                 (
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.GroupDiscoveryProfileBindingMap != null &&
                     this.GroupDiscoveryProfileBindingMap.Equals(input.GroupDiscoveryProfileBindingMap))) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GroupDiscoveryProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.GroupDiscoveryProfileBindingMap.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
 
             }

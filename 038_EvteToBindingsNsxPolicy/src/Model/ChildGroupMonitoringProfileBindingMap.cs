@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties are compared by reference, so equal extra fields from two
-            // different reads make the objects unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.GroupMonitoringProfileBindingMap != null &&
                     this.GroupMonitoringProfileBindingMap.Equals(input.GroupMonitoringProfileBindingMap))) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GroupMonitoringProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.GroupMonitoringProfileBindingMap.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
 
             }

@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
     
             // Two null HostTransportNode values compare equal through the reference check, and a
-            // non-null one defers to its own Equals. AdditionalProperties is compared with ==,
-            // which for ExpandoObject compares references.
+            // non-null one defers to its own Equals.
             return base.Equals(input) &&  
                 (
                     this.HostTransportNode == input.HostTransportNode ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostTransportNode.Equals(input.HostTransportNode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostTransportNode != null)
                     hashCode = hashCode * 59 + this.HostTransportNode.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

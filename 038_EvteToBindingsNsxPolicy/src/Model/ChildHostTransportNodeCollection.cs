@@ -119,7 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
     
             // The child matches when both are null, or when this side's Equals accepts the other.
-            // AdditionalProperties uses ==, which for ExpandoObject compares references.
             return base.Equals(input) &&  
                 (
                     this.HostTransportNodeCollection == input.HostTransportNodeCollection ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostTransportNodeCollection.Equals(input.HostTransportNodeCollection))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostTransportNodeCollection != null)
                     hashCode = hashCode * 59 + this.HostTransportNodeCollection.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -100,9 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two separately deserialized objects
-            // with the same extra fields compare unequal unless both have none, which is null ==
-            // null.
             return 
                 base.Equals(input) && 
                 (
@@ -112,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IPDiscoveryProfile != null)
                     hashCode = hashCode * 59 + this.IPDiscoveryProfile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

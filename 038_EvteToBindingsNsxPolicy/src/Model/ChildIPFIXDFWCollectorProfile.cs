@@ -99,8 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra-fields check is reference equality. Instances with identical extra JSON
-            // fields are equal only when both sides are null.
             return 
                 base.Equals(input) && 
                 (
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IPFIXDFWCollectorProfile != null)
                     hashCode = hashCode * 59 + this.IPFIXDFWCollectorProfile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

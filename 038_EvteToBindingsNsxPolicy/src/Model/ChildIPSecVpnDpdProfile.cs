@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // ExpandoObject uses reference equality, so two profiles with unknown fields match
-            // only when they share the same object.
             return base.Equals(input) && 
                 (
                     this.IPSecVpnDpdProfile == input.IPSecVpnDpdProfile ||
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -181,9 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (AdditionalProperties != null)
             {
-                // This hash is reference-based, so it changes between objects even when their
-                // extra fields look the same.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // ExpandoObject uses reference equality, so unknown fields only match when both are null or
-      // the same cached object.
       return base.Equals(input) && 
         (
           this.IPSecVpnSession == input.IPSecVpnSession ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ) && 
          ( this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-           this.AdditionalProperties.Equals(input.AdditionalProperties)
+           JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
  ));
 
     }
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.IPSecVpnSession != null)
          hashCode = hashCode * 59 + this.IPSecVpnSession.GetHashCode();
           if (this.AdditionalProperties != null)
-           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+           hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
        }
     }

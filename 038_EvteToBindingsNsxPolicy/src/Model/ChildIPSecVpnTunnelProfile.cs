@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // AdditionalProperties is compared by reference, since ExpandoObject lacks value equality;
-      // separately read copies of the same fields differ.
       return base.Equals(input) && 
         (
           this.IPSecVpnTunnelProfile == input.IPSecVpnTunnelProfile ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ) && 
          ( this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-           this.AdditionalProperties.Equals(input.AdditionalProperties)
+           JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
  ));
 
     }
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.IPSecVpnTunnelProfile != null)
          hashCode = hashCode * 59 + this.IPSecVpnTunnelProfile.GetHashCode();
           if (this.AdditionalProperties != null)
-           hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+           hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
        }
     }

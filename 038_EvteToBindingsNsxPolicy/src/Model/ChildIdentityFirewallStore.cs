@@ -113,7 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
     
             // Two null stores are equal, and otherwise the store's own Equals decides.
-            // AdditionalProperties uses ExpandoObject reference ==.
             return base.Equals(input) &&  
                 (
                     this.IdentityFirewallStore == input.IdentityFirewallStore ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IdentityFirewallStore.Equals(input.IdentityFirewallStore))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IdentityFirewallStore != null)
                     hashCode = hashCode * 59 + this.IdentityFirewallStore.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with the same extra members are not equal unless both have none.
             return base.Equals(input) &&
                 (
                     IdsGatewayPolicy == input.IdsGatewayPolicy ||
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.IdsGatewayPolicy.Equals(input.IdsGatewayPolicy))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.IdsGatewayPolicy.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The extra properties are compared by reference, so equal content in two different
-            // instances still counts as unequal unless both are null.
             return base.Equals(input) &&
                 (
                     IdsGlobalEventConfig == input.IdsGlobalEventConfig ||
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.IdsGlobalEventConfig.Equals(input.IdsGlobalEventConfig))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.IdsGlobalEventConfig.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

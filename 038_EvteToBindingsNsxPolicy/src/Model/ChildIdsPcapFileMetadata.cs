@@ -90,8 +90,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties are matched by reference identity, so two instances with equal
-            // extra content compare unequal unless both are null.
             return base.Equals(input) &&
                 (
                     IdsPcapFileMetadata == input.IdsPcapFileMetadata ||
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.IdsPcapFileMetadata.Equals(input.IdsPcapFileMetadata))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.IdsPcapFileMetadata.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // ExpandoObject does not override Equals, so the extra fields match only when both are
-            // null or are the same instance.
             return base.Equals(input)
                 && 
                 (
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IdsProfile != null)
                     hashCode = hashCode * 59 + this.IdsProfile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

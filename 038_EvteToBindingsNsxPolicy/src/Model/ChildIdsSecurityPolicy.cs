@@ -125,9 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
         return false;
       }
-      // Two null policies count as equal; AdditionalProperties is compared with ExpandoObject's
-      // own Equals, which is reference equality, so two separately read instances with unknown
-      // fields differ.
+      // Two null policies count as equal.
       return base.Equals(input) && 
           (
               this.IdsSecurityPolicy == input.IdsSecurityPolicy ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
     /// <summary>
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.IdsSecurityPolicy != null)
             hashCode = hashCode * 59 + this.IdsSecurityPolicy.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

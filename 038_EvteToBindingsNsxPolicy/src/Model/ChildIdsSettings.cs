@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
         return false;
       }
-      // Equal when both settings are null or equal by value; the extra fields are compared by
-      // ExpandoObject reference, so separately read copies with unknown fields are unequal.
+      // Equal when both settings are null or equal by value.
       return base.Equals(input) && 
           (
               this.IdsSettings == input.IdsSettings ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
     /// <summary>
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.IdsSettings != null)
             hashCode = hashCode * 59 + this.IdsSettings.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

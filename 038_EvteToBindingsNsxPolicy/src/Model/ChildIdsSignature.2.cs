@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.IdsSignatureStatus != null &&
                     this.IdsSignatureStatus.Equals(input.IdsSignatureStatus))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 
@@ -405,7 +405,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.IdsSignatureVersion != null &&
                     this.IdsSignatureVersion.Equals(input.IdsSignatureVersion))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -420,7 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IdsSignatureVersion.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

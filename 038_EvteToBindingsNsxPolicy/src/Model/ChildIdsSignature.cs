@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
         return false;
       }
-      // Both-null signatures count as equal; AdditionalProperties uses reference equality on
-      // ExpandoObject, so separately read copies with unknown fields differ.
+      // Both-null signatures count as equal.
       return base.Equals(input) && 
           (
               this.IdsSignature == input.IdsSignature ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
     /// <summary>
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.IdsSignature != null)
             hashCode = hashCode * 59 + this.IdsSignature.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // AdditionalProperties is compared by reference, so two instances with separately built
-      // expando objects count as unequal even when their contents match.
       return base.Equals(input) && 
           (
           this.IdsThresholdConfig == input.IdsThresholdConfig ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.IdsThresholdConfig.Equals(input.IdsThresholdConfig))
           ) &&
           (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
         if (this.AdditionalProperties != null)
         {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
       return hashCode;
     }

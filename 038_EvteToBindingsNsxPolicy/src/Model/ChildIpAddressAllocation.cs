@@ -101,9 +101,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference. Two instances that each carry extra
-            // members are therefore equal only if they share the same ExpandoObject, which
-            // separate deserializations do not.
             return base.Equals(input) && 
                 (
                     this.IpAddressAllocation == input.IpAddressAllocation ||
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.IpAddressAllocation.Equals(input.IpAddressAllocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.IpAddressAllocation.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

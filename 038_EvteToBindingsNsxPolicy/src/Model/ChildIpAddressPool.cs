@@ -127,9 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The extra fields are compared as ExpandoObject references, not by their contents.
-            // Two instances that both carry extension data therefore compare equal only when it is
-            // the same object.
             return base.Equals(input) && 
                 (
                     this.IpAddressPool == input.IpAddressPool ||
@@ -139,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -155,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.IpAddressPool.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -95,9 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Null-safe comparison: both null counts as equal. AdditionalProperties is an
-            // ExpandoObject, whose Equals is reference equality, so two instances with unknown
-            // fields are equal only when they share the same object.
+            // Null-safe comparison: both null counts as equal.
             return base.Equals(input) && 
                 (
                     this.OdsRunbookInvocation == input.OdsRunbookInvocation ||
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.OdsRunbookInvocation.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -147,9 +147,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Both Org and AdditionalProperties use reference equality first, so two nulls count as
-      // equal. ExpandoObject does not override Equals, so two separate instances holding the same
-      // extra fields compare unequal.
       return 
        base.Equals(input) && 
           (
@@ -160,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -179,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (this.Org != null)
         hashCode = hashCode * 59 + this.Org.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

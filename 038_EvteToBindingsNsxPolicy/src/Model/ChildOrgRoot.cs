@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Two nulls count as equal. ExpandoObject compares by reference, so extra fields match only
-      // when both sides share one instance or both are null.
+      // Two nulls count as equal.
       return 
        base.Equals(input) && 
           (
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (this.OrgRoot != null)
         hashCode = hashCode * 59 + this.OrgRoot.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

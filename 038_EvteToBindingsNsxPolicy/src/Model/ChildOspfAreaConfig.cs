@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Two nulls count as equal. ExpandoObject equality is by reference, so separately read extra
-      // fields compare unequal.
+      // Two nulls count as equal.
       return 
        base.Equals(input) && 
           (
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (this.OspfAreaConfig != null)
         hashCode = hashCode * 59 + this.OspfAreaConfig.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OspfRoutingConfig == input.OspfRoutingConfig ||
                     (this.OspfRoutingConfig != null && this.OspfRoutingConfig.Equals(input.OspfRoutingConfig))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         #endregion Equals
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.OspfRoutingConfig != null)
                 hashCode = hashCode * 59 + this.OspfRoutingConfig.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

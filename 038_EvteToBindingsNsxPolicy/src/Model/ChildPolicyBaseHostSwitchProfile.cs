@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyBaseHostSwitchProfile == input.PolicyBaseHostSwitchProfile ||
                     (this.PolicyBaseHostSwitchProfile != null && this.PolicyBaseHostSwitchProfile.Equals(input.PolicyBaseHostSwitchProfile))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         #endregion Equals
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.PolicyBaseHostSwitchProfile != null)
                 hashCode = hashCode * 59 + this.PolicyBaseHostSwitchProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

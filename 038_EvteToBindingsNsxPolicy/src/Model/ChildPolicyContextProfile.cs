@@ -121,9 +121,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two separately deserialized instances
-            // with extra fields are equal only when both have none, in which case both sides are
-            // null.
+            // Two separately deserialized instances with extra fields are equal only when both
+            // have none, in which case both sides are null.
             return base.Equals(input) && 
                 (
                     this.PolicyContextProfile == input.PolicyContextProfile ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyContextProfile.Equals(input.PolicyContextProfile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyContextProfile != null)
                     hashCode = hashCode * 59 + this.PolicyContextProfile.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties uses reference equality, so instances that carry extension data
-            // compare equal only when both sides hold the same ExpandoObject, or both hold none.
             return base.Equals(input) && 
                 (
                     this.PolicyCustomAttributes == input.PolicyCustomAttributes ||
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyCustomAttributes.Equals(input.PolicyCustomAttributes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyCustomAttributes != null)
                     hashCode = hashCode * 59 + this.PolicyCustomAttributes.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -116,14 +116,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The extra members are compared by reference, so two instances read from identical
-            // JSON with unknown fields are unequal; they match only when both have none.
             return base.Equals(input) && 
                 ( this.PolicyDnsForwarder == input.PolicyDnsForwarder ||
                     (this.PolicyDnsForwarder != null &&
                     this.PolicyDnsForwarder.Equals(input.PolicyDnsForwarder))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PolicyDnsForwarder.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

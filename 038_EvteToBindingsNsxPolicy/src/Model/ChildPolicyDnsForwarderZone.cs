@@ -113,14 +113,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra members compare by reference, so instances with unknown fields never compare
-            // equal to each other; only both-null passes.
             return base.Equals(input) && 
                 ( this.PolicyDnsForwarderZone == input.PolicyDnsForwarderZone ||
                     (this.PolicyDnsForwarderZone != null &&
                     this.PolicyDnsForwarderZone.Equals(input.PolicyDnsForwarderZone))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PolicyDnsForwarderZone.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -113,14 +113,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra members are compared by reference, so two instances carrying unknown fields
-            // are never equal.
             return base.Equals(input) && 
                 ( this.PolicyEdgeCluster == input.PolicyEdgeCluster ||
                     (this.PolicyEdgeCluster != null &&
                     this.PolicyEdgeCluster.Equals(input.PolicyEdgeCluster))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.PolicyEdgeCluster.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

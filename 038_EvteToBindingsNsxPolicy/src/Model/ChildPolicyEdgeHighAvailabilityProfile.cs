@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Reads AdditionalProperties, which can build and cache the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

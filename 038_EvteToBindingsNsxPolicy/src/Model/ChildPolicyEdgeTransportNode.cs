@@ -127,9 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Null on both sides counts as equal. The extra properties are compared with
-            // ExpandoObject.Equals, which is reference equality, so two separately deserialized
-            // instances that both carry extra fields compare unequal.
+            // Null on both sides counts as equal.
             return
                 base.Equals(input) &&
                 (
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyEdgeTransportNode != null)
                     hashCode = hashCode * 59 + this.PolicyEdgeTransportNode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,9 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra properties are compared by reference (ExpandoObject does not override
-            // Equals). Instances that were deserialized separately and carry extra fields are
-            // therefore unequal.
             return
                 base.Equals(input) &&
                 (
@@ -129,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyExcludeList != null)
                     hashCode = hashCode * 59 + this.PolicyExcludeList.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Extra properties are compared by reference, so two separate instances that each hold
-            // extra fields never compare equal.
             return
                 base.Equals(input) &&
                 (
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyFailureDomain != null)
                     hashCode = hashCode * 59 + this.PolicyFailureDomain.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildPolicyFirewallCPUMemThresholdsProfileBindingMap input) {
             if (input == null)
                 return false;
-            // Equality needs the base fields, this map and the extra fields to match;
-            // ExpandoObject uses reference equality, so two separately read instances that carry
-            // extra fields never compare equal.
+            // Equality needs the base fields, this map and the extra fields to match.
             return base.Equals(input) &&
                 (
                   this.PolicyFirewallCPUMemThresholdsProfileBindingMap == input.PolicyFirewallCPUMemThresholdsProfileBindingMap ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.PolicyFirewallCPUMemThresholdsProfileBindingMap != null)
                 hashCode = hashCode * 59 + this.PolicyFirewallCPUMemThresholdsProfileBindingMap.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildPolicyFirewallCpuMemThresholdsProfile input) {
             if (input == null)
                 return false;
-            // Both null counts as equal. ExpandoObject does not override Equals, so two instances
-            // that both carry extra fields are equal only if they are the same instance.
+            // Both null counts as equal.
             return base.Equals(input) &&
                 (
                   this.PolicyFirewallCpuMemThresholdsProfile == input.PolicyFirewallCpuMemThresholdsProfile ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.PolicyFirewallCpuMemThresholdsProfile != null)
                 hashCode = hashCode * 59 + this.PolicyFirewallCpuMemThresholdsProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.PolicyFirewallSessionTimerProfileBindingMap.Equals(input.PolicyFirewallSessionTimerProfileBindingMap))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.PolicyFirewallSessionTimerProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.PolicyFirewallSessionTimerProfileBindingMap.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.PolicyHighPerformanceHostSwitchProfile.Equals(input.PolicyHighPerformanceHostSwitchProfile))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.PolicyHighPerformanceHostSwitchProfile != null)
                     hashCode = hashCode * 59 + this.PolicyHighPerformanceHostSwitchProfile.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

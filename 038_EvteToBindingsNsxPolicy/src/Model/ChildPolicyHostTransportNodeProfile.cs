@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyHostTransportNodeProfile.Equals(input.PolicyHostTransportNodeProfile))
                 ) && 
                     ( 
-                     this.AdditionalProperties == input.AdditionalProperties 
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                     );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PolicyHostTransportNodeProfile.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 return hashCode;
             }
         }

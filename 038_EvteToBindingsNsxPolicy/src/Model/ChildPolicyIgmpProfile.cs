@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyIgmpProfile.Equals(input.PolicyIgmpProfile))
                 ) && 
                     ( 
-                     this.AdditionalProperties == input.AdditionalProperties 
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                     );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PolicyIgmpProfile.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) 
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode(); 
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData); 
                 return hashCode;
             }
         }

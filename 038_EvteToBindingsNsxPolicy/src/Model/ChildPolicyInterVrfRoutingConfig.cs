@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyInterVrfRoutingConfig.Equals(input.PolicyInterVrfRoutingConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PolicyInterVrfRoutingConfig.GetHashCode();
                 // Reading this property builds and caches the ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.PolicyPimProfile != null && this.PolicyPimProfile.Equals(input.PolicyPimProfile))
                 ) && (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.PolicyPimProfile.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.PolicyServiceChain != null && this.PolicyServiceChain.Equals(input.PolicyServiceChain))
                 ) && (AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.PolicyServiceChain.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

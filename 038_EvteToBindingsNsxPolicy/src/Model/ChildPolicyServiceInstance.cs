@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances with the same
-            // unknown fields are unequal unless both have none (both null); because each instance
-            // builds its own cache, it is effectively true only in that case.
+            // because each instance builds its own cache, it is effectively true only in that
+            // case.
             return base.Equals(input) && 
                 (
                     this.PolicyServiceInstance == input.PolicyServiceInstance ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyServiceInstance.Equals(input.PolicyServiceInstance))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,10 +151,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // members are skipped rather than mixed in as zero.
                 if (this.PolicyServiceInstance != null)
                 hashCode = hashCode * 59 + this.PolicyServiceInstance.GetHashCode();
-                // Reference-based hash of the cached ExpandoObject, matching the reference test in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

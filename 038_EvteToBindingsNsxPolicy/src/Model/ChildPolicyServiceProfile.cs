@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference; since each instance builds its own
-            // cache, this holds only when both are null.
             return base.Equals(input) && 
                 (
                     this.PolicyServiceProfile == input.PolicyServiceProfile ||
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyServiceProfile.Equals(input.PolicyServiceProfile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,10 +149,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.PolicyServiceProfile != null)
                 hashCode = hashCode * 59 + this.PolicyServiceProfile.GetHashCode();
-                // Reference-based hash of the cached ExpandoObject, matching the reference test in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

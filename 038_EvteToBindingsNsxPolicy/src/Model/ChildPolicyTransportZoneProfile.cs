@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		/// <returns>Boolean</returns>
 		public bool Equals(ChildPolicyTransportZoneProfile input) {
 			if (input == null) return false;
-			// The ExpandoObject comparison is by reference, so two instances holding the same
-			// unknown fields only match when both have none.
 			return base.Equals(input) &&
 				(
 					this.PolicyTransportZoneProfile == input.PolicyTransportZoneProfile ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				) && 
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
-					(this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+					(this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				hashCode = hashCode * 59 + this.PolicyTransportZoneProfile.GetHashCode();
 			}
 			if (this.AdditionalProperties != null) {
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // ExpandoObject does not override Equals, so the extra-fields check is by reference:
-            // two instances that each carry unknown fields compare unequal unless both have none.
             return base.Equals(input) && 
                 (
                     this.PortDiscoveryProfileBindingMap == input.PortDiscoveryProfileBindingMap ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PortDiscoveryProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.PortDiscoveryProfileBindingMap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(ChildPortQoSProfileBindingMap input) {
             if (input == null)
                 return false;
-            // Nulls count as equal only when both sides are null. The additional properties are
-            // compared with ExpandoObject.Equals, which is reference equality, so two separately
-            // deserialized instances that both carry extra members do not compare equal.
+            // Nulls count as equal only when both sides are null.
             return base.Equals(input) && 
                 (
                     this.PortQoSProfileBindingMap == input.PortQoSProfileBindingMap ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (
                         this.AdditionalProperties == input.AdditionalProperties ||
                             (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  hashCode = (hashCode * 59) + this.PortQoSProfileBindingMap.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

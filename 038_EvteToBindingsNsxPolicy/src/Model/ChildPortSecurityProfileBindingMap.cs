@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // AdditionalProperties is compared by reference, so two instances with equal extra
-                // fields are equal only when both values are null or are the same object.
                 return base.Equals(input) && 
                     (
                         this.PortSecurityProfileBindingMap == input.PortSecurityProfileBindingMap ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.PortSecurityProfileBindingMap.Equals(input.PortSecurityProfileBindingMap))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.PortSecurityProfileBindingMap != null)
                         hashCode = hashCode * 59 + this.PortSecurityProfileBindingMap.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
     

@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // AdditionalProperties is compared by reference, so equal extra fields held in
-                // different objects make the instances unequal.
                 return base.Equals(input) && 
                     (
                         this.PrefixList == input.PrefixList ||
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.PrefixList.Equals(input.PrefixList))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.PrefixList != null)
                         hashCode = hashCode * 59 + this.PrefixList.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
     

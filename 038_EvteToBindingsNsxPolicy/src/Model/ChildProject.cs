@@ -132,8 +132,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // AdditionalProperties is compared by reference, so equal extra fields held in
-                // different objects make the instances unequal.
                 return base.Equals(input) && 
                     (
                         this.Project == input.Project ||
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.Project.Equals(input.Project))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Project != null)
                         hashCode = hashCode * 59 + this.Project.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
     

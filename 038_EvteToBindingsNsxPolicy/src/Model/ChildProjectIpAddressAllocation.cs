@@ -128,15 +128,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Check base as well. This is necessary in inheritance.
             var baseEqual = base.Equals(input);
 
-            // AdditionalProperties is compared by reference, so two instances with the same extra
-            // fields read from separate JSON are unequal unless both have none.
             return baseEqual && 
                 (
                 this.ProjectIpAddressAllocation == input.ProjectIpAddressAllocation ||
                 this.ProjectIpAddressAllocation != null &&
                 this.ProjectIpAddressAllocation.Equals(input.ProjectIpAddressAllocation)
                 )
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

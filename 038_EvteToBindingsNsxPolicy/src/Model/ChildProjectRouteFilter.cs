@@ -123,15 +123,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Check base as well. This is necessary in inheritance.
             var baseEqual = base.Equals(input);
 
-            // AdditionalProperties compares by reference, so this is true only when both are null
-            // or share one object.
             return baseEqual && 
                 (
                 this.ProjectRouteFilter == input.ProjectRouteFilter ||
                 this.ProjectRouteFilter != null &&
                 this.ProjectRouteFilter.Equals(input.ProjectRouteFilter)
                 )
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -106,16 +106,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Profiles compare by value, with two nulls counting as equal. Additional properties
-            // compare by reference equality of the cached ExpandoObjects, so two separately
-            // deserialized instances with the same unknown fields are unequal.
+            // Profiles compare by value, with two nulls counting as equal.
             return base.Equals(input) && ((
                 this.QoSProfile == input.QoSProfile ||
                 (this.QoSProfile != null && this.QoSProfile.Equals(input.QoSProfile))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
         }
 
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.QoSProfile != null)
                 hashCode = hashCode * 59 + this.QoSProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

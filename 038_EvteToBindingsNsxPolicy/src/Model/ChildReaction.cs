@@ -106,15 +106,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Reactions compare by value. The extension objects compare by reference, so
-            // equal-looking unknown fields from two separate reads do not match.
+            // Reactions compare by value.
             return base.Equals(input) && ((
                 this.Reaction == input.Reaction ||
                 (this.Reaction != null && this.Reaction.Equals(input.Reaction))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Reaction != null)
                 hashCode = hashCode * 59 + this.Reaction.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -99,15 +99,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Reference equality on AdditionalProperties makes two separately read instances with
-            // unknown fields unequal.
             return base.Equals(input) && ((
                 this.RealTimeEthProfile == input.RealTimeEthProfile ||
                 (this.RealTimeEthProfile != null && this.RealTimeEthProfile.Equals(input.RealTimeEthProfile))
             ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             ));
         }
 
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.RealTimeEthProfile != null)
                 hashCode = hashCode * 59 + this.RealTimeEthProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-              // Base fields are compared first; both fields then use reference-or-Equals matching,
-              // where two nulls are equal.
+              // Base fields are compared first.
               if (!base.Equals(input))
               {
                 return false;
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
               );
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RouteControllerBgpRoutingConfig != null)
                     hashCode = hashCode * 59 + this.RouteControllerBgpRoutingConfig.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -131,9 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Unknown fields compare by reference, since ExpandoObject does not override Equals;
-            // two instances read from the same JSON are unequal unless both have no unknown
-            // fields.
             return 
                 base.Equals(input) &&
                  
@@ -145,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                       this.AdditionalProperties.Equals(input.AdditionalProperties))
+                       JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 &&
                 true;
@@ -166,9 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                // This hashes the ExpandoObject reference, which matches the reference comparison
-                // in Equals.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -127,8 +127,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Unknown fields are compared by ExpandoObject reference, so separately deserialized
-            // instances that both carry unknown fields never compare equal.
             return 
                 base.Equals(input) &&
                  
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                       this.AdditionalProperties.Equals(input.AdditionalProperties))
+                       JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 &&
                 true;
@@ -161,9 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                // Uses the reference hash of the ExpandoObject, matching the reference test in
-                // Equals.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Unknown fields match only by reference or when both are null, because ExpandoObject
-            // has no value-based Equals.
             return 
                 base.Equals(input) &&
                  
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                       this.AdditionalProperties.Equals(input.AdditionalProperties))
+                       JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 &&
                 true;
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (AdditionalProperties != null)
             {
                 // This is a reference hash, consistent with the reference comparison in Equals.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is matched by reference, so equality holds only when both sides
-            // have none or share the same instance.
             return base.Equals(input) && 
                 (
                     this.PolicySIStatusConfiguration == input.PolicySIStatusConfiguration ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicySIStatusConfiguration.Equals(input.PolicySIStatusConfiguration))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Hashed by reference, which stays consistent with the reference check in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Segment.Equals(input.Segment))
                 ) {
                     if (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     ) {
                         return true;
                     }
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.Segment.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

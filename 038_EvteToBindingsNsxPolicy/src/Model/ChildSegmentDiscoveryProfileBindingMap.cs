@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // The base fields and the binding map must match, and the map may be null on both
-            // sides. Additional properties are compared with ==, which on ExpandoObject compares
-            // references.
+            // sides.
             return base.Equals(input) && 
                 (
                     this.SegmentDiscoveryProfileBindingMap == input.SegmentDiscoveryProfileBindingMap ||
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SegmentDiscoveryProfileBindingMap.Equals(input.SegmentDiscoveryProfileBindingMap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.SegmentDiscoveryProfileBindingMap.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

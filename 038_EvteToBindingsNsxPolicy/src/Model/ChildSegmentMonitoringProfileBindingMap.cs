@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This requires equal base fields and an equal map, or both maps null. Additional
-            // properties match only if they are the same reference, since ExpandoObject does not
-            // override equality.
+            // This requires equal base fields and an equal map, or both maps null.
             return base.Equals(input) && 
                 (
                     this.SegmentMonitoringProfileBindingMap == input.SegmentMonitoringProfileBindingMap ||
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SegmentMonitoringProfileBindingMap.Equals(input.SegmentMonitoringProfileBindingMap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.SegmentMonitoringProfileBindingMap.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
 
-            // Two null ports compare equal. The extra-field comparison uses ExpandoObject
-            // reference equality, so two instances that each carry unknown fields are equal only
-            // when they share the same object.
+            // Two null ports compare equal.
             return 
                 base.Equals(input) && (
                 this.SegmentPort == input.SegmentPort ||
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 if (this.SegmentPort != null)
                     hashCode = (hashCode * 59) + this.SegmentPort.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }        
 

@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
 
-            // Null maps on both sides count as equal. The extra-field comparison uses
-            // ExpandoObject reference equality, so separately built instances with unknown fields
-            // differ.
+            // Null maps on both sides count as equal.
             return 
                 base.Equals(input) && (
                 this.SegmentQoSProfileBindingMap == input.SegmentQoSProfileBindingMap ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 ) && (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 if (this.SegmentQoSProfileBindingMap != null)
                     hashCode = (hashCode * 59) + this.SegmentQoSProfileBindingMap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }        
 

@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Reference equality covers both-null; otherwise delegates to the member's Equals.
-            // AdditionalProperties is an ExpandoObject compared by reference, so two instances
-            // with the same extra fields but separately built caches compare unequal.
             return base.Equals(input) && 
             (
                 this.SegmentRealTimeEthProfileBindingMap == input.SegmentRealTimeEthProfileBindingMap ||
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.SegmentRealTimeEthProfileBindingMap.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Member equality delegates to Equals of the features object; AdditionalProperties
-            // compares ExpandoObjects by reference, so separately built caches never match.
+            // Member equality delegates to Equals of the features object.
             return base.Equals(input) && 
             (
                 this.SegmentSecurityFeatures == input.SegmentSecurityFeatures ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.SegmentSecurityFeatures.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

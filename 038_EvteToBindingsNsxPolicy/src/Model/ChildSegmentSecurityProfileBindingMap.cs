@@ -129,9 +129,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SegmentSecurityProfileBindingMap.Equals(input.SegmentSecurityProfileBindingMap))
                 ) && 
                 ( 
-                (this.AdditionalProperties == input.AdditionalProperties) ||
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) ||
                 (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SegmentSecurityProfileBindingMap != null)
                     hashCode = hashCode * 59 + this.SegmentSecurityProfileBindingMap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -127,9 +127,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Service.Equals(input.Service))
                 ) && 
                 ( 
-                (this.AdditionalProperties == input.AdditionalProperties) ||
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) ||
                 (this.AdditionalProperties != null &&
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Service != null)
                     hashCode = hashCode * 59 + this.Service.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

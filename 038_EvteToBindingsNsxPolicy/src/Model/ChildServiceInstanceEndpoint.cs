@@ -93,8 +93,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ChildServiceInstanceEndpoint input) {
             if (input == null)
                 return false;
-            // The extension-data comparison is by reference, so separately deserialized instances
-            // with the same unknown members compare unequal.
             return base.Equals(input) &&
                 ( 
                     this.ServiceInstanceEndpoint == input.ServiceInstanceEndpoint ||
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ServiceInstanceEndpoint.Equals(input.ServiceInstanceEndpoint))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.ServiceInstanceEndpoint != null)
                 hashCode = hashCode * 59 + this.ServiceInstanceEndpoint.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceInterface.Equals(input.ServiceInterface))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ServiceInterface != null)
                     hashCode = hashCode * 59 + this.ServiceInterface.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Two null ServiceReference values count as equal through the reference test;
-            // otherwise the check falls through to ServiceReference.Equals.
+            // Two null ServiceReference values count as equal through the reference test.
             return 
                 base.Equals(input) && 
                 (
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceReference.Equals(input.ServiceReference))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ServiceReference != null)
                     hashCode = hashCode * 59 + this.ServiceReference.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

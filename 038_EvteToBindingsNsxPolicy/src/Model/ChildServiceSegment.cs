@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceSegment.Equals(input.ServiceSegment))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ServiceSegment != null)
                     hashCode = hashCode * 59 + this.ServiceSegment.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

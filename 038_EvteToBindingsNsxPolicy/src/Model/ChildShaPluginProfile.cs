@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances holding equal but
-            // separately converted extra properties are not equal.
             return base.Equals(input) &&
                 (
                     this.ShaPluginProfile == input.ShaPluginProfile ||
@@ -137,8 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ShaPluginProfile.Equals(input.ShaPluginProfile))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
-                    // It's the same System.Dynamic.ExpandoObject reference.
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ShaPluginProfile != null)
                 hashCode = hashCode * 59 + this.ShaPluginProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

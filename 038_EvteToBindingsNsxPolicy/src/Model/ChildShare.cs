@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances holding equal but
-            // separately converted extra properties are not equal.
             return base.Equals(input) &&
                 (
                     this.Share == input.Share ||
@@ -137,8 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Share.Equals(input.Share))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
-                    // It's the same System.Dynamic.ExpandoObject reference.
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Share != null)
                 hashCode = hashCode * 59 + this.Share.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

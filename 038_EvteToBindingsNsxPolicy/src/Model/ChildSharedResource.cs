@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The extra properties are compared by reference, so two separately deserialized
-            // objects with the same unknown members are not equal.
             return base.Equals(input) && 
                 (
                     this.SharedResource == input.SharedResource ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SharedResource.Equals(input.SharedResource))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,10 +132,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 7 and child hash 3 give 7 * 59 + 3 = 416.
                 hashCode = (hashCode * 59) + this.SharedResource.GetHashCode();
             }
-            // The ExpandoObject hash is by reference, in line with the reference comparison in
-            // Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -114,7 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Unknown fields are compared by ExpandoObject reference, not by content.
             return 
                 (
                     this.SiteToElsServerMapping == input.SiteToElsServerMapping ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SiteToElsServerMapping != null)
                     hashCode = hashCode * 59 + this.SiteToElsServerMapping.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.StandaloneHostIdfwConfiguration != null)
                     hashCode = hashCode * 59 + this.StandaloneHostIdfwConfiguration.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

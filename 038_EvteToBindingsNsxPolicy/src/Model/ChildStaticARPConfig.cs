@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.StaticARPConfig != null)
                     hashCode = hashCode * 59 + this.StaticARPConfig.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

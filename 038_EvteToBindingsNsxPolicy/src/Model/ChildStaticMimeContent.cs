@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             ;
         }
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TlsProfile != null)
                     hashCode = hashCode * 59 + this.TlsProfile.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,9 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference. Each instance builds its own
-            // ExpandoObject, so two objects that both carry unknown fields never compare equal;
-            // equality holds only when both have none (both null).
+            // Each instance builds its own ExpandoObject, so two objects that both carry
+            // unknown fields never compare equal.
             return 
                 base.Equals(input) && 
                 (
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BfdPeer.Equals(input.BfdPeer))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.BfdPeer != null)
                     hashCode = hashCode * 59 + this.BfdPeer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

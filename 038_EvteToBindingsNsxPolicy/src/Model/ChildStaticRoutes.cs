@@ -125,8 +125,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The reference check on AdditionalProperties means instances that each have unknown
-            // fields are never equal, even when those fields match.
             return 
                 base.Equals(input) && 
                 (
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StaticRoutes.Equals(input.StaticRoutes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.StaticRoutes != null)
                     hashCode = hashCode * 59 + this.StaticRoutes.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

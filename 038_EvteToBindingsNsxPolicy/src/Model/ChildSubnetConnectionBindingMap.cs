@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Extra properties are compared by reference, so two instances read from identical
-            // JSON with unknown members compare unequal unless both have none.
             return base.Equals(input) && 
                 (
                     this.SubnetConnectionBindingMap == input.SubnetConnectionBindingMap ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SubnetConnectionBindingMap.Equals(input.SubnetConnectionBindingMap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SubnetConnectionBindingMap != null)
                     hashCode = hashCode * 59 + this.SubnetConnectionBindingMap.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Extra properties are compared by reference, so instances with any unknown members
-            // are equal only when they share the same object.
             return base.Equals(input) && 
                 (
                     this.TagBulkOperation == input.TagBulkOperation ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TagBulkOperation.Equals(input.TagBulkOperation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TagBulkOperation != null)
                     hashCode = hashCode * 59 + this.TagBulkOperation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

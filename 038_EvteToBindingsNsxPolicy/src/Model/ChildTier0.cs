@@ -107,7 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Extra properties are compared by reference rather than by content.
             return base.Equals(input) && 
                 (
                     this.Tier0 == input.Tier0 ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tier0.Equals(input.Tier0))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tier0 != null)
                     hashCode = hashCode * 59 + this.Tier0.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tier1DeploymentMap == input.Tier1DeploymentMap ||
                     (this.Tier1DeploymentMap != null &&
                     this.Tier1DeploymentMap.Equals(input.Tier1DeploymentMap))
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
     
         public override int GetHashCode() {
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Tier1DeploymentMap.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -111,15 +111,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two distinct instances that both
-            // carry extra members are never equal here; both null counts as equal.
+            // both null counts as equal.
             return base.Equals(input) &&
                 (
                     this.Tier1Interface == input.Tier1Interface ||
                     (this.Tier1Interface != null && this.Tier1Interface.Equals(input.Tier1Interface))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Tier1Interface != null)
                 hashCode = (hashCode * 59) + this.Tier1Interface.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

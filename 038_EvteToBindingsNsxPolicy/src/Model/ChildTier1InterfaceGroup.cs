@@ -111,15 +111,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Extra members are compared by reference, so separately created instances holding
-            // extension data compare unequal unless both are null.
             return base.Equals(input) &&
                 (
                     this.Tier1InterfaceGroup == input.Tier1InterfaceGroup ||
                     (this.Tier1InterfaceGroup != null && this.Tier1InterfaceGroup.Equals(input.Tier1InterfaceGroup))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Tier1InterfaceGroup != null)
                 hashCode = (hashCode * 59) + this.Tier1InterfaceGroup.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -111,15 +111,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The extra-member check is by reference only, so two instances each holding their own
-            // extension data are never equal.
             return base.Equals(input) &&
                 (
                     this.TlsCertificate == input.TlsCertificate ||
                     (this.TlsCertificate != null && this.TlsCertificate.Equals(input.TlsCertificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TlsCertificate != null)
                 hashCode = (hashCode * 59) + this.TlsCertificate.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

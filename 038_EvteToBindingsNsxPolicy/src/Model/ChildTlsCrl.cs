@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // built extra fields are unequal; only both null match.
             return
                 base.Equals(input) &&
                 (
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.TlsCrl != null && this.TlsCrl.Equals(input.TlsCrl))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

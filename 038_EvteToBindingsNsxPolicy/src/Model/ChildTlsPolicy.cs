@@ -128,8 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference; only both null, or the very same
-            // object, match.
             return
                 base.Equals(input) &&
                 (
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.TlsPolicy != null && this.TlsPolicy.Equals(input.TlsPolicy))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -156,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -112,9 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with unknown fields are not equal; they are equal only when both are null or
-            // share the same cached expando.
             return base.Equals(input) &&
                 (
                     this.TlsProfile == input.TlsProfile ||
@@ -122,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TlsProfile.Equals(input.TlsProfile))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,10 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.TlsProfile != null)
                     hashCode = hashCode * 59 + this.TlsProfile.GetHashCode();
-                // Uses the expando's reference hash, in line with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,8 +110,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so instances with unknown fields from
-            // separate reads are never equal.
             return base.Equals(input) &&
                 (
                     this.TlsRule == input.TlsRule ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TlsRule.Equals(input.TlsRule))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TlsRule != null)
                     hashCode = hashCode * 59 + this.TlsRule.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

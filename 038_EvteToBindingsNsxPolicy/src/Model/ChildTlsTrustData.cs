@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so equal data read twice with unknown
-            // fields compares unequal.
             return base.Equals(input) &&
                 (
                     this.TlsTrustData == input.TlsTrustData ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TlsTrustData.Equals(input.TlsTrustData))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TlsTrustData != null)
                     hashCode = hashCode * 59 + this.TlsTrustData.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

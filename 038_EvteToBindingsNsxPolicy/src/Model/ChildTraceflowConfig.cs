@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && (
                     AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TraceflowConfig != null)
                     hashCode = hashCode * 59 + this.TraceflowConfig.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TransitGatewayAttachment != null)
                     hashCode = hashCode * 59 + this.TransitGatewayAttachment.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -146,8 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Unknown fields compare through ExpandoObject.Equals. Two separately deserialized
-            // instances therefore match only when both have no extra fields.
+            // Unknown fields compare through ExpandoObject.Equals.
             return base.Equals(input) && 
                 (
                     this.TransitGatewaySecurityFeatures == input.TransitGatewaySecurityFeatures ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         
@@ -172,10 +171,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             if (this.TransitGatewaySecurityFeatures != null)
                 hashCode = hashCode * 59 + this.TransitGatewaySecurityFeatures.GetHashCode();
-             // This adds the ExpandoObject's own hash code, which matches the identity used in
-             // Equals.
              if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Extra fields compare through ExpandoObject.Equals. Separately deserialized copies
-            // are equal only when neither has extra fields.
+            // Extra fields compare through ExpandoObject.Equals.
             return base.Equals(input) && 
                 (
                     this.TransportNodeMonitoringProfileBindingMap == input.TransportNodeMonitoringProfileBindingMap ||
@@ -155,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TransportNodeMonitoringProfileBindingMap.GetHashCode();
              // This uses the ExpandoObject's own hash code, in line with the comparison in Equals.
              if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -99,9 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
         /// <summary>
-        /// Tunnel is compared by value, with two nulls counting as equal. AdditionalProperties is
-        /// compared by reference, so two separately deserialized copies carrying extra members are
-        /// unequal.
+        /// Tunnel is compared by value, with two nulls counting as equal.
         /// </summary>
         public bool Equals(ChildTunnel input)
         {
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                   this.Tunnel.Equals(input.Tunnel))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Tunnel != null)
                 hashCode = hashCode * 59 + this.Tunnel.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         /// <summary>
         /// VirtualEndpoint is compared by value, with two nulls counting as equal.
-        /// AdditionalProperties is compared by reference, so separately built objects that both
-        /// have extra members never match.
         /// </summary>
         public bool Equals(ChildVirtualEndpoint input)
         {
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                   this.VirtualEndpoint.Equals(input.VirtualEndpoint))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.VirtualEndpoint != null)
                 hashCode = hashCode * 59 + this.VirtualEndpoint.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -97,9 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
 
         /// <summary>
-        /// The cluster is compared by value, with two nulls counting as equal. AdditionalProperties
-        /// is compared by reference, so separately built objects that both have extra members never
-        /// match.
+        /// The cluster is compared by value, with two nulls counting as equal.
         /// </summary>
         public bool Equals(ChildVirtualNetworkApplianceCluster input)
         {
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                   this.VirtualNetworkApplianceCluster.Equals(input.VirtualNetworkApplianceCluster))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.VirtualNetworkApplianceCluster != null)
                 hashCode = hashCode * 59 + this.VirtualNetworkApplianceCluster.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

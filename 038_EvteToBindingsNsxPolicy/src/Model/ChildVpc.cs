@@ -128,9 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (!base.Equals(input))
                 return false;
             
-            // Vpc values are compared by value, and two nulls count as equal. AdditionalProperties
-            // is compared by reference, so two separately read objects with the same extra fields
-            // are only equal when both have none.
+            // Vpc values are compared by value, and two nulls count as equal.
             return 
                 (
                     this.Vpc == input.Vpc ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.Vpc.Equals(input.Vpc))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );    }
 
         /// <summary>
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Vpc != null)
                     hashCode = hashCode * 59 + this.Vpc.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (!base.Equals(input))
                 return false;
             
-            // Two null attachments count as equal. AdditionalProperties is compared by reference,
-            // so equal extra content read into two instances does not make them equal.
+            // Two null attachments count as equal.
             return 
                 (
                     this.VpcAttachment == input.VpcAttachment ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.VpcAttachment.Equals(input.VpcAttachment))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );    }
 
         /// <summary>
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.VpcAttachment != null)
                     hashCode = hashCode * 59 + this.VpcAttachment.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (!base.Equals(input))
                 return false;
             
-            // The profile is compared by value, with null equal to null. AdditionalProperties is
-            // compared by reference only.
+            // The profile is compared by value, with null equal to null.
             return 
                 (
                     this.VpcConnectivityProfile == input.VpcConnectivityProfile ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.VpcConnectivityProfile.Equals(input.VpcConnectivityProfile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );    }
 
         /// <summary>
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.VpcConnectivityProfile != null)
                     hashCode = hashCode * 59 + this.VpcConnectivityProfile.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

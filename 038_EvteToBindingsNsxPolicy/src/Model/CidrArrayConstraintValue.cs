@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Values.SequenceEqual(input.Values))
                 ) &&
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                );
             }
             return false;
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

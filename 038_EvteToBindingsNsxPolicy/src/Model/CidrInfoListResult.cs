@@ -177,7 +177,7 @@ public class CidrInfoListResult : ListResult, IExtensionData, IEquatable<CidrInf
                     (this.Cursor != null &&
                     this.Cursor.Equals(input.Cursor))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -208,7 +208,7 @@ public class CidrInfoListResult : ListResult, IExtensionData, IEquatable<CidrInf
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

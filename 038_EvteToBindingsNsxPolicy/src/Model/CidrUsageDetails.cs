@@ -351,7 +351,7 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
                     input.OverallUsedIpRanges != null &&
                     this.OverallUsedIpRanges.SequenceEqual(input.OverallUsedIpRanges))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -407,7 +407,7 @@ public class CidrUsageDetails : IExtensionData, IEquatable<CidrUsageDetails>, IV
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

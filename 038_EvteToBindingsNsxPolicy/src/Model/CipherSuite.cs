@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two instances with the same extra
-            // fields are unequal unless both have none, because each builds its own ExpandoObject.
             return (
                 Enabled == input.Enabled ||
                 (Enabled.Equals(input.Enabled))
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (Name != null &&
                 Name.Equals(input.Name))
             ) && 
-            (AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Name != null)
                     hashCode = (hashCode * 59) + Name.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

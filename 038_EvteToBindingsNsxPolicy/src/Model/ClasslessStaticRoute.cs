@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Strings are compared ordinally and case-sensitively. Extra fields are compared by
-            // reference, so deserialized instances that carry extra fields never compare equal.
+            // Strings are compared ordinally and case-sensitively.
             return (
                 Network == input.Network ||
                 (Network != null &&
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (NextHop != null &&
                 NextHop.Equals(input.NextHop))
             ) && 
-            (AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (NextHop != null)
                     hashCode = (hashCode * 59) + NextHop.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

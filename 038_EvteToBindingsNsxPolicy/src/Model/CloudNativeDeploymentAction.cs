@@ -156,12 +156,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // An enum is a value type, so the == check already decides this and the Equals call
-            // adds nothing. Extra fields are compared by reference.
+            // adds nothing.
             return (
                 Action == input.Action ||
                 (Action.Equals(input.Action))
             ) && 
-            (AdditionalProperties == input.AdditionalProperties);
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The Action value always goes into the hash, even when it is the unset 0.
                 hashCode = (hashCode * 59) + Action.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // TargetId is compared by value with string.Equals, while AdditionalProperties compare
-            // by reference.
             return 
                 (
                     this.TargetId == input.TargetId ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.TargetId.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

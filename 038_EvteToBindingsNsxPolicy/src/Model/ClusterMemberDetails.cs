@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.ClusterName != null &&
                      this.ClusterName.Equals(input.ClusterName))
                 ) &&
-                   (AdditionalProperties == input.AdditionalProperties);
+                   (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.ClusterName.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return (this.PlacementType == input.PlacementType ||
                     (this.PlacementType.Equals(input.PlacementType))
                     ) &&
-                   (AdditionalProperties == input.AdditionalProperties);
+                   (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
             hashCode = hashCode * 59 + this.PlacementType.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this.FailureMessage.Equals(input.FailureMessage))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -418,10 +418,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DeploymentProgressState.GetHashCode();
                 if (this.FailureMessage != null)
                     hashCode = hashCode * 59 + this.FailureMessage.GetHashCode();
-                // Uses reference identity of the cached expando. This stays consistent with
-                // Equals, which also compares AdditionalProperties by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 Feature.Equals(input.Feature)
             ) &&
             (
-              AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when null, so an object without unknown fields hashes on Enabled and
                 // Feature alone.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

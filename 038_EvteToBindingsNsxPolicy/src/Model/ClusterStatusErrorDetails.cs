@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 Details.Equals(input.Details))
             ) &&
             (
-              AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Details != null)
                    hashCode = hashCode * 59 + Details.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             return (this.ClusteringType == input.ClusteringType ||
                     (this.ClusteringType.Equals(input.ClusteringType))
                     ) &&
-                   (AdditionalProperties == input.AdditionalProperties);
+                   (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = 41;
             hashCode = hashCode * 59 + this.ClusteringType.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             this.Hidden.Equals(input.Hidden))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -507,7 +507,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         
           hashCode = hashCode * 59 + this.Hidden.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             this.Port.Equals(input.Port))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         
           hashCode = hashCode * 59 + this.Port.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         this.SiteId.Equals(input.SiteId))
        ) && 
        (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
        );
    }
 
@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     if (this.SiteId != null)
      hashCode = hashCode * 59 + this.SiteId.GetHashCode();
     if (this.AdditionalProperties != null)
-     hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+     hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
     return hashCode;
    }
 

@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Equality compares values but ignores the presence flags, so an unset PrefixLength of
-            // 0 equals one set explicitly to 0. AdditionalProperties are compared by reference, so
-            // two instances read from identical JSON with extra members are not equal.
+            // 0 equals one set explicitly to 0.
             return
                 (
                     this.Address == input.Address ||
@@ -199,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -219,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PrefixLength.GetHashCode();
                 hashCode = hashCode * 59 + this.AddressType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -615,7 +615,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ) && 
                     
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -677,7 +677,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // the extension data.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 
                 return hashCode;

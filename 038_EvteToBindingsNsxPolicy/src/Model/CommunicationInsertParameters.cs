@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
              
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.AnchorPath != null)
                     hashCode = hashCode * 59 + this.AnchorPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // The base comparison is repeated before each field. The lists are compared element by
-            // element with SequenceEqual. AdditionalProperties is compared by reference, so two
-            // instances that each carry their own extension data compare unequal.
+            // element with SequenceEqual.
             return 
                 base.Equals(input) && 
                 (this.Category == input.Category ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.CommunicationEntries.SequenceEqual(input.CommunicationEntries)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

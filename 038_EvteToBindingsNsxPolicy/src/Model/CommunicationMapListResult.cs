@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // The results are compared element by element, using each map's own Equals. The
-            // extension expando is compared by reference only.
+            // The results are compared element by element, using each map's own Equals.
             return 
                 base.Equals(input) && 
                 (
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

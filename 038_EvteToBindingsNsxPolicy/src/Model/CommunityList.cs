@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists match when they are the same instance, or both non-null with equal items in
-            // the same order; a null list never equals an empty one. The extra fields are compared
-            // with the ExpandoObject's own Equals, which for two separately built objects is a
-            // reference check.
+            // the same order.
             return base.Equals(input)  && 
                 (
                     this.Communities == input.Communities ||
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Communities)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The result list is compared item by item in order, using CommunityList equality, so
-            // a wrapper item compares by its JSON text. The extra fields are compared by
-            // ExpandoObject reference, as in the other models.
+            // a wrapper item compares by its JSON text.
             return base.Equals(input)  && 
                 (
                     this.Results == input.Results ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

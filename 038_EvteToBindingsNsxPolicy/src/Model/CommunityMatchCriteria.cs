@@ -182,8 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The nullable enum comparison already covers the case where both are null. Criteria
-            // is compared as an ordinal string, where case matters. Extra fields are compared by
-            // ExpandoObject reference.
+            // is compared as an ordinal string, where case matters.
             return 
                 (
                     this.MatchOperator == input.MatchOperator ||
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Criteria != null)
                     hashCode = hashCode * 59 + this.Criteria.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

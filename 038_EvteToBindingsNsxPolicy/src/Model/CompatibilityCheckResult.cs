@@ -89,13 +89,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances that each hold their
-            // own extra fields are unequal even with identical contents; equality holds only when
-            // both are null or share one object.
             return base.Equals(input) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only mixes in the extra fields when present, keeping the hash equal to the base
                 // hash when there are none.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

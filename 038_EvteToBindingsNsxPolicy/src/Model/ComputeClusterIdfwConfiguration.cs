@@ -180,8 +180,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances with identical extra
-            // JSON fields still compare unequal.
             return 
                 base.Equals(input) &&
                 (
@@ -203,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -226,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Member != null)
                     hashCode = (hashCode * 59) + Member.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

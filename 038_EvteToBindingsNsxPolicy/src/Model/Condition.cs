@@ -381,7 +381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ScopeOperator != null && this.ScopeOperator.Equals(input.ScopeOperator))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ScopeOperator.GetHashCode();
                 // This uses reference hashing, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

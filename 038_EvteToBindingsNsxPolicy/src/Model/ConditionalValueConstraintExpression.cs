@@ -253,9 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Lists are compared item by item in order. AdditionalProperties are compared by
-                // reference, so two objects that each read the same unknown fields have different
-                // ExpandoObjects and are not equal; they are equal only when both have none.
+                // Lists are compared item by item in order.
                 return 
                     (
                         this.ValueConstraint == input.ValueConstraint ||
@@ -278,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.Operator.Equals(input.Operator))
                     ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -304,7 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // its default value of 0, which is not one of the named members.
                     hashCode = (hashCode * 59) + this.Operator.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
             }

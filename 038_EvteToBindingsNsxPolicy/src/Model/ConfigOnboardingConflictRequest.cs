@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Strings are compared with ordinal, case-sensitive Equals. AdditionalProperties
-                // are compared by reference, so only models with no unknown fields on both sides
-                // can be equal.
+                // Strings are compared with ordinal, case-sensitive Equals.
                 return 
                     (
                         this.SiteId == input.SiteId ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.Suffix.Equals(input.Suffix))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -192,10 +190,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + this.Prefix.GetHashCode();
                     if (this.Suffix != null)
                         hashCode = (hashCode * 59) + this.Suffix.GetHashCode();
-                    // Hashes the reference of the cached ExpandoObject, which matches reference
-                    // equality in Equals.
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
             }

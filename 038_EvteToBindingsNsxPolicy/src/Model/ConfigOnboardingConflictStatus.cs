@@ -186,8 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two nulls count as equal. AdditionalProperties is compared by reference, so two
-            // separately deserialized objects with the same extra fields are not equal.
+            // Two nulls count as equal.
             return
                 (
                     this.SiteId == input.SiteId ||
@@ -209,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GmDetails.Equals(input.GmDetails))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -240,9 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // Hashes the cached ExpandoObject by reference, matching the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 }
                 return hashCode;

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two nulls count as equal. Extra fields are compared by reference, so separately
-            // deserialized instances differ whenever both carry them.
+            // Two nulls count as equal.
             return
                 (
                     this.ErrorMessage == input.ErrorMessage ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ErrorCode.Equals(input.ErrorCode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ErrorCode.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 }
                 return hashCode;

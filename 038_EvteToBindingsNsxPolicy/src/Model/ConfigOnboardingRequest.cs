@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.SiteBackupReference != null &&
                     this.SiteBackupReference.Equals(input.SiteBackupReference))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SiteBackupReference != null)
                     hashCode = hashCode * 59 + this.SiteBackupReference.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

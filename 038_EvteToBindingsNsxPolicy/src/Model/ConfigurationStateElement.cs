@@ -976,11 +976,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.State.GetHashCode();
                 if (this.FailureMessage != null)
                     hashCode = (hashCode * 59) + this.FailureMessage.GetHashCode();
-                // The ExpandoObject contributes its reference hash, which matches Equals comparing
-                // it by reference. Two instances that are equal through Equals therefore also
-                // agree on this term.
+                // Two instances that are equal through Equals therefore also agree on this term.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

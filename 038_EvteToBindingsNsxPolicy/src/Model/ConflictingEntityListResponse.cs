@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.FeatureSummary != null && this.FeatureSummary.Equals(input.FeatureSummary))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.FeatureSummary != null)
                     hashCode = (hashCode * 59) + FeatureSummary.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

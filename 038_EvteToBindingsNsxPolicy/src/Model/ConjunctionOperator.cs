@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this._ConjunctionOperator.Equals(input._ConjunctionOperator))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                     hashCode = (hashCode * 59) + this._ConjunctionOperator.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

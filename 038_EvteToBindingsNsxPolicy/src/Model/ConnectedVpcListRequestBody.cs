@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				) &&
 				(
 				this.AdditionalProperties == input.AdditionalProperties ||
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 		
@@ -188,10 +188,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (this.DisconnectedFromVpc != null)
 				hashCode = hashCode * 59 + this.DisconnectedFromVpc.GetHashCode();
-				// The hash of the ExpandoObject is by reference as well, matching the reference
-				// comparison in Equals.
 				if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

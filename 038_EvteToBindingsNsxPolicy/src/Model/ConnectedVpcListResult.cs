@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The list compares element by element, but AdditionalProperties compares by
-            // reference, so two separately read instances with unknown fields are unequal.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

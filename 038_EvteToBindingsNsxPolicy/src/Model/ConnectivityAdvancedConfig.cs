@@ -135,8 +135,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so equality holds only when both are
-            // null or the same object.
             return 
                 (
                     this.Connectivity == input.Connectivity ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Connectivity.Equals(input.Connectivity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // no unknown fields the code is 41 * 59 = 2419.
                     hashCode = (hashCode * 59) + this.Connectivity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

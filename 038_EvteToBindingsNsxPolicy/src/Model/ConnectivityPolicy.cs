@@ -189,8 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // base.Equals is evaluated up to three times; AdditionalProperties is compared by
-            // reference, so two separately read policies with unknown fields never match.
+            // base.Equals is evaluated up to three times.
             return base.Equals(input) && 
                 (
                     this.Group == input.Group ||
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ConnectivityScope.Equals(input.ConnectivityScope))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.InternalId.GetHashCode();
                     hashCode = (hashCode * 59) + this.ConnectivityScope.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -113,8 +113,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results are compared element by element with each item's Equals.
-            // AdditionalProperties is compared by reference, so two instances that each built
-            // their own ExpandoObject are never equal.
             return base.Equals(input) && 
                  ( 
                      this.Results == input.Results ||
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.Results.SequenceEqual(input.Results)
                  ) &&
                  ( 
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

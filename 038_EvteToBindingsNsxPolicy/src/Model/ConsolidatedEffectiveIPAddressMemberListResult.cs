@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Requires the ListResult fields to be equal as well. Extra properties are compared by
-            // reference only.
+            // Requires the ListResult fields to be equal as well.
             return base.Equals(input) && 
                  ( 
                      this.Results == input.Results ||
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.Results.SequenceEqual(input.Results)
                  ) &&
                  ( 
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -364,7 +364,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -402,7 +402,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // An unset PublishStatus adds 0, the enum's underlying value.
                 hashCode = (hashCode * 59) + this.PublishStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                   hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON with extra fields are unequal unless both have none (both null).
             return
                 base.Equals(input) &&
                 (
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +158,7 @@ public override int GetHashCode()
                 if (EnforcedStatus != null)
                     hashCode = (hashCode * 59) + EnforcedStatus.GetHashCode();
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

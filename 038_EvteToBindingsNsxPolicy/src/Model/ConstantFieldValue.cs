@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Constant uses its own Equals; a deserialized JToken compares by reference, so equal
-            // content read twice may differ. AdditionalProperties is compared by reference.
+            // Constant uses its own Equals.
             return
                 base.Equals(input) &&
                 (
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +153,7 @@ public override int GetHashCode()
                 if (Constant != null)
                     hashCode = hashCode * 59 + Constant.GetHashCode();
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

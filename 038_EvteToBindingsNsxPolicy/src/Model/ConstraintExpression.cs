@@ -98,8 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Only ResourceType, the base fields and the ExpandoObject reference are compared, so
-            // subclass fields are not part of this equality.
             return 
                 base.Equals(input) &&  
                 (
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // The enum is hashed whether or not it was assigned.
             hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties are compared by reference, so two instances that each have
-            // extension data are equal only if they share the same ExpandoObject.
             return base.Equals(input) && 
                 (
                     IncludeSystemResources == input.IncludeSystemResources ||
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     IncludeSystemResources.Equals(input.IncludeSystemResources))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,10 +125,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             // A null Nullable hashes to 0, so null and an unset value add the same term.
             hashCode = (hashCode * 59) + IncludeSystemResources.GetHashCode();
-            // The ExpandoObject hash is by reference, which matches the reference comparison in
-            // Equals.
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

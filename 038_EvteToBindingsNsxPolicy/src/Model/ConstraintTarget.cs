@@ -194,8 +194,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The string properties compare by ordinal value, and two nulls count as equal.
-            // AdditionalProperties compares by reference only. Two instances that each
-            // deserialized extra members are therefore never equal, even when the members match.
             return
                 (this.TargetResourceType == input.TargetResourceType ||
                     (this.TargetResourceType != null &&
@@ -209,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Attribute != null &&
                     this.Attribute.Equals(input.Attribute)))
                 &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -228,10 +226,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PathPrefix.GetHashCode();
             if (this.Attribute != null)
                 hashCode = hashCode * 59 + this.Attribute.GetHashCode();
-            // AdditionalProperties uses a reference hash, which fits the reference comparison used
-            // in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

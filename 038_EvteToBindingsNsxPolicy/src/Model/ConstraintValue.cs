@@ -147,13 +147,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The enum is a value type, so the second test only repeats the first.
-            // AdditionalProperties compares by reference, so instances that both deserialized
-            // extra members are never equal.
             return
                 (this.ResourceType == input.ResourceType ||
                     this.ResourceType.Equals(input.ResourceType))
                 &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // ResourceType = 2 and no extras the result is 41*59 + 2.GetHashCode() = 2421.
             hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Status != null &&
                     this.Status.Equals(input.Status)))
                 &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Interval.GetHashCode();
             hashCode = hashCode * 59 + this.Status.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

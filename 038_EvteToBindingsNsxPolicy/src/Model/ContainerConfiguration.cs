@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Labels.SequenceEqual(input.Labels))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Labels)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

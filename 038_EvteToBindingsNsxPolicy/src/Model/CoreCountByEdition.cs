@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FeaturesInUse.SequenceEqual(input.FeaturesInUse))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two null properties count as equal. Non-null ones are compared with their own
-            // Equals. AdditionalProperties uses ==, which compares references for ExpandoObject.
+            // Equals.
             return 
                 (
                     this.RawCoreCounts == input.RawCoreCounts ||
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LicensedCoreCount.Equals(input.LicensedCoreCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.LicensedCoreCount != null)
                     hashCode = hashCode * 59 + this.LicensedCoreCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two nulls match for each member. A null CountType equals only another null.
-            // AdditionalProperties is compared with ==, which compares references.
             return 
                 (
                     this.CountType == input.CountType ||
@@ -179,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DestLport.Equals(input.DestLport))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DestLport != null)
                     hashCode = hashCode * 59 + this.DestLport.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -109,7 +109,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // The argument is compared by value. Because it may be a
             // CountActionArgumentJsonWrapper, this can become a text comparison.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.ActionArgument == input.ActionArgument ||
@@ -117,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ActionArgument.Equals(input.ActionArgument))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ActionArgument != null)
                     hashCode = hashCode * 59 + this.ActionArgument.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

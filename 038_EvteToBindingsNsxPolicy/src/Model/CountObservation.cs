@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,9 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, so this term differs between separately
-                    // read objects.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

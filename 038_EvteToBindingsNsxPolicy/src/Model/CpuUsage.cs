@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         AvgCpuCoreUsageNonDpdk.Equals(input.AvgCpuCoreUsageNonDpdk))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + AvgCpuCoreUsageNonDpdk.GetHashCode();
                 // Hashes the object reference, in line with the reference check in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

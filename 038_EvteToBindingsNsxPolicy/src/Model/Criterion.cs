@@ -130,9 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
 
           // Evaluations are compared element by element in order, so the same items in a different
-          // order make the objects unequal. AdditionalProperties is compared by reference, so two
-          // separate objects deserialized with extra fields are unequal even when the fields
-          // match.
+          // order make the objects unequal.
           return (
             this.Evaluations == input.Evaluations ||
             this.Evaluations != null &&
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this.Evaluations.SequenceEqual(input.Evaluations)
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
 
         }
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               foreach (var item in this.Evaluations)
                 result = result * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                result = result * 59 + this.AdditionalProperties.GetHashCode();
+                result = result * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return result;
           }
         }

@@ -445,7 +445,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             this.LatencyMillis.Equals(input.LatencyMillis))
           ) && 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
 
         }
@@ -482,10 +482,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               result = result * 59 + this.Status.GetHashCode();
             
               result = result * 59 + this.LatencyMillis.GetHashCode();
-            // ExpandoObject uses the reference hash, which matches the reference equality used in
-            // Equals.
             if (this.AdditionalProperties != null)
-                result = result * 59 + this.AdditionalProperties.GetHashCode();
+                result = result * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return result;
           }
         }

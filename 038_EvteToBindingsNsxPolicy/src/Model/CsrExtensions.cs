@@ -122,10 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // SubjectAltNames is compared by value through its own Equals. AdditionalProperties is
-        // compared by reference, so two instances that each built their own copy of the same extra
-        // members compare unequal, while two instances with no extension data compare equal on
-        // that part.
+        // SubjectAltNames is compared by value through its own Equals.
         return 
             (
                 this.SubjectAltNames == input.SubjectAltNames ||
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.SubjectAltNames.Equals(input.SubjectAltNames))
             ) && 
             (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -150,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.SubjectAltNames != null)
             hashCode = (hashCode * 59) + this.SubjectAltNames.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // FileName uses ordinal string equality. AdditionalProperties is compared by reference, so
-        // it matches only when both sides are null or share the same instance.
+        // FileName uses ordinal string equality.
         return 
             (
                 this.FileName == input.FileName ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.FileName.Equals(input.FileName))
             ) && 
             (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.FileName != null)
             hashCode = (hashCode * 59) + this.FileName.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

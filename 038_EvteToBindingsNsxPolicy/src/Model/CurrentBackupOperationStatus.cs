@@ -289,10 +289,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // The six declared properties are compared by value, and AdditionalProperties by
-        // reference. Two instances each holding their own extension data therefore never compare
-        // equal, even with identical contents. Whether a property was set plays no part: an unset
-        // property and one set to null compare equal.
+        // Two instances each holding their own extension data therefore never compare equal, even
+        // with identical contents. Whether a property was set plays no part: an unset property
+        // and one set to null compare equal.
         return 
             (
                 this.CurrentStep == input.CurrentStep ||
@@ -325,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.OperationType.Equals(input.OperationType))
             ) && 
             (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -354,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         hashCode = (hashCode * 59) + this.OperationType.GetHashCode();
         // A reference hash is used, matching the reference comparison in Equals.
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         
         return hashCode;
     }

@@ -105,9 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared with ExpandoObject.Equals, which is reference
-            // equality, so two separately read objects with extra fields are unequal even when the
-            // contents match.
             return base.Equals(input) &&
                 (UiComponentIdentifier == input.UiComponentIdentifier ||
                     (UiComponentIdentifier != null &&
@@ -115,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (UiComponentIdentifier != null)
                     hashCode = hashCode * 59 + UiComponentIdentifier.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

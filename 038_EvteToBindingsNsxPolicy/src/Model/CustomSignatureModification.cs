@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // base.Equals is called three times with the same argument, which gives the same
-            // result each time. AdditionalProperties is compared by ExpandoObject reference
-            // equality, so objects with extra fields match only when they share the same instance.
+            // result each time.
             return base.Equals(input) &&
                 (SignatureId == input.SignatureId ||
                     (SignatureId != null &&
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (RawSignature != null)
                     hashCode = hashCode * 59 + RawSignature.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -157,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Lists are equal when both are null, the same reference, or hold the same items in
-            // the same order; a null list and an empty list are not equal.
+            // the same order.
             return base.Equals(input) && 
                 (
                     this.RevertOverriddenSignatures == input.RevertOverriddenSignatures ||
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeletedSignatures.SequenceEqual(input.DeletedSignatures))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

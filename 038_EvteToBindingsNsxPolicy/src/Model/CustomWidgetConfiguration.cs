@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Comparison is ordinal and case sensitive; when both identifiers are null, the
-            // reference check succeeds first.
+            // Comparison is ordinal and case sensitive.
             return base.Equals(input) && 
                 (
                     this.UiComponentIdentifier == input.UiComponentIdentifier ||
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UiComponentIdentifier.Equals(input.UiComponentIdentifier))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -138,8 +138,7 @@ public class CvxConnectionInfo : EnforcementPointConnectionInfo, IValidatableObj
             if (input == null)
                 return false;
             // Strings compare by ordinal value, and two nulls count as equal through the first ==
-            // test. AdditionalProperties is compared by reference, so two objects carrying equal
-            // extra JSON in separate expandos are not equal.
+            // test.
             return 
                 base.Equals(input) && 
                 base.Equals(input) && 
@@ -156,7 +155,7 @@ public class CvxConnectionInfo : EnforcementPointConnectionInfo, IValidatableObj
                     (this.Username != null && this.Username.Equals(input.Username))) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -178,7 +177,7 @@ public class CvxConnectionInfo : EnforcementPointConnectionInfo, IValidatableObj
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

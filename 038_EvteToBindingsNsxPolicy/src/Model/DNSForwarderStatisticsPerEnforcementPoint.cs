@@ -144,9 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // ExpandoObject has no value equality, so the extension part matches only when both
-            // sides are null or are the same instance; two separately read objects with identical
-            // unknown fields compare unequal.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -159,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 ( this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -177,10 +174,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
-                // AdditionalProperties hashes by reference, which agrees with the reference-based
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
               }
         }

@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Unknown fields compare by reference, so instances deserialized separately with
-            // identical extra fields are unequal.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 ( this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
                 // Reference-based hash, consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
               }
         }

@@ -155,8 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Nullable longs compare by value, and two nulls are equal. Total is a value type, so
-            // the first == alone decides it. AdditionalProperties falls back to reference
-            // equality, so separately read objects with equal extra JSON do not match.
+            // the first == alone decides it.
             return 
                 (
                     this.MulticastBroadcast == input.MulticastBroadcast ||
@@ -180,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
         /// <summary>
@@ -201,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.UnknownUnicast.GetHashCode();
                 // Only the extra properties are skipped when null; the counters always take part.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

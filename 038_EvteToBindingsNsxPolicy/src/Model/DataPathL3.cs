@@ -477,7 +477,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.TtlIpv6Drops.Equals(input.TtlIpv6Drops))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				// Additional Properties
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

@@ -122,9 +122,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // A list compared by SequenceEqual needs DatapathModuleCounter equality to compare
-            // element by element. AdditionalProperties is compared by reference, so two separately
-            // parsed results with the same extra fields are unequal, and two with no extra fields
-            // (both null) are equal.
+            // element by element.
             return
                 (
                     this.ModuleCounters == input.ModuleCounters ||
@@ -136,7 +134,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                     (this.ModuleName != null &&
                     this.ModuleName.Equals(input.ModuleName))) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +160,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -118,8 +118,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances with the same extra
-            // fields are equal only when both have none, which makes both sides null.
             return 
                 (
                     this.CounterValue == input.CounterValue ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CounterName.Equals(input.CounterName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,10 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.CounterValue.GetHashCode();
             if (this.CounterName != null)
             hashCode = hashCode * 59 + this.CounterName.GetHashCode();
-            // Like Equals, this uses the cached ExpandoObject's reference hash, so equal instances
-            // that carry extra fields would hash differently anyway.
             if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

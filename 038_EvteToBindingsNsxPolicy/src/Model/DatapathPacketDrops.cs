@@ -952,7 +952,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FirewallStateCheckPacketDrops.Equals(input.FirewallStateCheckPacketDrops))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1003,7 +1003,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // The extension part is added only when AdditionalProperties is not null. Reading
                 // the property here may also build and cache the expando as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result depends on mutable properties. If an instance changes after it has
                 // been placed in a hash set or used as a dictionary key, it can no longer be found
                 // there.

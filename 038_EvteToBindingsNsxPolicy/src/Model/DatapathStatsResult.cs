@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Lists are compared element by element in order; the extension data is compared with
-            // ExpandoObject.Equals, which is reference equality, so two instances each holding
-            // extra fields only match when they share the same object.
+            // Lists are compared element by element in order.
             return 
                 (
                     this.Direction == input.Direction ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.TransportNodeDatapathStats)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

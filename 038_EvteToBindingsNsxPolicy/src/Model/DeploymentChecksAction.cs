@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // = 2420.
                 hashCode = hashCode * 59 + this.Action.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists match on element order through each element's Equals. The extras compare by
-            // ExpandoObject reference, so two separately deserialized objects with the same
-            // unknown fields compare unequal.
+            // Lists match on element order through each element's Equals.
             return 
             (
                 this.Results == input.Results ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

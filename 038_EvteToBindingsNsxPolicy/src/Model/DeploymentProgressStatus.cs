@@ -340,7 +340,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -365,7 +365,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // same value into the hash.
                 hashCode = hashCode * 59 + this.Percentage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

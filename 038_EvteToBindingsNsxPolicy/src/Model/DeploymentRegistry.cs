@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CertificateId != null && this.CertificateId.Equals(input.CertificateId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CertificateId != null)
                     hashCode = hashCode * 59 + this.CertificateId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

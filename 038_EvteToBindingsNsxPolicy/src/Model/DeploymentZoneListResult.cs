@@ -133,15 +133,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances that each built
-            // their own ExpandoObject from equal extra fields still compare unequal.
             return base.Equals(input) &&
                    (
                        Results == input.Results ||
                        Results != null &&
                        input.Results != null &&
                        Results.SequenceEqual(input.Results)
-                   ) && (AdditionalProperties == input.AdditionalProperties);
+                   ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

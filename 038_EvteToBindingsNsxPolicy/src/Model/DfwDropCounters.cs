@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     RxDropped == input.RxDropped ||
                     (RxDropped != null &&
                      RxDropped.Equals(input.RxDropped))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + RxDropped.GetHashCode();
             if (AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

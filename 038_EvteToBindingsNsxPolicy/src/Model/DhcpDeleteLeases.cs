@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
    {
      if (input == null)
        return false;
-     // Two null lists count as equal; otherwise the elements are compared in order, so the same
-     // leases in a different order are unequal.
+     // Two null lists count as equal.
      return 
        (
          this.Leases == input.Leases ||
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          this.Leases.SequenceEqual(input.Leases)
        ) && 
        (
-         this.AdditionalProperties == input.AdditionalProperties
+         Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
        );
    }
    
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            foreach (var item in this.Leases)
              hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
          if (this.AdditionalProperties != null)
-           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+           hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          return hashCode;
        }
    }

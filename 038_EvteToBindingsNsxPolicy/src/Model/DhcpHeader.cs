@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          this.OpCode.Equals(input.OpCode))
        ) && 
        (
-         this.AdditionalProperties == input.AdditionalProperties
+         Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
        );
    }
    
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          // A null OpCode hashes to 0, so it needs no null check.
          hashCode = (hashCode * 59) + this.OpCode.GetHashCode();
          if (this.AdditionalProperties != null)
-           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+           hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          return hashCode;
        }
    }

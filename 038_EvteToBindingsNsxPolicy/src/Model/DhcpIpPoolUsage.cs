@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          this.DhcpIpPoolId.Equals(input.DhcpIpPoolId))
        ) && 
        (
-         this.AdditionalProperties == input.AdditionalProperties
+         Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
        );
    }
    
@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
          if (this.DhcpIpPoolId != null)
            hashCode = (hashCode * 59) + this.DhcpIpPoolId.GetHashCode();
          if (this.AdditionalProperties != null)
-           hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+           hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
          return hashCode;
        }
    }

@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.StartTime != null)
                     result = result * 59 + this.StartTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    result = result * 59 + this.AdditionalProperties.GetHashCode();
+                    result = result * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

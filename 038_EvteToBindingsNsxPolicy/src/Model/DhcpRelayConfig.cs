@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Addresses must match in the same order: a list holding the same addresses in another
-            // order is unequal. Extra fields are compared by reference, so they match only when
-            // both are null or are the same instance.
+            // order is unequal.
             return base.Equals(input) &&
                 (
                     this.ServerAddresses == input.ServerAddresses ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServerAddresses.SequenceEqual(input.ServerAddresses))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ServerAddresses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Ranges are compared in order. Options are compared through DhcpV4Options.Equals, so
-            // a null Options here never equals a non-null one there. Extra fields must be the same
-            // reference or both null.
+            // a null Options here never equals a non-null one there.
             return 
                 (
                     this.ReservedIpRanges == input.ReservedIpRanges ||
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Options.Equals(input.Options))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Options != null)
                     hashCode = hashCode * 59 + this.Options.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

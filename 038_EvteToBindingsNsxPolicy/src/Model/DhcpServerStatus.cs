@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StandByNode.Equals(input.StandByNode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.StandByNode != null)
                     hashCode = hashCode * 59 + this.StandByNode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

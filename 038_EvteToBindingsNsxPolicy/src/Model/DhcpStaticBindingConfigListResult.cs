@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two copies read from identical
-            // JSON with extra fields are unequal unless both have none (both null). Results is
-            // compared element by element, and two null lists count as equal.
+            // Results is compared element by element, and two null lists count as equal.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

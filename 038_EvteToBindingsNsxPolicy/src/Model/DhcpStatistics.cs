@@ -492,7 +492,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.Requests.Equals(input.Requests))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -535,7 +535,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hash = hash * 59 + this.Requests.GetHashCode();
    
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

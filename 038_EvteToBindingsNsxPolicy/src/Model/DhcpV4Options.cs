@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Option121.Equals(input.Option121))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Option121 != null)
                     hashCode = hashCode * 59 + this.Option121.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Options.Equals(input.Options))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Options != null)
                     hashCode = hashCode * 59 + this.Options.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

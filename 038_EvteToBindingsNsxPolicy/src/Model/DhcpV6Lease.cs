@@ -374,7 +374,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StartTime.Equals(input.StartTime))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     
                 );
         }
@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // effect.
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

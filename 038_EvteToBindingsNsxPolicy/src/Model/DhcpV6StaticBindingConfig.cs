@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 // Compare additional properties
         	    (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );        
         }
     
@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here can build and cache the expando as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -95,12 +95,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(Dhcpv4 input) {
             if (input == null) return false;
 
-            // Base equality is required. The AdditionalProperties check compares references, so
-            // two instances with captured extra members are never equal.
+            // Base equality is required.
             return 
                 base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) && true;
         }
 
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hash = base.GetHashCode();
    
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hash;
             }

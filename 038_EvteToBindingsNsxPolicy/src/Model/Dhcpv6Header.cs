@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MsgType.Equals(input.MsgType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // This always runs, with or without a value; a null Nullable hashes to 0, so
                     // an unset MsgType gives 41 * 59 = 2419.
                     hashCode = hashCode * 59 + this.MsgType.GetHashCode();
-                if (AdditionalProperties != null) hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                if (AdditionalProperties != null) hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.BaseDistinguishedName.Equals(input.BaseDistinguishedName))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.BaseDistinguishedName.GetHashCode();
         // Reference-based hash, which matches the reference comparison in Equals.
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.ObjectGuid.Equals(input.ObjectGuid))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ObjectGuid != null)
           hashCode = (hashCode * 59) + this.ObjectGuid.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

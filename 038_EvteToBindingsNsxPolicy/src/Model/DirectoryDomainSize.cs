@@ -129,7 +129,7 @@ public class DirectoryDomainSize :  IExtensionData, IEquatable<DirectoryDomainSi
                 this.GroupMemberCount.Equals(input.GroupMemberCount))
             ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -145,9 +145,8 @@ public class DirectoryDomainSize :  IExtensionData, IEquatable<DirectoryDomainSi
                 hashCode = hashCode * 59 + this.GroupCount.GetHashCode();
                 hashCode = hashCode * 59 + this.UserCount.GetHashCode();
                 hashCode = hashCode * 59 + this.GroupMemberCount.GetHashCode();
-                // This hashes the reference of the cached object, not its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

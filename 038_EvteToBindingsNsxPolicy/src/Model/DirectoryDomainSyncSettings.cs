@@ -153,7 +153,7 @@ public class DirectoryDomainSyncSettings :  IExtensionData, IEquatable<Directory
             )
              && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -171,7 +171,7 @@ public class DirectoryDomainSyncSettings :  IExtensionData, IEquatable<Directory
                 if (this.FullSyncCronExpr != null)
                     hashCode = hashCode * 59 + this.FullSyncCronExpr.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

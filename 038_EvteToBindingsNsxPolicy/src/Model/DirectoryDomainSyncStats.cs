@@ -276,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PrevSyncStatus.Equals(input.PrevSyncStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -303,10 +303,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PrevSyncType.GetHashCode();
                    hashCode = hashCode * 59 + this.AvgDeltaSyncTime.GetHashCode();
                     hashCode = hashCode * 59 + this.PrevSyncStatus.GetHashCode();
-                // This uses the reference hash of the expando, which agrees with the reference
-                // comparison made in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

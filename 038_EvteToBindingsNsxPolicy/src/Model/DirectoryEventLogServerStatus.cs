@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.LastEventTimeCreated.Equals(input.LastEventTimeCreated))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.LastEventRecordId.GetHashCode();
                     hashCode = hashCode * 59 + this.LastEventTimeCreated.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DistinguishedName == input.DistinguishedName ||
                     (this.DistinguishedName != null &&
                     this.DistinguishedName.Equals(input.DistinguishedName))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -269,10 +269,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DistinguishedName != null)
                 hashCode = hashCode * 59 + this.DistinguishedName.GetHashCode();
 
-            // Uses the reference hash of the ExpandoObject, which matches the reference comparison
-            // in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

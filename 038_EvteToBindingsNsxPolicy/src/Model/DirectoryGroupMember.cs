@@ -273,9 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The strings are compared ordinally with null equal to null. AdditionalProperties
-            // matches only when both are the same instance or both are null, so two separately
-            // read objects that carry extra JSON never compare equal.
+            // The strings are compared ordinally with null equal to null.
             return base.Equals(input) && 
                 (
                     this.GroupId == input.GroupId ||
@@ -299,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -327,10 +325,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.GroupDistinguishedName != null)
                 hashCode = hashCode * 59 + this.GroupDistinguishedName.GetHashCode();
 
-            // Uses the reference hash of the cached ExpandoObject, in keeping with Equals
-            // comparing it by reference.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists match when they are the same reference or have equal items in the same order;
-            // a null list and an empty list are unequal. Items are compared with
-            // DirectoryGroupMember.Equals.
+            // Items are compared with DirectoryGroupMember.Equals.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties == input.AdditionalProperties)
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         Port == input.Port ||
                         (Port.Equals(input.Port))
                     ) && 
-                    (AdditionalProperties == input.AdditionalProperties);
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
             }
 
             /// <summary>
@@ -450,7 +450,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + UseCertificate.GetHashCode();
                 hashCode = hashCode * 59 + Port.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
 

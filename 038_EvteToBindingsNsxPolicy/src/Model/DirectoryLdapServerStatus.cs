@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Null on both sides counts as equal; AdditionalProperties are compared by reference,
-            // since ExpandoObject does not override Equals.
+            // Null on both sides counts as equal.
             return 
                 (
                     this.ErrorMessage == input.ErrorMessage ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // No null check is needed because a null long? returns 0 from GetHashCode.
                 hash = hash * 59 + this.ErrorId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Children are compared element by element through SequenceEqual, which recurses into
-            // this Equals for each child, so order matters; a null list and an empty list are
-            // unequal.
+            // this Equals for each child, so order matters.
             return 
                 (
                     this.Name == input.Name ||
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -182,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Children)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -123,9 +123,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra properties are compared by reference, so two instances deserialized separately
-            // with the same unknown fields are unequal, while two with none (both null) can be
-            // equal.
             return
                 (
                     this.ScopeId == input.ScopeId ||
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.ScopeType == input.ScopeType ||
                     (this.ScopeType.Equals(input.ScopeType))
-                ) && (AdditionalProperties == input.AdditionalProperties
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // feeds the hash and needs no null check.
             hashCode = hashCode * 59 + this.ScopeType.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -181,8 +181,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties are compared by reference, so separately deserialized instances
-            // that carry the same unknown fields compare unequal.
             return
                 (
                     this.SegmentPortPath == input.SegmentPortPath ||
@@ -207,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ErrorMsg == input.ErrorMsg ||
                     (this.ErrorMsg != null &&
                      this.ErrorMsg.Equals(input.ErrorMsg))
-                ) && (AdditionalProperties == input.AdditionalProperties
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -229,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.ErrorMsg != null)
                 hashCode = hashCode * 59 + this.ErrorMsg.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -388,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Requests.Equals(input.Requests))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -420,10 +420,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Releases.GetHashCode();
                 if (this.Requests != null)
                     hashCode = (hashCode * 59) + this.Requests.GetHashCode();
-                // Uses the reference hash of the expando, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

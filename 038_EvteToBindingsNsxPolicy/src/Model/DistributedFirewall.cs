@@ -844,9 +844,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // where a counter was never set equals one where it was explicitly set to null. Lifted
             // "==" on long? is already true when both sides are null, and false when only one is
             // null. For example, 5 and 5 compare equal, null and null compare equal, and null and
-            // 0 compare unequal. The last clause compares AdditionalProperties with reference
-            // equality on ExpandoObject. That clause holds when both sides are null, or when both
-            // refer to the same object.
+            // 0 compare unequal. That clause holds when both sides are null, or when both refer to
+            // the same object.
             return 
                 ( 
                     this.OtherFloodOverlimitDrops == input.OtherFloodOverlimitDrops ||
@@ -1104,7 +1103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.TcpFloodOverlimitDrops.Equals(input.TcpFloodOverlimitDrops))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1179,10 +1178,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     hashCode = hashCode * 59 + this.StateInsertDrops.GetHashCode();
                     hashCode = hashCode * 59 + this.TcpFloodOverlimitDrops.GetHashCode();
                 // AdditionalProperties is skipped when null, so instances without extension data
-                // hash only over the counters. When it is present, ExpandoObject gives a
-                // reference-based hash. This matches the reference comparison in Equals.
+                // hash only over the counters. This matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The hash depends on mutable counters. An instance used as a dictionary key or
                 // stored in a set must not have its counters changed while it is stored there, or
                 // lookups will miss it.

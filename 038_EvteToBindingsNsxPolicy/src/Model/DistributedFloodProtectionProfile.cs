@@ -163,9 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // base.Equals is evaluated twice in this expression. Each nullable is compared with
-            // ==, which is already true when both sides are null. AdditionalProperties is compared
-            // by reference, so two separately deserialized objects carrying identical extra
-            // properties are not equal.
+            // ==, which is already true when both sides are null.
             return base.Equals(input) && 
                 (
                     this.EnableSyncache == input.EnableSyncache ||
@@ -180,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -199,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // which matches the reference comparison used in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

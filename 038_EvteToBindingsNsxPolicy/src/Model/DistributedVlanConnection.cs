@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     VlanId == input.VlanId ||
                     (VlanId != null &&
                     VlanId.Equals(input.VlanId))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

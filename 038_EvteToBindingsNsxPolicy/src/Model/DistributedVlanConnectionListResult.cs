@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (Results != null &&
                     input.Results != null &&
                     Results.SequenceEqual(input.Results))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

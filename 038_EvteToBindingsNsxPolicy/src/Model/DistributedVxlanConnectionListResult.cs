@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DnsServerIps.SequenceEqual(input.DnsServerIps))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             
         }
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DnsServerIps)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -403,7 +403,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RecordType.Equals(input.RecordType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             
         }
@@ -442,7 +442,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RecordType != null)
                     hashCode = hashCode * 59 + this.RecordType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.MessageType.Equals(input.MessageType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
                 // Uses the 41/59 multiply-and-add pattern. Null fields are skipped or add the hash
-                // of an empty Nullable. Extra fields add the ExpandoObject's reference-based hash.
+                // of an empty Nullable.
                 int hashCode = 41;
                 if (this.Address != null) {
                     hashCode = (hashCode * 59) + this.Address.GetHashCode();
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.AddressType.GetHashCode();
                 hashCode = (hashCode * 59) + this.MessageType.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first; AdditionalProperties uses ExpandoObject.Equals,
-            // which is reference equality, so two separately parsed objects with the same unknown
-            // fields compare unequal.
+            // Base fields are compared first.
             return
                 base.Equals(input) && 
                 (
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null) && 
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null SequenceNumber hashes to 0 through Nullable, so no null check is needed here.
             hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

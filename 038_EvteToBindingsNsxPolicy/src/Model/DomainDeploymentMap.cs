@@ -119,8 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Paths compare by ordinal, case-sensitive string equality; AdditionalProperties by
-            // reference, so any unknown fields make copies unequal.
+            // Paths compare by ordinal, case-sensitive string equality.
             return base.Equals(input) &&
                 (
                     this.EnforcementPointPath == input.EnforcementPointPath ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnforcementPointPath.Equals(input.EnforcementPointPath)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

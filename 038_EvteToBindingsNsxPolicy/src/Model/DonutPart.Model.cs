@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.RowListField.Equals(input.RowListField))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -265,7 +265,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					if (this.RowListField != null)
 					hashCode = hashCode * 59 + this.RowListField.GetHashCode();
 					if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				
 				return hashCode;
 			}
@@ -622,7 +622,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.State.Equals(input.State))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -653,7 +653,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					// instances can differ here yet produce identical ToJson output.
 					hashCode = hashCode * 59 + this.State.GetHashCode();
 					if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				
 				return hashCode;
 			}

@@ -104,9 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties are compared by reference, because ExpandoObject does not
-            // override Equals. Two instances deserialized separately with the same extra members
-            // are therefore unequal, while two with no extra members are equal.
             return base.Equals(input) && 
                 (
                     this.AllowSearch == input.AllowSearch ||
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AllowSearch.Equals(input.AllowSearch))
                 ) && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -130,10 +127,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null bool? hashes to zero, so no null check is needed here, unlike for
                 // reference-typed members.
                 hashCode = hashCode * 59 + this.AllowSearch.GetHashCode();
-                // This hash uses the expando's reference identity, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DropdownFilterPlotConfig.Equals(input.DropdownFilterPlotConfig))
                 ) && (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DropdownFilterPlotConfig != null)
                     hashCode = hashCode * 59 + this.DropdownFilterPlotConfig.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

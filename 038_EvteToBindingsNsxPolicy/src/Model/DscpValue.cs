@@ -87,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this._DscpValue == input._DscpValue ||
                     this._DscpValue.Equals(input._DscpValue)
                 ) &&  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // negative number instead of throwing.
                 hashCode = (hashCode * 59) + this._DscpValue.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

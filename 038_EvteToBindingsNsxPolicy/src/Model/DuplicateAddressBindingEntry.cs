@@ -78,7 +78,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ConflictingPort != null &&
                     this.ConflictingPort.Equals(input.ConflictingPort))
                 ) &&  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -92,7 +92,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConflictingPort != null)
                     hashCode = (hashCode * 59) + this.ConflictingPort.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

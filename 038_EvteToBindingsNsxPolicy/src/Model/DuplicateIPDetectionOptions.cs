@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.DuplicateIpDetectionEnabled != null && this.DuplicateIpDetectionEnabled.Equals(input.DuplicateIpDetectionEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
       
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

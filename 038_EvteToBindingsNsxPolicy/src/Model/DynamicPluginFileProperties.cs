@@ -153,8 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Base fields must match first. Status is compared by value, and FileName and
-            // PluginPath by ordinal, case-sensitive string equality. AdditionalProperties is
-            // compared with ==, so only by reference.
+            // PluginPath by ordinal, case-sensitive string equality.
             return base.Equals(input) && 
                 (
                     this.Status == input.Status ||
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PluginPath.Equals(input.PluginPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.PluginPath != null)
                 hashCode = (hashCode * 59) + this.PluginPath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -121,15 +121,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Extension data is compared by reference, so two separately deserialized objects with
-            // the same extra properties are equal only if both have none, meaning both are null.
             return base.Equals(input) && 
                 (
                     this.Content == input.Content ||
                     (this.Content != null &&
                     this.Content.Equals(input.Content))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Content != null)
                     hashCode = (hashCode * 59) + this.Content.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

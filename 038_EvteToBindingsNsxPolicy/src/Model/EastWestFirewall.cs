@@ -98,7 +98,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Lists are compared element by element in order, so ["A","B"] and ["B","A"] are
             // unequal. Two null lists are equal; one null and one non-null are not.
-            // AdditionalProperties is compared only by reference.
             return 
                 (
                     this.SecurityStrategies == input.SecurityStrategies ||
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SecurityStrategies.SequenceEqual(input.SecurityStrategies))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.SecurityStrategies)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

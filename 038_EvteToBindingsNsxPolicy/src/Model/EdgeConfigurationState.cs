@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(EdgeConfigurationState input) {
             if (input == null)
                 return false;
-            // The change list must match item for item and in order; AdditionalProperties compares
-            // by reference, so two deserialized copies with extra members are unequal.
+            // The change list must match item for item and in order.
             return base.Equals(input) && 
                 (
                     this.PendingChangeList == input.PendingChangeList ||
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.PendingChangeList)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -287,12 +287,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     return false;
             }
 
-            // ExpandoObject does not override Equals, so this compares references. Two instances
-            // that each hold their own unknown fields are never equal here, even when the content
-            // matches.
             if (AdditionalProperties != null)
             { 
-            if (!AdditionalProperties.Equals(input.AdditionalProperties))
+            if (!JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 return false;
             } 
             else
@@ -323,10 +320,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + ProgressState.GetHashCode();
                 if (TransportNodeState != null)
                     hashCode = hashCode * 59 + TransportNodeState.GetHashCode();
-                // The reference-based hash of the ExpandoObject matches the reference comparison
-                // in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

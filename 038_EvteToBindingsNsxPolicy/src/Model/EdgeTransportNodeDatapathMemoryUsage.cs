@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HighestDatapathMemPoolUsageNames.SequenceEqual(input.HighestDatapathMemPoolUsageNames))
                     ) &&
                     (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.HighestDatapathMemPoolUsageNames)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

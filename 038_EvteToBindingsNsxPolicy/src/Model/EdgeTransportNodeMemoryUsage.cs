@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DatapathMemUsageDetails.Equals(input.DatapathMemUsageDetails))
                     ) &&
                     (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DatapathMemUsageDetails != null)
                     hashCode = hashCode * 59 + this.DatapathMemUsageDetails.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (PeakBandwidth != null &&
                     PeakBandwidth.Equals(input.PeakBandwidth))
                 )
-                && (AdditionalProperties == input.AdditionalProperties );
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PeakBandwidth.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

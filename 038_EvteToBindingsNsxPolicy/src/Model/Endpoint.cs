@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (Ip != null &&
                     Ip.Equals(input.Ip))
                 )
-                && (AdditionalProperties == input.AdditionalProperties );
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PendingChangesInfo != null)
                     hashCode = hashCode * 59 + this.PendingChangesInfo.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

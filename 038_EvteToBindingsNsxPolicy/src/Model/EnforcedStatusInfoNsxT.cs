@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EnforcedStatus != null)
                     hashCode = hashCode * 59 + this.EnforcedStatus.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // folds in a 0 term.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -164,8 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Each field counts as equal when both sides are null or Equals holds;
-            // AdditionalProperties is compared by reference.
+            // Each field counts as equal when both sides are null or Equals holds.
             return 
                 (
                     this.EnforcedStatus == input.EnforcedStatus ||
@@ -188,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NsxId.Equals(input.NsxId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + this.NsxId.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     EnforcementPointPath.Equals(input.EnforcementPointPath))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (EnforcementPointPath != null)
                     hashCode = hashCode * 59 + EnforcementPointPath.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     ConnectionInfo.Equals(input.ConnectionInfo))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (ConnectionInfo != null)
                     hashCode = hashCode * 59 + ConnectionInfo.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Operator.Equals(input.Operator))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Reading AdditionalProperties here may build and cache the expando object as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

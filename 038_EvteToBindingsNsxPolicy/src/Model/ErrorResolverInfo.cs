@@ -164,9 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 #pragma warning restore 1591
             if (input == null)
                 return false;
-            // UserMetadata is compared with its own Equals. AdditionalProperties is compared by
-            // reference, so equal extra fields read into separate instances make the objects
-            // unequal.
+            // UserMetadata is compared with its own Equals.
             return 
                 (
                     this.UserMetadata == input.UserMetadata ||
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.ErrorId.Equals(input.ErrorId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.ResolverPresent.GetHashCode();
                     hashCode = (hashCode * 59) + this.ErrorId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

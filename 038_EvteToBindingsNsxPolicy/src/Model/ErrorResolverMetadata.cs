@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               ErrorId == input.ErrorId ||
               ErrorId.Equals(input.ErrorId)
              ) && (
-              AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -251,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

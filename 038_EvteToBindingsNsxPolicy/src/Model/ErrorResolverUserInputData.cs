@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PropertyName.Equals(input.PropertyName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PropertyName != null)
                     hashCode = (hashCode * 59) + this.PropertyName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

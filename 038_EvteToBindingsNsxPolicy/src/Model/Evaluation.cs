@@ -142,13 +142,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Enum values compare by value; the Equals fallback adds nothing beyond the == test.
-            // Extension data is compared by reference only.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // needed as there is for the other fields.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

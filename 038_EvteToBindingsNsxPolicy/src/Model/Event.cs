@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Criteria != null &&
                     this.Criteria.SequenceEqual(input.Criteria)
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Criteria)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdvancedConfig.Equals(input.AdvancedConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -225,11 +225,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 if (this.AdvancedConfig != null)
                     hashCode = hashCode * 59 + this.AdvancedConfig.GetHashCode();
-                // ExpandoObject hashes by reference, so the hash changes between instances
-                // whenever unknown members exist.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 TransportZonePath == input.TransportZonePath ||
                 (TransportZonePath != null && TransportZonePath.Equals(input.TransportZonePath))) &&
                 (
-                AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + TransportZonePath.GetHashCode();
 
                 if(AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

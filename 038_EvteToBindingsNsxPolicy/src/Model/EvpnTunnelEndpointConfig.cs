@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		    }
 
 		    // Lists compare element by element in order, so the same addresses in a different
-		    // order are not equal. Extra JSON properties compare by reference, so two instances
-		    // with separately deserialized extras are equal only when both have none.
+		    // order are not equal.
 		    return base.Equals(input) && 
 				(
 					LocalAddresses == input.LocalAddresses ||
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					EdgePath.Equals(input.EdgePath))
 				) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + EdgePath.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		    }
 
 		    // Results compare element by element in order, using each element's Equals, so
-		    // ordering matters. AdditionalProperties compare by reference, so this only matches
-		    // when both are null or they are the same instance.
+		    // ordering matters.
 		    return base.Equals(input) && 
 				(
 					Results == input.Results ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					Results.SequenceEqual(input.Results)
 				) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

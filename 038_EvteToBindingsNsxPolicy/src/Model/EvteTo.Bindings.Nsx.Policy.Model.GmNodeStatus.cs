@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StartTime.Equals(input.StartTime))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -305,9 +305,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashcode for key: AdditionalProperties
                 if (this.AdditionalProperties != null)
                 {
-                    // The reference hash of the cached ExpandoObject is used here, which agrees
-                    // with the reference check in Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

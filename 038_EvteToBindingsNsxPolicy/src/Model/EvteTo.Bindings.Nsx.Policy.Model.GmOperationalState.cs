@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StartTime.Equals(input.StartTime))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -396,9 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Hashcode for key: AdditionalProperties
                 if (this.AdditionalProperties != null)
                 {
-                    // The reference hash of the cached ExpandoObject is used. Two instances with
-                    // equal extra fields still hash differently.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -285,9 +285,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Along with the inherited fields, equality requires the same Selected value and the
-            // same AdditionalProperties reference. Two instances deserialized separately with
-            // identical extra fields each build their own ExpandoObject, so they compare unequal.
             // When both have no extra fields, both are null and that part matches.
             return base.Equals(input) && 
                 (
@@ -295,7 +292,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Selected.Equals(input.Selected)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -315,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null AdditionalProperties adds nothing to the hash, which matches the case
                 // where both sides are null in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }
@@ -658,7 +655,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SelectedOrgUnits.SequenceEqual(input.SelectedOrgUnits)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -676,7 +673,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.SelectedOrgUnits)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

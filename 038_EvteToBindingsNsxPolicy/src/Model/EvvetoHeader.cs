@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so equality only holds when both
-            // sides have no extra fields or share one instance.
             return 
                 (
                     this.MsgType == input.MsgType ||
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.DstIp.Equals(input.DstIp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 if (this.DstIp != null)
                     hashCode = hashCode * 59 + this.DstIp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

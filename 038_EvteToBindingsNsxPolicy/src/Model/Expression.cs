@@ -178,15 +178,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Extra properties compare by reference, so two separately parsed instances with the
-            // same extras are equal only when both have none.
             return base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
                     ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

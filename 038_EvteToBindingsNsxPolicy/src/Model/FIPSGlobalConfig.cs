@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The nullable flags are compared by value, with null equal only to null;
-            // AdditionalProperties is compared by reference.
+            // The nullable flags are compared by value, with null equal only to null.
             return 
                 (
                     this.LbFipsEnabled == input.LbFipsEnabled ||
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TlsFipsEnabled.Equals(input.TlsFipsEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hash = hash * 59 + this.LbFipsEnabled.GetHashCode();
                     hash = hash * 59 + this.TlsFipsEnabled.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -530,7 +530,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MaintenanceModeState.Equals(input.MaintenanceModeState))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null nullable enum gives a hash code of 0, so this needs no null check.
                     hashCode = hashCode * 59 + this.MaintenanceModeState.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -1163,7 +1163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LcoreRank05LcoreId.Equals(input.LcoreRank05LcoreId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1218,10 +1218,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LcoreRank11LcoreId.GetHashCode();
                 hashCode = hashCode * 59 + this.LcoreRank05LcoreId.GetHashCode();
                 // Skipped when null, so an instance without extension data hashes from the
-                // properties alone. When present, the reference hash of the cached ExpandoObject
-                // is used, in line with the reference comparison in Equals.
+                // properties alone.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Equal instances produce equal hashes because the same properties feed both
                 // methods.
                 return hashCode;

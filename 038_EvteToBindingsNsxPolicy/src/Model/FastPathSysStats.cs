@@ -136,14 +136,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <param name="input">Instance of FastPathSysStats to be compared</param>
         /// <returns>Boolean</returns>
         public bool Equals(FastPathSysStats input) {
-            // Null input is never equal; a reference to this instance goes through the full field
-            // comparison.
+            // Null input is never equal.
             if (input == null) {
                 return false;
             }
-            // The "==" test covers both-null and equal boxed values; AdditionalProperties is
-            // compared by reference, so two separately deserialized instances with the same
-            // unknown fields are not equal.
+            // The "==" test covers both-null and equal boxed values.
             return
                 (
                 this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -161,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.HostEnhancedFastpath.Equals(input.HostEnhancedFastpath))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.HostEnhancedFastpath.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

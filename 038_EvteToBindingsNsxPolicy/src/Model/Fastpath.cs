@@ -149,9 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Each counter matches when both are null or both hold the same value. Additional
-            // properties are compared by reference, so two instances with separately parsed extra
-            // fields are unequal even if the fields hold the same content.
+            // Each counter matches when both are null or both hold the same value.
             return
                 (
                     this.RxDropsUplink == input.RxDropsUplink ||
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TxDropsUplink.Equals(input.TxDropsUplink))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,10 +204,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TxDrops.GetHashCode();
                 hashCode = hashCode * 59 + this.RxDropsSp.GetHashCode();
                 hashCode = hashCode * 59 + this.TxDropsUplink.GetHashCode();
-                // The hash includes the expando's reference hash, which matches the reference
-                // comparison used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Details must match element by element in the same order; a null list equals only
-            // another null list, and an empty list is not equal to null.
+            // Details must match element by element in the same order.
             return
                 (
                 this.Status == input.Status ||
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.Feature.Equals(input.Feature))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.Feature.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

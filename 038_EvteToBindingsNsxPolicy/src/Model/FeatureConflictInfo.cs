@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Counts and Feature are compared by value; AdditionalProperties is compared by
-            // reference, so equal unknown fields in separate instances still make them unequal.
+            // Counts and Feature are compared by value.
             return
                 (
                 this.TotalCount == input.TotalCount ||
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.Feature.Equals(input.Feature))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.Feature.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

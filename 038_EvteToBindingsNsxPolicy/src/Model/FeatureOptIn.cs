@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // ExpandoObject does not override Equals, so AdditionalProperties compare by reference
-            // and two separately deserialized objects carrying extra properties are not equal.
             return base.Equals(input) && 
                  (
                      this.HostTnMinOsVersion == input.HostTnMinOsVersion ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  (
                      this.AdditionalProperties == input.AdditionalProperties ||
                      (this.AdditionalProperties != null &&
-                      this.AdditionalProperties.Equals(input.AdditionalProperties))
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostTnMinOsVersion != null)
                     hashCode = hashCode * 59 + this.HostTnMinOsVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  (
                      this.AdditionalProperties == input.AdditionalProperties ||
                      (this.AdditionalProperties != null &&
-                      this.AdditionalProperties.Equals(input.AdditionalProperties))
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Feature.GetHashCode();
                     hashCode = hashCode * 59 + this.IsExecuteRecommended.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

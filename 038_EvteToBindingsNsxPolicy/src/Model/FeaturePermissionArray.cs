@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.FeaturePermissions == input.FeaturePermissions|| (this.FeaturePermissions != null && input.FeaturePermissions != null &&
                         this.FeaturePermissions.SequenceEqual<FeaturePermission>(input.FeaturePermissions))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.FeaturePermissions)
                         hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.FeatureList == input.FeatureList|| (this.FeatureList != null && input.FeatureList != null &&
                         this.FeatureList.SequenceEqual<string>(input.FeatureList))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.FeatureList)
                         hashCode =  hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

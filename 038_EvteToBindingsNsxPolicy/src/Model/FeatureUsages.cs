@@ -397,7 +397,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (GATEWAY_FIREWALL == input.GATEWAY_FIREWALL) ||
                     (GATEWAY_FIREWALL != null && GATEWAY_FIREWALL.Equals(input.GATEWAY_FIREWALL))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -472,7 +472,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Details.Equals(input.Details))
                 ) && 
                 (
-                	AdditionalProperties == input.AdditionalProperties
+                	JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null) {
                 // Reading this property here also builds the expando cache as a side effect.
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

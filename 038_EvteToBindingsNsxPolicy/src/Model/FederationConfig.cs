@@ -97,9 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Site configs compare element by element in order, while extra properties compare by
-            // reference, so two separately deserialized instances with extra fields never compare
-            // equal.
             return 
                 (
                     SiteConfig == input.SiteConfig ||
@@ -108,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     SiteConfig.SequenceEqual(input.SiteConfig))
                 ) && 
                 (
-                	AdditionalProperties == input.AdditionalProperties
+                	JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two null overlay ids count as equal. Additional properties are compared with
-            // ExpandoObject.Equals, which compares references, so two separately deserialized
-            // objects with the same extra fields count as equal only when both have none.
+            // Two null overlay ids count as equal.
             return 
                 (
                     GlobalOverlayId == input.GlobalOverlayId ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
                     input.AdditionalProperties != null
-                    && AdditionalProperties.Equals(input.AdditionalProperties)
+                    && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // AdditionalProperties (ExpandoObject)
             if(AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
                     input.AdditionalProperties != null
-                    && AdditionalProperties.Equals(input.AdditionalProperties)
+                    && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // AdditionalProperties (ExpandoObject)
             if(AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

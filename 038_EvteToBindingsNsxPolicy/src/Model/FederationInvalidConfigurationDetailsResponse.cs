@@ -165,8 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // A list matches only when both lists are null or both hold equal items in the same
-            // order. AdditionalProperties is compared by reference, so two instances that each
-            // have extension data are never equal.
+            // order.
             return 
                 (
                     TotalCount == input.TotalCount ||
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Feature.Equals(input.Feature))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The Resource fields must match first. base.Equals is checked twice, and the second
-            // check has no effect on the result. AdditionalProperties is compared by reference, so
-            // instances that both carry unknown properties never compare equal.
+            // check has no effect on the result.
             return base.Equals(input) && 
                 (
                     NodeCount == input.NodeCount ||
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Version.Equals(input.Version))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Value != null &&
                     this.Value.Equals(input.Value))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Value.GetHashCode();
 
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

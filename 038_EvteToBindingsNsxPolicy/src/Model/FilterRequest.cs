@@ -179,9 +179,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Properties are compared by value, but AdditionalProperties is compared by reference,
-            // so two instances with their own extra members compare equal only when both have
-            // none.
             return 
                 (
                     this.FieldNames == input.FieldNames ||
@@ -199,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CaseSensitive.Equals(input.CaseSensitive))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,10 +217,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Value != null)
                     hash = hash * 59 + this.Value.GetHashCode();
                     hash = hash * 59 + this.CaseSensitive.GetHashCode();
-                    // This uses the reference hash of the cached ExpandoObject, which agrees with
-                    // the reference comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

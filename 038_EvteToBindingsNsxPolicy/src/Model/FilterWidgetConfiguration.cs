@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Alias.Equals(input.Alias))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Alias != null)
                     hash = hash * 59 + this.Alias.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GlobalAddrsetModeEnabled.Equals(input.GlobalAddrsetModeEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Null extension data is skipped, so objects without unknown fields hash on declared
             // fields alone.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }}
 

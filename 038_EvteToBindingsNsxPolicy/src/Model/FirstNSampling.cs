@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MatchNumber == input.MatchNumber ||
                     (this.MatchNumber != null &&
                     this.MatchNumber.Equals(input.MatchNumber))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode()
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // wrap unchecked.
                 hashCode = hashCode * 59 + this.MatchNumber.GetHashCode();
               if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

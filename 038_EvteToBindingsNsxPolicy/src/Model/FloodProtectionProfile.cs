@@ -189,9 +189,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
       
-      // Nullable limits count as equal when both are null or both hold the same number.
-      // AdditionalProperties is compared by reference. Two profiles parsed from identical JSON
-      // with unknown members are therefore unequal.
+      // Nullable limits count as equal when both are null or both hold the same number. Two
+      // profiles parsed from identical JSON with unknown members are therefore unequal.
       return 
         base.Equals(input) &&
         (
@@ -219,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (this.UdpActiveFlowLimit != null && this.UdpActiveFlowLimit.Equals(input.UdpActiveFlowLimit))
         ) && 
         ( this.AdditionalProperties == input.AdditionalProperties ||
-          (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+          (this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -239,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.UdpActiveFlowLimit.GetHashCode();
         // If there are no extra JSON members, the step is skipped and the hash is left unchanged.
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -230,8 +230,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Lists compare element by element, but AdditionalProperties compares by reference, so
-            // two instances with extra keys are equal only if they share the same expando object.
             return 
                 (
                     this.QueueInfos == input.QueueInfos ||
@@ -255,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FlowType.Equals(input.FlowType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -286,7 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.FlowType.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

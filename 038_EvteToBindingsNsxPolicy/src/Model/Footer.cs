@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Actions compare element by element; AdditionalProperties only by reference, so
-            // separately parsed instances carrying extra keys never compare equal.
+            // Actions compare element by element.
             return 
                 (
                     this.Condition == input.Condition ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Actions.SequenceEqual(input.Actions))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Label.Equals(input.Label))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Label != null)
                     hashCode = hashCode * 59 + Label.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

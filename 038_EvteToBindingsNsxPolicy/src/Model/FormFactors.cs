@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Evaluation.Equals(input.Evaluation))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Evaluation != null)
                     hashCode = hashCode * 59 + Evaluation.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

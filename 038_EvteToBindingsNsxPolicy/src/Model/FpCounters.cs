@@ -269,8 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Each counter matches when both are null or both hold the same number; a null never
-            // equals a number, including zero.
+            // Each counter matches when both are null or both hold the same number.
             return
                 (
                     this.RxPktsUplink == input.RxPktsUplink ||
@@ -343,7 +342,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RxPkts.Equals(input.RxPkts))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -372,10 +371,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.TxPkts.GetHashCode();
                 hashCode = (hashCode * 59) + this.RxDropsSp.GetHashCode();
                 hashCode = (hashCode * 59) + this.RxPkts.GetHashCode();
-                // Skipped when there are no extra members; otherwise this reference hash matches
-                // the reference comparison in Equals.
+                // Skipped when there are no extra members.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + Enabled.GetHashCode();
                 // A null AdditionalProperties adds nothing to the hash.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -81,8 +81,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(FromEsxiVmknic input) {
             if (input == null)
                 return false;
-            // Besides the base fields, only additional properties are compared, and those by
-            // reference unless both are null.
             return 
                 base.Equals(input) && 
                 (
@@ -90,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 // A null AdditionalProperties adds nothing to the hash.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -851,7 +851,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
       }
 
@@ -899,9 +899,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           hashCode = hashCode * 59 + this.Status.GetHashCode();
           if (this.ReceiverState != null)
               hashCode = hashCode * 59 + this.ReceiverState.GetHashCode();
-          // ExpandoObject contributes its reference hash.
           if (this.AdditionalProperties != null)
-              hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           // Reordering the lines above changes every hash value produced.
           return hashCode;
           }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   FullSyncId.Equals(input.FullSyncId))
               ) && 
               ( 
-                  AdditionalProperties == input.AdditionalProperties
+                  Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   if (FullSyncId != null)
                   hashCode = (hashCode * 59) + this.FullSyncId.GetHashCode();
                   if (AdditionalProperties != null)
-                  hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                  hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               
 
               return hashCode;

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      Linq::Enumerable.SequenceEqual(this.Results, input.Results))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    global::Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Results != null)
                     hashCode = (hashCode * 59) + this.Results.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + global::Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

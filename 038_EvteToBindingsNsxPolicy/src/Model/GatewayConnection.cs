@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.AdvertiseOutboundNetworks.Equals(input.AdvertiseOutboundNetworks))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    global::Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AdvertiseOutboundNetworks != null)
                     hashCode = (hashCode * 59) + this.AdvertiseOutboundNetworks.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + global::Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

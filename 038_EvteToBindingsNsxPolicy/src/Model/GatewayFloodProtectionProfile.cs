@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // default and wraps on overflow instead of throwing.
         hashCode = (hashCode * 59) + this.NatActiveConnLimit.GetHashCode();
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
       return hashCode;
     }

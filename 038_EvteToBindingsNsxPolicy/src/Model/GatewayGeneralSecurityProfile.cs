@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // wraps unchecked on overflow.
         hashCode = (hashCode * 59) + this.EnableDoubleFlow.GetHashCode();
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
       return hashCode;
     }

@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results is compared element by element with SequenceEqual, so two lists with the
-            // same policies in the same order are equal. Order matters. AdditionalProperties is
-            // compared by reference, so two separately deserialized instances with extra members
-            // are not equal.
+            // same policies in the same order are equal. Order matters.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

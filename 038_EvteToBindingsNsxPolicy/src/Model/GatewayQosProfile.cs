@@ -196,8 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // base.Equals is evaluated repeatedly, but because this is a chain of && it does not
             // change the result. Nullable == already covers the case where both are null, so the
-            // Equals fallback decides nothing further. AdditionalProperties is compared by
-            // reference.
+            // Equals fallback decides nothing further.
             return base.Equals(input) && 
                 (
                     this.ExcessAction == input.ExcessAction ||
@@ -220,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CommittedBandwidth.Equals(input.CommittedBandwidth))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -237,10 +236,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.CommittedBandwitdth.GetHashCode();
                     hashCode = hashCode * 59 + this.BurstSize.GetHashCode();
                     hashCode = hashCode * 59 + this.CommittedBandwidth.GetHashCode();
-                // AdditionalProperties is hashed by reference, in line with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -199,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GatewayPath.Equals(input.GatewayPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = hashCode * 59 + this.GatewayPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

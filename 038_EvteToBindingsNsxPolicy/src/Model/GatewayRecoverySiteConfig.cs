@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tier0GatewayPath.Equals(input.Tier0GatewayPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tier0GatewayPath != null)
                     hashCode = hashCode * 59 + this.Tier0GatewayPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

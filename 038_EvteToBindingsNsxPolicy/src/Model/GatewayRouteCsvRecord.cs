@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only the extension data feeds the hash. Two new instances with no extension data
                 // both hash to 41.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

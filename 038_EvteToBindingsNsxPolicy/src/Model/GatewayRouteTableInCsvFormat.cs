@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) == true;
         }
 
@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // A null timestamp hashes to zero, so it still contributes to the hash.
             hashCode = hashCode * 59 + LastUpdateTimestamp.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

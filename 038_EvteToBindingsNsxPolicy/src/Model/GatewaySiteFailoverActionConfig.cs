@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.FromSitePath.Equals(input.FromSitePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) == true;
         }
 
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (FromSitePath != null)
                 hashCode = hashCode * 59 + FromSitePath.GetHashCode(); 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // AdditionalProperties is compared by reference, so two profiles holding equal unknown
-            // fields but separately converted ExpandoObjects are not equal.
             return base.Equals(input) && 
                 (
                     ResourceType == input.ResourceType ||
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ResourceType.Equals(input.ResourceType)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -177,9 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (AdditionalProperties != null)
             {
-                // Hashes the ExpandoObject reference, which matches the reference comparison used
-                // in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -84,11 +84,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // AdditionalProperties is compared by reference, so separately deserialized maps that
-            // carry the same unknown fields are not equal.
             return base.Equals(input) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -101,9 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (AdditionalProperties != null)
             {
-                // Hashes the ExpandoObject reference, which matches the reference comparison used
-                // in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

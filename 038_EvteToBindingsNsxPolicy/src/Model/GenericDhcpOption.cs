@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Values.SequenceEqual(input.Values)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         		
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
         		return hashCode;
         	}

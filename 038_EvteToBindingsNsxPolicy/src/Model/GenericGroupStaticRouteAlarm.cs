@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Two null lists count as equal; otherwise entities are compared in order, so the same
-            // entities in another order differ.
+            // Two null lists count as equal.
             return 
                 (
                     this.RealizationEntities == input.RealizationEntities ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RealizationEntities.SequenceEqual(input.RealizationEntities))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

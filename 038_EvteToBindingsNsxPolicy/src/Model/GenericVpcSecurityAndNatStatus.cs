@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Rules.Equals(input.Rules))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Rules != null)
                     hashCode = hashCode * 59 + this.Rules.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The list comparison is element by element, in order. AdditionalProperties is
-            // compared by reference, so two instances built from the same JSON but with separate
-            // ExpandoObjects are not equal.
+            // The list comparison is element by element, in order.
             return base.Equals(input) &&
                 (
                 RealizationEntities == input.RealizationEntities ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 input.RealizationEntities != null &&
                 RealizationEntities.SequenceEqual(input.RealizationEntities)
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
 

@@ -425,8 +425,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Each field matches when both sides are null or when they are value-equal. String
-            // comparison is ordinal and case sensitive. AdditionalProperties is compared by
-            // reference only.
+            // comparison is ordinal and case sensitive.
             return
                 (
                 SourceCountryName == input.SourceCountryName ||
@@ -483,7 +482,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (EndTimestamp != null &&
                 EndTimestamp.Equals(input.EndTimestamp))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -528,11 +527,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + DestinationIpAddress.GetHashCode();
                 }
                 hashCode = hashCode * 59 + EndTimestamp.GetHashCode();
-                // The ExpandoObject hash is reference based, so it matches the reference
-                // comparison used in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
     

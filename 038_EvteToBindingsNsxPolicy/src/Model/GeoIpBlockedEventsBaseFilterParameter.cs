@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two nulls compare equal through the == branch. AdditionalProperties is compared by
-            // reference, so two instances with equal but separately read extra JSON are not equal.
+            // Two nulls compare equal through the == branch.
             return
                 (
                     this.IncludeAllProjects == input.IncludeAllProjects ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // needed here.
             hashCode = hashCode * 59 + this.IncludeAllProjects.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -117,15 +117,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The base class fields are compared first. The boolean is then compared by value, and
-            // the extension data by reference.
+            // The base class fields are compared first.
             return base.Equals(input) && 
                 (
                     this.AutoDownload == input.AutoDownload ||
                     this.AutoDownload.Equals(input.AutoDownload)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Null extension data adds nothing to the hash, so it hashes the same as an object
             // that has no extra members.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
           }

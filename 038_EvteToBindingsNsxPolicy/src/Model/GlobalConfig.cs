@@ -807,7 +807,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.VdrMac != null &&
                     this.VdrMac.Equals(input.VdrMac))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <inheritdoc/>
@@ -876,7 +876,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

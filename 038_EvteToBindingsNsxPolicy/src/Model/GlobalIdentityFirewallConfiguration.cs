@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
             AdditionalProperties == input.AdditionalProperties ||
             (AdditionalProperties != null &&
-            AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           )
       ;
     }
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // A null nullable hashes to zero, so null and unset give the same contribution.
         hashCode = (hashCode * 59) + IdfwSiteMappingDbMigration.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

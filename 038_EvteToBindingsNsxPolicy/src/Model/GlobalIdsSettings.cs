@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           (
             AdditionalProperties == input.AdditionalProperties ||
             (AdditionalProperties != null &&
-            AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           )
       ;
     }
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         hashCode = (hashCode * 59) + EnableCustomSignatures.GetHashCode();
         hashCode = (hashCode * 59) + AutoUpdate.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

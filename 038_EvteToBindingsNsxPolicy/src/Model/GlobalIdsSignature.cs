@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.Enable.Equals(input.Enable))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -266,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 hashCode = (hashCode * 59) + this.Enable.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Example.Equals(input.Example))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Example != null)
                     hashCode = hashCode * 59 + this.Example.GetHashCode();
                 if (this.AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

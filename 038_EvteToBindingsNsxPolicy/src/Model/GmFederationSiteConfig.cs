@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.TransitSubnet.Equals(input.TransitSubnet))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.TransitSubnet != null)
                     hashCode = hashCode * 59 + this.TransitSubnet.GetHashCode();
                 if (this.AdditionalProperties != null) 
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Label.Equals(input.Label))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties //ExpandoObject == ExpandoObject
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) //ExpandoObject == ExpandoObject
                 );
         }
     
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     DestinationAddress.Equals(input.DestinationAddress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties //ExpandoObject == ExpandoObject
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) //ExpandoObject == ExpandoObject
                 );
         }
     
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

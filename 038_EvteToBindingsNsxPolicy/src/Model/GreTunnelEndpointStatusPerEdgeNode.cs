@@ -417,10 +417,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Each term is true when both values are equal, including when both are null. For the
-            // nullable value types, the == comparison already covers null and value together. The
-            // last term compares AdditionalProperties with ExpandoObject.Equals, which is
-            // reference equality, so two separately deserialized instances with unknown fields
-            // compare unequal even if their content matches.
+            // nullable value types, the == comparison already covers null and value together.
             return
                 (
                     this.KeepaliveStatus == input.KeepaliveStatus ||
@@ -525,7 +522,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -570,11 +567,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.KeepaliveDeadMultiplier.GetHashCode();
                 hashCode = hashCode * 59 + this.TunnelDownCount.GetHashCode();
                 hashCode = hashCode * 59 + this.TunnelLastDownTime.GetHashCode();
-                // This uses the reference hash of the cached ExpandoObject, which matches the
-                // reference equality used in Equals. Reading this property here also fills the
-                // cache.
+                // Reading this property here also fills the cache.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Fields that are equal under Equals produce equal hashes, because both methods
                 // cover the same members.
                 return hashCode;

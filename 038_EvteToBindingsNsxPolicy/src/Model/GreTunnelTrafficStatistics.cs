@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Destination == input.Destination ||
                     (this.Destination != null &&
                     this.Destination.Equals(input.Destination))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>Gets the hash code.</summary>
@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

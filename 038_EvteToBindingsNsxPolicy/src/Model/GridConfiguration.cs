@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PageSize.Equals(input.PageSize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // still mixes a value into the hash.
                     hashCode = hashCode * 59 + this.PageSize.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -69,14 +69,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	        if (input == null)
                 return false;
 
-            // The nullable comparison already covers the null case. AdditionalProperties is
-            // compared by reference, so two instances deserialized separately with extra members
-            // are unequal.
+            // The nullable comparison already covers the null case.
             return base.Equals(input) &&
                 (
                     SequenceNumber == input.SequenceNumber ||
                     (SequenceNumber != null && SequenceNumber.Equals(input.SequenceNumber))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         override public int GetHashCode() {
@@ -85,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
  	        // has no value.
  	        hashCode = (hashCode * 59) + SequenceNumber.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

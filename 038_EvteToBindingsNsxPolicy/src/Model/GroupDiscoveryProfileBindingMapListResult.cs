@@ -70,7 +70,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     Results != null &&
                     input.Results != null &&
                     Results.SequenceEqual(input.Results)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         override public int GetHashCode() {
@@ -79,7 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference. Two instances whose ExpandoObjects
-            // were built separately are unequal even if the contents match, unless both are null.
             return ( 
                     this.GroupPolicyPath == input.GroupPolicyPath ||
                     (this.GroupPolicyPath != null && this.GroupPolicyPath.Equals(input.GroupPolicyPath))
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Group == input.Group ||
                     (this.Group != null && this.Group.Equals(input.Group))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,9 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.AdditionalProperties != null)
             {
-                // This uses the ExpandoObject's reference hash, in keeping with the reference
-                // comparison used in Equals.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

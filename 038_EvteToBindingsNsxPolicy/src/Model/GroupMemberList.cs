@@ -106,14 +106,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Ids are compared in order and case-sensitively, so the same members in a different
-            // order are unequal. Extra fields are compared only by reference.
+            // order are unequal.
             return ( 
                     this.Members == input.Members ||
                     (this.Members != null &&
                     input.Members != null &&
                     this.Members.SequenceEqual(input.Members))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -161,9 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // and never throw.
             if (input == null)
                 return false;
-            // ScopeType is a value type, so the == test alone decides its part. The extension data
-            // parts are compared by reference, so two separately deserialized objects with the
-            // same unknown fields still differ.
+            // ScopeType is a value type, so the == test alone decides its part.
             return 
                 base.Equals(input) &&
                 (
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ScopePath.Equals(input.ScopePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         if (this.ScopePath != null)
                         hashCode = hashCode * 59 + this.ScopePath.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Both strings use ordinal, case-sensitive equality, and null equals only null. The
-            // extension data part compares references.
+            // Both strings use ordinal, case-sensitive equality, and null equals only null.
             return 
                 (
                     this.OsName == input.OsName ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ComputerName.Equals(input.ComputerName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         if (this.ComputerName != null)
                         hashCode = hashCode * 59 + this.ComputerName.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -227,7 +227,7 @@ public bool ShouldSerializeSubHeaders() {
           this.SubHeaders.SequenceEqual(input.SubHeaders)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -252,7 +252,7 @@ public bool ShouldSerializeSubHeaders() {
             hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -166,7 +166,7 @@ public bool ShouldSerializeClusterExternalId() {
           this.ClusterExternalId.Equals(input.ClusterExternalId))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -189,7 +189,7 @@ public bool ShouldSerializeClusterExternalId() {
           hashCode = (hashCode * 59) + this.ClusterExternalId.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

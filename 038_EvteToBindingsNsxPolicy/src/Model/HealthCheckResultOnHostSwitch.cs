@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null UpdatedTime hashes as 0, so no null check is needed here.
                     hashCode = (hashCode * 59) + this.UpdatedTime.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

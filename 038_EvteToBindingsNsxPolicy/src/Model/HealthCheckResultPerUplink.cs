@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // AdditionalProperties is built on first access here, which caches the
                     // ExpandoObject as a side effect.
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

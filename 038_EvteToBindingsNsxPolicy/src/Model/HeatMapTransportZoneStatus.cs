@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                             this.DegradedCount.Equals(input.DegradedCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -152,10 +152,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + this.UnknownCount.GetHashCode();
             hashCode = hashCode * 59 + this.DownCount.GetHashCode();
             hashCode = hashCode * 59 + this.DegradedCount.GetHashCode();
-            // The expando's hash is based on its reference, so objects that carry extra fields
-            // hash differently from each other.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         public override string ToString() {

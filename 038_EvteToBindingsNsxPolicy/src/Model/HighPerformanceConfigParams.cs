@@ -138,9 +138,6 @@ public class HighPerformanceConfigParams : IExtensionData, IEquatable<HighPerfor
         if (input == null)
             return false;
 
-        // Value and Key compare by content, but AdditionalProperties compares by reference, so two
-        // instances that each carry extension data are never equal unless they share the same
-        // expando.
         return 
         (
             this.Value == input.Value ||
@@ -153,7 +150,7 @@ public class HighPerformanceConfigParams : IExtensionData, IEquatable<HighPerfor
             this.Key.Equals(input.Key))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
         }
 
@@ -173,7 +170,7 @@ public class HighPerformanceConfigParams : IExtensionData, IEquatable<HighPerfor
             if (this.Key != null)
                 hashCode = (hashCode * 59) + this.Key.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -93,10 +93,8 @@ public class HostConfigCsvRecord : IExtensionData, IEquatable<HostConfigCsvRecor
         unchecked // Overflow is fine, just wrap
         {
             int hashCode = 41;
-            // With no declared members, the hash depends only on the identity of the cached
-            // expando, or is the constant 41 when there is no extension data.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Properties compare by value, but AdditionalProperties compares by reference, so two
-            // instances carrying equal unknown fields from separate parses are unequal.
             return
                 (
                     this.VcId == input.VcId ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IncludeHostStatus.Equals(input.IncludeHostStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // unlike VcId.
                 hashCode = hashCode * 59 + this.IncludeHostStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -169,8 +169,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Destination and Source compare by value, but AdditionalProperties only by reference,
-            // so instances parsed separately with the same unknown fields are unequal.
             return
                 (
                     this.Destination == input.Destination ||
@@ -189,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DiscoveredNodeIds.SequenceEqual(input.DiscoveredNodeIds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DiscoveredNodeIds)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -236,7 +236,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Username.Equals(input.Username))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -267,11 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Username.GetHashCode();
                 }
 
-                // Uses the reference hash of the cached expando, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

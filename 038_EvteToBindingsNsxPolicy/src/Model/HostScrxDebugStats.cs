@@ -547,7 +547,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.VnicRxeps.Equals(input.VnicRxeps))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -586,7 +586,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + this.VnicRxeps.GetHashCode();
             // A null AdditionalProperties adds nothing, in the same way as the ScrxStatus skip.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             // Hash values are not guaranteed to stay the same across processes. This is because
             // string hashing in .NET Core is randomized per process, so these values must not be
             // persisted.

@@ -290,7 +290,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     VnicTxpps.Equals(input.VnicTxpps))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -315,10 +315,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + VnicRxeps.GetHashCode();
                     hashCode = hashCode * 59 + VnicRxpps.GetHashCode();
                     hashCode = hashCode * 59 + VnicTxpps.GetHashCode();
-                    // Reading this property builds and caches the ExpandoObject as a side effect;
-                    // its hash is per-instance, matching the reference comparison in Equals.
+                    // Reading this property builds and caches the ExpandoObject as a side effect.
                     if (AdditionalProperties != null)
-                        hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

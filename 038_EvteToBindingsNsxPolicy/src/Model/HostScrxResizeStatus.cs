@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					CpuCount.Equals(input.CpuCount))
 				) && 
 				(
-					AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				hashCode = hashCode * 59 + ScrxStatus.GetHashCode();
 				hashCode = hashCode * 59 + CpuCount.GetHashCode();
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

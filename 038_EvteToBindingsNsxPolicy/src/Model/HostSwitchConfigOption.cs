@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					HostSwitchProfileIds.SequenceEqual(input.HostSwitchProfileIds))
 				) && 
 				(
-					AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					foreach (var item in HostSwitchProfileIds)
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				if (AdditionalProperties != null)
-					hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeProfileSubConfigName.Equals(input.TransportNodeProfileSubConfigName))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TransportNodeProfileSubConfigName != null)
                     hashCode = hashCode * 59 + this.TransportNodeProfileSubConfigName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Always included. An unassigned value contributes the hash of 0.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostSwitchName.Equals(input.HostSwitchName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
          }
 
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostSwitchName != null)
                     hashCode = hashCode * 59 + this.HostSwitchName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

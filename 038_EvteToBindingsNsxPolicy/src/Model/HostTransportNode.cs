@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.NodeDeploymentInfo.Equals(input.NodeDeploymentInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -286,10 +286,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.NodeDeploymentInfo != null) {
                     hashCode = (hashCode * 59) + this.NodeDeploymentInfo.GetHashCode();
                 }
-                // Uses the reference hash of the ExpandoObject, matching the reference comparison
-                // in Equals.
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -277,9 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Lists are compared element by element, with null equal only to null;
-                // AdditionalProperties is compared by reference, so two separately deserialized
-                // objects with extension data are never equal.
+                // Lists are compared element by element, with null equal only to null.
                 return
                     base.Equals(input) &&
                     (
@@ -326,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.EnableNsxOnDvpg != null &&
                         this.EnableNsxOnDvpg.Equals(input.EnableNsxOnDvpg))
                     ) &&
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
             }
 
             /// <summary>
@@ -357,7 +355,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     hashCode = hashCode * 59 + this.EnableNsxOnDvpg.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
             }

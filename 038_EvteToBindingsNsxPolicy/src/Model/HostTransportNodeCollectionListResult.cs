@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Results are compared element by element, with null equal only to null. Extension
-                // data is compared by reference, so it breaks equality whenever it is present.
+                // Results are compared element by element, with null equal only to null.
                 return
                     base.Equals(input) &&
                     (
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         input.Results != null &&
                         this.Results.SequenceEqual(input.Results)
                     ) &&
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
             }
 
             /// <summary>
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         foreach (var item in this.Results)
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
             }

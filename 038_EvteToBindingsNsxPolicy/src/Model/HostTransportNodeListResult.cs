@@ -99,9 +99,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null) {
         return false;
       }
-      // ExpandoObject does not override Equals, so AdditionalProperties match only when both are
-      // null or are the same instance, and two separately deserialized objects with extra members
-      // never compare equal.
       return base.Equals(input) && 
         (
           this.Results == input.Results ||
@@ -113,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties)
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           )
         );
     }
@@ -130,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
         }
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

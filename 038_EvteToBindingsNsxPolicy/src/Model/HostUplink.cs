@@ -379,7 +379,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties)
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           )
         );
     }
@@ -404,8 +404,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         hashCode = (hashCode * 59) + this.Rxmbps.GetHashCode();
         hashCode = (hashCode * 59) + this.NumPnics.GetHashCode();
         if (this.AdditionalProperties != null) {
-          // The expando hash is by reference, matching the reference comparison in Equals.
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -289,8 +289,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Extension data is compared by reference, so two separately deserialized objects with
-            // the same extra members do not compare equal.
             return 
                 (
                     this.Rxpps == input.Rxpps ||
@@ -328,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Txeps.Equals(input.Txeps))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -362,7 +360,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This is the one reference-typed member, so it is the only one guarded against
                 // null.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

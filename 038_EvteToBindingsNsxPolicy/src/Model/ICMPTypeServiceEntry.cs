@@ -224,8 +224,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two entries with identical extra
-            // fields but separately converted ExpandoObjects are not equal.
             return base.Equals(input) && 
                 (
                     this.Protocol == input.Protocol ||
@@ -242,7 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IcmpCode == input.IcmpCode ||
                             (this.IcmpCode != null &&
                             this.IcmpCode.Equals(input.IcmpCode))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -260,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Each access to AdditionalProperties can create and cache an ExpandoObject, so
                 // hashing can allocate.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -80,13 +80,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two entries read from identical
-            // JSON are only equal if their extension data is both null or the same object.
             return
                 base.Equals(input) &&
                 (this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -96,11 +94,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // Starts from the base hash and mixes in the extension data, so equal instances agree
-            // only while AdditionalProperties also matches by reference.
             int hashCode = base.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Base fields must match first. The lists then need the same order, and extension data
-            // is compared by reference.
+            // Base fields must match first.
             return base.Equals(input) && 
                 (
                     this.IpAddresses == input.IpAddresses ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddresses.SequenceEqual(input.IpAddresses)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances from separate parses
-            // with the same extra members are unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CollectorPort.Equals(input.CollectorPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,9 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.CollectorPort.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                // Uses the reference hash of the cached object, which matches the reference
-                // equality above.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -102,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Lists match when they are the same reference or both non-null with equal items in
-            // order; collector equality also compares each AdditionalProperties by reference.
+            // order.
             return 
                 base.Equals(input) && 
                 (
@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpfixDfwCollectors.SequenceEqual(input.IpfixDfwCollectors)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

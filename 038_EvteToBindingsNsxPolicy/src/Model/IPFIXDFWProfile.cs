@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ObservationDomainId.Equals(input.ObservationDomainId))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hash = hash * 59 + this.Priority.GetHashCode();
                 hash = hash * 59 + this.ObservationDomainId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results are compared element by element, so two lists with the same profiles in the
-            // same order are equal; two null lists are also equal. AdditionalProperties is
-            // compared by reference, so two instances that each carry unknown fields are unequal
-            // unless they share the same cached object.
+            // same order are equal; two null lists are also equal.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Gets the hash code
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

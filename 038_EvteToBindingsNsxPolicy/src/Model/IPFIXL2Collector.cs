@@ -144,7 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Both strings and nullable ports are compared by value, and two nulls count as equal.
-            // AdditionalProperties is compared only by reference.
             return base.Equals(input) && 
                 (
                     this.CollectorIpAddress == input.CollectorIpAddress ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CollectorPort != null &&
                     this.CollectorPort.Equals(input.CollectorPort))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
         /// <summary>
         /// Gets the hash code
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // example, 0 * 59 + 0 leaves the hash at 0.
                 hashCode = hashCode * 59 + this.CollectorPort.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

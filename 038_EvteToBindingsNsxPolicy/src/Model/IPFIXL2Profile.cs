@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ExportOverlayFlow == input.ExportOverlayFlow ||
                     (ExportOverlayFlow != null &&
                     ExportOverlayFlow.Equals(input.ExportOverlayFlow))
-                ) &&AdditionalProperties == input.AdditionalProperties;
+                ) &&JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -352,7 +352,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + Priority.GetHashCode();
             hashCode = hashCode * 59 + ExportOverlayFlow.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -95,8 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>Checks for equality of two objects</summary>
         /// <param name="input">the object to be compared with</param>
         /// <returns>
-        /// true if 2 objects are equal;
-        /// false if 2 objects are unequal;
+        /// true if 2 objects are equal.
         /// </returns>
         public bool Equals(IPProtocolServiceEntry input) 
         {
@@ -110,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ProtocolNumber.Equals(input.ProtocolNumber)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.ProtocolNumber.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

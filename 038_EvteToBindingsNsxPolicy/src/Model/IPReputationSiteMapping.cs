@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.EnableAutoDownload.Equals(input.EnableAutoDownload))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,9 +171,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SitePath != null)
                 hashCode = hashCode * 59 + this.SitePath.GetHashCode();
             hashCode = hashCode * 59 + this.EnableAutoDownload.GetHashCode();
-            // Hashes the expando by reference, consistent with the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + IpsecVpnSession.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DroppedPacketsIn.Equals(input.DroppedPacketsIn))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Extra fields change the hash only when some were read, because
                 // AdditionalProperties is null otherwise.
                 if (AdditionalProperties != null)
-                    hash = hash * 59 + AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

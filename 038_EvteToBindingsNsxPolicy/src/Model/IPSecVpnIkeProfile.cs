@@ -169,9 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // base.Equals is re-evaluated before each field. The result depends on the base
-            // fields, every listed field, and AdditionalProperties compared by reference. Lists
-            // compare element by element in order, so a reordered list is unequal.
+            // base.Equals is re-evaluated before each field. Lists compare element by element
+            // in order, so a reordered list is unequal.
             return base.Equals(input) && 
                 (
                     this.EncryptionAlgorithms == input.EncryptionAlgorithms ||
@@ -202,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DigestAlgorithms.SequenceEqual(input.DigestAlgorithms)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -226,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.DigestAlgorithms)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

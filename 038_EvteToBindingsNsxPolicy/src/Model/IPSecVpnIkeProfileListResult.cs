@@ -79,8 +79,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Results are compared in order with SequenceEqual, using each profile's own Equals.
-            // AdditionalProperties counts as equal only when both references are the same or both
-            // are null.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -89,7 +87,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,9 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The two field checks compare by value, but AdditionalProperties is compared by
-            // reference. Two separately built objects with extra fields are never equal, while two
-            // with none are equal.
             return 
                 (
                     this.FailReason == input.FailReason ||
@@ -114,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.IkeSessionState != null &&
                     this.IkeSessionState.Equals(input.IkeSessionState))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         public override int GetHashCode() {
@@ -125,10 +122,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 // A null nullable enum hashes to 0, so no null check is needed, unlike FailReason.
                 hashCode = (hashCode * 59) + this.IkeSessionState.GetHashCode();
-                // This uses the ExpandoObject's reference hash, which matches the reference check
-                // in Equals.
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 // AdditionalProperties stays null when no unknown fields were deserialized, so
                 // this step is skipped instead of dereferencing null.
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TunnelStatistics.SequenceEqual(input.TunnelStatistics)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.TunnelStatistics)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -469,9 +469,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Each field clause is joined by a repeated base.Equals(input), so the base comparison
             // is evaluated again at every step; a single false result at the start ends the whole
-            // check. AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with extra JSON properties never compare equal. SiteOverrides uses
-            // SequenceEqual, so order and element equality both matter.
+            // check. SiteOverrides uses SequenceEqual, so order and element equality both matter.
             return 
                 base.Equals(input) && 
                 (
@@ -541,7 +539,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TcpMssClamping.Equals(input.TcpMssClamping))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -586,10 +584,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PeerAddress.GetHashCode();
                 if (this.TcpMssClamping != null)
                     hashCode = hashCode * 59 + this.TcpMssClamping.GetHashCode();
-                // The expando hash is reference-based and matches the reference comparison in
-                // Equals. Reading the property here may create the expando as a side effect.
+                // Reading the property here may create the expando as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

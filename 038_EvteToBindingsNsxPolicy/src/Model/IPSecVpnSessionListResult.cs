@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(IPSecVpnSessionListResult input)
         {
             if (input == null) return false;
-            // AdditionalProperties are compared by reference, so two instances holding the same
-            // unknown fields in separate expando objects are not equal.
             return base.Equals((ListResult)input) && 
             (
                 this.Results == input.Results ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.Results.SequenceEqual(input.Results)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         
     }

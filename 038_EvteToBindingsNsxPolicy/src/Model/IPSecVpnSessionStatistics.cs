@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AggregateTrafficCounters.Equals(input.AggregateTrafficCounters))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AggregateTrafficCounters != null)
                     hashCode = hashCode * 59 + this.AggregateTrafficCounters.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         
     }

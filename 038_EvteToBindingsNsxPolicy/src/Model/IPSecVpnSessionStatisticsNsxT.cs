@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.PolicyStatistics != null &&
                     this.PolicyStatistics.SequenceEqual(input.PolicyStatistics)
                 ) && 
-                ( this.AdditionalProperties == input.AdditionalProperties );
+                ( Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PolicyStatistics != null)
                     hashCode = hashCode * 59 + this.PolicyStatistics.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

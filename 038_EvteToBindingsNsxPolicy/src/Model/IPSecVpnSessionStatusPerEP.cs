@@ -127,8 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The enum check compares plain values. The AdditionalProperties check compares
-            // references, as in the subclass.
+            // The enum check compares plain values.
             return base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // where it was never assigned.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + Subnet.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

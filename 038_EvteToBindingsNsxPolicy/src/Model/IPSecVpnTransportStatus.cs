@@ -107,9 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances read from identical
-            // JSON with extra fields get separate ExpandoObjects and compare unequal. Two
-            // instances with no extra fields both hold null and compare equal here.
+            // Two instances with no extra fields both hold null and compare equal here.
             return base.Equals(input) && 
                 (
                     this.SessionStatus == input.SessionStatus ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SessionStatus.Equals(input.SessionStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.SessionStatus != null)
                         hashCode = hashCode * 59 + this.SessionStatus.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The subnet lists are compared element by element and in order, so the same subnets
-            // in a different order are unequal. Extra fields are compared by reference only.
+            // in a different order are unequal.
             return base.Equals(input) && 
                 (
                     this.IpSubnets == input.IpSubnets ||
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpSubnets.SequenceEqual(input.IpSubnets)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         foreach (var item in this.IpSubnets)
                             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

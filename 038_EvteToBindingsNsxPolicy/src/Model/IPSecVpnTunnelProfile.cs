@@ -478,7 +478,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ExtendedAttributes.SequenceEqual(input.ExtendedAttributes)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -508,7 +508,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ExtendedAttributes)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

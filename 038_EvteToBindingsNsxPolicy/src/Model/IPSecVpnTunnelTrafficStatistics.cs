@@ -466,8 +466,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Each clause counts two nulls as equal and a null against a value as unequal.
             // Nullable longs and the enum are compared by value, strings by ordinal content.
-            // AdditionalProperties, an ExpandoObject, falls back to reference equality, so two
-            // records that differ only in that reference are unequal.
             return 
                 (
                     this.EncryptionFailures == input.EncryptionFailures ||
@@ -577,7 +575,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -625,11 +623,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // A null TunnelStatus hashes to 0, which no defined member uses, since UP is 1 and
                 // DOWN is 2.
                 hashCode = hashCode * 59 + this.TunnelStatus.GetHashCode();
-                // AdditionalProperties is an ExpandoObject, whose hash is reference-based, so two
-                // instances with identical extra JSON members will usually hash differently; this
-                // matches Equals, which also compares that property by reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

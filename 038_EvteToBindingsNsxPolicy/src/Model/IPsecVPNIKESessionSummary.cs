@@ -99,8 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // Each nullable pair is equal when both are null or both hold the same number; null
-            // never equals 0.
+            // Each nullable pair is equal when both are null or both hold the same number.
             return 
                 (
                     this.TotalSessions == input.TotalSessions ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.EstablishedSessions != null &&
                     this.EstablishedSessions.Equals(input.EstablishedSessions))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.FailedSessions.GetHashCode();
                 hashCode = (hashCode * 59) + this.EstablishedSessions.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -170,8 +170,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Lists compare element by element with SequenceEqual, but AdditionalProperties compares by
-      // reference, so two separately deserialized objects with any extra members are never equal.
       return 
         (
           this.TransportNode == input.TransportNode ||
@@ -190,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.IpAddress.Equals(input.IpAddress))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -215,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.IpAddress != null)
           hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.DhcpSnoopingV6Enabled.Equals(input.DhcpSnoopingV6Enabled))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           hashCode = hashCode * 59 + this.DhcpSnoopingV6Enabled.GetHashCode();
         }
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

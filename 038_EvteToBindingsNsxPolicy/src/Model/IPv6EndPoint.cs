@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Strings compare ordinally and case-sensitively. Extra members compare by reference, so any
-      // instance that has them equals only itself.
+      // Strings compare ordinally and case-sensitively.
       return 
         (
           this.PrefixLength == input.PrefixLength ||
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.Ipv6.Equals(input.Ipv6))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.Ipv6 != null)
           hashCode = hashCode * 59 + this.Ipv6.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

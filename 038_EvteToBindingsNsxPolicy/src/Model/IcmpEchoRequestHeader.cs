@@ -149,8 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Sequence and Id are compared by value, with nulls equal to each other. Extension
-            // data is compared by reference only.
+            // Sequence and Id are compared by value, with nulls equal to each other.
             return 
                 (
                     this.Sequence == input.Sequence ||
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Id.Equals(input.Id))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Id.GetHashCode();
                 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

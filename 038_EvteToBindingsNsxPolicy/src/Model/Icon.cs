@@ -357,7 +357,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tooltip != null &&
                     input.Tooltip != null &&
                     this.Tooltip.SequenceEqual(input.Tooltip)
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -384,7 +384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Tooltip)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

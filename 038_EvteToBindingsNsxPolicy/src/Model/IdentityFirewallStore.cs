@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     EventLogServers.SequenceEqual(input.EventLogServers))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in EventLogServers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     DomainName.Equals(input.DomainName))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,7 +264,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (DomainName != null)
                 hashCode = hashCode * 59 + DomainName.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -527,7 +527,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -569,11 +569,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + UseCertificate.GetHashCode();
                     
                     hashCode = hashCode * 59 + Port.GetHashCode();
-                    // ExpandoObject gives reference-based hashes, and Equals compares
-                    // AdditionalProperties by reference too, so two objects parsed separately that
-                    // carry extension data never compare equal.
                     if (AdditionalProperties != null)
-                        hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Both lists null counts as equal; otherwise the lists are compared element by element
-            // in order, so the same stores in another order are unequal.
+            // Both lists null counts as equal.
             return 
                 (
                     this.IdentityFirewallStores == input.IdentityFirewallStores ||
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 // Adds the cached ExpandoObject's own hash, not its contents.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

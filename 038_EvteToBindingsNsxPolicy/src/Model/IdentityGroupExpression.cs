@@ -86,9 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // IdentityGroups must match element by element in the same order. AdditionalProperties
-            // is compared by reference, so separately parsed instances with extra fields are never
-            // equal.
+            // IdentityGroups must match element by element in the same order.
             return base.Equals(input)
                 &&
                 (
@@ -96,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IdentityGroups != null &&
                     input.IdentityGroups != null &&
                     this.IdentityGroups.SequenceEqual(input.IdentityGroups)
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.IdentityGroups)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // The string fields are compared ordinally and are case-sensitive.
-            // AdditionalProperties is compared by reference, so equality holds only when both are
-            // null or both are the same instance.
             return
                 (
                     this.DistinguishedName == input.DistinguishedName ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DomainBaseDistinguishedName == input.DomainBaseDistinguishedName ||
                     this.DomainBaseDistinguishedName != null &&
                     this.DomainBaseDistinguishedName.Equals(input.DomainBaseDistinguishedName)
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DomainBaseDistinguishedName != null)
                     hashCode = hashCode * 59 + this.DomainBaseDistinguishedName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

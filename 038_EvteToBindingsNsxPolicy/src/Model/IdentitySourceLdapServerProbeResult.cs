@@ -185,9 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Url and Result compare by value. Errors compares element by element in order, so the
-            // same errors in a different order are unequal. AdditionalProperties compares by
-            // reference, so two deserialized instances that both carry extra fields are never
-            // equal.
+            // same errors in a different order are unequal.
             return
 
                 (
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         input.Errors != null &&
                         this.Errors.SequenceEqual(input.Errors))
                 ) &&(
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Errors)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -144,8 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // StatusDetail compares by value and case-sensitively. AdditionalProperties compares
-            // by reference, so instances that carry extra fields only match themselves.
+            // StatusDetail compares by value and case-sensitively.
             return
 
                 (
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Status == input.Status ||
                         this.Status.Equals(input.Status)
                 ) &&(
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // An unset Status hashes as the value 0.
             hashCode = (hashCode * 59) + this.Status.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The base equality runs first. Results then compares item by item in order, and extra
-            // fields compare by reference.
+            // The base equality runs first.
             return base.Equals((ListResult)input) &&
                 (
                     this.Results == input.Results ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         input.Results != null &&
                         this.Results.SequenceEqual(input.Results))
                 ) &&(
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

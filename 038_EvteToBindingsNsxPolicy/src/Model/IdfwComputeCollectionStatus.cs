@@ -130,8 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // The list is compared element by element with SequenceEqual, so order matters and two
-            // null lists compare equal. AdditionalProperties is compared by reference, so
-            // instances that each carry their own unknown fields never compare equal.
+            // null lists compare equal.
             return
                 (
     this.ComputeCollectionStatus == input.ComputeCollectionStatus ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ComputeCollectionId.Equals(input.ComputeCollectionId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ComputeCollectionId != null)
                     hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IdfwDirGroupUserSessionMapping input) {
             if (input == null)
                 return false;
-            // Strings are compared ordinally, with two nulls equal. AdditionalProperties is
-            // compared by reference, so two instances that both carry extension data are unequal.
+            // Strings are compared ordinally, with two nulls equal.
             return
                 (
     this.DirGroupId == input.DirGroupId ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.UserId.Equals(input.UserId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.UserId != null)
                     hashCode = hashCode * 59 + this.UserId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

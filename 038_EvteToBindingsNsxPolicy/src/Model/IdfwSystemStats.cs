@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IdfwSystemStats input) {
             if (input == null)
                 return false;
-            // The == test already decides equality for ints; Equals adds nothing. Extension data
-            // is compared by reference, so any non-null AdditionalProperties on both sides makes
-            // the result false unless they are the same object.
+            // The == test already decides equality for ints; Equals adds nothing.
             return
                 (
     this.NumUserSessions == input.NumUserSessions ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.NumConcurrentUsers.Equals(input.NumConcurrentUsers)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.NumUserSessions.GetHashCode();
                 hashCode = hashCode * 59 + this.NumConcurrentUsers.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

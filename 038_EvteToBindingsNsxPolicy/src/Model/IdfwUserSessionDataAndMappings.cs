@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DirGroupToUserSessionDataMappings.SequenceEqual(input.DirGroupToUserSessionDataMappings))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -221,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DirGroupToUserSessionDataMappings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -161,9 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Nullable fields count as equal when both are null; AdditionalProperties compares by
-            // reference, so two separately deserialized objects with the same unknown fields are
-            // not equal through it.
+            // Nullable fields count as equal when both are null.
             return base.Equals(input) && 
                 (
                     IsStale == input.IsStale ||
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 base.Equals(input) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                    (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -202,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Cluster != null)
                     hashCode = (hashCode * 59) + Cluster.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

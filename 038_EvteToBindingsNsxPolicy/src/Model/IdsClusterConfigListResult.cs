@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 base.Equals(input) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                    (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -226,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ValidationMessage.Equals(input.ValidationMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ValidationMessage != null)
                     hashCode = (hashCode * 59) + this.ValidationMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

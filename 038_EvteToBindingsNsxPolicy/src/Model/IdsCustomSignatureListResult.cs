@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.PublishTime.Equals(input.PublishTime))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // A PublishTime with no value contributes zero, so no null check is needed.
                 hashCode = (hashCode * 59) + this.PublishTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      EnableCustomSignatures.Equals(input.EnableCustomSignatures)
                  ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         #endregion
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // multiply by 59.
                 hashCode = hashCode * 59 + EnableCustomSignatures.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      DeletedSignatures.SequenceEqual(input.DeletedSignatures)
                  ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         #endregion
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in DeletedSignatures)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

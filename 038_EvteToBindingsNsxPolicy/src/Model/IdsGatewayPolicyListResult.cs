@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists compare element by element in order; AdditionalProperties compares by
-            // reference, so two separately deserialized objects with the same extra keys are
-            // unequal.
+            // Lists compare element by element in order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -168,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

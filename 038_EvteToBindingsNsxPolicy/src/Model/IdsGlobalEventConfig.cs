@@ -218,8 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The repeated base.Equals calls give the same result each time; nullable and string
-            // fields compare by value, AdditionalProperties only by reference.
+            // The repeated base.Equals calls give the same result each time.
             return base.Equals(input) && 
                 (
                     this.EnableTestSignatures == input.EnableTestSignatures ||
@@ -238,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.IdsDataTopicName != null &&
                     this.IdsDataTopicName.Equals(input.IdsDataTopicName))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -257,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IdsDataTopicName != null)
                     hashCode = hashCode * 59 + this.IdsDataTopicName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

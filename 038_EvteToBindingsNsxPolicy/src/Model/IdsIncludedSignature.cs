@@ -209,9 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // built property bags are unequal even when their contents match. When both bags are
-            // null, the comparison passes.
+            // When both bags are null, the comparison passes.
             return base.Equals(input) &&
                 (
                     this.Action == input.Action ||
@@ -231,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SignatureId.Equals(input.SignatureId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -254,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Reading AdditionalProperties here may build and cache the property bag as a side
             // effect.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

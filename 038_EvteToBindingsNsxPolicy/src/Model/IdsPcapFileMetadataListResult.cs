@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results are compared element by element in order with each element's Equals.
-            // AdditionalProperties are compared by reference, so two separately deserialized
-            // objects with the same extra fields are unequal.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

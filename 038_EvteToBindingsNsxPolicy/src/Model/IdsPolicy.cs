@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Rules must match in order, element by element. AdditionalProperties match only when
-            // they are the same instance, or both are null.
+            // Rules must match in order, element by element.
             return base.Equals(input) &&
                 (
                     this.Rules == input.Rules ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Rules != null &&
                     this.Rules.SequenceEqual(input.Rules)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Rules)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

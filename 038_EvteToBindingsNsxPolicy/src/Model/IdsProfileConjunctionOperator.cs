@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // An enum hashes to its underlying number, so AND adds 1 and an unset value adds 0.
             hashCode = hashCode * 59 + this.Operator.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

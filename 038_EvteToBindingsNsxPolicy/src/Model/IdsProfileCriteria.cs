@@ -91,15 +91,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two objects with separate
-            // extension data are unequal even when the contents match.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode()
@@ -111,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -51,12 +51,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(IdsProfileLocalSignature input) {
             if (input == null) return false;
 
-            // Signature fields are compared by GlobalIdsSignature; this type adds only the
-            // reference check on AdditionalProperties, which fails for separately deserialized
-            // objects with unknown fields.
+            // Signature fields are compared by GlobalIdsSignature.
             return base.Equals(input) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -65,7 +63,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             var hashCode = base.GetHashCode();
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

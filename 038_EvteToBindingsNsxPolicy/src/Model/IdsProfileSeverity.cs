@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.IgnoreSignatures != null && input.IgnoreSignatures != null && this.IgnoreSignatures.SequenceEqual(input.IgnoreSignatures))
                 )&&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

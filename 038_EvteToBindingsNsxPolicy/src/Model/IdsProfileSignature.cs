@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SignatureId.Equals(input.SignatureId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SignatureId != null)
                 hashCode = (hashCode * 59) + this.SignatureId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

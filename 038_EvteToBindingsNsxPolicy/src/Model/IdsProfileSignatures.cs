@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ProfilePath.Equals(input.ProfilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ProfilePath != null)
                 hashCode = (hashCode * 59) + this.ProfilePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
     
             return hashCode;
         }

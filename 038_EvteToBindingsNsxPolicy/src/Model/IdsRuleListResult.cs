@@ -126,10 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			}
 			if (base.Equals(input))
 			{
-				// Lists compare element by element with SequenceEqual, but AdditionalProperties
-				// compares by reference, so two separately parsed objects with the same unknown
-				// fields are not equal.
-				return ((Results == input.Results) || (Results != null && input.Results != null && Results.SequenceEqual(input.Results))) && ((AdditionalProperties == input.AdditionalProperties));
+				return ((Results == input.Results) || (Results != null && input.Results != null && Results.SequenceEqual(input.Results))) && ((Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
 			}
 			return false;
 		}
@@ -149,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 			}
 			return hashCode;

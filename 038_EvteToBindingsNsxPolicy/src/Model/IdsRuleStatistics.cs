@@ -74,10 +74,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// AdditionalProperties compares by reference, so equality holds only when both sides
-			// lack unknown fields or share one instance.
 			return base.Equals(input) && 
-				((AdditionalProperties == input.AdditionalProperties));
+				((Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
 		}
 
 		/// <summary>
@@ -91,9 +89,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				if (AdditionalProperties != null)
 				{
-					// Reference hash of the cached object; it varies between instances with the
-					// same content.
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					// it varies between instances with the same content.
+					hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 			}
 			return hashCode;

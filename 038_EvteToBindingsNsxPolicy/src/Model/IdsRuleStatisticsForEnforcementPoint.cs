@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// A null and a non-null side are unequal. AdditionalProperties compares by reference,
-			// so any unknown fields on either side make separately parsed objects unequal.
+			// A null and a non-null side are unequal.
 			if (
 				(
 					EnforcementPoint == input.EnforcementPoint ||
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				) 
 				&& 
 				(
-					AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				)
 			)
 			{
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
 				if (AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

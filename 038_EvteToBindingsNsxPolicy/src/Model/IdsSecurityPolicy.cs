@@ -71,7 +71,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked {
                 int hashCode = base.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

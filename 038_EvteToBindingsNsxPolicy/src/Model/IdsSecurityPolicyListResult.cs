@@ -83,8 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results compare item by item in order, so the same policies in another order are not
-            // equal. AdditionalProperties compare by reference, so two separately read objects
-            // carrying extra members are unequal.
+            // equal.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

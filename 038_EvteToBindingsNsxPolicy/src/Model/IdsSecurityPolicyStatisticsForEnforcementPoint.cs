@@ -98,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Statistics != null)
                     hashCode = hashCode * 59 + this.Statistics.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

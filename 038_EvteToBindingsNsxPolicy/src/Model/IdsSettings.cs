@@ -221,8 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The repeated base.Equals calls give the same result each time. Nullable values
-            // compare by value, but AdditionalProperties compare by reference.
+            // The repeated base.Equals calls give the same result each time.
             return base.Equals(input) &&  
                 (
                     this.IdsEverEnabled == input.IdsEverEnabled ||
@@ -248,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Oversubscription.Equals(input.Oversubscription))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -271,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AdditionalProperties != null)
                 {
                     // Reference hash, in line with the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -1327,7 +1327,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CvssScore != null &&
                     this.CvssScore.Equals(input.CvssScore))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -1447,7 +1447,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here can trigger the one-time conversion of the
                 // captured JSON.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

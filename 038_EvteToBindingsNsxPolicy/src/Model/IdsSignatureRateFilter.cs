@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.TimePeriod.Equals(input.TimePeriod))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Absent extension data adds no term, so the hash then covers only the four
                 // values.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.VersionId.Equals(input.VersionId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VersionId != null)
                     hashCode = (hashCode * 59) + this.VersionId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

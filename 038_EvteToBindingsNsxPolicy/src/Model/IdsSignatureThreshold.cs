@@ -221,9 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Compares all four properties plus AdditionalProperties. ExpandoObject equality is by
-      // reference, so instances carrying extension data from separate deserializations compare
-      // unequal.
+      // Compares all four properties plus AdditionalProperties.
       return 
           (
             this.Count == input.Count ||
@@ -248,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -275,8 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.TrackBy.GetHashCode();
         }
         if (this.AdditionalProperties != null) {
-          // AdditionalProperties hashes by reference, matching its reference-based equality.
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
       }

@@ -338,7 +338,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.UpdateTime != null &&  this.UpdateTime.Equals(input.UpdateTime)) 
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -372,7 +372,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.VersionId.GetHashCode();
                     hashCode = hashCode * 59 + this.UpdateTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }   

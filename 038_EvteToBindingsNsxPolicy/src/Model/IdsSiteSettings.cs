@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return
                 (IdsEventsToSyslog == input.IdsEventsToSyslog || IdsEventsToSyslog.Equals(input.IdsEventsToSyslog)) &&
                 (Oversubscription == input.Oversubscription || Oversubscription.Equals(input.Oversubscription)) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when null, so objects with no extra properties add nothing at this step.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

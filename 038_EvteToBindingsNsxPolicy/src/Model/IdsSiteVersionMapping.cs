@@ -250,7 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.CustomSignatureVersionPaths != null &&
                     CustomSignatureVersionPaths.SequenceEqual(input.CustomSignatureVersionPaths))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

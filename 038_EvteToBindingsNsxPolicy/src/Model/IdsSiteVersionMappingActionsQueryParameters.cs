@@ -181,8 +181,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Strings compare ordinally and case-sensitively; AdditionalProperties compare by
-            // reference, since ExpandoObject does not override Equals.
+            // Strings compare ordinally and case-sensitively.
             return 
                 (
                     this.Action == input.Action ||
@@ -201,7 +200,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -224,7 +223,7 @@ namespace  EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NewVersion != null)
                     hashCode = (hashCode * 59) + this.NewVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The bool comparison already decides the result, so the Equals fallback adds nothing.
-            // AdditionalProperties is an ExpandoObject, which compares by reference, so two
-            // instances with their own extension data are unequal even when the contents match.
             return base.Equals(input) && 
                 (
                     this.IdsEnabled == input.IdsEnabled ||                     
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null && 
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.IdsEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

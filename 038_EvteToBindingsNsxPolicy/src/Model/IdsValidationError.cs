@@ -162,8 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Strings compare by exact value; AdditionalProperties compares by reference, so two
-            // instances each holding extra keys are unequal unless they share one ExpandoObject.
+            // Strings compare by exact value.
             return 
                 (
                     this.Field == input.Field ||
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Message.Equals(input.Message))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

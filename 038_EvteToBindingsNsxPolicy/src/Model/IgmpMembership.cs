@@ -204,8 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Each string and the nullable version are compared by value; AdditionalProperties is
-            // compared by reference, so two parsed instances with extra keys are never equal.
+            // Each string and the nullable version are compared by value.
             return 
                 (
                     this.Interface == input.Interface ||
@@ -238,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IgmpVersion.Equals(input.IgmpVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // No null check is needed: a null long? gives a hash of 0 rather than throwing.
                 hashCode = hashCode * 59 + this.IgmpVersion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

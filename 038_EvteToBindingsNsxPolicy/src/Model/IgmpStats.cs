@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IgmpDrops.Equals(input.IgmpDrops))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -348,7 +348,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties is null when no unmapped JSON members were captured. It is
                 // skipped then, so the chain does not throw.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 // The field order above fixes the result. Reordering the lines changes every hash
                 // value produced.

@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Errors are compared item by item through ImportErrorMessageDetail.Equals, so list
-            // order matters; extension data is compared by reference only.
+            // order matters.
             return
                 (
                     this.Errors == input.Errors ||
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.NetworkPolicyId != null)
                 hashCode = hashCode * 59 + this.NetworkPolicyId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

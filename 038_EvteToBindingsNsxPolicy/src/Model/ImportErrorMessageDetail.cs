@@ -136,8 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings are compared by ordinal value and case matters; two nulls count as equal,
-            // and extension data must be the same reference.
+            // Strings are compared by ordinal value and case matters.
             return
                 (
                     this.ErrorMessage == input.ErrorMessage ||
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ErrorCode != null)
                 hashCode = hashCode * 59 + this.ErrorCode.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Both values must match the base task too. Two null DraftPath values count as equal.
-            // AdditionalProperties is compared by reference, so two separately built
-            // ExpandoObjects with the same contents do not count as equal.
             return 
                 base.Equals(input) && 
                 (
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DraftPath != null)
                     hashCode = hashCode * 59 + this.DraftPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

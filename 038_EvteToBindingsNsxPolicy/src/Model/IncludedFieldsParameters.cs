@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Two null values count as equal. The AdditionalProperties match depends on reference
-            // equality of the cached ExpandoObject instances.
+            // Two null values count as equal.
             return 
                 (
                     this.IncludedFields == input.IncludedFields ||
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IncludedFields != null)
                     hashCode = hashCode * 59 + this.IncludedFields.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

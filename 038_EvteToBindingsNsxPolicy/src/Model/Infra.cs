@@ -82,8 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (!base.Equals(input))
 				return false;
 
-			// Domains match when both are null or both hold equal items in the same order;
-			// AdditionalProperties is compared by reference.
+			// Domains match when both are null or both hold equal items in the same order.
 			return 
 			(
 				this.Domains == input.Domains ||
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				this.Domains.SequenceEqual(input.Domains)
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				foreach (var item in this.Domains)
 					hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 

@@ -159,9 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (!base.Equals(input))
 				return false;
 
-			// Each property matches when both sides are null or both hold equal values;
-			// AdditionalProperties is compared by reference, so two instances with separately
-			// deserialized extra members are not equal.
+			// Each property matches when both sides are null or both hold equal values.
 			return 
 			(
 				this.AutomaticApplianceCertificateRenewalLeadTime == input.AutomaticApplianceCertificateRenewalLeadTime ||
@@ -199,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				this.CrlCheckingEnabled.Equals(input.CrlCheckingEnabled)
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -214,10 +212,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			hashCode = hashCode * 59 + this.EkuCheckingEnabled.GetHashCode();
 			hashCode = hashCode * 59 + this.AutomaticApplianceCertificateRenewalEnabled.GetHashCode();
 			hashCode = hashCode * 59 + this.CrlCheckingEnabled.GetHashCode();
-			// Extra members affect the hash only when present, and then through the reference hash
-			// of the cached ExpandoObject.
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.IpAddress.Equals(input.IpAddress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -200,10 +200,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.NodeId.GetHashCode();
                 if (this.IpAddress != null)
                     hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
-                // ExpandoObject hashes by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

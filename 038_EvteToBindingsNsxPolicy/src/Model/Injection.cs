@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Key.Equals(input.Key))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Key != null)
                     hashCode = (hashCode * 59) + this.Key.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -152,8 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Lists count as equal only when both are null or hold equal items in the same order;
-            // a null list and an empty list are unequal.
+            // Lists count as equal only when both are null or hold equal items in the same order.
             return 
                 (
                     this.InterfaceStatistics == input.InterfaceStatistics ||
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RuntimeName.Equals(input.RuntimeName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -199,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RuntimeName != null)
                     hashCode = hashCode * 59 + this.RuntimeName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

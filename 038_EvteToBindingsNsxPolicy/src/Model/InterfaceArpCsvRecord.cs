@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only the extra fields take part in the hash, starting from 41.
                 int hashCode = 41;
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

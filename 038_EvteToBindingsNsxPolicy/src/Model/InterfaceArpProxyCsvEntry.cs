@@ -111,11 +111,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // Returns 41 when there are no extra members. Otherwise the extra-member object's
-                // reference hash is folded in as 41 * 59 + h.
+                // Returns 41 when there are no extra members.
                 int hashCode = 41;
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

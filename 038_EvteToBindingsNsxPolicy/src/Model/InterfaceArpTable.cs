@@ -250,8 +250,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgePath.Equals(input.EdgePath))
                 ) && 
                 (
-                    this.AdditionalProperties ==
-                    input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -273,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgePath != null)
                     hashCode = (hashCode * 59) + this.EdgePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

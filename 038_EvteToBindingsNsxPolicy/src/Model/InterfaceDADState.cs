@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // DadStatuses is compared element by element with SequenceEqual, so order matters;
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with extra fields are equal only when both sides have none.
+            // DadStatuses is compared element by element with SequenceEqual, so order matters.
             return
                 (
                     this.InterfacePath == input.InterfacePath ||
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DadStatuses.SequenceEqual(input.DadStatuses))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DadStatuses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // EdgePaths is order-sensitive through SequenceEqual, and a null list never equals an
-            // empty one; AdditionalProperties is compared by reference only.
+            // empty one.
             return
                 (
                     this.EdgePaths == input.EdgePaths ||
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddress.Equals(input.IpAddress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

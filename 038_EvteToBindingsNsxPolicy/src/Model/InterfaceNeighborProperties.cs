@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                       input.Neighbors != null &&
                       this.Neighbors.SequenceEqual(input.Neighbors)
                   ) && (
-                      this.AdditionalProperties == input.AdditionalProperties
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   );
         }
 
@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Neighbors)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -562,8 +562,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Each counter is compared by value. Two nulls count as equal, and null never equals a
             // number, including zero. The set/unset flags play no part, so an unset counter and a
             // counter explicitly set to null compare equal even though they serialize differently.
-            // The last clause compares the AdditionalProperties values by reference: two instances
-            // that were each given unknown JSON members get separate ExpandoObject instances.
             return
                 (
                     this.RxUnicastPacketsOnTheInterface == input.RxUnicastPacketsOnTheInterface ||
@@ -676,7 +674,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.TxPacketsDynamicResPoolOnInterface.Equals(input.TxPacketsDynamicResPoolOnInterface))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -731,7 +729,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 {
                     // This uses the hash of the cached ExpandoObject. It stays the same for the
                     // life of the instance because the cache is never replaced once built.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddresses.SequenceEqual(input.IpAddresses))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.IpAddresses)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

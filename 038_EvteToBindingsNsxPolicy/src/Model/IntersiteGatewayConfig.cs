@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FallbackSites.SequenceEqual(input.FallbackSites))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 // Null reference fields are skipped instead of contributing a value.
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -117,9 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base fields must match as well. The AdditionalProperties check relies on
-            // ExpandoObject equality, which holds only for the same instance or when both are
-            // null.
+            // Base fields must match as well.
             return 
                 base.Equals(input) && 
                 (
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Unchecked arithmetic lets the multiply wrap on overflow instead of throwing.
                 hashCode = hashCode * 59 + this.SamplingInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

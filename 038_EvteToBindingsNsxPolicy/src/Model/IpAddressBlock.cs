@@ -512,9 +512,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Lists are compared element by element with SequenceEqual, so order matters and
-            // element types must define their own Equals. AdditionalProperties is compared by
-            // reference, so two separately deserialized objects with the same unknown fields are
-            // unequal unless both have none.
+            // element types must define their own Equals.
             return base.Equals(input) &&
                 (
                     UsagePercentage == input.UsagePercentage ||
@@ -587,7 +585,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -642,7 +640,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + SubnetExclusive.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -282,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 hashCode = hashCode * 59 + this.IpAddressType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Consumer != null)
                     hashCode = hashCode * 59 + this.Consumer.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

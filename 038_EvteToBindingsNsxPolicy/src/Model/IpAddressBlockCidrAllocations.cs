@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,8 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public override int GetHashCode()
         {
             int hashCode = 41;
-            // A null long? hashes to 0, so an unset time and a time of 0 give the same hash; that
-            // is allowed because equal hashes do not require equal objects.
+            // A null long? hashes to 0, so an unset time and a time of 0 give the same hash.
             hashCode = (hashCode * 59) + this.AllocationTime.GetHashCode();
             if (this.Cidr != null)
             {
@@ -191,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -91,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.Projects.SequenceEqual(input.Projects)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

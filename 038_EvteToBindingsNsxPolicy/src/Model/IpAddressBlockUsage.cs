@@ -414,7 +414,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.OverallIpsCount.Equals(input.OverallIpsCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -470,11 +470,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 {
                     hashCode = (hashCode * 59) + this.OverallIpsCount.GetHashCode();
                 }
-                // This is the ExpandoObject's reference hash, which keeps the result consistent
-                // with the reference check in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     CreationTime.Equals(input.CreationTime))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             );
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + Size.GetHashCode();
                 hashCode = (hashCode * 59) + CreationTime.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A nullable enum compared with == is already equal when both are null. The lists must
-            // match in order, and extension data is compared by reference.
+            // A nullable enum compared with == is already equal when both are null.
             return 
                 (
                     this.Source == input.Source ||
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddresses.SequenceEqual(input.IpAddresses)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

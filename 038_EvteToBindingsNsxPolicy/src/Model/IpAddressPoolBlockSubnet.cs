@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (ReferenceEquals(AdditionalProperties, input.AdditionalProperties) ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -415,7 +415,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
                 // side effect.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

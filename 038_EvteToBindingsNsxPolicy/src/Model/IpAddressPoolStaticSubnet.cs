@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
              input.AllocationRanges != null &&
              this.AllocationRanges.SequenceEqual(input.AllocationRanges))
          ) &&
-             this.AdditionalProperties == input.AdditionalProperties;
+             JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
       }
 
       public override int GetHashCode()
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                foreach (var item in this.AllocationRanges)
                   hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -146,13 +146,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Only the discriminator and the extra members take part; ExpandoObject is compared by
-            // reference, so separately deserialized objects carrying extra members compare
-            // unequal.
+            // Only the discriminator and the extra members take part.
             return (
                     this.ResourceType == input.ResourceType ||
                     (this.ResourceType.Equals(input.ResourceType))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties );
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
@@ -162,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // 41 * 59 + 5 = 2424.
             hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -252,9 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Both enum properties are value types and always take part in the comparison. Lists compare
-      // element by element in order, while AdditionalProperties compares by reference, so two
-      // instances with their own non-null expandos are never equal.
+      // Both enum properties are value types and always take part in the comparison.
       return 
         base.Equals(input) && 
         (
@@ -286,7 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.IpBlockVisibility.Equals(input.IpBlockVisibility)
         ) &&
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -311,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         }
         hashCode = (hashCode * 59) + this.IpBlockVisibility.GetHashCode();
         if (this.AdditionalProperties != null) {
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
       return hashCode;
     }

@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Usage.SequenceEqual(input.Usage)
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -318,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Usage)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CidrsConsumed != null && this.CidrsConsumed.Equals(input.CidrsConsumed))
                 )&&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ConsumerPath.GetHashCode();
                 hashCode = (hashCode * 59) + this.CidrsConsumed.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <summary>Checks for equality of two objects</summary>
         /// <param name="input">the object to be compared with</param>
         /// <returns>
-        /// true if 2 objects are equal;
-        /// false if 2 objects are unequal;
+        /// true if 2 objects are equal.
         /// </returns>
         public bool Equals(IpPoolRange input) 
         {
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.End != null && this.End.Equals(input.End))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -424,9 +424,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Nullable value properties match when both are null or both hold the same value;
-            // string properties compare ordinally and are equal when both are null. The final term
-            // compares AdditionalProperties by reference, so distinct instances are equal only
-            // when both have no unknown fields.
+            // string properties compare ordinally and are equal when both are null.
             return
                 (
                this.TunnelStatus == input.TunnelStatus ||
@@ -517,7 +515,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.PolicyId.Equals(input.PolicyId))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -582,10 +580,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DroppedPacketsOut.GetHashCode();
                 if (this.PolicyId != null)
                     hashCode = (hashCode * 59) + this.PolicyId.GetHashCode();
-                // Hashes the ExpandoObject reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -271,7 +271,7 @@ public class IpamThirdPartyProvider : PolicyConfigResource, IExtensionData, IEqu
 
         // base.Equals is repeated before each field. The repeats do not change the result, because
         // the first call already decides the base part. Port and ResourceType are value types and
-        // are compared directly. AdditionalProperties is compared by reference.
+        // are compared directly.
         return base.Equals(input) && 
         (
             this.ServerCertificate == input.ServerCertificate ||
@@ -301,7 +301,7 @@ public class IpamThirdPartyProvider : PolicyConfigResource, IExtensionData, IEqu
             this.ResourceType == input.ResourceType ||
             this.ResourceType.Equals(input.ResourceType)
         )
-         && (this.AdditionalProperties == input.AdditionalProperties);
+         && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -327,7 +327,7 @@ public class IpamThirdPartyProvider : PolicyConfigResource, IExtensionData, IEqu
                 hashCode = hashCode * 59 + this.Username.GetHashCode();
             hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

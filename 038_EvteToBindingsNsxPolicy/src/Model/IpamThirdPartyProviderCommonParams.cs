@@ -157,8 +157,7 @@ public class IpamThirdPartyProviderCommonParams : IExtensionData, IEquatable<Ipa
             return false;
 
         // Each field counts as equal when both sides are the same reference or both are null, or
-        // when the left side's Equals accepts the right side. AdditionalProperties is compared by
-        // reference only, so two instances that both hold extension data never compare equal.
+        // when the left side's Equals accepts the right side.
         return 
         (
             this.FilterParams == input.FilterParams ||
@@ -171,7 +170,7 @@ public class IpamThirdPartyProviderCommonParams : IExtensionData, IEquatable<Ipa
             (this.PaginationParams != null &&
             this.PaginationParams.Equals(input.PaginationParams))
         )
-         && (this.AdditionalProperties == input.AdditionalProperties);
+         && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
     }
 
     /// <summary>
@@ -190,7 +189,7 @@ public class IpamThirdPartyProviderCommonParams : IExtensionData, IEquatable<Ipa
             if (this.PaginationParams != null)
                 hashCode = hashCode * 59 + this.PaginationParams.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     }

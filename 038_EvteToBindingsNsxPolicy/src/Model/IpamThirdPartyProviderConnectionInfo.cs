@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // AdditionalProperties is compared by reference. Two instances whose extra members were
-      // converted separately are equal only when both have none, so both are null.
       return
         base.Equals(input) &&
         (
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           (ConnectionStatus.Equals(input.ConnectionStatus))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       // silently on overflow in the default unchecked context.
       hashCode = hashCode * 59 + this.ConnectionStatus.GetHashCode();
       if (this.AdditionalProperties != null) {
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

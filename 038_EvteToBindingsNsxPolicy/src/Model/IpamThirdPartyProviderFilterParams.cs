@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null) {
         return false;
       }
-      // Cidr is compared by ordinal, case-sensitive string equality. AdditionalProperties is
-      // compared by reference, so it matches only when both are null or both are the same object.
+      // Cidr is compared by ordinal, case-sensitive string equality.
       return 
         (
           this.Cidr == input.Cidr ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.Cidr.Equals(input.Cidr))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.Cidr.GetHashCode();
       }
       if (this.AdditionalProperties != null) {
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Cursor.Equals(input.Cursor))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Cursor != null)
                     hashCode = (hashCode * 59) + this.Cursor.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

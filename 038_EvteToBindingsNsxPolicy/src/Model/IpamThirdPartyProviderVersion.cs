@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Null-safe comparison of Version; extra members are compared by reference only, so
-            // separately read copies with extras are unequal.
+            // Null-safe comparison of Version.
             return 
                 (
                     this.Version == input.Version ||
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Version.Equals(input.Version))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Version != null)
                     hashCode = (hashCode * 59) + this.Version.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

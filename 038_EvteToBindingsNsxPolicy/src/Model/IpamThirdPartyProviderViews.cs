@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.NetworkViews != null && input.NetworkViews != null && this.NetworkViews.SequenceEqual(input.NetworkViews))
                 ) && base.Equals(input) && ( this.DnsViews == input.DnsViews ||
                     (this.DnsViews != null && input.DnsViews != null && this.DnsViews.SequenceEqual(input.DnsViews))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties );
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         public override int GetHashCode()
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.DnsViews)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -201,7 +201,7 @@ public class Ipv4Header : VBM.IExtensionData, IEquatable<Ipv4Header>, VBV.IValid
               this.SrcIp.Equals(input.SrcIp))
              ) && 
              (
-              this.AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
     }
 
@@ -222,7 +222,7 @@ public class Ipv4Header : VBM.IExtensionData, IEquatable<Ipv4Header>, VBV.IValid
                 hashCode = (hashCode * 59) + this.SrcIp.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -1031,7 +1031,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.NeighborNotFound.Equals(input.NeighborNotFound))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1084,7 +1084,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // This is skipped when there are no extra server fields, so the hash then depends
                 // on the counters alone.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

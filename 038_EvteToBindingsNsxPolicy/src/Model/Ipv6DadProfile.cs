@@ -187,8 +187,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extra property bag is compared by reference, so two separately deserialized
-            // profiles with the same unknown fields compare unequal.
             return base.Equals(input) && 
                 (
                     this.WaitTime == input.WaitTime ||
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DadMode.Equals(input.DadMode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -225,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.NsRetries.GetHashCode();
                 hashCode = hashCode * 59 + this.DadMode.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -1207,7 +1207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NeighborNotFound.Equals(input.NeighborNotFound))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1268,7 +1268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // The extension object is mixed in only when it exists, so reading it here may
                     // trigger the one-time conversion and fill the cache.
                     if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Equal objects give equal hashes, because the same values that Equals compares
                 // feed the hash in a fixed order.
                 return hashCode;

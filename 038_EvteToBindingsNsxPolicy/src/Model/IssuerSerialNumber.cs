@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Issuer != null &&
                     this.Issuer.Equals(input.Issuer))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Issuer != null)
                     hashCode = (hashCode * 59) + this.Issuer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -212,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.KeystorePhrase != null &&
                     this.KeystorePhrase.Equals(input.KeystorePhrase))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.KeystorePhrase != null)
                     hashCode = (hashCode * 59) + this.KeystorePhrase.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Value and Key are compared by ordinal string equality, with two nulls counting as
-            // equal. AdditionalProperties is compared by reference.
+            // equal.
             return
                 (
                     this.Value == input.Value ||
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Key.Equals(input.Key))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally, with null equal to null. AdditionalProperties must
-            // be the same instance, so two separately deserialized objects with extra members are
-            // not equal.
+            // Strings are compared ordinally, with null equal to null.
             return
                 (
                     this.Value == input.Value ||
@@ -139,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Key.Equals(input.Key))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

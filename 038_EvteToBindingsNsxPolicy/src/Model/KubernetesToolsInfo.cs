@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.Compatible.Equals(input.Compatible))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A nullable bool hashes to 0 when it has no value, so no null check is needed.
                 hashCode = hashCode * 59 + this.Compatible.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -234,9 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Each property is equal when both are null or both hold equal values;
-            // AdditionalProperties is only equal by reference, so instances with extra members
-            // never match another instance.
+            // Each property is equal when both are null or both hold equal values.
             return 
                 (
                     this.L2vpnPath == input.L2vpnPath ||
@@ -260,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LocalEgress.Equals(input.LocalEgress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -283,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.LocalEgress != null)
                 hashCode = (hashCode * 59) + this.LocalEgress.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RemoteMacAddresses.SequenceEqual(input.RemoteMacAddresses)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.RemoteMacAddresses)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

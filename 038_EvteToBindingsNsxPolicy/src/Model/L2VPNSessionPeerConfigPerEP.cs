@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference; two instances with separately built
-            // expandos are equal only when both are null.
             return 
                 base.Equals(input) && 
                 (
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // overflow rather than throwing.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

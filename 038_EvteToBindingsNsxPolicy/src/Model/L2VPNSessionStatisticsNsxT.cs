@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists must be both null, the same instance, or equal in sequence; a null list and an
-            // empty list are unequal.
+            // Lists must be both null, the same instance, or equal in sequence.
             return 
                 base.Equals(input) && 
                 (
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TapTrafficCounters.SequenceEqual(input.TapTrafficCounters)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.TapTrafficCounters)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

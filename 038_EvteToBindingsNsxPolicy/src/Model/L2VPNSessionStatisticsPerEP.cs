@@ -126,8 +126,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
            
-            // AdditionalProperties is compared by reference. Two instances read from identical
-            // JSON each build their own ExpandoObject and therefore compare unequal.
             return base.Equals(input) && 
                  (
                      this.ResourceType == input.ResourceType ||
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                  ) &&
                  ( 
                      // Compare AdditionalProperties (dynamic)
-                     (this.AdditionalProperties == input.AdditionalProperties)
+                     (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
 
@@ -148,10 +146,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // ResourceType is a non-nullable enum, so it is mixed in without a null check.
                 // With base hash h and the value 1, the result is h * 59 + 1.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // An ExpandoObject hashes by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

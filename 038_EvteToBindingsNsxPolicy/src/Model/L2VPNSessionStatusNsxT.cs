@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
            
-            // base.Equals is evaluated up to three times with the same argument. The lists are
-            // compared element by element in order, and AdditionalProperties is compared by
-            // reference.
+            // base.Equals is evaluated up to three times with the same argument.
             return base.Equals(input) && 
                  (
                      this.DisplayName == input.DisplayName ||
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                  ) && 
                  ( 
                      // Compare AdditionalProperties (dynamic)
-                     (this.AdditionalProperties == input.AdditionalProperties)
+                     (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                );
         }
 
@@ -186,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // without a null guard.
                     hashCode = hashCode * 59 + this.RuntimeStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

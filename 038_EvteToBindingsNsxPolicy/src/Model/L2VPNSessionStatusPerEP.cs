@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // A null set of extra properties adds nothing, so it hashes the same as having no
             // unknown fields.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -145,8 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // ResourceType is a non-nullable enum, so the second comparison adds nothing beyond
-            // the first. AdditionalProperties is compared by reference, so two separately
-            // deserialized objects carrying extra fields compare unequal.
+            // the first.
             return
                 (
                     this.ResourceType == input.ResourceType ||
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportTunnelPath.Equals(input.TransportTunnelPath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,10 +176,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.TransportTunnelPath != null)
                     hashCode = hashCode * 59 + this.TransportTunnelPath.GetHashCode();
-                // ExpandoObject uses reference hashing, which agrees with the reference comparison
-                // used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

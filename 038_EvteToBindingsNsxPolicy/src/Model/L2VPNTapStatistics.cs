@@ -136,8 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       if (input == null)
         return false;
       // Two null counters count as equal, since the == on long? is true for both null.
-      // AdditionalProperties is compared by reference through ExpandoObject.Equals, so two
-      // instances with the same unknown members but different ExpandoObjects are unequal.
       return 
         (
           this.PacketsOut == input.PacketsOut ||(this.PacketsOut != null && this.PacketsOut.Equals(input.PacketsOut))
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null
-          && this.AdditionalProperties.Equals(input.AdditionalProperties))
+          && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -180,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.PacketsReceiveError.GetHashCode();
         hashCode = hashCode * 59 + this.PacketsSentError.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

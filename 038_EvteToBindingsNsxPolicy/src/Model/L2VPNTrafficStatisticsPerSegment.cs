@@ -324,7 +324,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         (this.PacketsSentError != null && this.PacketsSentError.Equals(input.PacketsSentError))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -356,10 +356,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.BumPacketsIn.GetHashCode();
                 hashCode = (hashCode * 59) + this.PacketsReceiveError.GetHashCode();
                 hashCode = (hashCode * 59) + this.PacketsSentError.GetHashCode();
-                // This follows the cached ExpandoObject's reference hash, matching the reference
-                // comparison used in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

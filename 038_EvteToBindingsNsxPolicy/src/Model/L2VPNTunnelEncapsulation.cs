@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PeerEndpointAddress.Equals(input.PeerEndpointAddress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PeerEndpointAddress != null)
                     hashCode = hashCode * 59 + this.PeerEndpointAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

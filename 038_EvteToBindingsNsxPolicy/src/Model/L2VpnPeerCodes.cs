@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     PeerCodes.SequenceEqual(input.PeerCodes)
                 ) &&
                 (
-                   AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

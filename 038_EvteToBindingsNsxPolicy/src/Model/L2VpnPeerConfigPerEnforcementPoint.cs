@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.EnforcementPointPath != null && this.EnforcementPointPath.Equals(input.EnforcementPointPath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -196,10 +196,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
-                // Uses the reference hash of the cached ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PacketsSentError.Equals(input.PacketsSentError))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -372,10 +372,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.BumPacketsIn.GetHashCode();
                 hashCode = hashCode * 59 + this.PacketsReceiveError.GetHashCode();
                 hashCode = hashCode * 59 + this.PacketsSentError.GetHashCode();
-                // Uses the reference hash of the cached ExpandoObject, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

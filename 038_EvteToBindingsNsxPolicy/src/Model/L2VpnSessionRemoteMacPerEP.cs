@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // null. For example, a base hash of 3 and an enum hash of 1 give 3*59+1 = 178.
                 hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

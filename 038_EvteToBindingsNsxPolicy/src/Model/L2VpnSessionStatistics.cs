@@ -124,8 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists match when both are null, the same instance, or equal item by item in order; a
-            // null list never equals an empty one.
+            // Lists match when both are null, the same instance, or equal item by item in order.
             return 
                 base.Equals(input) && 
                 (
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TrafficStatisticsPerSegment.SequenceEqual(input.TrafficStatisticsPerSegment)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.TrafficStatisticsPerSegment)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

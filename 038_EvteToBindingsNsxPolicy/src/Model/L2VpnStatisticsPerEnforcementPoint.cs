@@ -138,8 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Extra properties are compared by reference, so separately deserialized instances
-            // that carry extras are never equal.
             return
                 (
                     this.ResourceType == input.ResourceType ||
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnforcementPointPath.Equals(input.EnforcementPointPath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,9 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     public bool Equals(L2VpnTapTrafficStatistics input) {
       if (input == null)
         return false;
-      // Null counters on both sides are equal through the lifted == on long?. AdditionalProperties
-      // uses ExpandoObject.Equals, which compares references, so separately built objects with the
-      // same content are unequal.
+      // Null counters on both sides are equal through the lifted == on long?.
       return 
         (
           this.PacketsOut == input.PacketsOut ||(this.PacketsOut != null && this.PacketsOut.Equals(input.PacketsOut))
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null
-          && this.AdditionalProperties.Equals(input.AdditionalProperties))
+          && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
         );
     }
 
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + this.PacketsReceiveError.GetHashCode();
         hashCode = hashCode * 59 + this.PacketsSentError.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

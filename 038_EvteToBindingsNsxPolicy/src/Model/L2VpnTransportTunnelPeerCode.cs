@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         (this.PeerCode != null && this.PeerCode.Equals(input.PeerCode))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,10 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.PeerCode != null) {
                     hashCode = (hashCode * 59) + this.PeerCode.GetHashCode();
                 }
-                // The cached ExpandoObject hashes by reference, consistent with the reference
-                // check in Equals.
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

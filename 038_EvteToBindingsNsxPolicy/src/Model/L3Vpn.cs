@@ -565,7 +565,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DhGroups.SequenceEqual(input.DhGroups))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -624,7 +624,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Reading AdditionalProperties here can trigger the one-time conversion and caching of
             // the extension data.
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -277,7 +277,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BypassRules.SequenceEqual(input.BypassRules))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.BypassRules)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 
 

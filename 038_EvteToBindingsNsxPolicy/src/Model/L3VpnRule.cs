@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null SequenceNumber hashes to 0, the same way a null Action does.
                 hashCode = (hashCode * 59) + this.SequenceNumber.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.AdditionalProperties == input.AdditionalProperties
                     ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Null extension data is skipped, so it leaves the hash unchanged rather than
                 // adding a term.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

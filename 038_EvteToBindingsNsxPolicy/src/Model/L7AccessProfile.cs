@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.DefaultAction.Equals(input.DefaultAction))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DefaultActionLogged.GetHashCode();
                 hashCode = hashCode * 59 + this.DefaultAction.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -146,8 +146,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so instances that both hold extension
-            // data never compare equal.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Action == input.Action ||
                     (this.Action.Equals(input.Action))
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -186,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Action.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode* 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode* 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             } 
             return hashCode;
         }

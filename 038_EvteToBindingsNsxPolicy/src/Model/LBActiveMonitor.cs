@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RiseCount.Equals(input.RiseCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -324,10 +324,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Timeout.GetHashCode();
                 hashCode = (hashCode * 59) + this.FallCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.RiseCount.GetHashCode();
-                // AdditionalProperties uses the reference hash of the ExpandoObject, matching the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -145,8 +145,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // ExpandoObject does not override Equals, so the AdditionalProperties check compares
-            // references; two separately deserialized profiles with extra fields compare unequal.
             return base.Equals(input) && 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // for example a base of 3 and a field hash of 5 give 3 * 59 + 5 = 182.
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -452,10 +452,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Each property pair matches when both values are null or both are equal, so two
             // objects that both lack a count still compare equal. The base comparison is checked
-            // before every field, and it gives the same answer each time. Extension data is
-            // compared by reference on the lazily built expando objects, so two separately
-            // deserialized instances that both carry unknown JSON members are not equal. They are
-            // equal only when both have none, because both expandos are then null.
+            // before every field, and it gives the same answer each time.
             return base.Equals(input) && 
                 (
                     this.EdgeClusterPath == input.EdgeClusterPath ||
@@ -546,7 +543,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Severity == input.Severity ||
                     (this.Severity != null &&
                     this.Severity.Equals(input.Severity))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -585,10 +582,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.LoadBalancerCreditCapacity.GetHashCode();
                 hashCode = (hashCode * 59) + this.RemainingXlargeLoadBalancerCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.Severity.GetHashCode();
-                // The expando hash is reference based, so it matches the reference comparison of
-                // extension data in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -485,7 +485,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -514,10 +514,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.XForwardedFor.GetHashCode();
                     hashCode = (hashCode * 59) + this.RequestHeaderSize.GetHashCode();
                     hashCode = (hashCode * 59) + this.RequestBodySize.GetHashCode();
-                    // This hashes the ExpandoObject by reference, which stays consistent with the
-                    // reference comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Strings are compared by ordinal value and are case-sensitive. Two nulls count as
-            // equal. AdditionalProperties is compared by reference, so two separately deserialized
-            // instances whose objects both carry extra members compare unequal.
+            // equal.
             return
                 base.Equals(input) &&
                 (
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RedirectStatus.Equals(input.RedirectStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.RedirectStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

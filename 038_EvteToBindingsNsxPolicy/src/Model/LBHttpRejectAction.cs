@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Strings are compared by ordinal value and are case-sensitive, with two nulls
-            // counting as equal. The extra members are compared by reference, so two deserialized
-            // objects that both carry unknown members are unequal.
+            // counting as equal.
             return
                 base.Equals(input) &&
                 (
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ReplyMessage.Equals(input.ReplyMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ReplyMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

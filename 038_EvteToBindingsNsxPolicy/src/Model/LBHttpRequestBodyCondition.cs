@@ -211,8 +211,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each field counts as equal when both sides are null or both values are equal.
-            // AdditionalProperties is compared by reference, so two instances read from separate
-            // JSON texts with the same extra keys do not match on that term.
             return base.Equals(input) && 
                 (
                     this.BodyValue == input.BodyValue ||
@@ -230,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CaseSensitive.Equals(input.CaseSensitive))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -253,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.MatchType.GetHashCode();
                 hashCode = hashCode * 59 + this.CaseSensitive.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -240,7 +240,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two null values count as equal, and a null never equals a non-null value.
-            // AdditionalProperties is compared by reference, not by content.
             return base.Equals(input) && 
                 (
                     this.CookieValue == input.CookieValue ||
@@ -263,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CaseSensitive.Equals(input.CaseSensitive))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -289,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CaseSensitive.GetHashCode();
                 // When no unknown keys were captured, this term is skipped.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -281,7 +281,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CaseSensitive.Equals(input.CaseSensitive))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -307,7 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null CaseSensitive also hashes as 0.
                 hashCode = hashCode * 59 + this.CaseSensitive.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

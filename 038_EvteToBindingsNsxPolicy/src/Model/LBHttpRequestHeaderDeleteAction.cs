@@ -112,8 +112,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     		{
     			return false;
     		}
-    		// AdditionalProperties are compared by reference, so two instances carrying the same
-    		// extra JSON fields in separate expando objects are not equal.
     		return 
     		(base.Equals(input) && 
     			(
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     		&&     		(
     			this.AdditionalProperties == input.AdditionalProperties ||
     			this.AdditionalProperties != null &&
-    			this.AdditionalProperties == input.AdditionalProperties
+    			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     		))
 		;
     	}
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
         		if (this.AdditionalProperties != null)
         		{
-        			hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        			hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
         		return hashCode;
         	}

@@ -138,9 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     		{
     			return false;
     		}
-    		// Equality requires the base, HeaderValue, HeaderName and AdditionalProperties to
-    		// match, with AdditionalProperties compared by reference, so separate expando objects
-    		// holding the same data are not equal.
     		return 
     		(base.Equals(input) && 
     			(
@@ -157,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     		&&     		(
     			this.AdditionalProperties == input.AdditionalProperties ||
     			this.AdditionalProperties != null &&
-    			this.AdditionalProperties == input.AdditionalProperties
+    			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     		)))
 		;
     	}
@@ -183,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
         		if (this.AdditionalProperties != null)
         		{
-        			hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        			hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
         		return hashCode;
         	}

@@ -153,9 +153,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // ExpandoObject does not override Equals, so two instances that both carry extra
-            // properties compare equal only when they are the same object. Equality therefore
-            // effectively holds only when both sides have no extra properties.
             return base.Equals(input) && 
                 (
                     this.Method == input.Method ||
@@ -164,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,9 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Method.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    // This uses the reference hash of the cached ExpandoObject, which stays stable
-                    // for the life of the instance.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

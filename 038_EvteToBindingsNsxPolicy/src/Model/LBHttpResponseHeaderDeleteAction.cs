@@ -131,9 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Base fields are compared first. The header name is compared ordinally and
-            // case-sensitively, and two nulls count as equal. ExpandoObject does not override
-            // Equals, so AdditionalProperties match only when both are null or are the same
-            // instance.
+            // case-sensitively, and two nulls count as equal.
             return base.Equals(input) && 
                 (
                     this.HeaderName == input.HeaderName ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HeaderName != null)
                     hashCode = hashCode * 59 + this.HeaderName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

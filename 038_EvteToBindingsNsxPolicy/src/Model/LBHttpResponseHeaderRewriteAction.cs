@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Both header strings are compared ordinally and case-sensitively, and two nulls count
-            // as equal. ExpandoObject does not override Equals, so AdditionalProperties match only
-            // when both are null or are the same instance.
+            // as equal.
             return base.Equals(input) && 
                 (
                     this.HeaderValue == input.HeaderValue ||
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -198,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HeaderName != null)
                     hashCode = hashCode * 59 + this.HeaderName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

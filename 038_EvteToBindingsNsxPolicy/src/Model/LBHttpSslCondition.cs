@@ -718,7 +718,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SessionReused.Equals(input.SessionReused))
                 ) && base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -745,9 +745,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 hashCode = (hashCode * 59) + this.SessionReused.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    // This is the ExpandoObject's reference hash, which matches how Equals
-                    // compares this property by reference.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

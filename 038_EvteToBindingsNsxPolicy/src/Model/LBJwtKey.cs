@@ -173,9 +173,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference through ExpandoObject.Equals, so two
-            // objects read from the same JSON with extra properties come out unequal; only both
-            // null, or the same instance, compare equal there.
             return
                 (
                     this.Type == input.Type ||
@@ -184,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -201,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hash times 59 plus field hash, so Type alone gives 41 * 59 + Type.GetHashCode().
                 hashCode = (hashCode * 59) + this.Type.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -147,8 +147,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 		public bool Equals(LBMonitorProfile input) {
 			if (input == null)
 				return false;
-			// ExpandoObject does not override Equals, so the AdditionalProperties check is by
-			// reference and only passes when both are null or are the same instance.
 			return base.Equals(input) && 
 				(
 					this.ResourceType == input.ResourceType ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			// the result.
 			hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 

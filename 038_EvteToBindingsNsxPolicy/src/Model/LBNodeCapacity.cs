@@ -305,9 +305,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Each pair matches when both are null or the values are equal. Note that
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals.
+            // Each pair matches when both are null or the values are equal.
             return 
                 (
                     this.RemainingLargeLoadBalancerCount == input.RemainingLargeLoadBalancerCount ||
@@ -357,7 +355,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -385,7 +383,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NodePath.Equals(input.NodePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // side effect.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UsagePercentage.Equals(input.UsagePercentage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,7 +284,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.UsagePercentage.GetHashCode();
                 // Calling the getter triggers the lazy ExpandoObject conversion as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

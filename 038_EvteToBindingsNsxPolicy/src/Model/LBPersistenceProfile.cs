@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PersistenceShared.Equals(input.PersistenceShared))
                 ) && 
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties )
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) )
                 );
         }
 
@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null bool? hashes to 0, so this line is safe without a null check.
                 hashCode = (hashCode * 59) + this.PersistenceShared.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

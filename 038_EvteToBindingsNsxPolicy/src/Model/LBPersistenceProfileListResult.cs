@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results are compared element by element with SequenceEqual, so order matters and
-            // each profile's own Equals is used; one null list and one empty list compare unequal.
+            // each profile's own Equals is used.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties )
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) )
                 );
         }
 
@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -440,7 +440,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.TcpMultiplexingNumber.Equals(input.TcpMultiplexingNumber))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -475,7 +475,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.SnatTranslation.GetHashCode();
                     hashCode = (hashCode * 59) + this.TcpMultiplexingNumber.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

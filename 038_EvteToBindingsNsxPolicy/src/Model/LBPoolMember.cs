@@ -269,8 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Each field counts as equal when both sides are null or the values match;
-            // AdditionalProperties matches only by reference.
+            // Each field counts as equal when both sides are null or the values match.
             return
                  ( 
                      this.BackupMember == input.BackupMember ||
@@ -310,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  (
                      this.AdditionalProperties == input.AdditionalProperties ||
                      (this.AdditionalProperties != null && 
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 ); 
         }
 
@@ -338,7 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.Port != null)
                     hashCode = hashCode * 59 + this.Port.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                  return hashCode;
              }
         }

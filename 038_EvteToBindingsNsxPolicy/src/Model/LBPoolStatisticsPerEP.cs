@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                     return false;
             }
-            // AdditionalProperties is compared by reference, so two instances that each built
-            // their own ExpandoObject from identical extra fields are not equal.
             return base.Equals(input) &&  
                 (
                     this.ResourceType == input.ResourceType ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,10 +139,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // Hashes the ExpandoObject by reference identity, matching the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

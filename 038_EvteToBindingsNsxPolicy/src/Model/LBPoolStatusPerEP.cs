@@ -124,9 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extension-data term compares references, not contents, so two instances built
-            // from identical JSON with extra fields are not equal unless they share one
-            // ExpandoObject.
             return base.Equals(input) &&
                 (
                     this.ResourceType == input.ResourceType ||
@@ -134,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ResourceType.Equals(input.ResourceType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -151,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MatchConditions.SequenceEqual(input.MatchConditions)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -321,7 +321,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.MatchConditions)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

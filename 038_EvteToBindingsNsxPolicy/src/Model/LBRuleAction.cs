@@ -242,13 +242,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Type is a non-nullable enum, so it is compared by value. AdditionalProperties is
-            // compared with ==, which for ExpandoObject is reference equality.
+            // Type is a non-nullable enum, so it is compared by value.
             return (
                 Type == input.Type ||
                 Type.Equals(input.Type)
             ) && (
-                 AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -267,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when null, so an object with no extra members hashes on Type alone.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

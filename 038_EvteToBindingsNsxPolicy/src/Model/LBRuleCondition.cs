@@ -288,8 +288,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Two null Inverse values are equal through ==. Type is compared by value.
-            // AdditionalProperties is compared with ==, which for ExpandoObject is reference
-            // equality.
             return (
                 Inverse == input.Inverse ||
                 (Inverse != null &&
@@ -298,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 Type == input.Type ||
                 Type.Equals(input.Type)
             ) && (
-                 AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -320,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Type alone.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                    (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -312,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + ClientCertificatePath.GetHashCode();
                 hashCode = (hashCode * 59) + CertificateChainDepth.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -249,8 +249,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Nullable fields are compared by value, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so instances with extra fields equal
-            // each other only when they share the same object.
             return 
                 (
                     this.L4CurrentSessionRate == input.L4CurrentSessionRate ||
@@ -293,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.L4MaxSessions.Equals(input.L4MaxSessions))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -317,10 +315,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.L7CurrentSessionRate.GetHashCode();
                 hashCode = (hashCode * 59) + this.L7CurrentSessions.GetHashCode();
                 hashCode = (hashCode * 59) + this.L4MaxSessions.GetHashCode();
-                // ExpandoObject uses its reference hash, so two equal-content instances with extra
-                // fields usually hash differently.
                 if (this.AdditionalProperties != null)
-                  hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                  hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,8 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two instances match only when the base fields, ResourceType and the cached
-            // AdditionalProperties all match. ExpandoObject has no value equality of its own, so
-            // two separately deserialized objects with the same extra properties compare unequal.
+            // AdditionalProperties all match.
             return base.Equals(input) &&  
                 (
                     this.ResourceType == input.ResourceType ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

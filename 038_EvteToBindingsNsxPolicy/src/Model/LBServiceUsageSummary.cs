@@ -474,7 +474,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PoolSeverity.Equals(input.PoolSeverity))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -513,7 +513,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties builds the expando on first read, so calling GetHashCode
                 // can cause that conversion to happen.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // properties decide equality.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // no additional properties, the base hash is used unchanged.
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -86,12 +86,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The base comparison runs first, so fields declared on LBSnatTranslation must also
-            // match. When both AdditionalProperties are null the reference test succeeds.
+            // match.
             return base.Equals(input) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     // The hash is not wrapped in unchecked here; it relies on the project's
                     // default overflow checking.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Timeout.Equals(input.Timeout))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.HaPersistenceMirroringEnabled.GetHashCode();
                 hashCode = hashCode * 59 + this.Timeout.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SourceIpPersistenceEntrySize.Equals(input.SourceIpPersistenceEntrySize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -446,7 +446,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when null, so an object with no unknown fields hashes the same as if
                 // this line were absent.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -122,8 +122,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances only match here if
-            // both are null or both hold the same ExpandoObject.
             return base.Equals(input) && 
                 (
                     this.SourcePort == input.SourcePort ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SourcePort.Equals(input.SourcePort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SourcePort != null)
                 hashCode = hashCode * 59 + this.SourcePort.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

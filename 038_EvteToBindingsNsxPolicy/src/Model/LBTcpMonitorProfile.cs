@@ -144,7 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // base.Equals is checked twice, which gives the same result both times.
-            // AdditionalProperties is compared by reference, not by its contents.
             return base.Equals(input) && 
                 (
                     this.Send == input.Send ||
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Receive.Equals(input.Receive))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Receive != null)
                 hashCode = hashCode * 59 + this.Receive.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Also true when both Send values are null. base.Equals appears twice, and
-            // AdditionalProperties is compared by reference.
             return base.Equals(input) && 
                 (
                     this.Send == input.Send ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Receive.Equals(input.Receive))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Receive != null)
                 hashCode = hashCode * 59 + this.Receive.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -264,10 +264,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hashes to zero instead of throwing.
                 hashCode = hashCode * 59 + this.MatchType.GetHashCode();
                 hashCode = hashCode * 59 + this.CaseSensitive.GetHashCode();
-                // Extension data is hashed by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.VariableName != null && this.VariableName.Equals(input.VariableName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.VariableName != null)
                     hashCode = (hashCode * 59) + this.VariableName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -430,10 +430,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Every property is compared with the same two-part test. Nullable == is true when
             // both are null or both hold equal values, and the Equals branch is reached only when
             // this side is non-null. Base equality must hold as well; it is evaluated again before
-            // each property, but the result is the same each time. AdditionalProperties is
-            // compared by reference, so two instances whose extra fields hold equal content but
-            // live in different ExpandoObjects are unequal. They compare equal only when both are
-            // null or share the same object.
+            // each property, but the result is the same each time. They compare equal only when
+            // both are null or share the same object.
             return 
                 base.Equals(other) &&
                 (
@@ -538,7 +536,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Severity.Equals(other.Severity)
                 ) && 
                 (
-                    AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -580,10 +578,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + this.RemainingXlargeLoadBalancerCount.GetHashCode();
                         hashCode = (hashCode * 59) + this.Severity.GetHashCode();
                         // Reading AdditionalProperties here builds and caches the ExpandoObject as
-                        // a side effect. ExpandoObject does not override GetHashCode, so this term
-                        // is identity-based, which matches the reference comparison in Equals.
+                        // a side effect.
                         if (AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     return hashCode;
                 }
         }

@@ -582,7 +582,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -651,7 +651,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				// AdditionalProperties is read through its getter here, which may trigger the lazy
 				// conversion from _jsonExtensionData.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 				return hashCode;
 			}

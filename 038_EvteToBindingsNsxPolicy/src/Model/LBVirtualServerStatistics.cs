@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -181,9 +181,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.VirtualServerPath.GetHashCode();
             if (this.Statistics != null)
                 hashCode = hashCode * 59 + this.Statistics.GetHashCode();
-            // The ExpandoObject hash is reference-based, so it matches only for the same instance.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

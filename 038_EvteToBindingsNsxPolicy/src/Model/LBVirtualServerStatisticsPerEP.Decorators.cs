@@ -133,9 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances deserialized
-            // separately with the same extra fields are never equal unless both have no extra
-            // fields.
             return base.Equals(input) && 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -143,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ResourceType.Equals(input.ResourceType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,10 +155,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 if (this.ResourceType != null)
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
-                // An ExpandoObject hashes by reference, so this term differs between instances
-                // with identical extra fields, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -191,8 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // base.Equals is called three times here with the same result each time; the field
-            // checks in between are the part that differs.
+            // base.Equals is called three times here with the same result each time.
             return base.Equals(input) && 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.VirtualServerPath.Equals(input.VirtualServerPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -230,9 +229,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.VirtualServerPath != null)
                     hashCode = hashCode * 59 + this.VirtualServerPath.GetHashCode();
-                // Reference based, like the AdditionalProperties comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

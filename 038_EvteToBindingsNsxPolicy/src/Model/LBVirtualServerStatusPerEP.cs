@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (ResourceType != null &&
                     ResourceType.Equals(input.ResourceType))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (ResourceType != null)
                     hashCode = hashCode * 59 + ResourceType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

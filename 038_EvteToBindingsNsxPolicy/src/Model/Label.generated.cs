@@ -261,7 +261,7 @@ public class Label : IExtensionData, IEquatable<Label>, IValidatableObject
                     (Hover != null &&
                     Hover.Equals(input.Hover))
                 ) && 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -293,7 +293,7 @@ public class Label : IExtensionData, IEquatable<Label>, IValidatableObject
                     hashCode = hashCode * 59 + Hover.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

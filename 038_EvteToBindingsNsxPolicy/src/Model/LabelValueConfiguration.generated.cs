@@ -225,7 +225,7 @@ public class LabelValueConfiguration : WidgetConfiguration, IExtensionData, IEqu
                     (SubType != null &&
                     SubType.Equals(input.SubType))
                 ) && 
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -254,7 +254,7 @@ public class LabelValueConfiguration : WidgetConfiguration, IExtensionData, IEqu
                     hashCode = hashCode * 59 + SubType.GetHashCode();
                 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               } else { return false; }
               
               // Lists compare element by element in order, so the same NICs in a different order
-              // are unequal; one null and one non-null list are unequal.
+              // are unequal.
               if ( Pnics == input.Pnics ||
                   (Pnics != null &&input.Pnics != null &&Pnics.SequenceEqual(input.Pnics))) {
               // Pnics
@@ -186,9 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               // MgmtDvportgroups
               } else { return false; }
               
-              // Compared by reference only, so two instances are equal here only when both have no
-              // extension data or share the same object.
-              if (this.AdditionalProperties == input.AdditionalProperties) {
+              if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
               // AdditionalProperties
               } else { return false; }
             return true;
@@ -216,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               foreach (var item in MgmtDvportgroups)
                hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
              if (AdditionalProperties != null)
-              hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+              hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

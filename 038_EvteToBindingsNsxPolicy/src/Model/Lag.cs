@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               // Name
               } else { return false; }
               
-              // Order-sensitive element comparison; one null and one non-null list are unequal.
+              // Order-sensitive element comparison.
               if ( Uplinks == input.Uplinks ||
                   (Uplinks != null &&input.Uplinks != null &&Uplinks.SequenceEqual(input.Uplinks))) {
               // Uplinks
@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               } else { return false; }
               
               // Reference comparison only, as in the other model.
-              if (this.AdditionalProperties == input.AdditionalProperties) {
+              if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
               // AdditionalProperties
               } else { return false; }
             return true;
@@ -300,7 +300,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 
                     hashCode = hashCode * 59 + this.LoadBalanceAlgorithm.GetHashCode();
                  if (AdditionalProperties != null)
-                  hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SamplingRate == input.SamplingRate ||                    this.SamplingRate.Equals(input.SamplingRate)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = (hashCode * 59) + this.SamplingRate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,9 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // extension data are never equal, even when that data is identical; only when both
-            // have none does this part hold.
             return 
                 (
                     this.NumColumns == input.NumColumns ||
@@ -119,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.NumRows != null &&
                     this.NumRows.Equals(input.NumRows))
                 ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
         }
 
@@ -136,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.NumRows.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode* 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode* 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             } 
             return hashCode;
         }

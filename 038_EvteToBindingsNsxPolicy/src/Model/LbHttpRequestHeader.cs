@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HeaderName.Equals(input.HeaderName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,10 +188,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.HeaderValue.GetHashCode();
                 if (this.HeaderName != null)
                     hashCode = hashCode * 59 + this.HeaderName.GetHashCode();
-                // Hashes the ExpandoObject by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

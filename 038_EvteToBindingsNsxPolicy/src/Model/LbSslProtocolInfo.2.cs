@@ -237,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IsSecure.Equals(input.IsSecure)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Without extra fields this term is skipped, which matches Equals treating two
                 // nulls as equal.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

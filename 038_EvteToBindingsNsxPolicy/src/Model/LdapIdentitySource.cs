@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.LdapServers != null &&
                     LdapServers.SequenceEqual(input.LdapServers)
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in LdapServers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

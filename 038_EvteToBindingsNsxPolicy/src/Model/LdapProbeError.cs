@@ -205,8 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // ErrorType is nullable, so == covers both-null; extra properties compare by reference
-            // because ExpandoObject has no value equality.
+            // ErrorType is nullable, so == covers both-null.
             return 
                 (
                     this.ErrorType == input.ErrorType ||
@@ -216,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||   
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -231,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
                 hashCode = (hashCode * 59) + this.ErrorType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

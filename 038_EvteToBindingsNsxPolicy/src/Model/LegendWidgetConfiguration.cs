@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Layout.Equals(input.Layout))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Layout != null)
                 hashCode = (hashCode * 59) + Layout.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Quota.Equals(input.Quota))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Quota != null)
                 hashCode = (hashCode * 59) + Quota.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

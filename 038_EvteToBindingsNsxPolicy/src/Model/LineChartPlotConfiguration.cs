@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
             // Each nullable is equal when both sides are null or both hold the same value.
             // Presence flags are not compared, so an unset property equals one explicitly set to
-            // null. AdditionalProperties is compared by reference only.
+            // null.
             return 
                 base.Equals((WidgetPlotConfiguration)input) && 
                 (
@@ -476,7 +476,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -505,7 +505,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // AdditionalProperties is mixed in only when it is non-null. Its hash is by
                 // reference, like the Equals comparison.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

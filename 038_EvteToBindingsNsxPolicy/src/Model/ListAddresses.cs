@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ListAddresses input) {
             if (input == null)
                 return false;
-            // Null lists match only each other; otherwise items are compared in order, so the same
-            // leases in another order are unequal.
+            // Null lists match only each other.
             return 
                 (
                     this.Leases == input.Leases ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Leases.SequenceEqual(input.Leases)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Leases)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

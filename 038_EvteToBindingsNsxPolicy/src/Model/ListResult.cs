@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SortBy.Equals(input.SortBy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SortBy != null)
                     hashCode = hashCode * 59 + this.SortBy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Starts from the base hash, so any field the base class folds in also affects
                 // this result.
                 return hashCode;

@@ -197,9 +197,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances deserialized
-            // separately with the same unknown fields are still unequal; only both being null
-            // matches.
             return
                 (
                     TraceConfig == input.TraceConfig ||
@@ -218,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (DatapathStatsConfig != null && DatapathStatsConfig.Equals(input.DatapathStatsConfig))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -255,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

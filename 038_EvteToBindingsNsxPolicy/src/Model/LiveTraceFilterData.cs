@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ResourceType.Equals(input.ResourceType)
                 ) && 
                 (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
              if (this.AdditionalProperties != null)
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       (
         this.AdditionalProperties == input.AdditionalProperties ||
         this.AdditionalProperties != null &&
-        this.AdditionalProperties.Equals(input.AdditionalProperties)
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.SessionId != null)
         hashCode = hashCode * 59 + this.SessionId.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

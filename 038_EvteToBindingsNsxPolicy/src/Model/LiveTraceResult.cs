@@ -248,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TraceResults.SequenceEqual(input.TraceResults)
                 ) && 
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -278,7 +278,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.TraceResults)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

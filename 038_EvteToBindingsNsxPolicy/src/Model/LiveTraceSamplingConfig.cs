@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.SamplingRate != null &&
                     this.SamplingRate.Equals(input.SamplingRate))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>Gets the hash code</summary>
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // This reads AdditionalProperties, which can build and cache the expando as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                   hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

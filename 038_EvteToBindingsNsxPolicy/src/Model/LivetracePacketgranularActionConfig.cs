@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ReverseFilter.Equals(input.ReverseFilter))
                 ) && 
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -313,7 +313,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ReverseFilter != null)
                     hashCode = hashCode * 59 + this.ReverseFilter.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,7 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Enabled is compared by value, but extension data only by reference.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = 41;
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               ) 
               &&
              (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
         }
 
@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Hash code generation for the AdditionalProperties
                 if(AdditionalProperties != null)
-				   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				// For example, with only OptimizedIps set and its list hash h, the result is
 				// 41*59+h = 2419+h, wrapping on overflow.
 				return hashCode;

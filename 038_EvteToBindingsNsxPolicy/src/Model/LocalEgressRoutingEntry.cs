@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 						hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 				// Hash code generation for the AdditionalProperties
                 if(AdditionalProperties != null)
-				   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+				   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				// For example, with only NexthopAddress set and its hash s, the result is 41*59+s
 				// = 2419+s, wrapping in the unchecked block.
 				return hashCode;

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (this.BroadcastRxpps != null &&
                 this.BroadcastRxpps.Equals(input.BroadcastRxpps))
             ) && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -168,9 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + BroadcastTxpps.GetHashCode();
                 hashCode = (hashCode * 59) + BroadcastRxpps.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    // Uses the reference hash of the cached object, in line with the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -221,8 +221,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 
 			// The "==" test covers both-null; the Equals branch covers both-set.
-			// AdditionalProperties compares by reference, so two instances with equal extra
-			// members but separate ExpandoObjects are unequal.
 			return
 				(
 					this.VnicRxpps == input.VnicRxpps ||
@@ -257,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -278,7 +276,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				hashCode = hashCode * 59 + this.VnicTxmbps.GetHashCode();
 				hashCode = hashCode * 59 + this.VnicTxpps.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

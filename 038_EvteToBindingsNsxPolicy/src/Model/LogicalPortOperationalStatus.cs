@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					hashCode = hashCode * 59 + this.LogicalPortId.GetHashCode();
 				hashCode = hashCode * 59 + this.Status.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

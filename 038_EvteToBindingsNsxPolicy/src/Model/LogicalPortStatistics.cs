@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,9 +165,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.LogicalPortId.GetHashCode();
                 // A null timestamp hashes to 0, so no null check is needed here.
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
-                // Hashing the expando by reference agrees with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // The per-node lists match when both are null or their items are equal in order. Extra
-            // properties are compared by reference, so two separately read instances with unknown
-            // properties do not compare equal.
+            // The per-node lists match when both are null or their items are equal in order.
             return 
                 (
                     this.PerNodeStatistics == input.PerNodeStatistics ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LogicalRouterPortId.Equals(input.LogicalRouterPortId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.LogicalRouterPortId != null)
                 hashCode = hashCode * 59 + this.LogicalRouterPortId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

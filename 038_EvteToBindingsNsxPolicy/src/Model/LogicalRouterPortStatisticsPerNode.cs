@@ -103,8 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Base counters are compared first, and the base check is repeated before the
-            // transport node id. Extra properties are compared by reference, so only the same
-            // expando instance or two nulls match.
+            // transport node id.
             return base.Equals(input) &&
                 (
                     this.SubClusterId == input.SubClusterId ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeId.Equals(input.TransportNodeId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TransportNodeId != null)
                 hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

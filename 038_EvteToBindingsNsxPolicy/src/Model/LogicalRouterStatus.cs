@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 input.PerNodeStatus != null &&
                 this.PerNodeStatus.SequenceEqual(input.PerNodeStatus)
             ) {
-              if (this.AdditionalProperties == input.AdditionalProperties) {
+              if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
                 return true;
               }
             }
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       }
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

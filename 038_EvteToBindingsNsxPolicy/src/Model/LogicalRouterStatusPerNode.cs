@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         (this.IsDefaultSubCluster != null &&
                         this.IsDefaultSubCluster.Equals(input.IsDefaultSubCluster))
                     ) {
-                      if (this.AdditionalProperties == input.AdditionalProperties) {
+                      if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)) {
                         return true;
                       }
                     }
@@ -336,7 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       hashCode = (hashCode * 59) + this.ServiceGroupHaStatus.GetHashCode();
       hashCode = (hashCode * 59) + this.IsDefaultSubCluster.GetHashCode();
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

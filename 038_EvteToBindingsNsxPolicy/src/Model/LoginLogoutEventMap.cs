@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.EventType.Equals(input.EventType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -277,10 +277,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 hashCode = hashCode * 59 + this.EventType.GetHashCode();
 
-                // The ExpandoObject hash comes from its reference, so an event that carries extra
-                // JSON almost never hashes the same as another event.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

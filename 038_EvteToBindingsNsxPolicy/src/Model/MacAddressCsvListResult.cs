@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
                 
         }
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null LastUpdateTimestamp hashes to 0, so it needs no null check.
             hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -306,8 +306,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two profiles deserialized
-            // separately with the same unknown keys are not equal unless both have none.
             return base.Equals(input) && 
                 (
                     MacLearningEnabled == input.MacLearningEnabled ||
@@ -343,7 +341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.MacChangeEnabled != null &&
                     this.MacChangeEnabled.Equals(input.MacChangeEnabled))
                 ) 
-                && this.AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -364,11 +362,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.UnknownUnicastFloodingEnabled.GetHashCode();
                     hashCode = (hashCode * 59) + this.MacLimit.GetHashCode();
                     hashCode = (hashCode * 59) + this.MacChangeEnabled.GetHashCode();
-                // Only mixed in when present; its hash comes from the object's identity, not its
-                // contents.
+                // Only mixed in when present.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                     return hashCode;
             }

@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     VtepMacAddress.Equals(input.VtepMacAddress))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (VtepMacAddress != null)
                     hashCode = hashCode * 59 + VtepMacAddress.GetHashCode();
                     if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

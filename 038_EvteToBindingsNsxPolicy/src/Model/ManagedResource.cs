@@ -454,7 +454,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LastModifiedTime.Equals(input.LastModifiedTime))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -508,9 +508,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LastModifiedTime.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // ExpandoObject hashes by reference, in line with the reference comparison in
-                    // Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -333,9 +333,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null)
               return false;
 
-            // Lists are compared element by element, with two nulls counting as equal;
-            // AdditionalProperties is compared by reference, since ExpandoObject does not override
-            // Equals. Presence flags are not part of equality.
+            // Lists are compared element by element, with two nulls counting as equal; Presence
+            // flags are not part of equality.
             if (
                 base.Equals(input) &&
                   (
@@ -385,7 +384,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   (
                       this.AdditionalProperties == input.AdditionalProperties ||
                       (this.AdditionalProperties != null &&
-                      this.AdditionalProperties.Equals(input.AdditionalProperties))
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                   ))
               {
                   return true;
@@ -421,7 +420,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeClusterPath.GetHashCode();
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
           return hashCode;
       }

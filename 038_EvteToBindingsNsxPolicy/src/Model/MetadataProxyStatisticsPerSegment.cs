@@ -171,9 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// Compares the numeric counters, compares SegmentPath by value with null equal to null,
-        /// and compares AdditionalProperties with ==, which is reference equality for
-        /// ExpandoObject. Two instances without extra properties both hold null there.
+        /// Two instances without extra properties both hold null there.
         /// </summary>
         public bool Equals(MetadataProxyStatisticsPerSegment input)
         {
@@ -206,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.SucceededResponsesFromNovaServer.Equals(input.SucceededResponsesFromNovaServer))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +226,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ErrorResponsesFromNovaServer.GetHashCode();
                 hashCode = (hashCode * 59) + this.SucceededResponsesFromNovaServer.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

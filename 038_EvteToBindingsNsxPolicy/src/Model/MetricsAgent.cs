@@ -76,14 +76,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Base fields must match first. Two null values count as equal through ==.
-            // AdditionalProperties is compared by reference.
             return base.Equals((UAAgentCommonResource)input) && 
                 (
                     this.EnableTimeSeriesMetricsIngestion == input.EnableTimeSeriesMetricsIngestion ||
                     (this.EnableTimeSeriesMetricsIngestion.HasValue && this.EnableTimeSeriesMetricsIngestion.Equals(input.EnableTimeSeriesMetricsIngestion))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -96,7 +95,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.EnableTimeSeriesMetricsIngestion.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

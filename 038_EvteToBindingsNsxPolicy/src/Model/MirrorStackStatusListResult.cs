@@ -165,9 +165,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     return false;
                 }
-                // SequenceEqual compares the result lists element by element, while
-                // AdditionalProperties is compared by reference, so two instances with equal but
-                // separately built extra data are not equal.
                 return 
                     base.Equals(input) && 
                     (
@@ -182,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.OverallStatus.Equals(input.OverallStatus))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
     
@@ -202,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.OverallStatus.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.UplinkTxRingSize.Equals(input.UplinkTxRingSize))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
     
@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.UplinkTxRingSize.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     return hashCode;
                 }

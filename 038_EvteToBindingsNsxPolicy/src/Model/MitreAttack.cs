@@ -245,7 +245,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TacticUrl.Equals(input.TacticUrl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -265,10 +265,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TacticName.GetHashCode();
                 if (this.TacticUrl != null)
                 hashCode = hashCode * 59 + this.TacticUrl.GetHashCode();
-                // Reference-based hash of the ExpandoObject, which agrees with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

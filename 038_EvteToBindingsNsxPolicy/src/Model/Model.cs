@@ -134,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.Tags != null &&
                     this.Tags.SequenceEqual(input.Tags)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Tags)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
@@ -386,7 +386,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -406,7 +406,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + item.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Params.SequenceEqual(input.Params))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Params)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists match when they are the same reference, or when both are non-null and their
-            // elements are equal in order; a null list never equals an empty one.
+            // elements are equal in order.
             return 
                 (
                     this.Errors == input.Errors ||
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FlowInfo.SequenceEqual(input.FlowInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.FlowInfo)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

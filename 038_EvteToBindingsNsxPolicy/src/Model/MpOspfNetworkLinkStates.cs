@@ -213,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.SequenceNumber.Equals(input.SequenceNumber))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // Reading AdditionalProperties can trigger the lazy conversion, so hashing may allocate on
         // first use.
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.LinkStateId.Equals(input.LinkStateId))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
     }
 
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         // This read may run the lazy ExpandoObject conversion.
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

@@ -221,8 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Scalars match when both are null or equal; the two lists match when they are the
-            // same reference or both non-null with the same items in the same order.
+            // Scalars match when both are null or equal.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -252,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ComputeCollectionDeploymentStatus.Equals(input.ComputeCollectionDeploymentStatus))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -280,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
                     hashCode = hashCode * 59 + this.ComputeCollectionDeploymentStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

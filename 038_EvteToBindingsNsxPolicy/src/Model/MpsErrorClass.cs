@@ -136,9 +136,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Strings and ids are compared by value, but AdditionalProperties is compared by
-			// reference, so two instances read from identical JSON with extra fields are not
-			// equal.
 			return 
 				(
 					this.ErrorMessage == input.ErrorMessage ||
@@ -156,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.ErrorId.Equals(input.ErrorId))
 				) && 
 				(
-					this.AdditionalProperties == null ? input.AdditionalProperties == null : this.AdditionalProperties == input.AdditionalProperties
+					this.AdditionalProperties == null ? input.AdditionalProperties == null : JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -176,10 +173,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				// ErrorId is added even when null, since a null long? hashes to zero rather than
 				// throwing.
 				hashCode = hashCode * 59 + this.ErrorId.GetHashCode();
-				// AdditionalProperties hashes by reference, matching the reference comparison in
-				// Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

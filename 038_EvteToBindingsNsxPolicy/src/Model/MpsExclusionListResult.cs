@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				return false;
 			}
 			// Results match when both are null, or when both lists hold equal items in the same
-			// order; the additional properties match only when both are the same instance or both
-			// null.
+			// order.
 			return base.Equals(input) &&
 				(
 					this.Results == input.Results ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.Results.SequenceEqual(input.Results)
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

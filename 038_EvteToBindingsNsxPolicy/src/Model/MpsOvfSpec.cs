@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				return false;
 			}
 			// Name and address are compared ordinally and case-sensitively; two nulls count as
-			// equal. The additional properties must be the same instance or both null.
+			// equal.
 			return 
 				(
 					this.Name == input.Name ||
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.OvfUrl.Equals(input.OvfUrl))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = hashCode * 59 + this.OvfUrl.GetHashCode();
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

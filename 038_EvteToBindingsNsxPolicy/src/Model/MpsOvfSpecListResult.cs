@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			{
 				return false;
 			}
-			// Equal when the base parts are equal, the results hold equal entries in order or are
-			// both null, and the additional properties are the same instance or both null.
 			return base.Equals(input) &&
 				(
 					this.Results == input.Results ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.Results.SequenceEqual(input.Results)
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				}
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 				return hashCode;
 			}

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.SvmProperties == input.SvmProperties ||
                 (this.SvmProperties != null &&
                 this.SvmProperties.Equals(input.SvmProperties))
-            ) && (this.AdditionalProperties == input.AdditionalProperties);
+            ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ComputeCollectionId.Equals(input.ComputeCollectionId))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ComputeCollectionId != null)
                 hashCode = hashCode * 59 + this.ComputeCollectionId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -139,9 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings are compared by ordinal value, and two nulls are equal. The additional
-            // properties are compared by reference, so two instances with extra members differ
-            // unless they share the same object.
+            // Strings are compared by ordinal value, and two nulls are equal.
             return
                 (
                     this.StorageId == input.StorageId ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeploymentSpecName.Equals(input.DeploymentSpecName))
                 ) &&
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DeploymentSpecName != null)
                 hashCode = hashCode * 59 + this.DeploymentSpecName.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -208,8 +208,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      if (input == null)
        return false;
      // The string fields compare by ordinal value, and two nulls count as equal.
-     // AdditionalProperties compares by reference, so two objects with equal extra JSON members
-     // count as equal only when both have none.
      return
        (
          this.IpAllocationType == input.IpAllocationType ||
@@ -231,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          this.IpPoolId.Equals(input.IpPoolId))
        ) &&
        (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
    }
 
@@ -255,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.IpPoolId != null)
          hashCode = hashCode * 59 + this.IpPoolId.GetHashCode();
        if (this.AdditionalProperties != null)
-         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+         hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
        return hashCode;
      }
    }

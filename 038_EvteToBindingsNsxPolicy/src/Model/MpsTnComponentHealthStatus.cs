@@ -137,8 +137,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
      if (input == null)
        return false;
      // The string fields compare by ordinal value, and two nulls count as equal.
-     // AdditionalProperties compares by reference, so equal extra members match only when both
-     // sides have none.
      return
        (
          this.IsStale == input.IsStale ||
@@ -161,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
          this.ServiceName.Equals(input.ServiceName))
        ) &&
        (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
    }
 
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         if (this.ServiceName != null)
          hashCode = hashCode * 59 + this.ServiceName.GetHashCode();
        if (this.AdditionalProperties != null)
-         hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+         hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
        return hashCode;
      }
    }

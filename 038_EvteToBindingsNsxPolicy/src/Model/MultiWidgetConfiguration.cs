@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Widgets match when both are null, the same list, or equal item by item in order. The
-            // extra fields match only when both are null or the same object, because ExpandoObject
-            // compares by reference.
+            // Widgets match when both are null, the same list, or equal item by item in order.
             return base.Equals(input) &&
                 (Widgets == input.Widgets ||
                     Widgets != null &&
@@ -127,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (Navigation == input.Navigation ||
                     (Navigation != null &&
                         Navigation.Equals(input.Navigation))) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

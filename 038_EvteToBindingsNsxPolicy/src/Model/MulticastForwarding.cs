@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OutgoingInterfaces.SequenceEqual(input.OutgoingInterfaces)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -228,7 +228,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.OutgoingInterfaces)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

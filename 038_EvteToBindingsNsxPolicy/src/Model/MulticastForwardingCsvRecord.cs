@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // With one member hashing to 7, the result is 41 * 59 + 7 = 2426.
                 int hashCode = 41;
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -107,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Ifuid != null &&
                     this.Ifuid.Equals(input.Ifuid))
                 ) && (
-                    (dynamic)this.AdditionalProperties == (dynamic)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Ifuid != null)
                     hashCode = hashCode * 59 + this.Ifuid.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.McastForwarding != null &&
                     this.McastForwarding.SequenceEqual(input.McastForwarding)
                 ) && (
-                    (dynamic)this.AdditionalProperties == (dynamic)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -184,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.McastForwarding)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

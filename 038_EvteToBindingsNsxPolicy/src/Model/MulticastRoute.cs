@@ -134,8 +134,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Each property counts as equal when both sides are null or when Equals matches.
-            // AdditionalProperties compares by reference, so two routes that both carry unknown
-            // fields are never equal unless they share the same expando instance.
             return
                 (this.Ttl == input.Ttl ||
                     (this.Ttl != null &&
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -201,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -68,12 +68,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public override int GetHashCode()
         {
-            // With no unknown fields the hash is always 41. Otherwise it depends on the expando's
-            // reference hash.
+            // With no unknown fields the hash is always 41.
             int hashCode = 41;
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.RoutePreference != null &&
                     this.RoutePreference.Equals(input.RoutePreference))
                 ) && 
-                 (this.AdditionalProperties == input.AdditionalProperties);
+                 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -247,10 +247,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Subnet != null)
                     hashCode = (hashCode * 59) + this.Subnet.GetHashCode();
                 hashCode = (hashCode * 59) + this.RoutePreference.GetHashCode();
-                // Reading AdditionalProperties may build and cache the ExpandoObject as a side
-                // effect, and its hash is reference based, in line with Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -189,9 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // The base comparison is repeated before every field, and since it is side-free the
-            // repeats only cost time. The final term compares AdditionalProperties by reference,
-            // so two instances that each hold unknown JSON fields compare unequal even when those
-            // fields match, and two without any compare equal.
+            // repeats only cost time.
             return base.Equals(input) && 
                 (
                     this.Version == input.Version ||
@@ -219,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeployedBy.Equals(input.DeployedBy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -244,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DeployedBy != null)
                 hashCode = hashCode * 59 + this.DeployedBy.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

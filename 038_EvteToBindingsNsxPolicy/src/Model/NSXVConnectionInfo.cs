@@ -185,9 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings are compared by ordinal value. The extension data is compared by
-            // ExpandoObject reference, so two separately deserialized instances with extra members
-            // are not equal.
+            // Strings are compared by ordinal value.
             return 
                 base.Equals(input) && 
                 (
@@ -208,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Username.Equals(input.Username))
                 ) && 
                     ( this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties));
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -227,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Username != null)
                     hashCode = hashCode * 59 + this.Username.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -80,13 +80,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Name is compared ordinally, so case matters. Extra fields match only when both are
-            // null or the same object.
+            // Name is compared ordinally, so case matters.
             return base.Equals(input) && 
                 (Name == input.Name ||
                     (Name != null &&
                         Name.Equals(input.Name))) && 
-                (AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

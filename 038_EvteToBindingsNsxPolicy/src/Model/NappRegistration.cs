@@ -357,7 +357,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.KafkaTopicContext.Equals(input.KafkaTopicContext))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -393,7 +393,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.KafkaTopicContext != null)
                     hashCode = hashCode * 59 + this.KafkaTopicContext.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Lists are equal when both are the same reference, or both non-null with the same
-            // items in the same order as judged by each item's Equals; a null list never equals an
-            // empty one.
+            // items in the same order as judged by each item's Equals.
             return 
               (
               this.NappRegistrationResults == input.NappRegistrationResults ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               (
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
         /// <summary>
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.NappRegistrationResults)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                  hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   )
               );
         }
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TotalBytes.GetHashCode();
                 hashCode = hashCode * 59 + this.ActiveSessions.GetHashCode();
                 if (this.AdditionalProperties != null)
-                  hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

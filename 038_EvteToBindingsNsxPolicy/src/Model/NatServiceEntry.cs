@@ -270,7 +270,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -294,10 +294,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SourcePorts.GetHashCode();
                 if (this.DestinationPorts != null)
                     hashCode = hashCode * 59 + this.DestinationPorts.GetHashCode();
-                // The hash uses the reference hash of the cached ExpandoObject, which matches the
-                // reference-based equality above.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // same amount.
                     hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

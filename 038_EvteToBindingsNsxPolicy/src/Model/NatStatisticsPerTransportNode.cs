@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 return false;
 
             // base.Equals appears twice; the second call changes nothing because the first has
-            // already passed. AdditionalProperties is compared by reference, so two separately
-            // deserialized instances that carry extra fields are not equal.
+            // already passed.
             return base.Equals(input) &&
                 (
                     this.TransportNodeId == input.TransportNodeId ||
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // A null LastUpdateTimestamp hashes to 0, so null and unset give the same value.
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

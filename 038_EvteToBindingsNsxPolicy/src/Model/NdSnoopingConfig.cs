@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.NdSnoopingEnabled != null &&
                     this.NdSnoopingEnabled.Equals(input.NdSnoopingEnabled))
                 ) && 
-                 (this.AdditionalProperties == input.AdditionalProperties);
+                 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.NdSnoopingLimit.GetHashCode();
                 hashCode = (hashCode * 59) + this.NdSnoopingEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -419,7 +419,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SystemDesc.Equals(input.SystemDesc))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -462,11 +462,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.PortDesc.GetHashCode();
                 if (this.SystemDesc != null)
                     hashCode = hashCode * 59 + this.SystemDesc.GetHashCode();
-                    // The ExpandoObject hash is by reference. Two instances with the same unknown
-                    // fields can then hash differently, but Equals also compares this by
-                    // reference, so the two stay consistent.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 // Skipped null reference fields add nothing, so the result depends on which fields
                 // are set as well as on their values.

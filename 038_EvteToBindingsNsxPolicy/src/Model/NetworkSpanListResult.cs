@@ -122,15 +122,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results are compared element by element, so two lists of equal spans count as equal.
-            // AdditionalProperties is compared by reference, so two instances that each hold extra
-            // fields are equal only when those fields are the same object.
             return base.Equals(input) &&
                     (
                         this.Results == input.Results ||
                         this.Results != null &&
                         input.Results != null &&
                         this.Results.SequenceEqual(input.Results)
-                    ) && (this.AdditionalProperties == input.AdditionalProperties);
+                    ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

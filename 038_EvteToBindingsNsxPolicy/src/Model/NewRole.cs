@@ -190,8 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // String fields use ordinal, case-sensitive equality. AdditionalProperties is compared
-            // by reference, as with the other models.
+            // String fields use ordinal, case-sensitive equality.
             return
                 (
                     this.NewRoleDescription == input.NewRoleDescription ||
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NewRoleId == input.NewRoleId ||
                     (this.NewRoleId != null &&
                     this.NewRoleId.Equals(input.NewRoleId))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -228,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NewRoleId != null)
                     hashCode = (hashCode * 59) + this.NewRoleId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

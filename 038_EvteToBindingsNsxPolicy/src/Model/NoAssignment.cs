@@ -79,14 +79,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
         public bool Equals (NoAssignment input) {
             if (input == null)
                 return false;
-            // The base-class fields are compared first. ExpandoObject.Equals is reference
-            // equality, so extra fields from separate deserializations never match.
+            // The base-class fields are compared first.
             return
                 base.Equals (input) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals (input.AdditionalProperties))
+                     Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // base.Equals being part of equality.
             int hashCode = base.GetHashCode ();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode ();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

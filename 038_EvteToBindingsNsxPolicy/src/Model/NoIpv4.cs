@@ -77,10 +77,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first. AdditionalProperties is compared by reference, so it
-            // matches only when both are null or it is the same object.
+            // Base fields are compared first.
             return base.Equals(input)
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -92,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Builds on the base hash so that fields held by the base are still part of it.
             int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -246,8 +246,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // String fields compare by value, and Ip6Address compares element by element in order.
-            // AdditionalProperties compares by reference only, so two instances that each hold
-            // extension data never compare equal.
             return
                 (
                     this.PhysicalAddress == input.PhysicalAddress ||
@@ -281,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BroadcastAddress.Equals(input.BroadcastAddress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -321,7 +319,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -512,7 +512,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DfwHeapMemoryUsage.SequenceEqual(input.DfwHeapMemoryUsage)
                 ) && 
                 (
-                  AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -585,9 +585,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.DfwHeapMemoryUsage)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
-                // The cached expando hashes by reference, which matches how Equals compares it.
                 if (AdditionalProperties != null) {
-                  hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                  hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CliPassword != null &&
                      this.CliPassword.Equals(input.CliPassword))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CliPassword != null)
                     hashCode = hashCode * 59 + this.CliPassword.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

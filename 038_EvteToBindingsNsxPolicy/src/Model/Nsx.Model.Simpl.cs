@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                                                                                         hashCode = (hashCode * 59) + this.Status.GetHashCode();
                                                                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }
@@ -601,7 +601,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeStatus.SequenceEqual(input.TransportNodeStatus)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -624,7 +624,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 } 
                                                                                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Permissions are compared item by item in order, so the same permissions in a
-            // different order compare unequal. AdditionalProperties are compared by reference.
+            // different order compare unequal.
             return 
                 (
                     this.Role == input.Role ||
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Permissions.SequenceEqual(input.Permissions)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Permissions)
                     hashCode = hashCode * 59 + item.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -199,9 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Nullable fields match when both are null or both carry the same value; lists match
-            // by element order through SequenceEqual, so the same items in another order are
-            // unequal.
+            // Nullable fields match when both are null or both carry the same value.
             return base.Equals(input) && 
                 (
                     this.ConfiguredCacheSize == input.ConfiguredCacheSize ||
@@ -253,7 +251,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -284,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DefaultForwarderStatistics != null)
                     hashCode = hashCode * 59 + this.DefaultForwarderStatistics.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ExtraMessage.Equals(input.ExtraMessage))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -232,10 +232,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // ExtraMessage (string) readonly property
                 if (this.ExtraMessage != null)
                     hashCode = hashCode * 59 + this.ExtraMessage.GetHashCode();
-                // Extension data is hashed by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

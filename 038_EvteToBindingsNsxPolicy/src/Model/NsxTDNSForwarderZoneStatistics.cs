@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists are compared element by element in order, so two lists holding the same items
-            // in a different order are unequal; one null list and one non-null list, even an empty
-            // one, are unequal.
+            // in a different order are unequal.
             return 
                 (
                     this.UpstreamStatistics == input.UpstreamStatistics ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DomainNames.SequenceEqual(input.DomainNames)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DomainNames)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

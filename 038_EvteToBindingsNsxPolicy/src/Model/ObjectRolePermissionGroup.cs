@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base comparison is repeated before each field, which costs time but gives the
-            // same result. The extension data is compared by reference only.
+            // same result.
             return 
                 base.Equals(input) && 
                 (
@@ -304,7 +304,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RuleDisabled.Equals(input.RuleDisabled))
                 ) && 
                     ( this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties));
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // gives 59.
                 hashCode = hashCode * 59 + this.RuleDisabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -124,9 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // Results are compared item by item with each element's Equals. AdditionalProperties are two
-      // ExpandoObjects compared by reference, so they match only when both are null or both are
-      // the same instance.
+      // Results are compared item by item with each element's Equals.
       return base.Equals(input) && 
           ( 
               this.Results == input.Results ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
               input.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
          );
          
     }
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            foreach (var item in Results)
               hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (AdditionalProperties != null)
-           hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+           hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode; 
     }
 

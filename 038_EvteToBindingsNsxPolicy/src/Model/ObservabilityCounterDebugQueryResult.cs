@@ -271,8 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         return false;
 
       // A null on this side equals only a null on the other. A non-null side falls through to that
-      // type's Equals, which receives null when the other side is empty. AdditionalProperties use
-      // ExpandoObject reference equality.
+      // type's Equals, which receives null when the other side is empty.
       return 
           ( 
               this.PlatformCpuUsageStats == input.PlatformCpuUsageStats ||
@@ -308,7 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
               input.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
          );
          
     }
@@ -335,7 +334,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (ScrxStats != null)
            hashCode = hashCode * 59 + ScrxStats.GetHashCode();
           if (AdditionalProperties != null)
-           hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+           hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode; 
     }
 

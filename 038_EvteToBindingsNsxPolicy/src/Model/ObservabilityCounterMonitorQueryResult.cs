@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ScrxStats.Equals(input.ScrxStats))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ScrxStats != null)
                     hashCode = hashCode * 59 + this.ScrxStats.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

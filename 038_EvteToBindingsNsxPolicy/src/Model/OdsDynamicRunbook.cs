@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SupportedNodeTypes.SequenceEqual(input.SupportedNodeTypes)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -249,7 +249,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }
@@ -485,8 +485,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Same rules as the runbook: lists compare in order, null differs from empty, and
-            // extension data compares by reference.
             return base.Equals((PolicyConfigResource) input) &&
                 (
                     this.AppliedToNodes == input.AppliedToNodes ||
@@ -506,7 +504,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AppliedToGroupPaths.SequenceEqual(input.AppliedToGroupPaths)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -533,7 +531,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

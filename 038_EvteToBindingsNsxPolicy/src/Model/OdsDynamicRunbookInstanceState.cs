@@ -177,8 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // InstallState compares item by item in order, so equality depends on the element
-            // Equals and on list order. AdditionalProperties compares by reference, so two
-            // separately read objects with the same extra fields are unequal.
+            // Equals and on list order.
             return 
             (
               this.InstallState == input.InstallState ||
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -221,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

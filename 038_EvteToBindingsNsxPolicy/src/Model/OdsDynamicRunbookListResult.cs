@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Fields from ListResult are compared first. Results compares item by item in order,
-            // and AdditionalProperties compares by reference.
+            // Fields from ListResult are compared first.
             return base.Equals(input) && 
                 (
               this.Results == input.Results ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
               this.AdditionalProperties == input.AdditionalProperties ||
               this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -179,8 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Each member counts as equal when both sides are null or when the member's own Equals
-            // holds. AdditionalProperties is compared by ExpandoObject reference, so two instances
-            // each carrying unknown keys compare unequal even when the keys match.
+            // holds.
             return 
                 (
                     this.Version == input.Version ||
@@ -210,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -236,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.NodeName != null)
                     hashCode = hashCode * 59 + this.NodeName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

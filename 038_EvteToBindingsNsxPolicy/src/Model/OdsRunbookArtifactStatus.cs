@@ -128,9 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Strings compare by value and null equals null, but AdditionalProperties compares by
-            // reference, so two instances that each carry unknown fields are never equal unless
-            // they share the same cached object.
             return 
                 (
                     this.Detail == input.Detail ||
@@ -143,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Invocation.Equals(input.Invocation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

@@ -89,11 +89,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Base members first, then AdditionalProperties by reference: instances that each hold
-            // unknown fields compare unequal unless they share the same object.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -110,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

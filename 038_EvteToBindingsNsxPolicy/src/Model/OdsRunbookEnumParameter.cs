@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Members compares by order and content: ["a","b"] equals ["a","b"] but not ["b","a"];
-            // one null list and one empty list are unequal.
+            // Members compares by order and content: ["a","b"] equals ["a","b"] but not ["b","a"].
             return base.Equals(input) && 
                 (
                     this.Members == input.Members ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Members.SequenceEqual(input.Members)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

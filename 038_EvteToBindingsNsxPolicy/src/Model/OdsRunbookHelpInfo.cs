@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(OdsRunbookHelpInfo input)
         {
             if (input == null) return false;
-            // Strings compare by value, the list by element order through SequenceEqual, and the
-            // extension data by reference, since ExpandoObject does not override Equals.
             return 
                 (
                     this.Summary == input.Summary ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.ParameterInfo)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

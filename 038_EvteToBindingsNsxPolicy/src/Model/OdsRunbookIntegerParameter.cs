@@ -80,14 +80,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(OdsRunbookIntegerParameter input)
         {
             if (input == null) return false;
-            // Base fields must match first; then the extension data is compared by reference, so
-            // two separately deserialized copies with extra members are never equal.
+            // Base fields must match first.
             return base.Equals(input) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // this value.
             int hashCode = base.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // A null IsTransient contributes zero to the hash.
                     hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

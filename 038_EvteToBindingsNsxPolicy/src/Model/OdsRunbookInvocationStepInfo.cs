@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ActionSummary.Equals(input.ActionSummary))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ActionSummary != null)
                     hashCode = (hashCode * 59) + this.ActionSummary.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DefaultValue.Equals(input.DefaultValue))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DefaultValue != null)
                     hashCode = (hashCode * 59) + this.DefaultValue.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,9 +134,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances each holding their
-            // own cached ExpandoObject count as unequal even when the contents match; they are
-            // equal only when both are null.
             return
                 (
                     Summary == input.Summary ||
@@ -147,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (Parameter != null && Parameter.Equals(input.Parameter))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Parameter != null)
                 hashCode = (hashCode * 59) + Parameter.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // The nullable long comparison with == already covers both null and equal values, so
-            // the Equals branch only repeats that check. Extra fields are compared by reference.
+            // the Equals branch only repeats that check.
             return
                 (
                     MaxValue == input.MaxValue ||
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (MinValue != null && MinValue.Equals(input.MinValue))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + MaxValue.GetHashCode();
             hashCode = (hashCode * 59) + MinValue.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -106,14 +106,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // The fields of the base parameter are compared first, and any difference there
-            // short-circuits the rest. Extra fields are compared by reference.
+            // short-circuits the rest.
             return base.Equals(input) &&
                 (
                     Pattern == input.Pattern ||
                     (Pattern != null && Pattern.Equals(input.Pattern))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Pattern != null)
                 hashCode = (hashCode * 59) + Pattern.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

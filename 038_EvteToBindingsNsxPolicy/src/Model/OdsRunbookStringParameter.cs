@@ -101,12 +101,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // The extension data is compared with ==, which is reference equality on
-            // ExpandoObject, so two separately deserialized instances with the same extra members
-            // compare unequal.
             return
               base.Equals(input) &&
-              AdditionalProperties == input.AdditionalProperties;
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -122,9 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    // The hash uses the reference hash of the ExpandoObject, which matches the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Each string is compared with ordinal, case-sensitive equality, and two nulls count
-            // as equal; the extension data is compared by reference.
+            // as equal.
             return
               (
                 this.OsVersion == input.OsVersion ||
@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.HostName != null &&
                 this.HostName.Equals(input.HostName))
               ) &&
-              AdditionalProperties == input.AdditionalProperties;
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -185,11 +185,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HostName.GetHashCode();
                 }
 
-                // This is the reference hash of the ExpandoObject, which matches the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.Major != null &&
                 this.Major.Equals(input.Major))
               ) &&
-              AdditionalProperties == input.AdditionalProperties;
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -154,11 +154,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 hashCode = (hashCode * 59) + this.Major.GetHashCode();
 
-                // This is the reference hash of the ExpandoObject, matching the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Extension data compares by reference, so two separately read objects with the same
-            // extra fields are unequal unless both have none.
             return 
                 (
                     this.ValueType == input.ValueType ||
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Value == input.Value ||
                     (this.Value != null &&
                     this.Value.Equals(input.Value))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -180,9 +178,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Name.GetHashCode();
                 if (this.Value != null)
                     hashCode = (hashCode * 59) + this.Value.GetHashCode();
-                // The ExpandoObject hash is by reference, matching the reference check in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,11 +97,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances built from identical
-            // JSON are only equal when both have no extra members, making both sides null.
             return
             base.Equals(input) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -116,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             if (this.AdditionalProperties != null)
             {
-                // An ExpandoObject hashes by reference, so the result varies between instances
-                // that carry extra members.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.LatencyStatDisabled != null &&
                     this.LatencyStatDisabled.Equals(input.LatencyStatDisabled))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -138,15 +138,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // ShortId is compared ordinally and case-sensitively. AdditionalProperties are
-            // compared by reference, so instances that each carry extension members are unequal.
+            // ShortId is compared ordinally and case-sensitively.
             return base.Equals(input) &&
                 (this.ShortId == input.ShortId ||
                     (this.ShortId != null &&
                     this.ShortId.Equals(input.ShortId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return base.Equals(input)
              && (this.Results == input.Results ||
                  this.Results != null && input.Results != null && System.Linq.Enumerable.SequenceEqual(this.Results, input.Results))
-             && (this.AdditionalProperties == input.AdditionalProperties);
+             && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // AdditionalProperties != null
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
 

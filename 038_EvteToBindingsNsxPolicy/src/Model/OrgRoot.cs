@@ -74,7 +74,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // NOTE: The following code never returns for objects under graphs with cycles.
             return base.Equals(input)
-             && (this.AdditionalProperties == input.AdditionalProperties);
+             && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // AdditionalProperties != null
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
 

@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.OsVersion != null &&
                     this.OsVersion.Equals(input.OsVersion))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // AdditionalProperties != null
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
 

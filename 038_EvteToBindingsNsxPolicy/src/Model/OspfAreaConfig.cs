@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AreaType.Equals(input.AreaType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -243,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A nullable enum with no value hashes to 0, so it needs no null guard.
                 hashCode = hashCode * 59 + this.AreaType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -210,9 +210,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two instances that each hold their
-            // own unknown properties are unequal even when the contents match; they are equal only
-            // when both are null.
             return
                 (
                     this.KeyId == input.KeyId ||
@@ -230,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SecretKey.Equals(input.SecretKey))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -251,7 +248,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SecretKey != null)
                     hashCode = hashCode * 59 + this.SecretKey.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

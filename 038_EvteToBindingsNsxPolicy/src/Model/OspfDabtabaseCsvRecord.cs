@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Only AdditionalProperties feeds the hash, so every record without extension data
                 // hashes to 41.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

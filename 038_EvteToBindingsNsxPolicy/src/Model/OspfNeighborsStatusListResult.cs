@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GatewayPath.Equals(input.GatewayPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GatewayPath != null)
                     hashCode = (hashCode * 59) + this.GatewayPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -91,12 +91,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             unchecked // Overflow is fine, just wrap
             {
-                // With no extension data the hash is always 41. Otherwise it is 41 * 59 plus the
-                // reference hash of the cached object.
+                // With no extension data the hash is always 41.
                 int hashCode = 41;
                 // Suitable nullity checks etc, of course :)
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

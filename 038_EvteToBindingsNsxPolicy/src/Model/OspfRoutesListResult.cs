@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					this.GatewayPath.Equals(input.GatewayPath))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					}
 					if (this.AdditionalProperties != null)
 					{
-						hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+						hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 					}
 				return hashCode;
 			}

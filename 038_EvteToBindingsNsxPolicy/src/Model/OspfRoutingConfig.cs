@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Enabled.Equals(other.Enabled)
                 ) && 
                 (
-                    this.AdditionalProperties == other.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, other._jsonExtensionData)
                 );
         }
 
@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hash = hash * 59 + this.GracefulRestartMode.GetHashCode();
                 hash = hash * 59 + this.Enabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash;
             }
         }

@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.InterfaceName.Equals(input.InterfaceName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -318,10 +318,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DeadTime.GetHashCode();
             if (this.InterfaceName != null)
                 hashCode = hashCode * 59 + this.InterfaceName.GetHashCode();
-            // ExpandoObject hashes by reference, so two instances with identical unknown fields
-            // usually hash differently, in step with the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             // Uses the 41 seed and 59 multiplier; int arithmetic wraps on overflow without
             // throwing in the default unchecked context.
             return hashCode;

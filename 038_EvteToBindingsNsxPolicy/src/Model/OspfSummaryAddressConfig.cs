@@ -143,8 +143,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances are equal only when
-            // both have no extension data or share the same object.
             return 
                 (
                     this.Advertise == input.Advertise ||
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Prefix.Equals(input.Prefix))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Prefix != null)
                 hashCode = hashCode * 59 + this.Prefix.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -157,8 +157,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Mask and TotalCount match when both are null or both hold equal values.
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // built extra fields are unequal even when the contents match.
             return
                 (
                     this.Mask == input.Mask ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,10 +188,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Mask.GetHashCode();
                 // A null int? hashes to 0, so no null check is needed here, unlike Mask.
                 hashCode = hashCode * 59 + this.TotalCount.GetHashCode();
-                // Hashes the ExpandoObject by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -1027,7 +1027,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     MacTblUpdateFull != null &&
                     MacTblUpdateFull.Equals(OverlayDataPathL2Instance.MacTblUpdateFull)
                 ) &&
-                AdditionalProperties == OverlayDataPathL2Instance.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, OverlayDataPathL2Instance._jsonExtensionData);
         }
 
         /// <summary>
@@ -1085,7 +1085,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (AdditionalProperties != null)
                 {
                     // This adds the hash of the ExpandoObject instance itself.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

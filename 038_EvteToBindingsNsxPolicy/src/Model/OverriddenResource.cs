@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Compares AdditionalProperties by reference. Two separately deserialized instances with the
-      // same unknown fields are equal only when both have none, that is, both are null.
       return base.Equals(input) &&
           (
             (IntentPath == input.IntentPath) || (IntentPath != null && IntentPath.Equals(input.IntentPath))
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             (SitePath == input.SitePath) || (SitePath != null && SitePath.Equals(input.SitePath))
           ) &&
           (
-            (AdditionalProperties == input.AdditionalProperties)
+            (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
 
     }
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (SitePath != null)
           hashCode = hashCode * 59 + SitePath.GetHashCode();
         if (AdditionalProperties != null)
-          hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
       }

@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         Fastpath.Equals(input.Fastpath))
                     ) && 
                     (
-                        AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     ) 
                 );
         }
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         if (Fastpath != null)
                         result = (result * 59) + Fastpath.GetHashCode();
                 if (AdditionalProperties != null)
-                    result = (result * 59) + AdditionalProperties.GetHashCode();
+                    result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return result;
             }
         }

@@ -170,16 +170,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Base fields must match too. AdditionalProperties is compared by reference, so two
-            // instances that each built their own ExpandoObject are equal on that part only when
-            // both are null.
+            // Base fields must match too.
             return base.Equals(input) && 
                 (
                     this.SamplingRate == input.SamplingRate ||
                     this.SamplingRate.Equals(input.SamplingRate)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             int hashCode = base.GetHashCode();
                 hashCode = (hashCode * 59) + this.SamplingRate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -366,7 +366,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.FastpathFlowHitPps.Equals(input.FastpathFlowHitPps))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -390,11 +390,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.OverlayUnsuccessfulControlPlaneAssistedNeighborResolutionRxpps.GetHashCode();
                 hashCode = (hashCode * 59) + this.L3DtgwExtVlanUplinkNeighborResolutionFailPps.GetHashCode();
                 hashCode = (hashCode * 59) + this.FastpathFlowHitPps.GetHashCode();
-                // The extension data is mixed in only when present. Its hash is the
-                // ExpandoObject's reference hash, which matches the reference comparison in
-                // Equals.
+                // The extension data is mixed in only when present.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -233,7 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DhcpServerDroppedIpv6.Equals(input.DhcpServerDroppedIpv6))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.DhcpServerDroppedIpv6.GetHashCode();
                 if (this.AdditionalProperties != null) 
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -133,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 // Skipped when null so objects without extra properties hash on Enabled alone.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

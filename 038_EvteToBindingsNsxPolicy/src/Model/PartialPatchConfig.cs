@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					(this.EnablePartialPatch.Equals(input.EnablePartialPatch))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			// Extras are mixed in only when present, so an object without extras keeps the
 			// two-field hash.
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 			return hashCode;
 		}

@@ -91,11 +91,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Paths are compared element by element in order, so reordered paths are unequal.
-            // Extra properties are compared by reference, so two separately deserialised objects
-            // with the same extra members are unequal.
             return base.Equals(input) &&
                 (Paths == input.Paths || (Paths != null && input.Paths != null && Paths.SequenceEqual(input.Paths))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -108,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -83,11 +83,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Prefixes must match element by element in the same order. Extra properties are
-            // compared by reference, so separately deserialised copies with identical extras are
-            // unequal.
+            // Prefixes must match element by element in the same order.
             return (PathPrefixes == input.PathPrefixes || (PathPrefixes != null && input.PathPrefixes != null && PathPrefixes.SequenceEqual(input.PathPrefixes))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -101,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -95,11 +95,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Details are compared element by element, in order, using X509Certificate's own
-            // Equals. PEM text is compared ordinally and case-sensitively. Extra properties are
-            // compared by reference.
+            // Equals. PEM text is compared ordinally and case-sensitively.
             return (Details == input.Details || (Details != null && input.Details != null && Details.SequenceEqual(input.Details))) &&
                 (PemEncoded == input.PemEncoded || (PemEncoded != null && PemEncoded.Equals(input.PemEncoded))) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

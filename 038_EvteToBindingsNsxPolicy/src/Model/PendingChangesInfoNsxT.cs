@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two null flags count as equal. Additional properties are compared by reference, so
-            // two separately deserialized instances with extra members are not equal.
+            // Two null flags count as equal.
             return
                 (
               this.PendingChangesFlag == input.PendingChangesFlag ||
@@ -107,7 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties)
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PendingChangesFlag.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -141,9 +141,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra members are equal only when both have none, where both
-            // sides are null.
             return
                 (
                     this.Description == input.Description ||
@@ -156,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Value.Equals(input.Value))
                 ) && 
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,10 +168,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Description.GetHashCode();
                 // Always mixed in, even when Value is null; a null Nullable hashes as 0.
                 hashCode = hashCode * 59 + this.Value.GetHashCode();
-            // Hashes the ExpandoObject by reference, which matches the reference comparison in
-            // Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -162,9 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // String fields compare ordinally and are case-sensitive. AdditionalProperties is
-            // compared by reference, so instances carrying extra members are equal only to
-            // themselves.
+            // String fields compare ordinally and are case-sensitive.
             return
                 (
                     this.Group == input.Group ||
@@ -192,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OutgoingInterface.Equals(input.OutgoingInterface))
                 ) && 
                 (
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -218,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.OutgoingInterface.GetHashCode();
             // A reference hash, which stays consistent with the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -131,8 +131,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists compare element by element in order, but extra fields compare by reference, so
-            // two separately deserialized objects with extra fields are never equal.
             return
                 (
                     PimRpMappings == input.PimRpMappings ||
@@ -144,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (EdgePath != null && EdgePath.Equals(input.EdgePath))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ret = ret * 59 + EdgePath.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    ret = ret * 59 + AdditionalProperties.GetHashCode();
+                    ret = ret * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return ret;
             }

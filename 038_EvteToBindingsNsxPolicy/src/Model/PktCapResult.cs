@@ -283,7 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeType.Equals(input.TransportNodeType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // there is no value.
                 hashCode = hashCode * 59 + this.TransportNodeType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

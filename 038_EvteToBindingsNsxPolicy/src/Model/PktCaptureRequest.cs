@@ -772,9 +772,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Compares values only; the set flags are ignored, so an instance with a field
-            // assigned to its default equals one where it was never assigned, although their JSON
-            // differs.
+            // Compares values only.
             return 
                 (
                     this.Capduration == input.Capduration ||
@@ -862,7 +860,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                 AdditionalProperties == input.AdditionalProperties ||
                 (AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -917,7 +915,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // state on the first call.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Sessionname.Equals(input.Sessionname))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -451,10 +451,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Sessionid.GetHashCode();
                 if (this.Sessionname != null)
                     hashCode = hashCode * 59 + this.Sessionname.GetHashCode();
-                // Hashes the ExpandoObject reference, which matches the reference comparison used
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

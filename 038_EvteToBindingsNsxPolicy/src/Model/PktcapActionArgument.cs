@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The Nullable enum compares by value; the other fields use their own Equals, but
-            // extra fields compare by reference only.
+            // The Nullable enum compares by value.
             return
                 (
                     PktcapType == input.PktcapType ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      DestLport.Equals(input.DestLport))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ret = (ret * 59) + DestLport.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    ret = (ret * 59) + AdditionalProperties.GetHashCode();
+                    ret = (ret * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return ret;
             }

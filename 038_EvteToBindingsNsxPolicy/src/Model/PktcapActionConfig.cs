@@ -137,8 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PktcapActionConfig input) {
             if (input == null)
                 return false;
-            // Each pair matches when both are null, the same reference, or equal by value; the
-            // extension view is compared with ExpandoObject.Equals, which is reference equality.
+            // Each pair matches when both are null, the same reference, or equal by value.
             return 
                 (
                     this.SamplingArgument == input.SamplingArgument ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ActionArgument != null)
                     hashCode = (hashCode * 59) + this.ActionArgument.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

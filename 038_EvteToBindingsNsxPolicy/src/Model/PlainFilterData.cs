@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.BasicFilter.Equals(input.BasicFilter))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.BasicFilter != null)
                     hashCode = hashCode * 59 + this.BasicFilter.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
           }
         }

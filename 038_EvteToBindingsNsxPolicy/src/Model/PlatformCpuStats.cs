@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.TotalCpu.Equals(input.TotalCpu))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -231,10 +231,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.Hist95Pct.GetHashCode();
                 hashCode = hashCode * 59 + this.Hist85Pct.GetHashCode();
                 hashCode = hashCode * 59 + this.TotalCpu.GetHashCode();
-                // Reference-based hash of the ExpandoObject, which matches Equals comparing it by
-                // reference.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
           }
         }

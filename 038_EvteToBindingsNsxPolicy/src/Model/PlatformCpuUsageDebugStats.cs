@@ -256,9 +256,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // AdditionalProperties is compared by reference. Two separate objects with unknown
-            // fields are therefore never equal, while two objects with no unknown fields both hold
-            // null and compare equal.
             return 
                 (
                     this.HostNetThreadNioc == input.HostNetThreadNioc ||
@@ -291,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostNetThreadRx.Equals(input.HostNetThreadRx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -321,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HostNetThreadRx.GetHashCode();
                 // Hashes by reference, which agrees with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -196,8 +196,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
                 
             // Nested stats are compared with their own Equals, and both null counts as equal.
-            // AdditionalProperties is compared by reference, so two instances that both carry
-            // unknown fields are never equal.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostNetThreadAll.Equals(input.HostNetThreadAll))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -244,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.HostNetThreadAll.GetHashCode();
                 // Hashes by reference, which matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

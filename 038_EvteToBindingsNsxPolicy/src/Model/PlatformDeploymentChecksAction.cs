@@ -100,8 +100,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
             return false;
-            // AdditionalProperties is compared by reference, so two instances only match here when
-            // both are null or they share the same object.
             return base.Equals(input) && 
                 ( 
                     this.DeploymentConfig == input.DeploymentConfig ||
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeploymentConfig.Equals(input.DeploymentConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DeploymentConfig != null)
                 hashCode = hashCode * 59 + this.DeploymentConfig.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

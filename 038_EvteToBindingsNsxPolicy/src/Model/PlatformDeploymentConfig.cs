@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FormFactor.Equals(input.FormFactor))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // through the multiply step.
                 hashCode = hashCode * 59 + this.FormFactor.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

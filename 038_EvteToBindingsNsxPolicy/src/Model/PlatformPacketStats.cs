@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.HostVnic.Equals(input.HostVnic))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -205,15 +205,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine
             {
                 int hashCode = 41;
-                // Nullable long gives 0 for null, so this term is always mixed in; the reference
-                // members are skipped when null.
+                // Nullable long gives 0 for null, so this term is always mixed in.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.HostUplink != null)
                     hashCode = (hashCode * 59) + this.HostUplink.GetHashCode();
                 if (this.HostVnic != null)
                     hashCode = (hashCode * 59) + this.HostVnic.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

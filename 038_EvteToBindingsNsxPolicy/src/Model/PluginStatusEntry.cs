@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Detail.Equals(input.Detail))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Detail != null)
                     hashCode = (hashCode * 59) + this.Detail.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -145,9 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // a different order are not equal, and a null list equals only another null list.
                 if (this.Results == input.Results || this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))
                 {
-                    // ExpandoObject is compared by reference. Two instances that each carry
-                    // extension data therefore compare unequal even when the data matches.
-                    return this.AdditionalProperties == input.AdditionalProperties;
+                    return Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
                 }
             }
             return false;
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -191,10 +191,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.CompatibilityErrorMessage != null &&
                         this.CompatibilityErrorMessage.Equals(input.CompatibilityErrorMessage))))
                         {
-                        // Compared by reference, so two objects that both carry extension data are
-                        // never equal.
                         return (
-                            this.AdditionalProperties == input.AdditionalProperties
+                            Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                         );
                     }
                 }
@@ -218,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -292,7 +292,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     )
                 ) && 
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -317,10 +317,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ProjectShortId.GetHashCode();
                 if (this.SiteUuid != null)
                     hashCode = hashCode * 59 + this.SiteUuid.GetHashCode();
-                // ExpandoObject uses reference hashing, so two equal-looking extension sets hash
-                // differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -180,9 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Fields are compared with == first so two nulls count as equal. Extension properties
-            // are compared by reference, so two instances parsed from identical JSON with extra
-            // fields are not equal.
+            // Fields are compared with == first so two nulls count as equal.
             return base.Equals(input) && 
                 (
                     this.Status == input.Status ||
@@ -201,7 +199,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.State != null &&
                     this.State.Equals(input.State))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -221,9 +219,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Message.GetHashCode();
             
             hashCode = (hashCode * 59) + this.State.GetHashCode();
-            // Hashes the ExpandoObject by reference, matching the reference comparison in Equals.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -139,8 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two null names count as equal. Extension properties are compared by reference, so
-            // instances parsed separately with extra fields never compare equal.
+            // Two null names count as equal.
             return 
                 (
                     this.UplinkName == input.UplinkName ||
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.DeviceName != null &&
                     this.DeviceName.Equals(input.DeviceName))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DeviceName != null)
                     hashCode = (hashCode * 59) + this.DeviceName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

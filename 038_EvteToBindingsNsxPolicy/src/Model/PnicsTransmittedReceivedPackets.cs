@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.PnicTxeps != null &&
                     this.PnicTxeps.Equals(input.PnicTxeps))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PnicTxeps.GetHashCode();
                 // Unknown members add to the hash only when at least one was captured.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -329,7 +329,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Tooltip != null &&
                     this.Tooltip.SequenceEqual(input.Tooltip)
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties);
+                && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Tooltip)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               System.Linq.Enumerable.SequenceEqual(this.Rules, input.Rules))
           ) && 
           ( 
-              this.AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           foreach (var item in this.Rules)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }
@@ -430,7 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               this.Ports.Equals(input.Ports))
           ) && 
           ( 
-              this.AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -451,7 +451,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.Ports != null)
           hashCode = hashCode * 59 + this.Ports.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }
@@ -705,7 +705,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               System.Linq.Enumerable.SequenceEqual(this.Ports, input.Ports))
           ) && 
           ( 
-              this.AdditionalProperties == input.AdditionalProperties
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -723,7 +723,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           foreach (var item in this.Ports)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

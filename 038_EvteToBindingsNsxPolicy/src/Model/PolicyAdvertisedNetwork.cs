@@ -126,9 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings compare by value, with two nulls counting as equal. AdditionalProperties is
-            // compared by reference, so two separately deserialized objects with extra fields are
-            // not equal.
+            // Strings compare by value, with two nulls counting as equal.
             return 
                 (
                     this.Network == input.Network ||
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RuleFilterType.Equals(input.RuleFilterType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RuleFilterType != null)
                     hashCode = hashCode * 59 + this.RuleFilterType.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,8 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Base fields must match first. Results match when both are the same reference or both
-            // are non-null with equal elements in the same order; one null list and one empty list
-            // are unequal. Extra fields are compared by reference.
+            // are non-null with equal elements in the same order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -104,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

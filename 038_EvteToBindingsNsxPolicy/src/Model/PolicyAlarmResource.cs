@@ -327,7 +327,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Applied even when Severity is null; the hash of an empty Nullable is zero.
                     hashCode = hashCode * 59 + this.Severity.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
     

@@ -400,7 +400,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ServiceReference.Equals(input.ServiceReference))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.ServiceReference != null)
                     hashCode = (hashCode * 59) + this.ServiceReference.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.EgressIp.Equals(input.EgressIp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
 
@@ -111,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.EgressIp != null)
                     hashCode = (hashCode * 59) + this.EgressIp.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         input.RelatedErrors != null &&
                         RelatedErrors.SequenceEqual(input.RelatedErrors)
                     ) && (
-                        AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
             return false;
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in RelatedErrors)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

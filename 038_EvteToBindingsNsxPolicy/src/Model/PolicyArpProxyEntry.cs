@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (ServiceId != null &&
                     ServiceId.Equals(input.ServiceId))
                 ) && (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (ServiceId != null)
                 hashCode = hashCode * 59 + ServiceId.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Base list fields are compared first; the ExpandoObject comparison is by reference,
-            // so any extension data makes two separate instances unequal.
+            // Base list fields are compared first.
             return base.Equals(input) && 
                 (
                     Results == input.Results
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
 

@@ -336,8 +336,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Description uses string equality, nullable members use value equality, and lists
-            // require the same items in the same order. AdditionalProperties is compared by
-            // reference.
+            // require the same items in the same order.
             return 
                 (
                     Description == input.Description
@@ -383,7 +382,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Value.SequenceEqual(input.Value))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -428,7 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
 

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.TransportZonePath.Equals(input.TransportZonePath)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,10 +136,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                                     hashCode = hashCode * 59 + this.Result.GetHashCode();
                                 if (this.TransportZonePath != null)
                                     hashCode = hashCode * 59 + this.TransportZonePath.GetHashCode();
-                                // Uses the ExpandoObject reference hash, which does not follow its
-                                // contents.
                                 if (this.AdditionalProperties != null)
-                                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RequiredCapabilities.SequenceEqual(input.RequiredCapabilities)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ); 
         }
         /// <summary>
@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.RequiredCapabilities)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -427,8 +427,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Scalar and string fields count as equal when both are null or their values match.
             // Lists count as equal when both are null or they hold the same elements in the same
-            // order. The unknown fields are compared by reference, so two objects read from
-            // identical JSON that contains unknown fields compare unequal.
+            // order.
             return
                 (
                     this.NegotiatedCapability == input.NegotiatedCapability ||
@@ -579,7 +578,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.KeepAliveInterval.Equals(input.KeepAliveInterval))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -645,10 +644,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tier0Path != null)
                     hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();
                 hashCode = hashCode * 59 + this.KeepAliveInterval.GetHashCode();
-                // The unknown-fields object is hashed by reference, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

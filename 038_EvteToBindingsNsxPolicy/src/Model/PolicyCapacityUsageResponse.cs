@@ -132,9 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists compare element by element, so two responses with equal usage entries in the
-            // same order are equal even when the lists are distinct objects. Extra fields compare
-            // by reference, so two separately deserialized objects with the same extra fields are
-            // not equal unless both have none.
+            // same order are equal even when the lists are distinct objects.
             return base.Equals(input) &&
                    (
                        CapacityUsage == input.CapacityUsage ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                        CapacityUsage.SequenceEqual(input.CapacityUsage)
                    ) &&
                    (
-                       AdditionalProperties == input.AdditionalProperties
+                       JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                    );
         }
         /// <summary>
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in CapacityUsage)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                    NonCompliantConfigs.SequenceEqual(input.NonCompliantConfigs)
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         /// <summary>
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in NonCompliantConfigs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

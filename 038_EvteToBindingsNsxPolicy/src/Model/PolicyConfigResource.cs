@@ -178,8 +178,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             
             // Collection properties are compared element by element, not by reference.
-            // AdditionalProperties is compared by reference, so two instances read from identical
-            // JSON that both carry unknown fields never compare equal.
             return base.Equals(input) && 
                 (
                     MarkedForDelete == input.MarkedForDelete ||
@@ -196,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Children != null && input.Children != null && this.Children.SequenceEqual(input.Children))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -221,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -142,16 +142,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             
-            // base.Equals covers the paging fields from ListResult. Results must match element by
-            // element, and AdditionalProperties by reference only, so any captured unknown fields
-            // make two separate instances unequal.
+            // base.Equals covers the paging fields from ListResult.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
                     (this.Results != null && input.Results != null && this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -126,14 +126,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separate instances are equal
-            // only when both have null extension data.
             return base.Equals(input) && 
                 (
                     this.LogicalPortPath == input.LogicalPortPath ||
                     (this.LogicalPortPath != null &&
                      this.LogicalPortPath.Equals(input.LogicalPortPath))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -149,10 +147,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.LogicalPortPath != null)
                     hashCode = hashCode * 59 + this.LogicalPortPath.GetHashCode();
-                // ExpandoObject uses reference hashing, which matches the reference comparison
-                // done in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

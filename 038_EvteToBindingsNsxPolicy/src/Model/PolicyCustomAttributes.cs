@@ -394,7 +394,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Value != null &&
                     input.Value != null &&
                     this.Value.SequenceEqual(input.Value)
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -426,7 +426,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Value)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

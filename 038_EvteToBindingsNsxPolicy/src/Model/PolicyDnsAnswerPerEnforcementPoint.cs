@@ -152,8 +152,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each converted
-            // their own extension data are unequal even when the data matches.
             return 
                 ( 
                     this.ResourceType == input.ResourceType ||
@@ -165,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnforcementPointPath.Equals(input.EnforcementPointPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.EnforcementPointPath != null)
                 hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Timestamp.Equals(input.Timestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Timestamp != null)
                 hashCode = hashCode * 59 + this.Timestamp.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ConditionalForwarderZonePaths.SequenceEqual(input.ConditionalForwarderZonePaths)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -316,7 +316,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ConditionalForwarderZonePaths)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UpstreamServers.SequenceEqual(input.UpstreamServers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.UpstreamServers)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

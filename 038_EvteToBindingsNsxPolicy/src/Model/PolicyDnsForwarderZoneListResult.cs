@@ -94,9 +94,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Results match when both are the same reference or both non-null with equal elements
-            // in order; AdditionalProperties is compared by reference, so two separately read
-            // objects with the same unknown fields are not equal.
-            return base.Equals(input) &&( this.Results == input.Results || (this.Results != null &&input.Results != null &&this.Results.SequenceEqual(input.Results)) ) && this.AdditionalProperties == input.AdditionalProperties;
+            // in order.
+            return base.Equals(input) &&( this.Results == input.Results || (this.Results != null &&input.Results != null &&this.Results.SequenceEqual(input.Results)) ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             foreach (var item in this.Results)
                 hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -272,8 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Each field matches when equal or both null; the repeated base check does not change
-            // the result. AdditionalProperties is compared by reference, so separately read drafts
-            // with the same unknown fields are not equal.
+            // the result.
             return base.Equals(input) && ( this.LockComments == input.LockComments || (this.LockComments != null &&this.LockComments.Equals(input.LockComments)) ) && base.Equals(input) && ( this.LockModifiedBy == input.LockModifiedBy || (this.LockModifiedBy != null &&this.LockModifiedBy.Equals(input.LockModifiedBy)) ) && base.Equals(input) && ( this.SystemArea == input.SystemArea || (this.SystemArea != null &&this.SystemArea.Equals(input.SystemArea)) ) && base.Equals(input) && ( this.UserArea == input.UserArea || (this.UserArea != null &&this.UserArea.Equals(input.UserArea)) ) && base.Equals(input) && ( this.RefDraftPath == input.RefDraftPath || (this.RefDraftPath != null &&this.RefDraftPath.Equals(input.RefDraftPath)) ) && base.Equals(input) && ( this.UserAreaStoreId == input.UserAreaStoreId || (this.UserAreaStoreId != null &&this.UserAreaStoreId.Equals(input.UserAreaStoreId)) ) && base.Equals(input) && (
                     this.LockModifiedTime == input.LockModifiedTime ||
                     (this.LockModifiedTime != null &&
@@ -286,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IsAutoDraft == input.IsAutoDraft ||
                     (this.IsAutoDraft != null &&
                     this.IsAutoDraft.Equals(input.IsAutoDraft))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -312,7 +311,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = (hashCode * 59) + this.SystemAreaStoreId.GetHashCode();
             hashCode = (hashCode * 59) + this.IsAutoDraft.GetHashCode();
             if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -100,9 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The list comparison uses SequenceEqual, so order matters and each PolicyDraft is
-            // compared with its own Equals. AdditionalProperties is compared by ExpandoObject
-            // reference, so two separately deserialized instances with the same extra members
-            // compare unequal.
+            // compared with its own Equals.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
@@ -113,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -142,8 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // Lifted == on long? treats two nulls as equal and null against a value as unequal, so
             // the Equals after it adds nothing. The id list compares in order, so the same ids in
-            // a different order are unequal. AdditionalProperties are compared by reference, so
-            // this is false whenever both sides hold separate non-null ExpandoObjects.
+            // a different order are unequal.
             return 
                 (
                     this.Modified == input.Modified ||
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.Deleted.GetHashCode();
             hashCode = hashCode * 59 + this.Created.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

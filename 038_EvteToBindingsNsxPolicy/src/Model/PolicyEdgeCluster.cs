@@ -510,7 +510,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.PasswordManagedByVcf.Equals(input.PasswordManagedByVcf))
                     ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
             );
         }
@@ -559,7 +559,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.PasswordManagedByVcf.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

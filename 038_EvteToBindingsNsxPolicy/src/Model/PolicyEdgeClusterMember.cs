@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // still multiplies the running value by 59.
                     hashCode = hashCode * 59 + this.MemberIndex.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProgressState != null)
                     hashCode = hashCode * 59 + this.ProgressState.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,11 +115,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       {
         return false;
       }
-      // The inherited fields are checked first; if they differ, the path is never compared.
+      // The inherited fields are checked first.
       if (base.Equals(input))
       {
-        // Only the same ExpandoObject instance matches here, so two separately read objects that
-        // both hold extension data are unequal.
         return
           (
             this.PolicyEdgeNodePath == input.PolicyEdgeNodePath ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           ) &&
 
           (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
       }
       return false;
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Reading AdditionalProperties here may build and cache the ExpandoObject as a side
         // effect.
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
         return hashCode;
     }

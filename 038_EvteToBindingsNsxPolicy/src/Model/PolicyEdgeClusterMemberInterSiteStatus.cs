@@ -263,7 +263,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         ) &&
 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
           hashCode = hashCode * 59 + this.EstablishedBgpSessions.GetHashCode();
           if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
           return hashCode;
         }

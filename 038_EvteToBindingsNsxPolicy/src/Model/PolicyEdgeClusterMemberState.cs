@@ -346,7 +346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 		}
 	
@@ -376,7 +376,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.FailureMessage != null)
                     hashCode = hashCode * 59 + this.FailureMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
 			}
 		}

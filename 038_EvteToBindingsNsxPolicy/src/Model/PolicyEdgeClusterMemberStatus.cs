@@ -471,7 +471,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (PolicyEdgeNodePath != null && PolicyEdgeNodePath.Equals(input.PolicyEdgeNodePath))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -511,7 +511,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.PolicyEdgeNodePath.GetHashCode();
                 // Reading this property builds the cached ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

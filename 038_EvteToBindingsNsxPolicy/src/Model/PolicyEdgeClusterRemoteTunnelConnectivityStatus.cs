@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) &&
 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,8 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                // GetHashCode on a null Nullable gives 0, so no null check is needed here; the
-                // reference-type members below do need one.
+                // GetHashCode on a null Nullable gives 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + LastUpdateTimestamp.GetHashCode();
                 if (MemberStatus != null) {
                     foreach (var item in MemberStatus)
@@ -224,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 
                 hashCode = (hashCode * 59) + OverallStatus.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

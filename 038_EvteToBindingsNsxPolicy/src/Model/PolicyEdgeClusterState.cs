@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.FailureMessage != null && this.FailureMessage.Equals(input.FailureMessage))
                 ) &&                
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -398,7 +398,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.FailureMessage != null)
                     hashCode = (hashCode * 59) + this.FailureMessage.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -261,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgeClusterStatus.Equals(input.EdgeClusterStatus)
                 ) &&                
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.ErrorDetails.GetHashCode();
                     hashCode = (hashCode * 59) + this.EdgeClusterStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // For Int64? values, == is true when both are null or both are equal. The second
-            // branch only matters for reference types. AdditionalProperties is an ExpandoObject,
-            // so it is compared by reference.
+            // branch only matters for reference types.
             return base.Equals(input) &&
                 (
                     this.BfdAllowedHops == input.BfdAllowedHops ||
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -204,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.VipMaxHoldTimer.GetHashCode();
                 hashCode = (hashCode * 59) + this.BfdProbeInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

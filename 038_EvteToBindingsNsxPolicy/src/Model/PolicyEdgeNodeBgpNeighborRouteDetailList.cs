@@ -80,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 base.Equals(input) &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                   (this.AdditionalProperties != null && input.AdditionalProperties != null && this.AdditionalProperties == input.AdditionalProperties)
+                   (this.AdditionalProperties != null && input.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -93,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
                 
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -116,9 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Paths compare by ordinal string equality, and two nulls count as equal.
-            // AdditionalProperties compare by reference, so two instances that both hold unknown
-            // fields are unequal unless they share one ExpandoObject; only when both sides are
-            // null does this term hold.
             return 
                 (
                     this.PolicyEdgeNodePath == input.PolicyEdgeNodePath ||
@@ -126,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PolicyEdgeNodePath.Equals(input.PolicyEdgeNodePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This reads AdditionalProperties, so the first hash call also builds and caches
                 // the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

@@ -80,11 +80,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Base members are compared first. The extra fields then compare by reference, so they
-            // match only when both are null or both are the same object.
+            // Base members are compared first.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -100,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // the extra fields add a further * 59 term only when present.
             int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

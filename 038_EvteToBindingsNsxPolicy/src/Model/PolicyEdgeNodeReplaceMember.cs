@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Both paths compare by ordinal string equality, with null equal to null. The extra
-            // fields compare by reference, so parsed instances that both carry unknown fields are
-            // never equal.
+            // Both paths compare by ordinal string equality, with null equal to null.
             return 
                 (
                     this.PolicyEdgeNodePath == input.PolicyEdgeNodePath ||
@@ -159,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgeTransportNodePath.Equals(input.EdgeTransportNodePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EdgeTransportNodePath != null)
                     hashCode = hashCode * 59 + this.EdgeTransportNodePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
           }
         }

@@ -359,9 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Nullable enums and strings compare by value. Nested models use their own Equals, and
-            // AdvancedConfiguration compares element by element in order. AdditionalProperties
-            // compares by reference, so two instances only count as equal when both have no
-            // extension data.
+            // AdvancedConfiguration compares element by element in order.
             return base.Equals(input) &&
                 (
                     this.ApplianceConfig == input.ApplianceConfig ||
@@ -420,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     System.Linq.Enumerable.SequenceEqual(this.AdvancedConfiguration, input.AdvancedConfiguration)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -459,7 +457,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.AdvancedConfiguration)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -197,7 +197,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.CliUsername != null && this.CliUsername.Equals(input.CliUsername))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.CliUsername != null)
                     hashCode = hashCode * 59 + this.CliUsername.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

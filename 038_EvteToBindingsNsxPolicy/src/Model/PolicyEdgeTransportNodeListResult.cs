@@ -140,8 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results compares element by element, so order matters and each node's own Equals
-            // decides; AdditionalProperties compares by reference, so two separately parsed
-            // objects with extra fields are not equal.
+            // decides.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -189,8 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // String fields compare ordinally and case-sensitively with a null-safe check;
-            // AdditionalProperties compares by reference only.
+            // String fields compare ordinally and case-sensitively with a null-safe check.
             return 
                 (
                     this.UplinkName == input.UplinkName ||
@@ -207,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.DatapathNetworkId != null &&
                     this.DatapathNetworkId.Equals(input.DatapathNetworkId))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -226,10 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DeviceName.GetHashCode();
             if (this.DatapathNetworkId != null)
                 hashCode = hashCode * 59 + this.DatapathNetworkId.GetHashCode();
-            // The ExpandoObject hash is reference based, so two instances equal in content but
-            // each carrying parsed extras hash differently.
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

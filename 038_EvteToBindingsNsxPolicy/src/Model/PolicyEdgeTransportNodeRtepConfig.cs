@@ -190,9 +190,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // IpAssignmentSpecs compares in order, element by element; extension data compares by
-            // reference. The Vlan check is a plain value comparison, since either branch gives the
-            // same result.
+            // IpAssignmentSpecs compares in order, element by element; The Vlan check is a plain
+            // value comparison, since either branch gives the same result.
             return 
                 (
                     this.NamedTeamingPolicy == input.NamedTeamingPolicy ||
@@ -209,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Vlan == input.Vlan ||
                     this.Vlan.Equals(input.Vlan)
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -228,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             hashCode = hashCode * 59 + this.Vlan.GetHashCode();
             if(this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

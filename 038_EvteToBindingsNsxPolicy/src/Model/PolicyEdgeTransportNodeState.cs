@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     EdgeTnState.Equals(input.EdgeTnState))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -364,10 +364,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (EdgeTnState != null)
                     hashCode = hashCode * 59 + EdgeTnState.GetHashCode();
 
-                // AdditionalProperties hashes by reference, in line with the reference comparison
-                // in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

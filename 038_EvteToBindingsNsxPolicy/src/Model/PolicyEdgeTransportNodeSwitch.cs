@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           return false;
 
       // Lists are equal when both are the same reference or both are non-null with equal elements
-      // in the same order; one null and one empty list are unequal.
+      // in the same order.
       return 
         (
           this.Pnics == input.Pnics ||
@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.VlanTransportZonePaths.SequenceEqual(input.VlanTransportZonePaths)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties        );
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)        );
     }
 
     /// <summary>
@@ -303,7 +303,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             foreach (var item in this.VlanTransportZonePaths)
               hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.Key.Equals(input.Key))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties        );
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)        );
     }
 
     /// <summary>
@@ -162,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           // changes the hash.
           hashCode = hashCode * 59 + this.Key.GetHashCode();
           if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

@@ -103,7 +103,7 @@ public class PolicyEdgeTransportNodeSwitchSpec : IExtensionData, IEquatable<Poli
                     this.Switches.SequenceEqual(input.Switches)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             
         }
@@ -122,7 +122,7 @@ public class PolicyEdgeTransportNodeSwitchSpec : IExtensionData, IEquatable<Poli
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
         
                 return hashCode;

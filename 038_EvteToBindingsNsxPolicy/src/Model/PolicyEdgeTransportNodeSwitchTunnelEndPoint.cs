@@ -130,7 +130,7 @@ public class PolicyEdgeTransportNodeSwitchTunnelEndPoint : IExtensionData, IEqua
                     this.IpAssignmentSpecs.SequenceEqual(input.IpAssignmentSpecs)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             
         }
@@ -150,7 +150,7 @@ public class PolicyEdgeTransportNodeSwitchTunnelEndPoint : IExtensionData, IEqua
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                     if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
         
                 return hashCode;

@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
                 
             // Members compare by element order, so the same paths in a different order make the
-            // objects unequal. AdditionalProperties compare by reference, because ExpandoObject
-            // does not override Equals.
+            // objects unequal.
             return base.Equals(input) && 
                 (
                     this.Members == input.Members ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

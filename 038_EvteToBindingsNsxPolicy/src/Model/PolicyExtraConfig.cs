@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
                 
-            // ConfigPair uses UnboundedKeyValuePair.Equals. AdditionalProperties compare by
-            // reference, so two separately deserialized objects with extra fields are unequal.
+            // ConfigPair uses UnboundedKeyValuePair.Equals.
             return 
                 (
                     this.ConfigPair == input.ConfigPair ||
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ConfigPair.GetHashCode();
                     
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

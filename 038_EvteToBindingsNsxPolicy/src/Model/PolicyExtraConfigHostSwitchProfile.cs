@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
                 
             // ExtraConfigs compare in order, one element at a time, using PolicyExtraConfig
-            // equality. AdditionalProperties compare by reference only.
+            // equality.
             return base.Equals(input) && 
                 (
                     this.ExtraConfigs == input.ExtraConfigs ||
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                     
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -73,11 +73,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				return false;
 			}
 
-			// Extra properties are compared by reference, so two separately read objects with the
-			// same unknown members are unequal unless both have none.
 			return base.Equals(input) &&
 				   ((PreferredActiveEdgeServices == input.PreferredActiveEdgeServices) || (PreferredActiveEdgeServices.Equals(input.PreferredActiveEdgeServices))) &&
-				   (AdditionalProperties == input.AdditionalProperties);
+				   (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		public override int GetHashCode() {
@@ -86,7 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			hashCode = (hashCode * 59) + PreferredActiveEdgeServices.GetHashCode();
 
 			if (AdditionalProperties != null) {
-				hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			}
 			return hashCode;
 		}

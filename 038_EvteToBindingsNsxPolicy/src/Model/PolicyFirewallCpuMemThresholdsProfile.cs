@@ -144,9 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
             return false;
 
-            // AdditionalProperties is compared by reference and ExpandoObject.Equals, so two
-            // instances each carrying their own extra members compare unequal even when the
-            // members match.
             return base.Equals(input) && 
                 (
                     this.CpuThresholdPercentage == input.CpuThresholdPercentage ||
@@ -159,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -177,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null AdditionalProperties leaves the hash unchanged, so it matches an instance
             // that had no extra members.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -225,9 +225,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PolicyFirewallIpReputationConfig input)
         {
             if (input == null) return false;
-            // The AdditionalProperties check at the end compares references, so two instances that
-            // both carry extra JSON fields compare equal only when those fields are absent on both
-            // or the cached object is shared.
             return 
                 base.Equals(input) &&
                     (
@@ -259,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.LastFeedDownload != null &&
                     this.LastFeedDownload.Equals(input.LastFeedDownload))
                     ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -282,10 +279,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.FailureReason.GetHashCode();
                     hashCode = hashCode * 59 + this.EnableAutoDownload.GetHashCode();
                     hashCode = hashCode * 59 + this.LastFeedDownload.GetHashCode();
-                // ExpandoObject uses reference hashing, which matches the reference comparison
-                // that Equals does for this property.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

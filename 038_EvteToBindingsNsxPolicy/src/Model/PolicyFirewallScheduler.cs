@@ -416,7 +416,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
             // The list fields use SequenceEqual, so their order matters, and an empty list does
-            // not equal a null list. AdditionalProperties is compared by reference.
+            // not equal a null list.
             return 
                 base.Equals(input) && 
                     (
@@ -468,7 +468,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.StartTime != null &&
                     this.StartTime.Equals(input.StartTime))
                     ) && 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.StartTime != null)
                     hashCode = hashCode * 59 + this.StartTime.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

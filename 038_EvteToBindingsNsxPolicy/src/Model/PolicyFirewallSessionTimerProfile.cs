@@ -468,7 +468,7 @@
                   )
                       && 
                    (
-                      this.AdditionalProperties == input.AdditionalProperties
+                      Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                   );
           }
         
@@ -503,11 +503,8 @@
                   hashCode = (hashCode * 59) + this.TcpFinwait.GetHashCode();
   
                   hashCode = (hashCode * 59) + this.TcpFirstPacket.GetHashCode();
-                  // This adds the ExpandoObject's reference hash, so equal instances whose
-                  // extension data is not null get different hash codes unless they share the same
-                  // object.
                   if (this.AdditionalProperties != null) {
-                      hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                      hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                   }
                   return hashCode;
               }

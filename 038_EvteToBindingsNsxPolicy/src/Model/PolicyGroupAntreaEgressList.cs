@@ -126,16 +126,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Clusters compare element by element, both null counts as equal, and
-            // AdditionalProperties compare by reference, so two objects read from the same JSON
-            // with extra fields are not equal.
             return
                 (
                     this.Clusters == input.Clusters ||
                     this.Clusters != null &&
                     input.Clusters != null &&
                     this.Clusters.SequenceEqual(input.Clusters)
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -156,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

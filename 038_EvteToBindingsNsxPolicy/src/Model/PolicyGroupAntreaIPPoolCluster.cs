@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // DisplayName and ExternalId compare by ordinal string value and both null counts as
-            // equal; the pool list compares by item and AdditionalProperties only by reference.
+            // equal.
             return
                 (
                     this.AntreaIpPools == input.AntreaIpPools ||
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ExternalId == input.ExternalId ||
                     (this.ExternalId != null &&
                     this.ExternalId.Equals(input.ExternalId))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -132,8 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Clusters match when both are null, are the same list, or hold equal elements in the
-            // same order. AdditionalProperties are compared by reference, so two separately
-            // deserialized instances with extra fields are unequal.
+            // same order.
             return
                 (
                     this.Clusters == input.Clusters ||
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Clusters.SequenceEqual(input.Clusters)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Clusters)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Base fields must match first. Results then match when both are null or the same
-            // list, or when they are element-wise equal in order. AdditionalProperties are
-            // compared only by reference.
+            // list, or when they are element-wise equal in order.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
@@ -141,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

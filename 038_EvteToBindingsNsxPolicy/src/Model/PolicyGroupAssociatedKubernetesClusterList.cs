@@ -139,8 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Clusters are compared item by item in order through each cluster's Equals; a null
-            // list equals only another null list, and an empty list is not equal to null.
+            // Clusters are compared item by item in order through each cluster's Equals.
             return 
                 (
                     this.Clusters == input.Clusters ||
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Clusters.SequenceEqual(input.Clusters)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Clusters)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					input.Clusters != null &&
 					this.Clusters.SequenceEqual(input.Clusters)
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -151,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 				if (AdditionalProperties != null)
 				{
-					hash = hash * 59 + AdditionalProperties.GetHashCode();
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hash;

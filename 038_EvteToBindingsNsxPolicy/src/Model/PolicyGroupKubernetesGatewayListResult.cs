@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					input.Results != null &&
 					this.Results.SequenceEqual(input.Results)
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 				if (AdditionalProperties != null)
 				{
-					hash = hash * 59 + AdditionalProperties.GetHashCode();
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hash;

@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					(this.DisplayName != null &&
 					this.DisplayName.Equals(input.DisplayName))
 				) &&
-				(this.AdditionalProperties == input.AdditionalProperties);
+				(Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
 		}
 
 		/// <summary>
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 				if (AdditionalProperties != null)
 				{
-					hash = hash * 59 + AdditionalProperties.GetHashCode();
+					hash = hash * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hash;

@@ -164,9 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Namespaces are compared element by element in order. AdditionalProperties are
-            // compared by reference only, so two separately deserialized objects with extra fields
-            // are never equal.
+            // Namespaces are compared element by element in order.
             return 
                 (
                     this.ExternalId == input.ExternalId ||
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Namespaces.SequenceEqual(input.Namespaces))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Namespaces)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

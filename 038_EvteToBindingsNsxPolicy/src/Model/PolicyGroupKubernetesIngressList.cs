@@ -126,8 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Clusters are compared in order using each cluster's Equals. Extra properties match
-            // only when they are the same reference, or both are null.
+            // Clusters are compared in order using each cluster's Equals.
             return 
                 (
                     this.Clusters == input.Clusters ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Clusters.SequenceEqual(input.Clusters))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Clusters)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if(this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

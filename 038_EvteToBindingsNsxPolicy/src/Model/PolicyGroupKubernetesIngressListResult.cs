@@ -120,9 +120,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances that each parsed
-            // their own unknown fields are unequal even with identical content; only when both are
-            // null does this part pass.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -131,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

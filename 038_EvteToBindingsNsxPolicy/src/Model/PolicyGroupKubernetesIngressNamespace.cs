@@ -138,8 +138,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Lists compare item by item, strings by ordinal value, and AdditionalProperties only
-            // by reference, so separately parsed objects with unknown fields never compare equal.
             return 
                 (
                     this.KubernetesIngresses == input.KubernetesIngresses ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DisplayName.Equals(input.DisplayName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

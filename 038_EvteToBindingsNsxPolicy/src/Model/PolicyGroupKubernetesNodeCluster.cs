@@ -138,8 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         {
             if (input == null)
                 return false;
-            // Identifiers compare by ordinal string value and nodes item by item in order;
-            // AdditionalProperties equality holds only for the same reference or both null.
+            // Identifiers compare by ordinal string value and nodes item by item in order.
             return 
                 (
                     this.ExternalId == input.ExternalId ||
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.KubernetesNodes.SequenceEqual(input.KubernetesNodes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Cluster lists compare element by element in order, using each cluster's own Equals;
-            // AdditionalProperties compare by reference only.
+            // Cluster lists compare element by element in order, using each cluster's own Equals.
             return 
                 (
                     Clusters == input.Clusters ||
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Clusters.SequenceEqual(input.Clusters))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

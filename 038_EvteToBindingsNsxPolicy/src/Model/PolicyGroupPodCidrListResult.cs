@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Lists match when both are null or equal item by item in order; extra properties are
-            // compared by reference, so two separately deserialized objects with extra members
-            // never compare equal.
+            // Lists match when both are null or equal item by item in order.
             return 
                 base.Equals(input) &&
                 (
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -156,8 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Status and time compare by value; the list compares item by item; extra properties
-            // compare by reference.
+            // Status and time compare by value; the list compares item by item.
             return 
                 (
                     this.VlanMtuStatus == input.VlanMtuStatus ||
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.TransportNodeResults != null &&
                     this.TransportNodeResults.SequenceEqual(input.TransportNodeResults)
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -196,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.TransportNodeResults)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

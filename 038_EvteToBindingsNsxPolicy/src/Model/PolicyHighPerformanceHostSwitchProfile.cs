@@ -164,8 +164,7 @@ using System.Diagnostics.CodeAnalysis;
             if (input == null)
                 return false;
 
-            // Both the base fields and AdditionalProperties must match; AdditionalProperties is
-            // compared by reference, so two parsed copies that carry extra fields are never equal.
+            // Both the base fields and AdditionalProperties must match.
             return base.Equals(input) &&
                  (
                         (
@@ -182,7 +181,7 @@ using System.Diagnostics.CodeAnalysis;
                         )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +199,7 @@ using System.Diagnostics.CodeAnalysis;
                 foreach (var item in this.HighPerformanceConfigs)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -229,9 +229,7 @@ using System.Diagnostics.CodeAnalysis;
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally and case-sensitively. AdditionalProperties is
-            // compared by reference, so instances whose extra fields came from separate parses are
-            // not equal.
+            // Strings are compared ordinally and case-sensitively.
             return 
                 (
                     this.DynamicResPoolName == input.DynamicResPoolName ||
@@ -244,7 +242,7 @@ using System.Diagnostics.CodeAnalysis;
                     this.TrafficName.Equals(input.TrafficName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -263,7 +261,7 @@ using System.Diagnostics.CodeAnalysis;
             // A null TrafficName contributes 0.
             hashCode = (hashCode * 59) + this.TrafficName.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IgnoreOverriddenHosts.Equals(input.IgnoreOverriddenHosts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.VcpManaged.GetHashCode();
                 hashCode = hashCode * 59 + this.IgnoreOverriddenHosts.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -114,8 +114,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This type has no base model, so equality covers only Filters in order and
-            // AdditionalProperties by reference.
             return 
                 (
                     this.Filters == input.Filters ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Filters.SequenceEqual(input.Filters)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Filters)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

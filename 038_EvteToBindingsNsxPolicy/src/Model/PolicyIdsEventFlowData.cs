@@ -631,7 +631,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
         ) && 
 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -787,7 +787,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model  {
           // The cached expando is built on first use, so computing the hash can create it.
           if (this.AdditionalProperties != null)
           {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
         }
         return hashCode;

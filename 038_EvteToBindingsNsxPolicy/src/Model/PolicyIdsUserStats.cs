@@ -116,8 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Lists match when both are null or hold the same items in order. Count matches when
             // both are null or hold equal values.
             if (input == null) return false;
-            // AdditionalProperties is compared by reference. Two separately deserialized objects
-            // with extra fields are therefore never equal.
             return 
                 (
                     this.UserList == input.UserList ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Count.Equals(input.Count))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -151,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Count is included as well and hashes to 0.
             hashCode = hashCode * 59 + Count.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

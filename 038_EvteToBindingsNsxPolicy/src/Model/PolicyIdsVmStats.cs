@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null) return false;
             // Lists match when both are null or hold the same items in order. Count matches when
-            // both are null or hold equal values. AdditionalProperties is compared by reference.
+            // both are null or hold equal values.
             return 
                 (
                     this.VmList == input.VmList ||
@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Count.Equals(input.Count))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // A null Count is included as well and hashes to 0.
             hashCode = hashCode * 59 + Count.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

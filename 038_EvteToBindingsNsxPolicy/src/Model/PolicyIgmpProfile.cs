@@ -134,9 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) 
                 return false;
 
-            // Each nullable pair is equal when both are null or both hold the same value;
-            // extension properties are compared by reference, so two separately deserialized
-            // objects with extra members do not compare equal.
+            // Each nullable pair is equal when both are null or both hold the same value.
             return base.Equals(input) && 
                 (this.QueryInterval == input.QueryInterval || (this.QueryInterval != null && this.QueryInterval.Equals(input.QueryInterval))) &&
                 base.Equals(input) && 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.LastMemberQueryInterval == input.LastMemberQueryInterval ||
                     (this.LastMemberQueryInterval != null && this.LastMemberQueryInterval.Equals(input.LastMemberQueryInterval))
                 ) && 
-                ( this.AdditionalProperties == input.AdditionalProperties );
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = (hashCode * 59) + QueryMaxResponseTime.GetHashCode();
             hashCode = (hashCode * 59) + LastMemberQueryInterval.GetHashCode();
             if(AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

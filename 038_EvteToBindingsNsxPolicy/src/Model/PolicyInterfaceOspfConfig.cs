@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     NetworkType.Equals(input.NetworkType))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -285,7 +285,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Uses the object's reference hash, which matches the reference comparison in
                 // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -69,7 +69,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // The cast picks the base Equals overload, so the inherited fields are compared before
             // the extra members.
             return base.Equals((LogicalRouterPortStatistics)input) &&            (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -83,7 +83,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // value.
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

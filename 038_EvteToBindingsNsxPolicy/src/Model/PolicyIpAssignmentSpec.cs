@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAssignmentType.Equals(input.IpAssignmentType)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // unchanged instead of throwing.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

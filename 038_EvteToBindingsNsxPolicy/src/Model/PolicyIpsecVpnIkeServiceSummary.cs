@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnforcementPointPath.Equals(input.EnforcementPointPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                 ;
         }
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // As in the base class, extra properties count only when present.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

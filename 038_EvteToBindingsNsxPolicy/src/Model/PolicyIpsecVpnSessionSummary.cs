@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.TrafficSummaryPerSession.SequenceEqual(input.TrafficSummaryPerSession)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,8 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // unchecked lets the multiply-and-add wrap on overflow instead of throwing.
             unchecked {
                 int hashCode = 41;
-                // A null timestamp still contributes, hashing to zero; null reference members are
-                // skipped.
+                // A null timestamp still contributes, hashing to zero.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.SessionSummary != null)
                     hashCode = (hashCode * 59) + this.SessionSummary.GetHashCode();
@@ -214,7 +213,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.TrafficSummaryPerSession)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
             }

@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (NodePort != null &&
                     NodePort.Equals(input.NodePort))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties                );
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)                );
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (NodePort != null)
                 hashCode = hashCode * 59 + this.NodePort.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (Type != null &&
                     Type.Equals(input.Type))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties                );
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)                );
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Type != null)
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

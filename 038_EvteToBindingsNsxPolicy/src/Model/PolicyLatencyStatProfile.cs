@@ -274,7 +274,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PnicLatencyEnabled.Equals(input.PnicLatencyEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -297,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SamplingInterval.GetHashCode();
                     hashCode = hashCode * 59 + this.PnicLatencyEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TraceConfig.Equals(input.TraceConfig))
                 ) && 
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TraceConfig != null)
                 hash = hash * 59 + this.TraceConfig.GetHashCode();
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

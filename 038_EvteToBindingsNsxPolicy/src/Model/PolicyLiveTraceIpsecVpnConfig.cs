@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
         
         // Strings are compared by value. A null on both sides counts as equal.
-        // AdditionalProperties is compared by reference through ExpandoObject, so two instances
-        // carrying identical extra JSON from separate parses count as unequal.
         return 
               (
                   this.SessionPath == input.SessionPath ||
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
               (
             ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
             (this.AdditionalProperties != null &&
-            this.AdditionalProperties.Equals(input.AdditionalProperties))
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.SessionPath.GetHashCode();
 
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

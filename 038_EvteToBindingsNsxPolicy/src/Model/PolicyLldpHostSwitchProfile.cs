@@ -117,8 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	            return false;
 
 	        // The base fields must be equal first. The comparison of SendEnabled is a plain value
-	        // check, and the extra Equals call repeats it. AdditionalProperties is compared by
-	        // reference, so separately parsed extras make two instances unequal.
+	        // check, and the extra Equals call repeats it.
 	        return base.Equals((Model.PolicyBaseHostSwitchProfile)input) && 
 			        (
 			            this.SendEnabled == input.SendEnabled ||
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 	                (
                         ReferenceEquals(this.AdditionalProperties, input.AdditionalProperties) ||
                         (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 	                    
 	                    );
 	    }
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				int hashCode=base.GetHashCode();
 				hashCode=(hashCode*59) + SendEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-					hashCode=(hashCode*59) + this.AdditionalProperties.GetHashCode();
+					hashCode=(hashCode*59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
 			}

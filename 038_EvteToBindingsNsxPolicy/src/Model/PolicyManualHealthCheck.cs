@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -280,10 +280,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.IsTransient.GetHashCode();
             if (this.ClusterScopeFilter != null)
                 hashCode = hashCode * 59 + this.ClusterScopeFilter.GetHashCode();
-            // The hash uses the ExpandoObject reference, in line with the reference comparison in
-            // Equals.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

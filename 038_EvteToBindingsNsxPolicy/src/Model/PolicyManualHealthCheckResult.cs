@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OperationStatus.Equals(input.OperationStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -188,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // chain.
             hashCode = hashCode * 59 + this.OperationStatus.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -214,9 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Null-safe comparison of each property: two nulls count as equal, and a non-null
-            // value is compared with Equals. The extension data is compared as ExpandoObject
-            // references, so two separately deserialized objects with the same unknown fields are
-            // not equal through that term.
+            // value is compared with Equals.
             return base.Equals(input) && 
                 (
                     this.Enabled == input.Enabled ||
@@ -241,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -264,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PimProfilePath != null)
                     hashCode = (hashCode * 59) + this.PimProfilePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -124,7 +124,7 @@ public class PolicyMulticastRoutesInCsvFormat : CsvListResult, IExtensionData, I
                 return false;
             }
             // Results match when both are the same reference, both are null, or both hold equal
-            // entries in the same order. Extra properties are compared by reference.
+            // entries in the same order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -133,7 +133,7 @@ public class PolicyMulticastRoutesInCsvFormat : CsvListResult, IExtensionData, I
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -155,7 +155,7 @@ public class PolicyMulticastRoutesInCsvFormat : CsvListResult, IExtensionData, I
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

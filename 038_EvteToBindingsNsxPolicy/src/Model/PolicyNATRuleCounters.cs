@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ActiveSessions.Equals(input.ActiveSessions))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -179,9 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + ActiveSessions.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    // Hashes the ExpandoObject reference, which agrees with the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

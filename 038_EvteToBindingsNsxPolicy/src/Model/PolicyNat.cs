@@ -187,14 +187,14 @@ public class PolicyNat : PolicyConfigResource, IExtensionData, IEquatable<Policy
                 return false;
             }
             // Equality of the nullable enum holds when both values are null or both hold the same
-            // value. Extra properties are compared by reference.
+            // value.
             return base.Equals(input) && 
                 (
                     this.NatType == input.NatType ||
                     (this.NatType.Equals(input.NatType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -209,7 +209,7 @@ public class PolicyNat : PolicyConfigResource, IExtensionData, IEquatable<Policy
             hashCode = (hashCode * 59) + this.NatType.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -134,8 +134,7 @@ public class PolicyNatListResult : ListResult, IExtensionData, IEquatable<Policy
                 return false;
             }
             // Results match when both are the same reference, both are null, or both hold entries
-            // that are equal in the same order by PolicyNat.Equals. Extra properties are compared
-            // by reference.
+            // that are equal in the same order by PolicyNat.Equals.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -144,7 +143,7 @@ public class PolicyNatListResult : ListResult, IExtensionData, IEquatable<Policy
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +163,7 @@ public class PolicyNatListResult : ListResult, IExtensionData, IEquatable<Policy
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -563,7 +563,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DestinationNetwork.Equals(input.DestinationNetwork))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -598,7 +598,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DestinationNetwork != null)
                 hashCode = (hashCode * 59) + this.DestinationNetwork.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

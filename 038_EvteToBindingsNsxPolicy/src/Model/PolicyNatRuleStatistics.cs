@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // base.Equals compares the counters and the base-level AdditionalProperties reference.
             // It appears twice, which does not change the result.
             return base.Equals(input) && 
                 (
@@ -131,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -153,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + LastUpdateTimestamp.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -116,8 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // Results must match element by element, in order, or both be the same reference
-            // (including both null). AdditionalProperties is compared by reference, so it matches
-            // only when both are null or the same instance.
+            // (including both null).
             return base.Equals(input) && 
             (
                 this.Results == input.Results ||
@@ -126,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.Results.SequenceEqual(input.Results)
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

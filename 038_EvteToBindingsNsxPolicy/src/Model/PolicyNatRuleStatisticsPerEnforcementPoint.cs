@@ -152,8 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // Paths are compared with ordinal string equality. RuleStatistics must match element
-            // by element, in order, unless both are the same reference. AdditionalProperties is
-            // compared by reference only.
+            // by element, in order, unless both are the same reference.
             return 
             (
                 this.RulePath == input.RulePath ||
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.EnforcementPointPath.Equals(input.EnforcementPointPath))
             ) && 
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -195,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (EnforcementPointPath != null)
                 hashCode = hashCode * 59 + EnforcementPointPath.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

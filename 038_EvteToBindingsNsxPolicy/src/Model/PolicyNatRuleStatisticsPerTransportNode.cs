@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances with equal extra
-            // JSON members are equal only if both have none, leaving the property null on both.
             return
                 base.Equals(input) &&
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,11 +156,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // No null check is needed because GetHashCode on an empty long? returns 0.
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
 
-                // This uses the ExpandoObject's reference hash, which matches the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

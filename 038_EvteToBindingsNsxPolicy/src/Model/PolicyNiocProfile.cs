@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostInfraTrafficRes.SequenceEqual(input.HostInfraTrafficRes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,9 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    // This is the reference hash, consistent with the reference comparison of
-                    // AdditionalProperties in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
             return hashCode;

@@ -159,9 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Lists are compared element by element, but null and an empty list count as
-            // different. AdditionalProperties is compared by reference, because ExpandoObject does
-            // not override Equals, so two separately deserialized instances that carry extension
-            // data are never equal.
+            // different.
             return
                 (
                     this.AffectedResources == input.AffectedResources ||
@@ -193,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -217,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Description.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

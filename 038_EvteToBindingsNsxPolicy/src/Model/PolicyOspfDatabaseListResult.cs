@@ -108,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // base.Equals is called three times with the same argument, so only the first call has
             // an effect. Results are compared element by element, but null and an empty list count
-            // as different. AdditionalProperties is compared by reference.
+            // as different.
             return base.Equals(input) &&
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -139,8 +139,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = base.GetHashCode();
                 hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
                 if (this.Results != null) {
-                    // Results and AdditionalProperties hash by reference, while Equals compares
-                    // the contents of Results.
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Tier0Path.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

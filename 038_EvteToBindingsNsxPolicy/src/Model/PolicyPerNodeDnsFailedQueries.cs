@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(PolicyPerNodeDnsFailedQueries input) {
             if (input == null)
                 return false;
-            // The extra properties are compared by reference, so two separately deserialized
-            // objects with the same unknown members are unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.EdgeNodePath != null &&
                     this.EdgeNodePath.Equals(input.EdgeNodePath))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;            
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);            
         }
 
 
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.EdgeNodePath != null)
                     hashCode = hashCode * 59 + this.EdgeNodePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -155,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.BsmEnabled != null &&
                     this.BsmEnabled.Equals(input.BsmEnabled))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;            
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);            
         }
 
 
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // false flag add the same amount.
                     hashCode = hashCode * 59 + this.BsmEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results match when both are the same reference or both null, or when the items are
-            // equal in order; AdditionalProperties is compared by reference only, so two instances
-            // holding equal extra fields still differ unless both are null.
+            // equal in order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

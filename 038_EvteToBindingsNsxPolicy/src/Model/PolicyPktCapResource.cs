@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings are compared ordinally and case-sensitively; AdditionalProperties only
-            // matches by reference or when both are null.
+            // Strings are compared ordinally and case-sensitively.
             return base.Equals(input) && 
                 (
                     this.LogicalPortPath == input.LogicalPortPath ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LogicalPortPath.Equals(input.LogicalPortPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.LogicalPortPath != null)
                 hashCode = (hashCode * 59) + this.LogicalPortPath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					(this.Reservation.Equals(input.Reservation))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -259,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			hashCode = (hashCode * 59) + this.Shares.GetHashCode();
 			hashCode = (hashCode * 59) + this.Reservation.GetHashCode();
 			if (AdditionalProperties != null)
-				hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+				hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
 			return hashCode;
 		}

@@ -607,7 +607,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PublishStatus.Equals(input.PublishStatus))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -651,9 +651,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PublishStatus != null)
                     hashCode = hashCode * 59 + this.PublishStatus.GetHashCode();
                 // Reading AdditionalProperties here can build the ExpandoObject cache as a side
-                // effect. The ExpandoObject is hashed by reference.
+                // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

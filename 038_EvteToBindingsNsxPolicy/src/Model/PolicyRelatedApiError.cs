@@ -212,8 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each field is equal when both are the same reference or null, or when this side's
-            // value reports equality. AdditionalProperties is an ExpandoObject, so it compares by
-            // reference and two separately read objects with identical extra members are unequal.
+            // value reports equality.
             return (this.Details == input.Details || (this.Details != null && this.Details.Equals(input.Details))) &&
                 (this.ErrorData == input.ErrorData || (this.ErrorData != null && this.ErrorData.Equals(input.ErrorData))) &&
                 (
@@ -222,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (this.ModuleName == input.ModuleName || (this.ModuleName != null && this.ModuleName.Equals(input.ModuleName))) &&
                 (this.ErrorMessage == input.ErrorMessage || (this.ErrorMessage != null && this.ErrorMessage.Equals(input.ErrorMessage))) &&
-                (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -244,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ErrorMessage != null)
                 hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -108,11 +108,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // ResourceType is compared with ordinal string equality. AdditionalProperties is
-            // compared by reference, so two separately read instances with the same extra members
-            // are not equal.
+            // ResourceType is compared with ordinal string equality.
             return (this.ResourceType == input.ResourceType || (this.ResourceType != null && this.ResourceType.Equals(input.ResourceType))) &&
-                (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ResourceType != null)
                 hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

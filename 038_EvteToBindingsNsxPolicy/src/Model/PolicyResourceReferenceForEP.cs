@@ -136,9 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           {
             return false;
           }
-          // Strings compare by value and null equals null. AdditionalProperties compares by
-          // reference, so two separately deserialized objects with the same extra fields count as
-          // unequal.
+          // Strings compare by value and null equals null.
           return base.Equals(input) && 
                 (
                     this.RemotePath == input.RemotePath ||
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.OriginSiteId != null)
                     hashCode = hashCode * 59 + this.OriginSiteId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -125,7 +125,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             return false;
           }
           // Lists compare element by element in order; a null list equals only another null.
-          // AdditionalProperties compares by reference.
           return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                   this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
-                  this.AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -141,8 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 		{
 			if (input == null)
 				return false;
-			// Fields match when both are null or when Equals holds; AdditionalProperties compares
-			// by reference, so separately read extension data never matches.
+			// Fields match when both are null or when Equals holds.
 			return 
 				(
 					this.EnforcementPointPath == input.EnforcementPointPath ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 
 			}
@@ -176,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				if (this.Alarm != null)
 					hashCode = hashCode * 59 + this.Alarm.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
         }
 

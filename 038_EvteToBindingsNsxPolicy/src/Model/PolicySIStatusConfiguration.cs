@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EastWestEnabled.Equals(input.EastWestEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.NorthSouthEnabled.GetHashCode();
             hashCode = hashCode * 59 + this.EastWestEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -660,7 +660,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DeploymentTemplateName.Equals(input.DeploymentTemplateName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -713,7 +713,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.DeploymentTemplateName != null)
                 hashCode = (hashCode * 59) + this.DeploymentTemplateName.GetHashCode(); 
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -82,12 +82,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Lists match when they are the same reference or hold equal items in the same order.
-            // AdditionalProperties is compared by reference, so two objects with separately built
-            // extension data are never equal.
             return base.Equals(input) &&
                 (Results == input.Results ||
                  Results != null && input.Results != null && Results.SequenceEqual(input.Results)) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode() {
@@ -99,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -79,8 +79,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // base.Equals is evaluated three times with the same argument, so the extra calls do
-            // not change the result. Strings compare ordinally, the statistics list compares item
-            // by item in order, and AdditionalProperties compares by reference.
+            // not change the result.
             return base.Equals(input) &&
                 (ServiceInstanceId == input.ServiceInstanceId ||
                  ServiceInstanceId != null && ServiceInstanceId.Equals(input.ServiceInstanceId)) &&
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 base.Equals(input) &&
                 (EnforcementPointPath == input.EnforcementPointPath ||
                  EnforcementPointPath != null && EnforcementPointPath.Equals(input.EnforcementPointPath)) &&
-                AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode() {
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + EnforcementPointPath.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

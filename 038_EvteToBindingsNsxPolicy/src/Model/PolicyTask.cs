@@ -84,8 +84,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
 
-            // Base members must match first; the failure messages are then compared by ordinal
-            // value, and the extension data by reference.
+            // Base members must match first.
             return 
                 base.Equals(input) && 
                 (
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     this.FailureMsg.Equals(input.FailureMsg)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 if (this.FailureMsg != null)
                     hashCode = hashCode * 59 + this.FailureMsg.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

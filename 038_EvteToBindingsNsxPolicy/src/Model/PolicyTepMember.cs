@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TepMemberIp.Equals(input.TepMemberIp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TepMemberIp != null)
                     hashCode = hashCode * 59 + this.TepMemberIp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,7 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // whose hash is h, it is 41 * 59 + h = 2419 + h.
                 int hashCode = 41;
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

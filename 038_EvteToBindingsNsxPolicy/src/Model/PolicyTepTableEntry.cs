@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TepLabel.Equals(input.TepLabel))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -258,7 +258,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // 5900.
                 hashCode = hashCode * 59 + this.TepLabel.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Base fields must match first; AdditionalProperties is compared by reference, so
-            // separately parsed objects with extension data never compare equal.
+            // Base fields must match first.
             return base.Equals(input) &&
                 (
                     this.Enabled == input.Enabled ||
@@ -94,7 +93,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Enabled.Equals(input.Enabled))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -103,7 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // No null check is needed: a null bool? hashes to 0.
             hashCode = (hashCode * 59) + this.Enabled.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.EndInterval.Equals(input.EndInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -186,10 +186,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.StartInterval.GetHashCode();
                 if (this.EndInterval != null)
                     hashCode = (hashCode * 59) + this.EndInterval.GetHashCode();
-                // This uses the expando's reference hash, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

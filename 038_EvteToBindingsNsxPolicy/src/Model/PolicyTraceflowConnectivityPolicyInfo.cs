@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.ConnectivityPolicyPath.Equals(input.ConnectivityPolicyPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -222,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConnectivityPolicyPath != null)
                     hashCode = (hashCode * 59) + this.ConnectivityPolicyPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -202,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 && 
                 // Below is a custom code
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) 
                 ;
         }
@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ParentPortPath.GetHashCode();
                 // Below is a custom code
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;            }
         }
 

@@ -177,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 && 
                 // Below is a custom code
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 ) 
                 ;
         }
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.NatRulePath.GetHashCode();
                 // Below is a custom code
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;            }
         }
 

@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.SrcConnectivityPolicy != null &&
                     this.SrcConnectivityPolicy.Equals(input.SrcConnectivityPolicy))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -396,7 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SrcConnectivityPolicy != null)
                     hashCode = hashCode * 59 + this.SrcConnectivityPolicy.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

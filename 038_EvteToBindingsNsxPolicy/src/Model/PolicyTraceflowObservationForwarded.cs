@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.PortPath != null &&
                     this.PortPath.Equals(input.PortPath))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.PortPath != null)
                     hashCode = hashCode * 59 + this.PortPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SessionPath.Equals(input.SessionPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -215,10 +215,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SessionPath != null)
                     hashCode = (hashCode * 59) + this.SessionPath.GetHashCode();
 
-                // The expando hash is reference-based, which matches the reference comparison used
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -229,8 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PolicyTraceflowObservationReceivedLogical input)
         {
             // Each path compares by reference first, which covers both sides being null, and then
-            // by value. AdditionalProperties compares by reference only, so two separately
-            // deserialized instances with extra fields are unequal even when the contents match.
+            // by value.
             return
                 input != null &&
                 base.Equals(input) &&
@@ -269,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.SubnetPortPath != null &&
                         this.SubnetPortPath.Equals(input.SubnetPortPath))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -301,10 +300,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.SubnetPortPath != null)
 				hashCode = hashCode * 59 + this.SubnetPortPath.GetHashCode();
 
-            // This is the ExpandoObject's reference hash, so it matches the reference comparison
-            // made in Equals.
             if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public bool Equals(PolicyTraceflowObservationRelayedLogical input)
         {
             // The path compares by reference first, which covers both sides being null.
-            // AdditionalProperties compares by reference only, so separately deserialized
-            // instances with extra fields never compare equal.
             return
                 input != null &&
                 base.Equals(input) &&
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.LogicalComponentPath != null &&
                         this.LogicalComponentPath.Equals(input.LogicalComponentPath))
                 ) &&
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -156,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.LogicalComponentPath.GetHashCode();
 
             if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -141,9 +141,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The lists compare element by element, but AdditionalProperties compares by
-            // reference, so two instances read from identical JSON with extra fields are never
-            // equal.
             return (this.RealizationEntities == input.RealizationEntities ||
                 (this.RealizationEntities != null && input.RealizationEntities != null &&
                 this.RealizationEntities.SequenceEqual(input.RealizationEntities))) && 
@@ -152,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Attachments != null && this.Attachments.Equals(input.Attachments))
                 )
                  && (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.UplinkTeamingPolicyNames != null && input.UplinkTeamingPolicyNames != null &&
                     this.UplinkTeamingPolicyNames.SequenceEqual(input.UplinkTeamingPolicyNames))) && 
                 (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

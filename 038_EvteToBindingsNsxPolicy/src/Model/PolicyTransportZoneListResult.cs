@@ -116,9 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results are equal when both are the same reference, including both null, or when the
-            // elements match in order by their own Equals. AdditionalProperties is compared by
-            // reference, so two instances that each built their own object are unequal unless both
-            // are null.
+            // elements match in order by their own Equals.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -128,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 ;
         }
@@ -146,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

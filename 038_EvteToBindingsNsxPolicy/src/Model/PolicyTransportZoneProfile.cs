@@ -168,8 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // BfdConfig uses its own Equals when it is not null. TzProfileType is compared by
-            // value, so two unset profiles both hold 0 and match. AdditionalProperties is compared
-            // by reference.
+            // value, so two unset profiles both hold 0 and match.
             return base.Equals(input) && 
                 (
                     this.BfdConfig == input.BfdConfig ||
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
 ;
         }
@@ -202,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // contributes the hash of 0.
                     hashCode = hashCode * 59 + this.TzProfileType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

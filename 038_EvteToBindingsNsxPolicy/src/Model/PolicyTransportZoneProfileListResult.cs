@@ -105,8 +105,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results are compared element by element, in order, and two nulls count as equal.
-            // AdditionalProperties is compared by reference, so two instances parsed separately
-            // with the same extra fields are not equal.
             return base.Equals(input) && 
                 (
                     Results == input.Results ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

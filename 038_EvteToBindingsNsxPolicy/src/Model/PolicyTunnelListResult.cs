@@ -104,9 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Tunnels are compared in order, item by item. AdditionalProperties is compared by
-            // reference, so instances deserialized separately are equal only when both have no
-            // extra fields.
+            // Tunnels are compared in order, item by item.
             return base.Equals(input) && 
                 (
                     Results == input.Results ||
@@ -115,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

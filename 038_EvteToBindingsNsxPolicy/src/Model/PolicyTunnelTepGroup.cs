@@ -106,8 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Members are compared in order, and two null lists count as equal.
-            // AdditionalProperties is compared by reference, so any extra fields usually make
-            // separately built instances unequal.
             return 
                 (
                     TepMembers == input.TepMembers ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     TepMembers.SequenceEqual(input.TepMembers)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in TepMembers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

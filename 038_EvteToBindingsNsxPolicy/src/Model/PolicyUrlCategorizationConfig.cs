@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UpdateFrequency.Equals(input.UpdateFrequency))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             #pragma warning restore 612, 618
         }
@@ -235,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.UpdateFrequency.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             #pragma warning restore 612, 618

@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CategoryName.Equals(input.CategoryName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             #pragma warning restore 612, 618
         }
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             #pragma warning restore 612, 618

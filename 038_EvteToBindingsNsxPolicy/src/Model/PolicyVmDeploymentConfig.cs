@@ -153,7 +153,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // PlacementType is a value type, so the first test already decides it.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.PlacementType == input.PlacementType ||
@@ -161,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Skipped when null, so an instance without unknown members hashes from
                 // PlacementType alone.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -112,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Rules.Equals(input.Rules))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Rules != null)
                 hashCode = hashCode * 59 + this.Rules.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -230,7 +230,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.HostId != null &&
                     this.HostId.Equals(input.HostId))
                 )
-            && ( this.AdditionalProperties == input.AdditionalProperties );
+            && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -263,10 +263,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.EdgeHostAffinityConfig.GetHashCode();
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
-                // This uses the reference hash of the cached expando, which fits the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

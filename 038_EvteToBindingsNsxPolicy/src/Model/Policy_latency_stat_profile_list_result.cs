@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances with equal unknown
-            // fields but separate ExpandoObjects are not equal unless both are null.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -106,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -79,11 +79,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // This type adds no fields of its own; beyond the base comparison, only
-            // AdditionalProperties is compared, and by reference.
+            // This type adds no fields of its own.
             return base.Equals(input) && 
                 (
-                   this.AdditionalProperties == input.AdditionalProperties
+                   JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -94,11 +93,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Hash code</returns>
         public override int GetHashCode()
         {
-            // The hash starts from the base hash so the list fields take part in it;
-            // AdditionalProperties adds its reference hash when present.
+            // The hash starts from the base hash so the list fields take part in it.
             int hash = base.GetHashCode();
             if (this.AdditionalProperties != null)
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hash;
         }

@@ -286,7 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdminState.Equals(input.AdminState))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hash = hash * 59 + this.IpAddress.GetHashCode();
                 hash = hash * 59 + this.AdminState.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
 

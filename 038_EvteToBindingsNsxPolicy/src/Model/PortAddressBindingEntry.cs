@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddress.Equals(input.IpAddress))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpAddress != null)
                     hashCode = (hashCode * 59) + this.IpAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

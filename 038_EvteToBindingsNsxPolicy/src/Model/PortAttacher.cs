@@ -148,8 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Null-safe ordinal comparison of each field. Set-flags are ignored, and additional
-            // properties compare by reference.
+            // Null-safe ordinal comparison of each field.
             return 
                 ( 
                     this.Entity == input.Entity ||
@@ -162,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Host.Equals(input.Host))
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Host != null)
                     hashCode = (hashCode * 59) + this.Host.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -466,7 +466,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TrafficTag == input.TrafficTag ||
                     (this.TrafficTag.Equals(input.TrafficTag))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ContextId.GetHashCode();
                     hashCode = hashCode * 59 + this.TrafficTag.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
         

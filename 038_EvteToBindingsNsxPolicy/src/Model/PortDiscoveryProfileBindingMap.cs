@@ -147,7 +147,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // base.Equals(input) is evaluated twice. Since && short-circuits, the second call runs
             // only when the first was true and the IP path matched, so the result is unchanged.
-            // AdditionalProperties is compared by reference.
             return base.Equals(input) && 
                 (
                     this.IpDiscoveryProfilePath == input.IpDiscoveryProfilePath ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MacDiscoveryProfilePath == input.MacDiscoveryProfilePath ||
                     (this.MacDiscoveryProfilePath != null && this.MacDiscoveryProfilePath.Equals(input.MacDiscoveryProfilePath))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MacDiscoveryProfilePath != null)
                     hashCode = hashCode * 59 + this.MacDiscoveryProfilePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
         

@@ -218,9 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Each field matches when both values are null or equal. AdditionalProperties uses
-            // reference equality, so objects with extra keys are equal only when they share the
-            // same cached instance.
+            // Each field matches when both values are null or equal.
             return 
                 (
                     this.Protocol == input.Protocol ||
@@ -248,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DestinationPorts.Equals(input.DestinationPorts))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -273,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.DestinationPorts != null)
                 hashCode = hashCode * 59 + this.DestinationPorts.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

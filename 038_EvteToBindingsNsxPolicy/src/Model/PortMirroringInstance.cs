@@ -200,8 +200,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference. Two instances with equal extra fields
-            // but separate ExpandoObjects are therefore unequal, unless both are null.
             return base.Equals(input) && 
                 (
                     Direction == input.Direction ||
@@ -221,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     SnapLength.Equals(input.SnapLength))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -239,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + DestinationGroup.GetHashCode();
               hashCode = hashCode * 59 + SnapLength.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

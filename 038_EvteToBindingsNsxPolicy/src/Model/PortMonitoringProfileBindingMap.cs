@@ -128,7 +128,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             // base.Equals is evaluated twice, and the second result repeats the first. Paths are
             // compared ordinally and are case-sensitive, with two nulls counted as equal.
-            // AdditionalProperties are compared by reference.
             return base.Equals(input) && 
                 (
                     this.IpfixL2ProfilePath == input.IpfixL2ProfilePath ||
@@ -143,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -158,7 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (PortMirroringProfilePath != null)
                 hashCode = hashCode * 59 + this.PortMirroringProfilePath.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

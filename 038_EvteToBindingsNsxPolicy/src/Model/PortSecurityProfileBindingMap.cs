@@ -141,9 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // AdditionalProperties is compared by reference, so two instances each holding their
-            // own unknown fields compare unequal. Two instances with no unknown fields both have
-            // null and compare equal.
+            // Two instances with no unknown fields both have null and compare equal.
             return base.Equals(input) &&
                 (
                     SegmentSecurityProfilePath == input.SegmentSecurityProfilePath ||
@@ -156,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     SpoofguardProfilePath.Equals(input.SpoofguardProfilePath))
                 ) && 
                 (
-                    (AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -175,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (SpoofguardProfilePath != null)
                     hashCode = hashCode * 59 + SpoofguardProfilePath.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    (AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     if (this.DeviceName != null)
                         hashCode = hashCode * 59 + this.DeviceName.GetHashCode();
                     if (this.AdditionalProperties != null)
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -194,8 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Each field matches when both values are null or both are equal; AdditionalProperties is
-      // compared by reference because ExpandoObject does not override Equals.
+      // Each field matches when both values are null or both are equal.
       return 
       (
           this.Ge == input.Ge ||
@@ -220,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-          this.AdditionalProperties.Equals(input.AdditionalProperties))
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
       );
     }
 
@@ -243,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       hashCode = (hashCode * 59) + this.Action.GetHashCode();
       // Reading AdditionalProperties here can build and cache the ExpandoObject as a side effect.
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -103,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
       // Prefixes are compared element by element in order with SequenceEqual, which relies on
-      // PrefixEntry.Equals; when exactly one side is null the lists are unequal.
+      // PrefixEntry.Equals.
       return base.Equals(input) && 
       (
           this.Prefixes == input.Prefixes ||
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       (
           this.AdditionalProperties == input.AdditionalProperties ||
           (this.AdditionalProperties != null &&
-          this.AdditionalProperties.Equals(input.AdditionalProperties))
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
       );
     }
 
@@ -130,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         foreach (var item in this.Prefixes)
           hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ResidentMemorySize.Equals(input.ResidentMemorySize))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -356,10 +356,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.NiceValue.GetHashCode();
                 hashCode = hashCode * 59 + this.MemoryUsage.GetHashCode();
                 hashCode = hashCode * 59 + this.ResidentMemorySize.GetHashCode();
-                // Only the reference hash of the extra properties is used, matching the reference
-                // comparison in Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -105,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ProfilePath.Equals(input.ProfilePath))
                 )&& 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProfilePath != null)
                     hashCode = hashCode * 59 + this.ProfilePath.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

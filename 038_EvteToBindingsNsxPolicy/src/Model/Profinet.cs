@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.DcpMulticastAddress.SequenceEqual(input.DcpMulticastAddress)
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.DcpMulticastAddress)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

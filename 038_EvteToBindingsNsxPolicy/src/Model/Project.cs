@@ -448,7 +448,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     IdSuffix == input.IdSuffix ||
                     IdSuffix != null &&
                     IdSuffix.Equals(input.IdSuffix)) &&
-                    AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
 
@@ -496,7 +496,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             // This getter may build the cached expando the first time it is read.
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists compare element by element in order, so ["a","b"] and ["b","a"] are unequal;
-            // two null lists are equal, but a null list never equals an empty one.
+            // Lists compare element by element in order, so ["a","b"] and ["b","a"] are unequal.
             return 
                 base.Equals(input) &&
                 (
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -189,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.MatchPrefixList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

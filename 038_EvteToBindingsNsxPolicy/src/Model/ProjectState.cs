@@ -128,8 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Nullable enums compare by value; two unset values are equal, and an unset value
-            // never equals a set one.
+            // Nullable enums compare by value.
             return 
                 (
                     this.NetworkStack == input.NetworkStack ||
@@ -139,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // multiplication; for example, with no extra fields the result is 41 * 59 = 2419.
                 hashCode = (hashCode * 59) + this.NetworkStack.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -456,7 +456,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Navigation.Equals(input.Navigation))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Navigation != null)
                     hashCode = hashCode * 59 + this.Navigation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -134,7 +134,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Name uses ordinal string equality, and two null Names count as equal.
-            // AdditionalProperties is compared with the reference operator.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Name != null &&
                     this.Name.Equals(input.Name))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (Name != null)
                 hashCode = (hashCode * 59) + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

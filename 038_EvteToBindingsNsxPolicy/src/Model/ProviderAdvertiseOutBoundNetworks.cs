@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.AllowExternalBlocks != null &&
                     this.AllowExternalBlocks.SequenceEqual(input.AllowExternalBlocks))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.AllowExternalBlocks)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.LoggingEnabled != null &&
                     this.LoggingEnabled.Equals(input.LoggingEnabled))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IpBlock.GetHashCode();
             hashCode = (hashCode * 59) + this.LoggingEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

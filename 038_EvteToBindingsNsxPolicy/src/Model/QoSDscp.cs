@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -184,10 +184,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable gives hash 0, so null and unset values hash alike.
                 hashCode = hashCode * 59 + this.Mode.GetHashCode();
                 hashCode = hashCode * 59 + this.Priority.GetHashCode();
-                // ExpandoObject hashes by reference, so separately loaded equal unknown fields
-                // give different hashes.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

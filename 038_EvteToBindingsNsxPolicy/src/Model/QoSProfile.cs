@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ClassOfService.Equals(input.ClassOfService))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -165,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // This works without a null check because a null uint? hashes to 0.
                 hashCode = hashCode * 59 + this.ClassOfService.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

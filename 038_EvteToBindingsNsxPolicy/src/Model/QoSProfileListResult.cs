@@ -99,7 +99,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    int hashCodeAdditionalProperties = this.AdditionalProperties.GetHashCode();
+                    int hashCodeAdditionalProperties = JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     hashCode = (hashCode * 59) + hashCodeAdditionalProperties;
                 }
             return hashCode;

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CurrentInventory.Equals(input.CurrentInventory))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.AssignedMaxLimit.GetHashCode();
                 hashCode = (hashCode * 59) + this.CurrentInventory.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,9 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       if (input == null)
         return false;
 
-      // Compares the lists element by element, but compares AdditionalProperties by reference. Two
-      // objects that both carry extra JSON fields are therefore equal only if they share the same
-      // ExpandoObject.
       return 
       ( 
           this.Results == input.Results ||
@@ -120,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       )
       && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -137,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           foreach (var item in this.Results)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -308,7 +308,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         return false;
 
       // The nullable == already handles null on both sides, so the Equals fallback adds nothing.
-      // AdditionalProperties is compared by reference, as in the list result.
       return 
       ( 
           this.RouterLifetime == input.RouterLifetime ||
@@ -347,7 +346,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
       ) 
       && 
       (
-        this.AdditionalProperties == input.AdditionalProperties
+        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
       );
     }
 
@@ -368,7 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           hashCode = (hashCode * 59) + this.RouterPreference.GetHashCode();
           hashCode = (hashCode * 59) + this.PrefixPreferredTime.GetHashCode();
           if (this.AdditionalProperties != null)
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           return hashCode;
         }
     }

@@ -157,8 +157,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Lists compare element by element in order; an empty list and a null list compare
-            // unequal.
+            // Lists compare element by element in order.
             return 
                 (
                     DnsServerLifetime == input.DnsServerLifetime ||
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     DomainNameLifetime.Equals(input.DomainNameLifetime))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + DomainNameLifetime.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -232,8 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Strings compare ordinally and case-sensitively; lists compare element by element in
-            // order, and an empty list differs from null.
+            // Strings compare ordinally and case-sensitively.
             return 
                 (
                     Range == input.Range ||
@@ -274,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     OverallUsedIpRanges.SequenceEqual(input.OverallUsedIpRanges))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -319,7 +318,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -185,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.BareMetalAgentCores != null &&
                 this.BareMetalAgentCores.Equals(input.BareMetalAgentCores))
             )  && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -206,10 +206,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.GatewayCores.GetHashCode();
                 if (this.BareMetalAgentCores != null)
                     hashCode = hashCode * 59 + this.BareMetalAgentCores.GetHashCode();
-                // ExpandoObject uses reference hashing, so extra JSON members make this hash
-                // differ between otherwise identical instances.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.EdgePath != null &&
                 this.EdgePath.Equals(input.EdgePath))
             )  && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -211,10 +211,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Rd.GetHashCode();
                 if (this.EdgePath != null)
                     hashCode = hashCode * 59 + this.EdgePath.GetHashCode();
-                // Reference-based hash, so extra members make otherwise equal entries hash
-                // differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input._RdPerEdgeMapping != null &&
                     this._RdPerEdgeMapping.SequenceEqual(input._RdPerEdgeMapping))
                 ) &&
-                ( this.AdditionalProperties == input.AdditionalProperties );
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 
                 if( this.AdditionalProperties != null)
-                    hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();
+                    hash_code = hash_code * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash_code;
             }
         }

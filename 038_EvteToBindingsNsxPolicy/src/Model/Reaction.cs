@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         input.Actions != null &&
                         this.Actions.SequenceEqual(input.Actions))
                     ) &&
-                ( this.AdditionalProperties == input.AdditionalProperties );
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
             }
             return false;
         }
@@ -179,7 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Actions)
                         hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 if( this.AdditionalProperties != null)
-                    hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();
+                    hash_code = hash_code * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash_code;
             }
         }

@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results))
                 ) &&
-                ( this.AdditionalProperties == input.AdditionalProperties );
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
             }
             return false;
         }
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hash_code = hash_code * 59 + (item == null ? 0 : item.GetHashCode());
                 if( this.AdditionalProperties != null)
-                    hash_code = hash_code * 59 + this.AdditionalProperties.GetHashCode();
+                    hash_code = hash_code * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hash_code;
             }
         }

@@ -90,14 +90,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Beyond the base fields, the only thing compared is the reference to the
-            // unknown-field expando; two maps read from the same JSON separately are therefore not
-            // equal when either has unknown fields.
             return base.Equals(input) &&
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -111,7 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // When unknown fields exist, this adds one step of hash * 59 + expando hash on top
                 // of the base hash; with no unknown fields, the base hash is returned unchanged.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

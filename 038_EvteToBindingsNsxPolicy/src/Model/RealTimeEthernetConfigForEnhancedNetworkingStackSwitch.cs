@@ -200,9 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The bool comparisons are complete on their first test. The nested objects must
-            // either be the same reference or equal through their own Equals. AdditionalProperties
-            // is compared by reference only, so two instances that each carry extension data are
-            // never equal.
+            // either be the same reference or equal through their own Equals.
             return 
                 (
                     this.StrictLatencyEnabled == input.StrictLatencyEnabled ||
@@ -223,7 +221,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LatencyMeasurement.Equals(input.LatencyMeasurement))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -246,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.LatencyMeasurement != null)
                     hashCode = hashCode * 59 + this.LatencyMeasurement.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

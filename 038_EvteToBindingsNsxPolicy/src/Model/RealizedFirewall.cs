@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.ResourceType.Equals(input.ResourceType)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       // ResourceType is a value type and never null, so it is always folded into the hash.
       hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
       if (this.AdditionalProperties != null) {
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

@@ -172,8 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Rules compare element by element, so two lists with the same rules in a different
-            // order are unequal. AdditionalProperties compare by reference, so two separately
-            // built instances are equal only when both have no extra fields.
+            // order are unequal.
             return 
                 base.Equals((RealizedFirewall)input) && 
                 (
@@ -195,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RuleCount.Equals(input.RuleCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.RuleCount.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -111,9 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Results compare in order, element by element. AdditionalProperties compare by
-            // reference, so they match only when both are null or when comparing an instance with
-            // itself.
+            // Results compare in order, element by element.
             return 
                 base.Equals((ListResult)input) && 
                 (
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

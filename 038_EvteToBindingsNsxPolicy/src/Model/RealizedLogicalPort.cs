@@ -173,9 +173,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two ports read from identical JSON
-            // are usually unequal unless both have no extra fields. The base comparison appears
-            // twice. The outcome is the same, but the base work is done twice.
+            // The base comparison appears twice. The outcome is the same, but the base work is
+            // done twice.
             return
                 (
                     base.Equals(input) &&
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.Status != null &&
                         this.Status.Equals(input.Status))
                     ) && 
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
 
         }
@@ -210,10 +209,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Status still adds to the hash. A nullable with no value hashes to 0, so
                 // the step becomes hashCode * 59.
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
-                // This is a reference hash of the ExpandoObject, which matches the reference
-                // equality used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -137,9 +137,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The ids are compared by ordinal string equality. AdditionalProperties is compared by
-            // reference, so separately read objects with extra fields compare unequal. The
-            // repeated base check has no effect on the result.
+            // The ids are compared by ordinal string equality. The repeated base check has no
+            // effect on the result.
             return
                 (
                     base.Equals(input) &&
@@ -154,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         (this.LogicalSwitchId != null &&
                         this.LogicalSwitchId.Equals(input.LogicalSwitchId))
                     ) && 
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
 
         }
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.LogicalSwitchId != null)
                     hashCode = hashCode * 59 + this.LogicalSwitchId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LogicalPorts.SequenceEqual(input.LogicalPorts)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );  // AdditionalProperties
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // context, where the value wraps around.
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -104,8 +104,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Returns true if objects are instances of the same type and properties are equal</returns>
         public bool Equals(RealizedNSService input)
         {
-            // AdditionalProperties is compared by reference, so two objects parsed from identical
-            // JSON with extra members are not equal unless both have none (both null).
             return (input != null) &&
                     base.Equals(input) && 
                 (
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceType.Equals(input.ServiceType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,9 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ServiceType.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // Hashes the ExpandoObject reference, which stays in step with the reference
-                    // comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // An unset ResourceType contributes the hash of 0.
                 hashCode = hashCode * 59 + ResourceType.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

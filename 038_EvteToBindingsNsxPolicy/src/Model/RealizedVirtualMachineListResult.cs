@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Results are compared element by element with SequenceEqual, so order matters. Two
             // null lists are equal, and a null list never equals a non-null one.
-            // AdditionalProperties are compared by reference, so separately deserialized instances
-            // with the same extra fields are not equal.
             return 
                 base.Equals(input) && 
                 (
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -149,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

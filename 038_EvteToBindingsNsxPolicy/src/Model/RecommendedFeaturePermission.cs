@@ -147,9 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // String and lists compare by value, with lists in order; AdditionalProperties
-            // compares by reference, so two instances read from the same unknown fields are still
-            // unequal unless both have none.
+            // String and lists compare by value, with lists in order.
             return 
                 (
                     this.TargetFeature == input.TargetFeature ||
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SrcFeatures.SequenceEqual(input.SrcFeatures)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -191,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.SrcFeatures)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			if (input == null) {
 				return false;
 			}
-			// AdditionalProperties is compared by reference, so two instances that each hold
-			// extension data compare equal only if they share the same expando. Instances with no
-			// extension data compare equal here because both sides are null.
+			// Instances with no extension data compare equal here because both sides are null.
 			return
 				(
 					this.Token == input.Token ||
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.Token.Equals(input.Token))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (this.Token != null)
 					hashCode = (hashCode * 59) + this.Token.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -166,7 +166,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 			}
 			// Comparisons are ordinal and case-sensitive for strings. ErrorData uses its runtime
 			// Equals, so two structurally equal JObjects from separate parses may still differ.
-			// AdditionalProperties is compared by reference only.
 			return
 				(
 					this.Details == input.Details ||
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.ErrorMessage.Equals(input.ErrorMessage))
 				) &&
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -219,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (this.ErrorMessage != null)
 					hashCode = (hashCode * 59) + this.ErrorMessage.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

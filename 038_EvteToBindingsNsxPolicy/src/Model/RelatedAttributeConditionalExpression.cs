@@ -113,13 +113,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Base members must match first; then each nested member matches when both are null or
-            // Equals holds. The base check is evaluated twice, and extension data compares by
-            // reference.
+            // Equals holds.
             return base.Equals((ConstraintExpression)input)
                 && (this.RelatedAttribute == input.RelatedAttribute || (this.RelatedAttribute != null && this.RelatedAttribute.Equals(input.RelatedAttribute)))
                 && base.Equals((ConstraintExpression)input)
                 && (this.Condition == input.Condition || (this.Condition != null && this.Condition.Equals(input.Condition)))
-                && AdditionalProperties == input.AdditionalProperties;
+                && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -137,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -196,8 +196,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Compares fields by value, but extra properties only by reference, so two objects
-            // carrying separate unknown-field sets never compare equal.
             return 
                 (
                     this.Protocol == input.Protocol ||
@@ -219,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.DirectoryPath != null && this.DirectoryPath.Equals(input.DirectoryPath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -245,7 +243,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here builds and caches the expando object as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -157,8 +157,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // Extra properties compare by reference, so instances that each hold unknown fields
-            // are equal only if they share the same object.
             return 
                 (
                     this.Server == input.Server ||
@@ -176,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.SshFingerprint != null && this.SshFingerprint.Equals(input.SshFingerprint))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SshFingerprint != null)
                     hashCode = hashCode * 59 + this.SshFingerprint.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // AdditionalProperties is compared by reference, so two instances each with extension data
-      // are equal only if they share the same ExpandoObject.
       return 
         (
           this.Port == input.Port ||
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.Server.Equals(input.Server))
         ) &&
           (
-              this.AdditionalProperties == input.AdditionalProperties
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -184,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.Server != null)
           hashCode = hashCode * 59 + this.Server.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -92,8 +92,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Equality also requires the Endpoint base part to match, and AdditionalProperties is
-      // compared by reference.
       return base.Equals(input) && 
         (
           this.Vlan == input.Vlan ||
@@ -102,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         )
         &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
     }
 
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         // Suitable nullity checks etc, of course :)
           hashCode = hashCode * 59 + this.Vlan.GetHashCode();
             if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

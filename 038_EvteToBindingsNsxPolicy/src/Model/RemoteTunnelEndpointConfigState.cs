@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
       if (input == null)
         return false;
-      // Endpoints match when both are null or hold equal items in the same order; a null list and
-      // an empty list are unequal. Extension data is compared by reference.
+      // Endpoints match when both are null or hold equal items in the same order.
       return 
         (
           this.HostSwitchName == input.HostSwitchName ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           this.Endpoints.SequenceEqual(input.Endpoints)
         ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
     }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           foreach (var item in this.Endpoints)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -148,8 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Each property matches when both sides are null or when Equals holds.
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with extra fields never compare equal.
             return 
                 (
                     this.TunnelSourceAddress == input.TunnelSourceAddress ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Tx != null &&
                     this.Tx.Equals(input.Tx))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -196,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tx != null)
                     hashCode = hashCode * 59 + this.Tx.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Tx != null &&
                     this.Tx.Equals(input.Tx))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tx != null)
                     hashCode = hashCode * 59 + this.Tx.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

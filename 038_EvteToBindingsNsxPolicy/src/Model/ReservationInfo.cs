@@ -127,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MemoryReservation.Equals(input.MemoryReservation))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties  
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)  
                 )
                ;
         }
@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MemoryReservation != null)
                     hashCode = hashCode * 59 + this.MemoryReservation.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Self.Equals(input.Self))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties  
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)  
                 )
                ;
         }
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Self != null)
                     hashCode = hashCode * 59 + this.Self.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Path.Equals(input.Path))
                 )  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties  
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)  
                 )
                ;
         }
@@ -144,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Path != null)
                     hashCode = hashCode * 59 + this.Path.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,8 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Null-safe equality for each field, then extra members compared by reference; two
-            // separately deserialized objects with extra members are therefore unequal.
             return 
                 (
                     ResourcePath == input.ResourcePath ||
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     IncludeChildren.Equals(input.IncludeChildren))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -157,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Lifted GetHashCode on a nullable returns 0 when null, so this needs no null check.
             hashCode = hashCode * 59 + IncludeChildren.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
 

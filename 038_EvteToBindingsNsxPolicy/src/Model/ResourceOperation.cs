@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The base fields must match first; if they differ, the rest is not compared.
+            // The base fields must match first.
             if (
                     base.Equals(input) 
                 ) {
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     OperationTypes.SequenceEqual(input.OperationTypes))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in OperationTypes)
                     hashCode = hashCode * 59 + item.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
 

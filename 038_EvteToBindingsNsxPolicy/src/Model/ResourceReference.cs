@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (TargetId != null &&
                         TargetId.Equals(input.TargetId))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (TargetId != null)
                     hashCode = (hashCode * 59) + TargetId.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (ResourceType != null &&
                         ResourceType.Equals(input.ResourceType))
                 ) &&
-                AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (ResourceType != null)
                     hashCode = (hashCode * 59) + ResourceType.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.ResourceDisplayName.Equals(input.ResourceDisplayName))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (this.ResourceDisplayName != null)
 					hashCode = hashCode * 59 + this.ResourceDisplayName.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

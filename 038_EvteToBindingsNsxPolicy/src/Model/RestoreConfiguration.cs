@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 					this.Passphrase.Equals(input.Passphrase))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 				if (this.Passphrase != null)
 					hashCode = hashCode * 59 + this.Passphrase.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

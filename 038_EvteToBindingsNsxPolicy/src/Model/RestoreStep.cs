@@ -144,9 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Each field matches when both are null or both are equal. AdditionalProperties is an
-            // ExpandoObject, which compares by reference, so two separately deserialized steps
-            // with extra fields are unequal.
+            // Each field matches when both are null or both are equal.
             return 
                 (
                     this.Value == input.Value ||
@@ -171,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -195,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Description != null)
                     hashCode = (hashCode * 59) + this.Description.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

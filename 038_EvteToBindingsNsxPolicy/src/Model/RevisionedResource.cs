@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties are compared by reference, so two separately deserialized
-            // instances with the same extra fields are equal only when both have none.
             return base.Equals(input) && 
                 (
                     this.Revision == input.Revision ||
@@ -122,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties == input.AdditionalProperties)
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable<int>.GetHashCode returns 0 for null, so this needs no null check.
                 hashCode = (hashCode * 59) + this.Revision.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

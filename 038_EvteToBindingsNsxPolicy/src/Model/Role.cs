@@ -135,7 +135,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Both strings are compared with ordinal, case-sensitive equality.
-            // AdditionalProperties is compared by reference only.
             return 
                 (
                     this._Role == input._Role ||
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties == input.AdditionalProperties)
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -168,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RoleDisplayName != null)
                     hashCode = (hashCode * 59) + this.RoleDisplayName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

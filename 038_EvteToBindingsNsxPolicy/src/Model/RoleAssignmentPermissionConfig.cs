@@ -108,7 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Nullable<bool> equality treats null as equal to null and unequal to true or false.
-            // AdditionalProperties must be the same reference.
             return 
                 (
                     this.AllowRoleAssignment == input.AllowRoleAssignment ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                     this.AdditionalProperties == input.AdditionalProperties)
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // same bucket but still compare unequal.
                 hashCode = (hashCode * 59) + this.AllowRoleAssignment.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         /// <summary>

@@ -275,9 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       }
 
       // The chain of && always yields the same result as it would without the leading "false |".
-      // Lists are compared element by element, but AdditionalProperties is compared by reference,
-      // so separately deserialized objects with extra fields never compare equal.
-      return false | base.Equals(input) && (Type == input.Type || (Type?.Equals(input.Type) == true)) && base.Equals(input) && (ReadRolesForPaths == input.ReadRolesForPaths || (ReadRolesForPaths?.Equals(input.ReadRolesForPaths) == true)) && base.Equals(input) && (RolesForPaths == input.RolesForPaths || (RolesForPaths != null && input.RolesForPaths != null && RolesForPaths.SequenceEqual(input.RolesForPaths))) && base.Equals(input) && (IdentitySourceType == input.IdentitySourceType || (IdentitySourceType?.Equals(input.IdentitySourceType) == true)) && base.Equals(input) && (Roles == input.Roles || (Roles != null && input.Roles != null && Roles.SequenceEqual(input.Roles))) && base.Equals(input) && (Name == input.Name || (Name != null && Name.Equals(input.Name))) && base.Equals(input) && (Stale == input.Stale || (Stale?.Equals(input.Stale) == true)) && base.Equals(input) && (IdentitySourceId == input.IdentitySourceId || (IdentitySourceId != null && IdentitySourceId.Equals(input.IdentitySourceId))) && base.Equals(input) && (UserId == input.UserId || (UserId != null && UserId.Equals(input.UserId))) && AdditionalProperties == input.AdditionalProperties;
+      return false | base.Equals(input) && (Type == input.Type || (Type?.Equals(input.Type) == true)) && base.Equals(input) && (ReadRolesForPaths == input.ReadRolesForPaths || (ReadRolesForPaths?.Equals(input.ReadRolesForPaths) == true)) && base.Equals(input) && (RolesForPaths == input.RolesForPaths || (RolesForPaths != null && input.RolesForPaths != null && RolesForPaths.SequenceEqual(input.RolesForPaths))) && base.Equals(input) && (IdentitySourceType == input.IdentitySourceType || (IdentitySourceType?.Equals(input.IdentitySourceType) == true)) && base.Equals(input) && (Roles == input.Roles || (Roles != null && input.Roles != null && Roles.SequenceEqual(input.Roles))) && base.Equals(input) && (Name == input.Name || (Name != null && Name.Equals(input.Name))) && base.Equals(input) && (Stale == input.Stale || (Stale?.Equals(input.Stale) == true)) && base.Equals(input) && (IdentitySourceId == input.IdentitySourceId || (IdentitySourceId != null && IdentitySourceId.Equals(input.IdentitySourceId))) && base.Equals(input) && (UserId == input.UserId || (UserId != null && UserId.Equals(input.UserId))) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
     }
 
     /// <summary>
@@ -285,8 +283,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     /// </summary>
     /// <returns>Hash code</returns>
     public override int GetHashCode() {
-      // Each step multiplies by 59 and then adds the field's hash; null nullable enums contribute
-      // 0, and null reference fields are skipped.
+      // Each step multiplies by 59 and then adds the field's hash.
       int hashCode = base.GetHashCode();
       hashCode = hashCode * 59 + Type.GetHashCode();
       hashCode = hashCode * 59 + ReadRolesForPaths.GetHashCode();
@@ -310,7 +307,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         hashCode = hashCode * 59 + UserId.GetHashCode();
       }
       if (AdditionalProperties != null) {
-        hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       }
       return hashCode;
     }

@@ -89,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     Features.SequenceEqual(input.Features)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         public override int GetHashCode() {
@@ -100,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in this.Features)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         public override string ToString() {

@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties != null &&
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null Nullable<bool> hashes to 0, so no null check is needed here.
                 hashCode = hashCode * 59 + this.DeletePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

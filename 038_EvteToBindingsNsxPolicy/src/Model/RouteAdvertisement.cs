@@ -125,16 +125,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances each holding their
-            // own ExpandoObject are unequal even with the same extra members; two without extras
-            // compare equal since both are null.
+            // two without extras compare equal since both are null.
             return base.Equals(input) && 
                 (
                     this.DisableVpcRouteAdvertisement == input.DisableVpcRouteAdvertisement ||
                     (this.DisableVpcRouteAdvertisement.Equals(input.DisableVpcRouteAdvertisement))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -150,10 +148,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             
                 hashCode = hashCode * 59 + this.DisableVpcRouteAdvertisement.GetHashCode();
-            // ExpandoObject uses reference hashing, so equal instances agree on this hash only
-            // when both have no extra members.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -142,8 +142,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The ExpandoObject comparison is by reference, so two entries read from identical
-            // JSON with extra keys compare unequal unless both have none.
             bool matches = 
                 (
                     SummaryOnly == input.SummaryOnly ||
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
 
             return matches;
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + Prefix.GetHashCode();
                     // AdditionalProperties (System.Dynamic.ExpandoObject)
                     if (AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

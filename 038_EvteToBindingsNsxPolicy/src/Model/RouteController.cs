@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // An unset mode hashes to 0. A set mode hashes by its underlying number, 1 or 2.
             hashCode = (hashCode * 59) + HaMode.GetHashCode();
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                  )
                  &&
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );                      
         }
 
@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.EnforcementPointPath != null)
                     hashCode = hashCode * 59 + this.EnforcementPointPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -872,7 +872,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.KeepAliveInterval.Equals(input.KeepAliveInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -943,7 +943,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties is evaluated here, which builds and caches the
                 // ExpandoObject as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // The result depends on member order. Reordering these lines changes every hash,
                 // including any stored in existing hashed collections.
                 return hashCode;

@@ -271,7 +271,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.MultipathRelax != null && this.MultipathRelax.Equals(input.MultipathRelax))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -299,7 +299,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Reading AdditionalProperties here can trigger its lazy conversion from the extension
             // data.
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

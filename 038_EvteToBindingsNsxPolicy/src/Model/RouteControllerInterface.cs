@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Mtu == input.Mtu ||
                     (this.Mtu != null && this.Mtu.Equals(input.Mtu))) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 hashCode = hashCode * 59 + this.Mtu.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

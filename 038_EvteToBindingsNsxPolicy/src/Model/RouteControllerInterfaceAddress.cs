@@ -181,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.VirtualNetworkAppliancePath == input.VirtualNetworkAppliancePath ||
                     (this.VirtualNetworkAppliancePath != null &&this.VirtualNetworkAppliancePath.Equals(input.VirtualNetworkAppliancePath))) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VirtualNetworkAppliancePath != null)
                     hashCode = hashCode * 59 + this.VirtualNetworkAppliancePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with identical extra fields are not equal.
             return base.Equals(input) && 
                 (
                     this.InterfacePath == input.InterfacePath ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.InterfacePath.Equals(input.InterfacePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.InterfacePath != null)
                     hashCode = hashCode * 59 + this.InterfacePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -302,7 +302,7 @@ NOTFOUND = 3
                     this.VirtualNetworkAppliancePath.Equals(input.VirtualNetworkAppliancePath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -330,7 +330,7 @@ NOTFOUND = 3
             if (this.VirtualNetworkAppliancePath != null)
                 hashCode = hashCode * 59 + this.VirtualNetworkAppliancePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

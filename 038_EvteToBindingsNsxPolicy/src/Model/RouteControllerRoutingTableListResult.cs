@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results are compared element by element in order, using
-            // RouteControllerRoutingTable.Equals. Extension data is compared by reference only.
+            // RouteControllerRoutingTable.Equals.
             return 
                 (
                     this.Results == input.Results ||
@@ -110,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -126,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

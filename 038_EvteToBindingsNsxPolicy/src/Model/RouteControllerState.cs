@@ -156,8 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // PerNodeStatus is compared item by item in order, so the same nodes in another order
-            // are unequal. AdditionalProperties is compared by reference, so two instances that
-            // both hold extension data compare unequal.
+            // are unequal.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -183,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -208,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VirtualNetworkApplianceClusterPath != null)
                     hashCode = (hashCode * 59) + this.VirtualNetworkApplianceClusterPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -212,8 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The nullable enum Equals is safe with no value, and two missing values count as
-            // equal. AdditionalProperties is compared by reference, so two instances that both
-            // hold extension data compare unequal.
+            // equal.
             return 
                 (
                     this.ServiceGatewayId == input.ServiceGatewayId ||
@@ -236,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -260,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VirtualNetworkAppliancePath != null)
                     hashCode = (hashCode * 59) + this.VirtualNetworkAppliancePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

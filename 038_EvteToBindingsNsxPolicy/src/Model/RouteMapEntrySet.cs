@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LocalPreference.Equals(input.LocalPreference))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -294,10 +294,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.PreferGlobalV6NextHop.GetHashCode();
                 hashCode = hashCode * 59 + this.Weight.GetHashCode();
                 hashCode = hashCode * 59 + this.LocalPreference.GetHashCode();
-                // Hashes the expando's reference, which is consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,8 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Scope is compared element by element in order; two null lists are equal, and a null
-            // list never equals an empty one.
+            // Scope is compared element by element in order.
             return 
                 (
                     this.AdminDistance == input.AdminDistance ||
@@ -167,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpAddress.Equals(input.IpAddress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -187,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpAddress != null)
                     hashCode = hashCode * 59 + this.IpAddress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

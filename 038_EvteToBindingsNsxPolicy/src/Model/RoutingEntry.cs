@@ -328,7 +328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NextHop.Equals(input.NextHop))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -363,7 +363,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NextHop != null)
                     hashCode = hashCode * 59 + this.NextHop.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

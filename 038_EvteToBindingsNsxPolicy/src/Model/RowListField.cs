@@ -142,7 +142,7 @@ public bool Equals(RowListField input)
             this.Alias.Equals(input.Alias))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 	    );
 }
 /// <summary>
@@ -166,7 +166,7 @@ public override int GetHashCode()
                 {
                     // This is a reference-based hash, which matches the reference comparison in
                     // Equals.
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
     return hashCode;
 }

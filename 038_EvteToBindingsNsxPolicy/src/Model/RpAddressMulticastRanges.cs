@@ -140,7 +140,7 @@ public bool Equals(RpAddressMulticastRanges input)
             this.RpAddress.Equals(input.RpAddress))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 	    );
 }
 /// <summary>
@@ -161,7 +161,7 @@ public override int GetHashCode()
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
     return hashCode;
 }

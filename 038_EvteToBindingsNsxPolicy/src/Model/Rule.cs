@@ -133,7 +133,7 @@ public bool Equals(Rule input)
             (this.Action.Equals(input.Action))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
 }
 /// <summary>
@@ -148,7 +148,7 @@ public override int GetHashCode()
     hashCode = hashCode * 59 + this.Action.GetHashCode();
         if (this.AdditionalProperties != null)
         {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
     return hashCode;
 }

@@ -101,8 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Results match when both are the same list or both are non-null with element-wise
-            // equal entries in the same order; additional properties are compared only by
-            // reference.
+            // equal entries in the same order.
             return
                 base.Equals(input) && 
                 (
@@ -113,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null){
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -437,9 +437,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
                 
                 // Reading AdditionalProperties here may build and cache the ExpandoObject as a
-                // side effect. ExpandoObject hashes by reference, not by content.
+                // side effect.
                 if(this.AdditionalProperties !=null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 // Field order matters. Reordering these lines changes the hash value, though equal
                 // objects still hash alike.

@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 &&
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -217,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.RxPackets.GetHashCode();
                 // Reading AdditionalProperties here fills its cache as a side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.Dropped.Equals(input.Dropped))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // lack unknown properties.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.MacsLearned.Equals(input.MacsLearned))
             ) &&
             (
-                this.AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // lack unknown properties.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                       AdditionalProperties == input.AdditionalProperties ||
                       (AdditionalProperties != null &&
-                      AdditionalProperties.Equals(input.AdditionalProperties))
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -368,7 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here may build and cache the expando as a side
                 // effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -251,7 +251,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Nullable values compare by value. Cluster relies on PolicyResourceReference.Equals.
-            // AdditionalProperties is compared by reference only.
             return 
                 base.Equals((EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource)input) && 
                 (
@@ -290,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AvailableMemSize.Equals(input.AvailableMemSize))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -303,8 +302,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked
             {
                 int hashCode = base.GetHashCode();
-                // A null nullable hashes to 0, so these properties need no null check. Cluster and
-                // AdditionalProperties are reference types and do need one.
+                // A null nullable hashes to 0, so these properties need no null check.
                 hashCode = (hashCode * 59) + this.ReservedMemSize.GetHashCode();
                 if (this.Cluster != null)
                     hashCode = (hashCode * 59) + this.Cluster.GetHashCode();
@@ -314,7 +312,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ForceReconfiguration.GetHashCode();
                 hashCode = (hashCode * 59) + this.AvailableMemSize.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -158,10 +158,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // ExpandoObject does not override Equals, so the AdditionalProperties check compares
-            // references. Two separately deserialized objects that both have extra members
-            // therefore compare unequal; they match only when both have none, because both values
-            // are null.
             return
                 (
                     this.ClusterId == input.ClusterId ||
@@ -180,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OverallStatus.Equals(input.OverallStatus))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -202,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null nullable enum hashes to 0, so no null check is needed here.
                 hashCode = (hashCode * 59) + this.OverallStatus.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

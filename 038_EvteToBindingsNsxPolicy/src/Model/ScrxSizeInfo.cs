@@ -166,9 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // Null-safe comparisons of each nullable value. AdditionalProperties is compared by
-            // reference, so objects with extra members are equal only when they share the same
-            // instance.
+            // Null-safe comparisons of each nullable value.
             return
                 (
                     this.AvailableMemSize == input.AvailableMemSize ||
@@ -191,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ReservedMemSize.Equals(input.ReservedMemSize))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -211,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.NumVcpus.GetHashCode();
                 hashCode = (hashCode * 59) + this.ReservedMemSize.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -195,8 +195,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances are equal here only
-            // when both have none, or when they share the same object.
+            // Two instances are equal here only when both have none, or when they share the
+            // same object.
             return
                 (
                     this.Action == input.Action ||
@@ -205,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.Status == input.Status ||
                     this.Status.Equals(input.Status)
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Instances without extension data skip this step rather than mixing in a null.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

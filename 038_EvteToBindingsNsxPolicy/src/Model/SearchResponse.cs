@@ -150,14 +150,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Results match when they are the same list, or both non-null with equal elements in
             // the same order, using each element's own Equals. A null list is equal only to null.
-            // AdditionalProperties must be the same object, or both null.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
                     this.Results != null &&
                     input.Results != null &&
                     this.Results.SequenceEqual(input.Results)
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

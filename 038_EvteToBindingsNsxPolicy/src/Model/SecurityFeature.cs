@@ -149,13 +149,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base members must match first. AdditionalProperties then counts only by reference,
-            // so separately deserialized instances with unknown fields are not equal.
+            // Base members must match first.
             return base.Equals(input) &&
                 (
                     this.Feature == input.Feature ||
                     this.Feature.Equals(input.Feature)
-                ) && AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -174,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // hash on base and Feature alone.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

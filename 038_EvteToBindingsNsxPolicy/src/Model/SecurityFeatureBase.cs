@@ -123,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Enable == input.Enable ||
                     (this.Enable.Equals(input.Enable))
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -139,9 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.Enable.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                   // Uses the ExpandoObject reference hash, matching the reference comparison in
-                   // Equals.
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

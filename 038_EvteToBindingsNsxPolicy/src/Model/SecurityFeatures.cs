@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(SecurityFeatures input) {
             if (input == null)
                 return false;
-            // Base fields must match first; then lists match if they are the same reference or
-            // both non-null with equal elements in the same order.
+            // Base fields must match first.
             return base.Equals(input) && 
                 (
                     this.Features == input.Features ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.Features != null &&
                     this.Features.SequenceEqual(input.Features)
                 ) && 
-                (this.AdditionalProperties == input.AdditionalProperties);
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                        hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // With no extension data, every record hashes to 41.
                 int hashCode = 41;
                 if (this.AdditionalProperties != null) {
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -258,7 +258,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
                     this.AdditionalMetadata.Equals(input.AdditionalMetadata))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -284,7 +284,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             if (this.AdditionalMetadata != null)
                 hashCode = (hashCode * 59) + this.AdditionalMetadata.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

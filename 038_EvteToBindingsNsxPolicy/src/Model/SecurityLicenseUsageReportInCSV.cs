@@ -103,8 +103,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             if (input == null)
                 return false;
 
-            // Inherited fields are compared first. Results must match item by item in the same
-            // order, and AdditionalProperties is compared by reference.
+            // Inherited fields are compared first.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -113,7 +112,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -129,7 +128,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
                 foreach (var item in this.Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

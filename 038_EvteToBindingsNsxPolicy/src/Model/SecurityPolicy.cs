@@ -343,7 +343,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.LoggingEnabled != null && this.LoggingEnabled.Equals(input.LoggingEnabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ConnectivityPreference.GetHashCode();
                 hashCode = (hashCode * 59) + this.LoggingEnabled.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ContainerClusterPath != null && this.ContainerClusterPath.Equals(input.ContainerClusterPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,9 +175,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ContainerClusterType.GetHashCode();
                 if (this.ContainerClusterPath != null)
                     hashCode = (hashCode * 59) + this.ContainerClusterPath.GetHashCode();
-                // The expando hashes by reference, so equal objects may still hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -170,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Statistics.Equals(input.Statistics))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Statistics != null)
                     hashCode = hashCode * 59 + Statistics.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -79,15 +79,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The extension comparison uses reference equality on ExpandoObject, so two instances
-            // loaded separately with the same unknown fields are unequal unless both have none.
             return 
                 base.Equals(input) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -98,10 +96,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             int hashCode = base.GetHashCode();
             unchecked 
             {
-                // Reference-based hash of the cached ExpandoObject, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

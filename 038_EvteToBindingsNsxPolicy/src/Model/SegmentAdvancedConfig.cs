@@ -588,7 +588,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     UplinkTeamingPolicyName.Equals(input.UplinkTeamingPolicyName)
                 ) && 
                 (
-					AdditionalProperties == input.AdditionalProperties
+					Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
         }
 
@@ -627,7 +627,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here triggers its lazy conversion, which is a side
                 // effect of hashing.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

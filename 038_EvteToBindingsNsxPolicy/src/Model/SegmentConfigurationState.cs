@@ -108,15 +108,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances holding equal extra
-            // members as separate objects are unequal unless both are null.
             return base.Equals(input) &&
                  (
                      this.SegmentPath == input.SegmentPath ||
                      (this.SegmentPath != null && this.SegmentPath.Equals(input.SegmentPath))
                  ) &&
                  ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.SegmentPath != null)
                     hashCode = hashCode * 59 + this.SegmentPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -111,8 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // Results match when both are the same reference or equal item by item in order;
-            // AdditionalProperties is compared by reference only.
+            // Results match when both are the same reference or equal item by item in order.
             return base.Equals(input) &&
                  (
                      this.Results == input.Results ||
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.Results.SequenceEqual(input.Results)
                  ) &&
                  ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -97,8 +97,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // base.Equals compares the shared fields, plus the base AdditionalProperties by
-            // reference. Then Options and this class's extra members are checked.
+            // Then Options and this class's extra members are checked.
             return base.Equals(input) && 
                 (
                     this.Options == input.Options ||
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Options.Equals(input.Options))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Options != null)
                 hashCode = hashCode * 59 + this.Options.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.MacDiscoveryProfilePath.Equals(input.MacDiscoveryProfilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,8 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// <returns>Hash code</returns>
         public override int GetHashCode() 
         {
-            // Hashing wraps on overflow, and null paths are skipped. AdditionalProperties is
-            // hashed by reference.
+            // Hashing wraps on overflow, and null paths are skipped.
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = base.GetHashCode();
@@ -156,7 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.MacDiscoveryProfilePath != null)
                     hashCode = (hashCode * 59) + this.MacDiscoveryProfilePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -96,8 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base comparison runs first. Results match when both are the same reference, both
-            // null, or equal element by element in the same order. Additional properties are
-            // compared only by reference equality of the expando objects.
+            // null, or equal element by element in the same order.
             return
                 base.Equals(input) &&
                 (
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties != null && input.AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+                    AdditionalProperties != null && input.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -90,8 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // ConfigPair equality uses that type's Equals when this side is non-null. Additional
-            // properties match only by reference, or when both are null.
+            // ConfigPair equality uses that type's Equals when this side is non-null.
             return 
                 (
                     ConfigPair == input.ConfigPair ||
@@ -99,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties != null && input.AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+                    AdditionalProperties != null && input.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + ConfigPair.GetHashCode();
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

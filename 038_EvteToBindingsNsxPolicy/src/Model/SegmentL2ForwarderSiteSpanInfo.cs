@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equality uses nullable comparison for the timestamp, ordered sequence comparison for
-            // both lists, and reference-only comparison for the additional properties.
             return 
                 (
                     LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -154,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) &&
                 (
                     AdditionalProperties == input.AdditionalProperties ||
-                    AdditionalProperties != null && input.AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties)
+                    AdditionalProperties != null && input.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -179,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

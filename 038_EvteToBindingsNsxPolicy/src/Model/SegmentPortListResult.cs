@@ -119,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Base fields must match; Results match when both are null, the same list, or equal
-            // element by element in order. AdditionalProperties is compared by reference.
+            // element by element in order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Results match when both are null, the same list, or equal in order. base.Equals is
             // checked twice, which does not change the outcome. Timestamps match when both are
-            // null or hold the same value. AdditionalProperties must be the same reference.
+            // null or hold the same value.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LastUpdateTimestamp.Equals(input.LastUpdateTimestamp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.LastUpdateTimestamp.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -169,7 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.TransportNodeId == input.TransportNodeId ||
                 (this.TransportNodeId != null &&
                 this.TransportNodeId.Equals(input.TransportNodeId))) &&
-                this.AdditionalProperties == input.AdditionalProperties; // AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData); // AdditionalProperties
         }
 
         /// <summary>
@@ -186,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.TransportNodeId != null)
                 hashCode = (hashCode * 59) + this.TransportNodeId.GetHashCode();
-                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
    

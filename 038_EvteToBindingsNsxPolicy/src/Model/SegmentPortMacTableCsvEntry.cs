@@ -90,7 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // even when an instance is compared with itself.
             return 
                  false &&
-                this.AdditionalProperties == input.AdditionalProperties; // AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData); // AdditionalProperties
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // 41 is the seed and 59 the multiplier; with no extra fields the hash is just 41.
             int hashCode = 41;
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
    

@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.MacAddress == input.MacAddress ||
                 (this.MacAddress != null &&
                 this.MacAddress.Equals(input.MacAddress))) &&
-                this.AdditionalProperties == input.AdditionalProperties; // AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData); // AdditionalProperties
         }
 
         /// <summary>
@@ -195,9 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MacType.GetHashCode();
                 if (this.MacAddress != null)
                     hashCode = (hashCode * 59) + this.MacAddress.GetHashCode();
-                // The reference hash of the cached ExpandoObject; it stays stable only because the
-                // object is built once per instance.
-                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                if (this.AdditionalProperties != null) hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
    

@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.DuplicateBindings.SequenceEqual(input.DuplicateBindings)
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -342,7 +342,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           foreach (var item in this.DuplicateBindings)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -68,12 +68,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
       {
         return false;
       }
-      // The base comparison covers the inherited statistics. AdditionalProperties is compared by
-      // reference, so this is true only when both are null or the same object.
+      // The base comparison covers the inherited statistics.
       return 
         base.Equals(input) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -89,7 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         // unmapped members it equals the base hash.
         int hashCode = base.GetHashCode();
         if (this.AdditionalProperties != null)
-          hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+          hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

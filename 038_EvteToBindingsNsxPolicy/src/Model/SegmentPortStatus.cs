@@ -77,11 +77,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with separately
-            // deserialized unknown fields are unequal even when the fields match; only both null
-            // compares equal.
             return base.Equals(input) && 
-                ( this.AdditionalProperties == input.AdditionalProperties
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -94,7 +91,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Unknown fields add to the hash only when present, multiplied by 59 to mix them with
             // the base hash.
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

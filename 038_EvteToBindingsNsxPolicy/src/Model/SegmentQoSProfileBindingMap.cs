@@ -110,8 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Path is compared with ordinal string equality; both null counts as equal, while
-            // AdditionalProperties is compared by reference as in SegmentPortStatus.
+            // Path is compared with ordinal string equality.
             return
                     base.Equals(input) &&
                 (
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.QosProfilePath.Equals(input.QosProfilePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -135,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.QosProfilePath != null)
                 hashCode = hashCode * 59 + this.QosProfilePath.GetHashCode();
             if (this.AdditionalProperties != null) {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -110,9 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           if (input == null) {
               return false;
           }
-          // AdditionalProperties is compared by reference, so two results parsed separately with
-          // the same extra fields are equal only when both have none. Results must match element
-          // by element in order.
+          // Results must match element by element in order.
           return base.Equals(input) && 
               (
                   this.Results == input.Results ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   this.Results.SequenceEqual(input.Results))
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           }
           if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
       }

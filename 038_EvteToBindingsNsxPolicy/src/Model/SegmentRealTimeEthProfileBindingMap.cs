@@ -108,8 +108,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
           }
           // The path is compared with ordinal, case-sensitive string equality.
-          // AdditionalProperties is compared by reference, so extra fields parsed separately never
-          // match unless both are null.
           return base.Equals(input) && 
               (
                   this.RealTimeEthProfilePath == input.RealTimeEthProfilePath ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   this.RealTimeEthProfilePath.Equals(input.RealTimeEthProfilePath))
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.RealTimeEthProfilePath.GetHashCode();
           }
           if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
       }

@@ -110,7 +110,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               return false;
           }
           // Results must match element by element in order, using each map's Equals.
-          // AdditionalProperties is compared by reference only.
           return base.Equals(input) && 
               (
                   this.Results == input.Results ||
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                   this.Results.SequenceEqual(input.Results))
               ) && 
               (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
               );
       }
 
@@ -134,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
           }
           if (this.AdditionalProperties != null) {
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
           }
           return hashCode;
       }

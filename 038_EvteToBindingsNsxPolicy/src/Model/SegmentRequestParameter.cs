@@ -96,14 +96,12 @@ private bool _Force;
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects with the same extra members are not equal unless both have none.
             return 
                 base.Equals(input) &&
                 (
                     this.Force == input.Force ||
                     (this.Force.Equals(input.Force))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties );
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
        
         public override int GetHashCode()
@@ -114,7 +112,7 @@ private bool _Force;
             hashCode = (hashCode * 59) + this.Force.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

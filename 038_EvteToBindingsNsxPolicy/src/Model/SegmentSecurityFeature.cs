@@ -107,14 +107,12 @@ private FeatureEnum _Feature;
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so equal content held in distinct
-            // objects makes the result false.
             return 
                 base.Equals(input) &&
                 (
                     this.Feature == input.Feature ||
                     (this.Feature.Equals(input.Feature))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties );
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) );
         }
        
         public override int GetHashCode()
@@ -124,7 +122,7 @@ private FeatureEnum _Feature;
             hashCode = (hashCode * 59) + this.Feature.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

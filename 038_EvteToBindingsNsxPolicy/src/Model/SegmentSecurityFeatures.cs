@@ -117,13 +117,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Features match when both are null, the same list, or hold equal items in the same
-            // order; a null list never equals an empty one.
+            // order.
             return base.Equals(input) && 
                 (
                     this.Features == input.Features ||
                     (this.Features != null && input.Features != null && this.Features.SequenceEqual(input.Features))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -137,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Features)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -421,7 +421,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NonIpTrafficBlockEnabled == input.NonIpTrafficBlockEnabled ||
                     (this.NonIpTrafficBlockEnabled != null && this.NonIpTrafficBlockEnabled.Equals(input.NonIpTrafficBlockEnabled))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -449,7 +449,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // unchecked context.
             hashCode = hashCode * 59 + this.NonIpTrafficBlockEnabled.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

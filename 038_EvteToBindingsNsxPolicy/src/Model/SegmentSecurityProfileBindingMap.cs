@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     SpoofguardProfilePath.Equals(input.SpoofguardProfilePath))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (SpoofguardProfilePath != null)
                     hashCode = hashCode * 59 + SpoofguardProfilePath.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,9 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances built from identical
-            // JSON with unknown fields are still unequal, because each builds its own
-            // ExpandoObject.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
             if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

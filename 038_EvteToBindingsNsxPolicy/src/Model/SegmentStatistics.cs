@@ -92,11 +92,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // This type adds no fields of its own, so equality depends on the base statistics plus
-            // reference equality of AdditionalProperties.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -109,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.AdditionalProperties != null) {
                     // The multiply-by-59 fold is applied on top of the base hash only when unknown
                     // fields exist, so an object with none hashes the same as its base.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

@@ -82,7 +82,7 @@ public class SelfResourceLink :  EvteTo.Bindings.Nsx.Policy.Model.ResourceLink ,
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             ((object)this.AdditionalProperties != null) && 
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -95,7 +95,7 @@ public class SelfResourceLink :  EvteTo.Bindings.Nsx.Policy.Model.ResourceLink ,
       // unchecked by default.
       int hashCode = base.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

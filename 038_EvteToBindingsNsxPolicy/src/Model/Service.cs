@@ -161,7 +161,7 @@ public class Service :  EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource ,E
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             ((object)this.AdditionalProperties != null) && 
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -179,7 +179,7 @@ public class Service :  EvteTo.Bindings.Nsx.Policy.Model.PolicyConfigResource ,E
         foreach (var item in this.ServiceEntries)
           hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -128,7 +128,7 @@ public class ServiceCapability :  EvteTo.Binding.OpenApi.Model.IExtensionData, I
           (
             this.AdditionalProperties == input.AdditionalProperties ||
             ((object)this.AdditionalProperties != null) && 
-              this.AdditionalProperties.Equals(input.AdditionalProperties)
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
           );
     }
 
@@ -144,7 +144,7 @@ public class ServiceCapability :  EvteTo.Binding.OpenApi.Model.IExtensionData, I
         hashCode = (hashCode * 59) + this.NshLivenessSupportEnabled.GetHashCode();
         hashCode = (hashCode * 59) + this.CanDecrementSi.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

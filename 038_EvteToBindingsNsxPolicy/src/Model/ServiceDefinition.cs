@@ -535,7 +535,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceManagerId.Equals(input.ServiceManagerId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -576,7 +576,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ServiceManagerId != null)
                 hashCode = hashCode * 59 + this.ServiceManagerId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -197,10 +197,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         // If this value is null and the other is not, the first test fails and the
                         // second is skipped, so the result is false.
                         if (SvmVersion == input.SvmVersion || (SvmVersion != null && SvmVersion.Equals(input.SvmVersion))) {
-                            // This compares references, so two instances with separately
-                            // deserialized extra properties are never equal; instances that both
-                            // have none (both null) can be.
-                            return AdditionalProperties == input.AdditionalProperties;
+                            // instances that both have none (both null) can be.
+                            return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
                         }
                     }
                 }
@@ -234,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + SvmVersion.GetHashCode();
                 }
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -155,9 +155,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (base.Equals((PolicyConfigResource)input)) {
                 // The enum is a value type, so both tests compare the value.
                 if (ResourceType == input.ResourceType || ResourceType.Equals(input.ResourceType)) {
-                    // This compares references, so separately deserialized extra properties never
-                    // match.
-                    return AdditionalProperties == input.AdditionalProperties;
+                    return JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
                 }
             }
             return false;
@@ -175,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + ResourceType.GetHashCode();
 
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         public bool Equals(ServiceEntryListResult input) {
             if (input == null)
                 return false;
-            // List comparison is order-sensitive and item by item. Extension data is compared by
-            // reference, so two instances that both hold unknown members count as equal only if
-            // they share the same ExpandoObject.
+            // List comparison is order-sensitive and item by item.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -126,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         // <summary>
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

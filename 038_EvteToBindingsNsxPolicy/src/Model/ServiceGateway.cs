@@ -175,8 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // Nullable fields match when both are null or both hold the same value. QosConfig
-            // relies on its own Equals. Extension data matches only by reference or when both are
-            // null.
+            // relies on its own Equals.
             return 
                 (
                     this.Disable == input.Disable ||
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.QosConfig.Equals(input.QosConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         // <summary>
@@ -212,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + this.QosConfig.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

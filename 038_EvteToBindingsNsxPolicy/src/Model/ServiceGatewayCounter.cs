@@ -644,7 +644,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && base.Equals(input) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -681,10 +681,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.RedirectDroppedPackets.GetHashCode();
                     hashCode = (hashCode * 59) + this.IpsecDroppedPackets.GetHashCode();
                 // AdditionalProperties is built on first access, so computing the hash can trigger
-                // the JObject to ExpandoObject conversion. The ExpandoObject hash comes from the
-                // object reference, not its contents.
+                // the JObject to ExpandoObject conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

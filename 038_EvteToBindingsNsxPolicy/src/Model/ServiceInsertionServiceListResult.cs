@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results match when both are the same reference, or both are non-null with equal
-            // elements in the same order. AdditionalProperties is compared by reference, so two
-            // separately deserialized instances with extra properties are never equal.
+            // elements in the same order.
             return 
                 base.Equals(input) && 
                 (
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -123,8 +123,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // String equality is ordinal and case-sensitive, and null matches only null.
-            // AdditionalProperties is compared by reference, so instances that both carry extra
-            // JSON properties are never equal.
             return 
                 base.Equals(input) && 
                 (
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServiceInterfacePath.Equals(input.ServiceInterfacePath)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.ServiceInterfacePath != null)
                 hashCode = hashCode * 59 + this.ServiceInterfacePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (input == null) {
                     return false;
                 }
-                // The AdditionalProperties clause compares references, so two instances each
-                // holding their own ExpandoObject are unequal even with identical extra fields.
                 return 
                 base.Equals(input) &&
                 (
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties == input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
             }
 
@@ -136,7 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

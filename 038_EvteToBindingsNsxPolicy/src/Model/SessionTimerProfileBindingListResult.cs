@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                  AdditionalProperties == input.AdditionalProperties ||
                  (AdditionalProperties != null &&
-                  AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -164,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (AdditionalProperties != null)
                 {
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return result;

@@ -96,7 +96,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                  AdditionalProperties == input.AdditionalProperties ||
                  (AdditionalProperties != null &&
-                  AdditionalProperties.Equals(input.AdditionalProperties))
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -114,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int result = base.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    result = (result * 59) + this.AdditionalProperties.GetHashCode();
+                    result = (result * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return result;

@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // FieldSettings match when both are the same reference or both non-null with
-            // element-wise equal items in order; one null and one empty list are unequal.
+            // element-wise equal items in order.
             return base.Equals(input) &&
                 (
                     this.FieldSettings == input.FieldSettings ||
@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.FieldSettings)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Multiplying by 59 in unchecked context lets the hash wrap on overflow instead of
                 // throwing.
                 return hashCode;

@@ -109,8 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base fields are compared first. AdditionalProperties is compared by reference, so
-            // two instances deserialized separately with the same extra fields are not equal.
+            // Base fields are compared first.
             return base.Equals((ShaMonitorConfig)input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
@@ -118,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +137,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // base and CheckInterval.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -107,8 +107,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Separately deserialized objects with
-            // the same extra fields are not equal unless both have none.
             return base.Equals((ShaMonitorConfig)input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
@@ -116,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // With no extra fields the hash depends only on the base and the interval.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

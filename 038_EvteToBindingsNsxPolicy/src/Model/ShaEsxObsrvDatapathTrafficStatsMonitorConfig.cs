@@ -111,8 +111,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // instances with the same extra fields are still unequal.
             return base.Equals(input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -137,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.CheckInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

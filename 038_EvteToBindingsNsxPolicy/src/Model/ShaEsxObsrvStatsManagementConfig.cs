@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.EnableEsxDatapathPerSegmentStats.Equals(input.EnableEsxDatapathPerSegmentStats))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -136,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // multiplier 59 spreads each field over the previous result.
             hashCode = hashCode * 59 + this.EnableEsxDatapathPerSegmentStats.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -122,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // A null interval hashes to 0, so unset and null give the same contribution.
             hashCode = hashCode * 59 + this.CheckInterval.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

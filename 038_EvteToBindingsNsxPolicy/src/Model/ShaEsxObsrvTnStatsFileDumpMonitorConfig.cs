@@ -178,7 +178,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.FileDumpBackupCountDpTnStats == input.FileDumpBackupCountDpTnStats ||
                     (this.FileDumpBackupCountDpTnStats != null && this.FileDumpBackupCountDpTnStats.Equals(input.FileDumpBackupCountDpTnStats))
                 )
-                && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties) || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties));
+                && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties) || AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.FileDumpBackupCountDpTnStats.GetHashCode();
                 // Mirrors Equals: AdditionalProperties only affects the hash when it is non-null.
                 if (AdditionalProperties != null) {
-                   hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -154,7 +154,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval == input.CheckInterval ||
                     (this.CheckInterval != null && this.CheckInterval.Equals(input.CheckInterval))
                 )
-                && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties) || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties));
+                && (ReferenceEquals(AdditionalProperties, input.AdditionalProperties) || AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 hashCode = (hashCode * 59) + this.CheckInterval.GetHashCode();
                 if (AdditionalProperties != null) {
-                   hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

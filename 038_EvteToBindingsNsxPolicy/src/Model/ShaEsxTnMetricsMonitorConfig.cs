@@ -95,8 +95,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances built from identical
-            // JSON with extra fields are unequal unless both have none.
             return 
                 base.Equals(input) && 
                 (
@@ -105,7 +103,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable<long>.GetHashCode returns 0 when empty.
                 hashCode = (hashCode * 59) + this.CheckInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,8 +115,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             if (input == null)
                 return false;
-            // AdditionalProperties is compared by reference, so two instances with equal extra
-            // members but separate cached objects are not equal.
             return base.Equals(input) && 
                 (
                     this.CheckInterval == input.CheckInterval ||
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CheckInterval.Equals(input.CheckInterval))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null long? hashes to 0, so a missing interval still mixes in a fixed value.
                 hashCode = hashCode * 59 + this.CheckInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -268,7 +268,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MonitorId.Equals(input.MonitorId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -291,7 +291,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.MonitorId != null)
                     hashCode = hashCode * 59 + this.MonitorId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

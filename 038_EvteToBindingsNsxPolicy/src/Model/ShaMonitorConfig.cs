@@ -232,9 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             
-            // The extension objects are compared by reference, so two instances with the same
-            // unknown fields are equal only if both have none and the objects are null; an
-            // instance that carries extension data equals only itself.
+            // an instance that carries extension data equals only itself.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -249,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -269,10 +267,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Enable
             hashCode = (hashCode * 59) + this.Enable.GetHashCode();
             
-            // Only null extension data is skipped; otherwise the hash uses the ExpandoObject
-            // reference, which is consistent with the reference comparison in Equals.
+            // Only null extension data is skipped.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

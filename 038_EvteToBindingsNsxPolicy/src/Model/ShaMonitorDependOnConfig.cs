@@ -112,8 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             
             // The lists are compared item by item with SequenceEqual, using each detail's own
-            // Equals; if only one side is null the result is unequal. Extension data is compared
-            // by reference.
+            // Equals; if only one side is null the result is unequal.
             return 
                 (
                     this.ConfigDetails == input.ConfigDetails ||
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     )
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.MonitorType.GetHashCode();
             
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -129,8 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Details are compared in order using the detail type's Equals; null and an empty list
-            // are not equal.
+            // Details are compared in order using the detail type's Equals.
             return
                 (
                     this.Summary == input.Summary ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Details.SequenceEqual(input.Details)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

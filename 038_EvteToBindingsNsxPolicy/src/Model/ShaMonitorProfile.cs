@@ -233,9 +233,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each member comparison is preceded by the same base check, so any base field that
-            // differs makes the whole result false. AdditionalProperties is compared by reference
-            // at the end, so two instances that both carry extra JSON members are unequal unless
-            // they share the same object.
+            // differs makes the whole result false.
             return 
                 base.Equals(input)                 && 
                 (
@@ -284,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SubMonitorConfigs.SequenceEqual(input.SubMonitorConfigs)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -317,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.SubMonitorConfigs)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();                
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);                
                 return hashCode;
             }
         }

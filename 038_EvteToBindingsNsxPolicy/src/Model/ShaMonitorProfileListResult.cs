@@ -106,7 +106,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results is compared element by element using each profile's Equals.
-            // AdditionalProperties is compared only by reference.
             return 
                 base.Equals(input)                 && 
                 (
@@ -116,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();                
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);                
                 return hashCode;
             }
         }

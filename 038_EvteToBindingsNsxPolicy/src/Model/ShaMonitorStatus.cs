@@ -286,9 +286,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
             // Each field matches when both are null or both are equal. The base comparison is
-            // repeated before each field, but its result does not change. AdditionalProperties is
-            // compared by reference, since ExpandoObject does not override Equals, so two objects
-            // that both carry unknown members never compare equal.
+            // repeated before each field, but its result does not change.
             return base.Equals(input) && (
                     this.TransportNodePath == input.TransportNodePath ||
                     (this.TransportNodePath != null &&
@@ -317,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -343,7 +341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NodeId != null)
                     hashCode = (hashCode * 59) + this.NodeId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

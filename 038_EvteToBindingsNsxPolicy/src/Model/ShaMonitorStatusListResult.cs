@@ -105,8 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Two null lists compare equal through the reference check, while a null and an empty
-            // list do not. AdditionalProperties is compared by reference, so two separately
-            // deserialized objects with the same extra fields are not equal.
+            // list do not.
             return base.Equals(input) && 
                 (
                 this.Results == input.Results ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 input.Results != null &&
                 this.Results.SequenceEqual(input.Results))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -128,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if(this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -203,9 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // base.Equals is evaluated again before each field, but because of short-circuiting it
-            // only repeats a check that has already passed. AdditionalProperties is compared by
-            // reference, so two deserialized objects with extra data are equal only if both have
-            // none.
+            // only repeats a check that has already passed.
             return base.Equals(input) && 
                 (
                 this.Enabled == input.Enabled ||
@@ -234,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.ResourceType == input.ResourceType ||
                 (this.ResourceType.Equals(input.ResourceType))
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -259,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // throwing.
             hashCode = (hashCode * 59) + this.ResourceType.GetHashCode();
             if(this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

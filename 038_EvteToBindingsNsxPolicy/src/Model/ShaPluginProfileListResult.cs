@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     
             // Results match when both are the same reference or both are non-null with equal
             // elements in the same order. A null list never equals an empty one.
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // their own extension data do not compare equal.
             return base.Equals(input) 
                 && 
                 (
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             if (this.AdditionalProperties != null)
             {
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hash;
         }

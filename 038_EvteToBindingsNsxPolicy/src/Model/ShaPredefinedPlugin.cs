@@ -174,7 +174,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
     
             // Nullable values match when both are null or both hold equal values. Lists must be
             // both null or equal element by element in order. Config uses its own Equals.
-            // AdditionalProperties must be the same reference.
             return base.Equals(input) 
                 && 
                 (
@@ -209,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DelayOnReboot.Equals(input.DelayOnReboot))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -240,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hash = hash * 59 + this.DelayOnReboot.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hash;
         }

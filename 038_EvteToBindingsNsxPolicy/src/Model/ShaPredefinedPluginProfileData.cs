@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     ReportInterval.Equals(input.ReportInterval))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -320,10 +320,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 hashCode = (hashCode * 59) + ReportInterval.GetHashCode();
 
-                // The expando hashes by reference, so equal-looking extra data from two parses
-                // gives different hash codes.
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -161,8 +161,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two separately deserialized
-            // objects that both carry extra JSON properties are never equal.
             return 
                 (
                     this.ResourceType == input.ResourceType ||
@@ -174,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Enable.Equals(input.Enable))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -193,9 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Enable.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // The expando uses reference hashing, matching the reference comparison in
-                    // Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -195,8 +195,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Fields are compared by value, but extension data is compared by reference, so
-            // instances holding distinct extra-property objects are never equal.
             return 
                 (
                     this.SubMonitorId == input.SubMonitorId ||
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StatusDescription.Equals(input.StatusDescription))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
     
@@ -237,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.AdditionalProperties != null)
                 {
                     // Reference-based hashing, consistent with the reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

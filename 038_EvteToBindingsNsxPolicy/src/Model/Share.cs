@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     SharingStrategy.Equals(input.SharingStrategy))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // An unset strategy contributes 0 here.
                 hashCode = (hashCode * 59) + SharingStrategy.GetHashCode();
                 if (AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

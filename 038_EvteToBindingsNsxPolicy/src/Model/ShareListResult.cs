@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Results match when both are the same reference or both are non-null with equal items
-            // in order; one null and one empty list are unequal.
+            // in order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             if (this.AdditionalProperties != null)
             {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -188,9 +188,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(SharedResource input)
         {
-            // AdditionalProperties is compared by reference. Two instances that both carry extra
-            // JSON members are unequal unless they share the same ExpandoObject, and two instances
-            // with none are equal on this term.
             return input != null && (
                 base.Equals(input) && (
                     this.WithPermission == input.WithPermission ||
@@ -213,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ShareSharingStrategy != null &&
                     this.ShareSharingStrategy.Equals(input.ShareSharingStrategy))
                 ) &&
-                (AdditionalProperties == input.AdditionalProperties)
+                (Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -245,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

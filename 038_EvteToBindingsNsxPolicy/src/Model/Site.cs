@@ -353,7 +353,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.MaximumRtt != null &&
                     this.MaximumRtt.Equals(input.MaximumRtt))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties));
+                (AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -379,7 +379,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.FailIfRtepMisconfigured.GetHashCode();
                 hashCode = hashCode * 59 + this.MaximumRtt.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -120,8 +120,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Both fields are set only by deserialization, so two instances built by the
-            // constructor are always equal unless extension data differs.
             return 
                 (
                     this.Index == input.Index ||
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.TargetResourcePath != null &&
                     this.TargetResourcePath.Equals(input.TargetResourcePath))
                 ) && 
-                (AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties));
+                (AdditionalProperties == input.AdditionalProperties || AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -153,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.TargetResourcePath != null)
                     hashCode = hashCode * 59 + this.TargetResourcePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -169,7 +169,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
                      input.AdditionalProperties != null && 
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -190,7 +190,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             if (this.ResourcePath != null)
                 hashCode = hashCode * 59 + this.ResourcePath.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

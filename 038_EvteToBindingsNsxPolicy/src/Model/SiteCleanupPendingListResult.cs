@@ -124,7 +124,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
                      input.AdditionalProperties != null && 
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -140,7 +140,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

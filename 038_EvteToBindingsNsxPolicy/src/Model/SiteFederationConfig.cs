@@ -176,7 +176,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null && 
                      input.AdditionalProperties != null && 
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                  );
         }
 
@@ -197,7 +197,7 @@ using IValidationResult = Binding.OpenApi.Model.Validation.IValidationResult;
             if (this.SiteId != null)
                 hashCode = hashCode * 59 + this.SiteId.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Lists are equal when both are the same reference or both are non-null with the same
-            // items in the same order; a null list never equals an empty one.
+            // items in the same order.
             return 
                 (
                     this.EdgeClusterPaths == input.EdgeClusterPaths ||
@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.SitePath != null &&
                     this.SitePath.Equals(input.SitePath))
                 ) && 
-                ( this.AdditionalProperties == input.AdditionalProperties);
+                ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SitePath != null)
                     hashCode = hashCode * 59 + this.SitePath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

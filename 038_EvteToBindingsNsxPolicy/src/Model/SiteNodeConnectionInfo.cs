@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     Fqdn.Equals(input.Fqdn))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -265,10 +265,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + SiteUuid.GetHashCode();
             if (Fqdn != null)
                 hashCode = hashCode * 59 + Fqdn.GetHashCode();
-            // The ExpandoObject keeps its default reference-based hash, matching the reference
-            // comparison in Equals.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     PreviousErrorMessage.Equals(input.PreviousErrorMessage))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (PreviousErrorMessage != null)
                 hashCode = hashCode * 59 + PreviousErrorMessage.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -136,7 +136,7 @@ public class SiteOnboardingPreference : ManagedResource, IExtensionData, IEquata
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 	}
 
@@ -153,7 +153,7 @@ public class SiteOnboardingPreference : ManagedResource, IExtensionData, IEquata
 				if (this.SiteId != null)
 					hashCode = (hashCode * 59) + this.SiteId.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 	}

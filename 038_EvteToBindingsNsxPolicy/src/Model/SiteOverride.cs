@@ -211,7 +211,7 @@ public bool ShouldSerializePeerId() {
 				(
 					this.AdditionalProperties == input.AdditionalProperties ||
 					(this.AdditionalProperties != null &&
-					this.AdditionalProperties.Equals(input.AdditionalProperties))
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 	}
 
@@ -236,7 +236,7 @@ public bool ShouldSerializePeerId() {
 				if (this.PeerId != null)
 					hashCode = (hashCode * 59) + this.PeerId.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 	}

@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
 
-            // AirGapped is compared by value, so two nulls count as equal. AdditionalProperties is
-            // compared by reference, which means two separately deserialized objects with the same
-            // extra members are still unequal.
+            // AirGapped is compared by value, so two nulls count as equal.
             return base.Equals(input) && 
                 (
                     this.AirGapped == input.AirGapped ||
@@ -118,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // returns 0.
                 hashCode = (hashCode * 59) + this.AirGapped.GetHashCode(); 
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -161,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LdapServers.SequenceEqual(input.LdapServers)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.LdapServers)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

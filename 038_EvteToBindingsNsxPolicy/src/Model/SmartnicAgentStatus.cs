@@ -167,9 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Statuses must match element by element through SequenceEqual, and two null lists
-            // count as equal. AdditionalProperties is compared by reference only, so two instances
-            // that both carry unknown fields are not equal even when the fields hold the same
-            // content.
+            // count as equal.
             return 
                 (
                     Statuses == input.Statuses ||
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     NodeId.Equals(input.NodeId))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -200,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (NodeId != null)
                 hashCode = hashCode * 59 + NodeId.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

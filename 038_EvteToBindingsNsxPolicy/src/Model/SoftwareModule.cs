@@ -158,8 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Name and version are compared ordinally and are case-sensitive. AdditionalProperties
-            // matches only when both are null or both are the same object.
+            // Name and version are compared ordinally and are case-sensitive.
             return 
                 (
                     ModuleName == input.ModuleName ||
@@ -172,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ModuleVersion.Equals(input.ModuleVersion))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
 
         }
@@ -190,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (ModuleVersion != null)
                 hashCode = hashCode * 59 + ModuleVersion.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

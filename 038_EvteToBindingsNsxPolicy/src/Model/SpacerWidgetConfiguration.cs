@@ -80,12 +80,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// Extra properties are compared by reference, so deserialized copies with unknown
-			// fields never compare equal.
 			return 
 				base.Equals(input) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				int hashCode = base.GetHashCode();
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

@@ -161,7 +161,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     this.SpanResource.Equals(input.SpanResource))
                 ) && 
 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.SpanResource != null)
                     hashCode = hashCode * 59 + this.SpanResource.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

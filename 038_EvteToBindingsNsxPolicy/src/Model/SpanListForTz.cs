@@ -116,7 +116,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     this.ClusterBasedSpans.SequenceEqual(input.ClusterBasedSpans)
                 ) && 
 
-                    this.AdditionalProperties == input.AdditionalProperties;
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                     foreach (var item in this.ClusterBasedSpans)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -269,7 +269,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     (this.AdditionalProperties != null && input.AdditionalProperties != null)
-                        ? this.AdditionalProperties == input.AdditionalProperties
+                        ? Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                         : this.AdditionalProperties == null && input.AdditionalProperties == null
                 );
         }
@@ -296,7 +296,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VCenterServerIp != null)
                     hashCode = (hashCode * 59) + this.VCenterServerIp.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

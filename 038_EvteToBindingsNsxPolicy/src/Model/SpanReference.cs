@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SpanPath.Equals(input.SpanPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SpanPath != null)
                     hashCode = (hashCode * 59) + this.SpanPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

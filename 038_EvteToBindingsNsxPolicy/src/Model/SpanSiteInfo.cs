@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SiteId.Equals(input.SiteId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.SiteId != null)
                     hashCode = (hashCode * 59) + this.SiteId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

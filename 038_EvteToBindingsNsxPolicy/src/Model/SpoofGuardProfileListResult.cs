@@ -85,8 +85,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Results are compared element by element with SequenceEqual. AdditionalProperties is
-            // compared by reference, so two instances that each hold extra fields are never equal.
+            // Results are compared element by element with SequenceEqual.
             return base.Equals(input) && 
                  (
                      this.Results == input.Results ||
@@ -95,7 +94,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.Results.SequenceEqual(input.Results)
                  ) && 
                  (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -106,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.PrincipalIdentities.SequenceEqual(input.PrincipalIdentities)
                  ) && 
                  (
-                     this.AdditionalProperties == input.AdditionalProperties
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.PrincipalIdentities)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

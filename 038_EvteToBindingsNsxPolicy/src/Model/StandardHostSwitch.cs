@@ -891,7 +891,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostSwitchId == input.HostSwitchId ||
                     (this.HostSwitchId != null && this.HostSwitchId.Equals(input.HostSwitchId))
                 ) && (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -988,7 +988,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

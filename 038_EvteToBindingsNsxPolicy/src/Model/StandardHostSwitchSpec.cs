@@ -130,9 +130,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // Base-class fields must match before the list and extra fields are compared.
             if (base.Equals(input)) {
                 // The lists match element by element, in order, using each element's Equals.
-                // AdditionalProperties falls back to ExpandoObject.Equals, which is reference
-                // equality, so two separately deserialized objects that carry unknown fields are
-                // not equal.
                 return (
                     this.HostSwitches == input.HostSwitches ||
                     this.HostSwitches != null &&
@@ -141,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && (
                     AdditionalProperties == input.AdditionalProperties ||
                     AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
                     ;
             } else {
@@ -165,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null) {
                 return false;
             }
-            // The threshold is compared by value, and two nulls count as equal. Extra fields use
-            // ExpandoObject.Equals, which is reference equality.
+            // The threshold is compared by value, and two nulls count as equal.
             return (
                 this.StandbyRelocationThreshold == input.StandbyRelocationThreshold ||
                 (this.StandbyRelocationThreshold != null &&
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             ) && (
                 AdditionalProperties == input.AdditionalProperties ||
                 AdditionalProperties != null &&
-                AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             )
                 ;
         }
@@ -142,8 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.StandbyRelocationThreshold.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    // The ExpandoObject hash is identity-based.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

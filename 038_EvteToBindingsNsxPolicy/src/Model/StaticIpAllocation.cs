@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.Enabled.Equals(input.Enabled))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
 
                 // Unknown members change the hash only when some were captured.
                 if(this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpMacList.SequenceEqual(input.IpMacList)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.IpMacList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

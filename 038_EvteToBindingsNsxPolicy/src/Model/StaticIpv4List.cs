@@ -114,9 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // Strings compare ordinally and case-sensitively; when this side is null and the other
-            // is not, the first test fails and the second short-circuits, so the result is false
-            // without a null dereference.
+            // Strings compare ordinally and case-sensitively.
             return base.Equals(input) && (
                 this.DefaultGateway == input.DefaultGateway ||
                 (this.DefaultGateway != null &&
@@ -134,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
                  input.AdditionalProperties != null && 
-                 this.AdditionalProperties.Equals(input.AdditionalProperties))
+                 JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 foreach (var item in this.IpList)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -97,8 +97,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // IpPool uses ordinal string equality, and two nulls count as equal.
-            // AdditionalProperties compares by reference, so only instances with no extra members
-            // on both sides can compare equal.
             return base.Equals(input) && 
                 (
                     this.IpPool == input.IpPool ||
@@ -107,7 +105,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                  && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             ;
         }
@@ -125,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.IpPool != null)
                     hashCode = hashCode * 59 + this.IpPool.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

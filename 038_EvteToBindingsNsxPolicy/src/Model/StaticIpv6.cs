@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ManagementPortSubnets != null && input.ManagementPortSubnets != null && this.ManagementPortSubnets.SequenceEqual(input.ManagementPortSubnets)
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ManagementPortSubnets)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
 

@@ -206,7 +206,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IpList != null && input.IpList != null && this.IpList.SequenceEqual(input.IpList)
                 ) && 
                 ( 
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,7 +227,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.IpList)
                         hash = hash * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hash = hash * 59 + this.AdditionalProperties.GetHashCode();
+                    hash = hash * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hash;
         }
 

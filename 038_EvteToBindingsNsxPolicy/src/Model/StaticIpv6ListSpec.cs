@@ -135,8 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Ipv6List compares item by item in order, so the same addresses in a different order
-            // are unequal. AdditionalProperties compares by reference, so two separately parsed
-            // objects with the same extra keys are unequal.
+            // are unequal.
             return base.Equals(input) &&
                 (
                     this.PrefixLength == input.PrefixLength ||
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -175,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Ipv6List)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

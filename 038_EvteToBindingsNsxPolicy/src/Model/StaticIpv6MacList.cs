@@ -130,8 +130,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // IpMacList equality depends on order and on Ipv6MacPair.Equals for each item.
-            // AdditionalProperties compares by reference, so separately read objects with the same
-            // extra keys are unequal.
             return base.Equals(input) &&
                 (
                     this.PrefixLength == input.PrefixLength ||
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -170,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.IpMacList)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -118,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
             return false;
@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (AdditionalProperties != null)
                 {
-                    hash = (hash * 59) + AdditionalProperties.GetHashCode();
+                    hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

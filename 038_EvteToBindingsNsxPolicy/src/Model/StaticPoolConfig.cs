@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Ipv4PoolSize.Equals(input.Ipv4PoolSize)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hash = hash * 59 + this.Ipv4PoolSize.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hash = (hash * 59) + AdditionalProperties.GetHashCode();
+                    hash = (hash * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hash;
             }

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                     SourceAddresses.SequenceEqual(input.SourceAddresses))
                 ) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 foreach (var item in SourceAddresses)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -154,8 +154,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with equal but
-            // separately converted extra properties compare unequal unless both are null.
             return
                 base.Equals(input) &&
                 (
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (this.BfdControlPktDiagnostics != null &&
                      this.BfdControlPktDiagnostics.Equals(input.BfdControlPktDiagnostics))
                 ) && base.Equals(input) && (this.SystemDiagnostics == input.SystemDiagnostics ||(this.SystemDiagnostics != null &&this.SystemDiagnostics.Equals(input.SystemDiagnostics))) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -176,10 +174,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // amount.
             hashCode = (hashCode * 59) + this.BfdControlPktDiagnostics.GetHashCode();
                        hashCode = (hashCode * 59) + this.SystemDiagnostics.GetHashCode();
-                // Uses the ExpandoObject's reference hash, consistent with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // NextHops compares element by element in order, so the same hops in another order are
-            // unequal; AdditionalProperties is compared by reference.
+            // unequal.
             return
                 base.Equals(input) &&
                 (
@@ -190,7 +190,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     input.NextHops != null &&
                     this.NextHops.SequenceEqual(input.NextHops)
                 ) && base.Equals(input) && (this.EnabledOnSecondary == input.EnabledOnSecondary ||(this.EnabledOnSecondary != null &&this.EnabledOnSecondary.Equals(input.EnabledOnSecondary))) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -208,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
                        hashCode = (hashCode * 59) + this.EnabledOnSecondary.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -260,7 +260,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Label.Equals(input.Label))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -287,7 +287,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Label != null)
                     hashCode = hashCode * 59 + Label.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -339,7 +339,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     DegradedCount.Equals(input.DegradedCount))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -370,7 +370,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties is built from the extension data on first access. Hashing
                 // can therefore create and cache that object.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

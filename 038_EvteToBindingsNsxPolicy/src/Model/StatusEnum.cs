@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
            {
               return false;
            }
-           // Both Status values null counts as equal. The extra properties are compared by
-           // reference, so two objects that each parsed their own extra data are unequal even when
-           // the contents match.
+           // Both Status values null counts as equal.
            return 
                  (
                     this.Status == input.Status ||
@@ -163,7 +161,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     )
                  ) && 
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               hashCode = hashCode * 59 + this.Status.GetHashCode();
               if (this.AdditionalProperties != null)
               {
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               }
               return hashCode;
            }

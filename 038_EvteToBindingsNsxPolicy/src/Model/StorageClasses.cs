@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Name.SequenceEqual(input.Name)
                  ) && 
                  (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                  );
         }
 
@@ -125,7 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
               }
               if (this.AdditionalProperties != null)
               {
-                 hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                 hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
               }
               return hashCode;
            }

@@ -122,9 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Nullable values use == first so two nulls match. Extra fields are compared by
-            // reference, so objects carrying unknown fields are equal only when they are the same
-            // instance.
+            // Nullable values use == first so two nulls match.
             return
                 (
                     this.RemainingCreditNumber == input.RemainingCreditNumber ||
@@ -142,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SubPoolType.Equals(input.SubPoolType))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -163,10 +161,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.UsagePercentage.GetHashCode();
                 if (this.SubPoolType != null)
                     hashCode = (hashCode * 59) + this.SubPoolType.GetHashCode();
-                // Per-instance ExpandoObject hash, consistent with the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

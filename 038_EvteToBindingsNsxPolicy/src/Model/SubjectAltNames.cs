@@ -134,9 +134,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         input.DnsNames != null &&
                         DnsNames.SequenceEqual(input.DnsNames)))
                     {
-                        // This compares references, so two instances that each hold extra fields
-                        // are equal only when they share the same cached object.
-                        if (AdditionalProperties == input.AdditionalProperties)
+                        if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                         {
                             return true;
                         }
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in DnsNames)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

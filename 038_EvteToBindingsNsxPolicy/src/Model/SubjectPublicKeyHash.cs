@@ -142,9 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (Subject != null &&
                     Subject.Equals(input.Subject)))
                 {
-                    // This compares references, so two instances that each hold extra fields are
-                    // equal only when they share the same cached object.
-                    if (AdditionalProperties == input.AdditionalProperties)
+                    if (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                     {
                         return true;
                     }
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (Subject != null)
                     hashCode = hashCode * 59 + Subject.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -204,7 +204,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // both null) or when both are non-null with the same elements in the same order. A
             // null list and an empty list are not equal. The set flags are not compared, so an
             // unset field and a field explicitly set to null are treated as equal.
-            // AdditionalProperties is compared by reference.
             return 
                 (
                     this.ConnectivityState == input.ConnectivityState ||
@@ -235,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ExtraConfigs.SequenceEqual(input.ExtraConfigs)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -263,7 +262,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.ExtraConfigs)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -108,8 +108,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base comparison runs first, and again before Ports. Lists must match element by
-            // element in order, or both be the same reference. AdditionalProperties is compared by
-            // reference only.
+            // element in order, or both be the same reference.
             return base.Equals(input) && 
                 (
                     this.RealizationEntities == input.RealizationEntities ||
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Ports.SequenceEqual(input.Ports)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Ports)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SubnetPath.Equals(input.SubnetPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
             
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

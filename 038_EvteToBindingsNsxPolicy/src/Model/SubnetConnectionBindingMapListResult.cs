@@ -113,8 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The lists are compared item by item, in order, using each item's Equals; two null
-            // lists are equal, and a null list never equals an empty one.
+            // The lists are compared item by item, in order, using each item's Equals.
             return base.Equals((ListResult)input) && 
                 (
                     this.Results == input.Results ||
@@ -123,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
             
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

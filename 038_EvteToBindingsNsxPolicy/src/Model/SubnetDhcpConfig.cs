@@ -175,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DhcpServerAdditionalConfig.Equals(input.DhcpServerAdditionalConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 
             
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -68,11 +68,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is compared by reference, so two instances with identical
-            // unknown fields are equal only when both have none (both null).
             return 
                 base.Equals(input) &&
-                (this.AdditionalProperties == input.AdditionalProperties)
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -82,7 +80,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // int arithmetic may wrap, which is harmless for hashing.
             int hashCode = base.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

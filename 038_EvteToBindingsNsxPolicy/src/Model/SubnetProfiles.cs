@@ -232,7 +232,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (this.IpDiscovery != null &&
                 this.IpDiscovery.Equals(input.IpDiscovery))
             ) && 
-                (this.AdditionalProperties == input.AdditionalProperties)
+                (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             ;
         }
 
@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (IpDiscovery != null)
                 hashCode = (hashCode * 59) + this.IpDiscovery.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -142,7 +142,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The base comparison appears twice; the result is the same as evaluating it once.
-            // Extra fields are compared by reference, not by content.
             return
                 base.Equals(input) &&
                 (
@@ -157,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.GatewayInterface.Equals(input.GatewayInterface))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -177,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.GatewayInterface != null)
                     hashCode = (hashCode * 59) + this.GatewayInterface.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -629,8 +629,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Each counter pair counts as equal when both are null or both hold the same number.
             // The set flags are not compared, so a field never assigned equals one assigned null.
-            // The final term compares the AdditionalProperties references, so two instances are
-            // equal there only when both are null or are the same object.
             return 
                 (
                     this.DdhcpRespPktAllocIpv4Failures == input.DdhcpRespPktAllocIpv4Failures ||
@@ -771,7 +769,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SpoofGuardNdDrops == input.SpoofGuardNdDrops ||
                     (this.SpoofGuardNdDrops != null &&
                     this.SpoofGuardNdDrops.Equals(input.SpoofGuardNdDrops))
-                )  && (this.AdditionalProperties == input.AdditionalProperties);
+                )  && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -818,10 +816,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TxRateLimitBcastDrops.GetHashCode();
                 hashCode = hashCode * 59 + this.RaGuardDrops.GetHashCode();
                 hashCode = hashCode * 59 + this.SpoofGuardNdDrops.GetHashCode();
-                // Extension data is folded in only when present. Its hash is the reference hash of
-                // the cached ExpandoObject, which matches the reference comparison in Equals.
+                // Extension data is folded in only when present.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Every term is read through the public virtual properties. A subclass that
                 // overrides them changes the hash, and it also needs a matching Equals.
                 return hashCode;

@@ -188,7 +188,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Set flags are ignored, so unset and explicit null compare equal.
-            // AdditionalProperties matches only by reference or when both are null.
             return 
                 (
                     this.Value == input.Value ||
@@ -203,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                       AdditionalProperties == input.AdditionalProperties ||
                       (AdditionalProperties != null &&
-                      AdditionalProperties.Equals(input.AdditionalProperties))
+                      JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -223,7 +222,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Key.GetHashCode();
                 // May build and cache the expando as a side effect.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

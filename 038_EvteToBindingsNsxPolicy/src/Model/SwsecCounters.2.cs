@@ -980,7 +980,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Port.Equals(input.Port))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -1015,7 +1015,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Port != null)
                     hashCode = (hashCode * 59) + Port.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -664,7 +664,7 @@ public bool ShouldSerializeTxArpPkts()
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -714,11 +714,9 @@ public bool ShouldSerializeTxArpPkts()
                 hashCode = hashCode * 59 + this.TxIpv6Pkts.GetHashCode();
                 hashCode = hashCode * 59 + this.TxArpPkts.GetHashCode();
                 // AdditionalProperties is included only when present, matching Equals, which also
-                // compares it. ExpandoObject does not override Equals or GetHashCode, so two
-                // instances carrying unknown fields are equal, and hash alike, only when they
-                // share the same ExpandoObject.
+                // compares it.
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 // Objects equal under Equals produce the same value here, because both methods use
                 // the same fields in matching form.

@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TxDispatchQueueOverflowCount.Equals(input.TxDispatchQueueOverflowCount))
                 ) && 
                 (
-                    this.AdditionalProperties ==
-                    input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -174,14 +173,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             unchecked // Overflow is fine, just wrap
             {
                 int hashCode = 41;
-                    // A null long? hashes to 0, so null and 0 give the same hash contribution;
-                    // that is allowed, since only equal objects are required to share a hash.
+                    // A null long? hashes to 0, so null and 0 give the same hash contribution.
                     hashCode = (hashCode * 59) + this.TxDispatchQueueLength.GetHashCode();
                     hashCode = (hashCode * 59) + this.TxDispatchQueueMaxUsedLength.GetHashCode();
                     hashCode = (hashCode * 59) + this.TxDispatchQueueOverflowCount.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

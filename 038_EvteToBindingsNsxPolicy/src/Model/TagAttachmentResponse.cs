@@ -129,8 +129,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// Lists compare element by element, so the same items in a different order are not equal.
-        /// AdditionalProperties compares by reference, so two separately deserialized instances
-        /// with extra fields never compare equal.
         /// </summary>
         public bool Equals(TagAttachmentResponse input)
         {
@@ -155,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.AttachedTo.SequenceEqual(input.AttachedTo)
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
 
         }
@@ -177,7 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.AttachedTo)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// RemoveFrom and ApplyTo compare element by element in order. Tag uses a reference check
-        /// first and then Tag.Equals. AdditionalProperties compares by reference.
+        /// first and then Tag.Equals.
         /// </summary>
         public bool Equals(TagBulkOperation input)
         {
@@ -149,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.ApplyTo.SequenceEqual(input.ApplyTo)
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
 
         }
@@ -168,7 +168,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.ApplyTo)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -94,8 +94,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Requires base Tag equality first, then compares the count and the extension object
-            // by reference.
             return base.Equals(input) &&
                 (
                     this.TaggedObjectsCount == input.TaggedObjectsCount ||
@@ -103,7 +101,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TaggedObjectsCount.Equals(input.TaggedObjectsCount))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -120,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // of 0 produce the same contribution.
                     hashCode = hashCode * 59 + this.TaggedObjectsCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -354,9 +354,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, because ExpandoObject does not
-            // override Equals. Two tasks read from identical JSON with extra members therefore
-            // compare unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -433,7 +430,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -469,10 +466,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.User != null)
                     hashCode = (hashCode * 59) + this.User.GetHashCode();
                 hashCode = (hashCode * 59) + this.Progress.GetHashCode();
-                // The expando's hash is reference-based, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

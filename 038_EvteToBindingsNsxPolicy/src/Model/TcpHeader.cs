@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.SrcPort.Equals(input.SrcPort))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -183,10 +183,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.TcpFlags.GetHashCode();
                 hashCode = hashCode * 59 + this.DstPort.GetHashCode();
                 hashCode = hashCode * 59 + this.SrcPort.GetHashCode();
-                // The extras feed a reference-based hash, which stays consistent with the
-                // reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -211,7 +211,7 @@ public bool Equals(TeamingPolicy input) {
             this.StandbyList.SequenceEqual(input.StandbyList)
     ) && 
     (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -232,7 +232,7 @@ public override int GetHashCode() {
         foreach (var item in this.StandbyList)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 }

@@ -102,7 +102,7 @@ public bool Equals(TepGroupConfig input) {
             (this.EnableTepGroupingOnEdge != null && this.EnableTepGroupingOnEdge.Equals(input.EnableTepGroupingOnEdge))
     ) && 
     (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -117,7 +117,7 @@ public override int GetHashCode() {
         // A null Nullable hashes to 0, so null and unset give the same hash.
         hashCode = hashCode * 59 + this.EnableTepGroupingOnEdge.GetHashCode();
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 }

@@ -97,8 +97,7 @@ public bool Equals(TestIdentityFirewallStoreLdapServerConnectivityRequest input)
     if (input == null)
     return false;
 
-    // Server lists are equal when both are null or hold the same strings in the same order; an
-    // empty list differs from null.
+    // Server lists are equal when both are null or hold the same strings in the same order.
     return 
     (
         this.LdapServers == input.LdapServers ||
@@ -107,7 +106,7 @@ public bool Equals(TestIdentityFirewallStoreLdapServerConnectivityRequest input)
             this.LdapServers.SequenceEqual(input.LdapServers)
     ) && 
     (
-        this.AdditionalProperties == input.AdditionalProperties
+        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
     );
 }
 
@@ -122,7 +121,7 @@ public override int GetHashCode() {
         foreach (var item in this.LdapServers)
             hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
         if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 }

@@ -328,8 +328,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (input == null)
                     return false;
 
-                // Each field matches when both are null or equal; lists need the same items in the
-                // same order, and one null with one empty list are unequal.
+                // Each field matches when both are null or equal.
                 return 
                     (
                         this.EvpnRdPerEdgeMappings == input.EvpnRdPerEdgeMappings ||
@@ -374,7 +373,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.Ipv6Status.SequenceEqual(input.Ipv6Status))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)
+                        this.AdditionalProperties == input.AdditionalProperties || this.AdditionalProperties != null && Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -407,10 +406,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Ipv6Status != null)
                     foreach (var item in this.Ipv6Status)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
-                // Reference-based hash of the cached object, so value-equal instances with unknown
-                // fields will usually hash differently.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

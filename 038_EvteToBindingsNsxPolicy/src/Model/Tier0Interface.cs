@@ -517,8 +517,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Two nulls compare equal. Lists are equal only when both are non-null and hold the
             // same items in the same order, so an empty list and a null list differ.
-            // AdditionalProperties is compared with ==, which for ExpandoObject is reference
-            // equality.
             return base.Equals(input) && 
                 (
                     this.UrpfMode == input.UrpfMode ||
@@ -583,7 +581,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Ipv6ProfilePaths.SequenceEqual(input.Ipv6ProfilePaths)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -626,7 +624,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Ipv6ProfilePaths)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -67,10 +67,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // AdditionalProperties is compared by reference. Two separate instances that hold the
-            // same extra JSON are therefore unequal unless both are null.
             return base.Equals(input) &&
-                ((AdditionalProperties == input.AdditionalProperties)
+                ((JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -84,7 +82,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (AdditionalProperties != null) {
                 // Multiplying by 59 before adding mixes the base hash with the extension-data
                 // hash. When AdditionalProperties is null, the result is just the base hash.
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

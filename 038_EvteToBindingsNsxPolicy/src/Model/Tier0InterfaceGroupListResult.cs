@@ -97,13 +97,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // Both null, or the same list, counts as equal. Otherwise the items are compared in
-            // order using their own Equals. AdditionalProperties is compared by reference only.
+            // order using their own Equals.
             return base.Equals(input) && 
                 (
                     Results == input.Results ||
                     (Results != null && input.Results != null && Results.SequenceEqual(input.Results))
                 ) &&
-                ((AdditionalProperties == input.AdditionalProperties)
+                ((JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -120,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -96,13 +96,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
 
             // Lists are equal when they are the same reference or when their items match in order.
-            // AdditionalProperties is compared by reference only.
             return base.Equals(input) && 
                 (
                     Results == input.Results ||
                     (Results != null && input.Results != null && Results.SequenceEqual(input.Results))
                 ) &&
-                ((AdditionalProperties == input.AdditionalProperties)
+                ((JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -119,7 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             }
             
             if (AdditionalProperties != null) {
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
 
             return hashCode;

@@ -201,7 +201,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HelloInterval.Equals(input.HelloInterval))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.HoldInterval.GetHashCode();
 				hashCode = hashCode * 59 + this.HelloInterval.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -103,8 +103,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Nullable counts compare by value, so two nulls are equal and null never equals 0.
-            // Additional properties compare by reference, so two separately deserialized objects
-            // with the same unknown fields are not equal.
             return 
                 (
                     this.NumberOfIpv4 == input.NumberOfIpv4 ||
@@ -117,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NumberOfIpv6.Equals(input.NumberOfIpv6))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -138,7 +136,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.NumberOfIpv6.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RouteMapPath.Equals(input.RouteMapPath))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RouteMapPath != null)
                     hashCode = hashCode * 59 + this.RouteMapPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

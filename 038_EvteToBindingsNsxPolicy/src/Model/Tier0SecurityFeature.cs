@@ -148,9 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two objects that both hold extra keys
-            // therefore count as unequal unless they share the same ExpandoObject; equality only
-            // holds when both sides have no extra keys, so both are null.
+            // equality only holds when both sides have no extra keys, so both are null.
             return 
             base.Equals(input) && 
                 (
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Feature.Equals(input.Feature))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // a base hash of 1 and a Feature hash of 2 give 61.
                 hashCode = hashCode * 59 + this.Feature.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

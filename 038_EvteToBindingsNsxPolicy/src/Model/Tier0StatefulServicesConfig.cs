@@ -188,9 +188,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // The set flags are not compared, so "unset" and "set to null" are equal here.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared with ==, which for ExpandoObject means by
-            // reference. Two instances that each hold their own extension data therefore compare
-            // unequal.
             return 
                 (
                     this.Enabled == input.Enabled ||
@@ -201,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.RedirectionPolicy == input.RedirectionPolicy ||
                     (this.RedirectionPolicy != null &&
                     this.RedirectionPolicy.Equals(input.RedirectionPolicy))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -221,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Extension data is added only when present. The multiply by 59 at each step makes
                 // the result depend on the order of the fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -504,7 +504,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OspfNeighborsDownCount == input.OspfNeighborsDownCount ||
                     (this.OspfNeighborsDownCount != null &&
                     this.OspfNeighborsDownCount.Equals(input.OspfNeighborsDownCount))
-                ) && this.AdditionalProperties == input.AdditionalProperties;
+                ) && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -537,7 +537,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.BgpNeighborsDownCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.OspfNeighborsDownCount.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -418,7 +418,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TgwTier0TransitSwitchPortId.Equals(input.TgwTier0TransitSwitchPortId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -453,7 +453,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.TgwTier0TransitSwitchPortId.GetHashCode();
             // Reading this property builds the expando from the extension data as a side effect.
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -118,8 +118,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results compare element by element with SequenceEqual, and two null lists count as
-            // equal. AdditionalProperties compare by reference, so two separately deserialized
-            // objects with the same extra fields are not equal unless both have none.
+            // equal.
             return 
                 base.Equals(input) && 
                 (
@@ -129,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

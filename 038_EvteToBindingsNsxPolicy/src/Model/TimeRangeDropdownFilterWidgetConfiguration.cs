@@ -119,8 +119,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // TimeRangeFilterInfo uses its own Equals, and two nulls count as equal.
-            // AdditionalProperties compare by reference, so identical extra fields read in
-            // separately make the objects unequal.
             return 
                 base.Equals(input) && 
                 (
@@ -129,7 +127,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TimeRangeFilterInfo.Equals(input.TimeRangeFilterInfo))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -145,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TimeRangeFilterInfo != null)
                 hashCode = hashCode * 59 + this.TimeRangeFilterInfo.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results compare element by element with SequenceEqual, so order matters and two null
-            // lists are equal. AdditionalProperties compare by reference, so two separately
-            // deserialized objects with the same extra fields are not equal.
+            // lists are equal.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -112,7 +111,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

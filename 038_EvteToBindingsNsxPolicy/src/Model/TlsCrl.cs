@@ -241,10 +241,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists compare element by element in order; two null lists are equal.
-            // AdditionalProperties compare by reference, so two separately deserialized objects
-            // with extra fields are not equal. A null CrlType on this side against a value on the
-            // other is unequal.
+            // Lists compare element by element in order; two null lists are equal. A null CrlType
+            // on this side against a value on the other is unequal.
             return base.Equals(input) && 
                 (
                     this.DetailsRevokedByIssuerAndSerialNumber == input.DetailsRevokedByIssuerAndSerialNumber ||
@@ -284,7 +282,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.OneCrl.Equals(input.OneCrl))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -312,7 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.OneCrl != null)
                     hashCode = hashCode * 59 + this.OneCrl.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

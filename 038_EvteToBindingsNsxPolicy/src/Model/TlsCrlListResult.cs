@@ -131,8 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Results are equal when both are the same reference, including both null, or when
-            // they match element by element in order. AdditionalProperties is compared by
-            // reference, so two instances that each built their own expando are unequal.
+            // they match element by element in order.
             return
                 base.Equals(input) &&
                 (
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in this.Results)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Each member is compared by reference or value, and nullable values compare equal
-            // when both are null. AdditionalProperties is compared by reference only.
+            // when both are null.
             return
                 base.Equals(input) &&
                 (
@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Subject.Equals(input.Subject))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -341,7 +341,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.Subject != null)
                     hashCode = hashCode * 59 + this.Subject.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.DaysValid.Equals(input.DaysValid))
                  ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +140,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = hashCode * 59 + this.DaysValid.GetHashCode();
             if (this.AdditionalProperties != null)
             {
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -850,7 +850,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null) &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -891,7 +891,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // Reading AdditionalProperties here can trigger the lazy ExpandoObject conversion as a
             // side effect.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -723,7 +723,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -767,7 +767,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // AdditionalProperties builds the cached view as a side effect, so hashing can
                 // populate it.
                 if (this.AdditionalProperties != null)
-                    _hashCode = (_hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    _hashCode = (_hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return _hashCode;
             }
         }

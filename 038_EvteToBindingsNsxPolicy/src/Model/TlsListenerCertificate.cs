@@ -175,9 +175,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // A field matches when both values are null or are equal. AdditionalProperties uses
-            // ExpandoObject.Equals, which is reference equality, so two separately deserialized
-            // objects that both carry extra fields compare as unequal.
+            // A field matches when both values are null or are equal.
             return 
                 (
                     this.Thumbprint == input.Thumbprint ||
@@ -197,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))                    
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))                    
                 )
             ;
         }
@@ -222,7 +220,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.Result.GetHashCode();
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                        hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                 return hashCode;
             }

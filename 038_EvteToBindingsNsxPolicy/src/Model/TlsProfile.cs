@@ -210,8 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
 
-            // Each list is compared by content and in order; a null list never equals an empty
-            // one.
+            // Each list is compared by content and in order.
             return base.Equals(input) && 
                 (
                     this.TrustedCaBundles == input.TrustedCaBundles ||
@@ -240,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Attention.Equals(input.Attention))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -267,7 +266,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.Attention.GetHashCode();
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

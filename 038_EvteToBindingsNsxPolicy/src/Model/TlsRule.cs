@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Equals is called only when TlsProfile is non-null; the reference check first covers
-            // both being null.
+            // Equals is called only when TlsProfile is non-null.
             return base.Equals(input) && 
                 (
                     this.TlsProfile == input.TlsProfile ||
@@ -111,7 +110,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TlsProfile.Equals(input.TlsProfile))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -127,7 +126,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TlsProfile != null)
                 hashCode = hashCode * 59 + this.TlsProfile.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

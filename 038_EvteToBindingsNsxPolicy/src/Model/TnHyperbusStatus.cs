@@ -183,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeId.Equals(input.TransportNodeId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -200,7 +200,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     if (this.TransportNodeId != null)
                         hashCode = hashCode * 59 + this.TransportNodeId.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

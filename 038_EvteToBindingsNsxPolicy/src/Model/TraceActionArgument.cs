@@ -209,7 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     DestLport.Equals(input.DestLport))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (DestLport != null)
                     hashCode = hashCode * 59 + DestLport.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ActionArgument.Equals(input.ActionArgument))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (ActionArgument != null)
                     hashCode = hashCode * 59 + ActionArgument.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -284,7 +284,7 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                     this.Observations.SequenceEqual(input.Observations)
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -316,7 +316,7 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                     foreach (var item in this.Observations)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Packet.Equals(input.Packet))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -337,7 +337,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (Packet != null)
                     hashCode = (hashCode * 59) + Packet.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -881,7 +881,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -926,11 +926,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
                 
                     hashCode = hashCode * 59 + this.IsEns.GetHashCode();
-                // This adds the ExpandoObject's reference hash. As in Equals, it makes otherwise
-                // identical parsed objects with unknown fields hash differently. Reading
-                // AdditionalProperties here also triggers the lazy build.
+                // Reading AdditionalProperties here also triggers the lazy build.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 // Members are mixed in a fixed order. Reordering them changes every hash value,
                 // but equality is unaffected.
                 return hashCode;

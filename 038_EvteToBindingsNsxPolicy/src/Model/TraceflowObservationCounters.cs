@@ -177,9 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Each counter matches when both values are null or both hold the same number; a null
-            // and a 0 do not match. AdditionalProperties is compared by reference, so two
-            // instances that each hold extension data are unequal even when the contents match.
-            // Only the case where both are null passes that check.
+            // and a 0 do not match. Only the case where both are null passes that check.
             return 
                 (
                     this.DeliveredCount == input.DeliveredCount ||
@@ -207,7 +205,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DroppedCount.Equals(input.DroppedCount))
                 ) && 
                 (
-                    (object)this.AdditionalProperties == (object)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -227,10 +225,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.ReceivedCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.ForwardedCount.GetHashCode();
                 hashCode = (hashCode * 59) + this.DroppedCount.GetHashCode();
-                // The extension object adds its reference hash only when present, which agrees
-                // with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -367,7 +367,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TargetMac.Equals(input.TargetMac))
                 ) && (this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties));
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -393,7 +393,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.TargetMac != null)
                 hashCode = hashCode * 59 + this.TargetMac.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServicePathIndex.Equals(input.ServicePathIndex))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // No null check is needed here because a null long? hashes to 0.
                 hashCode = hashCode * 59 + this.ServicePathIndex.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

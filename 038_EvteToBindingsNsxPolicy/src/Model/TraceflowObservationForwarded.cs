@@ -359,7 +359,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Context.Equals(input.Context))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -368,8 +368,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
         /// </summary>
         /// <returns>Hash code</returns>
         public override int GetHashCode() {
-            // Hash built by multiplying by 59 and adding; null string fields are skipped, so two
-            // objects that differ only by which field is null can share a hash.
+            // Hash built by multiplying by 59 and adding.
             int hashCode = base.GetHashCode();
                 // Nullable long gives 0 as the hash code of null, so this needs no null check,
                 // unlike the string fields.
@@ -398,7 +397,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Context is nullable like VtepLabel, so a null value adds 0 to the hash.
                 hashCode = hashCode * 59 + this.Context.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -816,10 +816,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // accesses on input below.
             if (input == null)
                 return false;
-            // AdditionalProperties is compared with ExpandoObject.Equals, which does not override
-            // reference equality. Two separately deserialized instances that both carry extra JSON
-            // properties therefore compare unequal even when the content matches. They compare
-            // equal only when both sides have no extra properties and the values are null.
             return (
                  base.Equals(input) && 
                 (
@@ -1011,7 +1007,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
             );
         }
@@ -1077,11 +1073,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SpoofguardMac.GetHashCode();
                 hashCode = hashCode * 59 + this.Vni.GetHashCode();
                 hashCode = hashCode * 59 + this.ServiceTtl.GetHashCode();
-                // The ExpandoObject hash is reference-based. Equal-looking instances with extra
-                // properties can therefore hash differently, which keeps the hash consistent with
-                // the reference comparison used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

@@ -207,7 +207,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.InnerDstIp.Equals(input.InnerDstIp))
                     ) && 
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     );
             }
 
@@ -235,10 +235,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.VtiId.GetHashCode();
                 if (this.InnerDstIp != null)
                     hashCode = hashCode * 59 + this.InnerDstIp.GetHashCode();
-                // The ExpandoObject hash is by reference, matching the reference comparison in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

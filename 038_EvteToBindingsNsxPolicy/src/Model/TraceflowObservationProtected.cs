@@ -160,7 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                      input.AdditionalProperties != null &&
-                     this.AdditionalProperties.Equals(input.AdditionalProperties))
+                     JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // TraceflowObservationDropped (hash 2) gives 5*59+2 = 297.
                 hashCode = hashCode * 59 + this.OriginalType.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -499,10 +499,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference. Two instances deserialized from
-            // identical JSON with extra members are therefore unequal once the ExpandoObjects have
-            // been built separately, while two instances without extra members compare null with
-            // null and pass.
             return 
                 base.Equals(input) &&
                 (
@@ -582,7 +578,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SrcComponentId.Equals(input.SrcComponentId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -627,10 +623,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.IpsecVpn.GetHashCode();
                     if (this.SrcComponentId != null)
                     hashCode = hashCode * 59 + this.SrcComponentId.GetHashCode();
-                    // Uses the reference hash of the cached ExpandoObject, which matches the
-                    // by-reference comparison in Equals.
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -195,9 +195,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
 
-            // ExpandoObject does not override Equals, so the AdditionalProperties check below is a
-            // reference comparison. Two instances that were deserialized separately are unequal
-            // whenever either of them has extra members.
             return base.Equals(input) && 
                 (
                     this.LogicalCompUuid == input.LogicalCompUuid ||
@@ -219,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DstServerAddress.Equals(input.DstServerAddress))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -239,10 +236,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.RelayServerAddress.GetHashCode();
                 if (this.DstServerAddress != null)
                     hashCode = hashCode * 59 + this.DstServerAddress.GetHashCode();
-                // ExpandoObject uses reference hashing, so equal-looking extension data still
-                // gives different hashes for different instances.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -196,8 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
             // Nullable long and enum values are compared with the lifted Equals, which treats null
-            // equal to null. AdditionalProperties is compared by reference, so extension data from
-            // separate deserializations never matches.
+            // equal to null.
             return base.Equals(input) && 
                 (
                     this.LocalIpAddress == input.LocalIpAddress ||
@@ -218,7 +217,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UplinkName.Equals(input.UplinkName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -238,7 +237,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.UplinkName != null)
                     hashCode = hashCode * 59 + this.UplinkName.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

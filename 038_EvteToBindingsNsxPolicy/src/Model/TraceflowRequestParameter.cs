@@ -141,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (Object)this.AdditionalProperties == (Object)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,10 +158,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 int hashCode = base.GetHashCode();
                 if (this.EnforcementPointPath != null)
                     hashCode = (hashCode * 59) + this.EnforcementPointPath.GetHashCode();
-                // AdditionalProperties hashes by reference, which matches the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
-                    (Object)this.AdditionalProperties == (Object)input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Nullable GetHashCode gives 0 when Decision is null, so no guard is needed.
                 hashCode = (hashCode * 59) + this.Decision.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

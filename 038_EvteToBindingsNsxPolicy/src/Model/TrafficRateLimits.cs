@@ -224,7 +224,7 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                     this.TxBroadcast.Equals(input.TxBroadcast))
                 ) && 
                 (
-                  this.AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ using IValidatableObject = EvteTo.Binding.OpenApi.Model.Validation.IValidatableO
                 hashCode = hashCode * 59 + this.TxMulticast.GetHashCode();
                 hashCode = hashCode * 59 + this.TxBroadcast.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -138,7 +138,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Span != null &&
                     this.Span.Equals(input.Span))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -156,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Span != null)
                     hashCode = hashCode * 59 + this.Span.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -113,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ConnectionPath != null &&
                         this.ConnectionPath.Equals(input.ConnectionPath))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         public override int GetHashCode()
@@ -129,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConnectionPath != null)
                     hashCode = hashCode * 59 + this.ConnectionPath.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

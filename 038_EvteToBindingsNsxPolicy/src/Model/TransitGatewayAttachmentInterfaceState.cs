@@ -437,7 +437,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -477,10 +477,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = hashCode * 59 + this.InterfacePath.GetHashCode();
                 if (this.TgwTier0TransitSwitchPortId != null)
                     hashCode = hashCode * 59 + this.TgwTier0TransitSwitchPortId.GetHashCode();
-                // The expando object hashes by reference, and so does its Equals above, so two
-                // instances only match when they share the same extension object.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -146,8 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Nullable long comparison with == already covers null on either side. Rx and Tx fall
-            // back to their own Equals when the references differ. AdditionalProperties is
-            // compared by reference only.
+            // back to their own Equals when the references differ.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tx.Equals(input.Tx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -185,7 +184,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Tx != null)
                     hashCode = hashCode * 59 + this.Tx.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

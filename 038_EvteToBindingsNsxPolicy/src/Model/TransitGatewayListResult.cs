@@ -132,9 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             
             // Results compare element by element through each TransitGateway's own Equals, and two
-            // null lists count as equal. AdditionalProperties compare by reference, so two
-            // instances each holding their own converted copy of the same unknown fields are
-            // unequal.
+            // null lists count as equal.
             return base.Equals(input)  && 
                 (
                     this.Results == input.Results ||
@@ -143,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results)
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -160,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
 
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

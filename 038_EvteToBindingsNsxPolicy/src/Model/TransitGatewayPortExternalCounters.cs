@@ -182,7 +182,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tx.Equals(input.Tx))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -206,11 +206,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     hashCode = (hashCode * 59) + this.Tx.GetHashCode();
                 }
-                // AdditionalProperties hashes by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -142,7 +142,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.RouteAdvertisementType.Equals(input.RouteAdvertisementType))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -159,7 +159,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // before any extension data is mixed in.
                 hashCode = (hashCode * 59) + this.RouteAdvertisementType.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

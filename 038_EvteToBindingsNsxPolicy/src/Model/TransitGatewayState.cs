@@ -169,8 +169,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Two nulls count as equal. PerNodeStatus is compared element by element with each
-            // node's Equals. AdditionalProperties is compared by reference, so two separately read
-            // objects that both carry unknown members are never equal.
+            // node's Equals.
             return 
                 (
                     LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -194,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     PerNodeStatus.SequenceEqual(input.PerNodeStatus))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     foreach (var item in PerNodeStatus)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -190,8 +190,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
 
             // Null equals null for each member. Strings are compared case-sensitively.
-            // AdditionalProperties equality is by reference, so two nodes that both carry
-            // extension data compare unequal unless they share the same object.
             return 
                 (
                     ServiceGatewayId == input.ServiceGatewayId ||
@@ -214,7 +212,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     EdgePath.Equals(input.EdgePath))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -234,9 +232,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + IsDefaultSubCluster.GetHashCode();
                     if (EdgePath != null)
                     hashCode = (hashCode * 59) + EdgePath.GetHashCode();
-                // ExpandoObject does not override GetHashCode, so this uses its reference hash.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -168,8 +168,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Each property matches when both sides are null or are equal by their own Equals.
-            // AdditionalProperties is compared with ==, which for ExpandoObject is reference
-            // identity.
             return
                 (
                     (this.ExternalTraffic == input.ExternalTraffic) ||
@@ -182,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.InternalTraffic.Equals(input.InternalTraffic))
                 ) &&
                 (
-                    (this.AdditionalProperties == input.AdditionalProperties)
+                    (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -212,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // The nullable comparisons are lifted: two nulls are equal, while null and a value are
-            // not. Extension data is compared by reference.
+            // not.
             return
                 (
                     (
@@ -279,7 +279,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         this.Spi.Equals(input.Spi))
                     ) &&
                     (
-                        this.AdditionalProperties == input.AdditionalProperties
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                     )
                 );
         }
@@ -301,7 +301,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Spi.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -150,8 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Lists compare by element order, so the same paths in a different order are not
-            // equal. Additional properties compare by reference, so two instances read from the
-            // same JSON text are equal only when both have no extra fields.
+            // equal.
             return 
                 (
                     this.NetworkSpanPaths == input.NetworkSpanPaths ||
@@ -166,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Zones.SequenceEqual(input.Zones)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -186,7 +185,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Zones)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

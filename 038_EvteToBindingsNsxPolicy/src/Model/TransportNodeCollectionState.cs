@@ -311,9 +311,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // SpanAssociations is compared through its own Equals, which treats additional
-            // properties by reference. State and the percentage rely on nullable equality, so two
-            // nulls are equal.
+            // State and the percentage rely on nullable equality, so two nulls are equal.
             return 
                 (
                     this.ValidationErrors == input.ValidationErrors ||
@@ -358,7 +356,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ClusterLevelError.Equals(input.ClusterLevelError))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -390,7 +388,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ClusterLevelError != null)
                     hashCode = hashCode * 59 + this.ClusterLevelError.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

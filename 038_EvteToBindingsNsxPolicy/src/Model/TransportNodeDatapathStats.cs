@@ -170,9 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Two null lists count as equal, and non-null lists are compared element by element in
-            // order. AdditionalProperties is compared by reference, so two instances parsed from
-            // the same JSON with extra fields are unequal, because each builds its own
-            // ExpandoObject.
+            // order.
             return
                 (
                     this.DatapathCounterResults == input.DatapathCounterResults ||
@@ -191,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodeId.Equals(input.TransportNodeId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

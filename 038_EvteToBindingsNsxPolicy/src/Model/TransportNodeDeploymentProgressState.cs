@@ -357,8 +357,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances parsed from
-            // identical JSON with extra fields are unequal.
             return
                 (
                     this.CurrentStep == input.CurrentStep ||
@@ -375,7 +373,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Progress.Equals(input.Progress))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -398,7 +396,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Progress is a long?, so its hash folds the 64-bit value into an int.
                 hashCode = hashCode * 59 + this.Progress.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -187,9 +187,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances that each carry
-            // extra JSON fields are equal only when both have none, or both hold the same
-            // ExpandoObject.
             return
                 (
                     this.ResultOnHostSwitch == input.ResultOnHostSwitch ||
@@ -211,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.TransportNodePath.Equals(input.TransportNodePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -237,10 +234,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.ResultStatus.GetHashCode();
                 if (this.TransportNodePath != null)
                     hashCode = hashCode * 59 + this.TransportNodePath.GetHashCode();
-                // The ExpandoObject hash is reference-based, in line with the reference comparison
-                // in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.FilterEncapsulatedPackets.Equals(input.FilterEncapsulatedPackets))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +193,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.PortMirroringProfilePath.GetHashCode();
                 hashCode = hashCode * 59 + this.FilterEncapsulatedPackets.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -125,8 +125,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Results compares element by element in order, so the same items in a different order
-            // count as unequal; AdditionalProperties compares by reference only, so two separately
-            // deserialized objects with extra properties are never equal.
+            // count as unequal.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
@@ -136,7 +135,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -151,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.Results)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         

@@ -150,8 +150,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties compares by reference, so two instances holding extra
-            // properties are equal only when they share the same cached object.
             return 
                 (
                     this.HostSwitchConfigOption == input.HostSwitchConfigOption ||
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) 
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -185,7 +183,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.Name != null)
                 hashCode = hashCode * 59 + this.Name.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         

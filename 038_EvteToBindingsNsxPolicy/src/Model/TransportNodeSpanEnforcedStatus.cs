@@ -104,8 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Base fields must also match; the list compares element by element in order, and the
-            // extra properties compare by reference.
+            // Base fields must also match.
             return base.Equals(input) &&
                 (
                     this.EnforcedStatusPerTransportNode == input.EnforcedStatusPerTransportNode ||
@@ -115,7 +114,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
         
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.EnforcedStatusPerTransportNode)
                     hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
         

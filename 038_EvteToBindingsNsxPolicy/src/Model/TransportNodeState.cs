@@ -449,7 +449,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HostMoref.Equals(input.HostMoref))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -487,7 +487,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.HostMoref != null)
                 hashCode = hashCode * 59 + this.HostMoref.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -898,7 +898,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             ) && 
             (
                 AdditionalProperties == input.AdditionalProperties ||
-                (AdditionalProperties != null && AdditionalProperties.Equals(input.AdditionalProperties))
+                (AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
         #endregion
@@ -1009,7 +1009,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                                 // ExpandoObject.
                                                 if (AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
 
                 return hashCode;

@@ -109,7 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Results match when both are the same reference or both are non-null with equal items
-            // in the same order; a null list never equals an empty one.
+            // in the same order.
             return base.Equals(input) &&
                 (
                     this.Results == input.Results ||
@@ -121,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
                     input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -133,8 +133,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// AdditionalProperties is compared by reference, so two separately deserialized
-			// objects with the same extra members are unequal.
 			return base.Equals(input) && 
 				(
 					this.DeviceName == input.DeviceName ||
@@ -147,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					(this.AdminStateUp.Equals(input.AdminStateUp))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -166,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = hashCode * 59 + this.DeviceName.GetHashCode();
 				hashCode = hashCode * 59 + this.AdminStateUp.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

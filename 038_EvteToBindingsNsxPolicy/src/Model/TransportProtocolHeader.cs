@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DnsHeader.Equals(input.DnsHeader))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -354,7 +354,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DnsHeader != null)
                     hashCode = hashCode * 59 + this.DnsHeader.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

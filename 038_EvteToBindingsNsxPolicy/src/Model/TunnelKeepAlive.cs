@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DeadTimeMultiplier.Equals(input.DeadTimeMultiplier))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,10 +216,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.EnableKeepaliveAck.GetHashCode();
                 hashCode = hashCode * 59 + this.KeepaliveInterval.GetHashCode();
                 hashCode = hashCode * 59 + this.DeadTimeMultiplier.GetHashCode();
-                // AdditionalProperties uses the default reference hash, so only the same
-                // ExpandoObject gives the same contribution.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -123,9 +123,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
 
-            // Strings compare by value and two nulls count as equal. AdditionalProperties compares
-            // by reference, so two instances each with their own unknown members are unequal even
-            // when those members match; two instances with none are equal, since both are null.
+            // Strings compare by value and two nulls count as equal. two instances with none are
+            // equal, since both are null.
             return base.Equals(input) && 
                 (
                     this.Source == input.Source ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgePath.Equals(input.EdgePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -173,9 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    // This uses the reference hash of the cached ExpandoObject, matching the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

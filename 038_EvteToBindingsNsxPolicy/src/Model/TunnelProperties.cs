@@ -362,8 +362,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Nullable enums and longs count as equal when both are null or both hold the same
-            // value. Bfd uses BFDProperties.Equals. AdditionalProperties compares by reference, so
-            // instances that each hold their own unknown members never compare equal.
+            // value. Bfd uses BFDProperties.Equals.
             return base.Equals(input) && 
                 (
                     this.RemoteNodePath == input.RemoteNodePath ||
@@ -443,7 +442,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Encap.Equals(input.Encap))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -500,9 +499,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Encap.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    // This is the reference hash of the cached ExpandoObject, consistent with the
-                    // reference comparison in Equals.
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -295,7 +295,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.CorrelationId.Equals(input.CorrelationId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -326,7 +326,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // Reading AdditionalProperties here can build and cache the ExpandoObject as a
                 // side effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

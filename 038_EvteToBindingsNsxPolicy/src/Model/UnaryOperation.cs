@@ -156,9 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Operand uses reference equality first, then value equality. AdditionalProperties
-            // compares ExpandoObjects by reference, so two instances with equal extra members are
-            // unequal unless both have none.
+            // Operand uses reference equality first, then value equality.
             return 
                 (
                     this.Operand == input.Operand ||
@@ -169,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Operator == input.Operator ||
                     (this.Operator.Equals(input.Operator))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -188,7 +186,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Operand.GetHashCode();
                 hashCode = (hashCode * 59) + this.Operator.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -133,8 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // base.Equals is evaluated twice. AdditionalProperties compares by reference, as in
-            // UnaryOperation.
+            // base.Equals is evaluated twice.
             return base.Equals(input) && 
                 (
                     this.Operation == input.Operation ||
@@ -146,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.InitialValue != null &&
                     this.InitialValue.Equals(input.InitialValue))
                 )
-                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && this.AdditionalProperties.Equals(input.AdditionalProperties)));
+                && (this.AdditionalProperties == input.AdditionalProperties || (this.AdditionalProperties != null && JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)));
         }
 
         /// <summary>
@@ -165,7 +164,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.InitialValue != null)
                     hashCode = (hashCode * 59) + this.InitialValue.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

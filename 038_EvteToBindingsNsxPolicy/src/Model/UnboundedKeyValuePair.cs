@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.Key.Equals(input.Key))
             ) && 
             ( 
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -172,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.Key != null)
                 hashCode = hashCode * 59 + this.Key.GetHashCode();
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

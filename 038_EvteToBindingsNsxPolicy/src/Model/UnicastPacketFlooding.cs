@@ -176,7 +176,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 this.OverlayFloodedL2UnicastToUplinkTxpps.Equals(input.OverlayFloodedL2UnicastToUplinkTxpps))
             ) && 
             ( 
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -194,10 +194,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = hashCode * 59 + this.HostswitchUnknownL2UnicastFromUplinkRxpps.GetHashCode();
                 hashCode = hashCode * 59 + this.HostswitchUnknownL2UnicastToUplinkTxpps.GetHashCode();
                 hashCode = hashCode * 59 + this.OverlayFloodedL2UnicastToUplinkTxpps.GetHashCode();
-            // Only extension data is guarded, because calling GetHashCode on a null reference
-            // would throw.
             if (AdditionalProperties != null)
-                hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             
             return hashCode;
         }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ( this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
                    input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -150,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.Force.GetHashCode();
                     // Null AdditionalProperties adds nothing to the hash.
                     if (this.AdditionalProperties != null)
-                                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -86,7 +86,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ( this.AdditionalProperties == input.AdditionalProperties ||
                   (this.AdditionalProperties != null &&
                    input.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -104,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                                     // When AdditionalProperties is null, this equals the base hash
                                     // exactly.
                                     if (this.AdditionalProperties != null)
-                                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

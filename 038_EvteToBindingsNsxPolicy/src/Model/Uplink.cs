@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.UplinkName.Equals(input.UplinkName))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -250,10 +250,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + this.UplinkInfo.GetHashCode();
                         if (this.UplinkName != null)
                         hashCode = (hashCode * 59) + this.UplinkName.GetHashCode();
-                        // The ExpandoObject hash is per instance, in line with the reference check
-                        // in Equals.
                         if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

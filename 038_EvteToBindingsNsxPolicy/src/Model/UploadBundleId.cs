@@ -115,7 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.BundleId.Equals(input.BundleId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         if (this.BundleId != null)
                         hashCode = (hashCode * 59) + this.BundleId.GetHashCode();
                         if (this.AdditionalProperties != null)
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

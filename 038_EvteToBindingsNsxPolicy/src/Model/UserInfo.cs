@@ -152,8 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The lists are compared element by element in order, and two null lists count as
-            // equal. AdditionalProperties is compared by reference, so two instances that each
-            // carry unknown fields are equal only if they share the same ExpandoObject.
+            // equal.
             return
                 (
                     this.UserName == input.UserName ||
@@ -173,7 +172,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Roles.SequenceEqual(input.Roles))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Roles)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -210,7 +210,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The value fields compare directly. A null LogoutTime equals only another null.
-            // AdditionalProperties is compared by reference.
             return
                 (
                     this.UserName == input.UserName ||
@@ -236,7 +235,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.UserSessionId.Equals(input.UserSessionId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -260,7 +259,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.LogoutTime.GetHashCode();
                 hashCode = hashCode * 59 + this.UserSessionId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -204,7 +204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
           VdsFolderDisplayName.Equals(input.VdsFolderDisplayName)
         ) &&
         (
-          AdditionalProperties == input.AdditionalProperties
+          Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -224,7 +224,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (VdsFolderDisplayName != null)
         hashCode = (hashCode * 59) + VdsFolderDisplayName.GetHashCode();
         if (AdditionalProperties != null)
-        hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+        hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				this.CurrentStepTitle.Equals(input.CurrentStepTitle))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -162,10 +162,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 					hashCode = (hashCode * 59) + this.Progress.GetHashCode();
 					if (this.CurrentStepTitle != null)
 						hashCode = (hashCode * 59) + this.CurrentStepTitle.GetHashCode();
-				// Hashing the ExpandoObject uses its reference, which matches the reference
-				// comparison in Equals.
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -409,7 +409,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ProtectedSite.Equals(input.ProtectedSite))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -436,7 +436,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ProtectedSite != null)
                     hashCode = hashCode * 59 + this.ProtectedSite.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

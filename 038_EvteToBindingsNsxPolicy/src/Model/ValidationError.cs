@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Strings compare ordinally, and two nulls count as equal. AdditionalProperties
-            // matches only when both refer to the same object or both are null.
+            // Strings compare ordinally, and two nulls count as equal.
             return
                 (
                     this.ErrorMessage == input.ErrorMessage ||
@@ -120,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.DiscoveredNodeId.Equals(input.DiscoveredNodeId))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.DiscoveredNodeId != null)
                     hashCode = hashCode * 59 + this.DiscoveredNodeId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

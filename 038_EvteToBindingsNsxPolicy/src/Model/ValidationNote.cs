@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Message != null &&
                      this.Message.Equals(input.Message))
                 ) &&
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -174,7 +174,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Message != null)
                     hashCode = hashCode * 59 + this.Message.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

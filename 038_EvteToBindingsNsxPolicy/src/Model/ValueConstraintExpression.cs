@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Operator == input.Operator ||
                     this.Operator.Equals(input.Operator)
                 ) && 
-                this.AdditionalProperties == input.AdditionalProperties;
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData);
         }
 
         /// <summary>
@@ -241,7 +241,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Operator is always mixed in, even when it was never assigned and still holds 0.
                 hashCode = hashCode * 59 + this.Operator.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -867,10 +867,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // For each long? counter, the == test is true when both sides are null or both hold
             // the same value. The Equals branch after it gives the same answer, so two null
-            // counters count as equal, while null and 0 do not. The last term compares
-            // AdditionalProperties with ==, which for ExpandoObject is reference equality. Two
-            // instances read from separate JSON with the same unknown fields are equal only when
-            // both have no unknown fields, so both sides are null.
+            // counters count as equal, while null and 0 do not.
             return 
                 (
                     this.UplinkTx == input.UplinkTx ||
@@ -1091,7 +1088,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.NdProxyReqFailDrops == input.NdProxyReqFailDrops ||
                     (this.NdProxyReqFailDrops != null &&
                     this.NdProxyReqFailDrops.Equals(input.NdProxyReqFailDrops))
-                ) &&                 (this.AdditionalProperties == input.AdditionalProperties);
+                ) &&                 (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -1244,12 +1241,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     
                     hashCode = (hashCode * 59) + this.NdProxyReqFailDrops.GetHashCode();
-                    // When there are no unknown fields, this term is skipped. Otherwise the
-                    // ExpandoObject's reference-based hash is mixed in. That matches the reference
-                    // comparison in Equals, so equal instances still hash equally.
+                    // When there are no unknown fields, this term is skipped. That matches the
+                    // reference comparison in Equals, so equal instances still hash equally.
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
                     // Only the 44 counters and AdditionalProperties go into the hash.
                     // GetExtensionData's value is excluded, in line with Equals.

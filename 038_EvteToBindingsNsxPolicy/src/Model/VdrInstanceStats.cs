@@ -308,7 +308,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.NumberOfArpEntries != null && this.NumberOfArpEntries.Equals(input.NumberOfArpEntries))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -334,11 +334,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.NumberOfHoldPkts.GetHashCode();
                 hashCode = (hashCode * 59) + this.NumUniqueNexthops.GetHashCode();
                 hashCode = (hashCode * 59) + this.NumberOfArpEntries.GetHashCode();
-                // Because ExpandoObject hashes by reference, instances that carry unknown fields
-                // hash differently even when their content matches.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

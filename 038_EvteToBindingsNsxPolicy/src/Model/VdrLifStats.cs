@@ -315,7 +315,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.IgmpStats != null && this.IgmpStats.Equals(input.IgmpStats))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -359,11 +359,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 {
                     hashCode = (hashCode * 59) + this.IgmpStats.GetHashCode();
                 }
-                // Because ExpandoObject hashes by reference, instances that carry unknown fields
-                // hash differently even when their content matches.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Source.Equals(input.Source))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
  
@@ -166,7 +166,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null expando is skipped and so adds nothing to the hash.
                 if (AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

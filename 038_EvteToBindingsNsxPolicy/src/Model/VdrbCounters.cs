@@ -335,7 +335,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.NoRouteIpv6Drops.Equals(input.NoRouteIpv6Drops))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
             }
 
@@ -385,7 +385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // The extension object can be null, so it is hashed only when present. This
                     // keeps objects without unknown fields consistent with each other.
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -211,7 +211,7 @@ public class VdsUplink : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable
             this.VdsLagName.Equals(input.VdsLagName))
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -239,9 +239,8 @@ public class VdsUplink : EvteTo.Binding.OpenApi.Model.IExtensionData, IEquatable
         }
         if (this.AdditionalProperties != null)
         {
-            // The reference hash of the cached ExpandoObject. This matches the reference
-            // comparison used in Equals.
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            // This matches the reference comparison used in Equals.
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

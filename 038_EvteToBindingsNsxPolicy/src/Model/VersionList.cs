@@ -140,7 +140,7 @@ public class VersionList : ManagedResource, EvteTo.Binding.OpenApi.Model.IExtens
             this.AcceptableVersions.SequenceEqual(input.AcceptableVersions)
         ) && 
         (
-            this.AdditionalProperties == input.AdditionalProperties
+            JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -159,7 +159,7 @@ public class VersionList : ManagedResource, EvteTo.Binding.OpenApi.Model.IExtens
         }
         if (this.AdditionalProperties != null)
         {
-            hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+            hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         }
         return hashCode;
     }

@@ -151,9 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Two nulls count as equal for each field. AdditionalProperties is compared by
-            // reference, since ExpandoObject does not override Equals, so two instances that both
-            // carry unknown fields are unequal unless they share the same cached object.
+            // Two nulls count as equal for each field.
             return 
                 (
                     this.Name == input.Name ||
@@ -173,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                         (this.AdditionalProperties != null &&
-                        this.AdditionalProperties.Equals(input.AdditionalProperties))
+                        JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -194,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 // a missing Type still mixes a fixed value into the result.
                 hashCode = hashCode * 59 + this.Type.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Shared == input.Shared ||
                     (this.Shared != null &&
                     this.Shared.Equals(input.Shared))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -306,7 +306,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     
                     hashCode = (hashCode * 59) + this.Shared.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             // Overflow wraps here only when the project compiles unchecked; no unchecked block is
             // used in this method.

@@ -102,8 +102,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Two null strings count as equal. AdditionalProperties is compared by reference, so
-            // separately built ExpandoObjects are unequal.
+            // Two null strings count as equal.
             return 
                 (
                     this.ViewName == input.ViewName ||
@@ -114,7 +113,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ViewRefId == input.ViewRefId ||
                     (this.ViewRefId != null &&
                     this.ViewRefId.Equals(input.ViewRefId))
-                ) && (this.AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ViewRefId != null)
                     hashCode = (hashCode * 59) + this.ViewRefId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

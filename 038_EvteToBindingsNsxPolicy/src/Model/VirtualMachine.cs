@@ -494,7 +494,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && 
                 base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -527,7 +527,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostId != null)
                     hashCode = (hashCode * 59) + this.HostId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 
                 return hashCode;
         }

@@ -131,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.VirtualMachineId.Equals(input.VirtualMachineId))
                 ) &&
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.VirtualMachineId != null)
                     hashCode = (hashCode * 59) + this.VirtualMachineId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -225,7 +225,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ManagementInterface.Equals(input.ManagementInterface))
                 ) && 
                 (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -252,7 +252,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ManagementInterface != null)
                     hashCode = (hashCode * 59) + this.ManagementInterface.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

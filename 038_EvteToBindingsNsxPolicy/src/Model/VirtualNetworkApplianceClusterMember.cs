@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AppliancePath.Equals(input.AppliancePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (this.AppliancePath != null)
             hashCode = hashCode * 59 + this.AppliancePath.GetHashCode();
             if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

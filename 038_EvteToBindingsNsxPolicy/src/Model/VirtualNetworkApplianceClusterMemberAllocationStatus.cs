@@ -211,7 +211,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MemberIndex.Equals(input.MemberIndex))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // throwing. It still multiplies the running value by 59.
             hashCode = hashCode * 59 + this.MemberIndex.GetHashCode();
             if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -173,8 +173,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two objects with the same unknown
-            // fields but separately built ExpandoObjects compare unequal.
             return
                 (
                     this.AppliancePath == input.AppliancePath ||
@@ -193,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.FailureCode != null && this.FailureCode.Equals(input.FailureCode))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -220,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here triggers and caches the ExpandoObject
                 // conversion.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

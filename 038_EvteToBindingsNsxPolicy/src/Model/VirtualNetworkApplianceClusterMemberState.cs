@@ -167,8 +167,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so equal unknown fields held in
-            // separate ExpandoObjects make the objects unequal.
             return
                 (
                     this.CoreAllocationProfile == input.CoreAllocationProfile ||
@@ -183,7 +181,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.ConfigurationState != null && this.ConfigurationState.Equals(input.ConfigurationState))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -204,7 +202,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.ConfigurationState != null)
                     hashCode = hashCode * 59 + this.ConfigurationState.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

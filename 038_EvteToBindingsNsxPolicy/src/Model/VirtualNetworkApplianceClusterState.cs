@@ -209,9 +209,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Each field is compared null-safely, and two nulls count as equal. MembersState is
-            // compared element by element in order. AdditionalProperties is compared by reference,
-            // so unknown fields match only when both sides hold the same ExpandoObject instance,
-            // or both are null.
+            // compared element by element in order.
             return 
                 (
                     this.ConsolidatedStatus == input.ConsolidatedStatus ||
@@ -231,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.MembersState.SequenceEqual(input.MembersState))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -263,7 +261,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

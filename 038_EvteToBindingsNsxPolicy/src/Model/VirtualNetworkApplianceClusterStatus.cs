@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
             // Fields are compared null-safely, with two nulls counting as equal. Status is a
             // non-nullable enum and is compared directly. MemberStatus is compared element by
-            // element in order. AdditionalProperties is compared by reference.
+            // element in order.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.Status.Equals(input.Status))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.Status.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             }
             return hashCode;

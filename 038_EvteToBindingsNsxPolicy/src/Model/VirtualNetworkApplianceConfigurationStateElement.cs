@@ -255,7 +255,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                 &&
                 (
-                  AdditionalProperties == input.AdditionalProperties
+                  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -274,10 +274,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // FailureCode.
                 hashCode = (hashCode * 59) + this.State.GetHashCode();
                 hashCode = (hashCode * 59) + this.FailureCode.GetHashCode();
-                // This hashes the ExpandoObject reference, matching the reference equality used in
-                // Equals.
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CliUsername.Equals(input.CliUsername))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -264,10 +264,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.AuditPassword.GetHashCode();
                 if (this.CliUsername != null)
                     hashCode = hashCode * 59 + this.CliUsername.GetHashCode();
-                // ExpandoObject hashes by reference, which matches the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

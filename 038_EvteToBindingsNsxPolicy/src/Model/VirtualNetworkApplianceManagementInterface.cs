@@ -107,8 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         /// <summary>
         /// NetworkId uses ordinal, case-sensitive string equality. Specs are compared in order
-        /// through each PolicyIpAssignmentSpec's Equals. AdditionalProperties compare by reference
-        /// unless both are null.
+        /// through each PolicyIpAssignmentSpec's Equals.
         /// </summary>
         public bool Equals(VirtualNetworkApplianceManagementInterface input) {
             if (input == null)
@@ -130,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 this.AdditionalProperties == input.AdditionalProperties ||
                 this.AdditionalProperties != null &&
                 input.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties)
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -147,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 }
                 if (this.AdditionalProperties != null) {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

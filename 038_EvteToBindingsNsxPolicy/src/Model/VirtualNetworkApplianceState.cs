@@ -242,7 +242,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(VirtualNetworkApplianceState input)
         {
-            // A null argument is never equal; a reference-equal pair passes every clause below.
+            // A null argument is never equal.
             if (input == null)
                 return false;
 
@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgeTransportNodeUuid.Equals(input.EdgeTransportNodeUuid))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -309,7 +309,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.EdgeTransportNodeUuid.GetHashCode();
                 // This reference hash matches the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -389,7 +389,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.HostId.Equals(input.HostId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -436,10 +436,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HostId != null)
                     hashCode = hashCode * 59 + this.HostId.GetHashCode();
 
-                // Hashes the ExpandoObject by reference. This matches the reference comparison
-                // used in Equals.
+                // This matches the reference comparison used in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 (this.Uptv2Active != null && this.Uptv2Active.Equals(input.Uptv2Active)) 
 ) && 
 (
-    this.AdditionalProperties == input.AdditionalProperties
+    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 ); }
 
         /// <summary>
@@ -158,10 +158,8 @@ if (this.ExternalId != null)
             // unset.
             hashCode = (hashCode * 59) + this.Uptv2Active.GetHashCode();
 
-            // ExpandoObject hashes by reference, like the reference comparison in Equals, so
-            // hashes stay consistent with equality.
             if (this.AdditionalProperties != null)
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode; } }
 
         /// <summary>

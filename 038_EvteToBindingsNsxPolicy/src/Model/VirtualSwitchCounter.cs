@@ -411,7 +411,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.VlanTagMismatchRx.Equals(input.VlanTagMismatchRx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -441,7 +441,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     // The extension data is folded in only when present, so instances with no
                     // unknown keys hash on their counters alone.
                     if (this.AdditionalProperties != null) {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
 
                 return hashCode;

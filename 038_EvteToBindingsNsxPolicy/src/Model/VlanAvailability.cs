@@ -173,7 +173,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                      this.SpanPath.Equals(input.SpanPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                         hashCode = (hashCode * 59) + this.SpanPath.GetHashCode();
                     }
                     if (this.AdditionalProperties != null) {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
 
                 return hashCode;

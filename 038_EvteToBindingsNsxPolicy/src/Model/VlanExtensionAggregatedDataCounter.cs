@@ -163,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.VpcToVlanBytes.Equals(input.VpcToVlanBytes))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Each object gets its own ExpandoObject, so the hash depends on the instance and
                 // is not stable between equal objects that carry extra fields.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -144,8 +144,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // AdditionalProperties is compared by reference, so two instances each holding their
-            // own extra members are unequal even when the contents match.
             return 
                 base.Equals(input) && 
                 (
@@ -158,7 +156,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EndpointId == input.EndpointId ||
                     (this.EndpointId != null &&
                     this.EndpointId.Equals(input.EndpointId))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties);
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -173,10 +171,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.LastUpdateTimestamp.GetHashCode();
                 if (this.EndpointId != null)
                     hashCode = (hashCode * 59) + this.EndpointId.GetHashCode();
-                // This hashes the ExpandoObject reference, matching the reference comparison that
-                // Equals uses.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -153,7 +153,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Vnis == input.Vnis ||
                     (this.Vnis != null &&
                     this.Vnis.Equals(input.Vnis))
-                ) && ( this.AdditionalProperties == input.AdditionalProperties);
+                ) && ( JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -169,10 +169,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Vlans.GetHashCode();
                 if (this.Vnis != null)
                     hashCode = (hashCode * 59) + this.Vnis.GetHashCode();
-                // The ExpandoObject is hashed by reference, consistent with the reference check in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -355,7 +355,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				this.CoreAllocationProfile.Equals(input.CoreAllocationProfile))
 			) && 
 			(
-				this.AdditionalProperties == input.AdditionalProperties
+				JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 			);
 		}
 
@@ -385,7 +385,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 							hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
 					hashCode = (hashCode * 59) + this.CoreAllocationProfile.GetHashCode();
 				if (this.AdditionalProperties != null)
-					hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+					hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				return hashCode;
 			}
 		}

@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.VidbCertificate.Equals(input.VidbCertificate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -288,7 +288,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.VidbCertificate != null)
                     hashCode = hashCode * 59 + this.VidbCertificate.GetHashCode();
                     if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -156,7 +156,7 @@ public class VpcAttachmentListResult : ListResult, IExtensionData , IEquatable<V
 		)
 		&& 
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		)
 		;
 	}
@@ -177,7 +177,7 @@ public class VpcAttachmentListResult : ListResult, IExtensionData , IEquatable<V
 		}
 		if (this.AdditionalProperties != null)
 		{
-			hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+			hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 		}
 
 		return hashCode;

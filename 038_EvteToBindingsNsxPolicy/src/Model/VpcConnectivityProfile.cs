@@ -295,7 +295,7 @@ public class VpcConnectivityProfile : PolicyConfigResource, IExtensionData , IEq
 		)
 		&& 
 		(
-			this.AdditionalProperties == input.AdditionalProperties
+			JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 		)
 		;
 	}
@@ -327,7 +327,7 @@ public class VpcConnectivityProfile : PolicyConfigResource, IExtensionData , IEq
 		}
 		if (this.AdditionalProperties != null)
 		{
-			hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+			hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 		}
 
 		return hashCode;

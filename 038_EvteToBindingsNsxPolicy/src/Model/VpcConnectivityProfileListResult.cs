@@ -121,9 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Results are compared item by item with SequenceEqual, so order matters and each
-            // VpcConnectivityProfile is compared with its own Equals. AdditionalProperties are
-            // compared by reference, so two instances each holding their own extension data are
-            // unequal even when the data matches.
+            // VpcConnectivityProfile is compared with its own Equals.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -152,7 +150,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

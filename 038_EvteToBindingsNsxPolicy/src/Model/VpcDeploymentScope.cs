@@ -148,8 +148,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // Both lists are compared in order with SequenceEqual, and null equals only null.
-            // AdditionalProperties are compared by reference, so separately deserialized instances
-            // with extra fields never compare equal.
             return
                 (
                     this.SpanReferences == input.SpanReferences ||
@@ -164,7 +162,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ZoneExternalIds.SequenceEqual(input.ZoneExternalIds))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -190,7 +188,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -116,7 +116,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             }
 
             // A null IsDistributedDhcp equals only null; when it is set, Nullable.Equals compares
-            // the values. AdditionalProperties are compared by reference.
+            // the values.
             return 
                 (
                     this.IsDistributedDhcp == input.IsDistributedDhcp ||
@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.IsDistributedDhcp.Equals(input.IsDistributedDhcp))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -143,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.IsDistributedDhcp.GetHashCode();
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -88,8 +88,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         }
 
         /// <summary>
-        /// The lists are compared element by element and in order. AdditionalProperties is compared
-        /// by reference, so two separately deserialized objects with extra members are never equal.
+        /// The lists are compared element by element and in order.
         /// </summary>
         public bool Equals(global::EvteTo.Bindings.Nsx.Policy.Model.VpcDhcpRelayConfig input)
         {
@@ -105,7 +104,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ServerAddresses.SequenceEqual(input.ServerAddresses)
             ) &&
             (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             );
         }
 
@@ -121,7 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

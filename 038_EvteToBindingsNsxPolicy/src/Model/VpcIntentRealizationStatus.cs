@@ -179,9 +179,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Equality compares values only and ignores the set flags, so an instance where a
-            // property was never set equals one where it was set to null. The extra properties are
-            // compared with ExpandoObject.Equals, which is reference equality, so two separately
-            // deserialized instances that carry unknown fields compare unequal.
+            // property was never set equals one where it was set to null.
             return 
                 base.Equals(input) &&
                 (
@@ -210,7 +208,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -242,9 +240,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject has reference-based hashing, so this term differs between
-                    // instances that hold equal extra fields.
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
         }

@@ -106,8 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // Address and Path are compared as ordinal strings, so textual variants of the same
-            // IPv4 address compare unequal. The extra-fields term is reference equality on
-            // ExpandoObject.
+            // IPv4 address compare unequal.
             return 
                 (
                     Address == input.Address ||
@@ -122,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -145,7 +144,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
 
                 return hashCode;

@@ -332,7 +332,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (IpBlock != null && IpBlock.Equals(input.IpBlock))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -354,10 +354,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             hashCode = (hashCode * 59) + AllocationSize.GetHashCode();
             if (IpBlock != null)
                 hashCode = (hashCode * 59) + IpBlock.GetHashCode();
-            // AdditionalProperties adds its reference-based hash, so equal-looking objects from
-            // separate deserializations usually hash differently.
             if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -90,9 +90,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             {
                 return false;
             }
-            // Lists compare element by element in order through VpcIpAddressAllocation.Equals; the
-            // same reference or two nulls are equal, and one null against a list, even an empty
-            // one, is unequal.
+            // Lists compare element by element in order through VpcIpAddressAllocation.Equals.
             return 
                 base.Equals(input) && 
                 (
@@ -100,7 +98,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (Results != null && input.Results != null && Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -114,7 +112,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 foreach (var item in Results)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             if (AdditionalProperties != null)
-                   hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

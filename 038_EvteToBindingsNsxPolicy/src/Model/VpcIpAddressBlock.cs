@@ -325,8 +325,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
             // Strings and nullable longs compare by value. Lists match when both are the same
             // reference or both are non-null with equal items in the same order. A null list never
-            // equals an empty one. AdditionalProperties is an ExpandoObject, so it matches only
-            // when it is the same instance on both sides or null on both sides.
+            // equals an empty one.
             return 
             (
                 this.Visibility == input.Visibility ||
@@ -382,7 +381,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -429,10 +428,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
                     if (this.AllocatedByVpc != null)
                 hashCode = (hashCode * 59) + this.AllocatedByVpc.GetHashCode();
-                // ExpandoObject hashes by reference, which matches the reference comparison used
-                // for it in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

@@ -121,8 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // The block list compares item by item in order, using VpcIpAddressBlock.Equals. A
-            // null list never equals an empty one. Extra properties match only when they are the
-            // same instance on both sides or null on both sides.
+            // null list never equals an empty one.
             return 
             (
                 this.IpBlocks == input.IpBlocks ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             (
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null &&
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
         }
 
@@ -149,7 +148,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 foreach (var item in this.IpBlocks)
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
         }
 

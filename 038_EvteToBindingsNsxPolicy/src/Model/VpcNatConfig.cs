@@ -180,7 +180,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EnableDefaultSnat.Equals(input.EnableDefaultSnat))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -198,7 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     // Needs no null check because a nullable with no value hashes to 0.
                     hashCode = hashCode * 59 + this.EnableDefaultSnat.GetHashCode();
                 if (this.AdditionalProperties != null) {
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
             return hashCode;
         }

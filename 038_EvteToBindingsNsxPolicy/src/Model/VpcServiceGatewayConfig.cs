@@ -235,7 +235,7 @@ bool Equals(VpcServiceGatewayConfig input)
                     this.NatConfig.Equals(input.NatConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -267,7 +267,7 @@ bool Equals(VpcServiceGatewayConfig input)
             if (this.AdditionalProperties !=
 
  null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -189,7 +189,7 @@ bool Equals(VpcServiceGatewayPortExternalCounters input)
                     this.Tx.Equals(input.Tx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -214,7 +214,7 @@ bool Equals(VpcServiceGatewayPortExternalCounters input)
             if (this.AdditionalProperties !=
 
  null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

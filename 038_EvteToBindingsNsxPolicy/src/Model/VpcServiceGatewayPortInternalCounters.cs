@@ -152,9 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             // not its JSON text.
             if (input == null)
                 return false;
-            // Each clause treats two nulls as equal. AdditionalProperties is compared by
-            // reference, so two instances with the same extra JSON members but separately built
-            // ExpandoObjects are not equal unless both are null.
+            // Each clause treats two nulls as equal.
             return 
                 (
                     this.LastUpdateTimestamp == input.LastUpdateTimestamp ||
@@ -172,7 +170,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Tx.Equals(input.Tx))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -195,11 +193,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.Rx.GetHashCode();
                 if (this.Tx != null)
                     hashCode = (hashCode * 59) + this.Tx.GetHashCode();
-                // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
-                // effect, and its hash is per reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

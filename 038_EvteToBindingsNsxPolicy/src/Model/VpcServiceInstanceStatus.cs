@@ -195,7 +195,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // All eight fields use ordinal, case-sensitive string equality with null equal to
-            // null; AdditionalProperties is compared by reference, as in the counters model.
+            // null.
             return 
                 (
                     this.ExitInterface == input.ExitInterface ||
@@ -238,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.ParentPortId.Equals(input.ParentPortId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -273,7 +273,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // String hashes are randomized per process in .NET Core, so this hash must not be
                 // stored or compared across runs.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

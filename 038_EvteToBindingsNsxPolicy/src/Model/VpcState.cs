@@ -215,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.PerNodeStatus.SequenceEqual(input.PerNodeStatus)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -253,7 +253,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
 
                 return hashCode;

@@ -280,7 +280,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.EdgePath.Equals(input.EdgePath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -322,7 +322,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     }
                     if (this.AdditionalProperties != null)
                     {
-                        hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                        hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                     }
 
                 return hashCode;

@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Vpc.Equals(input.Vpc))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -171,7 +171,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Vpc != null)
                     hashCode = hashCode * 59 + this.Vpc.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -239,7 +239,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (Code != null && Code.Equals(input.Code))
             ) && 
             (
-                AdditionalProperties == input.AdditionalProperties
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
             )
     ;
         }
@@ -275,7 +275,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + Code.GetHashCode();
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

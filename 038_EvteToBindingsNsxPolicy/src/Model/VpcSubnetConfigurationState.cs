@@ -109,9 +109,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (input == null)
             return false;
 
-        // The base comparison runs first. AdditionalProperties is compared by reference, so two
-        // separately deserialized objects with the same extra fields are unequal unless both have
-        // none (both null).
+        // The base comparison runs first.
         return base.Equals(input) && 
                 (
                     this.SubnetPath == input.SubnetPath ||
@@ -119,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.SubnetPath.Equals(input.SubnetPath))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -135,7 +133,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         if (this.SubnetPath != null)
             hashCode = hashCode * 59 + this.SubnetPath.GetHashCode();
         if (this.AdditionalProperties != null)
-            hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+            hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
     }
 

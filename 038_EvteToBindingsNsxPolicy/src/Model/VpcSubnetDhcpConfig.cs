@@ -256,7 +256,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.StaticPoolConfig.Equals(input.StaticPoolConfig))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
     }
 
@@ -277,10 +277,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.DhcpRelayConfigPath.GetHashCode();
                 if (this.StaticPoolConfig != null)
                     hashCode = hashCode * 59 + this.StaticPoolConfig.GetHashCode();
-                // AdditionalProperties uses its reference hash, which matches the reference
-                // comparison done in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
     }
 

@@ -123,8 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Results are compared item by item with SequenceEqual, so order matters and each
-            // VpcSubnet's own Equals is used. AdditionalProperties is compared by reference, so
-            // two parsed copies with the same extra fields are unequal unless both have none.
+            // VpcSubnet's own Equals is used.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -133,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -150,7 +149,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -115,8 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Null on both sides counts as equal. AdditionalProperties is compared by reference,
-            // so separately parsed objects that carry extra fields are unequal.
+            // Null on both sides counts as equal.
             return base.Equals(input) && 
                 (
                     this.ExternalAddressBinding == input.ExternalAddressBinding ||
@@ -124,7 +123,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.ExternalAddressBinding.Equals(input.ExternalAddressBinding))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.ExternalAddressBinding.GetHashCode();
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -116,7 +116,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // Ports are compared in order with SequenceEqual using VpcSubnetPort.Equals.
-            // AdditionalProperties is compared by reference only.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -125,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Results.SequenceEqual(input.Results))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -142,7 +141,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
             }
             if (this.AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

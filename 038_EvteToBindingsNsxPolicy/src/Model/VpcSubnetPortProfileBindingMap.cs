@@ -246,7 +246,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     (MacDiscoveryProfilePath != null &&
                     MacDiscoveryProfilePath.Equals(input.MacDiscoveryProfilePath))) &&
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -272,7 +272,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 }
                 if (AdditionalProperties != null) {
                     // Reading AdditionalProperties here builds the cache as a side effect.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -310,7 +310,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           this.StaticIpPoolRange.Equals(input.StaticIpPoolRange))
         ) && 
         (
-          this.AdditionalProperties == input.AdditionalProperties
+          JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
         );
     }
 
@@ -341,9 +341,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
           hashCode = (hashCode * 59) + this.VlanExtension.GetHashCode();
         if (this.StaticIpPoolRange != null)
           hashCode = (hashCode * 59) + this.StaticIpPoolRange.GetHashCode();
-        // This hashes the ExpandoObject by reference, matching the reference comparison in Equals.
         if (this.AdditionalProperties != null)
-          hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+          hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
         return hashCode;
       }
     }

@@ -297,7 +297,7 @@ public class VpcSubnetStatusListResult : ListResult, IExtensionData, System.IEqu
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -329,7 +329,7 @@ public class VpcSubnetStatusListResult : ListResult, IExtensionData, System.IEqu
       if (this.Span != null)
         hashCode = hashCode * 59 + this.Span.GetHashCode();
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -123,7 +123,7 @@ public class VpcSubnetVlanExtensionStatus : IExtensionData, System.IEquatable<Vp
           (
               this.AdditionalProperties == input.AdditionalProperties ||
               (this.AdditionalProperties != null &&
-              this.AdditionalProperties.Equals(input.AdditionalProperties))
+              Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
           );
     }
 
@@ -139,10 +139,8 @@ public class VpcSubnetVlanExtensionStatus : IExtensionData, System.IEquatable<Vp
         // GetHashCode.
         hashCode = hashCode * 59 + this.VpcGatewayConnectionEnable.GetHashCode();
         hashCode = hashCode * 59 + this.VlanId.GetHashCode();
-      // The expando hashes by reference, so instances with identical extra members usually hash
-      // differently.
       if (this.AdditionalProperties != null)
-        hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+        hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
       return hashCode;
     }
 

@@ -293,7 +293,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Span.Equals(input.Span))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -323,7 +323,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Span != null)
                     hashCode = (hashCode * 59) + this.Span.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -203,7 +203,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     RouteTargets.SequenceEqual(input.RouteTargets))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -223,7 +223,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in RouteTargets)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -198,8 +198,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // Lists are equal only with the same strings in the same order; an empty list and null
-            // are unequal.
+            // Lists are equal only with the same strings in the same order.
             return 
                 (
                     ExportRouteTargets == input.ExportRouteTargets ||
@@ -216,7 +215,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     ImportRouteTargets.SequenceEqual(input.ImportRouteTargets))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties 
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData) 
                 );
         }
 
@@ -239,7 +238,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in ImportRouteTargets)
                         hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -132,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                     && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             );
         }
@@ -152,7 +152,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // A null expando adds nothing, so absent extension data hashes the same as if the
                 // step were skipped.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -196,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 )
                     && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 )
             );
         }
@@ -218,7 +218,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.RootCertificate != null)
                     hashCode = (hashCode * 59) + this.RootCertificate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

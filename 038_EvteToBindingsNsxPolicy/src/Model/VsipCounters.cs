@@ -1204,7 +1204,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties || 
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -1344,11 +1344,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // its counters.
                 if (AdditionalProperties != null)
                 {
-                    // ExpandoObject does not override GetHashCode, so this mixes in a
-                    // reference-based hash of the cached instance. The value stays stable for one
-                    // object because the getter caches the instance. Two separately deserialized
-                    // objects with the same extra fields will usually differ here.
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    // The value stays stable for one object because the getter caches the
+                    // instance.
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

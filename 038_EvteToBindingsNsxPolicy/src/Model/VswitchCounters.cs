@@ -294,7 +294,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -329,10 +329,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = (hashCode * 59) + this.VniTagMismatchTxMcast.GetHashCode();
                 // Hash code generation for property VlanTagMismatchRx
                 hashCode = (hashCode * 59) + this.VlanTagMismatchRx.GetHashCode();
-                // An ExpandoObject compares and hashes by reference, so two instances built from
-                // equal JSON extras still differ in Equals and in this hash.
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -115,9 +115,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // Each pair matches when both sides are null or the values are equal. ExpandoObject
-            // does not override Equals, so AdditionalProperties match only when both are null or
-            // they are the same instance.
+            // Each pair matches when both sides are null or the values are equal.
             return 
                 (
                     this.UpdateAvailable == input.UpdateAvailable ||
@@ -132,7 +130,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 (
                     this.AdditionalProperties == input.AdditionalProperties ||
                     (this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties))
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 );
         }
 
@@ -154,11 +152,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.BundleVersion.GetHashCode();
                 }
                 
-                // AdditionalProperties contributes its reference hash, in line with the reference
-                // comparison in Equals.
                 if (this.AdditionalProperties != null)
                 {
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -194,7 +194,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this.HourOfDay.Equals(input.HourOfDay))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -216,7 +216,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
-                hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -81,8 +81,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
             }
             // The lists are compared item by item using each item's Equals, which is
-            // wrapper-aware. AdditionalProperties uses reference equality, so two separately
-            // deserialized instances that both have extra members never compare equal.
+            // wrapper-aware.
             return 
                 (
                     Widgetconfigurations == input.Widgetconfigurations ||
@@ -90,7 +89,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Widgetconfigurations.SequenceEqual(input.Widgetconfigurations)
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -108,7 +107,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (AdditionalProperties != null)
                 {
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -192,7 +192,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.CrlEntries.SequenceEqual(input.CrlEntries)
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -229,7 +229,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 }
                 if (this.AdditionalProperties != null)
                 {
-                   hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                   hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 }
                 return hashCode;
             }

@@ -124,7 +124,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             // Each counter matches when both sides hold the same reference, which covers both
             // being null. It also matches when this side is non-null and its Equals accepts the
-            // other. AdditionalProperties is compared by reference only.
+            // other.
             return 
                 (
                     this.TxPackets == input.TxPackets ||
@@ -147,7 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.RxPackets.Equals(input.RxPackets))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -167,7 +167,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.RxPackets != null)
                     hashCode = hashCode * 59 + this.RxPackets.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -120,8 +120,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null)
                 return false;
             // base.Equals checks the four inherited counters and the base AdditionalProperties.
-            // Repeating it between terms gives the same result each time. The own members use the
-            // same null-aware rule, with AdditionalProperties compared by reference.
+            // Repeating it between terms gives the same result each time.
             return base.Equals(input) && 
                 (
                     this.MacLearning == input.MacLearning ||
@@ -144,7 +143,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.DistributedDhcpServerPackets.Equals(input.DistributedDhcpServerPackets))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -164,7 +163,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 if (this.DistributedDhcpServerPackets != null)
                     hashCode = hashCode * 59 + this.DistributedDhcpServerPackets.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -231,7 +231,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     (this._ApplicationConnectivityStrategy.Equals(input._ApplicationConnectivityStrategy))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -247,7 +247,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             hashCode = hashCode * 59 + this.DefaultApplicationRuleId.GetHashCode();
             hashCode = hashCode * 59 + this._ApplicationConnectivityStrategy.GetHashCode();
             if (this.AdditionalProperties != null)
-                hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

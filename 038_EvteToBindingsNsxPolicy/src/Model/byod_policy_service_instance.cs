@@ -81,11 +81,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The base comparison runs first and short-circuits. The extra fields are then
-            // compared by reference, so they match only when both are null or the same instance.
+            // The base comparison runs first and short-circuits.
             return base.Equals(input) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties  
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)  
                 );
         }
 
@@ -101,7 +100,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Starts from the base hash so that inherited members contribute.
                 int hashCode = base.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

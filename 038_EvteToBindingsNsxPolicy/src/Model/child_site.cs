@@ -124,9 +124,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // AdditionalProperties is an ExpandoObject compared with Equals, which compares
-            // references. Two instances that each hold unknown fields are equal only if they share
-            // the same object, while two instances with none (both null) are equal.
             return 
                 (
                     this.Site == input.Site ||
@@ -135,7 +132,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -154,7 +151,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 // Reading AdditionalProperties here builds and caches the ExpandoObject as a side
                 // effect.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -121,8 +121,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 return false;
             }
-            // The ExpandoObject comparison is by reference, so separately deserialized instances
-            // that carry unknown fields never compare equal.
             return 
                 (
                     this.SiteSecuritySetting == input.SiteSecuritySetting ||
@@ -131,7 +129,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 ) && ( 
                     this.AdditionalProperties == input.AdditionalProperties ||
                     this.AdditionalProperties != null &&
-                    this.AdditionalProperties.Equals(input.AdditionalProperties)
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -148,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = hashCode * 59 + this.SiteSecuritySetting.GetHashCode();
                 // This read may create and cache the ExpandoObject.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -103,13 +103,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // The extra-field term compares the cached ExpandoObject references, not their
-            // contents.
             return base.Equals(input) && (
                     this.PolicySIExcludeList == input.PolicySIExcludeList ||
                     (this.PolicySIExcludeList != null &&
                     this.PolicySIExcludeList.Equals(input.PolicySIExcludeList))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.PolicySIExcludeList.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -102,13 +102,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // Extra fields are compared by reference to the cached ExpandoObject, so equal
-            // contents in two separate objects do not count as equal here.
             return base.Equals(input) && (
                     this.PolicyTier1MulticastConfig == input.PolicyTier1MulticastConfig ||
                     (this.PolicyTier1MulticastConfig != null &&
                     this.PolicyTier1MulticastConfig.Equals(input.PolicyTier1MulticastConfig))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -123,7 +121,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.PolicyTier1MulticastConfig.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

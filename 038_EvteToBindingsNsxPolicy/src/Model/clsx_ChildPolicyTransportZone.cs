@@ -102,13 +102,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (input == null) {
                 return false;
             }
-            // AdditionalProperties is compared with ==, which matches only the same ExpandoObject
-            // instance or two nulls.
             return base.Equals(input) && (
                     this.PolicyTransportZone == input.PolicyTransportZone ||
                     (this.PolicyTransportZone != null &&
                     this.PolicyTransportZone.Equals(input.PolicyTransportZone))
-                ) && (AdditionalProperties == input.AdditionalProperties);
+                ) && (JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData));
         }
 
         /// <summary>
@@ -124,7 +122,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.PolicyTransportZone.GetHashCode();
             }
             if (AdditionalProperties != null) {
-                hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             }
             return hashCode;
         }

@@ -101,7 +101,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 ;
         }
@@ -119,7 +119,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.NetworkSpan != null)
                     hashCode = hashCode * 59 + this.NetworkSpan.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 
@@ -334,7 +334,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 ;
         }
@@ -350,7 +350,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.OdsDynamicRunbookInstance != null)
                     hashCode = hashCode * 59 + this.OdsDynamicRunbookInstance.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 
@@ -558,7 +558,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 (
                     AdditionalProperties == input.AdditionalProperties ||
                     (AdditionalProperties != null &&
-                    AdditionalProperties.Equals(input.AdditionalProperties))
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
                 )
                 ;
         }
@@ -574,7 +574,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if (this.OdsRunbookInvocation != null)
                     hashCode = hashCode * 59 + this.OdsRunbookInvocation.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = hashCode * 59 + AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -139,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.Ipv6PoolId.Equals(input.Ipv6PoolId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -158,7 +158,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.Ipv6PoolId != null)
                     hashCode = hashCode * 59 + this.Ipv6PoolId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }
@@ -550,7 +550,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.HtmlTemplate.Equals(input.HtmlTemplate))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -571,7 +571,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.HtmlTemplate != null)
                     hashCode = hashCode * 59 + this.HtmlTemplate.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
             return hashCode;
         }

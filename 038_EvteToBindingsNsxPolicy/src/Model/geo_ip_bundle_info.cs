@@ -244,7 +244,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.LatestAvailableGeoIpBundleVersion.Equals(input.LatestAvailableGeoIpBundleVersion))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -276,10 +276,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 hashCode = hashCode * 59 + this.DownloadStatus.GetHashCode();
                 if (this.LatestAvailableGeoIpBundleVersion != null)
                     hashCode = hashCode * 59 + this.LatestAvailableGeoIpBundleVersion.GetHashCode();
-                // Hashes the ExpandoObject by reference, matching the reference comparison in
-                // Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -147,9 +147,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 return false;
 
             // Equality needs both the base fields and these fields to match. The repeated
-            // base.Equals calls do not change the result. AdditionalProperties is compared by
-            // reference, so two separately deserialized objects with the same extra JSON fields
-            // compare unequal unless both have none.
+            // base.Equals calls do not change the result.
             return base.Equals(input) &&
                 (
                     this.AllocatedIp == input.AllocatedIp ||
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     this.AllocationIp.Equals(input.AllocationIp))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -193,7 +191,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     hashCode = (hashCode * 59) + this.AllocationIp.GetHashCode();
                 // Hashes by reference, consistent with the reference comparison in Equals.
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 
                 return hashCode;
             }

@@ -260,8 +260,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 return false;
             }
             // A field counts as equal when both sides are null or both hold the same value.
-            // AdditionalProperties is compared with ==, which is reference equality for
-            // ExpandoObject.
             return base.Equals(input) && 
                 (
                     this.Enabled == input.Enabled ||
@@ -299,7 +297,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                     this.Size.Equals(input.Size))
                 ) &&
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -322,7 +320,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                 hashCode = (hashCode * 59) + this.AccessLogEnabled.GetHashCode();
                 hashCode = (hashCode * 59) + this.Size.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

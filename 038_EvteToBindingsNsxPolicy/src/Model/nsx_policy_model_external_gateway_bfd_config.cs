@@ -106,9 +106,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 			if (input == null) {
 				return false;
 			}
-			// Each clause accepts two nulls as equal. For AdditionalProperties,
-			// ExpandoObject.Equals is reference equality, so two separately deserialized objects
-			// with the same extra members compare unequal.
+			// Each clause accepts two nulls as equal.
 			return 
 				 ( 
 					this.BfdProfilePath == input.BfdProfilePath ||
@@ -121,7 +119,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
 				(
 				  this.AdditionalProperties == input.AdditionalProperties ||
 				  (this.AdditionalProperties != null && input.AdditionalProperties != null &&
-				  this.AdditionalProperties.Equals(input.AdditionalProperties))
+				  JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
 				);
 		}
 
@@ -133,7 +131,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             // Nullable GetHashCode returns 0 when Enable is null, so no null check is needed here.
             hashCode = hashCode * 59 + this.Enable.GetHashCode();
 			if (this.AdditionalProperties != null)
-				hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+				hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 			return hashCode;
 		}
 		

@@ -216,13 +216,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         /// <returns>Boolean</returns>
         public bool Equals(PolicyEdgeMemberAllocationStatus input)
         {
-            // Null input is never equal; a non-null instance is never equal to null.
+            // Null input is never equal.
             if (input == null)
             {
                 return false;
             }
                 // Lists are compared element by element in order, so the same items in a different
-                // order are unequal; the extra properties are compared by reference only.
+                // order are unequal.
                 return 
                 (
                     this.EdgeTransportNodePath == input.EdgeTransportNodePath ||
@@ -257,7 +257,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.AllocatedServices.SequenceEqual(input.AllocatedServices))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -289,7 +289,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                    foreach (var item in this.AllocatedServices)
                       hashCode = hashCode * 59 + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

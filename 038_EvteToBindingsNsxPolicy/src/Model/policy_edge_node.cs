@@ -210,7 +210,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                      this.NsxId.Equals(input.NsxId))
                 ) && 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -234,7 +234,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (this.NsxId != null)
                    hashCode = hashCode * 59 + this.NsxId.GetHashCode();
                 if (this.AdditionalProperties != null)
-                   hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                   hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                  (this.SamplingType.Equals(input.SamplingType))
              ) && 
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -145,7 +145,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             // Without extension data it is 41 * 59 + SamplingType hash, which is 2419 + that hash.
             hashCode = (hashCode * 59) + this.SamplingType.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -219,7 +219,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
                  this.SitePath.Equals(input.SitePath))
              ) && 
              (
-                 this.AdditionalProperties == input.AdditionalProperties
+                 Newtonsoft.Json.Linq.JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
              );
       }
 
@@ -254,7 +254,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model {
             if (this.SitePath != null)
                hashCode = (hashCode * 59) + this.SitePath.GetHashCode();
             if (this.AdditionalProperties != null)
-               hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+               hashCode = (hashCode * 59) + Newtonsoft.Json.Linq.JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
          }
       }

@@ -140,15 +140,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 			if (input == null)
 				return false;
 
-			// AdditionalProperties is compared by reference, so two deserialized objects with the
-			// same extra fields are only equal when both have none.
 			return 
 				(
 					this.ResourceType == input.ResourceType ||
 					(this.ResourceType.Equals(input.ResourceType))
 				) && 
 				(
-					this.AdditionalProperties == input.AdditionalProperties
+					JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
 				);
 		}
 
@@ -167,7 +165,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 				hashCode = hashCode * 59 + this.ResourceType.GetHashCode();
 				if (this.AdditionalProperties != null)
 				{
-					hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+					hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
 				}
 
 				return hashCode;

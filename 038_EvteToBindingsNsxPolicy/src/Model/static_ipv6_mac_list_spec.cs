@@ -189,7 +189,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     Ipv6MacList.SequenceEqual(input.Ipv6MacList))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -214,7 +214,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in Ipv6MacList)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

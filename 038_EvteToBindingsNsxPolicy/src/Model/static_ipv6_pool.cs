@@ -113,15 +113,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
 
-            // The pool path is compared by ordinal string value. Extra members are compared by
-            // reference, so equal JSON with unknown fields does not give equal objects.
+            // The pool path is compared by ordinal string value.
             return base.Equals(input) && 
                 (
                     IpPool == input.IpPool ||
                     (IpPool != null && IpPool.Equals(input.IpPool))
                 ) && 
                 (
-                    AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
         }
 
@@ -140,7 +139,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                 if (IpPool != null)
                     hashCode = (hashCode * 59) + IpPool.GetHashCode();
                 if (AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }

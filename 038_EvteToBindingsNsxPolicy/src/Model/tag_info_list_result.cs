@@ -117,7 +117,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             if (input == null)
                 return false;
             // Results match when both are the same reference, or both are non-null with equal
-            // elements in the same order; one null and one not makes them differ.
+            // elements in the same order.
             return base.Equals(input) && 
                 (
                     this.Results == input.Results ||
@@ -128,7 +128,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
 
                 (
-                    this.AdditionalProperties == input.AdditionalProperties
+                    JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData)
                 );
           
         }
@@ -146,7 +146,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
                     foreach (var item in this.Results)
                         hashCode = (hashCode * 59) + (item == null ? 0 : item.GetHashCode());
                 if (this.AdditionalProperties != null)
-                    hashCode = (hashCode * 59) + this.AdditionalProperties.GetHashCode();
+                    hashCode = (hashCode * 59) + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
             return hashCode;
         }
 

@@ -160,8 +160,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             if (input == null)
                 return false;
             
-            // Each term treats null/null as equal. ExpandoObject compares by reference, so two
-            // non-null AdditionalProperties match only when they are the same instance.
+            // Each term treats null/null as equal.
             return 
             (
                 this.AllowMaximize == input.AllowMaximize ||
@@ -178,7 +177,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
             ( 
                 this.AdditionalProperties == input.AdditionalProperties ||
                 (this.AdditionalProperties != null && 
-                this.AdditionalProperties.Equals(input.AdditionalProperties))
+                JToken.DeepEquals(this._jsonExtensionData, input._jsonExtensionData))
             );
 
         }
@@ -197,7 +196,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model{
                 if (this.Condition != null)
                     hashCode = hashCode * 59 + this.Condition.GetHashCode();
                 if (this.AdditionalProperties != null)
-                    hashCode = hashCode * 59 + this.AdditionalProperties.GetHashCode();
+                    hashCode = hashCode * 59 + JToken.EqualityComparer.GetHashCode(this._jsonExtensionData);
                 return hashCode;
             }
         }
